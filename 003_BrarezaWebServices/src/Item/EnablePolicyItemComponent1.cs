@@ -1,0 +1,253 @@
+namespace Brareza.WebServices.Item {
+    using System;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using JalteZa.Core.Data.DataTypes;
+    using JalteZa.Core;
+    using JalteZa.Core.Utilities;
+    using JalteZa.Core.Utilities.PropertySheets;
+    using JalteZa.Core.PropertySheets;
+    using JalteZa.Framework;
+    using JalteZa.Brareza.ASDKGenerator;
+    using Alvovio.Workflow.Components;
+    using Alvovio.Workflow.Core;
+    using System.Xml.Serialization;
+    
+        
+    /// <summary>
+    /// Workflow component that enables one policy item through the item management SOAP service.
+    /// The item's identifier is passed as a string and is not parsed or checked here before the
+    /// call.
+    /// </summary>
+    [Serializable]
+    [ComponentCategoryAttribute("Brareza.Web Services.Item")]
+    [ComponentImageAttribute("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
+    [PropertyPageJoinAttribute("Configuration", new string[] {@"relative url", @"headers", @"inputs", @"outputs"})]
+    [PropertyPageJoinAttribute("Advanced", new string[] {@"Others"})]
+    [PropertyPageJoinAttribute("Params Usage", new string[] {@"input params", @"output params"})]
+    [PropertyPageOrderAttribute(new string[] {@"Configuration", @"Advanced", @"Params Usage", @"Notification Server", @"Settings"})]
+    public class EnablePolicyItemComponent1 : BaseBrarezaSinglePathWSComponent, IStorable {
+        
+        private bool overrideDefaultUrl;
+        
+        // Timeout is in milliseconds, because it is assigned to the SOAP client's Timeout
+        // property; the default of 10000 gives the call ten seconds.
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _Timeout = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(int), ((object)(10000)));
+        
+        // The usage starts as value-or-variable, and ReadFromStream resets it to that whenever it
+        // is stored, so the INPUT_COMPONENT branches in RunValidation and Run are not reached
+        // through loading.
+        private JalteZa.Framework.WebParamUsageType _usage_Input_policyItemGuid = JalteZa.Framework.WebParamUsageType.INPUT_VALUEORVARIABLE;
+        
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _policyItemGuid = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
+        
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _Url = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
+        
+        // In design mode the default Url gets the host segment replaced with localhost.
+        public EnablePolicyItemComponent1() {
+            if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode) {
+                this.Url.DefaultValue = ((object)("http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx"));
+                string initStr = "http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";
+                string[] arrStr = initStr.Split(new char[] {
+                            '/'});
+                for (int i = 0; (i < arrStr.Length); i++) {
+                    if ((i == 2)) {
+                        arrStr[i] = "localhost";
+                    }
+                }
+                // Joining on '/' puts back the exact separators that Split removed, so only the
+                // host segment changes.
+                string resultStr = string.Join("/", arrStr);
+                this.Url.DefaultValue = ((object)(resultStr));
+            }
+        }
+        
+        [VariableTypeAttribute(typeof(int))]
+        [Category("Others")]
+        [JalteZa.Core.Data.DataTypes.VariableOrValueNotEmptyRuleAttribute()]
+        public JalteZa.Core.Data.DataTypes.VariableOrValueDataType Timeout {
+            get {
+                return this._Timeout;
+            }
+            set {
+                this._Timeout = value;
+                // Revalidating on every assignment keeps the designer's error list current for the
+                // new value.
+                this.IsValid(true);
+            }
+        }
+        
+        [VariableTypeAttribute(typeof(string))]
+        [Category("inputs")]
+        public JalteZa.Core.Data.DataTypes.VariableOrValueDataType policyItemGuid {
+            get {
+                return this._policyItemGuid;
+            }
+            set {
+                this._policyItemGuid = value;
+                this.IsValid(true);
+            }
+        }
+        
+        [PropertyIndexAttribute(0)]
+        [DefaultValue(false)]
+        [Category("relative url")]
+        public bool OverrideDefaultUrl {
+            get {
+                return this.overrideDefaultUrl;
+            }
+            set {
+                this.overrideDefaultUrl = value;
+            }
+        }
+        
+        [VariableTypeAttribute(typeof(string))]
+        [Category("relative url")]
+        [PropertyIndexAttribute(1)]
+        [JalteZa.Core.Utilities.PropertySheets.HideIfValueIs("OverrideDefaultUrl", false)]
+        public JalteZa.Core.Data.DataTypes.VariableOrValueDataType Url {
+            get {
+                return this._Url;
+            }
+            set {
+                this._Url = value;
+                this.IsValid(true);
+            }
+        }
+        
+        // An empty identifier under value-or-variable usage only raises a MessageOnly notice, so
+        // the process can still be saved and run with it empty. Only INPUT_COMPONENT usage raises
+        // a full invalid reason.
+        protected override JalteZa.Framework.InvalidReason[] RunValidation() {
+            InvalidReasonsList reasonsList = new InvalidReasonsList();
+            if ((this._policyItemGuid.IsFilledIn() == false)) {
+                if ((this._usage_Input_policyItemGuid
+                            == JalteZa.Framework.WebParamUsageType.INPUT_COMPONENT)) {
+                    reasonsList.Add(new JalteZa.Framework.InvalidReason(this, "\'policyItemGuid\' must be filled in", new string[] {
+                                        "policyItemGuid"}));
+                }
+                else {
+                    if ((this._usage_Input_policyItemGuid
+                                == JalteZa.Framework.WebParamUsageType.INPUT_VALUEORVARIABLE)) {
+                        reasonsList.Add(new JalteZa.Framework.InvalidReason(this, "\'policyItemGuid\' is empty", JalteZa.Framework.BreakLevel.MessageOnly, new string[] {
+                                            "policyItemGuid"}));
+                    }
+                }
+            }
+            // The trailing "&& true" has no effect. The Url is required only when the override is
+            // on, because otherwise it is combined with the server name in GetServiceUrl.
+            if (((overrideDefaultUrl
+                        && (_Url.IsFilledIn() == false))
+                        && true)) {
+                reasonsList.Add(new JalteZa.Framework.InvalidReason(this, "\'Url\' must be filled in if \'OverrideDefaultUrl\' is set", JalteZa.Framework.BreakLevel.MessageOnly, new string[] {
+                                    "Url"}));
+            }
+            return reasonsList.GetInvalidReasons();
+        }
+        
+        // The keys written here must match the ones ReadFromStream looks up, or stored values are
+        // silently dropped on load.
+        public override void WriteToStream(JalteZa.Framework.ObjectWriteStream stream) {
+            base.WriteToStream(stream);
+            stream.AddValue("_Url", ((object)(this._Url)));
+            stream.AddValue("overrideDefaultUrl", this.overrideDefaultUrl);
+            stream.AddValue("_Timeout", ((object)(this._Timeout)));
+            stream.AddValue("_usage_Input_policyItemGuid", ((object)(this._usage_Input_policyItemGuid)));
+            stream.AddValue("_policyItemGuid", ((object)(this._policyItemGuid)));
+        }
+        
+        public override void ReadFromStream(JalteZa.Framework.ObjectReadStream stream) {
+            base.ReadFromStream(stream);
+            // Each ContainsValue guard lets data saved without that key load, and the field keeps
+            // its constructor default.
+            if (stream.ContainsValue("_Url")) this._Url = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("_Url", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+            if (stream.ContainsValue("overrideDefaultUrl")) this.overrideDefaultUrl = ((bool)(stream.GetValue<bool>("overrideDefaultUrl")));
+            // _Timeout is read without a ContainsValue guard, unlike the other fields, so stored
+            // data that lacks this key is not protected the way the other keys are.
+            this._Timeout = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("_Timeout", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+            if (stream.ContainsValue("_usage_Input_policyItemGuid")) {
+                this._usage_Input_policyItemGuid = ((JalteZa.Framework.WebParamUsageType)(JalteZa.Framework.WebParamUsageType.INPUT_VALUEORVARIABLE));
+            }
+            if (stream.ContainsValue("_policyItemGuid")) {
+                this._policyItemGuid = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("_policyItemGuid", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+            }
+        }
+        
+        public override void Run(JalteZa.Core.Data.IData data) {
+            try {
+                object ignore = null;
+                // The identifier is read before the usage is checked, so a failing variable lookup
+                // throws even when the value would be ignored.
+                string lvpolicyItemGuid = ((string)(this.policyItemGuid.GetValue(data)));
+                if ((this._usage_Input_policyItemGuid
+                            != JalteZa.Framework.WebParamUsageType.INPUT_COMPONENT)) {
+                    if (this.IsDebugEnabled) {
+                        if ((lvpolicyItemGuid != null)) {
+                            base.LogDebug(data, string.Format("Param {0} of type = {1} and value = {2}", "policyItemGuid", typeof(string), lvpolicyItemGuid));
+                        }
+                        else {
+                            base.LogDebug(data, string.Format("Param {0} of type = {1} and value is NULL", "policyItemGuid", typeof(string)));
+                        }
+                    }
+                }
+                else {
+                    // The throw can only fire for value types; string is a reference type, so for
+                    // this parameter the value becomes null instead.
+                    if (typeof(string).IsValueType) throw new Exception("ValueType webparam cannot be ignored");
+                    lvpolicyItemGuid = ((string)(ignore));
+                }
+                string nsName = (this.NotificationServerName.GetValue(data) as string);
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "nsName = " + nsName);
+                }
+                string actualUrl = ((string)(this.Url.GetValue(data)));
+                // The HTTPS flag is used only to build the derived address; an override URL is
+                // taken as given.
+                bool useHTTPS = ((bool)(base.UseHTTPS.GetValue(data)));
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "overrideDefaultUrl = " + overrideDefaultUrl);
+                }
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "Url = " + actualUrl);
+                }
+                int actualTimeout = ((int)(this.Timeout.GetValue(data)));
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "Timeout = " + actualTimeout);
+                }
+                // The token must be set on the client before the call. Without it the request
+                // would carry no credentials, so a missing token stops the run early with a clear
+                // message.
+                JalteZa.Components.Default.Security.ProxySecurityToken token = this.GetSecurityToken(data);
+                if ((token == null)) {
+                    throw new System.Exception("This process requires a Create...Token component to provide credentials for access to the Notification Server.");
+                }
+                Brareza.WebServices.Item.ItemManagementService waInstance = new Brareza.WebServices.Item.ItemManagementService();
+                token.SetAuthentication(waInstance);
+                // With the override on, the user's URL is used verbatim. Otherwise the server name
+                // and the HTTPS flag derive the address through GetServiceUrl.
+                if (overrideDefaultUrl) {
+                    waInstance.Url = actualUrl;
+                }
+                else {
+                    waInstance.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(actualUrl, nsName, useHTTPS);
+                }
+                waInstance.Timeout = actualTimeout;
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "Actual Url = " + waInstance.Url);
+                }
+                waInstance.EnablePolicyItem(lvpolicyItemGuid);
+                if (this.IsDebugEnabled) {
+                    base.LogDebug(data, "done!");
+                }
+            }
+            catch (Exception ex) {
+                if (this.IsErrorEnabled) {
+                    // The error is logged and then rethrown with its original stack, so the
+                    // workflow still sees the failure.
+                    base.LogError(data, ("Exception at Run method with message :" + ex.Message));
+                }
+                throw;
+            }
+        }
+    }
+}

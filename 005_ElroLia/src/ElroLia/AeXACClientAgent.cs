@@ -1,0 +1,79 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.NS;
+using Brareza.NS.Dcim;
+using Brareza.NS.IncidentManagementSchema;
+using Brareza.NS.NetInventory;
+using Brareza.NS.Notification;
+using Brareza.NS.RIM;
+using Brareza.NS.TaskManagementSchema;
+using Brareza.Resource.Cmdb;
+using Brareza.Resource.ControlPanel;
+using Brareza.Resource.Discovery;
+using Brareza.Resource.Groups;
+using Brareza.Resource.HardwareInventory;
+using Brareza.Resource.HardwareInventory.AssetManagement;
+using Brareza.Resource.HardwareInventory.NetworkCard;
+using Brareza.Resource.OrchestratorPlugin;
+using Brareza.Resource.SiteServer;
+using Brareza.Resource.SoftwareInventory;
+using Brareza.Resource.SoftwareInventory.Migration;
+using Brareza.Sebastian;
+using Alvovio.CWoC;
+using Alvovio.CWoC.iTask;
+using JalteZa.Framework;
+using Alvovio.Workflow.Core.ResourceModelService;
+
+namespace ElroLia {
+    /// <summary>
+    /// Wraps client agent records. Setters are empty, so values can only be read.
+    /// </summary>
+    [global::System.Serializable()]
+    public class AeXACClientAgent : BaseDataClass {
+        public AeXACClientAgent() : 
+                base() {
+            // The same GUID appears in both constructors. Keep them in step.
+            this._dataClassTypeGuid = new global::System.Guid("9e6f402a-6a45-4cba-9299-c2323f73a506");
+        }
+
+        public AeXACClientAgent(DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("9e6f402a-6a45-4cba-9299-c2323f73a506");
+        }
+
+        public string AgentName {
+            get {
+                return ((string)(this.GetValue("string", "Agent Name")));
+            }
+            set {
+            }
+        }
+
+        public string BuildNumber {
+            get {
+                return ((string)(this.GetValue("string", "Build Number")));
+            }
+            set {
+            }
+        }
+
+        public string InstallPath {
+            // The stored field name "Install Path" has a space, while the property name does not.
+            get {
+                return ((string)(this.GetValue("string", "Install Path")));
+            }
+            set {
+            }
+        }
+
+        public string ProductVersion {
+            // This class uses "Product Version" with a space, unlike the "ProductVersion" field of
+            // the file inventory classes.
+            get {
+                return ((string)(this.GetValue("string", "Product Version")));
+            }
+            set {
+            }
+        }
+    }
+}

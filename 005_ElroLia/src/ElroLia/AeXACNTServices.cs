@@ -1,0 +1,107 @@
+using System;
+
+using Alvovio.Workflow.Core.ResourceModelService;
+using Brareza.Dataclasses;
+using Brareza.NS;
+using Brareza.NS.Expressions;
+using Brareza.NS.Logging;
+using Brareza.NS.Configuration;
+using Brareza.NS.Collections;
+using Brareza.NS.Job.CoreTypes;
+using Brareza.NS.Job.Config;
+using Brareza.NS.Job.Engine;
+using Brareza.NS.Job.CoreTypes.Actions;
+using Brareza.NS.Schema;
+using Brareza.NS.Schema.CoreTypes;
+using Brareza.NS.Topics;
+using Brareza.NS.Collector;
+using Brareza.NS.Grouping;
+using Brareza.Common;
+using Brareza.NSAdvLicensing;
+
+namespace ElroLia
+{
+	#region AeXACNTServices
+	/// <summary>
+	/// Wraps Windows service records. Unlike the services class, the startup type here is text, not
+	/// an int code.
+	/// </summary>
+	[System.Serializable]
+	public class AeXACNTServices : BaseDataClass
+	{
+		public AeXACNTServices()
+		{
+			_dataClassTypeGuid = new Guid("c9d314f7-d39d-43fe-b50a-f90ad44ec12f");
+		}
+
+		public AeXACNTServices(DataClassRowData data) : base (data)
+		{
+			// This GUID must match the one in the parameterless constructor.
+			_dataClassTypeGuid = new Guid("c9d314f7-d39d-43fe-b50a-f90ad44ec12f");
+		}
+		
+		public string Description
+		{
+			get
+			{
+				return  (string) GetValue("string", "Description");
+			}
+			set
+			{
+			}
+		}
+		public string LogonAs
+		{
+			get
+			{
+				return  (string) GetValue("string", "LogonAs");
+			}
+			set
+			{
+			}
+		}
+		public string Name
+		{
+			get
+			{
+				return  (string) GetValue("string", "Name");
+			}
+			set
+			{
+			}
+		}
+		public string Path
+		{
+			get
+			{
+				return  (string) GetValue("string", "Path");
+			}
+			set
+			{
+			}
+		}
+		public string StartupType
+		{
+			get
+			{
+				// The startup type is kept as a string. Compare it to the service class's
+				// StartType int before mixing the two.
+				return  (string) GetValue("string", "StartupType");
+			}
+			set
+			{
+			}
+		}
+		public string Version
+		{
+			get
+			{
+				return  (string) GetValue("string", "Version");
+			}
+			set
+			{
+			}
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,55 @@
+using System;
+
+using Alvovio.Workflow.Core.ResourceModelService;
+using Brareza.Dataclasses;
+using Brareza.NS;
+using Brareza.NS.Expressions;
+using Brareza.NS.Logging;
+using Brareza.NS.Configuration;
+using Brareza.NS.Collections;
+using Brareza.NS.Job.CoreTypes;
+using Brareza.NS.Job.Config;
+using Brareza.NS.Job.Engine;
+using Brareza.NS.Job.CoreTypes.Actions;
+using Brareza.NS.Schema;
+using Brareza.NS.Schema.CoreTypes;
+using Brareza.NS.Topics;
+using Brareza.NS.Collector;
+using Brareza.NS.Grouping;
+using Brareza.Common;
+using Brareza.NSAdvLicensing;
+
+namespace ElroLia
+{
+	#region AeXOSProviderOrder
+	/// <summary>
+	/// Wraps the provider order data class. Its single column is read as text, and no parsing is
+	/// done here.
+	/// </summary>
+	[System.Serializable]
+	public class AeXOSProviderOrder : BaseDataClass
+	{
+		public AeXOSProviderOrder()
+		{
+			_dataClassTypeGuid = new Guid("f3a5e561-b862-41a0-bae5-41dc555c17b4");
+		}
+
+		public AeXOSProviderOrder(DataClassRowData data) : base (data)
+		{
+			// This GUID must match the one in the parameterless constructor.
+			_dataClassTypeGuid = new Guid("f3a5e561-b862-41a0-bae5-41dc555c17b4");
+		}
+		
+		public string Order
+		{
+			get
+			{
+				return  (string) GetValue("string", "Order");
+			}
+			set
+			{
+			}
+		}
+	}
+	#endregion
+}

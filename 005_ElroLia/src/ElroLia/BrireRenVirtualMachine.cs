@@ -1,0 +1,87 @@
+using System;
+
+using Alvovio.Workflow.Core.ResourceModelService;
+using Brareza.Dataclasses;
+using Brareza.NS;
+using Brareza.NS.Expressions;
+using Brareza.NS.Logging;
+using Brareza.NS.Configuration;
+using Brareza.NS.Collections;
+using Brareza.NS.Job.CoreTypes;
+using Brareza.NS.Job.Config;
+using Brareza.NS.Job.Engine;
+using Brareza.NS.Job.CoreTypes.Actions;
+using Brareza.NS.Schema;
+using Brareza.NS.Schema.CoreTypes;
+using Brareza.NS.Topics;
+using Brareza.NS.Collector;
+using Brareza.NS.Grouping;
+using Brareza.Common;
+using Brareza.NSAdvLicensing;
+
+namespace ElroLia
+{
+	#region BrireRenVirtualMachine
+	/// <summary>
+	/// Wraps virtual machine inventory. Manufacturer, product and version are kept as plain
+	/// strings.
+	/// </summary>
+	[System.Serializable]
+	public class BrireRenVirtualMachine : BaseDataClass
+	{
+		public BrireRenVirtualMachine()
+		{
+			_dataClassTypeGuid = new Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
+		}
+
+		public BrireRenVirtualMachine(DataClassRowData data) : base (data)
+		{
+			// This GUID must match the one in the parameterless constructor.
+			_dataClassTypeGuid = new Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
+		}
+		
+		public string Manufacturer
+		{
+			get
+			{
+				return  (string) GetValue("string", "Manufacturer");
+			}
+			set
+			{
+			}
+		}
+		public string Product
+		{
+			get
+			{
+				return  (string) GetValue("string", "Product");
+			}
+			set
+			{
+			}
+		}
+		public string Version
+		{
+			get
+			{
+				return  (string) GetValue("string", "Version");
+			}
+			set
+			{
+			}
+		}
+		public Guid VMGUID
+		{
+			get
+			{
+				// The column name is "VM GUID" with a space. Unboxing to Guid throws if GetValue
+				// returns null.
+				return  (Guid) GetValue("Guid", "VM GUID");
+			}
+			set
+			{
+			}
+		}
+	}
+	#endregion
+}

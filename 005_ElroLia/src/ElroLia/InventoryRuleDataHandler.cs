@@ -1,0 +1,29 @@
+namespace ElroLia {
+    using JalteZa.Core.Data;
+    using JalteZa.Core.Data.DataTypes;
+
+    /// <summary>
+    /// Lets the workflow create InventoryRule values; an array request yields an empty array, never
+    /// null.
+    /// </summary>
+    public class InventoryRuleDataHandler : AbstractDataHandler, IMultipleValueDataHandler {
+        
+        public override object CreateNew(bool array) {
+            if (array) return new InventoryRule[0];
+            else return new InventoryRule();
+        }
+        
+        public override global::System.Type DataType {
+            get {
+                return typeof(InventoryRule);
+            }
+        }
+        
+        /// <summary>
+        /// No conversion from other types is offered.
+        /// </summary>
+        protected override bool CanConvertFrom(global::System.Type type) {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using Alvovio.Workflow.Core.ResourceModelService;
+
+
+namespace ElroLia
+{
+    /// <summary>
+    /// Read-only wrapper. Its three Guid columns throw on null when unboxed.
+    /// </summary>
+    [Serializable]
+    public class ProviderReference : BaseDataClass
+    {
+        public ProviderReference() : base()
+        {
+            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+        }
+
+        public ProviderReference(DataClassRowData data) : base(data)
+        {
+            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+        }
+
+		public System.Guid ArticleTypeGuid
+		{
+            get
+            {
+                return ((System.Guid)GetValue("Guid","ArticleTypeGuid"));
+            }
+            set {}
+		}
+
+		public System.Guid CultureGuid
+		{
+            get
+            {
+                return ((System.Guid)GetValue("Guid","CultureGuid"));
+            }
+            set {}
+		}
+
+		public System.Guid ProviderGuid
+		{
+            get
+            {
+                return ((System.Guid)GetValue("Guid","ProviderGuid"));
+            }
+            set {}
+		}
+
+		public string ProviderReferenceId
+		{
+            get
+            {
+                // The reference id is a string, not a Guid, unlike the neighbouring identifier
+                // columns.
+                return ((string)GetValue("string","ProviderReferenceId"));
+            }
+            set {}
+		}
+
+		public System.DateTime ReleaseDate
+		{
+            get
+            {
+                // Casting to DateTime throws when the release date is empty.
+                return ((System.DateTime)GetValue("DateTime","ReleaseDate"));
+            }
+            set {}
+		}
+
+		public string URL
+		{
+            get
+            {
+                // The URL is returned as raw text, not parsed into a Uri.
+                return ((string)GetValue("string","URL"));
+            }
+            set {}
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace ElroLia
+{
+    /// <summary>
+    /// Data sections for a software suite release. The numbering is positional.
+    /// </summary>
+    public enum SoftwareSuiteReleaseDataClasses
+    {
+        Audit,
+        D_SoftwareComponent,
+    }
+}

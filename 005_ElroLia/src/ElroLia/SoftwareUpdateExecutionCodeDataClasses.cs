@@ -1,0 +1,11 @@
+namespace ElroLia
+{
+    /// <summary>
+    /// Data sections for an update execution code. The numbering is positional.
+    /// </summary>
+    public enum SoftwareUpdateExecutionCodeDataClasses
+    {
+        Audit,
+        D_SoftwareUpdateExecutionCode,
+    }
+}

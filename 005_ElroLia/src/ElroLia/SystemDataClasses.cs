@@ -1,0 +1,10 @@
+namespace ElroLia
+{
+    /// <summary>
+    /// A system keeps only the audit data section.
+    /// </summary>
+    public enum SystemDataClasses
+    {
+        Audit,
+    }
+}

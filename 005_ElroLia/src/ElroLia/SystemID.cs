@@ -1,0 +1,86 @@
+using System;
+
+using Alvovio.Workflow.Core.ResourceModelService;
+using Brareza.Dataclasses;
+using Brareza.NS;
+using Brareza.NS.Expressions;
+using Brareza.NS.Logging;
+using Brareza.NS.Configuration;
+using Brareza.NS.Collections;
+using Brareza.NS.Job.CoreTypes;
+using Brareza.NS.Job.Config;
+using Brareza.NS.Job.Engine;
+using Brareza.NS.Job.CoreTypes.Actions;
+using Brareza.NS.Schema;
+using Brareza.NS.Schema.CoreTypes;
+using Brareza.NS.Topics;
+using Brareza.NS.Collector;
+using Brareza.NS.Grouping;
+using Brareza.Common;
+using Brareza.NSAdvLicensing;
+
+namespace ElroLia
+{
+	#region SystemID
+	/// <summary>
+	/// Wraps system identification data. The serial number is held both as stored text and as a hex
+	/// string.
+	/// </summary>
+	[System.Serializable]
+	public class SystemID : BaseDataClass
+	{
+		public SystemID()
+		{
+			_dataClassTypeGuid = new Guid("84b2f6ae-0aa7-4acc-8f36-40c39279e002");
+		}
+
+		public SystemID(DataClassRowData data) : base (data)
+		{
+			// This GUID must match the one in the parameterless constructor.
+			_dataClassTypeGuid = new Guid("84b2f6ae-0aa7-4acc-8f36-40c39279e002");
+		}
+		
+		public string Model
+		{
+			get
+			{
+				return  (string) GetValue("string", "Model");
+			}
+			set
+			{
+			}
+		}
+		public string OnboardSerialNumber
+		{
+			get
+			{
+				return  (string) GetValue("string", "Onboard Serial Number");
+			}
+			set
+			{
+			}
+		}
+		public string OnboardSerialNumberHex
+		{
+			get
+			{
+				// This is a separate column and is not computed from OnboardSerialNumber here.
+				return  (string) GetValue("string", "Onboard Serial Number Hex");
+			}
+			set
+			{
+			}
+		}
+		public string SysType
+		{
+			get
+			{
+				return  (string) GetValue("string", "SysType");
+			}
+			set
+			{
+			}
+		}
+	}
+	#endregion
+}

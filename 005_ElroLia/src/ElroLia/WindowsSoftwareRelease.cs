@@ -1,0 +1,56 @@
+using System;
+
+using Alvovio.Workflow.Core.ResourceModelService;
+using Brareza.Dataclasses;
+using Brareza.NS;
+using Brareza.NS.Expressions;
+using Brareza.NS.Logging;
+using Brareza.NS.Configuration;
+using Brareza.NS.Collections;
+using Brareza.NS.Job.CoreTypes;
+using Brareza.NS.Job.Config;
+using Brareza.NS.Job.Engine;
+using Brareza.NS.Job.CoreTypes.Actions;
+using Brareza.NS.Schema;
+using Brareza.NS.Schema.CoreTypes;
+using Brareza.NS.Topics;
+using Brareza.NS.Collector;
+using Brareza.NS.Grouping;
+using Brareza.Common;
+using Brareza.NSAdvLicensing;
+
+namespace ElroLia
+{
+	#region WindowsSoftwareRelease
+	/// <summary>
+	/// Wraps the software release data class. Its only column is the inventory rule GUID, the same
+	/// shape as the service pack class with a different type GUID.
+	/// </summary>
+	[System.Serializable]
+	public class WindowsSoftwareRelease : BaseDataClass
+	{
+		public WindowsSoftwareRelease()
+		{
+			_dataClassTypeGuid = new Guid("1ac7a644-5ab5-4434-b24e-b3c27ba17ded");
+		}
+
+		public WindowsSoftwareRelease(DataClassRowData data) : base (data)
+		{
+			// This GUID must match the one in the parameterless constructor.
+			_dataClassTypeGuid = new Guid("1ac7a644-5ab5-4434-b24e-b3c27ba17ded");
+		}
+		
+		public Guid InventoryRuleGuid
+		{
+			get
+			{
+				// Unboxing to Guid throws if GetValue returns null.
+				return  (Guid) GetValue("Guid", "InventoryRuleGuid");
+			}
+			set
+			{
+			}
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,355 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Design;
+
+// JalteZa
+
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Data.Variables;
+using JalteZa.Framework;
+using JalteZa.Framework.Utilities.Xml;
+using JalteZa.Core.Utilities;
+using JalteZa.Core.Data.TypeEditors;
+using JalteZa.Core.PropertySheets;
+using JalteZa.Core.Utilities.PropertySheets;
+using JalteZa.Brareza.ASDKGenerator7;
+
+using Alvovio.Workflow.Core;
+using Alvovio.Workflow.Core.WebParams;
+using ASDK.Hierarchy;
+using JalteZa.Components.Default.Security;
+
+
+namespace Jalmedor.WebServices.Hierarchy
+{
+	/// <summary>
+	/// Workflow component that passes one item Guid to the hierarchy service's
+	/// GetEnabledHierarchyEditableProperties and stores the returned string array in the variable
+	/// named by Result.
+	/// </summary>
+	[ComponentName("GetEnabledHierarchyEditablePropertiesComponent (SMP 7)")]
+	[PropertyPageJoin("Params Usage", new string[] {"input params","output params"})]
+	[PropertyPageJoin("Configuration", new string[] {"relative url","headers","inputs","outputs"})]
+	[PropertyPageJoin("Advanced", new string[] { "Others" })]
+	[PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" })]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven)]
+	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
+	public class GetEnabledHierarchyEditablePropertiesComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
+	{
+		private bool overrideDefaultUrl;
+
+        public GetEnabledHierarchyEditablePropertiesComponent()
+		{
+			// The default URL is only seeded inside the designer, so components created at run
+			// time keep whatever URL was loaded from the stream.
+			if (DesignMode.IsInDesignMode)
+			{
+				Url.DefaultValue = "http://203.0.113.10/brareza/asdk.ns/HierarchyManagementService.asmx";
+				string urlstr = "http://203.0.113.10/brareza/asdk.ns/HierarchyManagementService.asmx";
+				string[] urlstrs = urlstr.Split('/');
+				for (int i = 0; i < urlstrs.Length; i++)
+				{
+					switch (i)
+					{
+						case 2:
+							{
+								urlstrs[i] = "localhost";
+								break;
+							}
+					}
+				}
+				string newurl = string.Join("/", urlstrs);
+				Url.DefaultValue = newurl;
+			}
+		}
+
+		#region ISinglePathComponent Members
+
+		// Default of 10000 is handed straight to the web service proxy's Timeout, which is in
+		// milliseconds, so it is 10 seconds.
+		private VariableOrValueDataType _Timeout = new VariableOrValueDataType(typeof(int), 10000);
+
+		[Category("Others")]
+		[VariableOrValueNotEmptyRule]
+		[VariableType(typeof(int), false, false, null)]
+		public VariableOrValueDataType Timeout
+		{
+			get { return _Timeout; }
+			set { _Timeout = value; IsValid(true); }
+		}
+		
+		#endregion
+
+		#region Input Params
+
+		// Starts as UseTool, which makes an empty itemGuid only a non-breaking warning in
+		// RunValidation.
+		private WebParamUsageType _usage_Input_itemGuid = WebParamUsageType.UseTool;
+		private VariableOrValueDataType _itemGuid = new VariableOrValueDataType(typeof(System.Guid));
+
+		[Category("inputs")]
+		[VariableType(typeof(System.Guid), false, false, null)]
+		public VariableOrValueDataType itemGuid
+		{
+			get { return _itemGuid; }
+			set { _itemGuid = value; IsValid(true); }
+		}
+
+		#endregion
+
+		#region Config Params
+
+		/// <summary>
+		/// If this is set, we will use user input to override the value we automatically generate.
+		/// </summary>
+		[PropertyIndex(0)]
+		[DefaultValue(false)]
+		[Category("relative url")]
+		public bool OverrideDefaultUrl
+		{
+			get { return overrideDefaultUrl; }
+			set { overrideDefaultUrl = value; }
+		}
+
+		/// <summary>
+		/// The web server address of the target service; i.e., http://myWebSite.com/myService.asmx
+		/// </summary>
+		
+		private VariableOrValueDataType _Url = new VariableOrValueDataType(typeof(string));
+
+		[PropertyIndex(1)]
+		[Category("relative url")]
+		[VariableType(typeof(string), false, false, null)]
+		[HideIfValueIs("OverrideDefaultUrl", false)]
+		public VariableOrValueDataType Url
+		{
+			get { return _Url; }
+			set { _Url = value; IsValid(true); }
+		}
+
+		#endregion
+
+		#region Output Params
+
+		private bool _canReturnNull;
+
+		[PropertyIndex(0)]
+		[Category("outputs")]
+		public bool CanReturnNull
+		{
+			get { return _canReturnNull; }
+			set { _canReturnNull = value; IsValid(true); }
+		}
+
+		private string _Result = "GetEnabledHierarchyEditablePropertiesComponentResult";
+
+		[StringNotEmptyRule]
+		[Category("outputs")]
+		[VariableType(typeof(string), true, true, null)]
+		[Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
+		public string Result
+		{
+			get { return _Result; }
+			set { _Result = value; IsValid(true); }
+		}
+
+		#endregion
+
+		#region Validation
+
+		protected override InvalidReason[] RunValidation()
+		{
+			InvalidReasonsList reasons = new InvalidReasonsList();
+			
+			#region Validate Input Params
+
+			// ForwardFromVariable makes an empty itemGuid a blocking error; UseTool only adds a
+			// BreakLevel.None notice, and any other usage adds nothing.
+			if (!_itemGuid.IsFilledIn())
+            {
+                if (_usage_Input_itemGuid == WebParamUsageType.ForwardFromVariable)
+                    reasons.Add(new InvalidReason(this, "'itemGuid' must be filled in", "itemGuid"));
+                else if (_usage_Input_itemGuid == WebParamUsageType.UseTool)
+                    reasons.Add(new InvalidReason(this, "'itemGuid' is empty", BreakLevel.None, "itemGuid"));
+            }
+
+            #endregion
+
+            #region Validate Service Params
+            
+			// Url is only required when overriding; otherwise the address is built from the server
+			// name and the HTTPS flag at run time.
+			if (overrideDefaultUrl && !_Url.IsFilledIn())
+			{
+				reasons.Add(new InvalidReason(this, "'Url' must be filled in if 'OverrideDefaultUrl' is set", BreakLevel.None, "Url"));
+			}
+
+			#endregion
+
+			return reasons.GetInvalidReasons();
+		}
+
+		#endregion
+
+		#region Custom IStorable
+
+		// Every key written here must match the key read in ReadFromStream, or saved components
+		// lose the value on load.
+		public override void WriteToStream(ObjectWriteStream stream)
+		{
+			base.WriteToStream(stream);
+			stream.AddValue("_Url", _Url);
+			stream.AddValue("overrideDefaultUrl", overrideDefaultUrl);
+			
+			stream.AddValue("_Timeout", _Timeout);
+			stream.AddValue("_canReturnNull", _canReturnNull);
+			stream.AddValue("_Result", _Result);
+
+            stream.AddValue("_usage_Input_itemGuid", _usage_Input_itemGuid);
+            stream.AddValue("_itemGuid", _itemGuid);
+	
+		}
+		
+		public override void ReadFromStream(ObjectReadStream stream)
+		{
+			base.ReadFromStream(stream);
+
+			// Keys checked with ContainsValue fall back to the field initialisers when absent from
+			// the stream.
+			if (stream.ContainsValue("_Url")) _Url = (VariableOrValueDataType)stream.GetValue("_Url", typeof(VariableOrValueDataType));
+			if (stream.ContainsValue("overrideDefaultUrl")) overrideDefaultUrl = stream.GetValue<bool>("overrideDefaultUrl");			
+
+			// _Timeout and _Result are read without a ContainsValue check, so they must be present
+			// in every stored stream.
+			_Timeout = (VariableOrValueDataType)stream.GetValue("_Timeout", typeof(VariableOrValueDataType));
+			if (stream.ContainsValue("_canReturnNull")) this._canReturnNull = stream.GetBoolean("_canReturnNull");
+			this._Result = (string)stream.GetValue("_Result", typeof(string));
+
+            // When the key is present the usage is set to UseTool; the stored usage value itself
+            // is not read.
+            if (stream.ContainsValue("_usage_Input_itemGuid")) this._usage_Input_itemGuid = WebParamUsageType.UseTool;
+            if (stream.ContainsValue("_itemGuid")) this._itemGuid = (VariableOrValueDataType)stream.GetValue("_itemGuid", typeof(VariableOrValueDataType));
+	
+		}
+
+		#endregion
+
+		#region Execution
+
+		// Declares the Result variable to the workflow as nullable only when CanReturnNull is set;
+		// an empty name declares nothing.
+		public DataDefinition[] GetAddedData()
+		{
+			List<DataDefinition> data = new List<DataDefinition>();
+			if (Result != null && Result != "")
+            {
+				data.Add(new DataDefinition(Result, typeof(string), true, CanReturnNull));
+			}
+			return data.ToArray();
+		}
+
+		public override void Run(IData data)
+		{
+			try
+			{
+
+                // Get Input Params
+
+                object param = null;
+                System.Guid settingGuid;
+
+                // Cast to Guid, so a null or non-Guid value for itemGuid fails here before any
+                // service call.
+                settingGuid = (System.Guid)itemGuid.GetValue(data);
+                if (_usage_Input_itemGuid != WebParamUsageType.Ignore)
+                {
+                    if (IsDebugEnabled) LogDebug(data, string.Format("Param {0} of type = {1} and value = {2}", "itemGuid", typeof(System.Guid), settingGuid));
+                }
+                else
+                {
+                    // Guid is a value type, so the Ignore usage always throws here.
+                    if (typeof(System.Guid).IsValueType) throw new Exception("ValueType webparam cannot be ignored");
+                    settingGuid = (System.Guid)param;
+                }
+
+				// Get NS Name
+
+				string nsName = NotificationServerName.GetValue(data) as string;
+				if (IsDebugEnabled) LogDebug(data, "nsName = " + nsName);
+				
+				// Get Url
+				string url = (string)Url.GetValue(data);
+                bool https = (bool)UseHTTPS.GetValue(data);
+
+				if (IsDebugEnabled) LogDebug(data, "overrideDefaultUrl = " + overrideDefaultUrl);
+				if (IsDebugEnabled) LogDebug(data, "Url = " + url);
+				
+				// Get Timeout
+				int timeout = (int)Timeout.GetValue(data);				
+				if (IsDebugEnabled) LogDebug(data, "Timeout = " + timeout);
+
+				// Get Security Token
+				ProxySecurityToken secToken = base.GetSecurityToken(data);				
+				// Credentials come only from an upstream token component; without one the call is
+				// not attempted.
+				if (secToken == null) { throw new Exception("This process requires a Create...Token component to provide credentials for access to the Notification Server."); }
+
+                // Call WS
+				
+				HierarchyManagementService ws = new HierarchyManagementService();
+				// Authentication is attached before the URL and timeout are set; all three are in
+				// place before the call.
+				secToken.SetAuthentication(ws);
+
+				if (overrideDefaultUrl)
+				{
+					ws.Url = url;
+				}
+				else
+				{
+					// Without the override, Url is passed with the server name and HTTPS flag to
+					// build the service address.
+					ws.Url = ASDKServiceHelper.GetServiceUrl(url, nsName, https);
+				}
+				
+				ws.Timeout = timeout;
+				if (IsDebugEnabled) LogDebug(data, "Actual Url = " + ws.Url);
+
+				string[] output = ws.GetEnabledHierarchyEditableProperties(settingGuid);
+
+				// Output
+
+				if (output != null)
+				{
+					data[Result] = output;
+				}
+				else
+				{
+					// A null response is written to no variable; it only throws when CanReturnNull
+					// is false.
+					if (!CanReturnNull)
+					{
+						Exception exception = new Exception("Null return is not allowed");
+						if (IsErrorEnabled) LogError(data, exception);
+						throw exception;
+					}
+				}
+
+				if (IsDebugEnabled) LogDebug(data, "done!");
+
+			}
+			catch (Exception e)
+			{
+				// Logs and rethrows with throw so the original stack trace is kept for the
+				// workflow's error handling.
+				if (IsErrorEnabled) LogError(data, "Exception at Run method with message :" + e.Message);
+				throw;
+			}
+		}
+
+		#endregion		
+	}
+}

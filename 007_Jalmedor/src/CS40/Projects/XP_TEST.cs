@@ -1,0 +1,9 @@
+using Jalmedor.TaskComponents;
+
+
+namespace cs40.Projects
+{
+    partial class XP_TEST
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Jalmedor.TaskComponents;
+
+
+namespace CS40.x0020.Projects
+{
+    partial class PortableNotification
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Jalmedor.TaskComponents;
+
+
+namespace HardwareSimpleFilter
+{
+    partial class HardwareSimpleFilter
+    {
+    }
+}

@@ -1,0 +1,307 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using JalteZa.Core;
+using JalteZa.Core.PropertySheets;
+using JalteZa.Core.Data;
+using JalteZa.Framework;
+using JalteZa.Diagram;
+
+
+using JalteZa.Core.Data.DataTypes;
+namespace Jalmedor.TaskComponents
+{
+	/// <summary>
+	/// Designer component that starts a routing service task on the chosen filters or targets. The
+	/// service's Guid reply is stored in the result variable.
+	/// </summary>
+	[ComponentNameAttribute("ExecuteStartRRASserviceComponent (SMP 7)")]
+	[ComponentImageAttribute("BrarezaComponent.png", typeof(global::Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
+	[ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
+	[global::Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(global::Alvovio.Workflow.Core.Version.ITMS_7_0)]
+	[JalteZa.Core.PropertySheets.PropertyPageJoin("Configuration", new string[] {"headers", "Input", "Output"})]
+	[JalteZa.Core.PropertySheets.PropertyPageJoin("Advanced", new string[] {"Others"})]
+	[JalteZa.Core.PropertySheets.PropertyPageOrder(new string[] {"Configuration",         "Input",         "Output",         "Notification Server",         "Settings"})]
+	[JalteZa.Core.ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+	[JalteZa.Core.PropertySheets.PropertyPageJoin("Notification Server", new string[] {"NS Config", "Authentication"})]
+	public class ExecuteStartRRASserviceComponent : AbstractSinglePathProcessComponent, global::JalteZa.Framework.IStorable, ISinglePathDataAdded, ISinglePathComponent, IOrchestrationComponent, IValidWithNofication
+	{
+        #region Security Variables
+        // Holds the name of the workflow variable that carries the token, not the token itself.
+        // Run looks the token up in the data by this name.
+        private string _securityToken;
+
+        #endregion
+
+        #region Settings Properties
+
+        [DisplayName("Notification Server Address")]
+        [PropertyIndex(1)]
+		[VariableTypeAttribute(typeof(string), false)]
+		[Category("NS Config")]
+        public VariableOrValueDataType NotificationServerName
+        {
+            // Reading this property has a side effect. An empty value is bound to the global
+            // server variable, so a new component uses the global setting.
+            get
+            {			
+                if (notificationServerName == null)
+                {
+                    notificationServerName = new VariableOrValueDataType(typeof(string));
+        		}
+
+                if (!notificationServerName.IsFilledIn())
+                {
+                    notificationServerName.Variables.Add("[Global].NotificationServer");
+        		}
+      			
+                return notificationServerName;
+            }
+            set
+            {
+                notificationServerName = value;
+            }
+		}
+
+        [PropertyIndex(2)]
+		[VariableTypeAttribute(typeof(bool), false)]
+        [Category("NS Config")]
+		[DisplayName("Use HTTPS")]
+        public VariableOrValueDataType UseHTTPS
+        {
+            // If nothing is filled in, the global HTTPS flag variable is used.
+            get
+            {			
+                if (useHttps == null)
+                {
+                    useHttps = new VariableOrValueDataType(typeof(bool));
+        		}
+
+                if (!useHttps.IsFilledIn())
+                {
+                    useHttps.Variables.Add("[Global].NSUsesHTTPS");
+        		}
+      			
+                return useHttps;
+            }
+            set
+            {
+                useHttps = value;
+            }
+        }
+
+        [Category("Authentication")]
+        [JalteZa.Core.VariableTypeAttribute(typeof(JalteZa.Components.Default.Security.ProxySecurityToken))]
+        [PropertyIndex(1)]
+        [Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		public string SecurityToken
+		{
+			
+			// When the name is null or empty, the getter stores and returns the global token
+			// variable name.
+			get
+			{
+				if (String.IsNullOrEmpty(_securityToken))
+					_securityToken = "[Global].NSAuthenticationToken";
+				
+				return _securityToken;
+			}
+			set
+			{
+				_securityToken = value;
+				this.IsValid(true);
+			}
+		}
+
+        #endregion
+
+		#region Config Properties
+		
+		[Category("Input")]
+        [DisplayName("Run Name")]
+		[VariableTypeAttribute(typeof(string))]
+        [VariableOrValueNotEmptyRule("Variable Run Name must be filled in")]
+		public VariableOrValueDataType instanceName
+		{
+			get { return _instanceName; }
+			set
+			{
+				_instanceName = value;
+				this.IsValid(true);
+			}
+		}
+
+		// The array builder gathers Guids. Its rule rejects an empty list at design time.
+		[VariableType(typeof(Guid), true, false)]
+		[DisplayName("Assigned Filters/Targets")]
+        [Category("Input")]
+        [ArrayBuilderNotEmptyRule("Array builder Assigned Filters/Targets must be filled in")]
+		public ArrayBuilderDataType AssignedResources
+		{
+            get { return _AssignedResources; }
+			set
+			{
+                _AssignedResources = value;
+				this.IsValid(true);
+			}
+ 		}
+		
+		// When true, a null result ends Run quietly. When false, a null result raises an error.
+		[Category("output")]
+		public bool MethodCanReturnNull
+		{
+			get { return _canReturnNull; }
+			set { _canReturnNull = value; }
+		}
+
+		// The result is typed as Guid, the same type that GetAddedData declares.
+		[Category("Output")]
+        [VariableType(typeof(Guid), false, true)]
+        [Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[StringNotEmptyRule("'Result Variable Name' must be supplied")]
+		public string ResultVariableName
+		{
+			get { return _resultName; }
+			set
+			{
+				_resultName = value;
+				this.IsValid(true);
+			}
+		}
+
+		#endregion
+		#region Validate
+		
+		// This method adds no reasons of its own. The run name and target rules come from the
+		// attributes on those properties.
+		protected override InvalidReason[] RunValidation()
+		{
+			InvalidReasonsList reasons = new InvalidReasonsList();
+			return reasons.GetInvalidReasons();
+		}
+		#endregion
+
+		private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(string));
+
+		private VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
+
+		private VariableOrValueDataType _instanceName = new VariableOrValueDataType(typeof(string));
+
+		private ArrayBuilderDataType _AssignedResources = new ArrayBuilderDataType(typeof(Guid));
+
+		private bool _canReturnNull = false;
+
+		// Default result variable name. GetAddedData declares a variable under this name.
+		private string _resultName = "ExecuteStartRRASservice_Result";
+                			
+		#region Stream IO
+
+		// The keys written here must match the keys in ReadFromStream exactly.
+		public override void WriteToStream(ObjectWriteStream stream)
+		{
+			base.WriteToStream(stream);
+															stream.AddValue("_securityToken", _securityToken);
+
+			stream.AddValue("notificationServerName", notificationServerName);
+			// The stored key differs from the field name. Keep it as is so saved components still
+			// load.
+			stream.AddValue("_NSuseHTTPS", useHttps);
+
+			stream.AddValue("_canReturnNull", _canReturnNull);
+			stream.AddValue("_resultName", _resultName);
+							stream.AddValue("_instanceName", _instanceName);
+									stream.AddValue("_AssignedResources", _AssignedResources);
+					}
+		
+		public override void ReadFromStream(ObjectReadStream stream)
+		{
+			base.ReadFromStream(stream);
+															// A component saved without a token entry throws
+															// here. The empty catch leaves the field null, and
+															// the getter then falls back to the global token
+															// variable.
+															try
+			{
+				_securityToken = stream.GetString("_securityToken");
+			}
+			catch// For '_securityToken' Upgrade
+			{
+			}
+
+			// Without this key the field keeps its initialized value.
+			if (stream.ContainsValue("_NSuseHTTPS"))
+				useHttps = stream.GetValue<VariableOrValueDataType>("_NSuseHTTPS");
+				
+			notificationServerName = (VariableOrValueDataType)stream.GetValue("notificationServerName", typeof(VariableOrValueDataType));
+						
+			_canReturnNull = stream.GetBoolean("_canReturnNull");
+			_resultName = stream.GetString("_resultName");			
+							_instanceName = (VariableOrValueDataType)stream.GetValue("_instanceName", typeof(VariableOrValueDataType));
+										_AssignedResources = (ArrayBuilderDataType)stream.GetValue("_AssignedResources", typeof(ArrayBuilderDataType));
+
+					}
+		
+		#endregion
+
+		// Resolves the run name and the target Guids, starts the task through the service, and
+		// stores the reply.
+		public override void Run(JalteZa.Core.Data.IData data)
+		{
+			try
+			{
+				#region Get Inputs
+				var instanceNameValue = (string)instanceName.GetValue(data);
+                // This cast expects the builder to resolve to a Guid array. Any other type throws,
+                // and the catch below logs and rethrows it.
+                var assignedResourcesValues = (Guid[])AssignedResources.GetValue(data);
+				var notificationServerNameValue = NotificationServerName.GetValue(data) as string;
+				var useHTTPSValue = (bool)UseHTTPS.GetValue(data);
+				var securityTokenValue = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+
+                // Call the web service method
+                var tasksService = new global::LorveTra.TasksService();
+                string resultName = ResultVariableName;
+                data[resultName] = tasksService.ExecuteStartRRASservice(instanceNameValue, assignedResourcesValues, notificationServerNameValue, securityTokenValue, useHTTPSValue);
+				
+				#endregion
+
+				// A null reply with MethodCanReturnNull set ends the step, leaving null in the
+				// result variable.
+				if (!(data[resultName] != null || !this.MethodCanReturnNull))
+				
+					return;
+				
+				// A null reply when nulls are not allowed is logged as an error, if enabled, and
+				// then thrown.
+				if(!(data[resultName] != null || this.MethodCanReturnNull))
+				{
+					Exception e = new Exception("Null return is not allowed");
+					if (this.IsErrorEnabled)
+						base.LogError(data, e);
+					throw e;
+				}
+			}
+			catch (Exception ex)
+			{
+				// Only the message is logged. The bare throw keeps the original stack trace.
+				base.LogDebug(data, ex.Message);
+				throw;
+			}
+		}
+
+		#region ISinglePathDataAdded Members
+
+		// The declared Guid type must stay in step with the VariableType on ResultVariableName.
+		public DataDefinition[] GetAddedData()
+		{
+			List<DataDefinition> resultList = new List<DataDefinition>();
+			resultList.Add(new DataDefinition(ResultVariableName, typeof(Guid), false));
+            return resultList.ToArray();
+		}
+		
+		#endregion
+  	}
+}

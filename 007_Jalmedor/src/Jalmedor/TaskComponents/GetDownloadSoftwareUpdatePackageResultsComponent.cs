@@ -1,0 +1,228 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using JalteZa.Framework;
+using System.Xml.Serialization;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;										
+using JalteZa.Components.Default.Security;
+using Jalmedor.TaskComponents;
+using Jalmedor.TaskComponents.Sources ;
+     
+namespace Jalmedor.TaskComponents
+{
+	/// <summary>
+	/// Workflow component that fetches one computer's download results for one run and stores the
+	/// output in a workflow variable.
+	/// </summary>
+	[ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]	
+[ComponentName("GetDownloadSoftwareUpdatePackageResultsComponent (SMP 7)")]
+	[ComponentCategory("Alvovio.SMP 7.Tasks")]
+	[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP7)]
+	[PropertyPageJoin("Configuration", "headers","Input","Output")]
+	[PropertyPageJoin("Advanced", "Others")]
+	[PropertyPageJoin("Notification Server", "NS Config", "Authentication")]	
+	[PropertyPageOrder("Configuration","Input","Output","Notification Server", "Settings")]
+	[ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+	public class GetDownloadSoftwareUpdatePackageResultsComponent : AbstractSinglePathProcessComponent, JalteZa.Framework.IStorable, ISinglePathDataAdded
+	{
+		private string _securityToken;
+
+	DataTypes.VariableOrValueDataType notificationServerName = new DataTypes.VariableOrValueDataType(typeof(string));
+[PropertyIndex(1)]
+[DisplayName("Notification Server Address")]
+[VariableType(typeof(string), false)]
+[Category("NS Config")]
+public DataTypes.VariableOrValueDataType NotificationServerName
+{
+    get {
+        // A null field is replaced here, so callers never receive null.
+        if ( notificationServerName == null ){
+            notificationServerName = new DataTypes.VariableOrValueDataType(typeof(string));
+        }
+        // An unset address defaults to the global Notification Server variable.
+        if ( !notificationServerName.IsFilledIn() ){
+            notificationServerName.Variables.Add("[Global].NotificationServer");
+        }
+        return notificationServerName;
+    }
+    set {
+        notificationServerName = value;
+    }
+}
+	DataTypes.VariableOrValueDataType useHttps = new DataTypes.VariableOrValueDataType(typeof(bool));
+[PropertyIndex(2)]
+[DisplayName("Use HTTPS")]
+[VariableType(typeof(bool), false)]
+[Category("NS Config")]
+public DataTypes.VariableOrValueDataType UseHTTPS
+{
+    get {
+        if ( useHttps == null ){
+            useHttps = new DataTypes.VariableOrValueDataType(typeof(bool));
+        }
+        // An unset flag defaults to the global HTTPS variable.
+        if ( !useHttps.IsFilledIn() ){
+            useHttps.Variables.Add("[Global].NSUsesHTTPS");
+        }
+        return useHttps;
+    }
+    set {
+        useHttps = value;
+    }
+}
+[VariableType(typeof(ProxySecurityToken))]
+[Editor( typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof (System.Drawing.Design.UITypeEditor) )]
+[PropertyIndex(1)]
+[Category("Authentication")]
+public string SecurityToken
+{
+	get
+	{
+		// An empty or null token name falls back to the global authentication token variable.
+		if (string.IsNullOrEmpty(_securityToken))
+		{
+			_securityToken = "[Global].NSAuthenticationToken";
+		}
+		return _securityToken;
+	}
+	set
+	{
+		_securityToken = value;
+        IsValid(true);
+    }
+}	DataTypes.VariableOrValueDataType _instanceGuid = new DataTypes.VariableOrValueDataType(typeof(System.Guid));
+[VariableType(typeof(System.Guid))]
+[Category("Input")]
+public DataTypes.VariableOrValueDataType instanceGuid
+{
+    get {return _instanceGuid;}
+    set {_instanceGuid = value;
+IsValid(true);
+}
+
+}
+	DataTypes.VariableOrValueDataType _resourceGuid = new DataTypes.VariableOrValueDataType(typeof(System.Guid));
+[VariableType(typeof(System.Guid))]
+[Category("Input")]
+public DataTypes.VariableOrValueDataType resourceGuid
+{
+    get {return _resourceGuid;}
+    set {_resourceGuid = value;
+IsValid(true);
+}
+
+}
+	private bool _canReturnNull = false;
+[Category("output")]
+public bool MethodCanReturnNull
+{
+	get{ return _canReturnNull; } 
+	set{ _canReturnNull = value; }
+}
+
+	private string _resultName = "GetDownloadSoftwareUpdatePackageResults_Result";
+[StringNotEmptyRule("'Result Variable Name' must be supplied")]
+[Editor( typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof (System.Drawing.Design.UITypeEditor) )]
+[VariableType(typeof(LorveTra.DownloadSoftwareUpdatePackageOutput), false, true)]
+[Category("Output")]
+public string ResultVariableName
+{
+	get{ return _resultName; } 
+	set{ _resultName = value; 
+IsValid(true);
+}
+}
+	protected override JalteZa.Framework.InvalidReason[] RunValidation()
+	{
+		JalteZa.Framework.InvalidReasonsList invalidReasons = new JalteZa.Framework.InvalidReasonsList();
+		return invalidReasons.GetInvalidReasons();
+	}
+	
+	public override void WriteToStream(JalteZa.Framework.ObjectWriteStream stream)
+	{
+		base.WriteToStream(stream);
+		stream.AddValue( "_securityToken", _securityToken );
+		stream.AddValue( "notificationServerName", notificationServerName);
+           stream.AddValue( "_NSuseHTTPS", useHttps);
+            	stream.AddValue( "_canReturnNull", _canReturnNull);
+	stream.AddValue( "_resultName", _resultName);
+	stream.AddValue( "_instanceGuid", _instanceGuid);
+	stream.AddValue( "_resourceGuid", _resourceGuid);
+}
+
+	public override void ReadFromStream(JalteZa.Framework.ObjectReadStream stream)
+	{
+		base.ReadFromStream(stream);
+		// A missing or unreadable token entry is ignored, and the getter supplies the default.
+		try
+		{
+			_securityToken = stream.GetString("_securityToken");
+		}
+		catch
+		{
+		}
+	            // This key is read only if present; otherwise the field keeps its initializer and
+	            // the getter's default applies.
+	            if (stream.ContainsValue("_NSuseHTTPS"))
+            {
+                useHttps = stream.GetValue<DataTypes.VariableOrValueDataType>("_NSuseHTTPS");
+            }
+		notificationServerName = (DataTypes.VariableOrValueDataType)stream.GetValue( "notificationServerName", typeof(DataTypes.VariableOrValueDataType));
+            	_canReturnNull = stream.GetBoolean("_canReturnNull");
+	_resultName = stream.GetString("_resultName");
+            		_instanceGuid = (DataTypes.VariableOrValueDataType)stream.GetValue("_instanceGuid",typeof(DataTypes.VariableOrValueDataType));
+            		_resourceGuid = (DataTypes.VariableOrValueDataType)stream.GetValue("_resourceGuid",typeof(DataTypes.VariableOrValueDataType));
+            	}
+	public override void Run(JalteZa.Core.Data.IData data)
+	{ 
+		try
+		{
+
+// Both Guid casts throw when the value resolves to null; the catch logs and rethrows.
+System.Guid __instanceGuid = (System.Guid)((DataTypes.VariableOrValueDataType)this.instanceGuid).GetValue( data );
+System.Guid __resourceGuid = (System.Guid)((DataTypes.VariableOrValueDataType)this.resourceGuid).GetValue( data );
+string __notificationServerName = NotificationServerName.GetValue( data ) as string;
+bool __useHttps = (bool)((DataTypes.VariableOrValueDataType)this.UseHTTPS).GetValue( data );
+// The token is resolved by variable name from the raw field, so the getter's default is not
+// applied here.
+ProxySecurityToken __securityToken = (ProxySecurityToken)data[_securityToken];
+LorveTra.TasksService svc = new LorveTra.TasksService();
+string outputVarName = this.ResultVariableName;
+data[outputVarName] = svc.GetDownloadSoftwareUpdatePackageResults( __instanceGuid, __resourceGuid, __notificationServerName, __securityToken, __useHttps);
+// A null result is accepted only when MethodCanReturnNull is set; otherwise the next block logs it
+// if error logging is on and throws.
+if( (data[outputVarName] == null) && this.MethodCanReturnNull ){
+return;
+}
+if( (data[outputVarName]==null) && this.MethodCanReturnNull == false)
+				{
+					Exception ex = new Exception("Null return is not allowed");
+					if (base.IsErrorEnabled )
+					{
+					  base.LogError(data, ex);
+					}
+					throw ex;
+				}
+}
+		catch(Exception ex)
+		{
+			// Logs the message at debug level and rethrows with the original stack trace.
+			base.LogDebug( data, ex.Message );
+			throw;
+		}
+	}
+
+
+    
+	public DataDefinition[] GetAddedData()
+	{
+	    System.Collections.Generic.List<DataDefinition> dataDefinitions = new  System.Collections.Generic.List<DataDefinition>();
+		// The declared output type must match the VariableType on ResultVariableName for
+		// downstream steps.
+		dataDefinitions.Add(new DataDefinition(this.ResultVariableName, typeof(LorveTra.DownloadSoftwareUpdatePackageOutput), false ));
+		return dataDefinitions.ToArray();
+	}
+	}
+}

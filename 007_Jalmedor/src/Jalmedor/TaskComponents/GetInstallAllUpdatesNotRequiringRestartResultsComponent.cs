@@ -1,0 +1,326 @@
+using Jalmedor.TaskComponents;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Data.TypeEditors;
+using JalteZa.Core.PropertySheets;
+using JalteZa.Framework;
+using Alvovio.Workflow.Core;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace Jalmedor.TaskComponents
+{
+    /// <summary>
+    /// Workflow component that asks the server's task web service for one run's results on one
+    /// resource, limited to updates that need no restart. The result is stored in the workflow data
+    /// under ResultVariableName.
+    /// </summary>
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V_7_1)]
+    [ComponentCategory("Alvovio.SMP 7.Tasks")]
+    [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
+    [ComponentName("GetInstallAllUpdatesNotRequiringRestartResultsComponent (SMP 7)")]
+    [PropertyPageJoin("Configuration", "headers", "Input", "Output")]
+    [PropertyPageJoin("Notification Server", "NS Config", "Authentication")]
+    [PropertyPageJoin("Advanced", "Others")]
+    [PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
+    [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+   
+    public class GetInstallAllUpdatesNotRequiringRestartResultsComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded
+    {
+        private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(string));
+        [PropertyIndex(1)]
+        [Category("NS Config")]
+        [DisplayName("Notification Server Address")]
+        [VariableType(typeof(string), false)]
+        public VariableOrValueDataType NotificationServerName
+        {
+            get
+            {
+                // The field can be null after ReadFromStream if the stream held no value, so it is
+                // rebuilt here before use.
+                if (notificationServerName == null)
+                {
+                    notificationServerName = new VariableOrValueDataType(typeof(string));
+                }
+                // When nothing was entered, the getter falls back to the global notification
+                // server variable. Because the getter adds it, reading the property has a side
+                // effect on the stored value.
+                if (!notificationServerName.IsFilledIn())
+                {
+                    notificationServerName.Variables.Add("[Global].NotificationServer");
+                }
+                return notificationServerName;
+            }
+            set
+            {
+                notificationServerName = value;
+            }
+        }
+
+        private VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
+        [PropertyIndex(2)]
+        [Category("NS Config")]
+        [DisplayName("Use HTTPS")]
+        [VariableType(typeof(bool), false)]
+        public VariableOrValueDataType UseHTTPS
+        {
+            get
+            {
+                // This property is null-guarded and defaulted the same way as
+                // NotificationServerName, here to the global HTTPS flag.
+                if (useHttps == null)
+                {
+                    useHttps = new VariableOrValueDataType(typeof(bool));
+                }
+                if (!useHttps.IsFilledIn())
+                {
+                    useHttps.Variables.Add("[Global].NSUsesHTTPS");
+                }
+                return useHttps;
+            }
+            set
+            {
+                useHttps = value;
+            }
+        }
+
+        private string _securityToken;
+        [PropertyIndex(1)]
+        [Category("Authentication")]
+        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [VariableType(typeof(JalteZa.Components.Default.Security.ProxySecurityToken))]
+        public string SecurityToken
+        {
+            get
+            {
+                // An empty token name is treated like an unset one and replaced by the global
+                // authentication token variable. Run reads the field, not this getter, so the
+                // default only applies once the getter has been read.
+                if (String.IsNullOrEmpty(_securityToken))
+                {
+                    _securityToken = "[Global].NSAuthenticationToken";
+                }
+                return _securityToken;
+            }
+            set
+            {
+                _securityToken = value;
+                IsValid(true);
+            }
+        }
+
+        private VariableOrValueDataType _instanceGuid = new VariableOrValueDataType(typeof(System.Guid));
+        [Category("Input")]
+        [VariableType(typeof(System.Guid))]
+        public VariableOrValueDataType instanceGuid
+        {
+            get
+            {
+                return _instanceGuid;
+            }
+            set
+            {
+                _instanceGuid = value;
+                IsValid(true);
+            }
+        }
+
+        private VariableOrValueDataType _resourceGuid = new VariableOrValueDataType(typeof(System.Guid));
+        [VariableType(typeof(System.Guid))]
+        [Category("Input")]
+        public VariableOrValueDataType resourceGuid
+        {
+            get
+            {
+                return _resourceGuid;
+            }
+            set
+            {
+                _resourceGuid = value;
+                IsValid(true);
+            }
+        }
+
+       
+
+        /// <summary>
+        /// When false, a null service result fails the run instead of being left in the data.
+        /// </summary>
+        private bool _canReturnNull = false;
+        [Category("output")]
+        public bool MethodCanReturnNull
+        {
+            get
+            {
+                return _canReturnNull;
+            }
+            set
+            {
+                _canReturnNull = value;
+            }
+        }
+
+        private string _resultName = "GetInstallAllUpdatesNotRequiringRestartResults_Result";
+        [Category("Output")]
+        [VariableType(typeof(LorveTra.InstallAllUpdatesNotRequiringRestartOutput), false, true)]
+        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [StringNotEmptyRule("'Result Variable Name' must be supplied")]
+        public string ResultVariableName
+        {
+            get
+            {
+                return _resultName;
+            }
+            set
+            {
+                _resultName = value;
+                IsValid(true);
+            }
+        }
+
+        #region Validation
+        /// <summary>
+        /// All checks come from the rule attributes on the properties; no custom reasons are added
+        /// here.
+        /// </summary>
+        protected override InvalidReason[] RunValidation()
+        {
+            InvalidReasonsList invalidReasonList = new InvalidReasonsList();
+
+            #region AttributeCustomMethods
+
+            #endregion
+
+            return invalidReasonList.GetInvalidReasons();
+        }
+        #endregion Validation
+
+        #region IStorable implementation
+        public override void WriteToStream(ObjectWriteStream stream)
+        {
+            base.WriteToStream(stream);
+            // The stream keys must stay as written, because ReadFromStream looks values up by
+            // these exact names. Renaming a key breaks loading of saved workflows.
+            stream.AddValue("_securityToken", _securityToken);
+            stream.AddValue("notificationServerName", notificationServerName);
+            // The key is "_NSuseHTTPS" and not the field name; ReadFromStream uses the same key.
+            stream.AddValue("_NSuseHTTPS", useHttps);
+            stream.AddValue("_canReturnNull", _canReturnNull);
+            stream.AddValue("_resultName", _resultName);
+            stream.AddValue("_instanceGuid", _instanceGuid);
+            stream.AddValue("_resourceGuid", _resourceGuid);
+        }
+        public override void ReadFromStream(ObjectReadStream stream)
+        {
+            base.ReadFromStream(stream);
+            // A missing or unreadable token is ignored, which leaves the field null so the
+            // getter's default applies.
+            try
+            {
+                _securityToken = stream.GetString("_securityToken");
+            }
+            catch
+            {
+
+            }
+
+
+            #region ComponentProperties
+
+            // This value is read only when present, so streams written without it keep the field's
+            // initial value.
+            if (stream.ContainsValue("_NSuseHTTPS"))
+            {
+                useHttps = stream.GetValue<VariableOrValueDataType>("_NSuseHTTPS");
+            }
+            // The remaining values are read without a presence check.
+            notificationServerName = (VariableOrValueDataType)stream.GetValue("notificationServerName", typeof(VariableOrValueDataType));
+            _canReturnNull = stream.GetBoolean("_canReturnNull");
+            _resultName = stream.GetString("_resultName");
+            #endregion
+            _instanceGuid = (VariableOrValueDataType)stream.GetValue("_instanceGuid", typeof(VariableOrValueDataType));
+            _resourceGuid = (VariableOrValueDataType)stream.GetValue("_resourceGuid", typeof(VariableOrValueDataType));
+        
+        }
+        #endregion IStorable implementation
+
+
+        #region Run
+        public override void Run(IData data)
+        {
+            try
+            {
+                #region ComponentParameters
+                // The Guid casts throw if a value resolves to null or to another type; the catch
+                // below logs the exception and rethrows it.
+                Guid _instanceGuid1 = (Guid)instanceGuid.GetValue(data);
+                Guid _resourceGuid2 = (Guid)resourceGuid.GetValue(data);
+                // With "as", a non-string address becomes null instead of throwing.
+                string url = NotificationServerName.GetValue(data) as string;
+                bool efds = (bool)UseHTTPS.GetValue(data);
+                // The token is looked up in the workflow data under the stored variable name, not
+                // through the SecurityToken getter.
+                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[_securityToken]);
+                #endregion
+
+
+
+                LorveTra.TasksService service1 = new LorveTra.TasksService();
+                #region ComponentMethodCall
+
+                string resultVariableName = ResultVariableName;
+                // The result is written to the data before the null check, so a null is left in
+                // the data even when the run then throws.
+                data[resultVariableName] = service1.GetInstallAllUpdatesNotRequiringRestartResults(_instanceGuid1, _resourceGuid2, url, securityTokenDef, efds);
+                if ((data[resultVariableName] == null) && MethodCanReturnNull)
+                {
+                    return;
+                }
+                else if ((data[resultVariableName] == null) && !MethodCanReturnNull)
+                {
+                    Exception exceptionExecute_wwwdsf34324 = new Exception("Null return is not allowed");
+                    if (IsErrorEnabled) LogError(data, exceptionExecute_wwwdsf34324);
+                    throw exceptionExecute_wwwdsf34324;
+                }// END method call for outputs
+                #endregion
+            }//END Try
+            catch (Exception ex)
+            {
+                #region ComponentExceptionHandling
+                // Every failure is logged at debug level and rethrown unchanged, so the workflow
+                // sees the original exception.
+                LogDebug(data, ex.Message);
+                #endregion
+                throw;
+            }
+            #region ComponentExit
+            #endregion
+        }
+        #endregion Run
+        #region ISinglePathDataAdded Members
+
+        /// <summary>
+        /// This declares the output variable and its type so that later components can bind to it.
+        /// It must match the type the service returns.
+        /// </summary>
+        public DataDefinition[] GetAddedData()
+        {
+            List<DataDefinition> returnItems = new List<DataDefinition>();
+
+            #region ResultData
+            returnItems.Add(new DataDefinition(
+                                                ResultVariableName,
+                                                typeof(LorveTra.InstallAllUpdatesNotRequiringRestartOutput),
+                                                false
+                              ));
+            #endregion
+
+
+            return returnItems.ToArray();
+        }
+
+        #endregion
+    }
+}

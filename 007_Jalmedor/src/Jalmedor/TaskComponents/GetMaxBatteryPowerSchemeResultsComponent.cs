@@ -1,0 +1,310 @@
+namespace Jalmedor.TaskComponents
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing.Design;
+    using System.Security.Permissions;
+    using System.Text;
+    using System.ComponentModel;
+    using Alvovio.Workflow.Core;
+    using JalteZa.Core;
+    using JalteZa.Components.Default;
+    using JalteZa.Framework;
+    using JalteZa.Core.PropertySheets;
+    using JalteZa.Core.Data;
+    using JalteZa.Components.Default.Security;
+    using JalteZa.Core.Data.TypeEditors;
+    using JalteZa.Core.Data.DataTypes;
+    using JalteZa.Core.Reflection;
+
+
+
+
+    /// <summary>
+    /// Workflow component that fetches the maximum-battery power scheme results for one computer
+    /// from one task run and stores them under ResultVariableName for later steps.
+    /// </summary>
+    [ComponentCategory("Alvovio.SMP 7.Tasks")]
+    [ComponentName("GetMaxBatteryPowerSchemeResultsComponent (SMP 7)")]
+    [ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP7)]
+    [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+    [PropertyPageJoin("Configuration", "headers", "Input", "Output")]
+    [PropertyPageJoin("Advanced", "Others")]
+    [PropertyPageJoin("Notification Server", "NS Config", "Authentication")]
+    [PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
+    public class GetMaxBatteryPowerSchemeResultsComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded, ISinglePathComponent, IOrchestrationComponent, IValidWithNofication
+    {
+        private string _securityToken;
+        [PropertyIndex(1)]
+        [JalteZa.Core.VariableTypeAttribute(typeof(string), false)]
+        [Category("NS Config")]
+        [DisplayName("Notification Server Address")]
+        public VariableOrValueDataType NotificationServerName
+        {
+            // The getter fills in a default instead of leaving the property empty, so an unset
+            // address always resolves from the global NotificationServer variable.
+            get
+            {
+                // A stream read can leave this field null, so it is rebuilt here before use.
+                if (notificationServerName == null)
+                {
+                    notificationServerName = new VariableOrValueDataType(typeof(string));
+                }
+
+                // The global variable is added only when nothing was entered, so an address typed
+                // by the designer is kept as it is.
+                if (!notificationServerName.IsFilledIn())
+                {
+                    notificationServerName.Variables.Add("[Global].NotificationServer");
+                }
+                return notificationServerName;
+            }
+            set
+            {
+                notificationServerName = value;
+            }
+        }
+
+        [PropertyIndex(2)]
+        [JalteZa.Core.VariableTypeAttribute(typeof(bool), false)]
+        [Category("NS Config")]
+        [DisplayName("Use HTTPS")]
+        public VariableOrValueDataType UseHTTPS
+        {
+            get
+            {
+
+                // A stream read can leave this field null, so it is rebuilt here before use.
+                if (useHttps == null)
+                {
+                    useHttps = new VariableOrValueDataType(typeof(bool));
+                }
+
+                // An unset flag falls back to the global NSUsesHTTPS variable, so every component
+                // follows the server-wide setting unless it is set here.
+                if (!useHttps.IsFilledIn())
+                {
+                    useHttps.Variables.Add("[Global].NSUsesHTTPS");
+                }
+                return useHttps;
+            }
+            set
+            {
+                useHttps = value;
+            }
+        }
+        private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(string));
+        private VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
+        /// <summary>
+        /// Holds a variable name, not a token. Run looks the name up in the workflow data and casts
+        /// the result to ProxySecurityToken.
+        /// </summary>
+        [PropertyIndex(1)]
+        [VariableTypeAttribute(typeof(ProxySecurityToken))]
+        [Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
+        [Category("Authentication")]
+        public string SecurityToken
+        {
+            get
+            {
+                // Null and empty both map to the global authentication token variable, so Run
+                // always has a name to look up.
+                if (String.IsNullOrEmpty(_securityToken))
+                {
+                    _securityToken = "[Global].NSAuthenticationToken";
+                }
+                return _securityToken;
+            }
+            set
+            {
+                _securityToken = value;
+                // Revalidates at once so the designer's error list follows the edit.
+                IsValid(true);
+            }
+        }
+
+        private VariableOrValueDataType _instanceGuid = new VariableOrValueDataType(typeof(Guid));
+        /// <summary>
+        /// Identifies the task run whose results are read, such as the Guid returned by
+        /// ExecutePowerSchemeInventoryComponent.
+        /// </summary>
+        [Category("Input")]
+        [JalteZa.Core.VariableTypeAttribute(typeof(Guid))]
+        public VariableOrValueDataType instanceGuid
+        {
+            get { return _instanceGuid; }
+            set { _instanceGuid = value; IsValid(true); }
+        }
+
+
+        private VariableOrValueDataType _resourceGuid = new VariableOrValueDataType(typeof(Guid));
+        /// <summary>
+        /// Identifies the single computer whose results are returned.
+        /// </summary>
+        [Category("Input")]
+        [JalteZa.Core.VariableTypeAttribute(typeof(Guid))]
+        public VariableOrValueDataType resourceGuid
+        {
+            get { return _resourceGuid; }
+            set { _resourceGuid = value; IsValid(true); }
+        }
+
+
+        private bool _canReturnNull = false;
+        [Category("output")]
+        public bool MethodCanReturnNull
+        {
+            get { return _canReturnNull; }
+            set { _canReturnNull = value; }
+        }
+
+        /// <summary>
+        /// Later steps bind to this name, and GetAddedData declares it with the
+        /// MaxBatteryPowerSchemeOutput type.
+        /// </summary>
+        private string _resultName = "GetMaxBatteryPowerSchemeResults_Result";
+        [Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
+        [JalteZa.Core.VariableTypeAttribute(typeof(LorveTra.MaxBatteryPowerSchemeOutput), false, true)]
+        [StringNotEmptyRule("'Result Variable Name' must be supplied")]
+        [Category("Output")]
+        public string ResultVariableName
+        {
+            get { return _resultName; }
+            set { _resultName = value; IsValid(true); }
+        }
+
+
+
+        /// <summary>
+        /// Runs the validation action.
+        /// </summary>
+        /// <returns>An array of invalid reasons.</returns>
+        protected override InvalidReason[] RunValidation()
+        {
+            InvalidReasonsList invalidList = new InvalidReasonsList();
+
+            return invalidList.GetInvalidReasons();
+        }
+
+        #region IStorable Members
+
+        /// <summary>
+        /// Write out the component to the stream
+        /// </summary>
+        /// <param name="stream">The stream to write out.</param>
+        public override void WriteToStream(ObjectWriteStream stream)
+        {
+            // Keys written here must match the keys read in ReadFromStream. Renaming one would
+            // silently drop that setting from saved workflows.
+            base.WriteToStream(stream);
+            stream.AddValue("_securityToken", _securityToken);
+            stream.AddValue("notificationServerName", notificationServerName);
+            // Stored under "_NSuseHTTPS" instead of the field name, and the reader expects that
+            // exact key.
+            stream.AddValue("_NSuseHTTPS", useHttps);
+            stream.AddValue("_canReturnNull", _canReturnNull);
+
+            stream.AddValue("_resultName", _resultName);
+
+            stream.AddValue("_instanceGuid", _instanceGuid);
+            stream.AddValue("_resourceGuid", _resourceGuid);
+        }
+
+        /// <summary>
+        /// Reads the specified stream and populates the component.
+        /// </summary>
+        /// <param name="stream">The stream to read from.</param>
+        public override void ReadFromStream(ObjectReadStream stream)
+        {
+            base.ReadFromStream(stream);
+            // The token name is read in a try block so a stream without it still loads; the getter
+            // then supplies the global default.
+            try
+            {
+                _securityToken = stream.GetString("_securityToken");
+            }
+            catch { }
+
+            // Checked first so a stream without this key keeps the default value instead of
+            // failing to load.
+            if (stream.ContainsValue("_NSuseHTTPS"))
+            {
+                useHttps = stream.GetValue<VariableOrValueDataType>("_NSuseHTTPS");
+            }
+            notificationServerName = (VariableOrValueDataType)stream.GetValue("notificationServerName", typeof(VariableOrValueDataType));
+            _canReturnNull = stream.GetBoolean("_canReturnNull");
+            _resultName = stream.GetString("_resultName");
+
+            _instanceGuid = (VariableOrValueDataType)stream.GetValue("_instanceGuid", typeof(VariableOrValueDataType));
+            _resourceGuid = (VariableOrValueDataType)stream.GetValue("_resourceGuid", typeof(VariableOrValueDataType));
+        }
+
+        #endregion
+        /// <summary>
+        /// Runs the component.
+        /// </summary>
+        /// <param name="data">The variables container.</param>
+        public override void Run(IData data)
+        {
+            try
+            {
+                // Direct casts throw if a variable resolves to null or to another type; the catch
+                // below logs and rethrows.
+                Guid instanceGuid = (Guid)this.instanceGuid.GetValue(data);
+
+                Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
+
+                string NotificationServerName = this.NotificationServerName.GetValue(data) as String;
+                bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
+                // The stored string is a key into the workflow data. If it names no variable, the
+                // cast yields a null token passed to the service.
+                ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this._securityToken];
+                //Take the webservice needed here
+                LorveTra.TasksService ws = new LorveTra.TasksService();
+
+                string resultName = this.ResultVariableName;
+
+                // Written to the data before the null checks, so later steps see the service's
+                // return value, null included.
+                data[resultName] = ws.GetMaxBatteryPowerSchemeResults(instanceGuid, resourceGuid, NotificationServerName, SecurityToken, UseHTTPS);
+
+                if ((data[resultName] == null) && (!this.MethodCanReturnNull))
+                {
+                    return;
+                }
+
+                if ((data[resultName] == null) && (this.MethodCanReturnNull))
+                {
+                    Exception ex2 = new Exception("Null return is not allowed");
+                    if (IsErrorEnabled)
+                        LogError(data, ex2);
+                    throw ex2;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Only the message is logged, at debug level. The original exception is rethrown
+                // unchanged with its stack trace.
+                LogDebug(data, ex.Message);
+                throw;
+            }
+        }
+
+        #region ISinglePathDataAdded Members
+        /// <summary>
+        /// Gets the data just created by this component after its run is completed.
+        /// </summary>
+        public DataDefinition[] GetAddedData()
+        {
+            List<DataDefinition> data = new List<DataDefinition>();
+            // Must use the same type as the VariableTypeAttribute on ResultVariableName, or later
+            // steps see a type mismatch.
+            data.Add(new DataDefinition(this.ResultVariableName, typeof(LorveTra.MaxBatteryPowerSchemeOutput), false));
+            return data.ToArray();
+        }
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,258 @@
+using JalteZa.Core;
+using System;
+using System.Collections.Generic;
+using JalteZa.Core.Data;
+using JalteZa.Framework;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Components.Default.Security;
+using JalteZa.Core.Data.TypeEditors;
+using JalteZa.Core.PropertySheets;
+using System.ComponentModel;
+using System.Drawing.Design;
+using JalteZa.Core.Variables;
+using Alvovio.Workflow.Core;
+
+namespace Jalmedor.TaskComponents
+{
+	/// <summary>
+	/// Workflow component that reads a server directory listing from a task run for one computer
+	/// and stores it in a workflow variable.
+	/// </summary>
+	[PropertyPageJoin("Configuration", "headers", "Input", "Output"),
+	HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven),
+	ComponentName("GetServerDirectoryResultsComponent (SMP 7)"),
+	ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)),
+	ShowMessageOnInitialCreate("This component currently works with filters/targets only."),
+	ComponentCategory("Alvovio.SMP 7.Tasks"),
+	PropertyPageJoin("Advanced", "Others"),
+	PropertyPageJoin("Notification Server", "NS Config", "Authentication"),
+	PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
+    
+    public class GetServerDirectoryResultsComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded, ISinglePathComponent, IOrchestrationComponent, IValidWithNofication, IValid
+    {
+        private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(String));
+        private VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(Boolean));
+        private VariableOrValueDataType _instanceGuid = new VariableOrValueDataType(typeof(Guid));
+        private VariableOrValueDataType _resourceGuid = new VariableOrValueDataType(typeof(Guid));
+
+        string _securityToken;
+        [PropertyIndex(1), VariableType(typeof(string), false),
+        DisplayName("Notification Server Address"), Category("NS Config")]
+        public VariableOrValueDataType NotificationServerName
+        {
+            get
+            {
+                // A stream with no value under this key can leave the field null, so it is
+                // recreated before use.
+                if (notificationServerName == null)
+                {
+                    notificationServerName = new VariableOrValueDataType(typeof(String));
+                }
+                // When nothing is set, this falls back to the global notification server variable.
+                if (!notificationServerName.IsFilledIn())
+                {
+                    notificationServerName.Variables.Add("[Global].NotificationServer");
+                }
+                return notificationServerName;
+            }
+            set
+            {
+                notificationServerName = value;
+            }
+        }
+
+        [PropertyIndex(2), Category("NS Config"),
+        DisplayName("Use HTTPS"), VariableType(typeof(bool), false)]
+        public VariableOrValueDataType UseHTTPS
+        {
+            get
+            {
+                if (useHttps == null)
+                {
+                    useHttps = new VariableOrValueDataType(typeof(bool));
+                }
+                if (!useHttps.IsFilledIn())
+                {
+                    useHttps.Variables.Add("[Global].NSUsesHTTPS");
+                }
+                return useHttps;
+            }
+            set
+            {
+                useHttps = value;
+            }
+        }
+
+        [PropertyIndex(1), VariableType(typeof(ProxySecurityToken)),
+        Editor(typeof(VariableTypeEditor), typeof(UITypeEditor)), Category("Authentication")]
+        public string SecurityToken
+        {
+            get
+            {
+                // An empty token name falls back to the global authentication token variable. Run
+                // reads the field directly, so it does not pass through this getter.
+                if (string.IsNullOrEmpty(_securityToken))
+                {
+                    _securityToken = @"[Global].NSAuthenticationToken";
+                }
+                return _securityToken;
+            }
+            set
+            {
+                _securityToken = value;
+                IsValid(true);
+            }
+        }
+
+
+
+        [Category("Input"),
+        VariableType(typeof(Guid))]
+        public VariableOrValueDataType instanceGuid
+        {
+            get { return _instanceGuid; }
+            set
+            {
+                _instanceGuid = value;
+                IsValid(true);
+            }
+        }
+
+        [Category("Input"), 
+        VariableType(typeof(Guid))]
+        public VariableOrValueDataType resourceGuid
+        {
+            get { return _resourceGuid; }
+            set
+            {
+                _resourceGuid = value;
+                IsValid(true);
+            }
+        }
+
+        bool _canReturnNull = false;
+        [Category("output")]
+        public bool MethodCanReturnNull
+        {
+            get { return _canReturnNull; }
+            set { _canReturnNull = value; }
+        }
+
+        string _resultName = "GetServerDirectoryResults_Result";
+        [Category("Output"), StringNotEmptyRule("'Result Variable Name' must be supplied"),
+         Editor(typeof(VariableTypeEditor), typeof(UITypeEditor)),
+         VariableType(typeof(LorveTra.ServerDirectoryOutput), false, true)]
+        public string ResultVariableName
+        {
+            get { return _resultName; }
+            set { _resultName = value; IsValid(true); }
+        }
+
+        protected override InvalidReason[] RunValidation()
+        {
+            var Reasons = new InvalidReasonsList();
+            return Reasons.GetInvalidReasons();
+        }
+
+        public override void WriteToStream(ObjectWriteStream stream)
+        {
+            base.WriteToStream(stream);
+            stream.AddValue("_securityToken", _securityToken);
+            stream.AddValue("notificationServerName", notificationServerName);
+            stream.AddValue("_NSuseHTTPS", useHttps);
+            stream.AddValue("_canReturnNull", _canReturnNull);
+            stream.AddValue("_resultName", _resultName);
+            stream.AddValue("_instanceGuid", _instanceGuid);
+            stream.AddValue("_resourceGuid", _resourceGuid);
+            
+        }
+
+        public override void ReadFromStream(ObjectReadStream stream)
+        {
+            base.ReadFromStream(stream);
+
+            // Any failure while reading the token is ignored and the field keeps its prior value.
+            try
+            {
+                _securityToken = stream.GetString("_securityToken");
+            }
+            catch
+            {
+            }
+
+            // Streams without this key keep the current default value.
+            if (stream.ContainsValue("_NSuseHTTPS"))
+            {
+                useHttps = stream.GetValue<VariableOrValueDataType>("_NSuseHTTPS");
+            }
+
+            notificationServerName = (VariableOrValueDataType)stream.GetValue("notificationServerName", typeof(VariableOrValueDataType));
+            _canReturnNull = stream.GetBoolean("_canReturnNull");
+            _resultName = stream.GetString("_resultName");
+            _instanceGuid = (VariableOrValueDataType)stream.GetValue("_instanceGuid", typeof(VariableOrValueDataType));
+            _resourceGuid = (VariableOrValueDataType)stream.GetValue("_resourceGuid", typeof(VariableOrValueDataType));
+        }
+
+        public override void Run(IData data)
+        {
+            try
+            {
+				// Both values are cast straight to Guid. An unset value throws before the service
+				// is contacted.
+				var _instanceGuid = (Guid)instanceGuid.GetValue(data);
+				var _resourceGuid = (Guid)resourceGuid.GetValue(data);
+                string _notificationServerName = NotificationServerName.GetValue(data) as string;
+                bool _nsUsesHTTPS = (bool)UseHTTPS.GetValue(data);
+                // This uses the raw field, not the property, so the global token default is not
+                // applied here.
+                ProxySecurityToken _nsToken = (ProxySecurityToken)data[_securityToken];
+
+                var TasksService = new LorveTra.TasksService();
+                var resultName = this.ResultVariableName;
+
+                // The listing is stored in the result variable before the null check, so the
+                // variable is set even if the step then throws.
+                data[resultName] = TasksService.GetServerDirectoryResults(
+                           _instanceGuid,
+				           _resourceGuid,
+					
+                           _notificationServerName,
+                           _nsToken,
+                           _nsUsesHTTPS);
+
+                // A null result is an error unless nulls are allowed. The error is logged when
+                // error logging is on, then thrown.
+                if (data[resultName] == null && !MethodCanReturnNull)
+                {
+                    var nullException = new Exception("Null return is not allowed");
+                    if (IsErrorEnabled)
+                        LogError(data, nullException);
+                    throw nullException;
+                }
+                      
+                if (data[resultName] == null && MethodCanReturnNull)
+                    return;
+                
+            }
+            catch (Exception exc)
+            {
+                // Every failure is logged at debug level, then rethrown unchanged.
+                LogDebug(data, exc.Message);
+                throw;
+            }
+        }
+
+        #region Implementation of ISinglePathDataAdded
+
+        public DataDefinition[] GetAddedData()
+        {
+            var definations = new List<DataDefinition>();
+            // The declared output type must match the service result type and the VariableType on
+            // ResultVariableName.
+            definations.Add(new DataDefinition(this.ResultVariableName, typeof(LorveTra.ServerDirectoryOutput), false));
+            return definations.ToArray();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,242 @@
+namespace Jalmedor.TaskComponents {
+/// <summary>
+/// Workflow designer step that fetches upgrade results for one task instance and one resource, and
+/// stores them under ResultVariableName.
+/// </summary>
+[JalteZa.Core.PropertySheets.PropertyPageJoin("Configuration", new string[] {
+    "headers",
+    "Input",
+    "Output"})]
+[JalteZa.Core.PropertySheets.PropertyPageJoin("Advanced", new string[] {
+    "Others"})]
+[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v70)]
+[JalteZa.Core.ComponentCategory("Alvovio.SMP 7.Tasks")]
+[JalteZa.Core.ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
+[JalteZa.Core.PropertySheets.PropertyPageJoin("Notification Server", new string[] {
+    "NS Config",
+    "Authentication"})]
+[JalteZa.Core.PropertySheets.PropertyPageOrder(new string[] {
+    "Configuration",
+    "Input",
+    "Output",
+    "Notification Server",
+    "Settings"})]
+[JalteZa.Core.ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+[JalteZa.Core.ComponentName("GetTurnsonAlvovioManagementAgentUpgradeResultsComponent (SMP 7)")]
+public class GetTurnsonAlvovioManagementAgentUpgradeResultsComponent : JalteZa.Core.AbstractSinglePathProcessComponent, JalteZa.Framework.IStorable, JalteZa.Core.ISinglePathDataAdded, JalteZa.Core.ISinglePathComponent, JalteZa.Core.IOrchestrationComponent, JalteZa.Framework.IValidWithNofication, JalteZa.Framework.IValid {
+    
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
+    
+    private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(bool));
+    
+    [System.ComponentModel.DisplayName("Notification Server Address")]
+    [System.ComponentModel.Category("NS Config")]
+    [JalteZa.Core.VariableType(typeof(string), false)]
+    [JalteZa.Core.PropertySheets.PropertyIndex(1)]
+    public JalteZa.Core.Data.DataTypes.VariableOrValueDataType NotificationServerName {
+        get {
+            if ((this.notificationServerName == null)) {
+                this.notificationServerName = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
+            }
+            // An unset address falls back to the [Global].NotificationServer variable, so the
+            // getter itself fills the value in on first read.
+            if ((this.notificationServerName.IsFilledIn() == false)) {
+                this.notificationServerName.Variables.Add("[Global].NotificationServer");
+            }
+            return this.notificationServerName;
+        }
+        set {
+            this.notificationServerName = value;
+        }
+    }
+    
+    [System.ComponentModel.DisplayName("Use HTTPS")]
+    [System.ComponentModel.Category("NS Config")]
+    [JalteZa.Core.VariableType(typeof(bool), false)]
+    [JalteZa.Core.PropertySheets.PropertyIndex(2)]
+    public JalteZa.Core.Data.DataTypes.VariableOrValueDataType UseHTTPS {
+        get {
+            if ((this.useHttps == null)) {
+                this.useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(bool));
+            }
+            // An unset switch falls back to [Global].NSUsesHTTPS; Run casts the result straight to
+            // bool, so the variable must resolve to a bool.
+            if ((this.useHttps.IsFilledIn() == false)) {
+                this.useHttps.Variables.Add("[Global].NSUsesHTTPS");
+            }
+            return this.useHttps;
+        }
+        set {
+            this.useHttps = value;
+        }
+    }
+
+    private string _securityToken;
+    
+    [System.ComponentModel.Category("Authentication")]
+    [System.ComponentModel.Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+    [JalteZa.Core.PropertySheets.PropertyIndex(1)]
+    [JalteZa.Core.VariableType(typeof(JalteZa.Components.Default.Security.ProxySecurityToken))]
+    public string SecurityToken {
+        get {
+            // Null or empty falls back to the global token variable name; Run later looks the
+            // token up by this name in the data.
+            if (string.IsNullOrEmpty(this._securityToken)) {
+                this._securityToken = "[Global].NSAuthenticationToken";
+            }
+            return this._securityToken;
+        }
+        set {
+            this._securityToken = value;
+            this.IsValid(true);
+        }
+    }
+    
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _instanceGuid = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(System.Guid));
+    
+    // Unlike the run name in the other steps, this Guid has no not-empty rule. Run unboxes it
+    // directly, so a missing value fails at run time rather than in validation.
+    [System.ComponentModel.Category("Input")]
+    [JalteZa.Core.VariableType(typeof(System.Guid))]
+    public JalteZa.Core.Data.DataTypes.VariableOrValueDataType instanceGuid {
+        get {
+            return this._instanceGuid;
+        }
+        set {
+            this._instanceGuid = value;
+            this.IsValid(true);
+        }
+    }
+    
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _resourceGuid = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(System.Guid));
+    
+    // Also has no not-empty rule and is unboxed to Guid in Run; an unset value throws there.
+    [System.ComponentModel.Category("Input")]
+    [JalteZa.Core.VariableType(typeof(System.Guid))]
+    public JalteZa.Core.Data.DataTypes.VariableOrValueDataType resourceGuid {
+        get {
+            return this._resourceGuid;
+        }
+        set {
+            this._resourceGuid = value;
+            this.IsValid(true);
+        }
+    }
+    
+        // Run reads this at run time: when true, a null result ends the step quietly; when false,
+        // it throws.
+        private bool _canReturnNull = false;
+    
+    [System.ComponentModel.Category("output")]
+    public bool MethodCanReturnNull {
+        get {
+            return this._canReturnNull;
+        }
+        set {
+            this._canReturnNull = value;
+        }
+    }
+    
+    [JalteZa.Core.VariableType(typeof(LorveTra.TurnsonAlvovioManagementAgentUpgradeOutput), false, true)]
+    [System.ComponentModel.Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+    [JalteZa.Framework.StringNotEmptyRule("'Result Variable Name' must be supplied")]
+    [System.ComponentModel.Category("Output")]
+    public string ResultVariableName {
+        get {
+            return this._resultName;
+        }
+        set {
+            this._resultName = value;
+            this.IsValid(true);
+        }
+    }
+    
+        private string _resultName = "GetTurnsonAlvovioManagementAgentUpgradeResults_Result";
+    
+    // No extra checks here; only the rule attribute on Result Variable Name reports problems.
+    protected override JalteZa.Framework.InvalidReason[] RunValidation() {
+        JalteZa.Framework.InvalidReasonsList reasons = new JalteZa.Framework.InvalidReasonsList();
+        return reasons.GetInvalidReasons();
+    }
+    
+    // The key names written here must match those read in ReadFromStream, or saved workflows lose
+    // their settings on reload.
+    public override void WriteToStream(JalteZa.Framework.ObjectWriteStream stream) {
+        base.WriteToStream(stream);
+        stream.AddValue("_securityToken", this._securityToken);
+        stream.AddValue("notificationServerName", this.notificationServerName);
+        stream.AddValue("_NSuseHTTPS", this.useHttps);
+        stream.AddValue("_canReturnNull", this._canReturnNull);
+        stream.AddValue("_resultName", this._resultName);
+        stream.AddValue("_instanceGuid", this._instanceGuid);
+        stream.AddValue("_resourceGuid", this._resourceGuid);
+    }
+    
+    public override void ReadFromStream(JalteZa.Framework.ObjectReadStream stream) {
+        base.ReadFromStream(stream);
+        // A stream without this key leaves the field null, and the getter then restores the global
+        // default.
+        try {
+            this._securityToken = stream.GetString("_securityToken");
+        }
+        catch {
+        }
+        // Guarded so streams lacking this key keep the current value; the getter supplies the
+        // global default if that is empty.
+        if (stream.ContainsValue("_NSuseHTTPS")) {
+            this.useHttps = stream.GetValue<JalteZa.Core.Data.DataTypes.VariableOrValueDataType>("_NSuseHTTPS");
+        }
+        this.notificationServerName = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("notificationServerName", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+        this._canReturnNull = stream.GetBoolean("_canReturnNull");
+        this._resultName = stream.GetString("_resultName");
+        this._instanceGuid = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("_instanceGuid", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+        this._resourceGuid = ((JalteZa.Core.Data.DataTypes.VariableOrValueDataType)(stream.GetValue("_resourceGuid", typeof(JalteZa.Core.Data.DataTypes.VariableOrValueDataType))));
+    }
+    
+    public override void Run(JalteZa.Core.Data.IData data) {
+        try {
+            // Retrieve values
+            System.Guid pinstanceGuid = ((System.Guid)(this.instanceGuid.GetValue(data)));
+            System.Guid presourceGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
+            string pnotificationServerName = (this.NotificationServerName.GetValue(data) as string);
+            bool pUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
+            // Reads the raw field rather than the property, so a token left empty after loading is
+            // looked up under a null name instead of the global default.
+            JalteZa.Components.Default.Security.ProxySecurityToken psecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+            
+            LorveTra.TasksService proxyservice = new LorveTra.TasksService();
+            
+            // Create a local variable pointing to the output field by name.
+            string fieldName = this.ResultVariableName;
+
+            // Stored before the null check, so a rejected null is still left in the data under the
+            // result name.
+            data[fieldName] = proxyservice.GetTurnsonAlvovioManagementAgentUpgradeResults(pinstanceGuid, presourceGuid, pnotificationServerName, psecurityToken, pUseHTTPS);
+            if (((data[fieldName] == null) 
+                        && (this.MethodCanReturnNull == true))) {
+                return;
+            }
+            if (((data[fieldName] == null) 
+                        && (this.MethodCanReturnNull == false))) {
+                System.Exception exception1 = new System.Exception("Null return is not allowed");
+                if (this.IsErrorEnabled) this.LogError(data, exception1);
+                throw exception1;
+            }
+        }
+        catch (System.Exception exception) {
+            // Every failure, including the null rejection below, is logged at debug level and
+            // rethrown unchanged.
+            this.LogDebug(data, exception.Message);
+            throw;
+        }
+    }
+    
+    // Declares the output for later steps; the name and type must stay in line with the
+    // ResultVariableName attribute and with Run.
+    public JalteZa.Core.Data.DataDefinition[] GetAddedData() {
+        System.Collections.Generic.List<JalteZa.Core.Data.DataDefinition> addedData = new System.Collections.Generic.List<JalteZa.Core.Data.DataDefinition>();
+        addedData.Add(new JalteZa.Core.Data.DataDefinition(this.ResultVariableName, typeof(LorveTra.TurnsonAlvovioManagementAgentUpgradeOutput), false));
+        return addedData.ToArray();
+    }
+}
+}

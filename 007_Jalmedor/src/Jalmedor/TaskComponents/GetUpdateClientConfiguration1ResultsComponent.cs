@@ -1,0 +1,289 @@
+using LorveTra;
+using JalteZa.Components.Default.Security;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Data.TypeEditors;
+using JalteZa.Core.PropertySheets;
+using JalteZa.Framework;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Design;
+using Alvovio.Workflow.Core;
+
+namespace Jalmedor.TaskComponents
+{
+    /// <summary>
+    /// Workflow component that asks the task web service for the UpdateClientConfiguration1 results
+    /// of one task instance on one resource, and stores the answer in the variable named by
+    /// ResultVariableName.
+    /// </summary>
+    [ComponentName("GetUpdateClientConfiguration1ResultsComponent (SMP 7)")]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.AutomationFolders)]
+    [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
+    [PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]
+    [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
+    [ComponentCategory("Alvovio.SMP 7.Tasks")]
+    [PropertyPageJoin("Advanced", new string[] { "Others" }),
+    PropertyPageJoin("Notification Server", new string[] { "NS Config", "Authentication" }),
+    PropertyPageOrder(new string[] { "Configuration", "Input", "Output", "Notification Server", "Settings" })]
+    public class GetUpdateClientConfiguration1ResultsComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded, ISinglePathComponent, IOrchestrationComponent, IValidWithNofication
+    {
+        #region Global instruments
+        private string _securityToken;
+
+        private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(System.String));
+        [PropertyIndex(1), DisplayName("Notification Server Address")]
+        [Category("NS Config")]
+        [VariableType(typeof(System.String), false)]
+        public VariableOrValueDataType NotificationServerName
+        {
+            get
+            {
+                // The field can be null after ReadFromStream if the stream held no such value, so
+                // the getter recreates it rather than returning null.
+                if(notificationServerName == null)
+                {
+                    notificationServerName = new VariableOrValueDataType(typeof(System.String));
+                }
+                // With no value or variable chosen, the getter falls back to the global
+                // notification server variable, so a new component works without configuration.
+                if(!notificationServerName.IsFilledIn())
+                {
+                    notificationServerName.Variables.Add("[Global].NotificationServer");
+                }
+
+                return notificationServerName;
+            }
+            set
+            {
+                notificationServerName = value;
+            }
+        }
+
+        private VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(System.Boolean));
+        [PropertyIndex(2), DisplayName("Use HTTPS")]
+        [Category("NS Config")]
+        [VariableType(typeof(System.Boolean), false)]
+        public VariableOrValueDataType UseHTTPS
+        {
+            get
+            {
+                if(useHttps == null)
+                {
+                    useHttps = new VariableOrValueDataType(typeof(System.Boolean));
+                }
+                // With nothing chosen, the HTTPS flag falls back to the global NSUsesHTTPS
+                // variable.
+                if(!useHttps.IsFilledIn())
+                {
+                    useHttps.Variables.Add("[Global].NSUsesHTTPS");
+                }
+
+                return useHttps;
+            }
+            set
+            {
+                useHttps = value;
+            }
+        }
+
+        [PropertyIndex(1)]
+        [Category("Authentication")]
+        [VariableType(typeof(ProxySecurityToken))]
+        [Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
+        public string SecurityToken
+        {
+            get
+            {
+                // An empty or null token name falls back to the global authentication token
+                // variable, so the getter never returns an empty name.
+                if(string.IsNullOrEmpty(this._securityToken))
+                {
+                    _securityToken = "[Global].NSAuthenticationToken";
+                }
+                return this._securityToken;
+            }
+            set
+            {
+                _securityToken = value;
+                IsValid(true);
+            }
+        }
+        #endregion
+
+        #region Input Instruments
+        private VariableOrValueDataType _instanceGuid = new VariableOrValueDataType(typeof(System.Guid));
+        [Category("Input")]
+        [VariableType(typeof(System.Guid))]
+        public VariableOrValueDataType instanceGuid
+        {
+            get
+            {
+                return _instanceGuid;
+            }
+            set
+            {
+                _instanceGuid = value;
+                IsValid(true);
+            }
+        }
+        private VariableOrValueDataType _resourceGuid = new VariableOrValueDataType(typeof(System.Guid));
+        [Category("Input")]
+        [VariableType(typeof(System.Guid))]
+        public VariableOrValueDataType resourceGuid
+        {
+            get
+            {
+                return _resourceGuid;
+            }
+            set
+            {
+                _resourceGuid = value;
+                IsValid(true);
+            }
+        }
+        #endregion
+
+        #region Output Instruments
+        // False by default, so an empty answer from the service fails the step unless this is
+        // turned on.
+        private bool _canReturnNull = false;
+        [Category("output")]
+        public bool MethodCanReturnNull
+        {
+            get
+            {
+                return _canReturnNull;
+            }
+            set
+            {
+                _canReturnNull = value;
+            }
+        }
+
+        private string _resultName = "GetUpdateClientConfiguration1Results_Result";
+        [Category("Output")]
+        [StringNotEmptyRule("'Result Variable Name' must be supplied")]
+        [VariableType(typeof(UpdateClientConfiguration1Output), false, true)]
+        [Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
+        public string ResultVariableName
+        {
+            get
+            {
+                return _resultName;
+            }
+            set
+            {
+                _resultName = value;
+                IsValid(true);
+            }
+        }
+        #endregion
+
+        // Nothing is checked here beyond the rule attributes on the properties, so the list is
+        // always empty.
+        protected override InvalidReason[] RunValidation()
+        {
+            InvalidReasonsList list = new InvalidReasonsList();
+
+            return list.GetInvalidReasons();
+        }
+
+        #region Write/ReadFromStream
+        public override void WriteToStream(ObjectWriteStream stream)
+        {
+            base.WriteToStream(stream);
+            // The key names written here must match those read in ReadFromStream, or saved
+            // components lose their settings.
+            stream.AddValue("_securityToken", _securityToken);
+            stream.AddValue("notificationServerName", notificationServerName);
+            stream.AddValue("_NSuseHTTPS", useHttps);
+			stream.AddValue("_canReturnNull", _canReturnNull);
+            stream.AddValue("_resultName", _resultName);
+            stream.AddValue("_instanceGuid", _instanceGuid);
+            stream.AddValue("_resourceGuid", _resourceGuid);
+        }
+
+        public override void ReadFromStream(ObjectReadStream stream)
+        {
+            base.ReadFromStream(stream);
+            // A stream without a token entry leaves the field null, and the getter then supplies
+            // the global default.
+            try
+            {
+                _securityToken = stream.GetString("_securityToken");
+            }
+            catch
+            {
+            }
+            // Older saved components may lack this key; without the check the HTTPS setting would
+            // be overwritten, and the getter default keeps working.
+            if (stream.ContainsValue("_NSuseHTTPS"))
+            {
+                useHttps = stream.GetValue<VariableOrValueDataType>("_NSuseHTTPS");
+            }
+            notificationServerName = (VariableOrValueDataType)stream.GetValue("notificationServerName", typeof(VariableOrValueDataType));
+			_canReturnNull = stream.GetBoolean("_canReturnNull");
+            _resultName = stream.GetString("_resultName");
+            _instanceGuid = (VariableOrValueDataType)stream.GetValue("_instanceGuid", typeof(VariableOrValueDataType));
+            _resourceGuid = (VariableOrValueDataType)stream.GetValue("_resourceGuid", typeof(VariableOrValueDataType));
+        }
+        #endregion
+
+        #region Run
+        public override void Run(IData data)
+        {
+            try
+            {
+                // Unboxing casts throw if a variable holds no Guid or no Boolean, and the catch
+                // below logs the message and rethrows.
+                System.Guid instanceGuid = (System.Guid)this.instanceGuid.GetValue(data);
+                System.Guid resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
+				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
+				bool nSUsesHttps = (bool)this.UseHTTPS.GetValue(data);
+				// The raw field is used as the variable name, not the property, so a null field
+				// skips the global default and the lookup uses null.
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+
+                TasksService taskService = new TasksService();
+                string resultVariableName = this.ResultVariableName;
+					data[resultVariableName] = taskService.GetUpdateClientConfiguration1Results(instanceGuid, resourceGuid, notificationServerName, securityToken, nSUsesHttps);
+					// The value is read back from data, so the check sees what the workflow
+					// stored, not just what the service returned.
+					if(data[resultVariableName] == null && MethodCanReturnNull)
+					{
+						return;
+					}
+					if(data[resultVariableName] == null && MethodCanReturnNull == false)
+					{
+						Exception exc = new Exception("Null return is not allowed");
+						// The error is logged only when error logging is on; the debug log in the
+						// catch below records the message again before rethrowing.
+						if (IsErrorEnabled) LogError(data, exc);
+						throw exc;
+					}
+			}
+            catch (Exception exception)
+            {
+                // Every failure, including the null-return one, is logged at debug level and
+                // rethrown unchanged, so the caller sees the original exception.
+                LogDebug(data, exception.Message);
+                throw;
+            }
+        }
+        #endregion
+
+        #region GetAddedData
+        public DataDefinition[] GetAddedData()
+        {
+            List<DataDefinition> defs = new List<DataDefinition>();
+			// Declares the result variable to the designer with the same name and type that Run
+			// writes, so later components can bind to it.
+			defs.Add(new DataDefinition(ResultVariableName, typeof(UpdateClientConfiguration1Output), false));
+            return defs.ToArray();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+using Jalmedor.TaskComponents;
+
+
+namespace LinuxPollingFilter
+{
+    partial class LinuxPollingFilter
+    {
+    }
+}

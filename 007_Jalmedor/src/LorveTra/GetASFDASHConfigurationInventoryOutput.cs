@@ -1,0 +1,37 @@
+using System;
+namespace LorveTra
+{
+    [System.Serializable()]
+    public class GetASFDASHConfigurationInventoryOutput
+    {
+        private int _ReturnValue;
+        
+        /// <summary>
+        /// Starts false. An untouched record therefore looks like a failed run whose ReturnValue is
+        /// 0.
+        /// </summary>
+        private bool _Success;
+        public int ReturnValue
+        {
+            get
+            {
+                return this._ReturnValue;
+            }
+            set
+            {
+                this._ReturnValue = value;
+            }
+        }
+        public bool Success
+        {
+            get
+            {
+                return this._Success;
+            }
+            set
+            {
+                this._Success = value;
+            }
+        }
+    }
+}

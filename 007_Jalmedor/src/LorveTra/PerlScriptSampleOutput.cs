@@ -1,0 +1,67 @@
+using System;
+namespace LorveTra
+{
+    /// <summary>
+    /// Serializable record. The stored shape follows these private field names and types, so
+    /// renaming one breaks saved instances.
+    /// </summary>
+    [System.Serializable()]
+    public class PerlScriptSampleOutput
+    {
+        private int _ReturnValue;
+        
+        private bool _Success;
+        
+        /// <summary>
+        /// Both script streams start as null and take any string unchecked. A run that produced no
+        /// output may leave null rather than empty.
+        /// </summary>
+        private string _ScriptOutput;
+        
+        private string _ScriptErrorOutput;
+        public int ReturnValue
+        {
+            get
+            {
+                return this._ReturnValue;
+            }
+            set
+            {
+                this._ReturnValue = value;
+            }
+        }
+        public bool Success
+        {
+            get
+            {
+                return this._Success;
+            }
+            set
+            {
+                this._Success = value;
+            }
+        }
+        public string ScriptOutput
+        {
+            get
+            {
+                return this._ScriptOutput;
+            }
+            set
+            {
+                this._ScriptOutput = value;
+            }
+        }
+        public string ScriptErrorOutput
+        {
+            get
+            {
+                return this._ScriptErrorOutput;
+            }
+            set
+            {
+                this._ScriptErrorOutput = value;
+            }
+        }
+    }
+}

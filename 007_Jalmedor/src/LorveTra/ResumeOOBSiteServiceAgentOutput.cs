@@ -1,0 +1,37 @@
+using System;
+namespace LorveTra
+{
+    [System.Serializable()]
+    public class ResumeOOBSiteServiceAgentOutput
+    {
+        private int _ReturnValue;
+        
+        /// <summary>
+        /// Starts false. An unfilled record therefore reads as failure with ReturnValue 0, and
+        /// neither field sets the other.
+        /// </summary>
+        private bool _Success;
+        public int ReturnValue
+        {
+            get
+            {
+                return this._ReturnValue;
+            }
+            set
+            {
+                this._ReturnValue = value;
+            }
+        }
+        public bool Success
+        {
+            get
+            {
+                return this._Success;
+            }
+            set
+            {
+                this._Success = value;
+            }
+        }
+    }
+}

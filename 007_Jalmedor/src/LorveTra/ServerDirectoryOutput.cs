@@ -1,0 +1,63 @@
+using System;
+namespace LorveTra
+{
+    [System.Serializable()]
+    public class ServerDirectoryOutput
+    {
+        private int _ReturnValue;
+        
+        private bool _Success;
+        
+        /// <summary>
+        /// Both script strings start as null and are stored without checks. Readers must handle
+        /// null as well as empty text.
+        /// </summary>
+        private string _ScriptOutput;
+        
+        private string _ScriptErrorOutput;
+        public int ReturnValue
+        {
+            get
+            {
+                return this._ReturnValue;
+            }
+            set
+            {
+                this._ReturnValue = value;
+            }
+        }
+        public bool Success
+        {
+            get
+            {
+                return this._Success;
+            }
+            set
+            {
+                this._Success = value;
+            }
+        }
+        public string ScriptOutput
+        {
+            get
+            {
+                return this._ScriptOutput;
+            }
+            set
+            {
+                this._ScriptOutput = value;
+            }
+        }
+        public string ScriptErrorOutput
+        {
+            get
+            {
+                return this._ScriptErrorOutput;
+            }
+            set
+            {
+                this._ScriptErrorOutput = value;
+            }
+        }
+    }
+}

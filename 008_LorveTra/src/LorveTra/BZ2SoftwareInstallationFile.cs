@@ -1,0 +1,46 @@
+using System;
+using System.Data;
+using Alvovio.Workflow.Core.Framework;
+using Alvovio.Workflow.Core.ResourceModelService7;
+
+namespace LorveTra {
+/// <summary>
+/// Resource wrapper whose data classes are all read-only arrays.
+/// </summary>
+[Serializable()]
+public class BZ2SoftwareInstallationFile : BaseResource {
+    private Audit[] _audit;
+    private InventoryRulePrerequisite[] _inventoryRulePrerequisite;
+    private ResourceMerge[] _resourceMerge;
+    
+    public BZ2SoftwareInstallationFile(){
+        this._resourceTypeGUID = new System.Guid("5abcde08-d414-4679-829c-ea31931318f5");
+        this.CreateDate = DateTime.Now;
+    }
+    /// <summary>
+    /// Reads each data class by its service name, then runs RemoveDataClassesByResource last, after
+    /// the reads.
+    /// </summary>
+    public BZ2SoftwareInstallationFile (ResourceData data) : base(data){
+        _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", Type.GetType("LorveTra.Audit"));
+        _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", Type.GetType("LorveTra.InventoryRulePrerequisite"));
+        _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", Type.GetType("LorveTra.ResourceMerge"));
+        ServiceHelper.RemoveDataClassesByResource(this);
+    }
+    /// <summary>
+    /// All three setters ignore assignment, so this type tracks no changes of its own.
+    /// </summary>
+    public Audit[] Audit {
+        get { return _audit; }
+        set { return; }
+    }
+    public InventoryRulePrerequisite[] InventoryRulePrerequisite {
+        get { return _inventoryRulePrerequisite; }
+        set { return; }
+    }
+    public ResourceMerge[] ResourceMerge {
+        get { return _resourceMerge; }
+        set { return; }
+    }
+}
+}

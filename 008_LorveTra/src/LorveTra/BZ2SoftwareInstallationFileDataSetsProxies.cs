@@ -1,0 +1,60 @@
+using System;
+using JalteZa.Core.Data;
+namespace LorveTra {
+/// <summary>
+/// Designer handler for BZ2SoftwareInstallationFile; it creates values but converts from no other
+/// type.
+/// </summary>
+public class BZ2SoftwareInstallationFileDataHandler : AbstractDataHandler, IMultipleValueDataHandler {
+    public override object CreateNew (bool array) {
+        if (array) return new BZ2SoftwareInstallationFile[0];
+        else return new BZ2SoftwareInstallationFile();
+    }
+    public override Type DataType {
+        get { return typeof(BZ2SoftwareInstallationFile); }
+    }
+    
+    protected override bool CanConvertFrom(Type type)
+    {
+        return false;
+    }
+}
+/// <summary>
+/// Enum handler for BZ2 data classes.
+/// </summary>
+public class BZ2SoftwareInstallationFileDataClassesDataHandler : AbstractSimpleDataHandler, ISingleValueDataHandler {
+    public override Type DataType {
+        get { return typeof(BZ2SoftwareInstallationFileDataClasses); }
+    }
+    public override object CreateNew(bool array)
+    {
+        if(array){
+            return Array.CreateInstance(DataType, 0);
+        } else {
+            // Default is the first declared member, so reordering the enum changes the default.
+            return Enum.GetValues(DataType).GetValue(0);
+        }
+    }
+        
+    public override Type[] ConvertFromTypes()
+    {
+        Type[] supported_conversions = new Type[2];
+        supported_conversions[0] = typeof(System.String);
+        supported_conversions[1] = DataType;
+        return supported_conversions;
+    }
+
+    public override object Convert(Object o)
+    {
+        // Enums return as they are; other input is parsed by name and throws if no member matches.
+        if (o.GetType().IsEnum)
+        {
+            return o;
+        }
+        else
+        {
+            return Enum.Parse(DataType, o.ToString());
+        }
+    }
+}
+}

@@ -1,0 +1,100 @@
+using System;
+using Alvovio.Workflow.Core.ResourceModelService7;
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Install result row. Both constructors set the same type GUID.
+    /// </summary>
+    [System.Serializable()]
+    public class BrireRenRapidInstall : BaseDataClass
+    {
+        public BrireRenRapidInstall()
+        {
+            _dataClassTypeGuid = new System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
+        }
+
+        public BrireRenRapidInstall(DataClassRowData data) : base(data)
+        {
+            _dataClassTypeGuid = new System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
+        }
+
+        public string Description
+        {
+            get
+            {
+                return (string)GetValue("string", "Description");
+            }
+
+            set
+            {}
+        }
+
+        public string Name
+        {
+            get
+            {
+                return (string)GetValue("string", "Name");
+            }
+
+            set
+            {}
+        }
+
+        public int ReturnCode
+        {
+            get
+            {
+                return (int)GetValue("int", "ReturnCode");
+            }
+
+            set
+            {}
+        }
+
+        public System.Guid RIP_GUID
+        {
+            get
+            {
+                // The key keeps its underscore form exactly as stored.
+                return (System.Guid)GetValue("Guid", "RIP_GUID");
+            }
+
+            set
+            {}
+        }
+
+        public string Status
+        {
+            get
+            {
+                return (string)GetValue("string", "Status");
+            }
+
+            set
+            {}
+        }
+
+        public System.DateTime Time
+        {
+            get
+            {
+                return (System.DateTime)GetValue("DateTime", "Time");
+            }
+
+            set
+            {}
+        }
+
+        public string Users
+        {
+            get
+            {
+                return (string)GetValue("string", "Users");
+            }
+
+            set
+            {}
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Lets the workflow engine create CryptographyAlgorithm values: a new instance for one item,
+    /// an empty array for many; no other type converts in.
+    /// </summary>
+    public class CryptographyAlgorithmDataHandler : AbstractDataHandler, IMultipleValueDataHandler
+    {
+        public override object CreateNew(Boolean array)
+        {
+            if (!array) return new CryptographyAlgorithm();
+            else return new CryptographyAlgorithm[0];
+        }
+        
+        public override Type DataType
+        {
+            get
+            {
+                return typeof(CryptographyAlgorithm);
+            }
+            
+        }
+
+        protected override bool CanConvertFrom(Type type)
+        {
+             return false;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace LorveTra
+{
+	using System;
+	using System.Web.Services.Protocols;
+	
+	/// <summary>
+	/// Wraps a disk image installation file record whose sections are all read-only; nothing is
+	/// marked for saving.
+	/// </summary>
+	[Serializable]
+	public class DMGSoftwareInstallationFile : BaseResource
+	{
+	
+		private Audit[] _audit;
+		private InventoryRulePrerequisite[] _inventoryRulePrerequisite;
+		private ResourceMerge[] _resourceMerge;
+
+		/// <summary>
+		/// Constructor that sets the default properties
+		/// </summary>
+		public DMGSoftwareInstallationFile()
+		{			
+			// Fixed type identifier that ties a new, empty instance to this resource type.
+			_resourceTypeGUID = new Guid("b0145f53-449d-4726-bd14-f57009a115d6");
+			this.CreateDate = System.DateTime.Now;
+		}
+
+		/// <summary>
+		/// Constructor for the resource
+		/// </summary>
+		/// <param> data - Default properties of the resource</param>
+		public DMGSoftwareInstallationFile(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data)
+		{
+			this._audit = (Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", Type.GetType("LorveTra.Audit")));
+			this._inventoryRulePrerequisite = (InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", Type.GetType("LorveTra.InventoryRulePrerequisite")));
+			this._resourceMerge = (ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", Type.GetType("LorveTra.ResourceMerge")));
+
+			// Runs only after the three sections have been copied into fields.
+			ServiceHelper.RemoveDataClassesByResource(this);
+			
+		}
+
+		public Audit[] Audit
+		{
+			get
+			{
+			 return this._audit;
+			}
+			// Assignments are discarded, so this section stays as loaded.
+			set
+			{
+			}
+		}
+
+		public InventoryRulePrerequisite[] InventoryRulePrerequisite
+		{
+			get
+			{
+			 return this._inventoryRulePrerequisite;
+			}
+			set
+			{
+			}
+		}
+
+		public ResourceMerge[] ResourceMerge
+		{
+			get
+			{
+			 return this._resourceMerge;
+			}
+			set
+			{
+			}
+		}
+	}
+}

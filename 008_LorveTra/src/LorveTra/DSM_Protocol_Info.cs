@@ -1,0 +1,92 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Wrapper whose setters are empty, so every field is read-only in effect.
+    /// </summary>
+    [global::System.Serializable()]
+    public class DSM_Protocol_Info : BaseDataClass {
+        
+        public DSM_Protocol_Info() {
+            // The identifier must match in both constructors.
+            this._dataClassTypeGuid = new global::System.Guid("c1bc1121-665d-46f4-93ae-a5cc29f88813");
+        }
+        
+        public DSM_Protocol_Info(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("c1bc1121-665d-46f4-93ae-a5cc29f88813");
+        }
+        
+        /// <summary>
+        /// Unboxing to Guid throws if the column is null.
+        /// </summary>
+        public System.Guid Delegation {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "Delegation")));
+            }
+            set {
+            }
+        }
+        
+        public System.Guid DSMId {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "DSMId")));
+            }
+            set {
+            }
+        }
+        
+        public System.Guid ProtocolId {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "ProtocolId")));
+            }
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Unboxing to bool throws if the column is null.
+        /// </summary>
+        public bool Response {
+            get {
+                return ((bool)(this.GetValue("bool", "Response")));
+            }
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Writes to any property here are dropped.
+        /// </summary>
+        public bool Tried {
+            get {
+                return ((bool)(this.GetValue("bool", "Tried")));
+            }
+            set {
+            }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace LorveTra
+{
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Web.Services.Description;
+
+	using Alvovio.Workflow.Core.ResourceModelService7;
+	using Workflow = Alvovio.Workflow.Core;
+				
+	/// <summary>
+	/// Wraps a data class presentation record. Its two fields are read-only through this class.
+	/// </summary>
+	[Serializable]
+	public class DataClassPresentation : BaseDataClass
+	{
+		public DataClassPresentation()
+		{
+			_dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+		}
+
+		public DataClassPresentation(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
+		{
+			//Generic BaseDataClass constructor
+			_dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+		}
+
+
+		/// <summary>
+		/// Reading this Guid throws if the value is null.
+		/// </summary>
+		public System.Guid DataClassGuid
+		{
+			get {
+				return (System.Guid)GetValue("Guid", "DataClassGuid");
+			}
+			set {
+				
+			}
+		}
+		/// <summary>
+		/// The presentation state is returned as the raw stored string.
+		/// </summary>
+		public string PresentationState
+		{
+			get {
+				return (string)GetValue("string", "PresentationState");
+			}
+			set {
+				
+			}
+		}
+	}
+}

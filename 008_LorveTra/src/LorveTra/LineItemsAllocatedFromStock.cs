@@ -1,0 +1,76 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Writable stock allocation wrapper; setters mirror getters.
+    /// </summary>
+    [global::System.Serializable()]
+    public class LineItemsAllocatedFromStock : BaseDataClass {
+        
+        public LineItemsAllocatedFromStock() {
+            // The identifier must match in both constructors.
+            this._dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+        }
+        
+        public LineItemsAllocatedFromStock(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+        }
+        
+        public System.Guid LineItemID {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "Line Item ID")));
+            }
+            set {
+                this.SetValue("Guid", "Line Item ID", value);
+            }
+        }
+        
+        /// <summary>
+        /// Quantity is an int; unboxing throws on null and values beyond 32 bits cannot be held.
+        /// </summary>
+        public int Quantity {
+            get {
+                return ((int)(this.GetValue("int", "Quantity")));
+            }
+            set {
+                this.SetValue("int", "Quantity", value);
+            }
+        }
+        
+        /// <summary>
+        /// Stockroom is stored as a Guid, not a name.
+        /// </summary>
+        public System.Guid Stockroom {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "Stockroom")));
+            }
+            set {
+                this.SetValue("Guid", "Stockroom", value);
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+namespace LorveTra
+{
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Web.Services.Description;
+
+	using Alvovio.Workflow.Core.ResourceModelService7;
+	using Workflow = Alvovio.Workflow.Core;
+				
+	/// <summary>
+	/// Wraps a Mac package receipt record. All fields are read-only.
+	/// </summary>
+	[Serializable]
+	public class MacReceiptsPackageInfo : BaseDataClass
+	{
+		public MacReceiptsPackageInfo()
+		{
+			_dataClassTypeGuid = new System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
+		}
+
+		public MacReceiptsPackageInfo(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
+		{
+			//Generic BaseDataClass constructor
+			_dataClassTypeGuid = new System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
+		}
+
+
+		/// <summary>
+		/// The property keeps the leading underscore of the stored field "_SoftwareComponentGuid".
+		/// </summary>
+		public System.Guid _SoftwareComponentGuid
+		{
+			get {
+				return (System.Guid)GetValue("Guid", "_SoftwareComponentGuid");
+			}
+			set {
+				
+			}
+		}
+		/// <summary>
+		/// Reading throws if BuildDate is null.
+		/// </summary>
+		public System.DateTime BuildDate
+		{
+			get {
+				return (System.DateTime)GetValue("DateTime", "BuildDate");
+			}
+			set {
+				
+			}
+		}
+		public string BuildVersion
+		{
+			get {
+				return (string)GetValue("string", "BuildVersion");
+			}
+			set {
+				
+			}
+		}
+		public string ReceiptFile
+		{
+			get {
+				return (string)GetValue("string", "ReceiptFile");
+			}
+			set {
+				
+			}
+		}
+		public string ReceiptPath
+		{
+			get {
+				return (string)GetValue("string", "ReceiptPath");
+			}
+			set {
+				
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+namespace LorveTra
+{
+    using System;
+    using Alvovio.Workflow.Core.ResourceModelService7;
+    using System.Xml.Serialization;
+    using System.Web.Services;
+    
+    
+    /// <summary>
+    /// The full class that represents the MD5 resource type in the Data Model.
+    /// </summary>
+    [System.Serializable()]
+    public class Md5 : BaseResource
+    {
+        
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public Md5() : 
+                base()
+        {
+            // This GUID ties a new object to the MD5 resource type; this type has no property
+            // groups of its own.
+            this._resourceTypeGUID = new System.Guid("144dbca2-6f60-4f57-be20-921170055f39");
+            this.CreateDate = System.DateTime.Now;
+        }
+        
+        /// <summary>
+        /// conversion constructor
+        /// </summary>
+        public Md5(ResourceData data) : 
+                base(data)
+        {
+            // No groups are read here, yet the raw data classes are still removed for this
+            // resource.
+            ServiceHelper.RemoveDataClassesByResource(this);
+        }
+    }
+}

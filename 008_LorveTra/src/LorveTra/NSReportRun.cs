@@ -1,0 +1,145 @@
+using System;
+using System.Workflow;
+using System.Web;
+using System.Workflow.ComponentModel;
+using System.Workflow.Serialization;
+using System.Workflow.ComponentModel.Serialization;
+using System.ServiceProcess;
+using Alvovio.Workflow.Core.ResourceModelService7;
+using Alvovio.Workflow.Components.Designer;
+using Alvovio.Workflow.Components.Activities;
+
+namespace LorveTra
+{
+	/// <summary>
+	/// Wraps one report run record with timing, row counts and the caller's parameters.
+	/// </summary>
+	[Serializable]
+	public class NSReportRun : BaseDataClass
+	{
+		public NSReportRun()
+		{
+			_dataClassTypeGuid=new Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+		}
+		public NSReportRun(DataClassRowData data) : base(data)
+		{
+			_dataClassTypeGuid=new Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+		}
+
+
+		public System.String Browser
+		{
+			get
+			{
+				return (System.String)GetValue("string","Browser");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String Error
+		{
+			get
+			{
+				return (System.String)GetValue("string","Error");
+			}
+			set
+			{
+			}
+		}
+
+		public System.Guid ItemGuid
+		{
+			get
+			{
+				return (System.Guid)GetValue("Guid","ItemGuid");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String ItemName
+		{
+			get
+			{
+				return (System.String)GetValue("string","ItemName");
+			}
+			set
+			{
+			}
+		}
+
+		public System.Int32 NumRowsReturned
+		{
+			get
+			{
+				// Rows returned and rows total are separate fields. Nothing here ties one to the
+				// other.
+				return (System.Int32)GetValue("int","NumRowsReturned");
+			}
+			set
+			{
+			}
+		}
+
+		public System.Int32 NumRowsTotal
+		{
+			get
+			{
+				return (System.Int32)GetValue("int","NumRowsTotal");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String ReportParams
+		{
+			get
+			{
+				return (System.String)GetValue("string","ReportParams");
+			}
+			set
+			{
+			}
+		}
+
+		public System.DateTime StartTime
+		{
+			get
+			{
+				// Unboxing throws if the start time is null.
+				return (System.DateTime)GetValue("DateTime","StartTime");
+			}
+			set
+			{
+			} 
+		}
+
+		public System.Int32 TimeTakenSecs
+		{
+			get
+			{
+				return (System.Int32)GetValue("int","TimeTakenSecs");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String User
+		{
+			get
+			{
+				return (System.String)GetValue("string","User");
+			}
+			set
+			{
+			}
+		}
+
+	}
+
+}

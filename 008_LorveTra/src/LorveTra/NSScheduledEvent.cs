@@ -1,0 +1,81 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Read-only in effect: each setter is empty.
+    /// </summary>
+    [global::System.Serializable()]
+    public class NSScheduledEvent : BaseDataClass {
+        
+        public NSScheduledEvent() {
+            // Both constructors must share this identifier.
+            this._dataClassTypeGuid = new global::System.Guid("db3ea90a-f2f7-4763-90fa-fe8705bf2f31");
+        }
+        
+        public NSScheduledEvent(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("db3ea90a-f2f7-4763-90fa-fe8705bf2f31");
+        }
+        
+        /// <summary>
+        /// Unboxing to Guid throws when the value is null.
+        /// </summary>
+        public System.Guid ItemGuid {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "ItemGuid")));
+            }
+            set {
+            }
+        }
+        
+        public string ItemName {
+            get {
+                return ((string)(this.GetValue("string", "ItemName")));
+            }
+            set {
+            }
+        }
+        
+        public System.DateTime StartTime {
+            get {
+                return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
+            }
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// TickCount is an int, so a stored value wider than 32 bits cannot be unboxed here.
+        /// </summary>
+        public int TickCount {
+            get {
+                return ((int)(this.GetValue("int", "TickCount")));
+            }
+            set {
+            }
+        }
+    }
+}

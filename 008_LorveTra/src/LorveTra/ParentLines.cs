@@ -1,0 +1,67 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Writable link row holding two line item identifiers.
+    /// </summary>
+    [global::System.Serializable()]
+    public class ParentLines : BaseDataClass {
+        
+        public ParentLines() {
+            // Both constructors must set this identifier.
+            this._dataClassTypeGuid = new global::System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
+        }
+        
+        public ParentLines(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
+        }
+        
+        /// <summary>
+        /// Unboxing to Guid throws if the column is null.
+        /// </summary>
+        public System.Guid ChildLineItemID {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
+            }
+            set {
+                this.SetValue("Guid", "Child Line Item ID", value);
+            }
+        }
+        
+        /// <summary>
+        /// Getter and setter must both use "Parent Line Item ID" or reads and writes diverge.
+        /// </summary>
+        public System.Guid ParentLineItemID {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
+            }
+            set {
+                this.SetValue("Guid", "Parent Line Item ID", value);
+            }
+        }
+    }
+}

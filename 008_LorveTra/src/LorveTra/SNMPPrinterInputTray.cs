@@ -1,0 +1,89 @@
+using System;
+using System.Workflow;
+using System.Web;
+using System.ComponentModel;
+using System.Workflow.ComponentModel;
+using System.Workflow.Serialization;
+using System.Workflow.ComponentModel.Serialization;
+using System.ServiceProcess;
+using Alvovio.Workflow.Core.ResourceModelService7;
+using Alvovio.Workflow.Components.Designer;
+using Alvovio.Workflow.Components.Activities;
+
+namespace LorveTra
+{
+	/// <summary>
+	/// Wraps one printer input tray row read over SNMP.
+	/// </summary>
+	[Serializable]
+	public class SNMPPrinterInputTray : BaseDataClass
+	{
+		public SNMPPrinterInputTray()
+		{
+			_dataClassTypeGuid=new Guid("ba32a4f8-213f-4c7a-944e-f9d04dbfe848");
+		}
+		public SNMPPrinterInputTray(DataClassRowData data) : base(data)
+		{
+			_dataClassTypeGuid=new Guid("ba32a4f8-213f-4c7a-944e-f9d04dbfe848");
+		}
+
+
+		public System.String Description
+		{
+			get
+			{
+				return (System.String)GetValue("string","Description");
+			}
+			set
+			{
+			}
+		}
+
+		public System.Int32 MaxCapacity
+		{
+			get
+			{
+				// Field "Max Capacity" has a space. A null value throws on unboxing to Int32.
+				return (System.Int32)GetValue("int","Max Capacity");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String Model
+		{
+			get
+			{
+				return (System.String)GetValue("string","Model");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String Name
+		{
+			get
+			{
+				return (System.String)GetValue("string","Name");
+			}
+			set
+			{
+			}
+		}
+
+		public System.String VendorName
+		{
+			get
+			{
+				return (System.String)GetValue("string","Vendor Name");
+			}
+			set
+			{
+			}
+		}
+
+	}
+
+}

@@ -1,0 +1,33 @@
+using System;
+using Alvovio.Workflow.Core.ResourceModelService7;
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Layer row with a single Guid column. Both constructors set the same type GUID.
+    /// </summary>
+    [System.Serializable()]
+    public class SVSLayerDetails : BaseDataClass
+    {
+        public SVSLayerDetails()
+        {
+            _dataClassTypeGuid = new System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
+        }
+
+        public SVSLayerDetails(DataClassRowData data) : base(data)
+        {
+            _dataClassTypeGuid = new System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
+        }
+
+        public System.Guid LayerGuid
+        {
+            get
+            {
+                return (System.Guid)GetValue("Guid", "LayerGuid");
+            }
+
+            set
+            {}
+        }
+    }
+}

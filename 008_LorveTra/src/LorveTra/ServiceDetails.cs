@@ -1,0 +1,68 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Writable wrapper; each setter mirrors its getter.
+    /// </summary>
+    [global::System.Serializable()]
+    public class ServiceDetails : BaseDataClass {
+        
+        public ServiceDetails() {
+            // The identifier must match in both constructors.
+            this._dataClassTypeGuid = new global::System.Guid("3af55cc2-2fe0-4dcd-9810-de622d4bfa82");
+        }
+        
+        public ServiceDetails(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("3af55cc2-2fe0-4dcd-9810-de622d4bfa82");
+        }
+        
+        /// <summary>
+        /// Unboxing to DateTime throws on null.
+        /// </summary>
+        public System.DateTime InitialServiceDate {
+            get {
+                return ((System.DateTime)(this.GetValue("DateTime", "Initial Service Date")));
+            }
+            set {
+                this.SetValue("DateTime", "Initial Service Date", value);
+            }
+        }
+        
+        /// <summary>
+        /// The period is a double with no unit given here, and unboxing fails if the column holds
+        /// another numeric type.
+        /// </summary>
+        public double ServicePeriod {
+            get {
+                return ((double)(this.GetValue("double", "Service Period")));
+            }
+            set {
+                this.SetValue("double", "Service Period", value);
+            }
+        }
+    }
+}

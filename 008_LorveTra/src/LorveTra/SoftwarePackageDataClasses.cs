@@ -1,0 +1,13 @@
+namespace LorveTra
+{
+    /// <summary>
+    /// Data categories stored about a software package.
+    /// </summary>
+    public enum SoftwarePackageDataClasses
+    {
+        Audit,
+        DataProvider,
+        InventoryRulePrerequisite,
+        ResourceMerge
+    }
+}

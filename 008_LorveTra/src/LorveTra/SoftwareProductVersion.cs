@@ -1,0 +1,55 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Writable one-column wrapper.
+    /// </summary>
+    [global::System.Serializable()]
+    public class SoftwareProductVersion : BaseDataClass {
+        
+        public SoftwareProductVersion() {
+            // The identifier must match in both constructors.
+            this._dataClassTypeGuid = new global::System.Guid("135f104c-3833-4dd4-b8de-7621c90d456e");
+        }
+        
+        public SoftwareProductVersion(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("135f104c-3833-4dd4-b8de-7621c90d456e");
+        }
+        
+        /// <summary>
+        /// Version is text, so "10" sorts before "9".
+        /// </summary>
+        public string Version {
+            get {
+                return ((string)(this.GetValue("string", "Version")));
+            }
+            set {
+                this.SetValue("string", "Version", value);
+            }
+        }
+    }
+}

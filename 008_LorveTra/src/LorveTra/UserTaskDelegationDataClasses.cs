@@ -1,0 +1,12 @@
+namespace LorveTra
+{
+    /// <summary>
+    /// Data categories stored about a user task delegation.
+    /// </summary>
+    public enum UserTaskDelegationDataClasses
+    {
+        Audit,
+        InventoryRulePrerequisite,
+        ResourceMerge
+    }
+}

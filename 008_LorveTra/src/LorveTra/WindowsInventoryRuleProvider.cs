@@ -1,0 +1,54 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// One-column wrapper with an empty setter, so the value is read-only in effect.
+    /// </summary>
+    [global::System.Serializable()]
+    public class WindowsInventoryRuleProvider : BaseDataClass {
+        
+        public WindowsInventoryRuleProvider() {
+            // Both constructors must set this identifier.
+            this._dataClassTypeGuid = new global::System.Guid("013c2b45-a6de-4523-a9f1-cb87b0eab414");
+        }
+        
+        public WindowsInventoryRuleProvider(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("013c2b45-a6de-4523-a9f1-cb87b0eab414");
+        }
+        
+        /// <summary>
+        /// Unboxing to Guid throws if the column is null.
+        /// </summary>
+        public System.Guid RuleEngineCLSID {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "RuleEngineCLSID")));
+            }
+            set {
+            }
+        }
+    }
+}

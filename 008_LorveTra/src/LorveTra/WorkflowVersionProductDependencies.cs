@@ -1,0 +1,89 @@
+using System;
+using System.Xml.Serialization;
+using Brareza.CmdbServices;
+using Alvovio.CMDB.CustomIndex;
+using Alvovio.Itms.Enterprise;
+using Alvovio.Itms.Enterprise.Data;
+using Alvovio.Itms.InventorySubscriptions;
+using Alvovio.Notification;
+using Alvovio.Scripting.Common.Software.Executable;
+using Alvovio.Scripting.Common.Software.FileVersionInfo;
+using Alvovio.Scripting.Common.Software.Found;
+using Alvovio.Scripting.Common.Software.Identification;
+using Alvovio.Scripting.Common.Software.InventoryRules;
+using Alvovio.Scripting.Common.Software.LightcowboyExports;
+using Alvovio.Scripting.Common.Software.Manufacturer;
+using Alvovio.Scripting.Common.Software.RegistryRules;
+using Alvovio.Scripting.Common.Software.Title;
+using Alvovio.Scripting.Common.Software.VersionInventoryRules;
+using Brareza.NS;
+using Alvovio.CMDB;
+using JalteZa.Core;
+using Alvovio.CMDB.DAMapping;
+
+
+namespace LorveTra
+{
+    /// <summary>
+    /// Writable wrapper: each setter passes the value to SetValue under the same name and type tag
+    /// the getter reads.
+    /// </summary>
+    [global::System.Serializable()]
+    public class WorkflowVersionProductDependencies : BaseDataClass {
+        
+        public WorkflowVersionProductDependencies() {
+            // Kept identical in both constructors so either creation path binds to the same data
+            // class.
+            this._dataClassTypeGuid = new global::System.Guid("0fa8a1dc-9daa-4dfb-8993-ed00deff86b1");
+        }
+        
+        public WorkflowVersionProductDependencies(global::Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : 
+                base(data) {
+            this._dataClassTypeGuid = new global::System.Guid("0fa8a1dc-9daa-4dfb-8993-ed00deff86b1");
+        }
+        
+        /// <summary>
+        /// Unboxing to Guid throws when the column is null, so an unset row cannot be read through
+        /// this property.
+        /// </summary>
+        public System.Guid GroupID {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "GroupID")));
+            }
+            set {
+                this.SetValue("Guid", "GroupID", value);
+            }
+        }
+        
+        /// <summary>
+        /// Versions are held as strings, so any comparison between MinVersion and MaxVersion is
+        /// textual unless parsed elsewhere.
+        /// </summary>
+        public string MaxVersion {
+            get {
+                return ((string)(this.GetValue("string", "MaxVersion")));
+            }
+            set {
+                this.SetValue("string", "MaxVersion", value);
+            }
+        }
+        
+        public string MinVersion {
+            get {
+                return ((string)(this.GetValue("string", "MinVersion")));
+            }
+            set {
+                this.SetValue("string", "MinVersion", value);
+            }
+        }
+        
+        public System.Guid ProductGuid {
+            get {
+                return ((System.Guid)(this.GetValue("Guid", "ProductGuid")));
+            }
+            set {
+                this.SetValue("Guid", "ProductGuid", value);
+            }
+        }
+    }
+}
