@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Domain
+		public global::System.String Domain
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String InstanceID
+		public global::System.String InstanceID
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ResourceType
+		public global::System.String ResourceType
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ShareName
+		public global::System.String ShareName
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String SharePermission
+		public global::System.String SharePermission
 		{
 			get
 			{
@@ -84,7 +84,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String User
+		public global::System.String User
 		{
 			get
 			{

@@ -69,7 +69,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: Last login time.
 		/// </summary>
-		public System.DateTime LastLoginTime
+		public global::System.DateTime LastLoginTime
 		{
 			get
 			{

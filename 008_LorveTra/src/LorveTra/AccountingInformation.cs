@@ -63,7 +63,7 @@ namespace LorveTra
 			ServiceHelper.RemoveDataClassesByDataClass(this, "Accounting Information");
 		}
 		
-	public System.String AccountingCategory
+	public global::System.String AccountingCategory
 	{
 		get { return _accountingCategory.value; }
 		// Marking the section dirty is what gets this value written back; setting the field alone
@@ -75,12 +75,12 @@ namespace LorveTra
 	/// Second value of the same category section; setting it does not mark anything dirty, so a
 	/// change made only here is not flagged for saving.
 	/// </summary>
-	public System.String AccountingCategory2
+	public global::System.String AccountingCategory2
 	{
 		get { return _accountingCategory.value2; }
 		set { _accountingCategory.value2 = value; }
 	}
-	public System.String AccountingSubCategory
+	public global::System.String AccountingSubCategory
 	{
 		get { return _accountingSubCategory.value; }
 		set { _accountingSubCategory.value = value;
@@ -89,13 +89,13 @@ namespace LorveTra
 	/// <summary>
 	/// Typed as a date, unlike ShipTo, which is a string.
 	/// </summary>
-	public System.DateTime BillTo
+	public global::System.DateTime BillTo
 	{
 		get { return _billTo.value; }
 		set { _billTo.value = value;
 			setDirty("BillTo"); }
 	}
-	public System.String CostCenter
+	public global::System.String CostCenter
 	{
 		get { return _costCenter.value; }
 		set { _costCenter.value = value;
@@ -105,24 +105,24 @@ namespace LorveTra
 	/// Like AccountingCategory2, this setter marks nothing dirty, so a change made only here is not
 	/// flagged.
 	/// </summary>
-	public System.String CostCenter2
+	public global::System.String CostCenter2
 	{
 		get { return _costCenter.value2; }
 		set { _costCenter.value2 = value; }
 	}
-	public System.String DepreciationMethod
+	public global::System.String DepreciationMethod
 	{
 		get { return _depreciationMethod.value; }
 		set { _depreciationMethod.value = value;
 			setDirty("DepreciationMethod"); }
 	}
-	public System.String OwnershipStatus
+	public global::System.String OwnershipStatus
 	{
 		get { return _ownershipStatus.value; }
 		set { _ownershipStatus.value = value;
 			setDirty("OwnershipStatus"); }
 	}
-	public System.DateTime PurchaseDate
+	public global::System.DateTime PurchaseDate
 	{
 		get { return _purchaseDate.value; }
 		set { _purchaseDate.value = value;
@@ -131,7 +131,7 @@ namespace LorveTra
 	/// <summary>
 	/// A whole number, so purchase order numbers containing letters cannot be held here.
 	/// </summary>
-	public System.Int64 PurchaseOrderNumber
+	public global::System.Int64 PurchaseOrderNumber
 	{
 		get { return _purchaseOrderNumber.value; }
 		set { _purchaseOrderNumber.value = value;
@@ -141,37 +141,37 @@ namespace LorveTra
 	/// Single precision keeps about seven significant digits, so a price like 12345678.91 is stored
 	/// as roughly 12345679.
 	/// </summary>
-	public System.Single PurchasePrice
+	public global::System.Single PurchasePrice
 	{
 		get { return _purchasePrice.value; }
 		set { _purchasePrice.value = value;
 			setDirty("PurchasePrice"); }
 	}
-	public System.Single ResidualValue
+	public global::System.Single ResidualValue
 	{
 		get { return _residualValue.value; }
 		set { _residualValue.value = value;
 			setDirty("ResidualValue"); }
 	}
-	public System.Single ShareOfCost
+	public global::System.Single ShareOfCost
 	{
 		get { return _shareOfCost.value; }
 		set { _shareOfCost.value = value;
 			setDirty("ShareOfCost"); }
 	}
-	public System.String ShipTo
+	public global::System.String ShipTo
 	{
 		get { return _shipTo.value; }
 		set { _shipTo.value = value;
 			setDirty("ShipTo"); }
 	}
-	public System.Single TotalCost
+	public global::System.Single TotalCost
 	{
 		get { return _totalCost.value; }
 		set { _totalCost.value = value;
 			setDirty("TotalCost"); }
 	}
-	public System.String Vendor
+	public global::System.String Vendor
 	{
 		get { return _vendor.value; }
 		set { _vendor.value = value;

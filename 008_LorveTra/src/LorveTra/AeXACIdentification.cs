@@ -36,7 +36,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: The date of when the computer was started and the time it was started.
 		/// </summary>
-		public System.DateTime ClientDate
+		public global::System.DateTime ClientDate
 		{
 			get
 			{

@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
@@ -24,7 +24,7 @@ namespace LorveTra
             _dataClassTypeGuid = new Guid("1143249f-c128-4572-9804-42fd8407affa");
         }
 
-        public System.Guid DataClassGuid
+        public global::System.Guid DataClassGuid
         {
             get
             {
@@ -48,7 +48,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime FirstCreated
+        public global::System.DateTime FirstCreated
         {
             get
             {
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime LastUpdated
+        public global::System.DateTime LastUpdated
         {
             get
             {
@@ -70,7 +70,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid LocalServerGuid
+        public global::System.Guid LocalServerGuid
         {
             get
             {
@@ -106,7 +106,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid ResourceTypeGuid
+        public global::System.Guid ResourceTypeGuid
         {
             get
             {
@@ -128,7 +128,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid ServerGuid
+        public global::System.Guid ServerGuid
         {
             get
             {

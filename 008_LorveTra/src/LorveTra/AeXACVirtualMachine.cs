@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Virtual machine row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXACVirtualMachine : BaseDataClass
     {
         public AeXACVirtualMachine()
@@ -52,7 +52,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid VMGUID
+        public global::System.Guid VMGUID
         {
             get
             {

@@ -213,7 +213,7 @@ namespace LorveTra
 		///<summary>
 		/// Scan Time
 		///</summary>
-		public System.DateTime ScanTime
+		public global::System.DateTime ScanTime
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace LorveTra
 		///<summary>
 		/// Snapshot File Time
 		///</summary>
-		public System.DateTime SnapshotFileTime
+		public global::System.DateTime SnapshotFileTime
 		{
 			get
 			{
@@ -255,7 +255,7 @@ namespace LorveTra
 		///<summary>
 		/// Time of Scan
 		///</summary>
-		public System.DateTime TimeOfScan
+		public global::System.DateTime TimeOfScan
 		{
 			get
 			{

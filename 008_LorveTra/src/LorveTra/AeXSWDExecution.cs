@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Software execution row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXSWDExecution : BaseDataClass
     {
         public AeXSWDExecution()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("647e58cb-c63b-47e2-8a68-74e019139755");
         }
 
-        public System.Guid AdvertisementId
+        public global::System.Guid AdvertisementId
         {
             get
             {
@@ -52,7 +52,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime End
+        public global::System.DateTime End
         {
             get
             {
@@ -99,7 +99,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime NextRun
+        public global::System.DateTime NextRun
         {
             get
             {
@@ -111,7 +111,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid PackageId
+        public global::System.Guid PackageId
         {
             get
             {
@@ -144,7 +144,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime Start
+        public global::System.DateTime Start
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -29,7 +29,7 @@ namespace LorveTra
 		/// The property name keeps the leading underscore so that it matches the stored field
 		/// "_eventTime".
 		/// </summary>
-		public System.DateTime _eventTime
+		public global::System.DateTime _eventTime
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "_eventTime");
@@ -38,7 +38,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.Guid AdvertisementId
+		public global::System.Guid AdvertisementId
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "AdvertisementId");
@@ -69,7 +69,7 @@ namespace LorveTra
 		/// Start and End are read separately. Either one throws on a null value because of the
 		/// DateTime unboxing.
 		/// </summary>
-		public System.DateTime End
+		public global::System.DateTime End
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "End");
@@ -105,7 +105,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.DateTime NextRun
+		public global::System.DateTime NextRun
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "NextRun");
@@ -114,7 +114,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.Guid PackageId
+		public global::System.Guid PackageId
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "PackageId");
@@ -144,7 +144,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.DateTime Start
+		public global::System.DateTime Start
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "Start");

@@ -27,7 +27,7 @@ namespace LorveTra
 		///<summary>
 		/// _eventTime
 		///</summary>
-		public System.DateTime _eventTime
+		public global::System.DateTime _eventTime
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace LorveTra
 		///<summary>
 		/// PackageId
 		///</summary>
-		public System.Guid PackageId
+		public global::System.Guid PackageId
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace LorveTra
 		///<summary>
 		/// Time
 		///</summary>
-		public System.DateTime Time
+		public global::System.DateTime Time
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace LorveTra
 		{
 			this._dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
 		}
-		public System.Guid AdvertisementId
+		public global::System.Guid AdvertisementId
 		{
 			// Guid columns are unboxed, so a missing value throws rather than returning
 			// Guid.Empty.
@@ -33,7 +33,7 @@ namespace LorveTra
 			get { return (string)GetValue("string", "EventType"); }
 			set { }
 		}
-		public System.DateTime FirstRun
+		public global::System.DateTime FirstRun
 		{
 			// Unlike the string columns, an empty DateTime column throws here.
 			get { return (System.DateTime)GetValue("DateTime", "FirstRun"); }
@@ -44,7 +44,7 @@ namespace LorveTra
 			get { return (string)GetValue("string", "Message"); }
 			set { }
 		}
-		public System.Guid PackageId
+		public global::System.Guid PackageId
 		{
 			get { return (System.Guid)GetValue("Guid", "PackageId"); }
 			set { }
@@ -54,7 +54,7 @@ namespace LorveTra
 			get { return (string)GetValue("string", "Status"); }
 			set { }
 		}
-		public System.DateTime Time
+		public global::System.DateTime Time
 		{
 			get { return (System.DateTime)GetValue("DateTime", "Time"); }
 			set { }

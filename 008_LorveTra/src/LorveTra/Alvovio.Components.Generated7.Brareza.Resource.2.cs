@@ -1,13 +1,13 @@
 namespace LorveTra
 {
-    using System;
-    using System.Security;
-    using System.Security.Permissions;
-    using System.Web;
-    using System.Web.Services;
-    using System.Web.Services.Description;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Security;
+    using global::System.Security.Permissions;
+    using global::System.Web;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Description;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
 
@@ -18,8 +18,8 @@ namespace LorveTra
         /// childId. It does not add alongside an existing link.
         /// </summary>
         public void SetAssociatedCatalogItemForChassisManagementControllerById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             ProxySecurityToken token,
             bool useHttps)
@@ -52,7 +52,7 @@ namespace LorveTra
         /// here.
         /// </summary>
         public FixedAssetStatusResourceType
-            GetStatusForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetStatusForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The type names are passed as strings to Type.GetType without an assembly name. They
             // therefore resolve only against the calling assembly and mscorlib. If a type cannot
@@ -81,7 +81,7 @@ namespace LorveTra
         /// exist, only the first returned is broken per call.
         /// </summary>
         public void
-            ClearStatusForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearStatusForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is looked up first because BreakAssociation needs the child ids.
@@ -110,7 +110,7 @@ namespace LorveTra
         /// leaves the controller with no status.
         /// </summary>
         public void
-            SetStatusForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetStatusForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // This must come before FormAssociation. Otherwise the previous status would stay
@@ -132,7 +132,7 @@ namespace LorveTra
         /// an array of exactly the Computer element type.
         /// </summary>
         public Computer[]
-            GetManagesComputersForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetManagesComputersForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Computer[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "ManagesComputersForChassisManagementController", 
@@ -150,7 +150,7 @@ namespace LorveTra
         /// that moment.
         /// </summary>
         public void
-            ClearManagesComputersForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearManagesComputersForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             Computer[] associatedResources = this.GetManagesComputersForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -180,7 +180,7 @@ namespace LorveTra
         /// which unlinks all of them.
         /// </summary>
         public void
-            RemoveManagesComputersForChassisManagementControllerById(System.Guid[] managesComputersIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            RemoveManagesComputersForChassisManagementControllerById(global::System.Guid[] managesComputersIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -208,7 +208,7 @@ namespace LorveTra
         /// methods to drop individual links without touching the others.
         /// </summary>
         public void
-            SetManagesComputersForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetManagesComputersForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing computer link is removed here, before the new one is formed. If
@@ -226,7 +226,7 @@ namespace LorveTra
         }
 
         public ServiceDeskChange[]
-            GetServiceDeskChangesAffectingResourceForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetServiceDeskChangesAffectingResourceForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskChange[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "ServiceDeskChangesAffectingResourceForChassisManagementController", 
@@ -243,7 +243,7 @@ namespace LorveTra
         /// Removes all service-desk change links in one batch, based on a fresh read.
         /// </summary>
         public void
-            ClearServiceDeskChangesAffectingResourceForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearServiceDeskChangesAffectingResourceForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] associatedResources = this.GetServiceDeskChangesAffectingResourceForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -267,7 +267,7 @@ namespace LorveTra
         /// Unlinks only the given change ids. A null or empty array does nothing.
         /// </summary>
         public void
-            RemoveServiceDeskChangesAffectingResourceForChassisManagementControllerById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            RemoveServiceDeskChangesAffectingResourceForChassisManagementControllerById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -288,7 +288,7 @@ namespace LorveTra
         /// clear-then-form, so a failure after the clear leaves no changes linked.
         /// </summary>
         public void
-            SetServiceDeskChangesAffectingResourceForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetServiceDeskChangesAffectingResourceForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -304,7 +304,7 @@ namespace LorveTra
         }
 
         public ServiceDeskProblem[]
-            GetServiceDeskProblemsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetServiceDeskProblemsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskProblem[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "ServiceDeskProblemsForChassisManagementController", 
@@ -321,7 +321,7 @@ namespace LorveTra
         /// Removes all problem links in one batch, based on a fresh read.
         /// </summary>
         public void
-            ClearServiceDeskProblemsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearServiceDeskProblemsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] associatedResources = this.GetServiceDeskProblemsForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -344,7 +344,7 @@ namespace LorveTra
         /// Unlinks only the given problem ids. A null or empty array does nothing.
         /// </summary>
         public void
-            RemoveServiceDeskProblemsForChassisManagementControllerById(System.Guid[] serviceDeskProblemsIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            RemoveServiceDeskProblemsForChassisManagementControllerById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -365,7 +365,7 @@ namespace LorveTra
         /// problem links are broken first.
         /// </summary>
         public void
-            SetServiceDeskProblemsForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetServiceDeskProblemsForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -384,7 +384,7 @@ namespace LorveTra
         /// Single-valued rule link. Returns the first rule found, or null when none is linked.
         /// </summary>
         public InventoryRule
-            GetIsInstalledForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetIsInstalledForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] isInstalled = (InventoryRule[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "IsInstalledForChassisManagementController", 
@@ -408,7 +408,7 @@ namespace LorveTra
         /// remote call is made.
         /// </summary>
         public void
-            ClearIsInstalledForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearIsInstalledForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule isInstalled = this.GetIsInstalledForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -430,7 +430,7 @@ namespace LorveTra
         /// calls are not atomic.
         /// </summary>
         public void
-            SetIsInstalledForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetIsInstalledForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -450,7 +450,7 @@ namespace LorveTra
         /// name keeps the three links apart.
         /// </summary>
         public InventoryRule
-            GetIsApplicableForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetIsApplicableForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] isApplicable = (InventoryRule[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "IsApplicableForChassisManagementController", 
@@ -473,7 +473,7 @@ namespace LorveTra
         /// Breaks only the first IsApplicable rule reported. If none is linked, nothing happens.
         /// </summary>
         public void
-            ClearIsApplicableForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearIsApplicableForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule isApplicable = this.GetIsApplicableForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -495,7 +495,7 @@ namespace LorveTra
         /// has no applicability rule.
         /// </summary>
         public void
-            SetIsApplicableForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetIsApplicableForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -511,7 +511,7 @@ namespace LorveTra
         }
 
         public ServiceDeskIncident[]
-            GetServiceDeskIncidentsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetServiceDeskIncidentsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "ServiceDeskIncidentsForChassisManagementController", 
@@ -528,7 +528,7 @@ namespace LorveTra
         /// Removes all incident links in one batch, based on a fresh read.
         /// </summary>
         public void
-            ClearServiceDeskIncidentsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearServiceDeskIncidentsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] associatedResources = this.GetServiceDeskIncidentsForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -551,7 +551,7 @@ namespace LorveTra
         /// Unlinks only the given incident ids. A null or empty array does nothing.
         /// </summary>
         public void
-            RemoveServiceDeskIncidentsForChassisManagementControllerById(System.Guid[] serviceDeskIncidentsIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            RemoveServiceDeskIncidentsForChassisManagementControllerById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -571,7 +571,7 @@ namespace LorveTra
         /// Replaces the entire set of linked incidents with the single incident childId.
         /// </summary>
         public void
-            SetServiceDeskIncidentsForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetServiceDeskIncidentsForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -590,7 +590,7 @@ namespace LorveTra
         /// Single-valued rule link. Returns the first rule found, or null when none is linked.
         /// </summary>
         public InventoryRule
-            GetIsUpgradableForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            GetIsUpgradableForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] isUpgradable = (InventoryRule[])
                 ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "IsUpgradableForChassisManagementController", 
@@ -613,7 +613,7 @@ namespace LorveTra
         /// Breaks only the first IsUpgradable rule reported. If none is linked, nothing happens.
         /// </summary>
         public void
-            ClearIsUpgradableForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
+            ClearIsUpgradableForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule isUpgradable = this.GetIsUpgradableForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -635,7 +635,7 @@ namespace LorveTra
         /// methods.
         /// </summary>
         public void
-            SetIsUpgradableForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+            SetIsUpgradableForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForChassisManagementControllerById(parentId, nsName, token, useHttps);

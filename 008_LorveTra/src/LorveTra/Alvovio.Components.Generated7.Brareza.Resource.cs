@@ -1,10 +1,10 @@
 namespace LorveTra {
-    using System.Web.Services;
-    using System.Xml.Serialization;
-    using System;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
+    using global::System;
     using Brareza.NS.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
-using System.Collections;
+using global::System.Collections;
     
 
 

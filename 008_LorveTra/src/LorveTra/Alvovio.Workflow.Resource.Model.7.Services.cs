@@ -22,7 +22,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskChangesAffectingResourceForContract relationships from the Resource instance specified.
 		/// </summary>
-		public void ClearServiceDeskChangesAffectingResourceForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskChangesAffectingResourceForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The relationship name is resolved to its association Guid by EnumHelper. The name
 			// string must match the one used by the Get method.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -48,7 +48,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskChangesAffectingResourceForContract relationship for the array of existing ServiceDeskChangesAffectingResource instances provided.
 		/// </summary>
-		public void RemoveServiceDeskChangesAffectingResourceForContractById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskChangesAffectingResourceForContractById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			// A null or empty id array is a no-op, so callers need not check first.
@@ -69,7 +69,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the ServiceDeskChangesAffectingResourceForContract relationship between the Resources given.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskChangesAffectingResourceForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// Setting is a replace, not an add. Every change already linked to this contract is
@@ -93,7 +93,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the ServiceDeskProblemsForContract relationship for the Resource provided.
 		/// </summary>
-		public ServiceDeskProblem[] GetServiceDeskProblemsForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskProblem[] GetServiceDeskProblemsForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Type.GetType with a namespace-qualified name only resolves types in this assembly,
 			// so LorveTra.Contract and LorveTra.ServiceDeskProblem must live here.
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(contractId, "ServiceDeskProblemsForContract", Type.GetType("LorveTra.Contract"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -112,7 +112,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskProblemsForContract relationships from the Resource instance specified.
 		/// </summary>
-		public void ClearServiceDeskProblemsForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskProblemsForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ServiceDeskProblem[] OldServiceDeskProblems = GetServiceDeskProblemsForContractById(contractId, nsName, token, useHttps);
@@ -133,7 +133,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskProblemsForContract relationship for the array of existing ServiceDeskProblem instances provided.
 		/// </summary>
-		public void RemoveServiceDeskProblemsForContractById(System.Guid[] serviceDeskProblemsIds, System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskProblemsForContractById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			// A null or empty array does nothing.
@@ -154,7 +154,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the ServiceDeskProblemsForContract relationship between the Resources given.
 		/// </summary>
-		public void SetServiceDeskProblemsForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskProblemsForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// This clears every problem linked to the contract before linking the new one. After
@@ -177,7 +177,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the IsInstalledForContract relationship for the Resource provided.
 		/// </summary>
-		public InventoryRule GetIsInstalledForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsInstalledForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The relationship is treated as single-valued, so only the first rule returned is
 			// used. With no link the result is null. This Length check assumes the helper returns
 			// an array rather than null.
@@ -203,7 +203,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the IsInstalledForContract relationship for the Resource instance specified.
 		/// </summary>
-		public void ClearIsInstalledForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsInstalledForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule OldInventoryRule = GetIsInstalledForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked there is nothing to break, so the call is skipped.
@@ -224,7 +224,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the IsInstalledForContract relationship between the Resources given.
 		/// </summary>
-		public void SetIsInstalledForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsInstalledForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// The single-valued relationship is emptied before the new link is formed. Without
@@ -247,7 +247,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the IsApplicableForContract relationship for the Resource provided.
 		/// </summary>
-		public InventoryRule GetIsApplicableForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsApplicableForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The first associated rule wins. If none is linked, the method returns null.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(contractId, "IsApplicableForContract", Type.GetType("LorveTra.Contract"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (inventoryRules.Length > 0) {
@@ -271,7 +271,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the IsApplicableForContract relationship for the Resource instance specified.
 		/// </summary>
-		public void ClearIsApplicableForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsApplicableForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule OldInventoryRule = GetIsApplicableForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked, the call is skipped.
@@ -292,7 +292,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the IsApplicableForContract relationship between the Resources given.
 		/// </summary>
-		public void SetIsApplicableForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsApplicableForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// The old applicable rule is unlinked first, so the contract keeps at most one rule
@@ -314,7 +314,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the ServiceDeskIncidentsForContract relationship for the Resource provided.
 		/// </summary>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The cast requires the helper to return a ServiceDeskIncident[], not an object[].
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(contractId, "ServiceDeskIncidentsForContract", Type.GetType("LorveTra.Contract"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -332,7 +332,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskIncidentsForContract relationships from the Resource instance specified.
 		/// </summary>
-		public void ClearServiceDeskIncidentsForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskIncidentsForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ServiceDeskIncident[] OldServiceDeskIncidents = GetServiceDeskIncidentsForContractById(contractId, nsName, token, useHttps);
@@ -353,7 +353,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the ServiceDeskIncidentsForContract relationship for the array of existing ServiceDeskIncident instances provided.
 		/// </summary>
-		public void RemoveServiceDeskIncidentsForContractById(System.Guid[] serviceDeskIncidentsIds, System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskIncidentsForContractById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			// A null or empty array does nothing.
@@ -374,7 +374,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the ServiceDeskIncidentsForContract relationship between the Resources given.
 		/// </summary>
-		public void SetServiceDeskIncidentsForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskIncidentsForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// The existing incidents are all unlinked first, so a Set leaves a single incident on
@@ -396,7 +396,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the IsUpgradableForContract relationship for the Resource provided.
 		/// </summary>
-		public InventoryRule GetIsUpgradableForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsUpgradableForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Only the first rule is returned, and null when nothing is linked.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(contractId, "IsUpgradableForContract", Type.GetType("LorveTra.Contract"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (inventoryRules.Length > 0) {
@@ -420,7 +420,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the IsUpgradableForContract relationship for the Resource instance specified.
 		/// </summary>
-		public void ClearIsUpgradableForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsUpgradableForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule OldInventoryRule = GetIsUpgradableForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked, the call is skipped.
@@ -441,7 +441,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the IsUpgradableForContract relationship between the Resources given.
 		/// </summary>
-		public void SetIsUpgradableForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsUpgradableForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// The previous upgradable rule is removed before linking, which keeps this
@@ -463,7 +463,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the DefaultPackagePolicyForContract relationship for the Resource provided.
 		/// </summary>
-		public InventoryRule[] GetDefaultPackagePolicyForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule[] GetDefaultPackagePolicyForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// This relationship is multi-valued, so the whole array is returned rather than the
 			// first element.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(contractId, "DefaultPackagePolicyForContract", Type.GetType("LorveTra.Contract"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -482,7 +482,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the DefaultPackagePolicyForContract relationships from the Resource instance specified.
 		/// </summary>
-		public void ClearDefaultPackagePolicyForContractById(System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackagePolicyForContractById(global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			InventoryRule[] OldInventoryRules = GetDefaultPackagePolicyForContractById(contractId, nsName, token, useHttps);
@@ -503,7 +503,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the DefaultPackagePolicyForContract relationship for the array of existing InventoryRule instances provided.
 		/// </summary>
-		public void RemoveDefaultPackagePolicyForContractById(System.Guid[] defaultPackagePolicyIds, System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackagePolicyForContractById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid contractId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			// A null or empty array does nothing.
@@ -524,7 +524,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Set the DefaultPackagePolicyForContract relationship between the Resources given.
 		/// </summary>
-		public void SetDefaultPackagePolicyForContractById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackagePolicyForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			
 			// All default package policies on the contract are removed before the new one is
@@ -543,7 +543,7 @@ namespace LorveTra {
 		/// The result is cast to CostCenter[], so the helper must build an array of that exact
 		/// type.
 		/// </summary>
-		public CostCenter[] GetCostCenterByIds(System.Guid[] ids, CostCenterDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public CostCenter[] GetCostCenterByIds(global::System.Guid[] ids, CostCenterDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (CostCenter[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps);
 		}
 		
@@ -559,7 +559,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Saves the provided CostCenter and returns.
 		/// </summary>
-		public System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public global::System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// One service proxy is used for both the data-class removal and the save, so both go
 			// to the same nsName endpoint.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -712,7 +712,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Deletes the CostCenter, identified by its Id
 		/// </summary>
-		public void DeleteCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void DeleteCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The service is built per call from nsName, token and useHttps. Nothing is cached
 			// between calls.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -734,7 +734,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Retrieve the HierarchyForCostCenter relationship for the Resource provided.
 		/// </summary>
-		public CostCenter GetHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public CostCenter GetHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The cost center is both the parent and the child type here. The first associated
 			// cost center is taken as the hierarchy entry, and null means there is none.
 			CostCenter[] costCenters = (CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "HierarchyForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps);
@@ -756,7 +756,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Remove the HierarchyForCostCenter relationship for the Resource instance specified.
 		/// </summary>
-		public void ClearHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			CostCenter OldCostCenter = GetHierarchyForCostCenterById(costCenterId, nsName, token, useHttps);
 			// If the cost center has no hierarchy link, nothing is sent to the server.

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Guid SoftwareUpdateGuid
+		public global::System.Guid SoftwareUpdateGuid
 		{
 			get
 			{

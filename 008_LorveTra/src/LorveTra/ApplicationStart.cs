@@ -81,7 +81,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: FileResourceGuid.
 		/// </summary>
-		public System.Guid FileResourceGuid
+		public global::System.Guid FileResourceGuid
 		{
 			get
 			{
@@ -112,7 +112,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_2
 		/// Description: Policy Guid.
 		/// </summary>
-		public System.Guid PolicyGuid
+		public global::System.Guid PolicyGuid
 		{
 			get
 			{
@@ -144,7 +144,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: Start Datetime.
 		/// </summary>
-		public System.DateTime StartDate
+		public global::System.DateTime StartDate
 		{
 			get
 			{
@@ -160,7 +160,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_3
 		/// Description: UserGuid.
 		/// </summary>
-		public System.Guid UserGuid
+		public global::System.Guid UserGuid
 		{
 			get
 			{

@@ -38,7 +38,7 @@ namespace LorveTra
 			get { return (string)GetValue("string", "Policy Name"); }
 			set { }
 		}
-		public System.DateTime StartDate
+		public global::System.DateTime StartDate
 		{
 			// DateTime is a value type, so a null in this column throws on the cast.
 			get { return (System.DateTime)GetValue("DateTime", "Start Date"); }

@@ -7,7 +7,7 @@ namespace LorveTra
     /// Wraps one audit row. Both constructors set the same type GUID, so keep the two literals
     /// identical if either changes.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Audit : BaseDataClass
     {
         public Audit()
@@ -20,7 +20,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("57beb323-f925-4689-872f-1bf3aa3f7632");
         }
 
-        public System.DateTime AuditDate
+        public global::System.DateTime AuditDate
         {
             get
             {

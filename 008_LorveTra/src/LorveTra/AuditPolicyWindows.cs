@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Policy
+		public global::System.String Policy
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Setting
+		public global::System.String Setting
 		{
 			get
 			{

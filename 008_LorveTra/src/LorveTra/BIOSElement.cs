@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// BIOS row. The type GUID is repeated in both constructors and must stay in step.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class BIOSElement : BaseDataClass
     {
         public BIOSElement()
@@ -65,7 +65,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime ReleaseDate
+        public global::System.DateTime ReleaseDate
         {
             get
             {

@@ -1,12 +1,12 @@
 namespace LorveTra {
-	using System;
-	using System.Windows.Forms;
-	using System.Workflow.ComponentModel;
-	using System.Workflow.ComponentModel.Design;
-	using System.Xml.Serialization;
-	using System.ComponentModel.Design.Serialization;
-	using System.Drawing.Design;
-	using System.Web.Services.Protocols;
+	using global::System;
+	using global::System.Windows.Forms;
+	using global::System.Workflow.ComponentModel;
+	using global::System.Workflow.ComponentModel.Design;
+	using global::System.Xml.Serialization;
+	using global::System.ComponentModel.Design.Serialization;
+	using global::System.Drawing.Design;
+	using global::System.Web.Services.Protocols;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	
 	/// <summary>

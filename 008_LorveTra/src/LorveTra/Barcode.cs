@@ -26,7 +26,7 @@ namespace LorveTra
 			ServiceHelper.RemoveDataClassesByDataClass(this, "Barcode");
 		}
 		
-	public System.String BarcodeData
+	public global::System.String BarcodeData
 	{
 		get { return _barcodeData.value; }
 		set { _barcodeData.value = value;

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Baseboard row. Keep the GUID the same in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Baseboard : BaseDataClass
     {
         public Baseboard()

@@ -23,7 +23,7 @@ namespace LorveTra
         /// runs before Form, so if Form fails the parent is left with no link. If Clear fails, the
         /// old link stays and no new one is formed.
         /// </summary>
-        public void SetIsInstalledForInventoryRuleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForInventoryRuleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForInventoryRuleById(parentId, nsName, token, useHttps);
@@ -38,7 +38,7 @@ namespace LorveTra
             return this.GetIsApplicableForInventoryRuleById(inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Reads the association, which may be many-valued, and keeps only the first element.
             // resources is dereferenced without a null check, so this relies on the helper
@@ -61,7 +61,7 @@ namespace LorveTra
         /// Reads the current link first, so a parent with no link makes no BreakAssociation call.
         /// Each clear costs one read call and at most one write call.
         /// </summary>
-        public void ClearIsApplicableForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -86,7 +86,7 @@ namespace LorveTra
         /// that Get sees the only link. With two links present, only the first one returned is
         /// broken.
         /// </summary>
-        public void SetIsApplicableForInventoryRuleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForInventoryRuleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForInventoryRuleById(parentId, nsName, token, useHttps);
@@ -100,7 +100,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForInventoryRuleById(inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 
             return (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(inventoryRuleId, "ServiceDeskIncidentsForInventoryRule", typeof(LorveTra.InventoryRule), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps);
@@ -115,7 +115,7 @@ namespace LorveTra
         /// Breaks every linked incident in one call. An empty or null result skips the call, so
         /// clearing an unlinked rule never sends an empty Guid array.
         /// </summary>
-        public void ClearServiceDeskIncidentsForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -137,7 +137,7 @@ namespace LorveTra
         /// Breaks only the given Ids. A null or empty array does nothing rather than reaching the
         /// service.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForInventoryRuleById(System.Guid[] serviceDeskIncidentsIds, System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForInventoryRuleById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -158,7 +158,7 @@ namespace LorveTra
         /// Despite the plural relation, Set leaves exactly one incident linked: all current
         /// incidents are cleared first, then only childId is formed.
         /// </summary>
-        public void SetServiceDeskIncidentsForInventoryRuleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForInventoryRuleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForInventoryRuleById(parentId, nsName, token, useHttps);
@@ -173,7 +173,7 @@ namespace LorveTra
             return this.GetIsUpgradableForInventoryRuleById(inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsUpgradableForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Same first-element rule as the other single-valued getters: any further linked rules
             // are ignored, and null means none.
@@ -191,7 +191,7 @@ namespace LorveTra
             this.ClearIsUpgradableForInventoryRuleById(inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsUpgradableForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -215,7 +215,7 @@ namespace LorveTra
         /// Replaces the IsUpgradableForInventoryRule link. A failure between Clear and Form leaves
         /// the rule unlinked.
         /// </summary>
-        public void SetIsUpgradableForInventoryRuleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForInventoryRuleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForInventoryRuleById(parentId, nsName, token, useHttps);
@@ -229,7 +229,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForInventoryRuleById(inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackagePolicyForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 
             return (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(inventoryRuleId, "DefaultPackagePolicyForInventoryRule", typeof(LorveTra.InventoryRule), typeof(LorveTra.InventoryRule), nsName, token, useHttps);
@@ -244,7 +244,7 @@ namespace LorveTra
         /// Clears all default package policy links in one BreakAssociation call, and skips the call
         /// when there are none.
         /// </summary>
-        public void ClearDefaultPackagePolicyForInventoryRuleById(System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForInventoryRuleById(global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -262,7 +262,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForInventoryRuleById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), inventoryRule.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackagePolicyForInventoryRuleById(System.Guid[] defaultPackagePolicyIds, System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForInventoryRuleById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid inventoryRuleId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -282,7 +282,7 @@ namespace LorveTra
         /// <summary>
         /// Leaves exactly one default package policy linked, even though Get can return several.
         /// </summary>
-        public void SetDefaultPackagePolicyForInventoryRuleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForInventoryRuleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForInventoryRuleById(parentId, nsName, token, useHttps);
@@ -305,7 +305,7 @@ namespace LorveTra
         /// The array returned by the helper is cast to InventoryRuleProvider[]. The cast throws if
         /// the helper builds an array of another element type.
         /// </summary>
-        public InventoryRuleProvider[] GetInventoryRuleProviderByIds(System.Guid[] ids, InventoryRuleProviderDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRuleProvider[] GetInventoryRuleProviderByIds(global::System.Guid[] ids, InventoryRuleProviderDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (LorveTra.InventoryRuleProvider[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.InventoryRuleProvider), nsName, token, useHttps);
         }
@@ -396,7 +396,7 @@ namespace LorveTra
             this.DeleteInventoryRuleProviderById(inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public void DeleteInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -409,7 +409,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForInventoryRuleProviderById(inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 
             return (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(inventoryRuleProviderId, "ServiceDeskChangesAffectingResourceForInventoryRuleProvider", typeof(LorveTra.InventoryRuleProvider), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps);
@@ -424,7 +424,7 @@ namespace LorveTra
         /// Collects all linked changes and breaks them together. No call is made when none are
         /// linked.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -442,7 +442,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForInventoryRuleProviderById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskChangesAffectingResourceForInventoryRuleProviderById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForInventoryRuleProviderById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -463,7 +463,7 @@ namespace LorveTra
         /// Removes every linked change and then links only childId, so this replaces the whole set
         /// with one entry and does not add to it.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForInventoryRuleProviderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForInventoryRuleProviderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForInventoryRuleProviderById(parentId, nsName, token, useHttps);
@@ -476,7 +476,7 @@ namespace LorveTra
             return this.GetServiceDeskProblemsForInventoryRuleProviderById(inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskProblem[] GetServiceDeskProblemsForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 
             return (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(inventoryRuleProviderId, "ServiceDeskProblemsForInventoryRuleProvider", typeof(LorveTra.InventoryRuleProvider), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps);
@@ -487,7 +487,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForInventoryRuleProviderById(inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskProblemsForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -509,7 +509,7 @@ namespace LorveTra
         /// Null or empty Id lists are ignored, so callers may pass an unfiltered result straight
         /// in.
         /// </summary>
-        public void RemoveServiceDeskProblemsForInventoryRuleProviderById(System.Guid[] serviceDeskProblemsIds, System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForInventoryRuleProviderById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -530,7 +530,7 @@ namespace LorveTra
         /// Replaces the whole problem set with the single childId. Use Remove to detach particular
         /// problems without this full clear.
         /// </summary>
-        public void SetServiceDeskProblemsForInventoryRuleProviderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForInventoryRuleProviderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForInventoryRuleProviderById(parentId, nsName, token, useHttps);
@@ -543,7 +543,7 @@ namespace LorveTra
             return this.GetIsInstalledForInventoryRuleProviderById(inventoryRuleProvider.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The relation is read from the provider's side with InventoryRule as the child type.
             // Only the first linked rule is returned, and an empty array gives null.
@@ -564,7 +564,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the single rule that Get returns. Any further linked rules stay in place.
         /// </summary>
-        public void ClearIsInstalledForInventoryRuleProviderById(System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForInventoryRuleProviderById(global::System.Guid inventoryRuleProviderId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 

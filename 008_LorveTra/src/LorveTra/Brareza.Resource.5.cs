@@ -1,8 +1,8 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     
     public partial class ResourceService {
-        public InventoryRule[] GetDefaultPackagePolicyForReceivingItemById(System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForReceivingItemById(global::System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The parent type is resolved from its name as a string. Renaming the class or moving
             // it out of LorveTra changes what Type.GetType finds.
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "DefaultPackagePolicyForReceivingItem", System.Type.GetType("LorveTra.ReceivingItem"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
@@ -19,7 +19,7 @@ namespace LorveTra {
         /// Reads the current links and breaks all of them in one call. No service call is made when
         /// there are none.
         /// </summary>
-        public void ClearDefaultPackagePolicyForReceivingItemById(System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForReceivingItemById(global::System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] attributeValues = this.GetDefaultPackagePolicyForReceivingItemById(receivingItemId, nsName, token, useHttps);
             if (((attributeValues != null) 
@@ -39,7 +39,7 @@ namespace LorveTra {
         /// A null or empty Id array makes no BreakAssociation call. Ids that are not currently
         /// linked are passed to the service as given.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForReceivingItemById(System.Guid[] defaultPackagePolicyIds, System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForReceivingItemById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
                         && (defaultPackagePolicyIds.Length > 0))) {
@@ -55,7 +55,7 @@ namespace LorveTra {
         /// Replaces rather than adds. Every existing DefaultPackagePolicy link is broken first, so
         /// afterwards exactly one InventoryRule is linked.
         /// </summary>
-        public void SetDefaultPackagePolicyForReceivingItemById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForReceivingItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear and form are two separate service calls. If FormAssociation then fails, the
             // item is left with no default package policy at all.
@@ -68,7 +68,7 @@ namespace LorveTra {
         /// fetchDataWith selects which data classes are loaded with each slip. Data classes not
         /// listed are not fetched.
         /// </summary>
-        public ReceivingSlip[] GetReceivingSlipByIds(System.Guid[] ids, ReceivingSlipDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ReceivingSlip[] GetReceivingSlipByIds(global::System.Guid[] ids, ReceivingSlipDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ReceivingSlip[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.ReceivingSlip), nsName, token, useHttps)));
         }
         
@@ -83,7 +83,7 @@ namespace LorveTra {
         /// Saves the slip's header and its changed data classes. If Id is empty, the slip is
         /// created first. Returns the slip's resource Id.
         /// </summary>
-        public System.Guid SaveReceivingSlip(ReceivingSlip receivingSlip, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveReceivingSlip(ReceivingSlip receivingSlip, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool created = false;
             // An empty Id marks a slip that does not exist on the server yet. The bare resource is
@@ -253,7 +253,7 @@ namespace LorveTra {
         /// <summary>
         /// Deletes the resource by Id. The caller's object keeps its Id and data afterwards.
         /// </summary>
-        public void DeleteReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(receivingSlipId);
         }
@@ -262,7 +262,7 @@ namespace LorveTra {
             return this.GetServiceDeskChangesAffectingResourceForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskChangesAffectingResourceForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps)));
         }
         
@@ -274,7 +274,7 @@ namespace LorveTra {
         /// This uses the same read-then-break pattern as the other Clear methods. Two calls are
         /// made when links exist.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] attributeValues = this.GetServiceDeskChangesAffectingResourceForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if (((attributeValues != null) 
@@ -290,7 +290,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty array makes no service call.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForReceivingSlipById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskChangesAffectingResourceIds != null) 
                         && (serviceDeskChangesAffectingResourceIds.Length > 0))) {
@@ -307,7 +307,7 @@ namespace LorveTra {
         /// To add a link while keeping the others, a plain FormAssociation is needed, not this
         /// method.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForReceivingSlipById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForReceivingSlip"), parentId, new System.Guid[] {
@@ -318,7 +318,7 @@ namespace LorveTra {
             return this.GetServiceDeskProblemsForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskProblemsForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps)));
         }
         
@@ -326,7 +326,7 @@ namespace LorveTra {
             this.ClearServiceDeskProblemsForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] attributeValues = this.GetServiceDeskProblemsForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if (((attributeValues != null) 
@@ -342,7 +342,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty array makes no service call.
         /// </summary>
-        public void RemoveServiceDeskProblemsForReceivingSlipById(System.Guid[] serviceDeskProblemsIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForReceivingSlipById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskProblemsIds != null) 
                         && (serviceDeskProblemsIds.Length > 0))) {
@@ -357,7 +357,7 @@ namespace LorveTra {
         /// <summary>
         /// This removes every problem linked to the slip before linking the single given one.
         /// </summary>
-        public void SetServiceDeskProblemsForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForReceivingSlipById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForReceivingSlip"), parentId, new System.Guid[] {
@@ -371,7 +371,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first associated rule when several exist, and null when there are none.
         /// </summary>
-        public InventoryRule GetIsInstalledForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsInstalledForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             if ((attributeValues.Length > 0)) {
                 return attributeValues[0];
@@ -387,7 +387,7 @@ namespace LorveTra {
         /// Only the rule returned by the getter, the first one, is unlinked. Any further
         /// IsInstalled links stay in place.
         /// </summary>
-        public void ClearIsInstalledForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule attributeValue = this.GetIsInstalledForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if ((attributeValue != null)) {
@@ -403,7 +403,7 @@ namespace LorveTra {
         /// <summary>
         /// Clearing first keeps IsInstalled single-valued, with at most one InventoryRule.
         /// </summary>
-        public void SetIsInstalledForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForReceivingSlipById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), parentId, new System.Guid[] {
@@ -417,7 +417,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first associated rule, or null when none exists.
         /// </summary>
-        public InventoryRule GetIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsApplicableForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             if ((attributeValues.Length > 0)) {
                 return attributeValues[0];
@@ -432,7 +432,7 @@ namespace LorveTra {
         /// <summary>
         /// Only the first IsApplicable link found is broken.
         /// </summary>
-        public void ClearIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule attributeValue = this.GetIsApplicableForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if ((attributeValue != null)) {
@@ -448,7 +448,7 @@ namespace LorveTra {
         /// <summary>
         /// Clearing first keeps IsApplicable single-valued.
         /// </summary>
-        public void SetIsApplicableForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForReceivingSlipById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new System.Guid[] {
@@ -459,7 +459,7 @@ namespace LorveTra {
             return this.GetServiceDeskIncidentsForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskIncidentsForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps)));
         }
         
@@ -467,7 +467,7 @@ namespace LorveTra {
             this.ClearServiceDeskIncidentsForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] attributeValues = this.GetServiceDeskIncidentsForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if (((attributeValues != null) 
@@ -483,7 +483,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty array makes no service call.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForReceivingSlipById(System.Guid[] serviceDeskIncidentsIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForReceivingSlipById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskIncidentsIds != null) 
                         && (serviceDeskIncidentsIds.Length > 0))) {
@@ -498,7 +498,7 @@ namespace LorveTra {
         /// <summary>
         /// This removes every incident linked to the slip before linking the single given one.
         /// </summary>
-        public void SetServiceDeskIncidentsForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForReceivingSlipById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForReceivingSlip"), parentId, new System.Guid[] {

@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     
     public partial class ResourceService {
         
@@ -7,7 +7,7 @@ namespace LorveTra {
         /// Breaks the one installation type link of the file whose id is given. A file with no such
         /// link is left unchanged, so calling this twice is harmless.
         /// </summary>
-        public void ClearSoftwareInstallationTypeForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareInstallationTypeForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // A service proxy is built for every call from the server name, token and scheme.
             // Nested calls such as the getter below build their own proxy.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -36,7 +36,7 @@ namespace LorveTra {
         /// association is broken before the new child is linked, so at most one installation type
         /// stays linked after a successful call.
         /// </summary>
-        public void SetSoftwareInstallationTypeForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetSoftwareInstallationTypeForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This clear must come before the FormAssociation call. If the order were swapped, the
             // clear would find the new child among the current links and break it again. If this
@@ -53,7 +53,7 @@ namespace LorveTra {
             return GetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(tARSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The string names both the association whose links are read and the element type used
             // for the cast. It must match the association used in Clear, Remove and Set for these
             // changes, or reads and writes would act on different links.
@@ -69,7 +69,7 @@ namespace LorveTra {
         /// Unlinks every change that currently affects the file. It reads first because the break
         /// call needs explicit child ids. A null or empty read makes no server call.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] serviceDeskChangesAffectingResourcesForResource = GetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             // Skipping the call on null or empty avoids sending an empty id list to
@@ -92,7 +92,7 @@ namespace LorveTra {
         /// Unlinks only the given change ids from the file. A null or empty array makes no server
         /// call. Ids that are not currently linked are passed to the server as they are.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskChangesAffectingResourceIds != null) 
                         && (serviceDeskChangesAffectingResourceIds.Length > 0))) {
@@ -109,7 +109,7 @@ namespace LorveTra {
         /// change. Every change currently linked to the file is unlinked first. Use Remove to take
         /// out chosen links while keeping the rest.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming means that if the same child was already linked, it is
             // unlinked and then linked again, ending with exactly that one link.
@@ -123,7 +123,7 @@ namespace LorveTra {
             return GetServiceDeskProblemsForTARSoftwareInstallationFileById(tARSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Returns the linked problems as the server helper gives them. The clear and remove
             // paths treat a null or empty result as no links.
             ServiceDeskProblem[] serviceDeskProblemsForResources = ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "ServiceDeskProblemsForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(ServiceDeskProblem), nsName, token, useHttps)));
@@ -138,7 +138,7 @@ namespace LorveTra {
         /// Unlinks all problems from the file, reading the current links first to collect their
         /// ids. A file with none makes no server call.
         /// </summary>
-        public void ClearServiceDeskProblemsForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] serviceDeskProblemsForResources = GetServiceDeskProblemsForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if (((serviceDeskProblemsForResources != null) 
@@ -154,7 +154,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks only the listed problem ids. A null or empty list makes no server call.
         /// </summary>
-        public void RemoveServiceDeskProblemsForTARSoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForTARSoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskProblemsIds != null) 
                         && (serviceDeskProblemsIds.Length > 0))) {
@@ -170,7 +170,7 @@ namespace LorveTra {
         /// Like the other setters, this replaces every linked problem with the one given child,
         /// rather than adding it to the existing list.
         /// </summary>
-        public void SetServiceDeskProblemsForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskProblemsForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             System.Guid[] guids1 = new System.Guid[] {
@@ -187,7 +187,7 @@ namespace LorveTra {
         /// returned is exposed here. An empty result gives null, which the clear method treats as
         /// nothing to break.
         /// </summary>
-        public InventoryRule GetIsInstalledForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] associatedResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "IsInstalledForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(InventoryRule), nsName, token, useHttps)));
             // The order of the returned array decides which rule counts as the installed rule when
             // more than one is linked.
@@ -205,7 +205,7 @@ namespace LorveTra {
         /// Breaks the installed rule link only when one exists. This makes the clear safe to call
         /// on a file that has no such link.
         /// </summary>
-        public void ClearIsInstalledForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsInstalledForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -223,7 +223,7 @@ namespace LorveTra {
         /// Replaces the installed rule. The earlier rule's link is broken before the new one is
         /// formed, so the single-valued getter never has two rules to choose between.
         /// </summary>
-        public void SetIsInstalledForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             System.Guid[] guids1 = new System.Guid[] {
@@ -239,7 +239,7 @@ namespace LorveTra {
         /// Returns the first linked applicable rule, or null when none is linked. Callers must
         /// handle null.
         /// </summary>
-        public InventoryRule GetIsApplicableForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] associatedResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "IsApplicableForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(InventoryRule), nsName, token, useHttps)));
             if ((associatedResources.Length > 0)) {
                 return associatedResources[0];
@@ -254,7 +254,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks the applicable rule link only when one exists.
         /// </summary>
-        public void ClearIsApplicableForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsApplicableForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -272,7 +272,7 @@ namespace LorveTra {
         /// Replaces the applicable rule. The clear runs first so the getter's first-element read
         /// stays unambiguous.
         /// </summary>
-        public void SetIsApplicableForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             System.Guid[] guids1 = new System.Guid[] {
@@ -284,7 +284,7 @@ namespace LorveTra {
             return GetServiceDeskIncidentsForTARSoftwareInstallationFileById(tARSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Returns the linked incidents as the server helper gives them. Callers that accept
             // null or empty should check the result before use.
             ServiceDeskIncident[] serviceDeskIncidentsForResources = ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "ServiceDeskIncidentsForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(ServiceDeskIncident), nsName, token, useHttps)));
@@ -298,7 +298,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks all incidents from the file. A file with none makes no server call.
         /// </summary>
-        public void ClearServiceDeskIncidentsForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] serviceDeskIncidentsForResources = GetServiceDeskIncidentsForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if (((serviceDeskIncidentsForResources != null) 
@@ -314,7 +314,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks only the listed incident ids. A null or empty list makes no server call.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForTARSoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForTARSoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskIncidentsIds != null) 
                         && (serviceDeskIncidentsIds.Length > 0))) {
@@ -330,7 +330,7 @@ namespace LorveTra {
         /// Replaces every linked incident with the single given child. Earlier incident links are
         /// broken first and are not restored if forming the new link fails.
         /// </summary>
-        public void SetServiceDeskIncidentsForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             System.Guid[] guids1 = new System.Guid[] {
@@ -346,7 +346,7 @@ namespace LorveTra {
         /// Returns the first linked upgradable rule, or null when none is linked. Callers must
         /// handle null.
         /// </summary>
-        public InventoryRule GetIsUpgradableForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] associatedResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "IsUpgradableForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(InventoryRule), nsName, token, useHttps)));
             if ((associatedResources.Length > 0)) {
                 return associatedResources[0];
@@ -361,7 +361,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks the upgradable rule link only when one exists.
         /// </summary>
-        public void ClearIsUpgradableForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsUpgradableForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -378,7 +378,7 @@ namespace LorveTra {
         /// <summary>
         /// Replaces the upgradable rule. The clear runs first so only the new rule remains linked.
         /// </summary>
-        public void SetIsUpgradableForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             System.Guid[] guids1 = new System.Guid[] {
@@ -394,7 +394,7 @@ namespace LorveTra {
         /// Unlike the installed, applicable and upgradable rules, the default package policy is
         /// returned as the whole array of linked rules, not just the first element.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The cast requires the helper to return an InventoryRule array for this association
             // name.
             InventoryRule[] defaultPackagePolicyForResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARSoftwareInstallationFileId, "DefaultPackagePolicyForTARSoftwareInstallationFile", typeof(TARSoftwareInstallationFile), typeof(InventoryRule), nsName, token, useHttps)));
@@ -409,7 +409,7 @@ namespace LorveTra {
         /// Unlinks every default package policy rule from the file. A null or empty read makes no
         /// server call.
         /// </summary>
-        public void ClearDefaultPackagePolicyForTARSoftwareInstallationFileById(System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForTARSoftwareInstallationFileById(global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] defaultPackagePolicyForResources = GetDefaultPackagePolicyForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if (((defaultPackagePolicyForResources != null) 
@@ -425,7 +425,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks only the listed policy ids. A null or empty list makes no server call.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForTARSoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForTARSoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid tARSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
                         && (defaultPackagePolicyIds.Length > 0))) {

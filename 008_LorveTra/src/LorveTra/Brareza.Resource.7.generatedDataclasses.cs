@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -60,9 +60,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -120,9 +120,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -226,9 +226,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -308,9 +308,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -403,9 +403,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -458,9 +458,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -498,9 +498,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -549,9 +549,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -641,9 +641,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -741,9 +741,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -823,9 +823,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -918,9 +918,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1032,9 +1032,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1123,9 +1123,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1216,9 +1216,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1267,9 +1267,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1362,9 +1362,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1463,9 +1463,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1657,9 +1657,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1790,9 +1790,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1853,9 +1853,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -1984,9 +1984,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -2053,9 +2053,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 
@@ -2145,9 +2145,9 @@ namespace LorveTra
 
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services;
-	using System.ComponentModel;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
 

@@ -18,7 +18,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public System.Guid SaveVirtualMachine(VirtualMachine virtualMachine, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveVirtualMachine(VirtualMachine virtualMachine, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             bool doInsert = false;
             // An empty Id is what marks a VirtualMachine as never saved. Any other Id, even one
@@ -382,7 +382,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void DeleteVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletion goes by Id alone. The caller's instance is not changed by this call.
             resService.DeleteResource(virtualMachineId);
@@ -408,7 +408,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public User GetUserOwnersForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public User GetUserOwnersForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // All users linked through this association are fetched, but only one is returned.
             User[] allVirtualMachines = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(virtualMachineId, "UserOwnersForVirtualMachine", typeof(VirtualMachine), typeof(User), nsName, token, useHttps)));
             // With no owner linked the result is null, not an empty value. Callers must check for
@@ -445,7 +445,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void ClearUserOwnersForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearUserOwnersForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The current owner is read back first because BreakAssociation needs the child Id.
             User associatedParent = this.GetUserOwnersForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
@@ -485,7 +485,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void SetUserOwnersForVirtualMachineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetUserOwnersForVirtualMachineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The old owner is cleared before the new one is linked, which keeps at most one owner
             // from this method. These are separate service calls, so if FormAssociation then
@@ -516,7 +516,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public Asset[] GetAssociatedAssetsForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Asset[] GetAssociatedAssetsForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Unlike the single-owner lookups, this returns the whole array, which may be empty.
             return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(virtualMachineId, "AssociatedAssetsForVirtualMachine", typeof(VirtualMachine), typeof(Asset), nsName, token, useHttps)));
         }
@@ -543,7 +543,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void ClearAssociatedAssetsForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // Every linked asset is fetched so that all of them can be unlinked in one call.
             Asset[] associatedParent = this.GetAssociatedAssetsForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
@@ -581,7 +581,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void RemoveAssociatedAssetsForVirtualMachineById(System.Guid[] associatedAssetsIds, System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForVirtualMachineById(global::System.Guid[] associatedAssetsIds, global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id array makes no service call, so removing nothing is a no-op.
             if (((associatedAssetsIds != null) 
@@ -618,7 +618,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void SetAssociatedAssetsForVirtualMachineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForVirtualMachineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing asset link is broken first. After this call the machine has exactly
             // one associated asset. If FormAssociation fails, it has none.
@@ -647,7 +647,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public DepreciationSchedule GetBookDepreciationForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetBookDepreciationForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first linked schedule is returned. The method returns null when none is
             // linked.
             DepreciationSchedule[] allVirtualMachines = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(virtualMachineId, "BookDepreciationForVirtualMachine", typeof(VirtualMachine), typeof(DepreciationSchedule), nsName, token, useHttps)));
@@ -682,7 +682,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void ClearBookDepreciationForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The current book schedule is read first because its Id is needed to break the link.
             DepreciationSchedule associatedParent = this.GetBookDepreciationForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
@@ -720,7 +720,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void SetBookDepreciationForVirtualMachineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForVirtualMachineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The old book schedule is unlinked before the new one is linked, so at most one book
             // schedule stays. A failure in FormAssociation leaves none.
@@ -749,7 +749,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public Department GetDepartmentOwnersForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentOwnersForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first linked department is returned. The method returns null when none is
             // linked.
             Department[] allVirtualMachines = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(virtualMachineId, "DepartmentOwnersForVirtualMachine", typeof(VirtualMachine), typeof(Department), nsName, token, useHttps)));
@@ -783,7 +783,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void ClearDepartmentOwnersForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The current department is read first so that its Id can be given to
             // BreakAssociation.
@@ -822,7 +822,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public void SetDepartmentOwnersForVirtualMachineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForVirtualMachineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resService = ServiceHelper.GetService(nsName, token, useHttps);
             // The old department is cleared before the new one is linked, which keeps one owning
             // department. If the link call fails, the machine has no department owner.
@@ -851,7 +851,7 @@ namespace LorveTra {
         /// <param name="nsName">The name of a folder to organize the Alvovio Management Platform data in.</param>
         /// <param name="token">Security token for the operation.</param>
         /// <param name="useHttps">Specifies with the ResourceManagment service is secure.</param>
-        public DepreciationSchedule GetCustomDepreciationForVirtualMachineById(System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetCustomDepreciationForVirtualMachineById(global::System.Guid virtualMachineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The custom schedule uses its own association, separate from the book schedule,
             // though both return DepreciationSchedule.
             DepreciationSchedule[] allVirtualMachines = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(virtualMachineId, "CustomDepreciationForVirtualMachine", typeof(VirtualMachine), typeof(DepreciationSchedule), nsName, token, useHttps)));

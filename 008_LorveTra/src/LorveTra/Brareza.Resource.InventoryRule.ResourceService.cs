@@ -244,7 +244,7 @@ namespace LorveTra
 			rmService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInternalCredential"), parentId, new global::System.Guid[]{childId});
 		}
 
-		public InventoryRule[] GetInventoryRuleByIds(System.Guid[] ids, InventoryRuleDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetInventoryRuleByIds(global::System.Guid[] ids, InventoryRuleDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// fetchDataWith chooses which data classes are loaded with each rule. ids and
 			// fetchDataWith are passed on as given.

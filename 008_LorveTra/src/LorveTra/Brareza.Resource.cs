@@ -25,7 +25,7 @@ namespace LorveTra {
 
     public partial class ResourceService
     {
-        public void ClearDefaultPackagePolicyForInfrastructureDeviceById(System.Guid infrastructureDeviceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForInfrastructureDeviceById(global::System.Guid infrastructureDeviceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             InventoryRule[] defaultPackagePolicy = GetDefaultPackagePolicyForInfrastructureDeviceById(infrastructureDeviceId, nsName, token, useHttps);
@@ -37,7 +37,7 @@ namespace LorveTra {
         
             RemoveDefaultPackagePolicyForInfrastructureDeviceById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy),infrastructureDevice.Id,nsName,token,useHttps);
         }
-        public void RemoveDefaultPackagePolicyForInfrastructureDeviceById(System.Guid[] defaultPackagePolicyIds, System.Guid infrastructureDeviceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForInfrastructureDeviceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid infrastructureDeviceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
@@ -48,7 +48,7 @@ namespace LorveTra {
         
             SetDefaultPackagePolicyForInfrastructureDeviceById(infrastructureDevice.Id,defaultPackagePolicy.Id,nsName,token,useHttps);
         }
-        public void SetDefaultPackagePolicyForInfrastructureDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForInfrastructureDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearDefaultPackagePolicyForInfrastructureDeviceById(parentId, nsName, token, useHttps);
@@ -56,13 +56,13 @@ namespace LorveTra {
             svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInfrastructureDevice"), parentId, new System.Guid[] {
                                                                                                                 childId});
         }
-        public InstallShieldEXEInstallationFile[] GetInstallShieldEXEInstallationFileByIds(System.Guid[] ids, InstallShieldEXEInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InstallShieldEXEInstallationFile[] GetInstallShieldEXEInstallationFileByIds(global::System.Guid[] ids, InstallShieldEXEInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (InstallShieldEXEInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.InstallShieldEXEInstallationFile"), nsName, token, useHttps);
         }
         public InstallShieldEXEInstallationFile[] GetAllInstallShieldEXEInstallationFiles(InstallShieldEXEInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (InstallShieldEXEInstallationFile[])ServiceHelper.GetAllResourcesOfType(Type.GetType("LorveTra.InstallShieldEXEInstallationFile"), fetchDataWith, nsName, token, useHttps);
         }
-        public System.Guid SaveInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             InstallShieldEXEInstallationFile temp;
@@ -90,7 +90,7 @@ namespace LorveTra {
         
             DeleteInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public void DeleteInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             svc.DeleteResource(installShieldEXEInstallationFileId);
@@ -100,7 +100,7 @@ namespace LorveTra {
 
             return GetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public SoftwareInstallationType GetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareInstallationType GetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             SoftwareInstallationType[] softwareInstallationType = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "SoftwareInstallationTypeForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
             if (softwareInstallationType.Length > 0) {
                 return softwareInstallationType[0];
@@ -110,7 +110,7 @@ namespace LorveTra {
         public void ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             SoftwareInstallationType softwareInstallationType = GetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
@@ -123,7 +123,7 @@ namespace LorveTra {
         
             SetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,softwareInstallationType.Id,nsName,token,useHttps);
         }
-        public void SetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
@@ -135,14 +135,14 @@ namespace LorveTra {
 
             return GetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
 
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "ServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         public void ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ServiceDeskChange[] serviceDeskChangesAffectingResource = GetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
@@ -154,7 +154,7 @@ namespace LorveTra {
         
             RemoveServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource),installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public void RemoveServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0) {
@@ -165,7 +165,7 @@ namespace LorveTra {
         
             SetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,serviceDeskChangesAffectingResource.Id,nsName,token,useHttps);
         }
-        public void SetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
@@ -177,14 +177,14 @@ namespace LorveTra {
 
             return GetServiceDeskProblemsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public ServiceDeskProblem[] GetServiceDeskProblemsForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
 
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "ServiceDeskProblemsForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
         public void ClearServiceDeskProblemsForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearServiceDeskProblemsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskProblemsForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ServiceDeskProblem[] serviceDeskProblems = GetServiceDeskProblemsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
@@ -196,7 +196,7 @@ namespace LorveTra {
         
             RemoveServiceDeskProblemsForInstallShieldEXEInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems),installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public void RemoveServiceDeskProblemsForInstallShieldEXEInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForInstallShieldEXEInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) {
@@ -207,7 +207,7 @@ namespace LorveTra {
         
             SetServiceDeskProblemsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,serviceDeskProblems.Id,nsName,token,useHttps);
         }
-        public void SetServiceDeskProblemsForInstallShieldEXEInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForInstallShieldEXEInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearServiceDeskProblemsForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
@@ -219,7 +219,7 @@ namespace LorveTra {
 
             return GetIsInstalledForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public InventoryRule GetIsInstalledForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] isInstalled = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "IsInstalledForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (isInstalled.Length > 0) {
                 return isInstalled[0];
@@ -229,7 +229,7 @@ namespace LorveTra {
         public void ClearIsInstalledForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearIsInstalledForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             InventoryRule isInstalled = GetIsInstalledForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
@@ -242,7 +242,7 @@ namespace LorveTra {
         
             SetIsInstalledForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,isInstalled.Id,nsName,token,useHttps);
         }
-        public void SetIsInstalledForInstallShieldEXEInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForInstallShieldEXEInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearIsInstalledForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
@@ -254,7 +254,7 @@ namespace LorveTra {
 
             return GetIsApplicableForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public InventoryRule GetIsApplicableForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] isApplicable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "IsApplicableForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (isApplicable.Length > 0) {
                 return isApplicable[0];
@@ -264,7 +264,7 @@ namespace LorveTra {
         public void ClearIsApplicableForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearIsApplicableForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             InventoryRule isApplicable = GetIsApplicableForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
@@ -277,7 +277,7 @@ namespace LorveTra {
         
             SetIsApplicableForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,isApplicable.Id,nsName,token,useHttps);
         }
-        public void SetIsApplicableForInstallShieldEXEInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForInstallShieldEXEInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ClearIsApplicableForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
@@ -289,14 +289,14 @@ namespace LorveTra {
 
             return GetServiceDeskIncidentsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id,nsName,token,useHttps);
         }
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
 
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(installShieldEXEInstallationFileId, "ServiceDeskIncidentsForInstallShieldEXEInstallationFile", Type.GetType("LorveTra.InstallShieldEXEInstallationFile"),Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         public void ClearServiceDeskIncidentsForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearServiceDeskIncidentsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFile.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskIncidentsForInstallShieldEXEInstallationFileById(System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForInstallShieldEXEInstallationFileById(global::System.Guid installShieldEXEInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             ServiceDeskIncident[] serviceDeskIncidents = GetServiceDeskIncidentsForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);

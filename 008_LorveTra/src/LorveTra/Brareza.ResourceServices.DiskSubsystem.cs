@@ -20,7 +20,7 @@ namespace LorveTra {
 	/// This removes only the first associated rule returned by the getter. If nothing is
 	/// associated, no server call is made beyond the lookup.
 	/// </summary>
-	public void ClearIsInstalledForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void ClearIsInstalledForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.InventoryRule isInstalled = this.GetIsInstalledForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if(isInstalled != null) {
@@ -37,7 +37,7 @@ namespace LorveTra {
 	/// FormAssociation would add a second target, and the getter, which returns only the first
 	/// element, would become ambiguous.
 	/// </summary>
-	public void SetIsInstalledForDiskSubsystemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void SetIsInstalledForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsInstalledForDiskSubsystemById(parentId, nsName, token, useHttps);
 		service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDiskSubsystem"), parentId, new System.Guid[1] {childId});
@@ -47,7 +47,7 @@ namespace LorveTra {
 	public LorveTra.InventoryRule GetIsApplicableForDiskSubsystem(DiskSubsystem diskSubsystem, string nsName, ProxySecurityToken token, bool useHttps) {
 		return this.GetIsApplicableForDiskSubsystemById(diskSubsystem.Id, nsName, token, useHttps);
 	}
-	public LorveTra.InventoryRule GetIsApplicableForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public LorveTra.InventoryRule GetIsApplicableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		// The association name is resolved to a server association through this string. It must
 		// match the string used in the matching Clear and Set methods exactly.
 		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsApplicableForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -68,7 +68,7 @@ namespace LorveTra {
 	/// This does one lookup and then one break, so a link added between the two calls is not
 	/// removed.
 	/// </summary>
-	public void ClearIsApplicableForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void ClearIsApplicableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.InventoryRule isApplicable = this.GetIsApplicableForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if(isApplicable != null) {
@@ -80,7 +80,7 @@ namespace LorveTra {
 		this.SetIsApplicableForDiskSubsystemById(diskSubsystem.Id, isApplicable.Id, nsName, token, useHttps);
 	}
 
-	public void SetIsApplicableForDiskSubsystemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void SetIsApplicableForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsApplicableForDiskSubsystemById(parentId, nsName, token, useHttps);
 		service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDiskSubsystem"), parentId, new System.Guid[1] {childId});
@@ -90,7 +90,7 @@ namespace LorveTra {
 	public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForDiskSubsystem(DiskSubsystem diskSubsystem, string nsName, ProxySecurityToken token, bool useHttps) {
 		return this.GetServiceDeskIncidentsForDiskSubsystemById(diskSubsystem.Id, nsName, token, useHttps);
 	}
-	public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		LorveTra.ServiceDeskIncident[] retArray = (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "ServiceDeskIncidentsForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		return retArray;
 	}
@@ -99,7 +99,7 @@ namespace LorveTra {
 		this.ClearServiceDeskIncidentsForDiskSubsystemById(diskSubsystem.Id, nsName, token, useHttps);
 	}
 
-	public void ClearServiceDeskIncidentsForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void ClearServiceDeskIncidentsForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.ServiceDeskIncident[] serviceDeskIncidents = this.GetServiceDeskIncidentsForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		// The null and empty check avoids calling BreakAssociation with no targets.
@@ -120,7 +120,7 @@ namespace LorveTra {
 	/// A null or empty id array does nothing. Ids that are not currently linked are passed to the
 	/// server as given.
 	/// </summary>
-	public void RemoveServiceDeskIncidentsForDiskSubsystemById(System.Guid[] serviceDeskIncidentsIds, System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void RemoveServiceDeskIncidentsForDiskSubsystemById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		if ((serviceDeskIncidentsIds != null) && (serviceDeskIncidentsIds.Length > 0)) {
 			service.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDiskSubsystem"), diskSubsystemId, serviceDeskIncidentsIds);
@@ -131,7 +131,7 @@ namespace LorveTra {
 		this.SetServiceDeskIncidentsForDiskSubsystemById(diskSubsystem.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
 	}
 
-	public void SetServiceDeskIncidentsForDiskSubsystemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void SetServiceDeskIncidentsForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// Although the incidents association can hold many targets, a Set call first breaks every
 		// existing link and then forms one. After it runs, exactly one incident is linked; use the
@@ -148,7 +148,7 @@ namespace LorveTra {
 	/// This follows the same single-value rule as the other inventory rule getters: the first
 	/// result or null.
 	/// </summary>
-	public LorveTra.InventoryRule GetIsUpgradableForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public LorveTra.InventoryRule GetIsUpgradableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsUpgradableForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		if (retArray.Length > 0) {
 			return retArray[0];
@@ -161,7 +161,7 @@ namespace LorveTra {
 		this.ClearIsUpgradableForDiskSubsystemById(diskSubsystem.Id, nsName, token, useHttps);
 	}
 
-	public void ClearIsUpgradableForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void ClearIsUpgradableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// The removed rule is whichever one the getter returns first.
 		LorveTra.InventoryRule isUpgradable = this.GetIsUpgradableForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
@@ -174,7 +174,7 @@ namespace LorveTra {
 		this.SetIsUpgradableForDiskSubsystemById(diskSubsystem.Id, isUpgradable.Id, nsName, token, useHttps);
 	}
 
-	public void SetIsUpgradableForDiskSubsystemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void SetIsUpgradableForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsUpgradableForDiskSubsystemById(parentId, nsName, token, useHttps);
 		service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDiskSubsystem"), parentId, new System.Guid[1] {childId});
@@ -188,7 +188,7 @@ namespace LorveTra {
 	/// This returns every linked rule, not just the first. The Set method below still reduces the
 	/// association to one.
 	/// </summary>
-	public LorveTra.InventoryRule[] GetDefaultPackagePolicyForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public LorveTra.InventoryRule[] GetDefaultPackagePolicyForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "DefaultPackagePolicyForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		return retArray;
 	}
@@ -200,7 +200,7 @@ namespace LorveTra {
 	/// <summary>
 	/// This removes all default package policy links in one BreakAssociation call.
 	/// </summary>
-	public void ClearDefaultPackagePolicyForDiskSubsystemById(System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void ClearDefaultPackagePolicyForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.InventoryRule[] defaultPackagePolicy = this.GetDefaultPackagePolicyForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if ((defaultPackagePolicy != null) && (defaultPackagePolicy.Length > 0)) {
@@ -215,7 +215,7 @@ namespace LorveTra {
 	/// <summary>
 	/// An empty or null id list is skipped, so no server call is made.
 	/// </summary>
-	public void RemoveDefaultPackagePolicyForDiskSubsystemById(System.Guid[] defaultPackagePolicyIds, System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void RemoveDefaultPackagePolicyForDiskSubsystemById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		if ((defaultPackagePolicyIds != null) && (defaultPackagePolicyIds.Length > 0)) {
 			service.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDiskSubsystem"), diskSubsystemId, defaultPackagePolicyIds);
@@ -226,7 +226,7 @@ namespace LorveTra {
 		this.SetDefaultPackagePolicyForDiskSubsystemById(diskSubsystem.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 	}
 
-	public void SetDefaultPackagePolicyForDiskSubsystemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+	public void SetDefaultPackagePolicyForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// Like the other Set methods, this replaces all existing default package policy links with
 		// the single child id, even though the getter returns an array.
@@ -258,7 +258,7 @@ namespace LorveTra {
 	/// <summary>
 	/// Saves the DMGSoftwareInstallationFile object and sets the resource guid
 	/// </summary>
-	public System.Guid SaveDMGSoftwareInstallationFile(LorveTra.DMGSoftwareInstallationFile dMGSoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) 
+	public global::System.Guid SaveDMGSoftwareInstallationFile(LorveTra.DMGSoftwareInstallationFile dMGSoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 	
@@ -314,7 +314,7 @@ namespace LorveTra {
 		this.DeleteDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
 
-	public void DeleteDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void DeleteDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// Only the resource itself is deleted. No association is cleared here first.
@@ -327,7 +327,7 @@ namespace LorveTra {
 	{
 		return this.GetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
-	public LorveTra.SoftwareInstallationType GetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public LorveTra.SoftwareInstallationType GetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		// A file has at most one installation type in this view: the first association result, or
 		// null.
@@ -344,7 +344,7 @@ namespace LorveTra {
 		this.ClearSoftwareInstallationTypeForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
 
-	public void ClearSoftwareInstallationTypeForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void ClearSoftwareInstallationTypeForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// The variable holds the installation type that is currently linked. If none is linked,
@@ -360,7 +360,7 @@ namespace LorveTra {
 		this.SetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, softwareInstallationType.Id, nsName, token, useHttps);
 	}
 
-	public void SetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void SetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// Clearing before forming keeps the single-type rule that the getter relies on.
@@ -373,7 +373,7 @@ namespace LorveTra {
 	{
 		return this.GetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
-	public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		// This returns all changes linked to the file. Whether it can be null or empty depends on
 		// the helper, so the Clear method checks both.
@@ -386,7 +386,7 @@ namespace LorveTra {
 		this.ClearServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
 
-	public void ClearServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void ClearServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.ServiceDeskChange[] serviceDeskChangesAffectingResource = this.GetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFileId, nsName, token, useHttps);
@@ -403,7 +403,7 @@ namespace LorveTra {
 		this.RemoveServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
 
-	public void RemoveServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void RemoveServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// This guard skips the server call when there are no ids to remove.
@@ -418,7 +418,7 @@ namespace LorveTra {
 		this.SetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 	}
 
-	public void SetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public void SetServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// This replaces every existing change link with just this one change. Callers who want to
@@ -432,7 +432,7 @@ namespace LorveTra {
 	{
 		return this.GetServiceDeskProblemsForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFile.Id, nsName, token, useHttps);
 	}
-	public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
+	public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		// This returns all problems linked to the file through this association name.
 		LorveTra.ServiceDeskProblem[] retArray = (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskProblemsForDMGSoftwareInstallationFile", System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);

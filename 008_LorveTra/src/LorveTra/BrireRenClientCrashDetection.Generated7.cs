@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -97,7 +97,7 @@ namespace LorveTra
 		/// <summary>
 		/// Reading throws if Time is null in the store, because of the DateTime unboxing.
 		/// </summary>
-		public System.DateTime Time
+		public global::System.DateTime Time
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "Time");

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Logon event row. Keep the GUID identical in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class BrireRenClientLogOn : BaseDataClass
     {
         public BrireRenClientLogOn()
@@ -53,7 +53,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime LoginTime
+        public global::System.DateTime LoginTime
         {
             get
             {
@@ -65,7 +65,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Install result row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class BrireRenRapidInstall : BaseDataClass
     {
         public BrireRenRapidInstall()
@@ -52,7 +52,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid RIP_GUID
+        public global::System.Guid RIP_GUID
         {
             get
             {
@@ -75,7 +75,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {

@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.String CatalogID
+		public global::System.String CatalogID
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid CurrencyGuid
+		public global::System.Guid CurrencyGuid
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Description
+		public global::System.String Description
 		{
 			get
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Double ExchangeRate
+		public global::System.Double ExchangeRate
 		{
 			get
 			{
@@ -79,7 +79,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Boolean Inactive
+		public global::System.Boolean Inactive
 		{
 			get
 			{
@@ -91,7 +91,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Double UnitCost
+		public global::System.Double UnitCost
 		{
 			get
 			{

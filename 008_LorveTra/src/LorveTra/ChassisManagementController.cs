@@ -1,14 +1,14 @@
 namespace LorveTra {
-    using System.Web.Services;
-    using System.Collections;
-    using System;
+    using global::System.Web.Services;
+    using global::System.Collections;
+    using global::System;
     
     
     /// <summary>
     /// Serializable so an instance can be copied or persisted whole. Editable records report
     /// changes through setDirty, and the other records are only filled by the loading constructor.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class ChassisManagementController : BaseResource {
         
         /// <summary>

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Task-server registration row. The GUID must match in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class ClientTaskResources : BaseDataClass
     {
         public ClientTaskResources()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("cefaab8c-4d8e-4ade-81a2-cb6d6aebd293");
         }
 
-        public System.Guid ClientTaskServerGuid
+        public global::System.Guid ClientTaskServerGuid
         {
             get
             {
@@ -54,7 +54,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime LastRegistered
+        public global::System.DateTime LastRegistered
         {
             get
             {

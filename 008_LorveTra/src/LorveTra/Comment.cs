@@ -26,7 +26,7 @@ namespace LorveTra
 			ServiceHelper.RemoveDataClassesByDataClass(this, "Comment");
 		}
 		
-	public System.String CommentInformation
+	public global::System.String CommentInformation
 	{
 		get { return _commentInformation.value; }
 		set { _commentInformation.value = value;

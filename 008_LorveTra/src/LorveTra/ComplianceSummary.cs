@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Compliance counts row. Both constructors share one type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class ComplianceSummary : BaseDataClass
     {
         public ComplianceSummary()
@@ -30,7 +30,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime LastUpdated
+        public global::System.DateTime LastUpdated
         {
             get
             {
@@ -78,7 +78,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid ServerGuid
+        public global::System.Guid ServerGuid
         {
             get
             {

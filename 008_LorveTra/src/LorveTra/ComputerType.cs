@@ -1,9 +1,9 @@
 namespace LorveTra {
-    using System;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -14,7 +14,7 @@ namespace LorveTra {
     /// Typed wrapper over a computer type resource; each detail record is read once in the
     /// constructor and saved only where a setter marks it dirty.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class ComputerType : BaseResource {
         
         private Audit[] _audit;

@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid LicenseGuid
+        public global::System.Guid LicenseGuid
         {
             get
             {
@@ -82,7 +82,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid ProductGuid
+        public global::System.Guid ProductGuid
         {
             get
             {

@@ -35,7 +35,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: The catalog item this stock corresponds to.
 		/// </summary>
-		public System.Guid CatalogItem
+		public global::System.Guid CatalogItem
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_2
 		/// Description: The owner of the stock.
 		/// </summary>
-		public System.Guid Owner
+		public global::System.Guid Owner
 		{
 			get
 			{

@@ -1,10 +1,10 @@
 namespace LorveTra {
-    using System;
-    using System.Collections;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -15,7 +15,7 @@ namespace LorveTra {
     /// Typed wrapper over a contract resource with documents, comment, contract details, internal
     /// reference and standard contract information.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class Contract : BaseResource {
         
         private AssociatedDocuments[] _associatedDocuments;

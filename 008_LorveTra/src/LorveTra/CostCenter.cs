@@ -1,10 +1,10 @@
 namespace LorveTra {
-    using System;
-    using System.Collections;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -14,7 +14,7 @@ namespace LorveTra {
     /// <summary>
     /// Typed wrapper over a cost center, including its barcode, identity and a list of cost items.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class CostCenter : BaseResource {
         
         private Audit[] _audit;

@@ -16,7 +16,7 @@ namespace LorveTra
 		{
 			this._dataClassTypeGuid = new System.Guid("4aafad02-4ef3-48ef-82e6-6822a82f8da5");
 		}
-		public System.Guid Owner
+		public global::System.Guid Owner
 		{
 			get { return (System.Guid)GetValue("Guid", "Owner"); }
 			// The setter passes the same type tag and column name as the getter, so a value

@@ -30,13 +30,13 @@ namespace LorveTra
 			_departmentName = (DepartmentName)ServiceHelper.PopulateDataClass(this, "Department Name", Type.GetType("LorveTra.DepartmentName"));
 		}
 		
-	public System.String CostCenterNumber
+	public global::System.String CostCenterNumber
 	{
 		get { return _costCenterNumber.value; }
 		set { _costCenterNumber.value = value;
 			setDirty("CostCenterNumber"); }
 	}
-	public System.String DepartmentName
+	public global::System.String DepartmentName
 	{
 		get { return _departmentName.value; }
 		set { _departmentName.value = value;

@@ -34,19 +34,19 @@ namespace LorveTra
 	/// <summary>
 	/// A 32-bit count; values past 2147483647 do not fit.
 	/// </summary>
-	public System.Int32 Count
+	public global::System.Int32 Count
 	{
 		get { return _count.value; }
 		set { _count.value = value;
 			setDirty("Count"); }
 	}
-	public System.String ProductID
+	public global::System.String ProductID
 	{
 		get { return _productID.value; }
 		set { _productID.value = value;
 			setDirty("ProductID"); }
 	}
-	public System.String Products
+	public global::System.String Products
 	{
 		get { return _products.value; }
 		set { _products.value = value;

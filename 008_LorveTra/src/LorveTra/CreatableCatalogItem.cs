@@ -1,10 +1,10 @@
 namespace LorveTra {
-    using System;
-    using System.Collections;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -15,7 +15,7 @@ namespace LorveTra {
     /// Typed wrapper over a creatable catalog item; it is like the consumable catalog item but
     /// holds its own details record in place of a manufacturer.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class CreatableCatalogItem : BaseResource {
         
         private AssociatedDocuments[] _associatedDocuments;

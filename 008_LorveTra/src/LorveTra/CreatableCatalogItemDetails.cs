@@ -36,7 +36,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: The resource type guid of the resource class this type created.
 		/// </summary>
-		public System.Guid ResourceType
+		public global::System.Guid ResourceType
 		{
 			get
 			{

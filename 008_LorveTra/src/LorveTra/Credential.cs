@@ -1,9 +1,9 @@
 namespace LorveTra {
-    using System;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -14,7 +14,7 @@ namespace LorveTra {
     /// Typed wrapper over a credential; it exposes only the audit, prerequisite and merge lists,
     /// and none of them can be changed here.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class Credential : BaseResource {
         
         private Audit[] _audit;

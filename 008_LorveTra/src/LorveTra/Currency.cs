@@ -1,9 +1,9 @@
 namespace LorveTra {
-    using System;
-    using System.Data;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Data;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.Item;
     using Alvovio.Workflow.Core.Item.DataClassData;
     using Alvovio.Workflow.Core.Item.ResourceData;
@@ -14,7 +14,7 @@ namespace LorveTra {
     /// Typed wrapper over a currency, with details and a rate record that can each be changed and
     /// saved.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class Currency : BaseResource {
         
         private Audit[] _audit;

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Currency row that writes back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class CurrencyDetails : BaseDataClass
     {
         public CurrencyDetails()

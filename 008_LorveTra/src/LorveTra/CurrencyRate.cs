@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Double Rate
+		public global::System.Double Rate
 		{
 			get
 			{

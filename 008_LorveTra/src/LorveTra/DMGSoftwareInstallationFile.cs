@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services.Protocols;
+	using global::System;
+	using global::System.Web.Services.Protocols;
 	
 	/// <summary>
 	/// Wraps a disk image installation file record whose sections are all read-only; nothing is

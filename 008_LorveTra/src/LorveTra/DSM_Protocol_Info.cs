@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to Guid throws if the column is null.
         /// </summary>
-        public System.Guid Delegation {
+        public global::System.Guid Delegation {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Delegation")));
             }
@@ -51,7 +51,7 @@ namespace LorveTra
             }
         }
         
-        public System.Guid DSMId {
+        public global::System.Guid DSMId {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "DSMId")));
             }
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
         
-        public System.Guid ProtocolId {
+        public global::System.Guid ProtocolId {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "ProtocolId")));
             }

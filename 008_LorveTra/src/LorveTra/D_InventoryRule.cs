@@ -20,18 +20,18 @@ namespace LorveTra
 			get { return (string)GetValue("string", "InventoryRuleXml"); }
 			set { }
 		}
-		public System.Guid ResultsDataClassGuid
+		public global::System.Guid ResultsDataClassGuid
 		{
 			// Each Guid getter unboxes, so a null column throws.
 			get { return (System.Guid)GetValue("Guid", "ResultsDataClassGuid"); }
 			set { }
 		}
-		public System.Guid RuleEngineCLSID
+		public global::System.Guid RuleEngineCLSID
 		{
 			get { return (System.Guid)GetValue("Guid", "RuleEngineCLSID"); }
 			set { }
 		}
-		public System.Guid RuleProviderGuid
+		public global::System.Guid RuleProviderGuid
 		{
 			get { return (System.Guid)GetValue("Guid", "RuleProviderGuid"); }
 			set { }

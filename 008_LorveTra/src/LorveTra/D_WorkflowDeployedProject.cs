@@ -30,7 +30,7 @@ namespace LorveTra
 		}
 
 
-		public System.String DeployedByUserID
+		public global::System.String DeployedByUserID
 		{
 			get
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.DateTime DeployedDate
+		public global::System.DateTime DeployedDate
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.String DeploymentUrl
+		public global::System.String DeploymentUrl
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String VirtualDirectory
+		public global::System.String VirtualDirectory
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String ParentFolderID
+		public global::System.String ParentFolderID
 		{
 			get
 			{

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -61,7 +61,7 @@ namespace LorveTra
 		/// Both the read and the write use the "DateTime" tag. Changing one without the other makes
 		/// the round trip fail.
 		/// </summary>
-		public System.DateTime InstalledDate
+		public global::System.DateTime InstalledDate
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "InstalledDate");

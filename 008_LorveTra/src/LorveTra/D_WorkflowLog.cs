@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Log row that can be written back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class D_WorkflowLog : BaseDataClass
     {
         public D_WorkflowLog()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("c45db319-b77c-44c9-8312-9aa329680225");
         }
 
-        public System.DateTime Date
+        public global::System.DateTime Date
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -113,7 +113,7 @@ namespace LorveTra
 		/// <summary>
 		/// LockedUntil is written back as DateTime. Reading it throws if the stored value is null.
 		/// </summary>
-		public System.DateTime LockedUntil
+		public global::System.DateTime LockedUntil
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "LockedUntil");

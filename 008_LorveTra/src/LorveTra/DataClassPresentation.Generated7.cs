@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -28,7 +28,7 @@ namespace LorveTra
 		/// <summary>
 		/// Reading this Guid throws if the value is null.
 		/// </summary>
-		public System.Guid DataClassGuid
+		public global::System.Guid DataClassGuid
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "DataClassGuid");

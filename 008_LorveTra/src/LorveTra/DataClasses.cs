@@ -27,7 +27,7 @@ namespace LorveTra {
         /// This type must stay equal to the type built by CreateNew(false) and to the array element
         /// type. If they drift apart, single and list values would hold different types.
         /// </summary>
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(D_SoftwareComponent);
             }
@@ -37,7 +37,7 @@ namespace LorveTra {
         /// Always false, whatever the argument, including null and D_SoftwareComponent itself. This
         /// override therefore never reports that any source type can be converted into this record.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -61,7 +61,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SoftwareProductVersion);
             }
@@ -70,7 +70,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, so no source type is reported as convertible.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -94,7 +94,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(WindowsInventoryRuleProvider);
             }
@@ -103,7 +103,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -126,7 +126,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(ServiceDetails);
             }
@@ -135,7 +135,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -158,7 +158,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(UPSDetails);
             }
@@ -167,7 +167,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -190,7 +190,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(VMGuest);
             }
@@ -199,7 +199,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -222,7 +222,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(DataProviderStatus);
             }
@@ -231,7 +231,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -254,7 +254,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(StandardContractInformation);
             }
@@ -263,7 +263,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -286,7 +286,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(GlobalActiveDirectoryDetails);
             }
@@ -295,7 +295,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -318,7 +318,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(AccountingCodeDetails);
             }
@@ -327,7 +327,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -350,7 +350,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(ComputerSystem);
             }
@@ -359,7 +359,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -382,7 +382,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(NSNewComputerDiscovered);
             }
@@ -391,7 +391,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -414,7 +414,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(PMSeverityRating);
             }
@@ -423,7 +423,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -446,7 +446,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(AeXSWDPackageSummary);
             }
@@ -455,7 +455,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -478,7 +478,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(ProviderReference);
             }
@@ -487,7 +487,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -510,7 +510,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(DisplayController);
             }
@@ -519,7 +519,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -542,7 +542,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(CatalogBundleDetails);
             }
@@ -551,7 +551,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -574,7 +574,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(LinuxOperatingSystem);
             }
@@ -583,7 +583,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -606,7 +606,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(D_SeverityRating);
             }
@@ -615,7 +615,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -638,7 +638,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(PlugAndPlayEntityWindows);
             }
@@ -647,7 +647,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -670,7 +670,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(OOBBroadcomASFSecurity);
             }
@@ -679,7 +679,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -702,7 +702,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(OSFileResourceComponent);
             }
@@ -711,7 +711,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -734,7 +734,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(TaskSummaryByTask);
             }
@@ -743,7 +743,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -766,7 +766,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SWBaselineConflicting);
             }
@@ -775,7 +775,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -798,7 +798,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(NSResourceTargetUpdate);
             }
@@ -807,7 +807,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -830,7 +830,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(NSEventHistory);
             }
@@ -839,7 +839,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -862,7 +862,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(AeXBLNS40Registry);
             }
@@ -871,7 +871,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -894,7 +894,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(Storage);
             }
@@ -903,7 +903,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -926,7 +926,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(GlobalWindowsUsers);
             }
@@ -935,7 +935,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -958,7 +958,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SNMPWin32Shares);
             }
@@ -967,7 +967,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -990,7 +990,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(PcAnywhere_Session_Info);
             }
@@ -999,7 +999,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1022,7 +1022,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(OOBFQDNSynchronizationStatus);
             }
@@ -1031,7 +1031,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1054,7 +1054,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(DeviceDiscoveryTask);
             }
@@ -1063,7 +1063,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1086,7 +1086,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(Manufacturer);
             }
@@ -1095,7 +1095,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1118,7 +1118,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(WorkflowInstalledServerRole);
             }
@@ -1127,7 +1127,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1150,7 +1150,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SMBIOSElement);
             }
@@ -1159,7 +1159,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1182,7 +1182,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(InventoryRuleSummary);
             }
@@ -1191,7 +1191,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1214,7 +1214,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(ResourceMerge);
             }
@@ -1223,7 +1223,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1246,7 +1246,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SolarisPatch);
             }
@@ -1255,7 +1255,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1278,7 +1278,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SCSIController);
             }
@@ -1287,7 +1287,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1310,7 +1310,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(VirtualSoftwarePackagesWindows);
             }
@@ -1319,7 +1319,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1342,7 +1342,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(D_WorkflowProjectVersion);
             }
@@ -1351,7 +1351,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1374,7 +1374,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(AvailableUpdates);
             }
@@ -1383,7 +1383,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1406,7 +1406,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(MemoryManagementWindows);
             }
@@ -1415,7 +1415,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1438,7 +1438,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(IDNetworkPrinter);
             }
@@ -1447,7 +1447,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1470,7 +1470,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(D_SoftwareBulletin);
             }
@@ -1479,7 +1479,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1502,7 +1502,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(SVR4PackageInfo);
             }
@@ -1511,7 +1511,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1534,7 +1534,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(BrireRenPackageServerPackageEvent);
             }
@@ -1543,7 +1543,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1566,7 +1566,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(DefaultSoftwareProductPackage);
             }
@@ -1575,7 +1575,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1598,7 +1598,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(BrireRenPackageServerIISStatus);
             }
@@ -1607,7 +1607,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1630,7 +1630,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(OOBIntelASFRemoteFunctions);
             }
@@ -1639,7 +1639,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1662,7 +1662,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(OperatingSystemSummary);
             }
@@ -1671,7 +1671,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }
@@ -1694,7 +1694,7 @@ namespace LorveTra {
             }
         }
         
-        public override System.Type DataType {
+        public override global::System.Type DataType {
             get {
                 return typeof(InstalledSoftware);
             }
@@ -1703,7 +1703,7 @@ namespace LorveTra {
         /// <summary>
         /// Always false, for any argument.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type) {
+        protected override bool CanConvertFrom(global::System.Type type) {
             return false;
         }
     }

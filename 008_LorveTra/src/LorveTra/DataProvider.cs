@@ -20,14 +20,14 @@ namespace LorveTra
 			get { return (string)GetValue("string", "LastHash"); }
 			set {	SetValue("string", "LastHash", value);}
 		}
-		public System.DateTime LastUpdate
+		public global::System.DateTime LastUpdate
 		{
 			get { return (System.DateTime)GetValue("DateTime", "LastUpdate"); }
 			// Each setter passes the same type tag as its getter; a mismatched tag would store a
 			// value that the cast cannot read back.
 			set {	SetValue("DateTime", "LastUpdate", value);}
 		}
-		public System.Guid ProviderGuid
+		public global::System.Guid ProviderGuid
 		{
 			get { return (System.Guid)GetValue("Guid", "ProviderGuid"); }
 			set {	SetValue("Guid", "ProviderGuid", value);}

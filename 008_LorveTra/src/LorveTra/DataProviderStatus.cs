@@ -79,7 +79,7 @@ namespace LorveTra
 		///<summary>
 		/// TaskGuid
 		///</summary>
-		public System.Guid TaskGuid
+		public global::System.Guid TaskGuid
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace LorveTra
 		///<summary>
 		/// TaskInstGuid
 		///</summary>
-		public System.Guid TaskInstGuid
+		public global::System.Guid TaskInstGuid
 		{
 			get
 			{

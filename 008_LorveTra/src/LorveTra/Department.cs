@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-	using System.Collections;
-	using System;
-	using System.Web.Services.Protocols;
+	using global::System.Collections;
+	using global::System;
+	using global::System.Web.Services.Protocols;
 	
 	/// <summary>
 	/// Wraps a department record as typed sections; setting an editable section marks it dirty so

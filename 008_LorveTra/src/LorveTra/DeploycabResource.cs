@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-	using System.Collections;
-	using System;
-	using System.Web.Services.Protocols;
+	using global::System.Collections;
+	using global::System;
+	using global::System.Web.Services.Protocols;
 	
 	/// <summary>
 	/// Wraps a deployment package record; most sections are read-only here and only data providers

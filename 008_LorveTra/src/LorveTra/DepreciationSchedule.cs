@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-	using System;
-	using System.Web.Services.Protocols;
+	using global::System;
+	using global::System.Web.Services.Protocols;
 	
 	/// <summary>
 	/// Wraps a depreciation schedule record; only the depreciation details section can be changed

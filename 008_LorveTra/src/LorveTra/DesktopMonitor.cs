@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Monitor row. The GUID must agree across both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class DesktopMonitor : BaseDataClass
     {
         public DesktopMonitor()

@@ -35,7 +35,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: The GUID of the device class this device belongs to.
 		/// </summary>
-		public System.Guid DeviceClassGuid
+		public global::System.Guid DeviceClassGuid
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String DeviceID
+		public global::System.String DeviceID
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String DriverProvider
+		public global::System.String DriverProvider
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String DriverVersion
+		public global::System.String DriverVersion
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String InfFileName
+		public global::System.String InfFileName
 		{
 			get
 			{
@@ -72,7 +72,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String InfSection
+		public global::System.String InfSection
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Service
+		public global::System.String Service
 		{
 			get
 			{

@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.Int32 AdminStatus
+		public global::System.Int32 AdminStatus
 		{
 			get
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Alias
+		public global::System.String Alias
 		{
 			get
 			{
@@ -52,7 +52,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Description
+		public global::System.String Description
 		{
 			get
 			{
@@ -63,7 +63,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Duplex
+		public global::System.Int32 Duplex
 		{
 			get
 			{
@@ -74,7 +74,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 InterfaceIndex
+		public global::System.Int32 InterfaceIndex
 		{
 			get
 			{
@@ -85,7 +85,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String MACAddress
+		public global::System.String MACAddress
 		{
 			get
 			{
@@ -96,7 +96,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 MTU
+		public global::System.Int32 MTU
 		{
 			get
 			{
@@ -107,7 +107,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Name
+		public global::System.String Name
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 OperatorStatus
+		public global::System.Int32 OperatorStatus
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Speed
+		public global::System.Int32 Speed
 		{
 			get
 			{
@@ -142,7 +142,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Type
+		public global::System.Int32 Type
 		{
 			get
 			{
@@ -155,7 +155,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String VirtualMACAddress
+		public global::System.String VirtualMACAddress
 		{
 			get
 			{

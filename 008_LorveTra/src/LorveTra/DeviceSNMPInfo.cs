@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Int32 DefaultVLANIndex
+		public global::System.Int32 DefaultVLANIndex
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String SystemName
+		public global::System.String SystemName
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String SystemObjectID
+		public global::System.String SystemObjectID
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String VLANDomainName
+		public global::System.String VLANDomainName
 		{
 			get
 			{

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Certificate row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class DigitalCertificateDetails : BaseDataClass
     {
         public DigitalCertificateDetails()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("b5479b8c-425f-491c-b835-72c5d611fb1e");
         }
 
-        public System.DateTime EffectiveDate
+        public global::System.DateTime EffectiveDate
         {
             get
             {
@@ -32,7 +32,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime ExpirationDate
+        public global::System.DateTime ExpirationDate
         {
             get
             {
@@ -54,7 +54,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid KeyAlgorithmGuid
+        public global::System.Guid KeyAlgorithmGuid
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-	using System.Collections;
-	using System;
-	using System.Web.Services.Protocols;
+	using global::System.Collections;
+	using global::System;
+	using global::System.Web.Services.Protocols;
 	
 	/// <summary>
 	/// Wraps a disk subsystem asset record with the same editable asset sections as a desk phone,

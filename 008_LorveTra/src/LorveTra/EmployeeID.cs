@@ -31,7 +31,7 @@ namespace LorveTra
 		/// Named with a suffix because a member cannot share the class name EmployeeID. The field
 		/// name contains a space.
 		/// </summary>
-		public System.String EmployeeID_Value
+		public global::System.String EmployeeID_Value
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String ErrorCode
+		public global::System.String ErrorCode
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ErrorDescription
+		public global::System.String ErrorDescription
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Locale
+		public global::System.String Locale
 		{
 			get
 			{
@@ -60,7 +60,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid SIFTypeGuid
+		public global::System.Guid SIFTypeGuid
 		{
 			get
 			{

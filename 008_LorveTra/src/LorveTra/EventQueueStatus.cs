@@ -7,7 +7,7 @@ namespace LorveTra
     /// Queue sample row. Every count and size is unboxed from an int, so a null in any column
     /// throws on that read.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class EventQueueStatus : BaseDataClass
     {
         public EventQueueStatus()
@@ -112,7 +112,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime SampleTime
+        public global::System.DateTime SampleTime
         {
             get
             {

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Guid AlgorithmGuid
+		public global::System.Guid AlgorithmGuid
 		{
 			get
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 		/// The property cannot be named Hash, because C# forbids a member sharing its enclosing
 		/// type's name. It still reads the field "Hash".
 		/// </summary>
-		public System.String Hash_Value
+		public global::System.String Hash_Value
 		{
 			get
 			{

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Management board row. All of its properties write back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class ILO : BaseDataClass
     {
         public ILO()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("ff320a9d-9a70-44fb-bc70-dcd4b22711ee");
         }
 
-        public System.Guid CredentialGuid
+        public global::System.Guid CredentialGuid
         {
             get
             {
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime FirmwareDate
+        public global::System.DateTime FirmwareDate
         {
             get
             {
@@ -98,7 +98,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid Guid
+        public global::System.Guid Guid
         {
             get
             {

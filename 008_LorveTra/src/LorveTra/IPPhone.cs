@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     
     
     /// <summary>

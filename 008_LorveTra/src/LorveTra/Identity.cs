@@ -35,19 +35,19 @@ namespace LorveTra
 			_mACAddress = (MACAddress)ServiceHelper.PopulateDataClass(this, "MAC Address", Type.GetType("LorveTra.MACAddress"));
 		}
 		
-	public System.String Bluetooth_MAC_Address
+	public global::System.String Bluetooth_MAC_Address
 	{
 		get { return _bluetooth_MAC_Address.value; }
 		set { _bluetooth_MAC_Address.value = value;
 			setDirty("Bluetooth_MAC_Address"); }
 	}
-	public System.String NetworkAdapters
+	public global::System.String NetworkAdapters
 	{
 		get { return _networkAdapters.value; }
 		set { _networkAdapters.value = value;
 			setDirty("NetworkAdapters"); }
 	}
-	public System.String OtherID
+	public global::System.String OtherID
 	{
 		get { return _otherID.value; }
 		set { _otherID.value = value;
@@ -56,13 +56,13 @@ namespace LorveTra
 	/// <summary>
 	/// A Guid, unlike the other identifiers here, which are held as free text.
 	/// </summary>
-	public System.Guid RUID
+	public global::System.Guid RUID
 	{
 		get { return _rUID.value; }
 		set { _rUID.value = value;
 			setDirty("RUID"); }
 	}
-	public System.String MACAddress
+	public global::System.String MACAddress
 	{
 		get { return _mACAddress.value; }
 		set { _mACAddress.value = value;

@@ -86,7 +86,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: LastFailedLogin.
 		/// </summary>
-		public System.DateTime LastFailedLogin
+		public global::System.DateTime LastFailedLogin
 		{
 			get
 			{
@@ -102,7 +102,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_2
 		/// Description: LastPasswordChanged.
 		/// </summary>
-		public System.DateTime LastPasswordChanged
+		public global::System.DateTime LastPasswordChanged
 		{
 			get
 			{

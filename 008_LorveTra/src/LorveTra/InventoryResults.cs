@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Inventory result row. Keep the GUID the same in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class InventoryResults : BaseDataClass
     {
         public InventoryResults()
@@ -42,7 +42,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime CollectionTime
+        public global::System.DateTime CollectionTime
         {
             get
             {

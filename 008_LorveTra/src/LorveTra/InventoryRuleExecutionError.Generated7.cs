@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -29,7 +29,7 @@ namespace LorveTra
 		/// A Guid field read through a "Guid" tag. Unboxing throws if the value is null or stored
 		/// as a string.
 		/// </summary>
-		public System.Guid DataClassGuid
+		public global::System.Guid DataClassGuid
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "DataClassGuid");
@@ -59,7 +59,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.Guid RuleGuid
+		public global::System.Guid RuleGuid
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "RuleGuid");

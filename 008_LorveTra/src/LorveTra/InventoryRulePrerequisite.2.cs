@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Rule prerequisite row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class InventoryRulePrerequisite : BaseDataClass
     {
         public InventoryRulePrerequisite()
@@ -31,7 +31,7 @@ namespace LorveTra
             {}
         }
 
-        public System.Guid InventoryRuleGuid
+        public global::System.Guid InventoryRuleGuid
         {
             get
             {

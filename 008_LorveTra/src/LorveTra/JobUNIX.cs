@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Job schedule row. Every schedule field is read as a string, not a number.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class JobUNIX : BaseDataClass
     {
         public JobUNIX()

@@ -40,7 +40,7 @@ namespace LorveTra
             this._dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
         }
         
-        public System.Guid LineItemID {
+        public global::System.Guid LineItemID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Line Item ID")));
             }
@@ -64,7 +64,7 @@ namespace LorveTra
         /// <summary>
         /// Stockroom is stored as a Guid, not a name.
         /// </summary>
-        public System.Guid Stockroom {
+        public global::System.Guid Stockroom {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Stockroom")));
             }

@@ -26,7 +26,7 @@ namespace LorveTra
 		///<summary>
 		/// InventoryRuleGuid
 		///</summary>
-		public System.Guid InventoryRuleGuid
+		public global::System.Guid InventoryRuleGuid
 		{
 			get
 			{

@@ -1,15 +1,15 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System.Xml.Serialization;
-    using System.Web.Services;
+    using global::System.Xml.Serialization;
+    using global::System.Web.Services;
     
     
     /// <summary>
     /// The full class that represents the Location resource type in the Data Model.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Location : BaseResource
     {
         

@@ -1,9 +1,9 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
     /// <summary>

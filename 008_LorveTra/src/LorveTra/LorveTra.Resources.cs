@@ -14,7 +14,7 @@ namespace LorveTra
 		{
 			return GetServiceDeskChangesAffectingResourceForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public ServiceDeskChange [] GetServiceDeskChangesAffectingResourceForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange [] GetServiceDeskChangesAffectingResourceForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The cast needs the helper to return an array whose runtime type is
 			// ServiceDeskChange[]; an object[] holding changes would throw InvalidCastException.
@@ -26,7 +26,7 @@ namespace LorveTra
 		{
 			ClearServiceDeskChangesAffectingResourceForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearServiceDeskChangesAffectingResourceForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service proxy is built before the read below, which builds its own, so each
 			// Clear opens two proxies for the same server settings.
@@ -45,7 +45,7 @@ namespace LorveTra
 		{
 			RemoveServiceDeskChangesAffectingResourceForServiceDeskProblemById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void RemoveServiceDeskChangesAffectingResourceForServiceDeskProblemById(System.Guid [] serviceDeskChangesAffectingResourceIds, System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForServiceDeskProblemById(global::System.Guid [] serviceDeskChangesAffectingResourceIds, global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -58,7 +58,7 @@ namespace LorveTra
 		{
 			SetServiceDeskChangesAffectingResourceForServiceDeskProblemById(serviceDeskProblem.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 		}
-		public void SetServiceDeskChangesAffectingResourceForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -75,7 +75,7 @@ namespace LorveTra
 		{
 			return GetServiceDeskProblemsForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public ServiceDeskProblem [] GetServiceDeskProblemsForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem [] GetServiceDeskProblemsForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This is a self relation. The parent and child are both ServiceDeskProblem, so the
 			// same id can appear on either side.
@@ -85,7 +85,7 @@ namespace LorveTra
 		{
 			ClearServiceDeskProblemsForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearServiceDeskProblemsForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -99,7 +99,7 @@ namespace LorveTra
 		{
 			RemoveServiceDeskProblemsForServiceDeskProblemById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void RemoveServiceDeskProblemsForServiceDeskProblemById(System.Guid [] serviceDeskProblemsIds, System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForServiceDeskProblemById(global::System.Guid [] serviceDeskProblemsIds, global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -111,7 +111,7 @@ namespace LorveTra
 		{
 			SetServiceDeskProblemsForServiceDeskProblemById(serviceDeskProblem.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 		}
-		public void SetServiceDeskProblemsForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -126,7 +126,7 @@ namespace LorveTra
 		{
 			return GetIsInstalledForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public InventoryRule GetIsInstalledForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The same rule relation is read as an array and reduced to one value below.
 			InventoryRule [] retVal = (InventoryRule [])ServiceHelper.GetAssociatedResourcesForParent(serviceDeskProblemId, "IsInstalledForServiceDeskProblem", Type.GetType("LorveTra.ServiceDeskProblem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -140,7 +140,7 @@ namespace LorveTra
 		{
 			ClearIsInstalledForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearIsInstalledForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -155,7 +155,7 @@ namespace LorveTra
 		{
 			SetIsInstalledForServiceDeskProblemById(serviceDeskProblem.Id, isInstalled.Id, nsName, token, useHttps);
 		}
-		public void SetIsInstalledForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -171,7 +171,7 @@ namespace LorveTra
 		{
 			return GetIsApplicableForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public InventoryRule GetIsApplicableForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] retVal = (InventoryRule [])ServiceHelper.GetAssociatedResourcesForParent(serviceDeskProblemId, "IsApplicableForServiceDeskProblem", Type.GetType("LorveTra.ServiceDeskProblem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first of possibly several applicability rules is returned. Null means none
@@ -183,7 +183,7 @@ namespace LorveTra
 		{
 			ClearIsApplicableForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearIsApplicableForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -198,7 +198,7 @@ namespace LorveTra
 		{
 			SetIsApplicableForServiceDeskProblemById(serviceDeskProblem.Id, isApplicable.Id, nsName, token, useHttps);
 		}
-		public void SetIsApplicableForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -212,7 +212,7 @@ namespace LorveTra
 		{
 			return GetServiceDeskIncidentsForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public ServiceDeskIncident [] GetServiceDeskIncidentsForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident [] GetServiceDeskIncidentsForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident [])ServiceHelper.GetAssociatedResourcesForParent(serviceDeskProblemId, "ServiceDeskIncidentsForServiceDeskProblem", Type.GetType("LorveTra.ServiceDeskProblem"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -220,7 +220,7 @@ namespace LorveTra
 		{
 			ClearServiceDeskIncidentsForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearServiceDeskIncidentsForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -234,7 +234,7 @@ namespace LorveTra
 		{
 			RemoveServiceDeskIncidentsForServiceDeskProblemById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void RemoveServiceDeskIncidentsForServiceDeskProblemById(System.Guid [] serviceDeskIncidentsIds, System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForServiceDeskProblemById(global::System.Guid [] serviceDeskIncidentsIds, global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -246,7 +246,7 @@ namespace LorveTra
 		{
 			SetServiceDeskIncidentsForServiceDeskProblemById(serviceDeskProblem.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
 		}
-		public void SetServiceDeskIncidentsForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -261,7 +261,7 @@ namespace LorveTra
 		{
 			return GetIsUpgradableForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public InventoryRule GetIsUpgradableForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] retVal = (InventoryRule [])ServiceHelper.GetAssociatedResourcesForParent(serviceDeskProblemId, "IsUpgradableForServiceDeskProblem", Type.GetType("LorveTra.ServiceDeskProblem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first upgradability rule is returned. Null when none is linked.
@@ -272,7 +272,7 @@ namespace LorveTra
 		{
 			ClearIsUpgradableForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearIsUpgradableForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -286,7 +286,7 @@ namespace LorveTra
 		{
 			SetIsUpgradableForServiceDeskProblemById(serviceDeskProblem.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
-		public void SetIsUpgradableForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -304,7 +304,7 @@ namespace LorveTra
 		/// Unlike the other rule relations, this one is exposed as a list, so all linked rules are
 		/// returned and Clear removes all of them.
 		/// </summary>
-		public InventoryRule [] GetDefaultPackagePolicyForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule [] GetDefaultPackagePolicyForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule [])ServiceHelper.GetAssociatedResourcesForParent(serviceDeskProblemId, "DefaultPackagePolicyForServiceDeskProblem", Type.GetType("LorveTra.ServiceDeskProblem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -312,7 +312,7 @@ namespace LorveTra
 		{
 			ClearDefaultPackagePolicyForServiceDeskProblemById(serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void ClearDefaultPackagePolicyForServiceDeskProblemById(System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForServiceDeskProblemById(global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -327,7 +327,7 @@ namespace LorveTra
 		{
 			RemoveDefaultPackagePolicyForServiceDeskProblemById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), serviceDeskProblem.Id, nsName, token, useHttps);
 		}
-		public void RemoveDefaultPackagePolicyForServiceDeskProblemById(System.Guid [] defaultPackagePolicyIds, System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForServiceDeskProblemById(global::System.Guid [] defaultPackagePolicyIds, global::System.Guid serviceDeskProblemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -339,7 +339,7 @@ namespace LorveTra
 		{
 			SetDefaultPackagePolicyForServiceDeskProblemById(serviceDeskProblem.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 		}
-		public void SetDefaultPackagePolicyForServiceDeskProblemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForServiceDeskProblemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 			

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.DateTime InstallDate
+		public global::System.DateTime InstallDate
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.String Language
+		public global::System.String Language
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid MsiPackageCode
+		public global::System.Guid MsiPackageCode
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid MsiProductCode
+		public global::System.Guid MsiProductCode
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid UserGuid
+		public global::System.Guid UserGuid
 		{
 			get
 			{

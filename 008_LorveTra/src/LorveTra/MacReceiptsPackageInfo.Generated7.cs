@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -28,7 +28,7 @@ namespace LorveTra
 		/// <summary>
 		/// The property keeps the leading underscore of the stored field "_SoftwareComponentGuid".
 		/// </summary>
-		public System.Guid _SoftwareComponentGuid
+		public global::System.Guid _SoftwareComponentGuid
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "_SoftwareComponentGuid");
@@ -40,7 +40,7 @@ namespace LorveTra
 		/// <summary>
 		/// Reading throws if BuildDate is null.
 		/// </summary>
-		public System.DateTime BuildDate
+		public global::System.DateTime BuildDate
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "BuildDate");

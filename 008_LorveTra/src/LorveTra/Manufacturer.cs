@@ -26,7 +26,7 @@ namespace LorveTra
 			ServiceHelper.RemoveDataClassesByDataClass(this, "Manufacturer");
 		}
 		
-	public System.String ManufacturerInformation
+	public global::System.String ManufacturerInformation
 	{
 		get { return _manufacturerInformation.value; }
 		set { _manufacturerInformation.value = value;

@@ -1,16 +1,16 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System.Xml.Serialization;
-    using System.Web.Services;
+    using global::System.Xml.Serialization;
+    using global::System.Web.Services;
     
     
     /// <summary>
     /// The full class that represents the Master Lease resource type in the Data Model.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class MasterLease : BaseResource
     {
         

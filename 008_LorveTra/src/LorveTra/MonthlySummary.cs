@@ -26,12 +26,12 @@ namespace LorveTra
 			get { return (int)GetValue("int", "Denial Count"); }
 			set { }
 		}
-		public System.Guid FileResourceGuid
+		public global::System.Guid FileResourceGuid
 		{
 			get { return (System.Guid)GetValue("Guid", "FileResourceGuid"); }
 			set { }
 		}
-		public System.DateTime LastStart
+		public global::System.DateTime LastStart
 		{
 			get { return (System.DateTime)GetValue("DateTime", "Last Start"); }
 			set { }
@@ -63,7 +63,7 @@ namespace LorveTra
 			get { return (double)GetValue("double", "Total Run Time"); }
 			set { }
 		}
-		public System.Guid UserGuid
+		public global::System.Guid UserGuid
 		{
 			// Guid columns throw on null instead of yielding Guid.Empty.
 			get { return (System.Guid)GetValue("Guid", "UserGuid"); }

@@ -45,7 +45,7 @@ namespace LorveTra
         /// <summary>
         /// Assigning this property does nothing; the getter still returns the row's stored value.
         /// </summary>
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "ItemGuid")));
             }
@@ -63,7 +63,7 @@ namespace LorveTra
         }
 
 
-        public System.Guid RequestGuid {
+        public global::System.Guid RequestGuid {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "RequestGuid")));
             }
@@ -72,7 +72,7 @@ namespace LorveTra
         }
 
 
-        public System.Guid ResourceGuid {
+        public global::System.Guid ResourceGuid {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "ResourceGuid")));
             }
@@ -81,7 +81,7 @@ namespace LorveTra
         }
 
 
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }

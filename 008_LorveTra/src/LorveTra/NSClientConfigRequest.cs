@@ -71,7 +71,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: GUID of resource in question.
 		/// </summary>
-		public System.Guid ResourceGuid
+		public global::System.Guid ResourceGuid
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: Date and time this request was made.
 		/// </summary>
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{

@@ -54,7 +54,7 @@ namespace LorveTra
 		///<summary>
 		/// ItemGuid
 		///</summary>
-		public System.Guid ItemGuid
+		public global::System.Guid ItemGuid
 		{
 			get
 			{
@@ -81,7 +81,7 @@ namespace LorveTra
 		///<summary>
 		/// ResourceGuid
 		///</summary>
-		public System.Guid ResourceGuid
+		public global::System.Guid ResourceGuid
 		{
 			get
 			{
@@ -107,7 +107,7 @@ namespace LorveTra
 		///<summary>
 		/// StartTime
 		///</summary>
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Error
+		public global::System.String Error
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 NumberOfComputersUpdated
+		public global::System.Int32 NumberOfComputersUpdated
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 TimeTakenSecs
+		public global::System.Int32 TimeTakenSecs
 		{
 			get
 			{

@@ -26,7 +26,7 @@ namespace LorveTra
 		///<summary>
 		/// DiscoveryEventGuid
 		///</summary>
-		public System.Guid DiscoveryEventGuid
+		public global::System.Guid DiscoveryEventGuid
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 		///<summary>
 		/// NewComputerResourceGuid
 		///</summary>
-		public System.Guid NewComputerResourceGuid
+		public global::System.Guid NewComputerResourceGuid
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 		///<summary>
 		/// StartTime
 		///</summary>
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{

@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.Int32 AeXNSAgent_HandleCount
+		public global::System.Int32 AeXNSAgent_HandleCount
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 AeXNSAgent_PrivateMemorySize
+		public global::System.Int32 AeXNSAgent_PrivateMemorySize
 		{
 			get
 			{
@@ -52,7 +52,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 AeXNSAgent_TotalProcessorTime
+		public global::System.Int32 AeXNSAgent_TotalProcessorTime
 		{
 			get
 			{
@@ -63,7 +63,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrireRenSvc_HandleCount
+		public global::System.Int32 BrireRenSvc_HandleCount
 		{
 			get
 			{
@@ -74,7 +74,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrireRenSvc_PrivateMemorySize
+		public global::System.Int32 BrireRenSvc_PrivateMemorySize
 		{
 			get
 			{
@@ -85,7 +85,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrireRenSvc_TotalProcessorTime
+		public global::System.Int32 BrireRenSvc_TotalProcessorTime
 		{
 			get
 			{
@@ -96,7 +96,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrarezaSupportService_HandleCount
+		public global::System.Int32 BrarezaSupportService_HandleCount
 		{
 			get
 			{
@@ -107,7 +107,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrarezaSupportService_PrivateMemorySize
+		public global::System.Int32 BrarezaSupportService_PrivateMemorySize
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 BrarezaSupportService_TotalProcessorTime
+		public global::System.Int32 BrarezaSupportService_TotalProcessorTime
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Aspnet_wp_HandleCount
+		public global::System.Int32 Aspnet_wp_HandleCount
 		{
 			get
 			{
@@ -142,7 +142,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Aspnet_wp_PrivateMemorySize
+		public global::System.Int32 Aspnet_wp_PrivateMemorySize
 		{
 			get
 			{
@@ -153,7 +153,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Aspnet_wp_TotalProcessorTime
+		public global::System.Int32 Aspnet_wp_TotalProcessorTime
 		{
 			get
 			{
@@ -168,7 +168,7 @@ namespace LorveTra
 		/// The property is named DateTime, so the type is written fully qualified as
 		/// System.DateTime to keep it from resolving to the property.
 		/// </summary>
-		public System.DateTime DateTime
+		public global::System.DateTime DateTime
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.Int32 Inetinfo_HandleCount
+		public global::System.Int32 Inetinfo_HandleCount
 		{
 			get
 			{
@@ -190,7 +190,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Inetinfo_PrivateMemorySize
+		public global::System.Int32 Inetinfo_PrivateMemorySize
 		{
 			get
 			{
@@ -201,7 +201,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Inetinfo_TotalProcessorTime
+		public global::System.Int32 Inetinfo_TotalProcessorTime
 		{
 			get
 			{
@@ -212,7 +212,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 W3wp_HandleCount
+		public global::System.Int32 W3wp_HandleCount
 		{
 			get
 			{
@@ -223,7 +223,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 W3wp_PrivateMemorySize
+		public global::System.Int32 W3wp_PrivateMemorySize
 		{
 			get
 			{
@@ -234,7 +234,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 W3wp_TotalProcessorTime
+		public global::System.Int32 W3wp_TotalProcessorTime
 		{
 			get
 			{

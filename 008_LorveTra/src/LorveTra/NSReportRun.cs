@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Browser
+		public global::System.String Browser
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Error
+		public global::System.String Error
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid ItemGuid
+		public global::System.Guid ItemGuid
 		{
 			get
 			{
@@ -60,7 +60,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ItemName
+		public global::System.String ItemName
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 NumRowsReturned
+		public global::System.Int32 NumRowsReturned
 		{
 			get
 			{
@@ -84,7 +84,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 NumRowsTotal
+		public global::System.Int32 NumRowsTotal
 		{
 			get
 			{
@@ -95,7 +95,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ReportParams
+		public global::System.String ReportParams
 		{
 			get
 			{
@@ -106,7 +106,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.Int32 TimeTakenSecs
+		public global::System.Int32 TimeTakenSecs
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String User
+		public global::System.String User
 		{
 			get
 			{

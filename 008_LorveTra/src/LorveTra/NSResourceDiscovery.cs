@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Discovery run row. Both constructors must carry the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class NSResourceDiscovery : BaseDataClass
     {
         public NSResourceDiscovery()
@@ -22,7 +22,7 @@ namespace LorveTra
         /// <summary>
         /// An unboxing cast: a null or non-Guid value from GetValue throws.
         /// </summary>
-        public System.Guid DiscoveryEventGuid
+        public global::System.Guid DiscoveryEventGuid
         {
             get
             {
@@ -85,7 +85,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime StartTime
+        public global::System.DateTime StartTime
         {
             get
             {

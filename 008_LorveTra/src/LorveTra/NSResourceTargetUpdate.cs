@@ -68,7 +68,7 @@ namespace LorveTra
 		///<summary>
 		/// ResourceTargetGuid
 		///</summary>
-		public System.Guid ResourceTargetGuid
+		public global::System.Guid ResourceTargetGuid
 		{
 			get
 			{
@@ -81,7 +81,7 @@ namespace LorveTra
 		///<summary>
 		/// StartTime
 		///</summary>
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{

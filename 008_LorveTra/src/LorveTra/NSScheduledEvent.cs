@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to Guid throws when the value is null.
         /// </summary>
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "ItemGuid")));
             }
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }

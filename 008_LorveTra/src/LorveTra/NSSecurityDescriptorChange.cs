@@ -35,7 +35,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_1
 		/// Description: Unique ID for the server that created the object.
 		/// </summary>
-		public System.Guid EventGuid
+		public global::System.Guid EventGuid
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_2
 		/// Description: GUID of the container from which a permission was inherited.
 		/// </summary>
-		public System.Guid InheritedFromGuid
+		public global::System.Guid InheritedFromGuid
 		{
 			get
 			{
@@ -66,7 +66,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_3
 		/// Description: GUID of the object subject to the change.
 		/// </summary>
-		public System.Guid ItemGuid
+		public global::System.Guid ItemGuid
 		{
 			get
 			{
@@ -115,7 +115,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: guid_4
 		/// Description: GUID of the permission object instance.
 		/// </summary>
-		public System.Guid PermissionGuid
+		public global::System.Guid PermissionGuid
 		{
 			get
 			{
@@ -145,7 +145,7 @@ namespace LorveTra
 		/// Structure Data Item Column Name: datetime_1
 		/// Description: Time given by the system for this operation.
 		/// </summary>
-		public System.DateTime Time
+		public global::System.DateTime Time
 		{
 			get
 			{

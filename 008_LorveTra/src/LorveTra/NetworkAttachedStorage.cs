@@ -7,7 +7,7 @@ namespace LorveTra
     /// Marked serializable, so every field type held here must also be serializable for binary
     /// serialization of this object to succeed.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class NetworkAttachedStorage : BaseResource
     {
         /// <summary>

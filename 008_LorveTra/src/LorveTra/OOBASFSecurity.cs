@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Security key row. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class OOBASFSecurity : BaseDataClass
     {
         public OOBASFSecurity()

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Remote function row. Both constructors repeat one type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class OOBBroadcomASFRemoteFunctions : BaseDataClass
     {
         public OOBBroadcomASFRemoteFunctions()

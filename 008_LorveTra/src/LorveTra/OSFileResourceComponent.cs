@@ -42,7 +42,7 @@ namespace LorveTra
 		///<summary>
 		/// CreationDate
 		///</summary>
-		public System.DateTime CreationDate
+		public global::System.DateTime CreationDate
 		{
 			get
 			{
@@ -87,7 +87,7 @@ namespace LorveTra
 		///<summary>
 		/// OSGuid
 		///</summary>
-		public System.Guid OSGuid
+		public global::System.Guid OSGuid
 		{
 			get
 			{
@@ -131,7 +131,7 @@ namespace LorveTra
 		///<summary>
 		/// PackageGuid
 		///</summary>
-		public System.Guid PackageGuid
+		public global::System.Guid PackageGuid
 		{
 			get
 			{

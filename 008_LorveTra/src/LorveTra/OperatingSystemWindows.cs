@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Windows OS row. Both constructors repeat one type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class OperatingSystemWindows : BaseDataClass
     {
         public OperatingSystemWindows()

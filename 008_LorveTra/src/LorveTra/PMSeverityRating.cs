@@ -26,7 +26,7 @@ namespace LorveTra
 		///<summary>
 		/// ProviderGuid
 		///</summary>
-		public System.Guid ProviderGuid
+		public global::System.Guid ProviderGuid
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 		///<summary>
 		/// SeverityRatingSystemGuid
 		///</summary>
-		public System.Guid SeverityRatingSystemGuid
+		public global::System.Guid SeverityRatingSystemGuid
 		{
 			get
 			{

@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to Guid throws if the column is null.
         /// </summary>
-        public System.Guid ChildLineItemID {
+        public global::System.Guid ChildLineItemID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
             }
@@ -55,7 +55,7 @@ namespace LorveTra
         /// <summary>
         /// Getter and setter must both use "Parent Line Item ID" or reads and writes diverge.
         /// </summary>
-        public System.Guid ParentLineItemID {
+        public global::System.Guid ParentLineItemID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
             }

@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using JalteZa.Core;
     using Alvovio.Workflow.Core.Execution;
     using Alvovio.Workflow.Core.Base;
@@ -8,7 +8,7 @@ namespace LorveTra
     using Alvovio.Workflow.Core.Execution.Serialization;
     using Alvovio.Workflow.Core.Execution.RemoteAgent;
     using Alvovio.Workflow.Core.Diagnostics.State;
-    using System.Web.Services;
+    using global::System.Web.Services;
     
     
     

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -158,7 +158,7 @@ namespace LorveTra
 		/// This is the only non-string field in the record. The DateTime unboxing throws if the
 		/// stored value is null.
 		/// </summary>
-		public System.DateTime Last_Config_Change
+		public global::System.DateTime Last_Config_Change
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "Last_Config_Change");

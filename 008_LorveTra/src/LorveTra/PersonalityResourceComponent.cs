@@ -57,7 +57,7 @@ namespace LorveTra
         /// The cast unboxes the stored value, so a null or non-DateTime value throws instead of
         /// yielding a default.
         /// </summary>
-        public System.DateTime CreationDate {
+        public global::System.DateTime CreationDate {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "CreationDate")));
             }

@@ -6,7 +6,7 @@ namespace LorveTra {
     /// Serializable so that the Workflow runtime can persist the resource between steps. Every
     /// field type has to stay serializable as well.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class PhysicalBay : BaseResource {
         
         private AccountingInformation _accountingInformation;

@@ -1,10 +1,10 @@
 namespace LorveTra
 {
-	using System;
-    using System.Xml.Serialization;
-    using System.Collections;
-    using System.Web.Services.Protocols;
-    using System.Web.Services;
+	using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services;
 
     using Brareza.CMDB.TaskServices;
     using Alvovio.Notification.Service;

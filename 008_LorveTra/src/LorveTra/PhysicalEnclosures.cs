@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Enclosure row. Unlike most classes here, its setters write back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PhysicalEnclosures : BaseDataClass
     {
         public PhysicalEnclosures()
@@ -90,7 +90,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid RackGuid
+        public global::System.Guid RackGuid
         {
             get
             {

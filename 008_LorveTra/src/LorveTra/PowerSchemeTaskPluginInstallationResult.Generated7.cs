@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -28,7 +28,7 @@ namespace LorveTra
 		/// <summary>
 		/// The property keeps the leading underscore of the stored field "_DescriptionGuid".
 		/// </summary>
-		public System.Guid _DescriptionGuid
+		public global::System.Guid _DescriptionGuid
 		{
 			get {
 				return (System.Guid)GetValue("Guid", "_DescriptionGuid");

@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Alternate product name row. Both constructors repeat one type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class ProductKnownAs : BaseDataClass
     {
         public ProductKnownAs()

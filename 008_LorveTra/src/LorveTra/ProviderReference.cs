@@ -26,7 +26,7 @@ namespace LorveTra
 		///<summary>
 		/// ArticleTypeGuid
 		///</summary>
-		public System.Guid ArticleTypeGuid
+		public global::System.Guid ArticleTypeGuid
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 		///<summary>
 		/// CultureGuid
 		///</summary>
-		public System.Guid CultureGuid
+		public global::System.Guid CultureGuid
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 		///<summary>
 		/// ProviderGuid
 		///</summary>
-		public System.Guid ProviderGuid
+		public global::System.Guid ProviderGuid
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace LorveTra
 		///<summary>
 		/// ReleaseDate
 		///</summary>
-		public System.DateTime ReleaseDate
+		public global::System.DateTime ReleaseDate
 		{
 			get
 			{

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Int32 EndRackPosition
+		public global::System.Int32 EndRackPosition
 		{
 			get
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid NetworkResource
+		public global::System.Guid NetworkResource
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 StartRackPosition
+		public global::System.Int32 StartRackPosition
 		{
 			get
 			{

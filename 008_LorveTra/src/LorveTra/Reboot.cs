@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Reboot row. The GUID must be identical in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Reboot : BaseDataClass
     {
         public Reboot()
@@ -34,7 +34,7 @@ namespace LorveTra
             {}
         }
 
-        public System.DateTime RebootTime
+        public global::System.DateTime RebootTime
         {
             get
             {

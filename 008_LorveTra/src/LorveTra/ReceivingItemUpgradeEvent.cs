@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Guid OriginalItem
+		public global::System.Guid OriginalItem
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Guid UpgradedItem
+		public global::System.Guid UpgradedItem
 		{
 			get
 			{

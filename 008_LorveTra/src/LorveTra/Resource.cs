@@ -3,10 +3,10 @@ namespace LorveTra
    
    internal partial class EnumHelper
    {
-      private static System.Collections.Hashtable enumHash;
+      private static global::System.Collections.Hashtable enumHash;
 
 
-      public static System.Guid GetGuidForEnum(object enumVal)
+      public static global::System.Guid GetGuidForEnum(object enumVal)
       {
          // The key is the enum member's name, not its numeric value. Members with the same name in
          // different enums, such as Audit, share one Guid. A missing name gives null, and the
@@ -17,7 +17,7 @@ namespace LorveTra
          return (System.Guid)o;
       }
       
-      public static System.Guid[] GetGuidsForEnums(System.Array enumVals)
+      public static global::System.Guid[] GetGuidsForEnums(global::System.Array enumVals)
       {
          // Null or empty means no data classes are requested, and an empty Guid array is sent to
          // the server.
@@ -40,7 +40,7 @@ namespace LorveTra
          }
       }
       
-      public static System.Guid GetTypeGuid(System.Type type)
+      public static global::System.Guid GetTypeGuid(global::System.Type type)
       {
          // The lookup uses the bare class name. A class named Asset looks up "Asset", so the
          // resource class names must match the table's keys exactly.
@@ -57,7 +57,7 @@ namespace LorveTra
       /// Cached data classes for each resource are held for the process until
       /// RemoveDataClassesByResource is called.
       /// </summary>
-      private static System.Collections.Hashtable _resourceHash = new System.Collections.Hashtable();
+      private static global::System.Collections.Hashtable _resourceHash = new System.Collections.Hashtable();
       private static string LAST_CHANGE_DATE_TICKS = "634539610924830000";
 
       private static Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ws;
@@ -188,7 +188,7 @@ namespace LorveTra
          return startingIndex;
       }      
       
-      public static System.Guid[] BuildGuidsFromResources(BaseResource[] resources)
+      public static global::System.Guid[] BuildGuidsFromResources(BaseResource[] resources)
       {
          System.Collections.ArrayList tmpList = new System.Collections.ArrayList();
          // Ids keep the order of resources. A null array throws.
@@ -199,7 +199,7 @@ namespace LorveTra
          return ((System.Guid[])tmpList.ToArray(typeof(System.Guid)));
       }
       
-      public static System.Collections.ArrayList BuildResourcesFromData(Alvovio.Workflow.Core.ResourceModelService7.ResourceData[] data, System.Type t)
+      public static global::System.Collections.ArrayList BuildResourcesFromData(Alvovio.Workflow.Core.ResourceModelService7.ResourceData[] data, global::System.Type t)
       {
          System.Collections.ArrayList al = new System.Collections.ArrayList();
          if (data == null || data.Length == 0)
@@ -218,7 +218,7 @@ namespace LorveTra
          return al;
       }
       
-      public static BaseDataClass[] PopulateDataClassArray(BaseResource resource, string dataClassName, System.Type t)
+      public static BaseDataClass[] PopulateDataClassArray(BaseResource resource, string dataClassName, global::System.Type t)
       {
          Alvovio.Workflow.Core.ResourceModelService7.DataClassData dcd = null;
          Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData[] rows = null;
@@ -243,7 +243,7 @@ namespace LorveTra
          return ((BaseDataClass[])tmpList.ToArray(t));
       }
       
-      public static BaseDataClass PopulateDataClass(BaseResource resource, string s, System.Type t)
+      public static BaseDataClass PopulateDataClass(BaseResource resource, string s, global::System.Type t)
       {
          BaseDataClass[] arr = ServiceHelper.PopulateDataClassArray(resource, s, t);      
          // Only the first row is used, and null is returned when there are none.
@@ -257,7 +257,7 @@ namespace LorveTra
          }
       }      
       
-      private static BaseDataClass CreateDataClass(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData row, System.Type t)
+      private static BaseDataClass CreateDataClass(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData row, global::System.Type t)
       {
          if (row == null)
          {
@@ -269,7 +269,7 @@ namespace LorveTra
          return (BaseDataClass)cinfo.Invoke(new object[] {row});
       }
       
-      public static System.Collections.ArrayList MergeItems(System.Array arr, object item)
+      public static global::System.Collections.ArrayList MergeItems(global::System.Array arr, object item)
       {
          System.Collections.ArrayList retVal = new System.Collections.ArrayList();
 
@@ -284,7 +284,7 @@ namespace LorveTra
          return retVal;
       }
 
-      public static System.Collections.ArrayList RemoveItem(System.Array arr, object item)
+      public static global::System.Collections.ArrayList RemoveItem(global::System.Array arr, object item)
       {
           System.Collections.ArrayList retVal = new System.Collections.ArrayList();
 
@@ -350,7 +350,7 @@ namespace LorveTra
          _resourceHash.Remove(resource);
       }
       
-      public static BaseResource[] GetResourcesById(System.Guid[] ids, System.Array dataClasses, System.Type t, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+      public static BaseResource[] GetResourcesById(global::System.Guid[] ids, global::System.Array dataClasses, global::System.Type t, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
          System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClasses);
@@ -366,7 +366,7 @@ namespace LorveTra
          return (BaseResource[])retList.ToArray(t);
       }
       
-      public static BaseResource[] GetAllResourcesOfType(System.Type t, System.Array dataClassesToFetch, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+      public static BaseResource[] GetAllResourcesOfType(global::System.Type t, global::System.Array dataClassesToFetch, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
          System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClassesToFetch);         
@@ -385,7 +385,7 @@ namespace LorveTra
          return (BaseResource[])ServiceHelper.BuildResourcesFromData((Alvovio.Workflow.Core.ResourceModelService7.ResourceData[])al.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.ResourceData)), t).ToArray(t);
       }
       
-      public static BaseResource[] GetAssociatedResourcesForParent(System.Guid id, string associationName, System.Type parentType, System.Type childType, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+      public static BaseResource[] GetAssociatedResourcesForParent(global::System.Guid id, string associationName, global::System.Type parentType, global::System.Type childType, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
          System.Guid associationGuid = EnumHelper.GetGuidForEnum(associationName);
@@ -396,7 +396,7 @@ namespace LorveTra
          return (BaseResource[])ServiceHelper.BuildResourcesFromData(data, childType).ToArray(childType);
       }
       
-      public static BaseResource CreateResource(string name, string description, System.Type type, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+      public static BaseResource CreateResource(string name, string description, global::System.Type type, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);         
          Alvovio.Workflow.Core.ResourceModelService7.ResourceDataInfo info = new Alvovio.Workflow.Core.ResourceModelService7.ResourceDataInfo();

@@ -10,7 +10,7 @@ namespace LorveTra
         /// This removes every incident link from the trustee in a single BreakAssociation call. If
         /// the trustee has no links, the service is never called.
         /// </summary>
-        public void ClearServiceDeskIncidentsForTrusteeById(System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearServiceDeskIncidentsForTrusteeById(global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             ServiceDeskIncident[] childResourceArray = GetServiceDeskIncidentsForTrusteeById(trusteeId, nsName, token, useHttps );
@@ -34,7 +34,7 @@ namespace LorveTra
         /// A null or empty id array makes no service call. The service is still obtained before the
         /// check.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForTrusteeById(System.Guid[] serviceDeskIncidentsIds, System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void RemoveServiceDeskIncidentsForTrusteeById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -53,7 +53,7 @@ namespace LorveTra
         /// at most this one incident afterwards. The clear and the form are separate service calls,
         /// so if FormAssociation fails, the trustee is left with no links.
         /// </summary>
-        public void SetServiceDeskIncidentsForTrusteeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetServiceDeskIncidentsForTrusteeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             // Clearing must come first. Forming first would let the clear break the new link as
@@ -72,7 +72,7 @@ namespace LorveTra
         /// This relies on GetAssociatedResourcesForParent returning a non-null array; an empty
         /// array gives null.
         /// </summary>
-        public InventoryRule GetIsUpgradableForTrusteeById(System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public InventoryRule GetIsUpgradableForTrusteeById(global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             InventoryRule[] arrResources = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(trusteeId, "IsUpgradableForTrustee", typeof( LorveTra.Trustee ), typeof( LorveTra.InventoryRule ), nsName, token, useHttps );
             if (arrResources.Length > 0)
@@ -89,7 +89,7 @@ namespace LorveTra
         /// This looks up the current rule first and breaks only that one link, so it never fails
         /// when nothing is linked.
         /// </summary>
-        public void ClearIsUpgradableForTrusteeById(System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearIsUpgradableForTrusteeById(global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             LorveTra.InventoryRule childResource = GetIsUpgradableForTrusteeById(trusteeId, nsName, token, useHttps );
@@ -108,7 +108,7 @@ namespace LorveTra
         /// Setting replaces the existing rule. The clear and form order matters for the same reason
         /// as in the other Set methods.
         /// </summary>
-        public void SetIsUpgradableForTrusteeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetIsUpgradableForTrusteeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearIsUpgradableForTrusteeById(parentId, nsName, token, useHttps);
@@ -124,7 +124,7 @@ namespace LorveTra
         /// This is a multi-valued association, so every linked rule is returned and none is
         /// dropped.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForTrusteeById(System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public InventoryRule[] GetDefaultPackagePolicyForTrusteeById(global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             return (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(trusteeId, "DefaultPackagePolicyForTrustee", typeof( LorveTra.Trustee ), typeof( LorveTra.InventoryRule ), nsName, token, useHttps );
         }
@@ -137,7 +137,7 @@ namespace LorveTra
         /// <summary>
         /// This removes every policy link in one call, and makes no call when there is none.
         /// </summary>
-        public void ClearDefaultPackagePolicyForTrusteeById(System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearDefaultPackagePolicyForTrusteeById(global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             InventoryRule[] childResourceArray = GetDefaultPackagePolicyForTrusteeById(trusteeId, nsName, token, useHttps );
@@ -160,7 +160,7 @@ namespace LorveTra
         /// <summary>
         /// A null or empty id list is a no-op.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForTrusteeById(System.Guid[] defaultPackagePolicyIds, System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void RemoveDefaultPackagePolicyForTrusteeById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid trusteeId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0)
@@ -178,7 +178,7 @@ namespace LorveTra
         /// Although the association holds many policies, this leaves exactly one: all existing
         /// links are cleared, then childId is linked.
         /// </summary>
-        public void SetDefaultPackagePolicyForTrusteeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetDefaultPackagePolicyForTrusteeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearDefaultPackagePolicyForTrusteeById(parentId, nsName, token, useHttps);
@@ -188,7 +188,7 @@ namespace LorveTra
         /// <summary>
         /// Only the data classes listed in fetchDataWith are loaded for each UPS.
         /// </summary>
-        public UPS[] GetUPSByIds(System.Guid[] ids, UPSDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps )
+        public UPS[] GetUPSByIds(global::System.Guid[] ids, UPSDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps )
         {
             return (LorveTra.UPS[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof( LorveTra.UPS ), nsName, token, useHttps );
         }
@@ -201,7 +201,7 @@ namespace LorveTra
             return (LorveTra.UPS[])ServiceHelper.GetAllResourcesOfType(typeof( LorveTra.UPS ), fetchDataWith, nsName, token, useHttps );
         }
 
-        public System.Guid SaveUPS(UPS uPS, string nsName, ProxySecurityToken token, bool useHttps )
+        public global::System.Guid SaveUPS(UPS uPS, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             bool isNew = false;
@@ -433,7 +433,7 @@ namespace LorveTra
         /// This deletes by id through the service. The UPS object held by the caller is not
         /// changed.
         /// </summary>
-        public void DeleteUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void DeleteUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             service.DeleteResource(uPSId);
@@ -448,7 +448,7 @@ namespace LorveTra
         /// The owner is treated as single; if several users are linked, only the first is returned.
         /// Null means no owner.
         /// </summary>
-        public User GetUserOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public User GetUserOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             User[] arrResources = (LorveTra.User[])ServiceHelper.GetAssociatedResourcesForParent(uPSId, "UserOwnersForUPS", typeof( LorveTra.UPS ), typeof( LorveTra.User ), nsName, token, useHttps );
             if (arrResources.Length > 0)
@@ -464,7 +464,7 @@ namespace LorveTra
         /// <summary>
         /// Only the owner found by the lookup is unlinked.
         /// </summary>
-        public void ClearUserOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearUserOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             LorveTra.User childResource = GetUserOwnersForUPSById(uPSId, nsName, token, useHttps );
@@ -483,7 +483,7 @@ namespace LorveTra
         /// The current owner is removed before the new one is linked, so a UPS keeps at most one
         /// user owner through this path.
         /// </summary>
-        public void SetUserOwnersForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetUserOwnersForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearUserOwnersForUPSById(parentId, nsName, token, useHttps);
@@ -498,7 +498,7 @@ namespace LorveTra
         /// <summary>
         /// This returns every asset linked to the UPS.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public Asset[] GetAssociatedAssetsForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             return (LorveTra.Asset[])ServiceHelper.GetAssociatedResourcesForParent(uPSId, "AssociatedAssetsForUPS", typeof( LorveTra.UPS ), typeof( LorveTra.Asset ), nsName, token, useHttps );
         }
@@ -511,7 +511,7 @@ namespace LorveTra
         /// <summary>
         /// This breaks all asset links in one call, and skips the call when none exist.
         /// </summary>
-        public void ClearAssociatedAssetsForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearAssociatedAssetsForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             Asset[] childResourceArray = GetAssociatedAssetsForUPSById(uPSId, nsName, token, useHttps );
@@ -534,7 +534,7 @@ namespace LorveTra
         /// <summary>
         /// A null or empty list makes no service call.
         /// </summary>
-        public void RemoveAssociatedAssetsForUPSById(System.Guid[] associatedAssetsIds, System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void RemoveAssociatedAssetsForUPSById(global::System.Guid[] associatedAssetsIds, global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             if (associatedAssetsIds != null && associatedAssetsIds.Length > 0)
@@ -552,7 +552,7 @@ namespace LorveTra
         /// This drops all existing asset links and then links only childId, so it replaces the set
         /// rather than adding to it.
         /// </summary>
-        public void SetAssociatedAssetsForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetAssociatedAssetsForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearAssociatedAssetsForUPSById(parentId, nsName, token, useHttps);
@@ -567,7 +567,7 @@ namespace LorveTra
         /// <summary>
         /// A single schedule is expected. The first is returned, or null when none is linked.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public DepreciationSchedule GetBookDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             DepreciationSchedule[] arrResources = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(uPSId, "BookDepreciationForUPS", typeof( LorveTra.UPS ), typeof( LorveTra.DepreciationSchedule ), nsName, token, useHttps );
             if (arrResources.Length > 0)
@@ -583,7 +583,7 @@ namespace LorveTra
         /// <summary>
         /// Only the schedule returned by the lookup is unlinked.
         /// </summary>
-        public void ClearBookDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void ClearBookDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             DepreciationSchedule childResource = GetBookDepreciationForUPSById(uPSId, nsName, token, useHttps );
@@ -601,7 +601,7 @@ namespace LorveTra
         /// <summary>
         /// Clearing before forming keeps the book depreciation to one schedule.
         /// </summary>
-        public void SetBookDepreciationForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
+        public void SetBookDepreciationForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearBookDepreciationForUPSById(parentId, nsName, token, useHttps);
@@ -616,7 +616,7 @@ namespace LorveTra
         /// <summary>
         /// The first linked department is returned, or null when none is linked.
         /// </summary>
-        public Department GetDepartmentOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
+        public Department GetDepartmentOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps )
         {
             Department[] arrResources = (LorveTra.Department[])ServiceHelper.GetAssociatedResourcesForParent(uPSId, "DepartmentOwnersForUPS", typeof( LorveTra.UPS ), typeof( LorveTra.Department ), nsName, token, useHttps );
             if (arrResources.Length > 0)

@@ -1,9 +1,9 @@
 namespace LorveTra
 {
-using System;
-using System.Collections;
-using System.ComponentModel;
-using System.Web.Services;
+using global::System;
+using global::System.Collections;
+using global::System.ComponentModel;
+using global::System.Web.Services;
 public partial class ResourceService
 {
     #region SetServiceDeskIncidentsForPeripheral

@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     public partial class ResourceService
     {
@@ -17,7 +17,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>IsUpgradableForPatchSoftwareInstallationFileResource object.</returns>
-        public InventoryRule GetIsUpgradableForPatchSoftwareInstallationFileResourceById(System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForPatchSoftwareInstallationFileResourceById(global::System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The cast assumes the helper returns an InventoryRule array for this association name
             // and child type. An unexpected runtime type throws InvalidCastException here rather
@@ -68,7 +68,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearIsUpgradableForPatchSoftwareInstallationFileResourceById(System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForPatchSoftwareInstallationFileResourceById(global::System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is obtained before the lookup, so a connection or credential problem fails
             // here even when no link exists.
@@ -120,7 +120,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetIsUpgradableForPatchSoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForPatchSoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is the second of several service calls. Clear and form are separate requests
             // with no transaction around them, so a failure in FormAssociation leaves the file
@@ -169,7 +169,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>Array of DefaultPackagePolicyForPatchSoftwareInstallationFileResource objects.</returns>
-        public InventoryRule[] GetDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(global::System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-value getters above, this returns every linked InventoryRule.
             // Callers get the array as the helper produced it, with no null or empty handling
@@ -207,7 +207,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(global::System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is fetched first, so a connection failure surfaces even when there is
             // nothing to clear.
@@ -260,7 +260,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void RemoveDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(System.Guid[] defaultPackagePolicyIds, System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid patchSoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is acquired even when the Id list is empty, so connection errors can still
             // surface for a no-op call.
@@ -303,7 +303,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForPatchSoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Clear and form are separate remote calls. If FormAssociation fails, every previous
             // default package policy link has already been removed.

@@ -21,7 +21,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 				// The relationship name string must match the name used by the Clear, Remove and
 				// Set methods for the same link. Otherwise reads and writes would address
@@ -59,7 +59,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service is obtained before the lookup, so a connection is created even when
 			// nothing turns out to need breaking.
@@ -97,7 +97,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void RemoveServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id array sends nothing. Removing zero items never reaches the
@@ -130,7 +130,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void SetServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Set replaces rather than adds: the existing links are cleared first, then exactly
 			// one is formed. After a successful call the parent holds only childId for this
@@ -163,7 +163,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public InventoryRule GetIsUpgradableForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link is read as single-valued, but the helper still returns an array. Only the
 			// first element is used below.
@@ -210,7 +210,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearIsUpgradableForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Single-valued clear: the current value is read first, so the break call names a
 			// concrete id.
@@ -244,7 +244,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void SetIsUpgradableForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Set first clears the current link, then links childId. Setting the same rule again
 			// still costs a break and a form call.
@@ -274,7 +274,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public InventoryRule[] GetDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 				// The cast assumes the helper builds an array of exactly InventoryRule[]. A
 				// differently typed array would fail the cast at run time.
@@ -309,7 +309,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The read-then-break pattern means a link formed by another caller between the two
 			// calls is not removed.
@@ -344,7 +344,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void RemoveDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(Guid[] defaultPackagePolicyIds, System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(Guid[] defaultPackagePolicyIds, global::System.Guid patchSoftwareInstallationTypeResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or zero ids mean no server call, so an empty removal does no work.
@@ -377,7 +377,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void SetDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service instance is fetched before the clear, which fetches its own. Each public
 			// call manages its own connection.
@@ -395,7 +395,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public PatchSoftwareUpdate[] GetPatchSoftwareUpdateByIds(System.Guid[] ids, PatchSoftwareUpdateDataClasses[] fetchDataWith, String nsName, ProxySecurityToken token, bool useHttps)
+		public PatchSoftwareUpdate[] GetPatchSoftwareUpdateByIds(global::System.Guid[] ids, PatchSoftwareUpdateDataClasses[] fetchDataWith, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Which data classes are filled in on each returned resource is controlled by
 			// fetchDataWith. Classes not asked for are not fetched.
@@ -422,7 +422,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy token.</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public System.Guid SavePatchSoftwareUpdate(PatchSoftwareUpdate patchSoftwareUpdate, String nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SavePatchSoftwareUpdate(PatchSoftwareUpdate patchSoftwareUpdate, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Save has two phases. A new resource is first created on the server to obtain its
 			// identity, then its data classes are written by SaveResource.
@@ -573,7 +573,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy token.</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void DeletePatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void DeletePatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Per the summary, the server marks the resource as deleted. The local object keeps
@@ -599,7 +599,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public SoftwarePackage GetSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public SoftwarePackage GetSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The package relationship is read as an array and reduced to its first element below.
 			SoftwarePackage[] result = (SoftwarePackage[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -643,7 +643,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwarePackage toRemove = GetSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(patchSoftwareUpdateId, nsName, token, useHttps);
@@ -675,7 +675,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void SetSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetSoftwareUpdateCreatedSoftwarePackageForPatchSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Set is clear-then-form, so any existing package link is replaced by childId.
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -703,7 +703,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public ServicePack[] GetSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public ServicePack[] GetSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 				return (ServicePack[])ServiceHelper.GetAssociatedResourcesForParent(
 
@@ -736,7 +736,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Read first so the break call lists the exact ids currently linked.
@@ -769,7 +769,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void RemoveSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(Guid[] softwareUpdateAppliesToServicePackIds, System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(Guid[] softwareUpdateAppliesToServicePackIds, global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Zero ids or null means no call is made.
@@ -799,7 +799,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void SetSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetSoftwareUpdateAppliesToServicePackForPatchSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Despite the array-valued relationship, Set leaves only one linked service pack after
 			// success.
@@ -828,7 +828,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public Culture[] GetApplicableLocaleForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public Culture[] GetApplicableLocaleForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 				return (Culture[])ServiceHelper.GetAssociatedResourcesForParent(
 
@@ -861,7 +861,7 @@ namespace LorveTra
 		// <param name="nsName">The server name if not using the default given by the proxy security token</param>
 		// <param name="token">The authentication token.</param>
 		// <param name="useHttps">Flag indicating to use a secure service endpoint.</param>
-		public void ClearApplicableLocaleForPatchSoftwareUpdateById(System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearApplicableLocaleForPatchSoftwareUpdateById(global::System.Guid patchSoftwareUpdateId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current locales are read from the server so all of them can be unlinked in one

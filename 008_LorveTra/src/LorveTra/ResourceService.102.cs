@@ -1,9 +1,9 @@
 namespace LorveTra
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
 
     public partial class ResourceService
     {

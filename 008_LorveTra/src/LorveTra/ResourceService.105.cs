@@ -17,7 +17,7 @@ public partial class ResourceService {
 /// It reads the current links first, because the association break call needs explicit child ids
 /// and cannot remove "all" on its own.
 /// </summary>
-public void ClearConflictingSoftwareComponentForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearConflictingSoftwareComponentForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			// A service client is built on each call from the server name, token and the https
 			// flag. The nested Clear and Get calls each build their own.
@@ -46,7 +46,7 @@ public void RemoveConflictingSoftwareComponentForPersonalityResource(SoftwareCom
 /// Removes only the given ids and leaves other links in place. A null or empty id array does
 /// nothing. The personality id is used as it is given and is not checked.
 /// </summary>
-public void RemoveConflictingSoftwareComponentForPersonalityResourceById(System.Guid[] conflictingSoftwareComponentIds, System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void RemoveConflictingSoftwareComponentForPersonalityResourceById(global::System.Guid[] conflictingSoftwareComponentIds, global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(conflictingSoftwareComponentIds != null && conflictingSoftwareComponentIds.Length>0)
@@ -65,7 +65,7 @@ public void SetConflictingSoftwareComponentForPersonalityResource(PersonalityRes
 /// the new one is formed. If the clear succeeds and the form call then throws, the record is left
 /// with no conflicting component at all.
 /// </summary>
-public void SetConflictingSoftwareComponentForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetConflictingSoftwareComponentForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -83,7 +83,7 @@ public SoftwareComponent[] GetSoftwareComponentContainedInPersonalityResource(Pe
 /// the child type passed in. Type.GetType with a bare name like this only resolves types found in
 /// the calling assembly or mscorlib; otherwise it returns null.
 /// </summary>
-public SoftwareComponent[] GetSoftwareComponentContainedInPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"SoftwareComponentContainedInPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.SoftwareComponent"), nsName, token, useHttps);}
+public SoftwareComponent[] GetSoftwareComponentContainedInPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"SoftwareComponentContainedInPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.SoftwareComponent"), nsName, token, useHttps);}
 
 public void ClearSoftwareComponentContainedInPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){ClearSoftwareComponentContainedInPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
@@ -91,7 +91,7 @@ public void ClearSoftwareComponentContainedInPersonalityResource(PersonalityReso
 /// Clears all contained software components, with the same read-then-break pattern and the same
 /// empty-list skip as the conflicting-component clear.
 /// </summary>
-public void ClearSoftwareComponentContainedInPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearSoftwareComponentContainedInPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -105,7 +105,7 @@ public void ClearSoftwareComponentContainedInPersonalityResourceById(System.Guid
 
 public void RemoveSoftwareComponentContainedInPersonalityResource(SoftwareComponent[] softwareComponent, PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){RemoveSoftwareComponentContainedInPersonalityResourceById(ServiceHelper.BuildGuidsFromResources(softwareComponent), personalityResource.Id, nsName, token, useHttps);}
 
-public void RemoveSoftwareComponentContainedInPersonalityResourceById(System.Guid[] softwareComponentIds, System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void RemoveSoftwareComponentContainedInPersonalityResourceById(global::System.Guid[] softwareComponentIds, global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(softwareComponentIds != null && softwareComponentIds.Length>0)
@@ -121,7 +121,7 @@ public void SetSoftwareComponentContainedInPersonalityResource(PersonalityResour
 /// contained component. To add one without dropping the rest, a direct FormAssociation is needed
 /// instead of this method.
 /// </summary>
-public void SetSoftwareComponentContainedInPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetSoftwareComponentContainedInPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -137,7 +137,7 @@ public Company GetCompanyForPersonalityResource(PersonalityResource personalityR
 /// GetAssociatedResourcesForParent would throw on Length, because there is no null check here,
 /// unlike the list clear methods.
 /// </summary>
-public Company GetCompanyForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){Company[] returnVal = (Company[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"CompanyForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.Company"), nsName, token, useHttps);
+public Company GetCompanyForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){Company[] returnVal = (Company[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"CompanyForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.Company"), nsName, token, useHttps);
 			if(returnVal.Length>0)
 				return returnVal[0];
 			return null;}
@@ -148,7 +148,7 @@ public void ClearCompanyForPersonalityResource(PersonalityResource personalityRe
 /// Because the read returns at most one company, only that first one is broken. If several were
 /// linked, the extra links would survive this clear.
 /// </summary>
-public void ClearCompanyForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearCompanyForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -167,7 +167,7 @@ public void SetCompanyForPersonalityResource(PersonalityResource personalityReso
 /// pointing at two companies through this helper. The same order rule applies as for the
 /// conflicting components.
 /// </summary>
-public void SetCompanyForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetCompanyForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -179,14 +179,14 @@ public void SetCompanyForPersonalityResourceById(System.Guid parentId, System.Gu
   
 public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){return this.GetServiceDeskChangesAffectingResourceForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
-public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskChangesAffectingResourceForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskChange"), nsName, token, useHttps);}
+public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskChangesAffectingResourceForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskChange"), nsName, token, useHttps);}
 
 public void ClearServiceDeskChangesAffectingResourceForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){ClearServiceDeskChangesAffectingResourceForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
 /// <summary>
 /// Breaks every change ticket link of the record in one call, using the ids read just before it.
 /// </summary>
-public void ClearServiceDeskChangesAffectingResourceForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearServiceDeskChangesAffectingResourceForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -200,7 +200,7 @@ public void ClearServiceDeskChangesAffectingResourceForPersonalityResourceById(S
 
 public void RemoveServiceDeskChangesAffectingResourceForPersonalityResource(ServiceDeskChange[] serviceDeskChangesAffectingResource, PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){RemoveServiceDeskChangesAffectingResourceForPersonalityResourceById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), personalityResource.Id, nsName, token, useHttps);}
 
-public void RemoveServiceDeskChangesAffectingResourceForPersonalityResourceById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void RemoveServiceDeskChangesAffectingResourceForPersonalityResourceById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length>0)
@@ -215,7 +215,7 @@ public void SetServiceDeskChangesAffectingResourceForPersonalityResource(Persona
 /// Replaces all linked change tickets with the single childId. For example, if changes A and B are
 /// linked and C is set, only C remains afterwards.
 /// </summary>
-public void SetServiceDeskChangesAffectingResourceForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetServiceDeskChangesAffectingResourceForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -225,14 +225,14 @@ public void SetServiceDeskChangesAffectingResourceForPersonalityResourceById(Sys
 
 public ServiceDeskProblem[] GetServiceDeskProblemsForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){return this.GetServiceDeskProblemsForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
-public ServiceDeskProblem[] GetServiceDeskProblemsForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskProblemsForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskProblem"), nsName, token, useHttps);}
+public ServiceDeskProblem[] GetServiceDeskProblemsForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskProblemsForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskProblem"), nsName, token, useHttps);}
 
 public void ClearServiceDeskProblemsForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){ClearServiceDeskProblemsForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
 /// <summary>
 /// Same read-then-break pattern for problem tickets. An empty result makes no server call.
 /// </summary>
-public void ClearServiceDeskProblemsForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearServiceDeskProblemsForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -246,7 +246,7 @@ public void ClearServiceDeskProblemsForPersonalityResourceById(System.Guid perso
 
 public void RemoveServiceDeskProblemsForPersonalityResource(ServiceDeskProblem[] serviceDeskProblems, PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){RemoveServiceDeskProblemsForPersonalityResourceById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), personalityResource.Id, nsName, token, useHttps);}
 
-public void RemoveServiceDeskProblemsForPersonalityResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void RemoveServiceDeskProblemsForPersonalityResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length>0)
@@ -260,7 +260,7 @@ public void SetServiceDeskProblemsForPersonalityResource(PersonalityResource per
 /// <summary>
 /// The clear comes first, so after the call only childId is linked as a problem ticket.
 /// </summary>
-public void SetServiceDeskProblemsForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetServiceDeskProblemsForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -273,7 +273,7 @@ public InventoryRule GetIsInstalledForPersonalityResource(PersonalityResource pe
 /// <summary>
 /// At most one install rule is reported. The first element wins and an empty result gives null.
 /// </summary>
-public InventoryRule GetIsInstalledForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsInstalledForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+public InventoryRule GetIsInstalledForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsInstalledForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(returnVal.Length>0)
 				return returnVal[0];
 			return null;}
@@ -283,7 +283,7 @@ public void ClearIsInstalledForPersonalityResource(PersonalityResource personali
 /// <summary>
 /// Breaks only the install rule that the getter returned.
 /// </summary>
-public void ClearIsInstalledForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearIsInstalledForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -301,7 +301,7 @@ public void SetIsInstalledForPersonalityResource(PersonalityResource personality
 /// Replacing the install rule: clear first, then form. Each step is a separate server call with no
 /// rollback.
 /// </summary>
-public void SetIsInstalledForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetIsInstalledForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -314,14 +314,14 @@ public InventoryRule GetIsApplicableForPersonalityResource(PersonalityResource p
 /// <summary>
 /// Same single-value rule as the install rule getter, but for the applicability association.
 /// </summary>
-public InventoryRule GetIsApplicableForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsApplicableForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+public InventoryRule GetIsApplicableForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsApplicableForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(returnVal.Length>0)
 				return returnVal[0];
 			return null;}
 
 public void ClearIsApplicableForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){ClearIsApplicableForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
-public void ClearIsApplicableForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearIsApplicableForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -339,7 +339,7 @@ public void SetIsApplicableForPersonalityResource(PersonalityResource personalit
 /// Clear-then-form keeps a single applicability rule. A failure between the two calls leaves none
 /// linked.
 /// </summary>
-public void SetIsApplicableForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetIsApplicableForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -349,14 +349,14 @@ public void SetIsApplicableForPersonalityResourceById(System.Guid parentId, Syst
 
 public ServiceDeskIncident[] GetServiceDeskIncidentsForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){return this.GetServiceDeskIncidentsForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
-public ServiceDeskIncident[] GetServiceDeskIncidentsForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskIncidentsForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskIncident"), nsName, token, useHttps);}
+public ServiceDeskIncident[] GetServiceDeskIncidentsForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"ServiceDeskIncidentsForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.ServiceDeskIncident"), nsName, token, useHttps);}
 
 public void ClearServiceDeskIncidentsForPersonalityResource(PersonalityResource personalityResource, string nsName, ProxySecurityToken token, bool useHttps){ClearServiceDeskIncidentsForPersonalityResourceById(personalityResource.Id, nsName, token, useHttps);}
 
 /// <summary>
 /// Clears all incident links, reading the current set first.
 /// </summary>
-public void ClearServiceDeskIncidentsForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearServiceDeskIncidentsForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -373,7 +373,7 @@ public void RemoveServiceDeskIncidentsForPersonalityResource(ServiceDeskIncident
 /// <summary>
 /// Only the listed incidents are unlinked, and nothing happens on a null or empty array.
 /// </summary>
-public void RemoveServiceDeskIncidentsForPersonalityResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void RemoveServiceDeskIncidentsForPersonalityResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length>0)
@@ -387,7 +387,7 @@ public void SetServiceDeskIncidentsForPersonalityResource(PersonalityResource pe
 /// <summary>
 /// After this call childId is the only linked incident.
 /// </summary>
-public void SetServiceDeskIncidentsForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetServiceDeskIncidentsForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -401,7 +401,7 @@ public InventoryRule GetIsUpgradableForPersonalityResource(PersonalityResource p
 /// Upgrade rule getter: the first match or null. The parent and child type names are passed as
 /// strings resolved at run time.
 /// </summary>
-public InventoryRule GetIsUpgradableForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsUpgradableForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+public InventoryRule GetIsUpgradableForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){InventoryRule[] returnVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, @"IsUpgradableForPersonalityResource", Type.GetType(@"LorveTra.PersonalityResource"), Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(returnVal.Length>0)
 				return returnVal[0];
 			return null;}
@@ -412,7 +412,7 @@ public void ClearIsUpgradableForPersonalityResource(PersonalityResource personal
 /// Breaks only the upgrade rule returned by the getter. There is no Set or Remove for this
 /// association in this file, only Get and Clear.
 /// </summary>
-public void ClearIsUpgradableForPersonalityResourceById(System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
+public void ClearIsUpgradableForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, ProxySecurityToken token, bool useHttps){
 
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 

@@ -1,7 +1,7 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System.Collections;
+    using global::System.Collections;
     using JalteZa.Components.Default.Client;
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
@@ -29,7 +29,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void SetIsUpgradableForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName,
+        public void SetIsUpgradableForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName,
                JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The service is fetched before the clear but used only after it. The clear fetches
             // its own proxy.
@@ -62,7 +62,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>An array of Resource objects that are the associated DefaultPackagePolicy</returns>
-        public InventoryRule[] GetDefaultPackagePolicyForPersonalityResourceById(System.Guid personalityResourceId, string nsName,
+        public InventoryRule[] GetDefaultPackagePolicyForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName,
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association name and the two type names have to match a known enum entry and
             // existing LorveTra types. Type.GetType returns null for an unknown name.
@@ -88,7 +88,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void ClearDefaultPackagePolicyForPersonalityResourceById(System.Guid personalityResourceId, string nsName, 
+        public void ClearDefaultPackagePolicyForPersonalityResourceById(global::System.Guid personalityResourceId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current default policies are read back and broken in one call. The extra round
@@ -124,7 +124,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void RemoveDefaultPackagePolicyForPersonalityResourceById(System.Guid[] defaultPackagePolicyIds, System.Guid personalityResourceId,
+        public void RemoveDefaultPackagePolicyForPersonalityResourceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid personalityResourceId,
                 string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty list is a no-op, not an error.
@@ -155,7 +155,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void SetDefaultPackagePolicyForPersonalityResourceById(System.Guid parentId, System.Guid childId, string nsName,
+        public void SetDefaultPackagePolicyForPersonalityResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName,
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This clears and then forms, which replaces every existing default policy with the
@@ -175,7 +175,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>An array of PhysicalBay instances</returns>
-        public PhysicalBay[] GetPhysicalBayByIds(System.Guid[] ids, PhysicalBayDataClasses[] fetchDataWith, string nsName, 
+        public PhysicalBay[] GetPhysicalBayByIds(global::System.Guid[] ids, PhysicalBayDataClasses[] fetchDataWith, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Each fetchDataWith entry names a data class to load in the same call. Classes not
             // listed are left to load later through further service calls.
@@ -206,7 +206,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>The Guid of the saved resource</returns>
-        public System.Guid SavePhysicalBay(PhysicalBay physicalBay, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token,
+        public global::System.Guid SavePhysicalBay(PhysicalBay physicalBay, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token,
                 bool useHttps) {
             // Every save works through one service proxy. The empty-Guid branch creates the
             // resource on the server before any data class is sent. A new record therefore costs
@@ -551,7 +551,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void DeletePhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, 
+        public void DeletePhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, 
                 bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(physicalBayId);
@@ -578,7 +578,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>An array of Resource objects that are the associated UserOwnersForPhysicalBay</returns>
-        public User GetUserOwnersForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, 
+        public User GetUserOwnersForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, 
                 bool useHttps) {
             // Ownership is held as an association whose result is an array. This getter reduces it
             // to one User, the first one returned.
@@ -612,7 +612,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void ClearUserOwnersForPhysicalBayById(System.Guid physicalBayId, string nsName, 
+        public void ClearUserOwnersForPhysicalBayById(global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first associated user is looked up and broken. If more than one exists, the
@@ -646,7 +646,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void SetUserOwnersForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, 
+        public void SetUserOwnersForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current owner is cleared before the new one is linked, so only childId is left
@@ -677,7 +677,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>An array of Resource objects that are the associated AssociatedAssetsForPhysicalBay</returns>
-        public Asset[] GetAssociatedAssetsForPhysicalBayById(System.Guid physicalBayId, string nsName, 
+        public Asset[] GetAssociatedAssetsForPhysicalBayById(global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // All assets linked to the bay are returned as an array, with no limit on count.
             return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "AssociatedAssetsForPhysicalBay", System.Type.GetType("LorveTra.PhysicalBay"), System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps)));
@@ -702,7 +702,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void ClearAssociatedAssetsForPhysicalBayById(System.Guid physicalBayId, string nsName, 
+        public void ClearAssociatedAssetsForPhysicalBayById(global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every currently linked asset is read back and then broken in one call.
@@ -734,7 +734,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void RemoveAssociatedAssetsForPhysicalBayById(System.Guid[] associatedAssetsIds, System.Guid physicalBayId, string nsName, 
+        public void RemoveAssociatedAssetsForPhysicalBayById(global::System.Guid[] associatedAssetsIds, global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Guid list is a no-op.
@@ -765,7 +765,7 @@ namespace LorveTra {
         /// <param name="nsName">Namespace from which to retrieve the Resource</param>
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
-        public void SetAssociatedAssetsForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, 
+        public void SetAssociatedAssetsForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This clears all linked assets and then links one. Despite the array-valued getter, a
@@ -795,7 +795,7 @@ namespace LorveTra {
         /// <param name="token">Security token</param>
         /// <param name="useHttps">Use HTTPS or HTTP for service calls</param>
         /// <returns>An array of Resource objects that are the associated BookDepreciationForPhysicalBay</returns>
-        public DepreciationSchedule GetBookDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, 
+        public DepreciationSchedule GetBookDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Book depreciation is read as an array and reduced to its first entry. A zero-length
             // result gives null.

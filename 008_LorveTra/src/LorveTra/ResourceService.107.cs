@@ -12,7 +12,7 @@ namespace LorveTra{
 		/// Breaks only the schedule the getter returns, which is the first one. It does nothing
 		/// when no book depreciation is linked, so calling it repeatedly is harmless.
 		/// </summary>
-		public void ClearBookDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearBookDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -38,7 +38,7 @@ namespace LorveTra{
 		/// broken first, then the new one is formed. The steps are not atomic. If FormAssociation
 		/// fails after the clear, the bay is left with no book depreciation at all.
 		/// </summary>
-		public void SetBookDepreciationForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetBookDepreciationForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -59,7 +59,7 @@ namespace LorveTra{
 		/// Returns the first linked department, or null when none is linked. If the server holds
 		/// more than one link of this type, the extra ones are silently ignored here.
 		/// </summary>
-		public Department GetDepartmentOwnersForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Department GetDepartmentOwnersForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Department[] association = (Department[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "DepartmentOwnersForPhysicalBay", typeof(PhysicalBay), typeof(Department), nsName, token, useHttps);
 
@@ -76,7 +76,7 @@ namespace LorveTra{
 		/// one department returned by the getter is unlinked. Any further links of the same type
 		/// would stay in place.
 		/// </summary>
-		public void ClearDepartmentOwnersForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDepartmentOwnersForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -98,7 +98,7 @@ namespace LorveTra{
 		/// Same clear-then-form replacement as the other single-valued links. A failure between the
 		/// two calls leaves the bay without an owner.
 		/// </summary>
-		public void SetDepartmentOwnersForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDepartmentOwnersForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -115,7 +115,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Returns the first linked custom schedule, or null when none is linked.
 		/// </summary>
-		public DepreciationSchedule GetCustomDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetCustomDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			DepreciationSchedule[] association = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "CustomDepreciationForPhysicalBay", typeof(PhysicalBay), typeof(DepreciationSchedule), nsName, token, useHttps);
 
@@ -127,7 +127,7 @@ namespace LorveTra{
 		{
 			ClearCustomDepreciationForPhysicalBayById(physicalBay.Id, nsName, token, useHttps);
 		}
-		public void ClearCustomDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearCustomDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -144,7 +144,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Clear first, so the bay holds at most one custom depreciation schedule.
 		/// </summary>
-		public void SetCustomDepreciationForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetCustomDepreciationForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -161,7 +161,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Returns the first linked location, or null when none is linked.
 		/// </summary>
-		public Location GetLocationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Location GetLocationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Location[] association = (Location[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "LocationForPhysicalBay", typeof(PhysicalBay), typeof(Location), nsName, token, useHttps);
 
@@ -173,7 +173,7 @@ namespace LorveTra{
 		{
 			ClearLocationForPhysicalBayById(physicalBay.Id, nsName, token, useHttps);
 		}
-		public void ClearLocationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearLocationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -191,7 +191,7 @@ namespace LorveTra{
 		/// The location is replaced, not added: the old link is broken before the new one is
 		/// formed.
 		/// </summary>
-		public void SetLocationForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetLocationForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -209,7 +209,7 @@ namespace LorveTra{
 		/// Returns the helper's array unchanged and may hold any number of hosts. Clear treats a
 		/// null result the same as an empty one.
 		/// </summary>
-		public Computer[] GetVirtualManagerManagesVirtualHostsForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Computer[] GetVirtualManagerManagesVirtualHostsForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (Computer[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "VirtualManagerManagesVirtualHostsForPhysicalBay", typeof(PhysicalBay), typeof(Computer), nsName, token, useHttps);
 		}
@@ -221,7 +221,7 @@ namespace LorveTra{
 		/// Breaks every linked host in one call, using the ids of the resources just read back. An
 		/// empty or null result skips the server call.
 		/// </summary>
-		public void ClearVirtualManagerManagesVirtualHostsForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearVirtualManagerManagesVirtualHostsForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -245,7 +245,7 @@ namespace LorveTra{
 		/// Breaks only the listed host ids and leaves the other links to this bay in place. A null
 		/// or empty id array makes no server call.
 		/// </summary>
-		public void RemoveVirtualManagerManagesVirtualHostsForPhysicalBayById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveVirtualManagerManagesVirtualHostsForPhysicalBayById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -262,7 +262,7 @@ namespace LorveTra{
 		/// As with cost centers, this clears every linked virtual host and then links only childId.
 		/// The result is exactly one host, whatever was there before.
 		/// </summary>
-		public void SetVirtualManagerManagesVirtualHostsForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetVirtualManagerManagesVirtualHostsForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -281,7 +281,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Returns the first linked tax schedule, or null when none is linked.
 		/// </summary>
-		public DepreciationSchedule GetTaxDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetTaxDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			DepreciationSchedule[] association = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "TaxDepreciationForPhysicalBay", typeof(PhysicalBay), typeof(DepreciationSchedule), nsName, token, useHttps);
 
@@ -293,7 +293,7 @@ namespace LorveTra{
 		{
 			ClearTaxDepreciationForPhysicalBayById(physicalBay.Id, nsName, token, useHttps);
 		}
-		public void ClearTaxDepreciationForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearTaxDepreciationForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -310,7 +310,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Clear first, so at most one tax schedule stays linked to the bay.
 		/// </summary>
-		public void SetTaxDepreciationForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetTaxDepreciationForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -327,7 +327,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Multi-valued link: returns all linked cost centers rather than just the first one.
 		/// </summary>
-		public CostCenter[] GetCostCenterForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public CostCenter[] GetCostCenterForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "CostCenterForPhysicalBay", typeof(PhysicalBay), typeof(CostCenter), nsName, token, useHttps);
 		}
@@ -339,7 +339,7 @@ namespace LorveTra{
 		/// Breaks all cost center links at once. It first reads them back because the server call
 		/// needs the child ids.
 		/// </summary>
-		public void ClearCostCenterForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearCostCenterForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -357,7 +357,7 @@ namespace LorveTra{
 		/// Unlinks only the given cost centers. A null or empty list does nothing, unlike Clear,
 		/// which removes all of them.
 		/// </summary>
-		public void RemoveCostCenterForPhysicalBayById(System.Guid[] costCenterIds, System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveCostCenterForPhysicalBayById(global::System.Guid[] costCenterIds, global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -376,7 +376,7 @@ namespace LorveTra{
 		/// centers A and B, set to C, ends with only C. Use FormAssociation directly to add without
 		/// losing the others.
 		/// </summary>
-		public void SetCostCenterForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetCostCenterForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -395,7 +395,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Returns the first linked catalog item, or null when none is linked.
 		/// </summary>
-		public FixedAssetCatalogItem GetAssociatedCatalogItemForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public FixedAssetCatalogItem GetAssociatedCatalogItemForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			FixedAssetCatalogItem[] association = (FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "AssociatedCatalogItemForPhysicalBay", typeof(PhysicalBay), typeof(FixedAssetCatalogItem), nsName, token, useHttps);
 
@@ -407,7 +407,7 @@ namespace LorveTra{
 		{
 			ClearAssociatedCatalogItemForPhysicalBayById(physicalBay.Id, nsName, token, useHttps);
 		}
-		public void ClearAssociatedCatalogItemForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedCatalogItemForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -425,7 +425,7 @@ namespace LorveTra{
 		/// The catalog item is replaced by breaking the old link and then forming the new one, in
 		/// two separate server calls.
 		/// </summary>
-		public void SetAssociatedCatalogItemForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedCatalogItemForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -442,7 +442,7 @@ namespace LorveTra{
 		/// <summary>
 		/// Returns the first linked status, or null when none is linked.
 		/// </summary>
-		public FixedAssetStatusResourceType GetStatusForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public FixedAssetStatusResourceType GetStatusForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			FixedAssetStatusResourceType[] association = (FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "StatusForPhysicalBay", typeof(PhysicalBay), typeof(FixedAssetStatusResourceType), nsName, token, useHttps);
 
@@ -454,7 +454,7 @@ namespace LorveTra{
 		{
 			ClearStatusForPhysicalBayById(physicalBay.Id, nsName, token, useHttps);
 		}
-		public void ClearStatusForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearStatusForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -472,7 +472,7 @@ namespace LorveTra{
 		/// Breaks the old status before linking the new one, so the bay keeps a single status. If
 		/// the second call fails, the bay has no status.
 		/// </summary>
-		public void SetStatusForPhysicalBayById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetStatusForPhysicalBayById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -490,7 +490,7 @@ namespace LorveTra{
 		/// Both the parent and the child type passed to the helper are PhysicalBay, since this link
 		/// joins bays to bays.
 		/// </summary>
-		public PhysicalBay[] GetEnclosureBayForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public PhysicalBay[] GetEnclosureBayForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (PhysicalBay[])ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "EnclosureBayForPhysicalBay", typeof(PhysicalBay), typeof(PhysicalBay), nsName, token, useHttps);
 		}
@@ -502,7 +502,7 @@ namespace LorveTra{
 		/// Enclosure bays link a physical bay to other physical bays, so parent and child are the
 		/// same resource type. All of them are broken in one call.
 		/// </summary>
-		public void ClearEnclosureBayForPhysicalBayById(System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearEnclosureBayForPhysicalBayById(global::System.Guid physicalBayId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 

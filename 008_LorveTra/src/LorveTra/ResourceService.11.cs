@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
 
     #pragma warning disable 1591
     
@@ -12,7 +12,7 @@ namespace LorveTra {
         ///   Clears the supplier that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its SupplierForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearSupplierForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearSupplierForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             Company parent = this.GetSupplierForCatalogById(catalogId, nsName, token, useHttps);
             if ((parent != null)) {
@@ -38,7 +38,7 @@ namespace LorveTra {
         ///   Any existing supplier of the specified catalog is cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its SupplierForCatalog set.</param><param name="childId">The unique ID of supplier.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetSupplierForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetSupplierForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // This service is used only for the link call below. The clear step gets its own
             // service through the same helper.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
@@ -60,7 +60,7 @@ namespace LorveTra {
         ///   Gets an array of ServiceDeskChanges that are currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskChangesAffectingResourceForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The helper's result is cast to ServiceDeskChange[], so it must come back as that
             // exact array type or the cast throws.
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "ServiceDeskChangesAffectingResourceForCatalog", typeof(Catalog), typeof(ServiceDeskChange), nsName, token, useHttps)));
@@ -76,7 +76,7 @@ namespace LorveTra {
         ///   Clears the ServiceDeskChanges that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskChangesAffectingResourceForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearServiceDeskChangesAffectingResourceForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] parents = this.GetServiceDeskChangesAffectingResourceForCatalogById(catalogId, nsName, token, useHttps);
             // With no linked changes, no BreakAssociation call is made. This keeps clearing an
@@ -101,7 +101,7 @@ namespace LorveTra {
         ///   Clears specified ServiceDeskChanges that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="serviceDeskChangesAffectingResourceIds">An array containing the unique IDs of ServiceDeskChange resources that will be removed from the specified catalog.</param><param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskChangesAffectingResourceForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void RemoveServiceDeskChangesAffectingResourceForCatalogById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForCatalogById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes no remote call, so removing nothing is a no-op.
             if (((serviceDeskChangesAffectingResourceIds != null) 
@@ -124,7 +124,7 @@ namespace LorveTra {
         ///   Any existing ServiceDeskChanges of the specified catalog are cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its ServiceDeskChangesAffectingResourceForCatalog set.</param><param name="childId">The unique ID of a single ServiceDeskChange resource that will be added to the specified catalog.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetServiceDeskChangesAffectingResourceForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing change link is cleared before the single new one is formed. So this
             // replaces the whole set with one change rather than adding to it. If the link call
@@ -144,7 +144,7 @@ namespace LorveTra {
         ///   Gets an array of ServiceDeskProblems that are currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskProblemsForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The result is cast to ServiceDeskProblem[], so the helper must return exactly that
             // array type.
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "ServiceDeskProblemsForCatalog", typeof(Catalog), typeof(ServiceDeskProblem), nsName, token, useHttps)));
@@ -160,7 +160,7 @@ namespace LorveTra {
         ///   Clears the ServiceDeskProblems that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskProblemsForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearServiceDeskProblemsForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] parents = this.GetServiceDeskProblemsForCatalogById(catalogId, nsName, token, useHttps);
             // With no linked problems, no BreakAssociation call is made.
@@ -180,7 +180,7 @@ namespace LorveTra {
         ///   Clears specified ServiceDeskProblems that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="serviceDeskProblemsIds">An array containing the unique IDs of ServiceDeskProblem resources that will be removed from the specified catalog.</param><param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskProblemsForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void RemoveServiceDeskProblemsForCatalogById(System.Guid[] serviceDeskProblemsIds, System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForCatalogById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes no remote call.
             if (((serviceDeskProblemsIds != null) 
@@ -201,7 +201,7 @@ namespace LorveTra {
         ///   Any existing ServiceDeskProblems of the specified catalog are cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its ServiceDeskProblemsForCatalog set.</param><param name="childId">The unique ID of a single ServiceDeskProblem resource that will be added to the specified catalog.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetServiceDeskProblemsForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing problem links are cleared before the single new one is formed. The
             // result is a set of exactly one problem, or none if the link call fails.
@@ -220,7 +220,7 @@ namespace LorveTra {
         ///   Gets the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsInstalledForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public InventoryRule GetIsInstalledForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first linked rule is returned and any others are ignored. The array is
             // indexed without a null check, so the helper must return an array, possibly empty.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "IsInstalledForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps)));
@@ -241,7 +241,7 @@ namespace LorveTra {
         ///   Clears the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsInstalledForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearIsInstalledForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule returned by the getter, the first one, is unlinked. If several were
             // linked, the rest remain.
@@ -264,7 +264,7 @@ namespace LorveTra {
         ///   Any existing InventoryRule of the specified catalog is cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its IsInstalledForCatalog set.</param><param name="childId">The unique ID of inventoryRule.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetIsInstalledForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing rule is cleared before the new one is linked, so a successful call
             // leaves this rule as the one returned by the getter.
@@ -283,7 +283,7 @@ namespace LorveTra {
         ///   Gets the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsApplicableForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public InventoryRule GetIsApplicableForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first linked rule is returned. An empty array gives null.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "IsApplicableForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
@@ -302,7 +302,7 @@ namespace LorveTra {
         ///   Clears the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsApplicableForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearIsApplicableForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked rule, as returned by the getter, is unlinked.
             InventoryRule parent = this.GetIsApplicableForCatalogById(catalogId, nsName, token, useHttps);
@@ -324,7 +324,7 @@ namespace LorveTra {
         ///   Any existing InventoryRule of the specified catalog is cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its IsApplicableForCatalog set.</param><param name="childId">The unique ID of inventoryRule.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetIsApplicableForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single IsApplicable rule. A failed link call after it leaves
             // none.
@@ -343,7 +343,7 @@ namespace LorveTra {
         ///   Gets an array of ServiceDeskIncidents that are currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskIncidentsForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The result is cast to ServiceDeskIncident[], so the helper must return exactly that
             // array type.
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "ServiceDeskIncidentsForCatalog", typeof(Catalog), typeof(ServiceDeskIncident), nsName, token, useHttps)));
@@ -359,7 +359,7 @@ namespace LorveTra {
         ///   Clears the ServiceDeskIncidents that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskIncidentsForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearServiceDeskIncidentsForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] parents = this.GetServiceDeskIncidentsForCatalogById(catalogId, nsName, token, useHttps);
             // With no linked incidents, no BreakAssociation call is made.
@@ -379,7 +379,7 @@ namespace LorveTra {
         ///   Clears specified ServiceDeskIncidents that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="serviceDeskIncidentsIds">An array containing the unique IDs of ServiceDeskIncident resources that will be removed from the specified catalog.</param><param name="catalogId">The unique ID of the Catalog that will have its ServiceDeskIncidentsForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void RemoveServiceDeskIncidentsForCatalogById(System.Guid[] serviceDeskIncidentsIds, System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForCatalogById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes no remote call.
             if (((serviceDeskIncidentsIds != null) 
@@ -400,7 +400,7 @@ namespace LorveTra {
         ///   Any existing ServiceDeskIncidents of the specified catalog are cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its ServiceDeskIncidentsForCatalog set.</param><param name="childId">The unique ID of a single ServiceDeskIncident resource that will be added to the specified catalog.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetServiceDeskIncidentsForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing incident links are cleared before the single new one is formed. This
             // replaces the set rather than adding to it.
@@ -419,7 +419,7 @@ namespace LorveTra {
         ///   Gets the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsUpgradableForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public InventoryRule GetIsUpgradableForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first linked rule is returned. An empty array gives null.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "IsUpgradableForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
@@ -438,7 +438,7 @@ namespace LorveTra {
         ///   Clears the InventoryRule that is currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its IsUpgradableForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearIsUpgradableForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked rule, as returned by the getter, is unlinked.
             InventoryRule parent = this.GetIsUpgradableForCatalogById(catalogId, nsName, token, useHttps);
@@ -460,7 +460,7 @@ namespace LorveTra {
         ///   Any existing InventoryRule of the specified catalog is cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its IsUpgradableForCatalog set.</param><param name="childId">The unique ID of inventoryRule.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetIsUpgradableForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelServiceName = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single IsUpgradable rule. A failed link call after it leaves
             // none.
@@ -479,7 +479,7 @@ namespace LorveTra {
         ///   Gets an array of InventoryRules that are currently associated with the specified Catalog.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its DefaultPackagePolicyForCatalog retrieved.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public InventoryRule[] GetDefaultPackagePolicyForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Unlike the other InventoryRule links, this one returns every linked rule, not just
             // the first.
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(catalogId, "DefaultPackagePolicyForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps)));
@@ -495,7 +495,7 @@ namespace LorveTra {
         ///   Clears the InventoryRules that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="catalogId">The unique ID of the Catalog that will have its DefaultPackagePolicyForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void ClearDefaultPackagePolicyForCatalogById(System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForCatalogById(global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] parents = this.GetDefaultPackagePolicyForCatalogById(catalogId, nsName, token, useHttps);
             // With no linked rules, no BreakAssociation call is made.
@@ -515,7 +515,7 @@ namespace LorveTra {
         ///   Clears specified InventoryRules that are associated with the specified CatalogEntry.
         /// </summary>
         /// <param name="defaultPackagePolicyIds">An array containing the unique IDs of InventoryRule resources that will be removed from the specified catalog.</param><param name="catalogId">The unique ID of the Catalog that will have its DefaultPackagePolicyForCatalog cleared.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void RemoveDefaultPackagePolicyForCatalogById(System.Guid[] defaultPackagePolicyIds, System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForCatalogById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid catalogId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes no remote call.
             if (((defaultPackagePolicyIds != null) 
@@ -536,7 +536,7 @@ namespace LorveTra {
         ///   Any existing InventoryRules of the specified catalog are cleared
         /// </summary>
         /// <param name="parentId">The unique ID of the Catalog that will have its DefaultPackagePolicyForCatalog set.</param><param name="childId">The unique ID of a single InventoryRule resource that will be added to the specified catalog.</param><param name="nsName">The name of the namespace that the catalog belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public void SetDefaultPackagePolicyForCatalogById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All default package rules are cleared before the single new one is linked.
             // Afterwards the array getter returns one rule, or none if the link call fails.
@@ -548,7 +548,7 @@ namespace LorveTra {
         ///   Gets an array of CatalogEntry objects specified by the provided ids
         /// </summary>
         /// <param name="ids">An array of CatalogEntry ids to retrieve.</param><param name="fetchDataWith">An array of CatalogEntryDataClasses to fetch with the requested data.</param><param name="nsName">The name of the namespace that the catalogEntry belongs to.</param><param name="token">The security token used to perform this action.  See Company.OpenSessionToken.</param><param name="useHttps">Determines whether to log in secure mode.</param>
-        public CatalogEntry[] GetCatalogEntryByIds(System.Guid[] ids, CatalogEntryDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public CatalogEntry[] GetCatalogEntryByIds(global::System.Guid[] ids, CatalogEntryDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The result is cast to CatalogEntry[], so the helper must return exactly that array
             // type. The fetchDataWith argument is passed through unchanged to choose which data
             // classes come back.

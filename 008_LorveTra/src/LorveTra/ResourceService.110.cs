@@ -6,7 +6,7 @@ namespace LorveTra
     public partial class ResourceService 
     {
 		
-		public DepreciationSchedule GetCustomDepreciationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetCustomDepreciationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This association name must match the one passed to EnumHelper in Clear and Set. If
 			// it differs, they read and write different links.
@@ -28,7 +28,7 @@ namespace LorveTra
 			this.ClearCustomDepreciationForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearCustomDepreciationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearCustomDepreciationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear reads the current link first, then breaks it. The service call is skipped when
@@ -44,7 +44,7 @@ namespace LorveTra
 			this.SetCustomDepreciationForPhysicalEnclosureById(physicalEnclosure.Id, customDepreciation.Id, nsName, token, useHttps);
 		}
 
-		public void SetCustomDepreciationForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetCustomDepreciationForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The Clear call below gets its own service instance. This one is used only for
 			// FormAssociation.
@@ -61,7 +61,7 @@ namespace LorveTra
 			return this.GetLocationForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public Location GetLocationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Location GetLocationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first location is used. Null means the enclosure has no location link.
 			Location[] relatedResources = (Location[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "LocationForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(Location), nsName, token, useHttps);
@@ -76,7 +76,7 @@ namespace LorveTra
 			this.ClearLocationForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearLocationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearLocationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			Location location = this.GetLocationForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
@@ -90,7 +90,7 @@ namespace LorveTra
 			this.SetLocationForPhysicalEnclosureById(physicalEnclosure.Id, location.Id, nsName, token, useHttps);
 		}
 
-		public void SetLocationForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetLocationForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear runs first so at most one location stays linked. If FormAssociation fails, the
@@ -104,7 +104,7 @@ namespace LorveTra
 			return this.GetVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public Computer[] GetVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Computer[] GetVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Unlike the single-valued getters, this returns the full array as the helper gives
 			// it, not a first element or null.
@@ -116,7 +116,7 @@ namespace LorveTra
 			this.ClearVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Every current host id goes into one BreakAssociation call. The null and empty check
@@ -138,7 +138,7 @@ namespace LorveTra
 		/// This unlinks only the given ids and leaves other hosts linked. A null or empty array
 		/// does nothing.
 		/// </summary>
-		public void RemoveVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			if(virtualManagerManagesVirtualHostsIds != null && 0 < virtualManagerManagesVirtualHostsIds.Length)
@@ -154,7 +154,7 @@ namespace LorveTra
 		/// Set replaces the whole virtual host list with the single childId: Clear unlinks every
 		/// current host before FormAssociation runs.
 		/// </summary>
-		public void SetVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// The order matters: forming first and clearing second would unlink childId again. A
@@ -168,7 +168,7 @@ namespace LorveTra
 			return this.GetTaxDepreciationForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public DepreciationSchedule GetTaxDepreciationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetTaxDepreciationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first schedule is returned, and null means none is linked. The association
 			// name must match Clear and Set.
@@ -184,7 +184,7 @@ namespace LorveTra
 			this.ClearTaxDepreciationForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearTaxDepreciationForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearTaxDepreciationForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			DepreciationSchedule taxDepreciation = this.GetTaxDepreciationForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
@@ -198,7 +198,7 @@ namespace LorveTra
 			this.SetTaxDepreciationForPhysicalEnclosureById(physicalEnclosure.Id, taxDepreciation.Id, nsName, token, useHttps);
 		}
 
-		public void SetTaxDepreciationForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetTaxDepreciationForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear runs first so only childId remains as the tax depreciation schedule. A failed
@@ -212,7 +212,7 @@ namespace LorveTra
 			return this.GetCostCenterForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public CostCenter[] GetCostCenterForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public CostCenter[] GetCostCenterForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The whole cost center array is returned, not only the first element.
 			return (CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "CostCenterForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(CostCenter), nsName, token, useHttps);
@@ -223,7 +223,7 @@ namespace LorveTra
 			this.ClearCostCenterForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearCostCenterForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearCostCenterForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// All linked cost centers are fetched so they can be broken in one call. An empty
@@ -243,7 +243,7 @@ namespace LorveTra
 		/// <summary>
 		/// This unlinks only the given cost centers. Null or empty input makes no server call.
 		/// </summary>
-		public void RemoveCostCenterForPhysicalEnclosureById(System.Guid[] costCenterIds, System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveCostCenterForPhysicalEnclosureById(global::System.Guid[] costCenterIds, global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			if(costCenterIds != null && 0 < costCenterIds.Length)
@@ -259,7 +259,7 @@ namespace LorveTra
 		/// Set replaces every linked cost center with the single childId, because the Clear call
 		/// unlinks all current cost centers before the new link is formed.
 		/// </summary>
-		public void SetCostCenterForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetCostCenterForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clearing before forming keeps the new link from being broken together with the old
@@ -273,7 +273,7 @@ namespace LorveTra
 			return this.GetAssociatedCatalogItemForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public FixedAssetCatalogItem GetAssociatedCatalogItemForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public FixedAssetCatalogItem GetAssociatedCatalogItemForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first catalog item is returned, and null means none is linked.
 			FixedAssetCatalogItem[] relatedResources = (FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "AssociatedCatalogItemForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(FixedAssetCatalogItem), nsName, token, useHttps);
@@ -288,7 +288,7 @@ namespace LorveTra
 			this.ClearAssociatedCatalogItemForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearAssociatedCatalogItemForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedCatalogItemForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			FixedAssetCatalogItem associatedCatalogItem = this.GetAssociatedCatalogItemForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
@@ -302,7 +302,7 @@ namespace LorveTra
 			this.SetAssociatedCatalogItemForPhysicalEnclosureById(physicalEnclosure.Id, associatedCatalogItem.Id, nsName, token, useHttps);
 		}
 
-		public void SetAssociatedCatalogItemForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedCatalogItemForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear runs first so only one catalog item stays linked. The steps are separate
@@ -316,7 +316,7 @@ namespace LorveTra
 			return this.GetStatusForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public FixedAssetStatusResourceType GetStatusForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public FixedAssetStatusResourceType GetStatusForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first status is returned, and null means the enclosure has no status link.
 			FixedAssetStatusResourceType[] relatedResources = (FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "StatusForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(FixedAssetStatusResourceType), nsName, token, useHttps);
@@ -331,7 +331,7 @@ namespace LorveTra
 			this.ClearStatusForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearStatusForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearStatusForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			FixedAssetStatusResourceType status = this.GetStatusForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
@@ -345,7 +345,7 @@ namespace LorveTra
 			this.SetStatusForPhysicalEnclosureById(physicalEnclosure.Id, status.Id, nsName, token, useHttps);
 		}
 
-		public void SetStatusForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetStatusForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear runs first so the enclosure keeps a single status. If forming the new link
@@ -359,7 +359,7 @@ namespace LorveTra
 			return this.GetEnclosureBayForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public PhysicalBay[] GetEnclosureBayForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public PhysicalBay[] GetEnclosureBayForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The whole bay array is returned. Callers check its length themselves.
 			return (PhysicalBay[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "EnclosureBayForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(PhysicalBay), nsName, token, useHttps);
@@ -370,7 +370,7 @@ namespace LorveTra
 			this.ClearEnclosureBayForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearEnclosureBayForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearEnclosureBayForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// All current bays are read and broken together. The check avoids a BreakAssociation
@@ -390,7 +390,7 @@ namespace LorveTra
 		/// <summary>
 		/// This unlinks only the listed bays and leaves the rest. Null or empty input does nothing.
 		/// </summary>
-		public void RemoveEnclosureBayForPhysicalEnclosureById(System.Guid[] enclosureBayIds, System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveEnclosureBayForPhysicalEnclosureById(global::System.Guid[] enclosureBayIds, global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			if(enclosureBayIds != null && 0 < enclosureBayIds.Length)
@@ -407,7 +407,7 @@ namespace LorveTra
 		/// afterwards the enclosure holds only childId. Use the Remove methods to unlink chosen
 		/// bays and keep the rest.
 		/// </summary>
-		public void SetEnclosureBayForPhysicalEnclosureById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetEnclosureBayForPhysicalEnclosureById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Clear must run before FormAssociation. In the other order the new bay would be
@@ -422,7 +422,7 @@ namespace LorveTra
 			return this.GetServiceDeskChangesAffectingResourceForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// All linked change records are returned as one array.
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(physicalEnclosureId, "ServiceDeskChangesAffectingResourceForPhysicalEnclosure", typeof(PhysicalEnclosure), typeof(ServiceDeskChange), nsName, token, useHttps);
@@ -433,7 +433,7 @@ namespace LorveTra
 			this.ClearServiceDeskChangesAffectingResourceForPhysicalEnclosureById(physicalEnclosure.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskChangesAffectingResourceForPhysicalEnclosureById(System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForPhysicalEnclosureById(global::System.Guid physicalEnclosureId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps); 
 			// Every change linked to the enclosure is unlinked in a single call. When none are

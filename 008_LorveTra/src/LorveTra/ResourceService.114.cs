@@ -16,7 +16,7 @@ namespace LorveTra
         /// <param name="nsName">The name of the Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService namespace on the system.</param>
         /// <param name="token">The token of the ProxySecurity trusted user making this request.</param>
         /// <param name="useHttps">Whether or not the caller is specifying that all transmission should occur over https.</param>
-        public void SetServiceDeskChangesAffectingResourceForPrintQueueById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForPrintQueueById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The proxy is fetched before the clear, but the clear opens its own proxy and reads
             // the current list itself. This proxy is used only for the FormAssociation call below.
@@ -776,7 +776,7 @@ namespace LorveTra
         /// <param name="token">The token of the ProxySecurity trusted user making this request.</param>
         /// <param name="useHttps">Whether or not the caller is specifying that all transmission should occur over https.</param>
         /// <returns>The items that were found</returns>
-        public Project[] GetProjectByIds(System.Guid[] ids, ProjectDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Project[] GetProjectByIds(global::System.Guid[] ids, ProjectDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Ids and fetchDataWith are passed straight to the helper. The cast requires the
             // helper to build a Project[], which depends on the "LorveTra.Project" type name

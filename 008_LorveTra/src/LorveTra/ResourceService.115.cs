@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Web.Services.Protocols;
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
     

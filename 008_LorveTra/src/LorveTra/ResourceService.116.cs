@@ -1,8 +1,8 @@
 namespace LorveTra {
-	using System;
-	using System.Web.Services;
-	using System.Web.Services.Protocols;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.Web.Services.Protocols;
+	using global::System.Xml.Serialization;
 	using Alvovio.Workflow.Core;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
@@ -14,7 +14,7 @@ namespace LorveTra {
 		/// The clear and the form are separate service calls with no rollback; if the form fails,
 		/// the parent is left with no link at all.
 		/// </summary>
-		public void SetReceiveToStockroomForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetReceiveToStockroomForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearReceiveToStockroomForPurchaseOrderById(parentId, nsName, token, useHttps);
 			rms.FormAssociation(EnumHelper.GetGuidForEnum("ReceiveToStockroomForPurchaseOrder"), parentId, new System.Guid[] { childId});
@@ -25,7 +25,7 @@ namespace LorveTra {
 			return GetServiceDeskChangesAffectingResourceForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The link is looked up by the same string key that Clear, Remove and Set pass to
 			// EnumHelper, so the read and the writes all address one link. Renaming it in one
 			// place but not the others would make them address different links. The types are
@@ -38,7 +38,7 @@ namespace LorveTra {
 			ClearServiceDeskChangesAffectingResourceForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskChangesAffectingResourceForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskChangesAffectingResourceForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskChange[] serviceDeskChangesAffectingResourceList = GetServiceDeskChangesAffectingResourceForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			// The service is only called when something is linked. A null or empty list makes
@@ -53,7 +53,7 @@ namespace LorveTra {
 			RemoveServiceDeskChangesAffectingResourceForPurchaseOrderById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskChangesAffectingResourceForPurchaseOrderById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskChangesAffectingResourceForPurchaseOrderById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id array skips the call, so Remove with nothing to remove does
 			// nothing. Ids that are not currently linked are passed through as given.
@@ -65,7 +65,7 @@ namespace LorveTra {
 			SetServiceDeskChangesAffectingResourceForPurchaseOrderById(purchaseOrder.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 		}
 
-		public void SetServiceDeskChangesAffectingResourceForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskChangesAffectingResourceForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first makes Set a replace-all. Any changes already linked are dropped, and
 			// only childId stays linked. To add one change while keeping the others, a caller
@@ -78,7 +78,7 @@ namespace LorveTra {
 			return GetServiceDeskProblemsForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskProblemsForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 
@@ -86,7 +86,7 @@ namespace LorveTra {
 			ClearServiceDeskProblemsForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskProblemsForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskProblemsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskProblem[] serviceDeskProblemsList = GetServiceDeskProblemsForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			// Skips the break when no problems are linked, so Clear is safe to call on an order
@@ -99,7 +99,7 @@ namespace LorveTra {
 			RemoveServiceDeskProblemsForPurchaseOrderById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskProblemsForPurchaseOrderById(System.Guid[] serviceDeskProblemsIds, System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskProblemsForPurchaseOrderById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Empty or null input is a no-op. Only the given problem ids are unlinked; others
 			// stay.
@@ -111,7 +111,7 @@ namespace LorveTra {
 			SetServiceDeskProblemsForPurchaseOrderById(purchaseOrder.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 		}
 
-		public void SetServiceDeskProblemsForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskProblemsForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Same replace-all rule as the other Set methods. Every linked problem is unlinked,
 			// then childId alone is linked. The two steps are separate calls, so a failure between
@@ -124,7 +124,7 @@ namespace LorveTra {
 			return GetIsInstalledForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsInstalledForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsInstalledForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsInstalledForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// The link is treated as single-valued. When the service returns several rules, all
 			// but the first are ignored, and which one comes first depends on the order the
@@ -141,7 +141,7 @@ namespace LorveTra {
 			ClearIsInstalledForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsInstalledForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsInstalledForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// This clear removes only the rule that the Get returns, which is the first one. It
 			// does nothing when the Get returns null, so clearing an order with no rule is a no-op
@@ -155,7 +155,7 @@ namespace LorveTra {
 			SetIsInstalledForPurchaseOrderById(purchaseOrder.Id, isInstalled.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsInstalledForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsInstalledForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clears the current rule before linking the new one, so the order never holds two
 			// rules under this link. Setting the same rule that is already linked still breaks it
@@ -168,7 +168,7 @@ namespace LorveTra {
 			return GetIsApplicableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsApplicableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsApplicableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsApplicableForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Same first-or-null rule as the installed lookup. Extra linked rules are invisible to
 			// callers, and null means none are linked.
@@ -183,7 +183,7 @@ namespace LorveTra {
 			ClearIsApplicableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsApplicableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsApplicableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the first applicable rule is unlinked. Any extra rules stay linked.
 			InventoryRule resource = GetIsApplicableForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -195,7 +195,7 @@ namespace LorveTra {
 			SetIsApplicableForPurchaseOrderById(purchaseOrder.Id, isApplicable.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsApplicableForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsApplicableForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Break-then-form keeps this link single-valued. If the form call throws after the
 			// clear succeeded, the order is left with no applicable rule.
@@ -207,7 +207,7 @@ namespace LorveTra {
 			return GetServiceDeskIncidentsForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskIncidentsForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 
@@ -215,7 +215,7 @@ namespace LorveTra {
 			ClearServiceDeskIncidentsForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskIncidentsForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskIncidentsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident[] serviceDeskIncidentsList = GetServiceDeskIncidentsForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			// No service call when the order has no incidents linked.
@@ -227,7 +227,7 @@ namespace LorveTra {
 			RemoveServiceDeskIncidentsForPurchaseOrderById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskIncidentsForPurchaseOrderById(System.Guid[] serviceDeskIncidentsIds, System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskIncidentsForPurchaseOrderById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Unlinks just the listed incidents; null or empty input sends nothing.
 			if ((serviceDeskIncidentsIds!=null) && (serviceDeskIncidentsIds.Length > 0))
@@ -238,7 +238,7 @@ namespace LorveTra {
 			SetServiceDeskIncidentsForPurchaseOrderById(purchaseOrder.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
 		}
 
-		public void SetServiceDeskIncidentsForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskIncidentsForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Every incident is unlinked before childId is linked. Passing an incident that is
 			// already linked still leaves only that incident linked afterwards.
@@ -250,7 +250,7 @@ namespace LorveTra {
 			return GetIsUpgradableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsUpgradableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsUpgradableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsUpgradableForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Gives back the first upgradable rule or null. Any other rules linked the same way
 			// are not returned.
@@ -265,7 +265,7 @@ namespace LorveTra {
 			ClearIsUpgradableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsUpgradableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsUpgradableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks only the link to the first rule; it skips the call when no rule is linked.
 			InventoryRule resource = GetIsUpgradableForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -277,7 +277,7 @@ namespace LorveTra {
 			SetIsUpgradableForPurchaseOrderById(purchaseOrder.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsUpgradableForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsUpgradableForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The clear keeps at most one upgradable rule on the order. The Get used inside it
 			// returns only the first result, so if the store already held several rules under this
@@ -290,7 +290,7 @@ namespace LorveTra {
 			return GetDefaultPackagePolicyForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "DefaultPackagePolicyForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
@@ -298,7 +298,7 @@ namespace LorveTra {
 			ClearDefaultPackagePolicyForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void ClearDefaultPackagePolicyForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackagePolicyForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] defaultPackagePolicyList = GetDefaultPackagePolicyForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			// Skips the break when the policy list is null or empty.
@@ -310,7 +310,7 @@ namespace LorveTra {
 			RemoveDefaultPackagePolicyForPurchaseOrderById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), purchaseOrder.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveDefaultPackagePolicyForPurchaseOrderById(System.Guid[] defaultPackagePolicyIds, System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackagePolicyForPurchaseOrderById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Removes only the listed policy links; null or empty input does nothing.
 			if ((defaultPackagePolicyIds!=null) && (defaultPackagePolicyIds.Length > 0))
@@ -321,7 +321,7 @@ namespace LorveTra {
 			SetDefaultPackagePolicyForPurchaseOrderById(purchaseOrder.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 		}
 
-		public void SetDefaultPackagePolicyForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackagePolicyForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Although this link reads back as an array, Set always leaves exactly one policy. The
 			// clear removes every listed policy before childId is linked.
@@ -329,7 +329,7 @@ namespace LorveTra {
 			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseOrder"), parentId, new System.Guid[] { childId});
 		}
 
-		public PurchaseOrderBase[] GetPurchaseOrderBaseByIds(System.Guid[] ids, PurchaseOrderBaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public PurchaseOrderBase[] GetPurchaseOrderBaseByIds(global::System.Guid[] ids, PurchaseOrderBaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// fetchDataWith chooses which data classes the helper fills for each record.
 			return (PurchaseOrderBase[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.PurchaseOrderBase"), nsName, token, useHttps);
 		}

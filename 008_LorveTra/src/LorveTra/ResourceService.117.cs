@@ -10,7 +10,7 @@ namespace LorveTra {
         /// <returns> 
         /// A guid representing the PurchaseOrderBase
         /// </returns>
-        public System.Guid SavePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SavePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           bool create = false;
           // An empty Id marks a resource not yet stored on the server, so a record is created
@@ -137,7 +137,7 @@ namespace LorveTra {
           this.DeletePurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
   
-        public void DeletePurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeletePurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The delete goes straight to the service with no check that the record exists; any
           // error from the service reaches the caller as is.
@@ -162,7 +162,7 @@ namespace LorveTra {
         /// <returns> 
         /// An array of ServiceDeskChange objects
         /// </returns>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // The association is found by name, and that name must match the key passed to
           // EnumHelper in the clear, remove and set methods, or reads and writes act on different
           // associations.
@@ -183,7 +183,7 @@ namespace LorveTra {
         /// and the assigned child resource. Also please note that once this operation is committed,
         /// this operation cannot by undone.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The current children are read first so that only associations that exist are broken,
           // and no service call is made when there are none.
@@ -208,7 +208,7 @@ namespace LorveTra {
         /// This method breaks all associations for the list of 'serviceDeskChangesAffectingResource'
         /// and the perant PurchaseOrderBase.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // A null or empty Id list does nothing, so no call reaches the service with nothing to
           // unlink.
@@ -231,7 +231,7 @@ namespace LorveTra {
         /// and the 'serviceDeskChangesAffectingResourceId' PurchaseOrderBase. This 
         /// will guarantee that only one assocations is formed for this relationtionship type.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Clearing before forming leaves this parent with exactly one linked child of this type
           // after the call. If forming fails, the earlier links are already gone.
@@ -259,7 +259,7 @@ namespace LorveTra {
         /// <returns> 
         /// An array of ServiceDeskProblem objects
         /// </returns>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskProblemsForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
   
@@ -277,7 +277,7 @@ namespace LorveTra {
         /// and the assigned child resource. Also please note that once this operation is committed,
         /// this operation cannot by undone.
         /// </summary>
-        public void ClearServiceDeskProblemsForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The current problems are read first so that no call is made when nothing is linked.
           ServiceDeskProblem[] resources = this.GetServiceDeskProblemsForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
@@ -299,7 +299,7 @@ namespace LorveTra {
         /// This method breaks all associations for the list of 'serviceDeskProblems'
         /// and the perant PurchaseOrderBase.
         /// </summary>
-        public void RemoveServiceDeskProblemsForPurchaseOrderBaseById(System.Guid[] serviceDeskProblemsIds, System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForPurchaseOrderBaseById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // A null or empty list is ignored and makes no service call.
           if (((serviceDeskProblemsIds != null) && (serviceDeskProblemsIds.Length > 0))) {
@@ -321,7 +321,7 @@ namespace LorveTra {
         /// and the 'serviceDeskProblemsId' PurchaseOrderBase. This 
         /// will guarantee that only one assocations is formed for this relationtionship type.
         /// </summary>
-        public void SetServiceDeskProblemsForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Clear runs first so that after the call this parent links to the given problem alone;
           // if forming fails, the old links are already broken.
@@ -349,7 +349,7 @@ namespace LorveTra {
         /// <returns> 
         /// An IsInstalled object
         /// </returns>
-        public InventoryRule GetIsInstalledForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // No null check is made on the result, so this relies on the helper returning an empty
           // array rather than null when nothing is linked.
           InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsInstalledForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -375,7 +375,7 @@ namespace LorveTra {
         /// and the parent PurchaseOrderBase. Also please note that once this operation is committed,
               /// this operation cannot by undone.
               /// </summary>
-        public void ClearIsInstalledForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Because the read returns only the first rule, only that one link is broken; any
           // further links of this type stay in place.
@@ -401,7 +401,7 @@ namespace LorveTra {
         /// the isInstalled PurchaseOrderBase.  It will also break a one-to-one or one-to-many
         /// association depending on the association type.
         /// </summary>
-        public void SetIsInstalledForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Clear runs before form so that a rule already linked is replaced rather than joined by
           // a second one.
@@ -429,7 +429,7 @@ namespace LorveTra {
         /// <returns> 
         /// An IsApplicable object
         /// </returns>
-        public InventoryRule GetIsApplicableForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // As with IsInstalled, the result is assumed to be non-null and only its first entry is
           // used.
           InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsApplicableForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -453,7 +453,7 @@ namespace LorveTra {
         /// and the parent PurchaseOrderBase. Also please note that once this operation is committed,
               /// this operation cannot by undone.
               /// </summary>
-        public void ClearIsApplicableForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Only the first linked rule is unlinked, matching what the read above returns.
           InventoryRule resource = this.GetIsApplicableForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
@@ -478,7 +478,7 @@ namespace LorveTra {
         /// the isApplicable PurchaseOrderBase.  It will also break a one-to-one or one-to-many
         /// association depending on the association type.
         /// </summary>
-        public void SetIsApplicableForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The existing link is broken first so that the parent holds a single IsApplicable rule
           // afterward.
@@ -504,7 +504,7 @@ namespace LorveTra {
         /// <returns> 
         /// An array of ServiceDeskIncident objects
         /// </returns>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskIncidentsForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
   
@@ -522,7 +522,7 @@ namespace LorveTra {
         /// and the assigned child resource. Also please note that once this operation is committed,
         /// this operation cannot by undone.
         /// </summary>
-        public void ClearServiceDeskIncidentsForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The linked incidents are read first so that an empty set makes no break call.
           ServiceDeskIncident[] resources = this.GetServiceDeskIncidentsForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
@@ -544,7 +544,7 @@ namespace LorveTra {
         /// This method breaks all associations for the list of 'serviceDeskIncidents'
         /// and the perant PurchaseOrderBase.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForPurchaseOrderBaseById(System.Guid[] serviceDeskIncidentsIds, System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForPurchaseOrderBaseById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // A null or empty Id list is ignored.
           if (((serviceDeskIncidentsIds != null) && (serviceDeskIncidentsIds.Length > 0))) {
@@ -566,7 +566,7 @@ namespace LorveTra {
         /// and the 'serviceDeskIncidentsId' PurchaseOrderBase. This 
         /// will guarantee that only one assocations is formed for this relationtionship type.
         /// </summary>
-        public void SetServiceDeskIncidentsForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Clearing first leaves only the given incident linked of this type; if forming fails,
           // the earlier links are lost.
@@ -594,7 +594,7 @@ namespace LorveTra {
         /// <returns> 
         /// An IsUpgradable object
         /// </returns>
-        public InventoryRule GetIsUpgradableForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // The result is assumed to be non-null, and only its first rule is returned.
           InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsUpgradableForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
           if ((resources.Length > 0)) {
@@ -617,7 +617,7 @@ namespace LorveTra {
         /// and the parent PurchaseOrderBase. Also please note that once this operation is committed,
               /// this operation cannot by undone.
               /// </summary>
-        public void ClearIsUpgradableForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // Only the first linked rule is unlinked, the same one the read returns.
           InventoryRule resource = this.GetIsUpgradableForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
@@ -642,7 +642,7 @@ namespace LorveTra {
         /// the isUpgradable PurchaseOrderBase.  It will also break a one-to-one or one-to-many
         /// association depending on the association type.
         /// </summary>
-        public void SetIsUpgradableForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // The existing link is broken first so that the parent holds only the given IsUpgradable
           // rule.
@@ -668,7 +668,7 @@ namespace LorveTra {
         /// <returns> 
         /// An array of InventoryRule objects
         /// </returns>
-        public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // Unlike the IsInstalled, IsApplicable and IsUpgradable reads, which use InventoryRule
           // too, this one returns every linked rule, not just the first.
           return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "DefaultPackagePolicyForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -688,7 +688,7 @@ namespace LorveTra {
         /// and the assigned child resource. Also please note that once this operation is committed,
         /// this operation cannot by undone.
         /// </summary>
-        public void ClearDefaultPackagePolicyForPurchaseOrderBaseById(System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
           // All linked policies are read so that the single break call below unlinks every one,
           // and no call is made when the list is null or empty.

@@ -13,12 +13,12 @@ namespace LorveTra
     /// </summary>
 	public partial class ResourceService
 	{
-		public void RemoveDefaultPackagePolicyForPurchaseOrderBase(InventoryRule[] defaultPackagePolicy, PurchaseOrderBase purchaseOrderBase, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForPurchaseOrderBase(InventoryRule[] defaultPackagePolicy, PurchaseOrderBase purchaseOrderBase, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			RemoveDefaultPackagePolicyForPurchaseOrderBaseById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), purchaseOrderBase.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveDefaultPackagePolicyForPurchaseOrderBaseById(System.Guid[] defaultPackagePolicyIds, System.Guid purchaseOrderBaseId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForPurchaseOrderBaseById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid purchaseOrderBaseId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -29,7 +29,7 @@ namespace LorveTra
 			}
 		}
 
-		public void SetDefaultPackagePolicyForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule defaultPackagePolicy, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule defaultPackagePolicy, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetDefaultPackagePolicyForPurchaseOrderBaseById(purchaseOrderBase.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 		}
@@ -39,7 +39,7 @@ namespace LorveTra
 		/// clear and the form are separate service calls, so a failure in between leaves the order
 		/// with no rule.
 		/// </summary>
-		public void SetDefaultPackagePolicyForPurchaseOrderBaseById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForPurchaseOrderBaseById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -51,12 +51,12 @@ namespace LorveTra
 		/// <summary>
 		/// Only the data classes listed in fetchDataWith are loaded with each resource.
 		/// </summary>
-		public PurchaseRequest[] GetPurchaseRequestByIds(System.Guid[] ids, PurchaseRequestDataClasses[] fetchDataWith, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public PurchaseRequest[] GetPurchaseRequestByIds(global::System.Guid[] ids, PurchaseRequestDataClasses[] fetchDataWith, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (PurchaseRequest[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof (PurchaseRequest), nsName, token, useHttps);
 		}
 
-		public PurchaseRequest[] GetAllPurchaseRequests(PurchaseRequestDataClasses[] fetchDataWith, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public PurchaseRequest[] GetAllPurchaseRequests(PurchaseRequestDataClasses[] fetchDataWith, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (PurchaseRequest[]) ServiceHelper.GetAllResourcesOfType(typeof (PurchaseRequest), fetchDataWith, nsName, token, useHttps);
 		}
@@ -68,7 +68,7 @@ namespace LorveTra
 		/// server, and the object is updated in place with the server's id, owner and creation
 		/// details.
 		/// </summary>
-		public System.Guid SavePurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public global::System.Guid SavePurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -304,12 +304,12 @@ namespace LorveTra
 			return resourceData.ResourceGUID;
 		}
 		
-		public void DeletePurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void DeletePurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			DeletePurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void DeletePurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void DeletePurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -317,7 +317,7 @@ namespace LorveTra
 			service.DeleteResource(purchaseRequestId);
 		}
 
-		public User GetRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public User GetRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetRequestorForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
@@ -326,7 +326,7 @@ namespace LorveTra
 		/// Returns the first associated user, or null when none is linked. Only one is expected,
 		/// because the setter clears before it links.
 		/// </summary>
-		public User GetRequestorForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public User GetRequestorForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			User[] users = (User[]) ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "RequestorForPurchaseRequest", typeof (PurchaseRequest), typeof (User), nsName, token, useHttps);
 			if (users.Length > 0)
@@ -336,12 +336,12 @@ namespace LorveTra
 			return null;
 		}
 
-		public void ClearRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearRequestorForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void ClearRequestorForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearRequestorForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -354,7 +354,7 @@ namespace LorveTra
 			}
 		}
 
-		public void SetRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, User requestor, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetRequestorForPurchaseRequest(PurchaseRequest purchaseRequest, User requestor, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetRequestorForPurchaseRequestById(purchaseRequest.Id, requestor.Id, nsName, token, useHttps);
 		}
@@ -362,7 +362,7 @@ namespace LorveTra
 		/// <summary>
 		/// Holds at most one requestor: the current one is unlinked before the new user is linked.
 		/// </summary>
-		public void SetRequestorForPurchaseRequestById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetRequestorForPurchaseRequestById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -370,7 +370,7 @@ namespace LorveTra
 
 			service.FormAssociation(EnumHelper.GetGuidForEnum("RequestorForPurchaseRequest"), parentId, new System.Guid[]{childId});
 		}
-		public Stockroom GetCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public Stockroom GetCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetCheckStockroomForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
@@ -378,7 +378,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns the first stockroom, or null when none is linked.
 		/// </summary>
-		public Stockroom GetCheckStockroomForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public Stockroom GetCheckStockroomForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Stockroom[] stockrooms = (Stockroom[]) ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "CheckStockroomForPurchaseRequest", typeof (PurchaseRequest), typeof (Stockroom), nsName, token, useHttps);
 			if (stockrooms.Length > 0)
@@ -388,12 +388,12 @@ namespace LorveTra
 			return null;
 		}
 
-		public void ClearCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearCheckStockroomForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void ClearCheckStockroomForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearCheckStockroomForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -405,7 +405,7 @@ namespace LorveTra
 			}
 		}
 
-		public void SetCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, Stockroom checkStockroom, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, Stockroom checkStockroom, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetCheckStockroomForPurchaseRequestById(purchaseRequest.Id, checkStockroom.Id, nsName, token, useHttps);
 		}
@@ -413,7 +413,7 @@ namespace LorveTra
 		/// <summary>
 		/// Holds at most one stockroom, replaced the same way as the requestor.
 		/// </summary>
-		public void SetCheckStockroomForPurchaseRequestById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetCheckStockroomForPurchaseRequestById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -421,23 +421,23 @@ namespace LorveTra
 
 			service.FormAssociation(EnumHelper.GetGuidForEnum("CheckStockroomForPurchaseRequest"), parentId, new System.Guid[]{childId});
 		}
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetServiceDeskChangesAffectingResourceForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "ServiceDeskChangesAffectingResourceForPurchaseRequest", typeof (PurchaseRequest), typeof (ServiceDeskChange), nsName, token, useHttps);
 		}
 
 
-		public void ClearServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearServiceDeskChangesAffectingResourceForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskChangesAffectingResourceForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -450,12 +450,12 @@ namespace LorveTra
 			}
 		}
 
-		public void RemoveServiceDeskChangesAffectingResourceForPurchaseRequest(ServiceDeskChange[] serviceDeskChangesAffectingResource, PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForPurchaseRequest(ServiceDeskChange[] serviceDeskChangesAffectingResource, PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			RemoveServiceDeskChangesAffectingResourceForPurchaseRequestById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskChangesAffectingResourceForPurchaseRequestById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForPurchaseRequestById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -466,7 +466,7 @@ namespace LorveTra
 			}
 		}
 
-		public void SetServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, ServiceDeskChange serviceDeskChangesAffectingResource, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, ServiceDeskChange serviceDeskChangesAffectingResource, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetServiceDeskChangesAffectingResourceForPurchaseRequestById(purchaseRequest.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 		}
@@ -475,7 +475,7 @@ namespace LorveTra
 		/// Breaks every existing change link, then links only childId. Calling it never adds a
 		/// second change. Use the Remove methods to drop specific changes without replacing them.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForPurchaseRequestById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForPurchaseRequestById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -483,23 +483,23 @@ namespace LorveTra
 
 			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseRequest"), parentId, new System.Guid[]{childId});
 		}
-		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetServiceDeskProblemsForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "ServiceDeskProblemsForPurchaseRequest", typeof (PurchaseRequest), typeof (ServiceDeskProblem), nsName, token, useHttps);
 		}
 
 
-		public void ClearServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearServiceDeskProblemsForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskProblemsForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -511,12 +511,12 @@ namespace LorveTra
 			}
 		}
 
-		public void RemoveServiceDeskProblemsForPurchaseRequest(ServiceDeskProblem[] serviceDeskProblems, PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForPurchaseRequest(ServiceDeskProblem[] serviceDeskProblems, PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			RemoveServiceDeskProblemsForPurchaseRequestById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), purchaseRequest.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskProblemsForPurchaseRequestById(System.Guid[] serviceDeskProblemsIds, System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForPurchaseRequestById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -527,7 +527,7 @@ namespace LorveTra
 			}
 		}
 
-		public void SetServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, ServiceDeskProblem serviceDeskProblems, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, ServiceDeskProblem serviceDeskProblems, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetServiceDeskProblemsForPurchaseRequestById(purchaseRequest.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 		}
@@ -535,7 +535,7 @@ namespace LorveTra
 		/// <summary>
 		/// Like the change setter, this replaces all linked problems with the single given one.
 		/// </summary>
-		public void SetServiceDeskProblemsForPurchaseRequestById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForPurchaseRequestById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -543,7 +543,7 @@ namespace LorveTra
 
 			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseRequest"), parentId, new System.Guid[]{childId});
 		}
-		public InventoryRule GetIsInstalledForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetIsInstalledForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}
@@ -551,7 +551,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns the first linked rule, or null when none is linked.
 		/// </summary>
-		public InventoryRule GetIsInstalledForPurchaseRequestById(System.Guid purchaseRequestId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForPurchaseRequestById(global::System.Guid purchaseRequestId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			InventoryRule[] inventoryRules = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "IsInstalledForPurchaseRequest", typeof (PurchaseRequest), typeof (InventoryRule), nsName, token, useHttps);
 			if (inventoryRules.Length > 0)
@@ -561,7 +561,7 @@ namespace LorveTra
 			return null;
 		}
 
-		public void ClearIsInstalledForPurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearIsInstalledForPurchaseRequestById(purchaseRequest.Id, nsName, token, useHttps);
 		}

@@ -88,7 +88,7 @@ public void SetIsInstalledForPurchaseRequest (  PurchaseRequest purchaseRequest,
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void SetIsInstalledForPurchaseRequestById (  System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsInstalledForPurchaseRequestById (  global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  //Get the service
@@ -149,7 +149,7 @@ public InventoryRule GetIsApplicableForPurchaseRequest (  PurchaseRequest purcha
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public InventoryRule GetIsApplicableForPurchaseRequestById (  System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsApplicableForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
 	  // The type names must match the classes in the LorveTra namespace. Type.GetType returns null
@@ -272,7 +272,7 @@ public void SetIsApplicableForPurchaseRequest (  PurchaseRequest purchaseRequest
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void SetIsApplicableForPurchaseRequestById (  System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsApplicableForPurchaseRequestById (  global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  //Get the service
@@ -333,7 +333,7 @@ public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseRequest (  Purcha
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseRequestById (  System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
 	  return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "ServiceDeskIncidentsForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -453,7 +453,7 @@ public void RemoveServiceDeskIncidentsForPurchaseRequest (  ServiceDeskIncident[
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void RemoveServiceDeskIncidentsForPurchaseRequestById (  System.Guid[] serviceDeskIncidentsIds, global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskIncidentsForPurchaseRequestById (  global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService myService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -512,7 +512,7 @@ public void SetServiceDeskIncidentsForPurchaseRequest (  PurchaseRequest purchas
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void SetServiceDeskIncidentsForPurchaseRequestById (  System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskIncidentsForPurchaseRequestById (  global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService myService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -690,7 +690,7 @@ public void SetIsUpgradableForPurchaseRequest (  PurchaseRequest purchaseRequest
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void SetIsUpgradableForPurchaseRequestById (  System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsUpgradableForPurchaseRequestById (  global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  //Get the service
@@ -751,7 +751,7 @@ public InventoryRule[] GetDefaultPackagePolicyForPurchaseRequest (  PurchaseRequ
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public InventoryRule[] GetDefaultPackagePolicyForPurchaseRequestById (  System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule[] GetDefaultPackagePolicyForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
 	  return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "DefaultPackagePolicyForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -870,7 +870,7 @@ public void RemoveDefaultPackagePolicyForPurchaseRequest (  InventoryRule[] defa
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void RemoveDefaultPackagePolicyForPurchaseRequestById (  System.Guid[] defaultPackagePolicyIds, global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveDefaultPackagePolicyForPurchaseRequestById (  global::System.Guid[] defaultPackagePolicyIds, global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService myService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -929,7 +929,7 @@ public void SetDefaultPackagePolicyForPurchaseRequest (  PurchaseRequest purchas
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public void SetDefaultPackagePolicyForPurchaseRequestById (  System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetDefaultPackagePolicyForPurchaseRequestById (  global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
 	  Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService myService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -964,7 +964,7 @@ public void SetDefaultPackagePolicyForPurchaseRequestById (  System.Guid parentI
 /// <param name = "token">
 /// A valid connection and credentials for the service
 /// </param>
-public Rack[] GetRackByIds (  System.Guid[] ids, RackDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public Rack[] GetRackByIds (  global::System.Guid[] ids, RackDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	  // The result is cast to Rack[], so the helper must build an array of that exact element
 	  // type.
@@ -1291,7 +1291,7 @@ public void DeleteRack (  Rack rack, string nsName, JalteZa.Components.Default.S
 /// <param name = "token">
 /// A valid connection and credentials for the service
 /// </param>
-public void DeleteRackById (  System.Guid rackId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void DeleteRackById (  global::System.Guid rackId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	  Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService myService = ServiceHelper.GetService(nsName, token, useHttps);
 	  // Only the rack itself is deleted here. No association is broken by this method first.
@@ -1345,7 +1345,7 @@ public User GetUserOwnersForRack (  Rack rack, string nsName, JalteZa.Components
 /// <param name = "token">
 /// A valid connection and credentials for the service.
 /// </param>
-public User GetUserOwnersForRackById (  System.Guid rackId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public User GetUserOwnersForRackById (  global::System.Guid rackId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
 	  User[] resArr = (User[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "UserOwnersForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);

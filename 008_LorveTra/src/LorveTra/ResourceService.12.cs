@@ -1,11 +1,11 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Runtime.CompilerServices;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
@@ -19,7 +19,7 @@ namespace LorveTra
         /// the resource GUID that was saved. Only data classes that are non-null and either new or
         /// marked dirty are sent, so unchanged classes are left as they are on the server.
         /// </summary>
-        public System.Guid SaveCatalogEntry(CatalogEntry catalogEntry, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCatalogEntry(CatalogEntry catalogEntry, string nsName, ProxySecurityToken token, bool useHttps)
         {    
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNewResource = false;
@@ -140,7 +140,7 @@ namespace LorveTra
         /// <summary>
         /// Deletes the resource with this Id on the server. No lookup or check is made first.
         /// </summary>
-        public void DeleteCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceModelService.DeleteResource(catalogEntryId);
@@ -152,7 +152,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForCatalogEntryById(catalogEntry.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "ServiceDeskChangesAffectingResourceForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
@@ -166,7 +166,7 @@ namespace LorveTra
         /// Breaks every link of this kind that the entry has. When the lookup returns null or an
         /// empty array, no call is made to break links.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] serviceDeskChangesAffectingResources = this.GetServiceDeskChangesAffectingResourceForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -185,7 +185,7 @@ namespace LorveTra
         /// Breaks only the given links. A null or empty id array does nothing, so callers can pass
         /// an empty selection without extra checks.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForCatalogEntryById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForCatalogEntryById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0)
@@ -204,7 +204,7 @@ namespace LorveTra
         /// entry ends with exactly one linked change. The clear and the form are separate calls, so
         /// a failure between them leaves the entry with no link.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -219,7 +219,7 @@ namespace LorveTra
             return this.GetServiceDeskProblemsForCatalogEntryById(catalogEntry.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "ServiceDeskProblemsForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
@@ -232,7 +232,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks every problem link of the entry. A null or empty lookup result makes no call.
         /// </summary>
-        public void ClearServiceDeskProblemsForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] serviceDeskProblems = this.GetServiceDeskProblemsForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -250,7 +250,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the given problem links. A null or empty id array does nothing.
         /// </summary>
-        public void RemoveServiceDeskProblemsForCatalogEntryById(System.Guid[] serviceDeskProblemsIds, System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForCatalogEntryById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0)
@@ -268,7 +268,7 @@ namespace LorveTra
         /// Clears all problem links before forming the new one, so after this call the entry links
         /// to this single problem only.
         /// </summary>
-        public void SetServiceDeskProblemsForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -287,7 +287,7 @@ namespace LorveTra
         /// This link is read as single-valued: when several rules are linked, only the first one
         /// returned is used, and null means there is none.
         /// </summary>
-        public InventoryRule GetIsInstalledForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] associatedResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "IsInstalledForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (associatedResources.Length > 0)
@@ -306,7 +306,7 @@ namespace LorveTra
         /// Breaks only the one rule that the getter returns. If more than one is linked, the rest
         /// stay linked.
         /// </summary>
-        public void ClearIsInstalledForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsInstalledForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -325,7 +325,7 @@ namespace LorveTra
         /// Clears the current rule before linking the new one, which keeps at most one rule linked
         /// through this setter.
         /// </summary>
-        public void SetIsInstalledForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -344,7 +344,7 @@ namespace LorveTra
         /// Single-valued like the install rule. The first linked rule is returned, or null when
         /// there is none.
         /// </summary>
-        public InventoryRule GetIsApplicableForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] associatedResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "IsApplicableForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (associatedResources.Length > 0)
@@ -363,7 +363,7 @@ namespace LorveTra
         /// Breaks only the first linked rule as returned by the getter. Any further linked rules
         /// remain.
         /// </summary>
-        public void ClearIsApplicableForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsApplicableForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -381,7 +381,7 @@ namespace LorveTra
         /// <summary>
         /// Clear-then-form keeps a single applicability rule on the entry.
         /// </summary>
-        public void SetIsApplicableForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -396,7 +396,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForCatalogEntryById(catalogEntry.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "ServiceDeskIncidentsForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -409,7 +409,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks every incident link of the entry. A null or empty lookup result makes no call.
         /// </summary>
-        public void ClearServiceDeskIncidentsForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] serviceDeskIncidents = this.GetServiceDeskIncidentsForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -427,7 +427,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the given incident links. A null or empty id array does nothing.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForCatalogEntryById(System.Guid[] serviceDeskIncidentsIds, System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForCatalogEntryById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -445,7 +445,7 @@ namespace LorveTra
         /// Clears all incident links before forming the new one, leaving exactly one linked
         /// incident.
         /// </summary>
-        public void SetServiceDeskIncidentsForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -464,7 +464,7 @@ namespace LorveTra
         /// Single-valued like the other rule links. The first linked rule is returned, or null when
         /// there is none.
         /// </summary>
-        public InventoryRule GetIsUpgradableForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] associatedResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "IsUpgradableForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (associatedResources.Length > 0)
@@ -482,7 +482,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the first rule returned by the getter. Any further linked rules remain.
         /// </summary>
-        public void ClearIsUpgradableForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsUpgradableForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -500,7 +500,7 @@ namespace LorveTra
         /// <summary>
         /// Clear-then-form keeps a single upgrade rule on the entry.
         /// </summary>
-        public void SetIsUpgradableForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForCatalogEntryById(parentId, nsName, token, useHttps);
@@ -519,7 +519,7 @@ namespace LorveTra
         /// Unlike the install, applicability and upgrade links, this one returns every linked rule,
         /// not just the first.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(catalogEntryId, "DefaultPackagePolicyForCatalogEntry", Type.GetType("LorveTra.CatalogEntry"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
@@ -532,7 +532,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks all linked package rules. A null or empty lookup result makes no call.
         /// </summary>
-        public void ClearDefaultPackagePolicyForCatalogEntryById(System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForCatalogEntryById(global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] defaultPackagePolicies = this.GetDefaultPackagePolicyForCatalogEntryById(catalogEntryId, nsName, token, useHttps);
@@ -550,7 +550,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the given package-rule links. A null or empty id array does nothing.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForCatalogEntryById(System.Guid[] defaultPackagePolicyIds, System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForCatalogEntryById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid catalogEntryId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0)
@@ -568,7 +568,7 @@ namespace LorveTra
         /// Although the getter returns an array, this setter clears all existing rules first, so
         /// the entry ends with one default package rule.
         /// </summary>
-        public void SetDefaultPackagePolicyForCatalogEntryById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForCatalogEntryById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForCatalogEntryById(parentId, nsName, token, useHttps);

@@ -18,7 +18,7 @@ namespace LorveTra
         /// exactly one status child. The two steps are separate remote calls with no transaction:
         /// if FormAssociation fails after the clear, the rack is left with no status at all.
         /// </summary>
-        public void SetStatusForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetStatusForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearStatusForRackById(parentId, nsName, token, useHttps);
@@ -33,7 +33,7 @@ namespace LorveTra
 			return GetServiceDeskChangesAffectingResourceForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The cast assumes the helper returns an array of the exact element type requested,
 			// which is given here by the LorveTra type name.
@@ -45,7 +45,7 @@ namespace LorveTra
 			ClearServiceDeskChangesAffectingResourceForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskChangesAffectingResourceForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -65,7 +65,7 @@ namespace LorveTra
 			RemoveServiceDeskChangesAffectingResourceForRackById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), rack.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskChangesAffectingResourceForRackById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForRackById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 						
@@ -87,7 +87,7 @@ namespace LorveTra
 		/// is linked, so any earlier links are lost. Use Remove to drop specific children without
 		/// affecting the rest. The clear and the link are separate remote calls and are not atomic.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskChangesAffectingResourceForRackById(parentId, nsName, token, useHttps);
@@ -99,7 +99,7 @@ namespace LorveTra
 			return GetServiceDeskProblemsForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskProblem[] GetServiceDeskProblemsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskProblemsForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
@@ -109,7 +109,7 @@ namespace LorveTra
 			ClearServiceDeskProblemsForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskProblemsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -127,7 +127,7 @@ namespace LorveTra
 			RemoveServiceDeskProblemsForRackById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), rack.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskProblemsForRackById(System.Guid[] serviceDeskProblemsIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForRackById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 						
@@ -148,7 +148,7 @@ namespace LorveTra
 		/// exactly one problem. It is not atomic: a failure while linking leaves the rack with
 		/// none.
 		/// </summary>
-		public void SetServiceDeskProblemsForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskProblemsForRackById(parentId, nsName, token, useHttps);
@@ -160,7 +160,7 @@ namespace LorveTra
 			return GetIsInstalledForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsInstalledForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first child is returned, so if the server holds several links the others
@@ -173,7 +173,7 @@ namespace LorveTra
 			ClearIsInstalledForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsInstalledForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -195,7 +195,7 @@ namespace LorveTra
 		/// at most one child, and the Get method relies on that when it returns only the first
 		/// element.
 		/// </summary>
-		public void SetIsInstalledForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsInstalledForRackById(parentId, nsName, token, useHttps);
@@ -207,7 +207,7 @@ namespace LorveTra
 			return GetIsApplicableForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsApplicableForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsApplicableForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Returns null when no rule is linked. Only the first of several links is returned.
@@ -219,7 +219,7 @@ namespace LorveTra
 			ClearIsApplicableForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsApplicableForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -240,7 +240,7 @@ namespace LorveTra
 		/// Clear then link, so the association holds a single rule and GetIsApplicableForRackById's
 		/// first element is the whole answer.
 		/// </summary>
-		public void SetIsApplicableForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsApplicableForRackById(parentId, nsName, token, useHttps);
@@ -252,7 +252,7 @@ namespace LorveTra
 			return GetServiceDeskIncidentsForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskIncidentsForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -262,7 +262,7 @@ namespace LorveTra
 			ClearServiceDeskIncidentsForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskIncidentsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -279,7 +279,7 @@ namespace LorveTra
 			RemoveServiceDeskIncidentsForRackById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), rack.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskIncidentsForRackById(System.Guid[] serviceDeskIncidentsIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForRackById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 						
@@ -299,7 +299,7 @@ namespace LorveTra
 		/// Replaces every linked incident with the one given. The clear step first reads the
 		/// current links, so this costs three remote calls: the read, the break and the form.
 		/// </summary>
-		public void SetServiceDeskIncidentsForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskIncidentsForRackById(parentId, nsName, token, useHttps);
@@ -311,7 +311,7 @@ namespace LorveTra
 			return GetIsUpgradableForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsUpgradableForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsUpgradableForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Returns null when no rule is linked. Only the first of several links is returned.
@@ -323,7 +323,7 @@ namespace LorveTra
 			ClearIsUpgradableForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsUpgradableForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -343,7 +343,7 @@ namespace LorveTra
 		/// <summary>
 		/// Clear then link keeps at most one upgradable rule per rack.
 		/// </summary>
-		public void SetIsUpgradableForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsUpgradableForRackById(parentId, nsName, token, useHttps);
@@ -355,7 +355,7 @@ namespace LorveTra
 			return GetDefaultPackagePolicyForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule[] GetDefaultPackagePolicyForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "DefaultPackagePolicyForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -365,7 +365,7 @@ namespace LorveTra
 			ClearDefaultPackagePolicyForRackById(rack.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearDefaultPackagePolicyForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -382,7 +382,7 @@ namespace LorveTra
 			RemoveDefaultPackagePolicyForRackById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), rack.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveDefaultPackagePolicyForRackById(System.Guid[] defaultPackagePolicyIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForRackById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 						
@@ -402,14 +402,14 @@ namespace LorveTra
 		/// Although the getter returns an array, Set leaves exactly one policy linked. Any policies
 		/// linked earlier are removed.
 		/// </summary>
-		public void SetDefaultPackagePolicyForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearDefaultPackagePolicyForRackById(parentId, nsName, token, useHttps);
 			rService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForRack"), parentId, new System.Guid[] { childId });
 		}
 		
-		public ReceiveItemsPageParameters[] GetReceiveItemsPageParametersByIds(System.Guid[] ids, ReceiveItemsPageParametersDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		public ReceiveItemsPageParameters[] GetReceiveItemsPageParametersByIds(global::System.Guid[] ids, ReceiveItemsPageParametersDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// fetchDataWith selects which data classes are loaded with each record.
 			return (ReceiveItemsPageParameters[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), nsName, token, useHttps);
@@ -513,7 +513,7 @@ namespace LorveTra
 			DeleteReceiveItemsPageParametersById(receiveItemsPageParameters.Id, nsName, token, useHttps);
 		}
 		
-		public void DeleteReceiveItemsPageParametersById(System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -526,7 +526,7 @@ namespace LorveTra
 			return GetServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(receiveItemsPageParameters.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(receiveItemsPageParametersId, "ServiceDeskChangesAffectingResourceForReceiveItemsPageParameters", System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
@@ -536,7 +536,7 @@ namespace LorveTra
 			ClearServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(receiveItemsPageParameters.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			

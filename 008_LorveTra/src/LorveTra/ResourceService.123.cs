@@ -7,7 +7,7 @@ namespace LorveTra
 {
     public partial class ResourceService
     {
-        public Location GetReceivedAssetsLocationForReceiveItemsPageParametersById(System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetReceivedAssetsLocationForReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This is a single-valued link. Only the first associated Location is returned, and
             // null comes back when none is linked, so callers must check for null.
@@ -22,7 +22,7 @@ namespace LorveTra
         {
             ClearReceivedAssetsLocationForReceiveItemsPageParametersById(receiveItemsPageParameters.Id, nsName, token, useHttps);
         }
-        public void ClearReceivedAssetsLocationForReceiveItemsPageParametersById(System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearReceivedAssetsLocationForReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The current link is looked up before anything is broken. When nothing is linked,
             // BreakAssociation is never called, so clearing an unlinked item does nothing.
@@ -136,7 +136,7 @@ namespace LorveTra
         {
             return GetServiceDeskChangesAffectingResourceForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This is a multi-valued link. All associated changes are returned, and the
             // association name string is the same one that EnumHelper turns into the association
@@ -147,7 +147,7 @@ namespace LorveTra
         {
             ClearServiceDeskChangesAffectingResourceForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskChangesAffectingResourceForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Every current link is broken in one call. The call is skipped when the lookup yields
             // null or nothing.
@@ -181,7 +181,7 @@ namespace LorveTra
         {
             return GetServiceDeskProblemsForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public ServiceDeskProblem[] GetServiceDeskProblemsForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "ServiceDeskProblemsForReceivingItem", Type.GetType("LorveTra.ReceivingItem"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
@@ -189,7 +189,7 @@ namespace LorveTra
         {
             ClearServiceDeskProblemsForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskProblemsForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This works like clearing changes. All current problem links are broken together, and
             // nothing is sent when none exist.
@@ -222,7 +222,7 @@ namespace LorveTra
         {
             return GetIsInstalledForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsInstalledForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // IsInstalled is single-valued. The first InventoryRule is returned, or null when none
             // is linked.
@@ -233,7 +233,7 @@ namespace LorveTra
         {
             ClearIsInstalledForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The break runs only when a rule is linked, so clearing is a no-op on an unlinked
             // item.
@@ -255,7 +255,7 @@ namespace LorveTra
         {
             return GetIsApplicableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsApplicableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // IsApplicable is single-valued. The first rule is returned, or null.
             InventoryRule[] associations = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "IsApplicableForReceivingItem", Type.GetType("LorveTra.ReceivingItem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps); if (associations.Length > 0) return associations[0]; else return null;
@@ -265,7 +265,7 @@ namespace LorveTra
         {
             ClearIsApplicableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The break runs only if a rule is currently linked.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps); InventoryRule association = GetIsApplicableForReceivingItemById(receivingItemId, nsName, token, useHttps); if (association != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingItem"), receivingItemId, new Guid[] { association.Id });
@@ -286,7 +286,7 @@ namespace LorveTra
         {
             return GetServiceDeskIncidentsForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "ServiceDeskIncidentsForReceivingItem", Type.GetType("LorveTra.ReceivingItem"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -294,7 +294,7 @@ namespace LorveTra
         {
             ClearServiceDeskIncidentsForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskIncidentsForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // All incident links are broken at once. No call is made when the lookup returns null
             // or an empty array.
@@ -325,7 +325,7 @@ namespace LorveTra
         {
             return GetIsUpgradableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsUpgradableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // IsUpgradable is single-valued. The first rule is returned, or null.
             InventoryRule[] associations = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "IsUpgradableForReceivingItem", Type.GetType("LorveTra.ReceivingItem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps); if (associations.Length > 0) return associations[0]; else return null;
@@ -335,7 +335,7 @@ namespace LorveTra
         {
             ClearIsUpgradableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsUpgradableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The break runs only if a rule is currently linked.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps); InventoryRule association = GetIsUpgradableForReceivingItemById(receivingItemId, nsName, token, useHttps); if (association != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForReceivingItem"), receivingItemId, new Guid[] { association.Id });

@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService7;
     
@@ -10,7 +10,7 @@ namespace LorveTra {
         /// Unlinks only the given locale ids from the update. A null or empty array makes no call
         /// to BreakAssociation, though the service is still fetched first.
         /// </summary>
-        public void RemoveApplicableLocaleForRPMSoftwareUpdateById(System.Guid[] applicableLocaleIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveApplicableLocaleForRPMSoftwareUpdateById(global::System.Guid[] applicableLocaleIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Every public method takes the target server name, token and scheme, and fetches a
             // service proxy for each call; no proxy is held between calls.
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -28,7 +28,7 @@ namespace LorveTra {
             SetApplicableLocaleForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, applicableLocale.Id, nsName, token, useHttps);
         }
         
-        public void SetApplicableLocaleForRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetApplicableLocaleForRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming makes Set replace the whole link set with one child: an
             // update linked to locales A and B ends up linked only to C after Set(update, C). If
@@ -43,7 +43,7 @@ namespace LorveTra {
             return GetDependsonSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public SoftwareComponent[] GetDependsonSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareComponent[] GetDependsonSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             // The association name string must match the relationship name the server knows. The
             // result is cast to the child array type, so the helper must build an array of that
             // exact element type or the cast throws.
@@ -54,7 +54,7 @@ namespace LorveTra {
             ClearDependsonSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearDependsonSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDependsonSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear reads the current links first and then breaks exactly those ids. It is two
             // round trips, so a link formed between the read and the break survives the clear.
@@ -77,7 +77,7 @@ namespace LorveTra {
         /// Removes only the listed dependency links and leaves any others on the update in place,
         /// unlike Clear, which removes all of them.
         /// </summary>
-        public void RemoveDependsonSoftwareComponentForRPMSoftwareUpdateById(System.Guid[] dependsonSoftwareComponentIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDependsonSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid[] dependsonSoftwareComponentIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((null != dependsonSoftwareComponentIds) 
                         && (0 < dependsonSoftwareComponentIds.Length))) {
@@ -93,7 +93,7 @@ namespace LorveTra {
         /// parentId is always the update and childId the related resource; the association is
         /// formed from the update's side, matching how Get reads it.
         /// </summary>
-        public void SetDependsonSoftwareComponentForRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDependsonSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Set runs through Clear, so it costs three round trips (read, break, form) and drops
             // every existing dependency. To add one dependency without losing the rest, call
@@ -107,7 +107,7 @@ namespace LorveTra {
             return GetFileContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public File[] GetFileContainedInRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public File[] GetFileContainedInRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((File[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "FileContainedInRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(File), nsName, token, useHttps)));
         }
         
@@ -115,7 +115,7 @@ namespace LorveTra {
             ClearFileContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearFileContainedInRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearFileContainedInRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Same read-then-break pattern as the other Clear methods; only the file links of this
             // update are affected, not the file resources themselves.
@@ -133,7 +133,7 @@ namespace LorveTra {
         /// <summary>
         /// A null fileIds is accepted and ignored rather than thrown on.
         /// </summary>
-        public void RemoveFileContainedInRPMSoftwareUpdateById(System.Guid[] fileIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveFileContainedInRPMSoftwareUpdateById(global::System.Guid[] fileIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((null != fileIds) 
                         && (0 < fileIds.Length))) {
@@ -145,7 +145,7 @@ namespace LorveTra {
             SetFileContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, file.Id, nsName, token, useHttps);
         }
         
-        public void SetFileContainedInRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetFileContainedInRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all contained files with the single childId; an update that held several
             // files keeps only this one.
@@ -158,7 +158,7 @@ namespace LorveTra {
             return GetSupercededSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
 
-        public SoftwareComponent[] GetSupercededSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareComponent[] GetSupercededSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((SoftwareComponent[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "SupercededSoftwareComponentForRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(SoftwareComponent), nsName, token, useHttps)));
         }
 
@@ -166,7 +166,7 @@ namespace LorveTra {
             ClearSupercededSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearSupercededSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearSupercededSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current superseded links so that Clear can break them by id.
             SoftwareComponent[] resources = GetSupercededSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdateId, nsName, token, useHttps);
@@ -180,7 +180,7 @@ namespace LorveTra {
             RemoveSupercededSoftwareComponentForRPMSoftwareUpdateById(ServiceHelper.BuildGuidsFromResources(supercededSoftwareComponent), rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void RemoveSupercededSoftwareComponentForRPMSoftwareUpdateById(System.Guid[] supercededSoftwareComponentIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveSupercededSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid[] supercededSoftwareComponentIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((null != supercededSoftwareComponentIds) 
                         && (0 < supercededSoftwareComponentIds.Length))) {
@@ -192,7 +192,7 @@ namespace LorveTra {
             SetSupercededSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, supercededSoftwareComponent.Id, nsName, token, useHttps);
         }
         
-        public void SetSupercededSoftwareComponentForRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetSupercededSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Set leaves exactly one superseded component linked; any earlier ones are broken
             // first.
@@ -205,7 +205,7 @@ namespace LorveTra {
             return GetConflictingSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
 
-        public SoftwareComponent[] GetConflictingSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareComponent[] GetConflictingSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((SoftwareComponent[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "ConflictingSoftwareComponentForRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(SoftwareComponent), nsName, token, useHttps)));
         }
         
@@ -213,7 +213,7 @@ namespace LorveTra {
             ClearConflictingSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearConflictingSoftwareComponentForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearConflictingSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current conflicting links so that all of them can be broken in one call.
             SoftwareComponent[] resources = GetConflictingSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdateId, nsName, token, useHttps);
@@ -227,7 +227,7 @@ namespace LorveTra {
             RemoveConflictingSoftwareComponentForRPMSoftwareUpdateById(ServiceHelper.BuildGuidsFromResources(conflictingSoftwareComponent), rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void RemoveConflictingSoftwareComponentForRPMSoftwareUpdateById(System.Guid[] conflictingSoftwareComponentIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveConflictingSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid[] conflictingSoftwareComponentIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((null != conflictingSoftwareComponentIds) 
                         && (0 < conflictingSoftwareComponentIds.Length))) {
@@ -239,7 +239,7 @@ namespace LorveTra {
             SetConflictingSoftwareComponentForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, conflictingSoftwareComponent.Id, nsName, token, useHttps);
         }
         
-        public void SetConflictingSoftwareComponentForRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetConflictingSoftwareComponentForRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces every conflicting component with this one child; use Remove or
             // FormAssociation for a finer change.
@@ -252,7 +252,7 @@ namespace LorveTra {
             return GetSoftwareComponentContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public SoftwareComponent[] GetSoftwareComponentContainedInRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareComponent[] GetSoftwareComponentContainedInRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((SoftwareComponent[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "SoftwareComponentContainedInRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(SoftwareComponent), nsName, token, useHttps)));
         }
         
@@ -260,7 +260,7 @@ namespace LorveTra {
             ClearSoftwareComponentContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearSoftwareComponentContainedInRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareComponentContainedInRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the contained components so that Clear can remove them all.
             SoftwareComponent[] resources = GetSoftwareComponentContainedInRPMSoftwareUpdateById(rPMSoftwareUpdateId, nsName, token, useHttps);
@@ -274,7 +274,7 @@ namespace LorveTra {
             RemoveSoftwareComponentContainedInRPMSoftwareUpdateById(ServiceHelper.BuildGuidsFromResources(softwareComponent), rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void RemoveSoftwareComponentContainedInRPMSoftwareUpdateById(System.Guid[] softwareComponentIds, System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveSoftwareComponentContainedInRPMSoftwareUpdateById(global::System.Guid[] softwareComponentIds, global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((null != softwareComponentIds) 
                         && (0 < softwareComponentIds.Length))) {
@@ -286,7 +286,7 @@ namespace LorveTra {
             SetSoftwareComponentContainedInRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, softwareComponent.Id, nsName, token, useHttps);
         }
         
-        public void SetSoftwareComponentContainedInRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetSoftwareComponentContainedInRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces every contained component with this single one.
             ClearSoftwareComponentContainedInRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
@@ -302,7 +302,7 @@ namespace LorveTra {
         /// Returns the first linked company, or null when there is none. If several are linked,
         /// only index 0 is returned, and the order is whatever the helper produces.
         /// </summary>
-        public Company GetCompanyForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Company GetCompanyForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             Company[] resources = ((Company[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "CompanyForRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(Company), nsName, token, useHttps)));
             // Unlike the array getters, the result here is not checked for null, so this relies on
             // the helper returning an empty array rather than null.
@@ -316,7 +316,7 @@ namespace LorveTra {
             ClearCompanyForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearCompanyForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCompanyForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear breaks only the one company that Get returns. If more than one were linked,
             // the others would stay linked after Clear and after Set.
@@ -333,7 +333,7 @@ namespace LorveTra {
             SetCompanyForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, company.Id, nsName, token, useHttps);
         }
 
-        public void SetCompanyForRPMSoftwareUpdateById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCompanyForRPMSoftwareUpdateById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Keeps the update to at most one company: the current one is unlinked before the new
             // one is linked. Setting the same company again breaks the link and then forms it
@@ -347,7 +347,7 @@ namespace LorveTra {
             return GetApplicableSoftwareReleaseForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
 
-        public SoftwareRelease[] GetApplicableSoftwareReleaseForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public SoftwareRelease[] GetApplicableSoftwareReleaseForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Applicable releases are many-valued, so all of them are returned rather than just
             // the first as with the company.
             return ((SoftwareRelease[])(ServiceHelper.GetAssociatedResourcesForParent(rPMSoftwareUpdateId, "ApplicableSoftwareReleaseForRPMSoftwareUpdate", typeof(RPMSoftwareUpdate), typeof(SoftwareRelease), nsName, token, useHttps)));
@@ -357,7 +357,7 @@ namespace LorveTra {
             ClearApplicableSoftwareReleaseForRPMSoftwareUpdateById(rPMSoftwareUpdate.Id, nsName, token, useHttps);
         }
         
-        public void ClearApplicableSoftwareReleaseForRPMSoftwareUpdateById(System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearApplicableSoftwareReleaseForRPMSoftwareUpdateById(global::System.Guid rPMSoftwareUpdateId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Read-then-break as in the other Clear methods; only the release links are removed.
             SoftwareRelease[] resources = GetApplicableSoftwareReleaseForRPMSoftwareUpdateById(rPMSoftwareUpdateId, nsName, token, useHttps);

@@ -30,7 +30,7 @@ namespace LorveTra {
 		/// <param name="parentId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 		/// <param name="childId">The id of the ServiceDeskIncident to be associated as the ServiceDeskIncidentsForRTESoftwareInstallationFile.</param>
 
-        public void SetServiceDeskIncidentsForRTESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForRTESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces the association rather than adding to it. Any existing incident link is
             // cleared first, so the parent ends with exactly the one child given.
@@ -54,7 +54,7 @@ namespace LorveTra {
 		/// <returns>The associated LorveTra.InventoryRule.</returns>
 		/// <param name="rTESoftwareInstallationFileId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 
-        public InventoryRule GetIsUpgradableForRTESoftwareInstallationFileById(System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForRTESoftwareInstallationFileById(global::System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             // This association is treated as single-valued. If the server returns several rules,
             // only the first is returned and the rest are ignored. An empty result gives null.
             InventoryRule[] isUpgradable = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(rTESoftwareInstallationFileId, "IsUpgradableForRTESoftwareInstallationFile", Type.GetType("LorveTra.RTESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -81,7 +81,7 @@ namespace LorveTra {
 		/// </summary>
 		/// <param name="rTESoftwareInstallationFileId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 
-        public void ClearIsUpgradableForRTESoftwareInstallationFileById(System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForRTESoftwareInstallationFileById(global::System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             // This reads the current child first because BreakAssociation needs the child's Id.
@@ -110,7 +110,7 @@ namespace LorveTra {
 		/// <param name="parentId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 		/// <param name="childId">The id of the LorveTra.InventoryRule to be associated as the IsUpgradableForRTESoftwareInstallationFile.</param>
 
-        public void SetIsUpgradableForRTESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForRTESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is cleared before the new one is formed. Forming first would leave two
             // rules linked, and the getter would then return whichever one the server lists first.
@@ -134,7 +134,7 @@ namespace LorveTra {
 		/// <returns>The associated LorveTra.InventoryRule.</returns>
 		/// <param name="rTESoftwareInstallationFileId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 
-        public InventoryRule[] GetDefaultPackagePolicyForRTESoftwareInstallationFileById(System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForRTESoftwareInstallationFileById(global::System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             // This association can hold many rules, so the whole array is returned as the server
             // gives it.
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(rTESoftwareInstallationFileId, "DefaultPackagePolicyForRTESoftwareInstallationFile", Type.GetType("LorveTra.RTESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -154,7 +154,7 @@ namespace LorveTra {
 		/// </summary>
 		/// <param name="rTESoftwareInstallationFileId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 
-        public void ClearDefaultPackagePolicyForRTESoftwareInstallationFileById(System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForRTESoftwareInstallationFileById(global::System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             InventoryRule[] defaultPackagePolicy = GetDefaultPackagePolicyForRTESoftwareInstallationFileById(rTESoftwareInstallationFileId, nsName, token, useHttps);
@@ -182,7 +182,7 @@ namespace LorveTra {
 		/// <param name="defaultPackagePolicyIds">The ids of the DefaultPackagePolicyForRTESoftwareInstallationFile associations to be removed.</param>
 		/// <param name="rTESoftwareInstallationFileId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 
-        public void RemoveDefaultPackagePolicyForRTESoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForRTESoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid rTESoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Now check if there are any associations and break them if there are
             if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
@@ -205,7 +205,7 @@ namespace LorveTra {
 		/// <param name="parentId">The id of the RTESoftwareInstallationFile that is the parent of this assocation.</param>
 		/// <param name="childId">The id of the LorveTra.InventoryRule to be associated as the DefaultPackagePolicyForRTESoftwareInstallationFile.</param>
 
-        public void SetDefaultPackagePolicyForRTESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForRTESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Even though the association holds many rules, Set clears all of them and leaves only
             // the one given. Use Remove to drop particular rules without touching the rest.
@@ -219,7 +219,7 @@ namespace LorveTra {
 		/// <param name="fetchDataWith">The DataClasses to fetch with Scanner.</param>
 		/// <returns>The scanners with the specified Ids.</returns>
 
-        public Scanner[] GetScannerByIds(System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Scanner[] GetScannerByIds(global::System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             // fetchDataWith picks which data classes are loaded with each scanner. Classes not
             // listed are not fetched.
             return (Scanner[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.Scanner"), nsName, token, useHttps);

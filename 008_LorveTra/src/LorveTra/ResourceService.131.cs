@@ -9,13 +9,13 @@ namespace LorveTra
     {
         // DepartmentOwnersForScanner(Parent:Scanner, Child:Department) 
         //Add DepartmentOwnersForScanner association to the given two resources.
-        public void SetDepartmentOwnersForScanner(LorveTra.Scanner scanner, LorveTra.Department departmentOwners, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetDepartmentOwnersForScanner(LorveTra.Scanner scanner, LorveTra.Department departmentOwners, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // Dereferences both arguments for their Id, so a null scanner or department throws
             // before any service call is made.
             this.SetDepartmentOwnersForScannerById(scanner.Id, departmentOwners.Id, nsName, token, useHttps);
         }
-        public void SetDepartmentOwnersForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetDepartmentOwnersForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The proxy is built from the server name, the token and the https flag. The clear
             // call below builds its own proxy from the same arguments.
@@ -31,11 +31,11 @@ namespace LorveTra
 
         // Returns the strongly type LorveTra.CustomDepreciationForScanner association
         // CustomDepreciationForScanner(Parent:Scanner, Child:DepreciationSchedule) 
-        public DepreciationSchedule GetCustomDepreciationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public DepreciationSchedule GetCustomDepreciationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetCustomDepreciationForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public DepreciationSchedule GetCustomDepreciationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public DepreciationSchedule GetCustomDepreciationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The array cast assumes the helper returns an array of exactly this element type for
             // this association name. A different name or type pair would fail at the cast.
@@ -50,7 +50,7 @@ namespace LorveTra
         }
         // Clears LorveTra.CustomDepreciationForScanner association(s) for the given Scanner instance.
         // Clears DepreciationSchedule destination association(s).
-        public void ClearCustomDepreciationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearCustomDepreciationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearCustomDepreciationForScannerById(scanner.Id, nsName, token, useHttps);
         }
@@ -58,7 +58,7 @@ namespace LorveTra
         /// The current link is fetched before it is broken because BreakAssociation needs the child
         /// ids. A clear therefore costs one read call plus at most one write call.
         /// </summary>
-        public void ClearCustomDepreciationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearCustomDepreciationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             //Retrieve comm proxy
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -71,11 +71,11 @@ namespace LorveTra
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), scannerId, new System.Guid[] { resource.Id });
         }
         //Add CustomDepreciationForScanner association to the given two resources.
-        public void SetCustomDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule customDepreciation, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetCustomDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule customDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetCustomDepreciationForScannerById(scanner.Id, customDepreciation.Id, nsName, token, useHttps);
         }
-        public void SetCustomDepreciationForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetCustomDepreciationForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps this a single-valued link. Without the clear, a second
@@ -89,11 +89,11 @@ namespace LorveTra
 
         // Returns the strongly type LorveTra.LocationForScanner association
         // LocationForScanner(Parent:Scanner, Child:Location) 
-        public Location GetLocationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public Location GetLocationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetLocationForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public Location GetLocationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public Location GetLocationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             LorveTra.Location[] resources = (LorveTra.Location[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "LocationForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.Location), nsName, token, useHttps);
             // An empty result gives null, which means no location is set. When several are linked,
@@ -106,11 +106,11 @@ namespace LorveTra
         }
         // Clears LorveTra.LocationForScanner association(s) for the given Scanner instance.
         // Clears Location destination association(s).
-        public void ClearLocationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearLocationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearLocationForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearLocationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearLocationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             //Retrieve comm proxy
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -121,11 +121,11 @@ namespace LorveTra
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), scannerId, new System.Guid[] { resource.Id });
         }
         //Add LocationForScanner association to the given two resources.
-        public void SetLocationForScanner(LorveTra.Scanner scanner, LorveTra.Location location, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetLocationForScanner(LorveTra.Scanner scanner, LorveTra.Location location, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetLocationForScannerById(scanner.Id, location.Id, nsName, token, useHttps);
         }
-        public void SetLocationForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetLocationForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This replaces the location rather than adding one. Any existing location link is
@@ -138,22 +138,22 @@ namespace LorveTra
 
         // Returns strongly type LorveTra.VirtualManagerManagesVirtualHostsForScanner associations.
         // VirtualManagerManagesVirtualHostsForScanner(Parent:Scanner, Child:Computer) 
-        public Computer[] GetVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public Computer[] GetVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetVirtualManagerManagesVirtualHostsForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public Computer[] GetVirtualManagerManagesVirtualHostsForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public Computer[] GetVirtualManagerManagesVirtualHostsForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // This returns every linked computer, possibly an empty array. Unlike the
             // single-valued getters, it does not pick the first element.
             return (LorveTra.Computer[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "VirtualManagerManagesVirtualHostsForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.Computer), nsName, token, useHttps);
         }
         //Clears the VirtualManagerManagesVirtualHostsForScanner assocaiations for the instance of Scanner. 
-        public void ClearVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearVirtualManagerManagesVirtualHostsForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearVirtualManagerManagesVirtualHostsForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearVirtualManagerManagesVirtualHostsForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The proxy is obtained even when nothing turns out to be linked.
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -168,13 +168,13 @@ namespace LorveTra
             }
         }
         //Removes a instance of VirtualManagerManagesVirtualHostsForScanner from the given Scanner. 
-        public void RemoveVirtualManagerManagesVirtualHostsForScanner(LorveTra.Computer[] virtualManagerManagesVirtualHosts, LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveVirtualManagerManagesVirtualHostsForScanner(LorveTra.Computer[] virtualManagerManagesVirtualHosts, LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The resources are turned into ids before delegating. The null and empty checks
             // happen only in the Id overload, after that conversion.
             this.RemoveVirtualManagerManagesVirtualHostsForScannerById(ServiceHelper.BuildGuidsFromResources(virtualManagerManagesVirtualHosts), scanner.Id, nsName, token, useHttps);
         }
-        public void RemoveVirtualManagerManagesVirtualHostsForScannerById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveVirtualManagerManagesVirtualHostsForScannerById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The proxy is created before the emptiness check, so an empty request still builds
             // it.
@@ -188,11 +188,11 @@ namespace LorveTra
             }
         }
         //Add VirtualManagerManagesVirtualHostsForScanner association to the given two resources.
-        public void SetVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, LorveTra.Computer virtualManagerManagesVirtualHosts, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetVirtualManagerManagesVirtualHostsForScanner(LorveTra.Scanner scanner, LorveTra.Computer virtualManagerManagesVirtualHosts, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetVirtualManagerManagesVirtualHostsForScannerById(scanner.Id, virtualManagerManagesVirtualHosts.Id, nsName, token, useHttps);
         }
-        public void SetVirtualManagerManagesVirtualHostsForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetVirtualManagerManagesVirtualHostsForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing virtual host link is cleared before the new one is formed. A Set on
@@ -206,11 +206,11 @@ namespace LorveTra
 
         // Returns the strongly type LorveTra.TaxDepreciationForScanner association
         // TaxDepreciationForScanner(Parent:Scanner, Child:DepreciationSchedule) 
-        public DepreciationSchedule GetTaxDepreciationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public DepreciationSchedule GetTaxDepreciationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetTaxDepreciationForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public DepreciationSchedule GetTaxDepreciationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public DepreciationSchedule GetTaxDepreciationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             LorveTra.DepreciationSchedule[] resources = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "TaxDepreciationForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.DepreciationSchedule), nsName, token, useHttps);
             // With zero results this returns null. With more than one, it returns the first, and
@@ -223,11 +223,11 @@ namespace LorveTra
         }
         // Clears LorveTra.TaxDepreciationForScanner association(s) for the given Scanner instance.
         // Clears DepreciationSchedule destination association(s).
-        public void ClearTaxDepreciationForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearTaxDepreciationForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearTaxDepreciationForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearTaxDepreciationForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearTaxDepreciationForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             //Retrieve comm proxy
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -238,11 +238,11 @@ namespace LorveTra
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), scannerId, new System.Guid[] { resource.Id });
         }
         //Add TaxDepreciationForScanner association to the given two resources.
-        public void SetTaxDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule taxDepreciation, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetTaxDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule taxDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetTaxDepreciationForScannerById(scanner.Id, taxDepreciation.Id, nsName, token, useHttps);
         }
-        public void SetTaxDepreciationForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetTaxDepreciationForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps one tax schedule per scanner. This is independent of the custom
@@ -255,22 +255,22 @@ namespace LorveTra
 
         // Returns strongly type LorveTra.CostCenterForScanner associations.
         // CostCenterForScanner(Parent:Scanner, Child:CostCenter) 
-        public CostCenter[] GetCostCenterForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public CostCenter[] GetCostCenterForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetCostCenterForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public CostCenter[] GetCostCenterForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public CostCenter[] GetCostCenterForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // This returns all linked cost centers, possibly none. Callers should expect an empty
             // array.
             return (LorveTra.CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "CostCenterForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.CostCenter), nsName, token, useHttps);
         }
         //Clears the CostCenterForScanner assocaiations for the instance of Scanner. 
-        public void ClearCostCenterForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearCostCenterForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearCostCenterForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearCostCenterForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearCostCenterForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.CostCenter[] resources = this.GetCostCenterForScannerById(scannerId, nsName, token, useHttps);
@@ -281,11 +281,11 @@ namespace LorveTra
             }
         }
         //Removes a instance of CostCenterForScanner from the given Scanner. 
-        public void RemoveCostCenterForScanner(LorveTra.CostCenter[] costCenter, LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveCostCenterForScanner(LorveTra.CostCenter[] costCenter, LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.RemoveCostCenterForScannerById(ServiceHelper.BuildGuidsFromResources(costCenter), scanner.Id, nsName, token, useHttps);
         }
-        public void RemoveCostCenterForScannerById(System.Guid[] costCenterIds, System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveCostCenterForScannerById(global::System.Guid[] costCenterIds, global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty array is ignored. Only the listed cost centers are unlinked.
@@ -295,11 +295,11 @@ namespace LorveTra
             }
         }
         //Add CostCenterForScanner association to the given two resources.
-        public void SetCostCenterForScanner(LorveTra.Scanner scanner, LorveTra.CostCenter costCenter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetCostCenterForScanner(LorveTra.Scanner scanner, LorveTra.CostCenter costCenter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetCostCenterForScannerById(scanner.Id, costCenter.Id, nsName, token, useHttps);
         }
-        public void SetCostCenterForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetCostCenterForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All cost center links are broken before this one is formed, so Set replaces the full
@@ -312,11 +312,11 @@ namespace LorveTra
 
         // Returns the strongly type LorveTra.AssociatedCatalogItemForScanner association
         // AssociatedCatalogItemForScanner(Parent:Scanner, Child:FixedAssetCatalogItem) 
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetAssociatedCatalogItemForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             LorveTra.FixedAssetCatalogItem[] resources = (LorveTra.FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "AssociatedCatalogItemForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.FixedAssetCatalogItem), nsName, token, useHttps);
             // An empty result returns null. Otherwise only the first catalog item is returned.
@@ -328,11 +328,11 @@ namespace LorveTra
         }
         // Clears LorveTra.AssociatedCatalogItemForScanner association(s) for the given Scanner instance.
         // Clears FixedAssetCatalogItem destination association(s).
-        public void ClearAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearAssociatedCatalogItemForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearAssociatedCatalogItemForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearAssociatedCatalogItemForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             //Retrieve comm proxy
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -343,11 +343,11 @@ namespace LorveTra
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), scannerId, new System.Guid[] { resource.Id });
         }
         //Add AssociatedCatalogItemForScanner association to the given two resources.
-        public void SetAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetCatalogItem associatedCatalogItem, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetCatalogItem associatedCatalogItem, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetAssociatedCatalogItemForScannerById(scanner.Id, associatedCatalogItem.Id, nsName, token, useHttps);
         }
-        public void SetAssociatedCatalogItemForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetAssociatedCatalogItemForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one catalog item per scanner.
@@ -359,11 +359,11 @@ namespace LorveTra
 
         // Returns the strongly type LorveTra.StatusForScanner association
         // StatusForScanner(Parent:Scanner, Child:FixedAssetStatusResourceType) 
-        public FixedAssetStatusResourceType GetStatusForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public FixedAssetStatusResourceType GetStatusForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetStatusForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public FixedAssetStatusResourceType GetStatusForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public FixedAssetStatusResourceType GetStatusForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             LorveTra.FixedAssetStatusResourceType[] resources = (LorveTra.FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "StatusForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.FixedAssetStatusResourceType), nsName, token, useHttps);
             // Zero results give null, meaning no status is set. If several are linked, the first
@@ -376,11 +376,11 @@ namespace LorveTra
         }
         // Clears LorveTra.StatusForScanner association(s) for the given Scanner instance.
         // Clears FixedAssetStatusResourceType destination association(s).
-        public void ClearStatusForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearStatusForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearStatusForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearStatusForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearStatusForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             //Retrieve comm proxy
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -391,11 +391,11 @@ namespace LorveTra
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForScanner"), scannerId, new System.Guid[] { resource.Id });
         }
         //Add StatusForScanner association to the given two resources.
-        public void SetStatusForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetStatusResourceType status, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetStatusForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetStatusResourceType status, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetStatusForScannerById(scanner.Id, status.Id, nsName, token, useHttps);
         }
-        public void SetStatusForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetStatusForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first means the scanner carries a single status after Set. Without it,
@@ -407,21 +407,21 @@ namespace LorveTra
 
         // Returns strongly type LorveTra.ServiceDeskChangesAffectingResourceForScanner associations.
         // ServiceDeskChangesAffectingResourceForScanner(Parent:Scanner, Child:ServiceDeskChange) 
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetServiceDeskChangesAffectingResourceForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // This returns every linked change, possibly an empty array.
             return (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "ServiceDeskChangesAffectingResourceForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps);
         }
         //Clears the ServiceDeskChangesAffectingResourceForScanner assocaiations for the instance of Scanner. 
-        public void ClearServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearServiceDeskChangesAffectingResourceForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskChangesAffectingResourceForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskChange[] resources = this.GetServiceDeskChangesAffectingResourceForScannerById(scannerId, nsName, token, useHttps);
@@ -432,13 +432,13 @@ namespace LorveTra
             }
         }
         //Removes a instance of ServiceDeskChangesAffectingResourceForScanner from the given Scanner. 
-        public void RemoveServiceDeskChangesAffectingResourceForScanner(LorveTra.ServiceDeskChange[] serviceDeskChangesAffectingResource, LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForScanner(LorveTra.ServiceDeskChange[] serviceDeskChangesAffectingResource, LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // Every element of the array is dereferenced for its id, so the array must not contain
             // nulls.
             this.RemoveServiceDeskChangesAffectingResourceForScannerById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), scanner.Id, nsName, token, useHttps);
         }
-        public void RemoveServiceDeskChangesAffectingResourceForScannerById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForScannerById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op. Other changes remain linked.
@@ -448,11 +448,11 @@ namespace LorveTra
             }
         }
         //Add ServiceDeskChangesAffectingResourceForScanner association to the given two resources.
-        public void SetServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, LorveTra.ServiceDeskChange serviceDeskChangesAffectingResource, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetServiceDeskChangesAffectingResourceForScanner(LorveTra.Scanner scanner, LorveTra.ServiceDeskChange serviceDeskChangesAffectingResource, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetServiceDeskChangesAffectingResourceForScannerById(scanner.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
-        public void SetServiceDeskChangesAffectingResourceForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetServiceDeskChangesAffectingResourceForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing change link is cleared, so Set leaves exactly this one service desk
@@ -464,21 +464,21 @@ namespace LorveTra
 
         // Returns strongly type LorveTra.ServiceDeskProblemsForScanner associations.
         // ServiceDeskProblemsForScanner(Parent:Scanner, Child:ServiceDeskProblem) 
-        public ServiceDeskProblem[] GetServiceDeskProblemsForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             return this.GetServiceDeskProblemsForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public ServiceDeskProblem[] GetServiceDeskProblemsForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // This returns every linked problem, possibly an empty array.
             return (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(scannerId, "ServiceDeskProblemsForScanner", typeof(LorveTra.Scanner), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps);
         }
         //Clears the ServiceDeskProblemsForScanner assocaiations for the instance of Scanner. 
-        public void ClearServiceDeskProblemsForScanner(LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearServiceDeskProblemsForScanner(LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.ClearServiceDeskProblemsForScannerById(scanner.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskProblemsForScannerById(System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void ClearServiceDeskProblemsForScannerById(global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskProblem[] resources = this.GetServiceDeskProblemsForScannerById(scannerId, nsName, token, useHttps);
@@ -489,13 +489,13 @@ namespace LorveTra
             }
         }
         //Removes a instance of ServiceDeskProblemsForScanner from the given Scanner. 
-        public void RemoveServiceDeskProblemsForScanner(LorveTra.ServiceDeskProblem[] serviceDeskProblems, LorveTra.Scanner scanner, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveServiceDeskProblemsForScanner(LorveTra.ServiceDeskProblem[] serviceDeskProblems, LorveTra.Scanner scanner, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             // The resources are converted to ids here. The emptiness check lives in the Id
             // overload.
             this.RemoveServiceDeskProblemsForScannerById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), scanner.Id, nsName, token, useHttps);
         }
-        public void RemoveServiceDeskProblemsForScannerById(System.Guid[] serviceDeskProblemsIds, System.Guid scannerId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void RemoveServiceDeskProblemsForScannerById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid scannerId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the listed problems are unlinked. An empty or null list makes no call.
@@ -505,11 +505,11 @@ namespace LorveTra
             }
         }
         //Add ServiceDeskProblemsForScanner association to the given two resources.
-        public void SetServiceDeskProblemsForScanner(LorveTra.Scanner scanner, LorveTra.ServiceDeskProblem serviceDeskProblems, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetServiceDeskProblemsForScanner(LorveTra.Scanner scanner, LorveTra.ServiceDeskProblem serviceDeskProblems, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             this.SetServiceDeskProblemsForScannerById(scanner.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
-        public void SetServiceDeskProblemsForScannerById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+        public void SetServiceDeskProblemsForScannerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All problem links are cleared before forming this one, so Set replaces the list with

@@ -9,7 +9,7 @@ using System.Collections;
 
 namespace LorveTra
 {
-	using System;
+	using global::System;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security; 
 

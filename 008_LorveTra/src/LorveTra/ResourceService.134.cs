@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-    using System;
-	using System.Xml.Serialization;
+    using global::System;
+	using global::System.Xml.Serialization;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using JalteZa.Components.Default.Security;
 
@@ -19,7 +19,7 @@ namespace LorveTra
 			return GetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
 			// Type.GetType resolves these names against the calling assembly and common libraries
@@ -37,7 +37,7 @@ namespace LorveTra
 		/// skipped when nothing is linked or the read gives null, so clearing an empty relation
 		/// costs one read and no write.
 		/// </summary>
-		public void ClearServiceDeskChangesAffectingResourceForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskChange[] resources = GetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -59,7 +59,7 @@ namespace LorveTra
 		/// A null or empty id array is a no-op, so the service is never asked to break an empty
 		/// set. The service handle is still fetched before the check.
 		/// </summary>
-		public void RemoveServiceDeskChangesAffectingResourceForServiceLevelAgreementById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForServiceLevelAgreementById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0)
@@ -78,7 +78,7 @@ namespace LorveTra
 		/// change request linked even though the Get side returns an array. To add without dropping
 		/// others, call FormAssociation directly instead of this method.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing must run before FormAssociation; reversed, the new child would be read back
@@ -94,7 +94,7 @@ namespace LorveTra
 			return GetServiceDeskProblemsForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskProblemsForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -104,7 +104,7 @@ namespace LorveTra
 		{
 			ClearServiceDeskProblemsForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void ClearServiceDeskProblemsForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskProblem[] resources = GetServiceDeskProblemsForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -118,7 +118,7 @@ namespace LorveTra
 		{
 			RemoveServiceDeskProblemsForServiceLevelAgreementById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void RemoveServiceDeskProblemsForServiceLevelAgreementById(System.Guid[] serviceDeskProblemsIds, System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForServiceLevelAgreementById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0)
@@ -135,7 +135,7 @@ namespace LorveTra
 		/// Same replace-not-add rule as the change request setter: all linked problems are broken
 		/// first, then only childId is linked.
 		/// </summary>
-		public void SetServiceDeskProblemsForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskProblemsForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -154,7 +154,7 @@ namespace LorveTra
 		/// null. A null array from the helper would throw on Length, unlike the array getters'
 		/// callers, which check for null.
 		/// </summary>
-		public InventoryRule GetIsInstalledForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsInstalledForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
@@ -171,7 +171,7 @@ namespace LorveTra
 		/// Breaks only the one rule the getter returned, so if several rules were linked, the
 		/// others stay linked after a clear and also after a Set that relies on this clear.
 		/// </summary>
-		public void ClearIsInstalledForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			Resource resource = GetIsInstalledForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -183,7 +183,7 @@ namespace LorveTra
 		{
 			SetIsInstalledForServiceLevelAgreementById(serviceLevelAgreement.Id, isInstalled.Id, nsName, token, useHttps);
 		}
-		public void SetIsInstalledForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -200,7 +200,7 @@ namespace LorveTra
 		/// Same single-valued view as the installed rule getter: first linked rule or null, extra
 		/// links ignored.
 		/// </summary>
-		public InventoryRule GetIsApplicableForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsApplicableForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
@@ -216,7 +216,7 @@ namespace LorveTra
 		/// <summary>
 		/// Breaks only the first linked rule, as the getter sees it; any further links survive.
 		/// </summary>
-		public void ClearIsApplicableForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			Resource resource = GetIsApplicableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -228,7 +228,7 @@ namespace LorveTra
 		{
 			SetIsApplicableForServiceLevelAgreementById(serviceLevelAgreement.Id, isApplicable.Id, nsName, token, useHttps);
 		}
-		public void SetIsApplicableForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -241,7 +241,7 @@ namespace LorveTra
 			return GetServiceDeskIncidentsForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskIncidentsForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -251,7 +251,7 @@ namespace LorveTra
 		{
 			ClearServiceDeskIncidentsForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void ClearServiceDeskIncidentsForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident[] resources = GetServiceDeskIncidentsForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -265,7 +265,7 @@ namespace LorveTra
 		{
 			RemoveServiceDeskIncidentsForServiceLevelAgreementById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void RemoveServiceDeskIncidentsForServiceLevelAgreementById(System.Guid[] serviceDeskIncidentsIds, System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForServiceLevelAgreementById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -282,7 +282,7 @@ namespace LorveTra
 		/// Same replace-not-add rule: all linked incidents are broken first, then only childId is
 		/// linked.
 		/// </summary>
-		public void SetServiceDeskIncidentsForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskIncidentsForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -299,7 +299,7 @@ namespace LorveTra
 		/// Same single-valued view as the installed rule getter: first linked rule or null, extra
 		/// links ignored.
 		/// </summary>
-		public InventoryRule GetIsUpgradableForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsUpgradableForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
@@ -315,7 +315,7 @@ namespace LorveTra
 		/// <summary>
 		/// Breaks only the first linked rule, as the getter sees it; any further links survive.
 		/// </summary>
-		public void ClearIsUpgradableForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			Resource resource = GetIsUpgradableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -327,7 +327,7 @@ namespace LorveTra
 		{
 			SetIsUpgradableForServiceLevelAgreementById(serviceLevelAgreement.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
-		public void SetIsUpgradableForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsUpgradableForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -340,7 +340,7 @@ namespace LorveTra
 			return GetDefaultPackagePolicyForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule[] GetDefaultPackagePolicyForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "DefaultPackagePolicyForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -350,7 +350,7 @@ namespace LorveTra
 		{
 			ClearDefaultPackagePolicyForServiceLevelAgreementById(serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void ClearDefaultPackagePolicyForServiceLevelAgreementById(System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] resources = GetDefaultPackagePolicyForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
@@ -364,7 +364,7 @@ namespace LorveTra
 		{
 			RemoveDefaultPackagePolicyForServiceLevelAgreementById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), serviceLevelAgreement.Id, nsName, token, useHttps);
 		}
-		public void RemoveDefaultPackagePolicyForServiceLevelAgreementById(System.Guid[] defaultPackagePolicyIds, System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForServiceLevelAgreementById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			if(defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0)
@@ -381,7 +381,7 @@ namespace LorveTra
 		/// Same replace-not-add rule: every default package policy link is broken first, then only
 		/// childId is linked, even though the relation holds many rules.
 		/// </summary>
-		public void SetDefaultPackagePolicyForServiceLevelAgreementById(System.Guid parentId,System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForServiceLevelAgreementById(global::System.Guid parentId,global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackagePolicyForServiceLevelAgreementById(parentId, nsName, token, useHttps);
@@ -393,7 +393,7 @@ namespace LorveTra
 		 		/// Ids pass straight through to the helper; fetchDataWith selects which data
 		 		/// classes are loaded for each pack.
 		 		/// </summary>
-		 		public ServicePack[] GetServicePackByIds(System.Guid[] ids, ServicePackDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		 		public ServicePack[] GetServicePackByIds(global::System.Guid[] ids, ServicePackDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServicePack[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ServicePack"), nsName, token, useHttps);
 		}

@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
 

@@ -1,11 +1,11 @@
 namespace LorveTra
 {
-    using System;
-    using System.Runtime.Remoting;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;         
+    using global::System;
+    using global::System.Runtime.Remoting;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;         
     using Alvovio.Workflow.Core.ResourceModelService7;
     using global::JalteZa.Components.Default.Security;
     using LorveTra;

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
 	public partial class ResourceService
@@ -11,7 +11,7 @@ namespace LorveTra
         /// Breaks all ServiceDeskProblemsForSoftwareBulletin associations for the specified SoftwareBulletin (and removes all data created for associations).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent SoftwareBulletin</param>
-        public void ClearServiceDeskProblemsForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// The lookup runs before any link is broken, so the ids sent to BreakAssociation are
 			// exactly the links that exist at this moment.
@@ -44,7 +44,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="serviceDeskProblemsIds">The ids of the resources to remove.</param>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void RemoveServiceDeskProblemsForSoftwareBulletinById(System.Guid[] serviceDeskProblemsIds, System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForSoftwareBulletinById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array returns without calling the server, so an empty removal
@@ -72,7 +72,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetServiceDeskProblemsForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing must come before forming the link. After this call the bulletin is linked
@@ -101,7 +101,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
         /// <returns>The data for the child InventoryRule resource.</returns>
-        public InventoryRule GetIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The resource types are resolved from name strings. Renaming the LorveTra namespace
             // or these classes breaks this lookup without any compile error. Type.GetType with a
@@ -134,7 +134,7 @@ namespace LorveTra
         /// Breaks the IsInstalledForSoftwareBulletin association for the specified SoftwareBulletin (and removes all data created for the association).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void ClearIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The lookup returns at most one rule, so only that rule's link is broken by this
@@ -163,7 +163,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetIsInstalledForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear comes first, so any earlier rule is unlinked before childId is linked. If the
@@ -190,7 +190,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
         /// <returns>The data for the child InventoryRule resource.</returns>
-        public InventoryRule GetIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Same single-valued read as IsInstalled: an empty result gives null, and only element
             // 0 is used when there are several.
@@ -218,7 +218,7 @@ namespace LorveTra
         /// Breaks the IsApplicableForSoftwareBulletin association for the specified SoftwareBulletin (and removes all data created for the association).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void ClearIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null result means nothing is linked, and the break call is skipped.
@@ -245,7 +245,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetIsApplicableForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming leaves childId as the only IsApplicable rule. A failure in
@@ -272,7 +272,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
         /// <returns>The data for the child ServiceDeskIncident resources.</returns>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Unlike the rule getters, every linked incident is returned. The result can hold many
             // items or none.
@@ -292,7 +292,7 @@ namespace LorveTra
         /// Breaks all ServiceDeskIncidentsForSoftwareBulletin associations for the specified SoftwareBulletin (and removes all data created for associations).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent SoftwareBulletin</param>
-        public void ClearServiceDeskIncidentsForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every incident found is unlinked in one call. The incident resources themselves are
@@ -319,7 +319,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="serviceDeskIncidentsIds">The ids of the resources to remove.</param>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void RemoveServiceDeskIncidentsForSoftwareBulletinById(System.Guid[] serviceDeskIncidentsIds, System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForSoftwareBulletinById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is a no-op and makes no server call.
@@ -344,7 +344,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetServiceDeskIncidentsForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Even though incidents are multi-valued, Set replaces the whole set with the single
@@ -371,7 +371,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
         /// <returns>The data for the child InventoryRule resource.</returns>
-        public InventoryRule GetIsUpgradableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Single-valued read: the first linked rule, or null when there is none.
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsUpgradableForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -398,7 +398,7 @@ namespace LorveTra
         /// Breaks the IsUpgradableForSoftwareBulletin association for the specified SoftwareBulletin (and removes all data created for the association).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void ClearIsUpgradableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule association = this.GetIsUpgradableForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -424,7 +424,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetIsUpgradableForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear runs before form, so at most one upgrade rule stays linked afterwards.
@@ -450,7 +450,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
         /// <returns>The data for the child InventoryRule resources.</returns>
-        public InventoryRule[] GetDefaultPackagePolicyForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Default package policy is multi-valued here. All linked rules are returned, not just
             // the first.
@@ -470,7 +470,7 @@ namespace LorveTra
         /// Breaks all DefaultPackagePolicyForSoftwareBulletin associations for the specified SoftwareBulletin (and removes all data created for associations).
         /// </summary>
         /// <param name="softwareBulletinId">The id of the parent SoftwareBulletin</param>
-        public void ClearDefaultPackagePolicyForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] associations = GetDefaultPackagePolicyForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -496,7 +496,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="defaultPackagePolicyIds">The ids of the resources to remove.</param>
         /// <param name="softwareBulletinId">The id of the parent resource.</param>
-        public void RemoveDefaultPackagePolicyForSoftwareBulletinById(System.Guid[] defaultPackagePolicyIds, System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForSoftwareBulletinById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array returns without calling the server.
@@ -521,7 +521,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="parentId">The id of the parent resource.</param>
         /// <param name="childId">The id of the resource to associate.</param>
-        public void SetDefaultPackagePolicyForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This replaces every existing policy link with the single childId.
@@ -538,7 +538,7 @@ namespace LorveTra
         /// <param name="ids">The Ids of the SoftwareCatalogItems to retrieve.</param>
         /// <param name="fetchDataWith">The data classes of the resource to retrieve.  Only the specified data classes, plus the resource data class, will be fetched.  To minimize overhead it is usually prudent to only include 'required' data classes.</param>
         /// <returns>An array of resource data for the specified SoftwareCatalogItem.Ids.  If a requested resource is not found, an empty SoftwareCatalogItem is returned.</returns>
-        public SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(System.Guid[] ids, SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(global::System.Guid[] ids, SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The type name string must match the SoftwareCatalogItem class, or the type lookup
             // yields null.
@@ -560,7 +560,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareCatalogItem">The data to save.</param>
         /// <returns>The id of the saved or newly created SoftwareCatalogItem instance.</returns>
-        public System.Guid SaveSoftwareCatalogItem(SoftwareCatalogItem softwareCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareCatalogItem(SoftwareCatalogItem softwareCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
@@ -715,7 +715,7 @@ namespace LorveTra
         /// Deletes a specified SoftwareCatalogItem from the database.
         /// </summary>
         /// <param name="softwareCatalogItemId">The Id corresponding to the SoftwareCatalogItem to delete.</param>
-        public void DeleteSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the resource is deleted here. No association is cleared first by this method.
@@ -737,7 +737,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="softwareCatalogItemId">The id of the parent resource.</param>
         /// <returns>The data for the child ServiceDeskChange resources.</returns>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // All linked change records are returned. The result can be empty.
             return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(softwareCatalogItemId, "ServiceDeskChangesAffectingResourceForSoftwareCatalogItem", System.Type.GetType("LorveTra.SoftwareCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -756,7 +756,7 @@ namespace LorveTra
         /// Breaks all ServiceDeskChangesAffectingResourceForSoftwareCatalogItem associations for the specified SoftwareCatalogItem (and removes all data created for associations).
         /// </summary>
         /// <param name="softwareCatalogItemId">The id of the parent SoftwareCatalogItem</param>
-        public void ClearServiceDeskChangesAffectingResourceForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every linked change is unlinked in a single call. The change records themselves

@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 	using Alvovio.Workflow.Core;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 
@@ -26,7 +26,7 @@ namespace LorveTra
 		
 		
 				
-		public InventoryRule[] GetDefaultPackagePolicyForSoftwareChannelById(System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public InventoryRule[] GetDefaultPackagePolicyForSoftwareChannelById(global::System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			// The association name string selects the relation on the server. The parent and child
 			// types tell the helper which local classes to build, and the result is cast to the
@@ -42,7 +42,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearDefaultPackagePolicyForSoftwareChannelById(System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearDefaultPackagePolicyForSoftwareChannelById(global::System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] currentDefaultPackagePolicy = this.GetDefaultPackagePolicyForSoftwareChannelById(softwareChannelId, nsName, token, useHttps);
@@ -61,7 +61,7 @@ namespace LorveTra
 		}
 		
 		
-		public void RemoveDefaultPackagePolicyForSoftwareChannelById(Guid[] defaultPackagePolicyIds, System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void RemoveDefaultPackagePolicyForSoftwareChannelById(Guid[] defaultPackagePolicyIds, global::System.Guid softwareChannelId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty ID array returns without a server call. Passing the channel itself
@@ -166,7 +166,7 @@ namespace LorveTra
 		
 		
 				
-		public void DeleteSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void DeleteSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 				
 			// First get a connection to the Resource Model Service.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -182,7 +182,7 @@ namespace LorveTra
 		
 		
 				
-		public SoftwareComponent GetSoftwareProgramInstallsSoftwareComponentForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public SoftwareComponent GetSoftwareProgramInstallsSoftwareComponentForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			SoftwareComponent[] softwareProgramInstallsSoftwareComponent = (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "SoftwareProgramInstallsSoftwareComponentForSoftwareCommandLine", Type.GetType("LorveTra.SoftwareCommandLine"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
 			// Only the first linked component is returned, and any further ones are ignored. The
@@ -203,7 +203,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearSoftwareProgramInstallsSoftwareComponentForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearSoftwareProgramInstallsSoftwareComponentForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The clear step breaks only the link the getter returns, which is the first one. Any
@@ -239,7 +239,7 @@ namespace LorveTra
 		
 		
 				
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			// Returns every linked change. Clear and Set both rely on this lookup.
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "ServiceDeskChangesAffectingResourceForSoftwareCommandLine", Type.GetType("LorveTra.SoftwareCommandLine"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -253,7 +253,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearServiceDeskChangesAffectingResourceForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearServiceDeskChangesAffectingResourceForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskChange[] currentServiceDeskChangesAffectingResource = this.GetServiceDeskChangesAffectingResourceForSoftwareCommandLineById(softwareCommandLineId, nsName, token, useHttps);
@@ -271,7 +271,7 @@ namespace LorveTra
 		}
 		
 		
-		public void RemoveServiceDeskChangesAffectingResourceForSoftwareCommandLineById(Guid[] serviceDeskChangesAffectingResourceIds, System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void RemoveServiceDeskChangesAffectingResourceForSoftwareCommandLineById(Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty ID array is a no-op, so callers may pass an unfiltered result
@@ -307,7 +307,7 @@ namespace LorveTra
 		
 		
 				
-		public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			// Returns every linked problem, in whatever order the helper yields them.
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "ServiceDeskProblemsForSoftwareCommandLine", Type.GetType("LorveTra.SoftwareCommandLine"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -321,7 +321,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearServiceDeskProblemsForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearServiceDeskProblemsForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskProblem[] currentServiceDeskProblems = this.GetServiceDeskProblemsForSoftwareCommandLineById(softwareCommandLineId, nsName, token, useHttps);
@@ -338,7 +338,7 @@ namespace LorveTra
 		}
 		
 		
-		public void RemoveServiceDeskProblemsForSoftwareCommandLineById(Guid[] serviceDeskProblemsIds, System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void RemoveServiceDeskProblemsForSoftwareCommandLineById(Guid[] serviceDeskProblemsIds, global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty ID array is a no-op.
@@ -371,7 +371,7 @@ namespace LorveTra
 		
 		
 				
-		public InventoryRule GetIsInstalledForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public InventoryRule GetIsInstalledForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			InventoryRule[] isInstalled = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "IsInstalledForSoftwareCommandLine", Type.GetType("LorveTra.SoftwareCommandLine"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// With no linked rule the result is null. With several links, only the first is used.
@@ -390,7 +390,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearIsInstalledForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearIsInstalledForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the rule returned by the getter is unlinked. A null result means there is
@@ -426,7 +426,7 @@ namespace LorveTra
 		
 		
 				
-		public InventoryRule GetIsApplicableForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public InventoryRule GetIsApplicableForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			InventoryRule[] isApplicable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "IsApplicableForSoftwareCommandLine", Type.GetType("LorveTra.SoftwareCommandLine"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// With no linked rule the result is null. With several links, only the first is used.
@@ -445,7 +445,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearIsApplicableForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearIsApplicableForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the rule returned by the getter is unlinked. A null result skips the server
@@ -481,7 +481,7 @@ namespace LorveTra
 		
 		
 				
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			// Returns every incident linked to the command line. The array may hold any number of
 			// entries.
@@ -496,7 +496,7 @@ namespace LorveTra
 		
 		
 				
-		public void ClearServiceDeskIncidentsForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void ClearServiceDeskIncidentsForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident[] currentServiceDeskIncidents = this.GetServiceDeskIncidentsForSoftwareCommandLineById(softwareCommandLineId, nsName, token, useHttps);
@@ -513,7 +513,7 @@ namespace LorveTra
 		}
 		
 		
-		public void RemoveServiceDeskIncidentsForSoftwareCommandLineById(Guid[] serviceDeskIncidentsIds, System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
+		public void RemoveServiceDeskIncidentsForSoftwareCommandLineById(Guid[] serviceDeskIncidentsIds, global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {		
 	
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty ID array is a no-op.

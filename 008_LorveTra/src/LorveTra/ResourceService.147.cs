@@ -28,7 +28,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetServiceDeskIncidentsForSoftwareCommandLineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskIncidentsForSoftwareCommandLineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// This service is used only for the final FormAssociation. The clear call creates its
 			// own service.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
@@ -63,7 +63,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>The associated InventoryRule, or null if there is none.</returns>
-		public LorveTra.InventoryRule GetIsUpgradableForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.InventoryRule GetIsUpgradableForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The parent and child types tell the helper how to read the association named here.
 			// The result is cast to InventoryRule[], so the helper must return an array of that
 			// exact type.
@@ -100,7 +100,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearIsUpgradableForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsUpgradableForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// This service is used only to break the link found below.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// The current link is read back from the server so that its child Id can be passed to
@@ -139,7 +139,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void SetIsUpgradableForSoftwareCommandLineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsUpgradableForSoftwareCommandLineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// This service is used only for the FormAssociation call. The clear call obtains its
 			// own.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
@@ -174,7 +174,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>InventoryRule list of the associated objects.</returns>
-		public LorveTra.InventoryRule[] GetDefaultPackagePolicyForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.InventoryRule[] GetDefaultPackagePolicyForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareCommandLineId, "DefaultPackagePolicyForSoftwareCommandLine", typeof(LorveTra.SoftwareCommandLine), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
 		}
 		
@@ -198,7 +198,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearDefaultPackagePolicyForSoftwareCommandLineById(System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackagePolicyForSoftwareCommandLineById(global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// The current links are fetched so that all of them can be broken in one call.
 			LorveTra.InventoryRule[] defaultPackagePolicy = this.GetDefaultPackagePolicyForSoftwareCommandLineById(softwareCommandLineId, nsName, token, useHttps);
@@ -234,7 +234,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void RemoveDefaultPackagePolicyForSoftwareCommandLineById(System.Guid[] defaultPackagePolicyIds, System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackagePolicyForSoftwareCommandLineById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid softwareCommandLineId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty Id array does nothing. The service is still created, but no server
 			// call changes anything.
@@ -271,7 +271,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetDefaultPackagePolicyForSoftwareCommandLineById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackagePolicyForSoftwareCommandLineById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// DefaultPackagePolicy is read as a list, yet setting it removes all existing entries
 			// and leaves only this one. Use Remove to take out selected entries instead.
@@ -290,7 +290,7 @@ namespace LorveTra {
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="fetchDataWith">Array of data classes to fetch</param>
 		/// <returns>SoftwareComponent list of the queried object.</returns>
-		public LorveTra.SoftwareComponent[] GetSoftwareComponentByIds(System.Guid[] ids, LorveTra.SoftwareComponentDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.SoftwareComponent[] GetSoftwareComponentByIds(global::System.Guid[] ids, LorveTra.SoftwareComponentDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The fetchDataWith list decides which data classes are loaded with each component.
 			// The result is cast to SoftwareComponent[].
 			return ((LorveTra.SoftwareComponent[])(LorveTra.ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.SoftwareComponent), nsName, token, useHttps)));
@@ -318,7 +318,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>Id of the saved SoftwareComponent object.</returns>
-		public System.Guid SaveSoftwareComponent(LorveTra.SoftwareComponent softwareComponent, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public global::System.Guid SaveSoftwareComponent(LorveTra.SoftwareComponent softwareComponent, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// isNew makes every non-null data class go out on the first save. Whether it is dirty
 			// does not matter, since nothing has been stored for a brand-new resource yet.
@@ -443,7 +443,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void DeleteSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void DeleteSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the component resource is deleted here. No association is cleared by this
 			// method first.
@@ -472,7 +472,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>List of associated Cultures.</returns>
-		public LorveTra.Culture[] GetApplicableLocaleForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.Culture[] GetApplicableLocaleForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The association name fixes the SoftwareComponent as parent and Culture as child.
 			// Swapping the types would query the link the other way.
 			return ((LorveTra.Culture[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "ApplicableLocaleForSoftwareComponent", typeof(LorveTra.SoftwareComponent), typeof(LorveTra.Culture), nsName, token, useHttps)));
@@ -498,7 +498,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearApplicableLocaleForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearApplicableLocaleForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// All linked cultures are read first, so each one can be named in the break call.
 			LorveTra.Culture[] applicableLocale = this.GetApplicableLocaleForSoftwareComponentById(softwareComponentId, nsName, token, useHttps);
@@ -531,7 +531,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void RemoveApplicableLocaleForSoftwareComponentById(System.Guid[] applicableLocaleIds, System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveApplicableLocaleForSoftwareComponentById(global::System.Guid[] applicableLocaleIds, global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty input breaks nothing and does not fail.
 			if (((applicableLocaleIds != null) 
@@ -564,7 +564,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetApplicableLocaleForSoftwareComponentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetApplicableLocaleForSoftwareComponentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Setting a locale drops every other associated Culture. A component therefore holds
 			// one locale after this call, even though Get returns an array.
@@ -595,7 +595,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>List of associated SoftwareComponent.</returns>
-		public LorveTra.SoftwareComponent[] GetDependsonSoftwareComponentForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.SoftwareComponent[] GetDependsonSoftwareComponentForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Both ends of this association are SoftwareComponent. The component whose Id is given
 			// acts as the parent, so the result lists what it depends on, not what depends on it.
 			return ((LorveTra.SoftwareComponent[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "DependsonSoftwareComponentForSoftwareComponent", typeof(LorveTra.SoftwareComponent), typeof(LorveTra.SoftwareComponent), nsName, token, useHttps)));
@@ -621,7 +621,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearDependsonSoftwareComponentForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDependsonSoftwareComponentForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Only links where this component is the parent are read, so only those are broken.
 			LorveTra.SoftwareComponent[] dependsonSoftwareComponent = this.GetDependsonSoftwareComponentForSoftwareComponentById(softwareComponentId, nsName, token, useHttps);
@@ -652,7 +652,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void RemoveDependsonSoftwareComponentForSoftwareComponentById(System.Guid[] dependsonSoftwareComponentIds, System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDependsonSoftwareComponentForSoftwareComponentById(global::System.Guid[] dependsonSoftwareComponentIds, global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty input leaves all dependencies in place.
 			if (((dependsonSoftwareComponentIds != null) 
@@ -685,7 +685,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetDependsonSoftwareComponentForSoftwareComponentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDependsonSoftwareComponentForSoftwareComponentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// All existing dependencies are broken before the new one is added. Calling this twice
 			// with different children leaves only the second.
@@ -714,7 +714,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>List of associated Files.</returns>
-		public LorveTra.File[] GetFileContainedInSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.File[] GetFileContainedInSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Returns the File resources linked under this association, with the component as the
 			// parent.
 			return ((LorveTra.File[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "FileContainedInSoftwareComponent", typeof(LorveTra.SoftwareComponent), typeof(LorveTra.File), nsName, token, useHttps)));
@@ -740,7 +740,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearFileContainedInSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearFileContainedInSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// All contained files are read so that their Ids can be passed to the break call.
 			LorveTra.File[] file = this.GetFileContainedInSoftwareComponentById(softwareComponentId, nsName, token, useHttps);
@@ -771,7 +771,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void RemoveFileContainedInSoftwareComponentById(System.Guid[] fileIds, System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveFileContainedInSoftwareComponentById(global::System.Guid[] fileIds, global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty input breaks no links.
 			if (((fileIds != null) 
@@ -804,7 +804,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetFileContainedInSoftwareComponentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetFileContainedInSoftwareComponentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Setting a file replaces all contained files with this single one. Adding a file
 			// without losing the others is not done by this method.
@@ -835,7 +835,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>List of associated SoftwareComponent.</returns>
-		public LorveTra.SoftwareComponent[] GetSupercededSoftwareComponentForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.SoftwareComponent[] GetSupercededSoftwareComponentForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Parent and child are both SoftwareComponent. The given component is the parent in
 			// this association.
 			return ((LorveTra.SoftwareComponent[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "SupercededSoftwareComponentForSoftwareComponent", typeof(LorveTra.SoftwareComponent), typeof(LorveTra.SoftwareComponent), nsName, token, useHttps)));
@@ -861,7 +861,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void ClearSupercededSoftwareComponentForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearSupercededSoftwareComponentForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Only links where this component is the parent are read and broken.
 			LorveTra.SoftwareComponent[] supercededSoftwareComponent = this.GetSupercededSoftwareComponentForSoftwareComponentById(softwareComponentId, nsName, token, useHttps);
@@ -891,7 +891,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
-		public void RemoveSupercededSoftwareComponentForSoftwareComponentById(System.Guid[] supercededSoftwareComponentIds, System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveSupercededSoftwareComponentForSoftwareComponentById(global::System.Guid[] supercededSoftwareComponentIds, global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty input does nothing.
 			if (((supercededSoftwareComponentIds != null) 
@@ -925,7 +925,7 @@ namespace LorveTra {
 		/// <param name="nsName">Namespace to query.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
-		public void SetSupercededSoftwareComponentForSoftwareComponentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetSupercededSoftwareComponentForSoftwareComponentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
 			// Replace semantics as in the other setters: every superseded link is broken, then one
 			// is formed.
@@ -956,7 +956,7 @@ namespace LorveTra {
 		/// <param name="token">The ProxySecurityToken for establishing service connections.</param>
 		/// <param name="useHttps">Should HTTPS be used to make the connections.</param>
 		/// <returns>List of associated SoftwareComponent.</returns>
-		public LorveTra.SoftwareComponent[] GetConflictingSoftwareComponentForSoftwareComponentById(System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public LorveTra.SoftwareComponent[] GetConflictingSoftwareComponentForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Parent and child are both SoftwareComponent, with the given component as the parent.
 			// Links recorded in the other direction are not returned.
 			return ((LorveTra.SoftwareComponent[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "ConflictingSoftwareComponentForSoftwareComponent", typeof(LorveTra.SoftwareComponent), typeof(LorveTra.SoftwareComponent), nsName, token, useHttps)));

@@ -1,6 +1,6 @@
 namespace LorveTra{
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 
 	public partial class ResourceService{
 		/// <summary>

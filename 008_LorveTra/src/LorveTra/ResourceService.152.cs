@@ -7,7 +7,7 @@ namespace LorveTra {
         /// Returns every problem linked to the package under the
         /// ServiceDeskProblemsForSoftwarePackage association.
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskProblem[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "ServiceDeskProblemsForSoftwarePackage", typeof(SoftwarePackage), typeof(ServiceDeskProblem), nsName, token, useHttps)));
         }
         
@@ -15,7 +15,7 @@ namespace LorveTra {
             this.ClearServiceDeskProblemsForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Fetches the linked problems so their Ids can be passed to BreakAssociation. A null
             // or empty result makes no service call.
@@ -32,7 +32,7 @@ namespace LorveTra {
             this.RemoveServiceDeskProblemsForSoftwarePackageById(LorveTra.ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskProblemsForSoftwarePackageById(System.Guid[] serviceDeskProblemsIds, System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForSoftwarePackageById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id array is a no-op, so no BreakAssociation call is made with an
             // empty list. Only the given Ids are unlinked; any other problems stay linked.
@@ -52,7 +52,7 @@ namespace LorveTra {
         /// ends with exactly one problem. The two calls are separate: if FormAssociation fails
         /// after the clear, the parent is left with no links.
         /// </summary>
-        public void SetServiceDeskProblemsForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwarePackage"), parentId, new System.Guid[] {
@@ -67,7 +67,7 @@ namespace LorveTra {
         /// Single-valued read of a link that may hold several. Only the first returned rule is
         /// used, and null means none is linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = ((InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "IsInstalledForSoftwarePackage", typeof(SoftwarePackage), typeof(InventoryRule), nsName, token, useHttps)));
             if (resources.Length > 0) {
                 return resources[0];
@@ -79,7 +79,7 @@ namespace LorveTra {
             this.ClearIsInstalledForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current link first, because BreakAssociation needs the child Id. When
             // nothing is linked, no service call is made.
@@ -98,7 +98,7 @@ namespace LorveTra {
         /// Keeps the rule single-valued by breaking the current IsInstalled link before forming the
         /// new one. If the form call fails, the parent keeps no rule.
         /// </summary>
-        public void SetIsInstalledForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePackage"), parentId, new System.Guid[] {
@@ -112,7 +112,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first IsApplicable rule, or null when the package has none linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = ((InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "IsApplicableForSoftwarePackage", typeof(SoftwarePackage), typeof(InventoryRule), nsName, token, useHttps)));
             if (resources.Length > 0) {
                 return resources[0];
@@ -124,7 +124,7 @@ namespace LorveTra {
             this.ClearIsApplicableForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the linked rule first to get its Id; the break is skipped when none is linked.
             InventoryRule resource = this.GetIsApplicableForSoftwarePackageById(softwarePackageId, nsName, token, useHttps);
@@ -142,7 +142,7 @@ namespace LorveTra {
         /// Same clear-then-form order as the other setters: one IsApplicable rule per package. A
         /// failure in FormAssociation leaves the package without one.
         /// </summary>
-        public void SetIsApplicableForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePackage"), parentId, new System.Guid[] {
@@ -153,7 +153,7 @@ namespace LorveTra {
             return this.GetServiceDeskIncidentsForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskIncident[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "ServiceDeskIncidentsForSoftwarePackage", typeof(SoftwarePackage), typeof(ServiceDeskIncident), nsName, token, useHttps)));
         }
         
@@ -161,7 +161,7 @@ namespace LorveTra {
             this.ClearServiceDeskIncidentsForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Collects the current incident Ids before breaking. A null or empty result means no
             // call is made.
@@ -176,7 +176,7 @@ namespace LorveTra {
             this.RemoveServiceDeskIncidentsForSoftwarePackageById(LorveTra.ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskIncidentsForSoftwarePackageById(System.Guid[] serviceDeskIncidentsIds, System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForSoftwarePackageById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input does nothing. Unlisted incidents keep their links.
             if (((serviceDeskIncidentsIds != null) 
@@ -193,7 +193,7 @@ namespace LorveTra {
         /// Clears all incident links and then links only childId. Calling this repeatedly never
         /// accumulates incidents, because each call leaves exactly one.
         /// </summary>
-        public void SetServiceDeskIncidentsForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwarePackage"), parentId, new System.Guid[] {
@@ -207,7 +207,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first IsUpgradable rule, or null when the package has none linked.
         /// </summary>
-        public InventoryRule GetIsUpgradableForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = ((InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "IsUpgradableForSoftwarePackage", typeof(SoftwarePackage), typeof(InventoryRule), nsName, token, useHttps)));
             if (resources.Length > 0) {
                 return resources[0];
@@ -219,7 +219,7 @@ namespace LorveTra {
             this.ClearIsUpgradableForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the linked rule first to get its Id; the break is skipped when none is linked.
             InventoryRule resource = this.GetIsUpgradableForSoftwarePackageById(softwarePackageId, nsName, token, useHttps);
@@ -237,7 +237,7 @@ namespace LorveTra {
         /// Breaks any current IsUpgradable link before linking childId, so at most one rule remains
         /// linked.
         /// </summary>
-        public void SetIsUpgradableForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePackage"), parentId, new System.Guid[] {
@@ -252,7 +252,7 @@ namespace LorveTra {
         /// Unlike the other rule links, this one is read as a collection and all linked rules are
         /// returned.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "DefaultPackagePolicyForSoftwarePackage", typeof(SoftwarePackage), typeof(InventoryRule), nsName, token, useHttps)));
         }
         
@@ -260,7 +260,7 @@ namespace LorveTra {
             this.ClearDefaultPackagePolicyForSoftwarePackageById(softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackagePolicyForSoftwarePackageById(System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Collects all current policy Ids and breaks them in one call. Nothing is sent when
             // the set is empty.
@@ -275,7 +275,7 @@ namespace LorveTra {
             this.RemoveDefaultPackagePolicyForSoftwarePackageById(LorveTra.ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), softwarePackage.Id, nsName, token, useHttps);
         }
         
-        public void RemoveDefaultPackagePolicyForSoftwarePackageById(System.Guid[] defaultPackagePolicyIds, System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForSoftwarePackageById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input does nothing. Only the listed policies are unlinked.
             if (((defaultPackagePolicyIds != null) 
@@ -292,7 +292,7 @@ namespace LorveTra {
         /// Although the getter returns an array, this setter clears every default policy link and
         /// leaves exactly one.
         /// </summary>
-        public void SetDefaultPackagePolicyForSoftwarePackageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForSoftwarePackageById(parentId, nsName, token, useHttps);
             resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwarePackage"), parentId, new System.Guid[] {
@@ -303,7 +303,7 @@ namespace LorveTra {
         /// fetchDataWith chooses which data classes are loaded with each product. Classes left out
         /// are not populated on the returned objects.
         /// </summary>
-        public SoftwareProduct[] GetSoftwareProductByIds(System.Guid[] ids, SoftwareProductDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public SoftwareProduct[] GetSoftwareProductByIds(global::System.Guid[] ids, SoftwareProductDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((SoftwareProduct[])(LorveTra.ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(SoftwareProduct), nsName, token, useHttps)));
         }
         
@@ -322,7 +322,7 @@ namespace LorveTra {
         /// product is new or that class is marked dirty, so untouched classes on an existing
         /// product are not rewritten.
         /// </summary>
-        public System.Guid SaveSoftwareProduct(SoftwareProduct softwareProduct, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveSoftwareProduct(SoftwareProduct softwareProduct, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             bool isNew = false;
             // Guid.Empty is the only test for newness. A product that already carries any other Id
@@ -423,7 +423,7 @@ namespace LorveTra {
         /// <summary>
         /// Deletes by Id alone. No association is cleared here first.
         /// </summary>
-        public void DeleteSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             resourceModelSvc.DeleteResource(softwareProductId);
         }
@@ -436,7 +436,7 @@ namespace LorveTra {
         /// Returns every component linked to the product under
         /// SoftwareComponentContainedInSoftwareProduct.
         /// </summary>
-        public SoftwareComponent[] GetSoftwareComponentContainedInSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public SoftwareComponent[] GetSoftwareComponentContainedInSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((SoftwareComponent[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "SoftwareComponentContainedInSoftwareProduct", typeof(SoftwareProduct), typeof(SoftwareComponent), nsName, token, useHttps)));
         }
         
@@ -444,7 +444,7 @@ namespace LorveTra {
             this.ClearSoftwareComponentContainedInSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
         }
         
-        public void ClearSoftwareComponentContainedInSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareComponentContainedInSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks every contained-component link in one call. When there are none, nothing is
             // sent.
@@ -459,7 +459,7 @@ namespace LorveTra {
             this.RemoveSoftwareComponentContainedInSoftwareProductById(LorveTra.ServiceHelper.BuildGuidsFromResources(softwareComponent), softwareProduct.Id, nsName, token, useHttps);
         }
         
-        public void RemoveSoftwareComponentContainedInSoftwareProductById(System.Guid[] softwareComponentIds, System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveSoftwareComponentContainedInSoftwareProductById(global::System.Guid[] softwareComponentIds, global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input does nothing. Only the listed components are unlinked from the
             // product.

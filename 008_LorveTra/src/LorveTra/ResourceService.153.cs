@@ -25,8 +25,8 @@ namespace LorveTra
 		SetSoftwareComponentContainedInSoftwareProductById(softwareProduct.Id, softwareComponent.Id, nsName, token, useHttps);
 	}
 	
-	public void SetSoftwareComponentContainedInSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetSoftwareComponentContainedInSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -51,7 +51,7 @@ namespace LorveTra
 		return GetCompanyForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public Company GetCompanyForSoftwareProductById(System.Guid softwareProductId,
+	public Company GetCompanyForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -80,7 +80,7 @@ namespace LorveTra
 		ClearCompanyForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearCompanyForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearCompanyForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -110,8 +110,8 @@ namespace LorveTra
 		SetCompanyForSoftwareProductById(softwareProduct.Id, company.Id, nsName, token, useHttps);
 	}
 	
-	public void SetCompanyForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetCompanyForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -134,7 +134,7 @@ namespace LorveTra
 		return GetIsOfSoftwareTypeForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public SoftwareType GetIsOfSoftwareTypeForSoftwareProductById(System.Guid softwareProductId,
+	public SoftwareType GetIsOfSoftwareTypeForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -161,7 +161,7 @@ namespace LorveTra
 		ClearIsOfSoftwareTypeForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearIsOfSoftwareTypeForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearIsOfSoftwareTypeForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -186,8 +186,8 @@ namespace LorveTra
 		SetIsOfSoftwareTypeForSoftwareProductById(softwareProduct.Id, isOfSoftwareType.Id, nsName, token, useHttps);
 	}
 	
-	public void SetIsOfSoftwareTypeForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetIsOfSoftwareTypeForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -210,7 +210,7 @@ namespace LorveTra
 		return GetServiceDeskChangesAffectingResourceForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareProductById(System.Guid softwareProductId,
+	public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -230,7 +230,7 @@ namespace LorveTra
 		ClearServiceDeskChangesAffectingResourceForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearServiceDeskChangesAffectingResourceForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearServiceDeskChangesAffectingResourceForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -266,7 +266,7 @@ namespace LorveTra
 	
 	public void RemoveServiceDeskChangesAffectingResourceForSoftwareProductById(
 	Guid[] serviceDeskChangesAffectingResourceIds,
-	System.Guid softwareProductId,
+	global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -293,8 +293,8 @@ namespace LorveTra
 		SetServiceDeskChangesAffectingResourceForSoftwareProductById(softwareProduct.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 	}
 	
-	public void SetServiceDeskChangesAffectingResourceForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetServiceDeskChangesAffectingResourceForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -318,7 +318,7 @@ namespace LorveTra
 		return GetServiceDeskProblemsForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareProductById(System.Guid softwareProductId,
+	public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -338,7 +338,7 @@ namespace LorveTra
 		ClearServiceDeskProblemsForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearServiceDeskProblemsForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearServiceDeskProblemsForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -371,7 +371,7 @@ namespace LorveTra
 	
 	public void RemoveServiceDeskProblemsForSoftwareProductById(
 	Guid[] serviceDeskProblemsIds,
-	System.Guid softwareProductId,
+	global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -398,8 +398,8 @@ namespace LorveTra
 		SetServiceDeskProblemsForSoftwareProductById(softwareProduct.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 	}
 	
-	public void SetServiceDeskProblemsForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetServiceDeskProblemsForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -422,7 +422,7 @@ namespace LorveTra
 		return GetIsInstalledForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public InventoryRule GetIsInstalledForSoftwareProductById(System.Guid softwareProductId,
+	public InventoryRule GetIsInstalledForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -450,7 +450,7 @@ namespace LorveTra
 		ClearIsInstalledForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearIsInstalledForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearIsInstalledForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -475,8 +475,8 @@ namespace LorveTra
 		SetIsInstalledForSoftwareProductById(softwareProduct.Id, isInstalled.Id, nsName, token, useHttps);
 	}
 	
-	public void SetIsInstalledForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetIsInstalledForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -499,7 +499,7 @@ namespace LorveTra
 		return GetIsApplicableForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public InventoryRule GetIsApplicableForSoftwareProductById(System.Guid softwareProductId,
+	public InventoryRule GetIsApplicableForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -527,7 +527,7 @@ namespace LorveTra
 		ClearIsApplicableForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearIsApplicableForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearIsApplicableForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -552,8 +552,8 @@ namespace LorveTra
 		SetIsApplicableForSoftwareProductById(softwareProduct.Id, isApplicable.Id, nsName, token, useHttps);
 	}
 	
-	public void SetIsApplicableForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetIsApplicableForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -575,7 +575,7 @@ namespace LorveTra
 		return GetServiceDeskIncidentsForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareProductById(System.Guid softwareProductId,
+	public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -595,7 +595,7 @@ namespace LorveTra
 		ClearServiceDeskIncidentsForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearServiceDeskIncidentsForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearServiceDeskIncidentsForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -628,7 +628,7 @@ namespace LorveTra
 	
 	public void RemoveServiceDeskIncidentsForSoftwareProductById(
 	Guid[] serviceDeskIncidentsIds,
-	System.Guid softwareProductId,
+	global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -654,8 +654,8 @@ namespace LorveTra
 		SetServiceDeskIncidentsForSoftwareProductById(softwareProduct.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
 	}
 	
-	public void SetServiceDeskIncidentsForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetServiceDeskIncidentsForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -678,7 +678,7 @@ namespace LorveTra
 		return GetIsUpgradableForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public InventoryRule GetIsUpgradableForSoftwareProductById(System.Guid softwareProductId,
+	public InventoryRule GetIsUpgradableForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -705,7 +705,7 @@ namespace LorveTra
 		ClearIsUpgradableForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public void ClearIsUpgradableForSoftwareProductById(System.Guid softwareProductId,
+	public void ClearIsUpgradableForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -730,8 +730,8 @@ namespace LorveTra
 		SetIsUpgradableForSoftwareProductById(softwareProduct.Id, isUpgradable.Id, nsName, token, useHttps);
 	}
 	
-	public void SetIsUpgradableForSoftwareProductById(System.Guid parentId,
-	System.Guid childId,
+	public void SetIsUpgradableForSoftwareProductById(global::System.Guid parentId,
+	global::System.Guid childId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)
@@ -753,7 +753,7 @@ namespace LorveTra
 		return GetDefaultPackagePolicyForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
 	}
 	
-	public InventoryRule[] GetDefaultPackagePolicyForSoftwareProductById(System.Guid softwareProductId,
+	public InventoryRule[] GetDefaultPackagePolicyForSoftwareProductById(global::System.Guid softwareProductId,
 	string nsName,
 	ProxySecurityToken token,
 	bool useHttps)

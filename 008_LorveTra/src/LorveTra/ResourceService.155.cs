@@ -1,15 +1,15 @@
 namespace LorveTra
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Web.Services;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core;
     
     
     public partial class ResourceService
     {
-        public void SetDepartmentForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Each public call obtains its own service for the given server, token and scheme.
             // Nested Clear and Get calls fetch theirs again rather than sharing this one.
@@ -29,7 +29,7 @@ namespace LorveTra
             return this.GetAssociatedCatalogItemForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public SoftwareCatalogItem GetAssociatedCatalogItemForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public SoftwareCatalogItem GetAssociatedCatalogItemForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The association name string must match the one used by Clear and Set, since it is
             // resolved to the same relationship guid on the server. The parent type and child type
@@ -53,7 +53,7 @@ namespace LorveTra
             this.ClearAssociatedCatalogItemForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearAssociatedCatalogItemForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks just the link found by the getter, which is the first one. If the server
@@ -73,7 +73,7 @@ namespace LorveTra
             this.SetAssociatedCatalogItemForSoftwarePurchaseById(softwarePurchase.Id, associatedCatalogItem.Id, nsName, token, useHttps);
         }
         
-        public void SetAssociatedCatalogItemForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedCatalogItemForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps this link single-valued. The lookup returns only the first
@@ -89,7 +89,7 @@ namespace LorveTra
             return this.GetCostCenterSoftwarePurchaseForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public CostCenter[] GetCostCenterSoftwarePurchaseForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public CostCenter[] GetCostCenterSoftwarePurchaseForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked cost center, not just
             // the first.
@@ -101,7 +101,7 @@ namespace LorveTra
             this.ClearCostCenterSoftwarePurchaseForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearCostCenterSoftwarePurchaseForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterSoftwarePurchaseForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             CostCenter[] existing = this.GetCostCenterSoftwarePurchaseForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
@@ -121,7 +121,7 @@ namespace LorveTra
             this.RemoveCostCenterSoftwarePurchaseForSoftwarePurchaseById(ServiceHelper.BuildGuidsFromResources(costCenterSoftwarePurchase), softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void RemoveCostCenterSoftwarePurchaseForSoftwarePurchaseById(System.Guid[] costCenterSoftwarePurchaseIds, System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterSoftwarePurchaseForSoftwarePurchaseById(global::System.Guid[] costCenterSoftwarePurchaseIds, global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is a no-op rather than an error. Only the given cost
@@ -138,7 +138,7 @@ namespace LorveTra
             this.SetCostCenterSoftwarePurchaseForSoftwarePurchaseById(softwarePurchase.Id, costCenterSoftwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void SetCostCenterSoftwarePurchaseForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterSoftwarePurchaseForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set on this many-valued link breaks every existing cost center link before forming
@@ -154,7 +154,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked change.
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskChangesAffectingResourceForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
@@ -165,7 +165,7 @@ namespace LorveTra
             this.ClearServiceDeskChangesAffectingResourceForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskChangesAffectingResourceForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] existing = this.GetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
@@ -185,7 +185,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForSoftwarePurchaseById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskChangesAffectingResourceForSoftwarePurchaseById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForSoftwarePurchaseById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing. Only the listed changes are unlinked from the
@@ -202,7 +202,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(softwarePurchase.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing change link is broken before the new one is formed, so afterwards
@@ -218,7 +218,7 @@ namespace LorveTra
             return this.GetServiceDeskProblemsForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked problem.
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskProblemsForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
@@ -229,7 +229,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] existing = this.GetServiceDeskProblemsForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
@@ -249,7 +249,7 @@ namespace LorveTra
             this.RemoveServiceDeskProblemsForSoftwarePurchaseById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskProblemsForSoftwarePurchaseById(System.Guid[] serviceDeskProblemsIds, System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForSoftwarePurchaseById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing. Only the listed problems are unlinked from
@@ -266,7 +266,7 @@ namespace LorveTra
             this.SetServiceDeskProblemsForSoftwarePurchaseById(softwarePurchase.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskProblemsForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing problem link is broken before the new one is formed, so afterwards
@@ -282,7 +282,7 @@ namespace LorveTra
             return this.GetIsInstalledForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Installed, applicable and upgradable rules all share the InventoryRule child type.
             // Only the association name tells them apart, so that name must not be swapped between
@@ -305,7 +305,7 @@ namespace LorveTra
             this.ClearIsInstalledForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the first installed rule link found. When no rule is linked, no server
@@ -323,7 +323,7 @@ namespace LorveTra
             this.SetIsInstalledForSoftwarePurchaseById(softwarePurchase.Id, isInstalled.Id, nsName, token, useHttps);
         }
         
-        public void SetIsInstalledForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear-then-form order keeps at most one installed rule per purchase, which the
@@ -339,7 +339,7 @@ namespace LorveTra
             return this.GetIsApplicableForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Shares the InventoryRule child type with the installed and upgradable rules; the
             // association name is what selects this link.
@@ -361,7 +361,7 @@ namespace LorveTra
             this.ClearIsApplicableForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the first applicable rule link found. When no rule is linked, no server
@@ -379,7 +379,7 @@ namespace LorveTra
             this.SetIsApplicableForSoftwarePurchaseById(softwarePurchase.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear-then-form order keeps at most one applicable rule per purchase, which the
@@ -395,7 +395,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked incident.
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskIncidentsForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
@@ -406,7 +406,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] existing = this.GetServiceDeskIncidentsForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
@@ -426,7 +426,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForSoftwarePurchaseById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskIncidentsForSoftwarePurchaseById(System.Guid[] serviceDeskIncidentsIds, System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForSoftwarePurchaseById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing. Only the listed incidents are unlinked from
@@ -443,7 +443,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForSoftwarePurchaseById(softwarePurchase.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskIncidentsForSoftwarePurchaseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForSoftwarePurchaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing incident link is broken before the new one is formed, so afterwards
@@ -459,7 +459,7 @@ namespace LorveTra
             return this.GetIsUpgradableForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsUpgradableForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Shares the InventoryRule child type with the installed and applicable rules; the
             // association name is what selects this link.
@@ -481,7 +481,7 @@ namespace LorveTra
             this.ClearIsUpgradableForSoftwarePurchaseById(softwarePurchase.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForSoftwarePurchaseById(System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the first upgradable rule link found. When no rule is linked, no server

@@ -6,7 +6,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns every asset linked to the controller, as many as the server holds.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Asset[] GetAssociatedAssetsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // The type names are resolved by string within the LorveTra namespace. Renaming or
             // moving these classes changes what System.Type.GetType finds. The association name
             // string must match the one used by Clear, Remove and Set for this link.
@@ -17,7 +17,7 @@ namespace LorveTra {
             // throws before any service call.
             this.ClearAssociatedAssetsForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearAssociatedAssetsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // A service proxy is obtained for the given server, token and HTTPS choice. The Get
             // called below obtains its own through ServiceHelper.
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -37,7 +37,7 @@ namespace LorveTra {
             // Resources are turned into their IDs here, so only the IDs matter to the removal.
             this.RemoveAssociatedAssetsForChassisManagementControllerById(ServiceHelper.BuildGuidsFromResources(associatedAssets), chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void RemoveAssociatedAssetsForChassisManagementControllerById(System.Guid[] associatedAssetsIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForChassisManagementControllerById(global::System.Guid[] associatedAssetsIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             if ((associatedAssetsIds != null)) {
                 if ((associatedAssetsIds.Length > 0)) {
@@ -52,7 +52,7 @@ namespace LorveTra {
             // passed on.
             this.SetAssociatedAssetsForChassisManagementControllerById(chassisManagementController.Id, associatedAssets.Id, nsName, token, useHttps);
         }
-        public void SetAssociatedAssetsForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             // This proxy performs the FormAssociation below. Clear opens its own proxy.
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
@@ -63,7 +63,7 @@ namespace LorveTra {
         public DepreciationSchedule GetBookDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetBookDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public DepreciationSchedule GetBookDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetBookDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Book, custom and tax schedules share the DepreciationSchedule type and are told
             // apart only by the association name passed here.
             DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "BookDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
@@ -79,7 +79,7 @@ namespace LorveTra {
         public void ClearBookDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearBookDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearBookDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is re-read from the server, so this Clear issues two remote calls:
             // one to read and one to break.
@@ -93,7 +93,7 @@ namespace LorveTra {
         public void SetBookDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, DepreciationSchedule bookDepreciation, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetBookDepreciationForChassisManagementControllerById(chassisManagementController.Id, bookDepreciation.Id, nsName, token, useHttps);
         }
-        public void SetBookDepreciationForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearBookDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -103,7 +103,7 @@ namespace LorveTra {
         public Department GetDepartmentOwnersForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetDepartmentOwnersForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public Department GetDepartmentOwnersForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentOwnersForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             Department[] departments = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "DepartmentOwnersForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Department"), nsName, token, useHttps)));
             // One owner is expected. With no link the result is null, and if several are linked
             // only the first is returned.
@@ -117,7 +117,7 @@ namespace LorveTra {
         public void ClearDepartmentOwnersForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearDepartmentOwnersForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearDepartmentOwnersForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Re-reading first means only the department returned by Get is unlinked.
             Department department = this.GetDepartmentOwnersForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -129,7 +129,7 @@ namespace LorveTra {
         public void SetDepartmentOwnersForChassisManagementController(ChassisManagementController chassisManagementController, Department departmentOwners, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetDepartmentOwnersForChassisManagementControllerById(chassisManagementController.Id, departmentOwners.Id, nsName, token, useHttps);
         }
-        public void SetDepartmentOwnersForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearDepartmentOwnersForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -139,7 +139,7 @@ namespace LorveTra {
         public DepreciationSchedule GetCustomDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetCustomDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public DepreciationSchedule GetCustomDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetCustomDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CustomDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             // Single-valued by the Set contract, so element zero or null is returned.
             if ((schedules.Length > 0)) {
@@ -152,7 +152,7 @@ namespace LorveTra {
         public void ClearCustomDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearCustomDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearCustomDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCustomDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the custom schedule link is broken. Book and tax links are left as they are.
             DepreciationSchedule schedule = this.GetCustomDepreciationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -164,7 +164,7 @@ namespace LorveTra {
         public void SetCustomDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, DepreciationSchedule customDepreciation, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetCustomDepreciationForChassisManagementControllerById(chassisManagementController.Id, customDepreciation.Id, nsName, token, useHttps);
         }
-        public void SetCustomDepreciationForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCustomDepreciationForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearCustomDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -174,7 +174,7 @@ namespace LorveTra {
         public Location GetLocationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetLocationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public Location GetLocationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Location GetLocationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             Location[] locations = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "LocationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Location"), nsName, token, useHttps)));
             // Single-valued location, so the first linked one or null is returned.
             if ((locations.Length > 0)) {
@@ -187,7 +187,7 @@ namespace LorveTra {
         public void ClearLocationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearLocationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearLocationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearLocationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // When no location is linked, no service call is made.
             Location location = this.GetLocationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -199,7 +199,7 @@ namespace LorveTra {
         public void SetLocationForChassisManagementController(ChassisManagementController chassisManagementController, Location location, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetLocationForChassisManagementControllerById(chassisManagementController.Id, location.Id, nsName, token, useHttps);
         }
-        public void SetLocationForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetLocationForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearLocationForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -209,14 +209,14 @@ namespace LorveTra {
         public Computer[] GetVirtualManagerManagesVirtualHostsForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public Computer[] GetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Computer[] GetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns all virtual hosts linked to the controller.
             return ((Computer[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "VirtualManagerManagesVirtualHostsForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps)));
         }
         public void ClearVirtualManagerManagesVirtualHostsForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All linked hosts are fetched so they can be unlinked together.
             Computer[] virtualManagerManagesVirtualHosts = this.GetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -231,7 +231,7 @@ namespace LorveTra {
             // Host objects are reduced to their IDs before the removal.
             this.RemoveVirtualManagerManagesVirtualHostsForChassisManagementControllerById(ServiceHelper.BuildGuidsFromResources(virtualManagerManagesVirtualHosts), chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void RemoveVirtualManagerManagesVirtualHostsForChassisManagementControllerById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveVirtualManagerManagesVirtualHostsForChassisManagementControllerById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             if ((virtualManagerManagesVirtualHostsIds != null)) {
                 if ((virtualManagerManagesVirtualHostsIds.Length > 0)) {
@@ -244,7 +244,7 @@ namespace LorveTra {
         public void SetVirtualManagerManagesVirtualHostsForChassisManagementController(ChassisManagementController chassisManagementController, Computer virtualManagerManagesVirtualHosts, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(chassisManagementController.Id, virtualManagerManagesVirtualHosts.Id, nsName, token, useHttps);
         }
-        public void SetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -254,7 +254,7 @@ namespace LorveTra {
         public DepreciationSchedule GetTaxDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetTaxDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public DepreciationSchedule GetTaxDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetTaxDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "TaxDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             // Single-valued tax schedule, so the first or null is returned.
             if ((schedules.Length > 0)) {
@@ -267,7 +267,7 @@ namespace LorveTra {
         public void ClearTaxDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearTaxDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearTaxDepreciationForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearTaxDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the tax schedule link is broken.
             DepreciationSchedule schedule = this.GetTaxDepreciationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -279,7 +279,7 @@ namespace LorveTra {
         public void SetTaxDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, DepreciationSchedule taxDepreciation, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetTaxDepreciationForChassisManagementControllerById(chassisManagementController.Id, taxDepreciation.Id, nsName, token, useHttps);
         }
-        public void SetTaxDepreciationForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetTaxDepreciationForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearTaxDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -289,7 +289,7 @@ namespace LorveTra {
         public CostCenter[] GetCostCenterForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetCostCenterForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public CostCenter[] GetCostCenterForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public CostCenter[] GetCostCenterForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns all linked cost centers. Set keeps this to one, but links formed elsewhere
             // may be more.
             return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CostCenterForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
@@ -297,7 +297,7 @@ namespace LorveTra {
         public void ClearCostCenterForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearCostCenterForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearCostCenterForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCostCenterForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All linked cost centers are fetched for removal.
             CostCenter[] costCenter = this.GetCostCenterForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
@@ -313,7 +313,7 @@ namespace LorveTra {
             // Cost center objects are reduced to their IDs before the removal.
             this.RemoveCostCenterForChassisManagementControllerById(ServiceHelper.BuildGuidsFromResources(costCenter), chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void RemoveCostCenterForChassisManagementControllerById(System.Guid[] costCenterIds, System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveCostCenterForChassisManagementControllerById(global::System.Guid[] costCenterIds, global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             if ((costCenterIds != null)) {
                 if ((costCenterIds.Length > 0)) {
@@ -326,7 +326,7 @@ namespace LorveTra {
         public void SetCostCenterForChassisManagementController(ChassisManagementController chassisManagementController, CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps) {
             this.SetCostCenterForChassisManagementControllerById(chassisManagementController.Id, costCenter.Id, nsName, token, useHttps);
         }
-        public void SetCostCenterForChassisManagementControllerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCostCenterForChassisManagementControllerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearCostCenterForChassisManagementControllerById(parentId, nsName, token, useHttps);
@@ -336,7 +336,7 @@ namespace LorveTra {
         public FixedAssetCatalogItem GetAssociatedCatalogItemForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetAssociatedCatalogItemForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             FixedAssetCatalogItem[] associatedCatalogItem = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "AssociatedCatalogItemForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.FixedAssetCatalogItem"), nsName, token, useHttps)));
             // Single-valued catalog item, so the first or null is returned.
             if ((associatedCatalogItem.Length > 0)) {
@@ -349,7 +349,7 @@ namespace LorveTra {
         public void ClearAssociatedCatalogItemForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearAssociatedCatalogItemForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
-        public void ClearAssociatedCatalogItemForChassisManagementControllerById(System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedCatalogItemForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // The catalog item currently linked is looked up before it is unlinked.
             FixedAssetCatalogItem associatedCatalogItem = this.GetAssociatedCatalogItemForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);

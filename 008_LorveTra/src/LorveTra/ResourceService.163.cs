@@ -26,7 +26,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearServiceDeskProblemsForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The client is built before the existing links are read, so it is created even when
             // nothing turns out to need breaking.
@@ -69,7 +69,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void RemoveServiceDeskProblemsForStockroomById(System.Guid[] serviceDeskProblemsIds, System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForStockroomById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The service is resolved before the id list is checked, so an empty or null list
             // still builds a client but sends no request.
@@ -108,7 +108,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetServiceDeskProblemsForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -143,7 +143,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public InventoryRule GetIsInstalledForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Only the first element of the returned array is used. The array is indexed without a
             // null check, so this relies on the helper returning an empty array rather than null
@@ -181,7 +181,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearIsInstalledForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The client is resolved before the lookup, even when the lookup finds nothing to
             // break.
@@ -224,7 +224,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetIsInstalledForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -260,7 +260,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public InventoryRule GetIsApplicableForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The same first-element rule applies as for IsInstalled: an empty result gives null,
             // and any links after the first are ignored.
@@ -293,7 +293,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearIsApplicableForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -331,7 +331,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetIsApplicableForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -367,7 +367,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The cast assumes the helper returns an array typed as ServiceDeskIncident[]; a
             // differently typed array would throw InvalidCastException.
@@ -387,7 +387,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearServiceDeskIncidentsForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -424,7 +424,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void RemoveServiceDeskIncidentsForStockroomById(System.Guid[] serviceDeskIncidentsIds, System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForStockroomById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -459,7 +459,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetServiceDeskIncidentsForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -494,7 +494,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public InventoryRule GetIsUpgradableForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Only the first linked rule is taken; with no links this returns null.
             InventoryRule[] retVal = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(stockroomId, "IsUpgradableForStockroom", typeof(Stockroom), typeof(InventoryRule), nsName, token, useHttps);
@@ -526,7 +526,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearIsUpgradableForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -564,7 +564,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetIsUpgradableForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -600,7 +600,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public InventoryRule[] GetDefaultPackagePolicyForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This role is multi-valued, so the whole array is returned rather than its first
             // element.
@@ -620,7 +620,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearDefaultPackagePolicyForStockroomById(System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForStockroomById(global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -658,7 +658,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void RemoveDefaultPackagePolicyForStockroomById(System.Guid[] defaultPackagePolicyIds, System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForStockroomById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid stockroomId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -693,7 +693,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetDefaultPackagePolicyForStockroomById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForStockroomById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -709,7 +709,7 @@ namespace LorveTra
         #endregion
 
         #region Methods for Subnet
-        public Subnet[] GetSubnetByIds(System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Subnet[] GetSubnetByIds(global::System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Subnet[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(Subnet), nsName, token, useHttps);
         }
@@ -719,7 +719,7 @@ namespace LorveTra
             return (Subnet[])ServiceHelper.GetAllResourcesOfType(typeof(Subnet), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveSubnet(Subnet subnet, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSubnet(Subnet subnet, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -807,7 +807,7 @@ namespace LorveTra
             this.DeleteSubnetById(subnet.Id, nsName, token, useHttps);
         }
 
-        public void DeleteSubnetById(System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteSubnetById(global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletion is by id alone; the local Subnet object is left untouched.
@@ -836,7 +836,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSubnetById(System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSubnetById(global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The relation name string must match a name EnumHelper can resolve, since the same
             // text keys the association Guid below.
@@ -856,7 +856,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearServiceDeskChangesAffectingResourceForSubnetById(System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForSubnetById(global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -894,7 +894,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void RemoveServiceDeskChangesAffectingResourceForSubnetById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForSubnetById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -929,7 +929,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void SetServiceDeskChangesAffectingResourceForSubnetById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -965,7 +965,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForSubnetById(System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForSubnetById(global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every linked problem for the subnet, so the result may be empty.
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(subnetId, "ServiceDeskProblemsForSubnet", typeof(Subnet), typeof(ServiceDeskProblem), nsName, token, useHttps);
@@ -984,7 +984,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void ClearServiceDeskProblemsForSubnetById(System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForSubnetById(global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1023,7 +1023,7 @@ namespace LorveTra
         /// <param name="nsName">The proxyservice used to call the operation. The proxy will automatically put together the service endpoint from this parameter.</param>
         /// <param name="token">An identity token used to identify the instance to the target service when a cross-domain call is placed.</param>
         /// <param name="useHttps">Make this operation cal through the HTTPS service endpoint.</param>
-        public void RemoveServiceDeskProblemsForSubnetById(System.Guid[] serviceDeskProblemsIds, System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForSubnetById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid subnetId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 

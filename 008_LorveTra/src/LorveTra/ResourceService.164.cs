@@ -4,7 +4,7 @@ namespace LorveTra
     {
         #region ServiceDeskProblemsForSubnet
         //associate
-        public void SetServiceDeskProblemsForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetServiceDeskProblemsForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             // Clearing first means the subnet ends up linked to this one problem only. The clear
             // and the link are two separate remote calls. If FormAssociation fails, the subnet is
@@ -25,7 +25,7 @@ namespace LorveTra
             return this.GetIsInstalledForSubnetById(subnet.Id, nsName, token, useHttps);
         }
         //get by id
-        public InventoryRule GetIsInstalledForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
             InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -44,7 +44,7 @@ namespace LorveTra
 			this.ClearIsInstalledForSubnetById(subnet.Id, nsName, token, useHttps);
 		}
         //remove by id
-        public void ClearIsInstalledForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the association
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -63,7 +63,7 @@ namespace LorveTra
             this.SetIsInstalledForSubnetById(subnet.Id, isInstalled.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetIsInstalledForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetIsInstalledForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -83,7 +83,7 @@ namespace LorveTra
             return this.GetIsApplicableForSubnetById(subnet.Id, nsName, token, useHttps);
         }
         //get by id
-        public InventoryRule GetIsApplicableForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
             InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsApplicableForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -101,7 +101,7 @@ namespace LorveTra
 			this.ClearIsApplicableForSubnetById(subnet.Id, nsName, token, useHttps);
 		}
         //remove by id
-        public void ClearIsApplicableForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the association
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -120,7 +120,7 @@ namespace LorveTra
             this.SetIsApplicableForSubnetById(subnet.Id, isApplicable.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetIsApplicableForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetIsApplicableForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -139,7 +139,7 @@ namespace LorveTra
             return GetServiceDeskIncidentsForSubnetById(subnet.Id, nsName, token, useHttps);
         }
         //get by id
-        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns every linked incident. The cast needs the helper to build an array of this
             // exact element type, which the type name passed here decides.
@@ -152,7 +152,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForSubnetById(subnet.Id, nsName, token, useHttps);
 		}
         //remove all by id
-        public void ClearServiceDeskIncidentsForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -173,7 +173,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForSubnetById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), subnet.Id, nsName, token, useHttps);
         }
         //remove by id
-        public void RemoveServiceDeskIncidentsForSubnetById(System.Guid[] serviceDeskIncidentsIds, System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForSubnetById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             //remove the association for any specified resources
@@ -190,7 +190,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForSubnetById(subnet.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetServiceDeskIncidentsForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetServiceDeskIncidentsForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -210,7 +210,7 @@ namespace LorveTra
             return this.GetIsUpgradableForSubnetById(subnet.Id, nsName, token, useHttps);
         }
         //get by id
-        public InventoryRule GetIsUpgradableForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
             InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsUpgradableForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -228,7 +228,7 @@ namespace LorveTra
 			this.ClearIsUpgradableForSubnetById(subnet.Id, nsName, token, useHttps);
 		}
         //remove by id
-        public void ClearIsUpgradableForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the association
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -246,7 +246,7 @@ namespace LorveTra
             this.SetIsUpgradableForSubnetById(subnet.Id, isUpgradable.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetIsUpgradableForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetIsUpgradableForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -265,7 +265,7 @@ namespace LorveTra
             return GetDefaultPackagePolicyForSubnetById(subnet.Id, nsName, token, useHttps);
         }
         //get by id
-        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The type names passed as strings must resolve in this assembly. Otherwise the helper
             // gets a null type.
@@ -278,7 +278,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForSubnetById(subnet.Id, nsName, token, useHttps);
 		}
         //remove all by id
-        public void ClearDefaultPackagePolicyForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -297,7 +297,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForSubnetById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), subnet.Id, nsName, token, useHttps);
         }
         //remove by id
-        public void RemoveDefaultPackagePolicyForSubnetById(System.Guid[] defaultPackagePolicyIds, System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForSubnetById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             //remove the association for any specified resources
@@ -313,7 +313,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForSubnetById(subnet.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetDefaultPackagePolicyForSubnetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetDefaultPackagePolicyForSubnetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -328,7 +328,7 @@ namespace LorveTra
         /// Loads the records with the given ids. fetchDataWith selects which data classes are
         /// filled in on each result.
         /// </summary>
-        public LorveTra.SUNPKGSoftwareInstallationFile[] GetSUNPKGSoftwareInstallationFileByIds(System.Guid[] ids, LorveTra.SUNPKGSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.SUNPKGSoftwareInstallationFile[] GetSUNPKGSoftwareInstallationFileByIds(global::System.Guid[] ids, LorveTra.SUNPKGSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), nsName, token, useHttps);
         }
@@ -340,7 +340,7 @@ namespace LorveTra
         {
             return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
         }
-        public System.Guid SaveSUNPKGSoftwareInstallationFile(LorveTra.SUNPKGSoftwareInstallationFile sUNPKGSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public global::System.Guid SaveSUNPKGSoftwareInstallationFile(LorveTra.SUNPKGSoftwareInstallationFile sUNPKGSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {                
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);       
             bool isNew = false;
@@ -390,7 +390,7 @@ namespace LorveTra
             // A null file object throws here when its Id is read, before any remote call is made.
             this.DeleteSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
-        public void DeleteSUNPKGSoftwareInstallationFileById(System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void DeleteSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {  
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);  
             // The record is deleted by id alone. Any associations are left to the remote service
@@ -405,7 +405,7 @@ namespace LorveTra
             return this.GetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         //get by id
-        public SoftwareInstallationType GetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwareInstallationType GetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
             SoftwareInstallationType[] results = (SoftwareInstallationType[]) ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile", System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
@@ -424,7 +424,7 @@ namespace LorveTra
 			this.ClearSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
         //remove by id
-        public void ClearSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the association
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -442,7 +442,7 @@ namespace LorveTra
             this.SetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, softwareInstallationType.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -461,7 +461,7 @@ namespace LorveTra
             return GetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         //get by id
-        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns all changes linked to the file through the named association.
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile", System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -473,7 +473,7 @@ namespace LorveTra
             this.ClearServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
         //remove all by id
-        public void ClearServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -492,7 +492,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), sUNPKGSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         //remove by id
-        public void RemoveServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             //remove the association for any specified resources
@@ -508,7 +508,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFile.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         //associate by id
-        public void SetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public void SetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             //remove the associations
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web;
-    using System.Collections;
+    using global::System;
+    using global::System.Web;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using Alvovio.Workflow.Core;
     using JalteZa.Core;
@@ -16,7 +16,7 @@ namespace LorveTra
         /// <param name="parentId">The Guid id of the parent resource</param>
         /// <param name="childId">The Guid id of the child resource</param>
         /// <param name="nsName">Name of the resource service that will be managing this resource</param>
-        public void SetDefaultPackagePolicyForTARSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token,bool useHttps)
+        public void SetDefaultPackagePolicyForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token,bool useHttps)
         {
             // A service proxy is obtained on every call, for the given namespace, token and
             // transport. Nothing is cached between calls.
@@ -40,7 +40,7 @@ namespace LorveTra
         /// <param name="ids">Guid ids of the requested resources</param>
         /// <param name="fetchDataWith">The related TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileDataClasses that should be fetched</param>
         /// <param name="nsName">Name of the resource service that will be managing these TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile resource(s)</param>
-        public TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[] GetTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileByIds(System.Guid[] ids, global::LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[] GetTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileByIds(global::System.Guid[] ids, global::LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The runtime type is resolved from a namespace-qualified name string. Type.GetType
             // with a name that has no assembly part only searches the calling assembly and
@@ -67,7 +67,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile">TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile resource(s) to save</param>
         /// <param name="nsName">Name of the resource service that will be managing these TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile resource(s)</param>
-        public System.Guid SaveTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile(TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile(TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is fetched before the create step. This is the one instance used for the
             // final SaveResource call.
@@ -148,7 +148,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">The Guid id of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to delete</param>
         /// <param name="nsName">Name of the resource service that will be managing this TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile</param>
-        public void DeleteTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The delete is a single service call with no check that the id exists. Its behavior
             // for an unknown id is decided by the server.
@@ -173,7 +173,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public SoftwareInstallationType GetSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwareInstallationType GetSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The association name string and both type-name strings must match the server-side
             // association and the local classes. A mismatched type name makes Type.GetType return
@@ -209,7 +209,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void ClearSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is read first because BreakAssociation needs the child id. This
@@ -246,7 +246,7 @@ namespace LorveTra
         /// <param name="parentId">The Guid id of the parent resource</param>
         /// <param name="childId">The Guid id of the child resource</param>
         /// <param name="nsName">Name of the resource service that will be managing this resource</param>
-        public void SetSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is fetched before the clear, but the clear obtains its own proxy. So this
             // instance is used only for the FormAssociation call.
@@ -277,7 +277,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This association is many-valued, so the whole array is returned as is. An empty
             // array means there are no linked change requests.
@@ -299,7 +299,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void ClearServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // All linked change requests are fetched so their ids can be passed in one
@@ -336,7 +336,7 @@ namespace LorveTra
         /// <param name="serviceDeskChangesAffectingResourceIds">ServiceDeskChange resource(s) to remove from the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile</param>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void RemoveServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -368,7 +368,7 @@ namespace LorveTra
         /// <param name="parentId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to associate with</param>
         /// <param name="childId">Id of a ServiceDeskChange resource to associate with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void SetServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -397,7 +397,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is many-valued like the change-request association. The association name and
             // type strings must match the server and the local classes.
@@ -419,7 +419,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void ClearServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // All linked problems are fetched first so their ids can be removed in a single
@@ -455,7 +455,7 @@ namespace LorveTra
         /// <param name="serviceDeskProblemsIds">ServiceDeskProblem resource(s) to remove from the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile</param>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void RemoveServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -486,7 +486,7 @@ namespace LorveTra
         /// <param name="parentId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to associate with</param>
         /// <param name="childId">Id of a ServiceDeskProblem resource to associate with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void SetServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -513,7 +513,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public InventoryRule GetIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The IsInstalled rule is read through its own association name. It is returned as an
             // InventoryRule, the same type used for the applicability rule.
@@ -545,7 +545,7 @@ namespace LorveTra
         /// </summary>
         /// <param name="tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId">Id of TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query with</param>
         /// <param name="nsName">Name of the resource service of the TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile to query</param>
-        public void ClearIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule is read so its id can be passed to BreakAssociation.
@@ -576,7 +576,7 @@ namespace LorveTra
         /// <param name="parentId">The Guid id of the parent resource</param>
         /// <param name="childId">The Guid id of the child resource</param>
         /// <param name="nsName">Name of the resource service that will be managing this resource</param>
-        public void SetIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             

@@ -22,7 +22,7 @@ namespace LorveTra
         /// <summary>
         /// Remove DefaultPackagePolicies from TARGZOrTGZSoftwareInstallationFile
         /// </summary>
-        public void RemoveDefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid tARGZOrTGZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid tARGZOrTGZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // A proxy is built for each call from the server name, token and HTTPS flag. Calls in
             // one workflow do not share a connection object through this class.
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
@@ -45,7 +45,7 @@ namespace LorveTra
         /// <summary>
         /// Set DefaultPackagePolicy for TARGZOrTGZSoftwareInstallationFile
         /// </summary>
-        public void SetDefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The proxy is obtained before Clear, which builds its own proxy, so a Set makes
             // several service lookups in turn.
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
@@ -60,7 +60,7 @@ namespace LorveTra
         /// <summary>
         /// Get TARZOrTAZSoftwareInstallationFiles by ids
         /// </summary>
-        public TARZOrTAZSoftwareInstallationFile[] GetTARZOrTAZSoftwareInstallationFileByIds(System.Guid[] ids, TARZOrTAZSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public TARZOrTAZSoftwareInstallationFile[] GetTARZOrTAZSoftwareInstallationFileByIds(global::System.Guid[] ids, TARZOrTAZSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The type is looked up by its full name string. Renaming the class or namespace makes
             // Type.GetType return null here without any compile error.
@@ -87,7 +87,7 @@ namespace LorveTra
         /// contain a default id. Client code should base its behavior on the ID returned here when making service calls
         /// after calling save.
         /// </summary>
-        public System.Guid SaveTARZOrTAZSoftwareInstallationFile(TARZOrTAZSoftwareInstallationFile tARZOrTAZSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveTARZOrTAZSoftwareInstallationFile(TARZOrTAZSoftwareInstallationFile tARZOrTAZSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -147,7 +147,7 @@ namespace LorveTra
         /// <summary>
         /// Delete a TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void DeleteTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -167,7 +167,7 @@ namespace LorveTra
         /// <summary>
         /// Get SoftwareInstallationType for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public SoftwareInstallationType GetSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public SoftwareInstallationType GetSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name string must match the one used by Clear and Set for this link.
             // Both type names must also resolve, or Type.GetType yields null.
             SoftwareInstallationType[] linkedItems = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
@@ -190,7 +190,7 @@ namespace LorveTra
         /// <summary>
         /// Clear SoftwareInstallationType from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void ClearSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // This costs an extra server round trip to find the current link, because breaking the
             // association needs the child id.
@@ -213,7 +213,7 @@ namespace LorveTra
         /// <summary>
         /// Set SoftwareInstallationType for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void SetSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps the installation type single-valued. The Get method only ever
             // returns the first linked item, so any extra links would not be visible through it.
@@ -232,7 +232,7 @@ namespace LorveTra
         /// <summary>
         /// Get ServiceDeskChanges (by relationship ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile) for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name is shared with the Clear, Remove and Set methods of this
             // region and must stay identical in all of them.
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -247,7 +247,7 @@ namespace LorveTra
         /// <summary>
         /// Clear ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             
             // This reads all currently linked changes so that a single break call can remove them
@@ -271,7 +271,7 @@ namespace LorveTra
         /// <summary>
         /// Remove ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             
             // A null or empty id list skips the server call, so removing nothing is a no-op.
@@ -290,7 +290,7 @@ namespace LorveTra
         /// <summary>
         /// Set ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // The Clear step removes every linked change before the new one is added, so Set
             // leaves exactly one change linked. Use Get plus Remove to adjust a larger set.
@@ -309,7 +309,7 @@ namespace LorveTra
         /// <summary>
         /// Get ServiceDeskProblems (by relationship ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile) for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name is shared with the Clear, Remove and Set methods of this
             // region and must stay identical in all of them.
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -324,7 +324,7 @@ namespace LorveTra
         /// <summary>
         /// Clear ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void ClearServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             
             // This reads all currently linked problems so that a single break call can remove them
@@ -348,7 +348,7 @@ namespace LorveTra
         /// <summary>
         /// Remove ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void RemoveServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             
             // A null or empty id list skips the server call, so removing nothing is a no-op.
@@ -367,7 +367,7 @@ namespace LorveTra
         /// <summary>
         /// Set ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void SetServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // The Clear step removes every linked problem before the new one is added, so Set
             // leaves exactly one problem linked.
@@ -386,7 +386,7 @@ namespace LorveTra
         /// <summary>
         /// Get IsInstalled for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public InventoryRule GetIsInstalledForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name here must be the same string used when forming and breaking
             // this link, or Get and Clear will look at a different association.
             InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsInstalledForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -408,7 +408,7 @@ namespace LorveTra
         /// <summary>
         /// Clear IsInstalled from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void ClearIsInstalledForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // This looks up the current rule first, because breaking the association needs its id.
             InventoryRule linkedItem = GetIsInstalledForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFileId, nsName, token, useHttps);
@@ -428,7 +428,7 @@ namespace LorveTra
         /// <summary>
         /// Set IsInstalled for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void SetIsInstalledForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single install detection rule linked to the file.
             ClearIsInstalledForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
@@ -446,7 +446,7 @@ namespace LorveTra
         /// <summary>
         /// Get IsApplicable for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public InventoryRule GetIsApplicableForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name here must be the same string used when forming and breaking
             // this link.
             InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsApplicableForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -468,7 +468,7 @@ namespace LorveTra
         /// <summary>
         /// Clear IsApplicable from TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void ClearIsApplicableForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // This looks up the current rule first, because breaking the association needs its id.
             InventoryRule linkedItem = GetIsApplicableForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFileId, nsName, token, useHttps);
@@ -488,7 +488,7 @@ namespace LorveTra
         /// <summary>
         /// Set IsApplicable for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public void SetIsApplicableForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single applicability rule linked to the file.
             ClearIsApplicableForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
@@ -506,7 +506,7 @@ namespace LorveTra
         /// <summary>
         /// Get ServiceDeskIncidents (by relationship ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile) for TARZOrTAZSoftwareInstallationFile
         /// </summary>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only a read is offered for incidents in this region, so links to incidents are not
             // changed through this class.
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);

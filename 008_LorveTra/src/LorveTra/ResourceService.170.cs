@@ -15,7 +15,7 @@ namespace LorveTra {
             ClearServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
     
-        public void ClearServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             // A service proxy is obtained on every call. Nothing is cached between calls in this
             // class.
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -38,7 +38,7 @@ namespace LorveTra {
             RemoveServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op. The server is never called with an empty child
             // set.
@@ -58,7 +58,7 @@ namespace LorveTra {
         /// is linked, so a list of three incidents becomes a list of one. Clear and form are
         /// separate calls. If FormAssociation fails, the file is left with no incidents linked.
         /// </summary>
-        public void SetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
@@ -68,7 +68,7 @@ namespace LorveTra {
             return GetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.InventoryRule GetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first associated rule is returned, in the order the helper yields them, and
             // any others are ignored. The result is null when there is none.
             LorveTra.InventoryRule[] inventoryRuleArray = (LorveTra.InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsUpgradableForTARZOrTAZSoftwareInstallationFile", Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -82,7 +82,7 @@ namespace LorveTra {
             ClearIsUpgradableForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsUpgradableForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule that the Get method returns is unlinked. If the server holds several,
             // the others stay linked.
@@ -101,7 +101,7 @@ namespace LorveTra {
         /// rule at most. The two steps are not atomic, so a failure in FormAssociation leaves the
         /// relation empty.
         /// </summary>
-        public void SetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
@@ -111,7 +111,7 @@ namespace LorveTra {
             return GetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             return (LorveTra.InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "DefaultPackagePolicyForTARZOrTAZSoftwareInstallationFile", Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
 
@@ -119,7 +119,7 @@ namespace LorveTra {
             ClearDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Every currently linked policy is collected and unlinked in one BreakAssociation
             // call.
@@ -133,7 +133,7 @@ namespace LorveTra {
             RemoveDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), tARZOrTAZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // With a null or empty list, nothing is sent.
             if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
@@ -150,7 +150,7 @@ namespace LorveTra {
         /// side returns an array. Use Remove plus a separate form step to change only part of the
         /// list.
         /// </summary>
-        public void SetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
@@ -160,7 +160,7 @@ namespace LorveTra {
         /// The ids and the requested data classes are passed through unchanged. Which data classes
         /// get filled is decided by fetchDataWith.
         /// </summary>
-        public LorveTra.TaskService[] GetTaskServiceByIds(System.Guid[] ids, LorveTra.TaskServiceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.TaskService[] GetTaskServiceByIds(global::System.Guid[] ids, LorveTra.TaskServiceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             // Type.GetType with a name that is not assembly-qualified only finds types in the
             // calling assembly or mscorlib. Moving or renaming the type makes the lookup return
             // null.
@@ -225,7 +225,7 @@ namespace LorveTra {
         /// Only the task service record is deleted here. No association is broken first, so what
         /// happens to its links depends on the server.
         /// </summary>
-        public void DeleteTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceModelService.DeleteResource(taskServiceId);
         }
@@ -234,7 +234,7 @@ namespace LorveTra {
             return GetComputerForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.Computer GetComputerForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.Computer GetComputerForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns the first linked computer, or null when the task service has none. Any
             // additional links are ignored here.
             LorveTra.Computer[] computerArray = (LorveTra.Computer[]) ServiceHelper.GetAssociatedResourcesForParent(taskServiceId, "ComputerForTaskService", Type.GetType("LorveTra.TaskService"), Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
@@ -248,7 +248,7 @@ namespace LorveTra {
             ClearComputerForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public void ClearComputerForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearComputerForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the single computer found by the Get method is unlinked, so this costs one
             // lookup call plus at most one break call.
@@ -266,7 +266,7 @@ namespace LorveTra {
         /// The old computer is unlinked before the new one is linked, so a task service keeps at
         /// most one computer through this method. If the link call fails, none remains.
         /// </summary>
-        public void SetComputerForTaskServiceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetComputerForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearComputerForTaskServiceById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ComputerForTaskService"), parentId, new System.Guid[] {childId});
@@ -276,7 +276,7 @@ namespace LorveTra {
             return GetServiceDeskChangesAffectingResourceForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             return (LorveTra.ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(taskServiceId, "ServiceDeskChangesAffectingResourceForTaskService", Type.GetType("LorveTra.TaskService"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
 
@@ -284,7 +284,7 @@ namespace LorveTra {
             ClearServiceDeskChangesAffectingResourceForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskChangesAffectingResourceForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All changes currently linked to the task service are unlinked in a single call. With
             // none linked, this is only a read.
@@ -298,7 +298,7 @@ namespace LorveTra {
             RemoveServiceDeskChangesAffectingResourceForTaskServiceById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), taskService.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskChangesAffectingResourceForTaskServiceById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForTaskServiceById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list skips the server call.
             if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0) {
@@ -314,7 +314,7 @@ namespace LorveTra {
         /// Every existing change is unlinked before the single new one is linked. Repeated calls
         /// therefore do not accumulate changes.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForTaskServiceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskChangesAffectingResourceForTaskServiceById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTaskService"), parentId, new System.Guid[] {childId});
@@ -324,7 +324,7 @@ namespace LorveTra {
             return GetServiceDeskProblemsForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             return (LorveTra.ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(taskServiceId, "ServiceDeskProblemsForTaskService", Type.GetType("LorveTra.TaskService"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
 
@@ -332,7 +332,7 @@ namespace LorveTra {
             ClearServiceDeskProblemsForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskProblemsForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the linked problems and unlinks them all together. An empty result sends
             // nothing.
@@ -346,7 +346,7 @@ namespace LorveTra {
             RemoveServiceDeskProblemsForTaskServiceById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), taskService.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskProblemsForTaskServiceById(System.Guid[] serviceDeskProblemsIds, System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForTaskServiceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty list of problem ids sends nothing.
             if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) {
@@ -362,7 +362,7 @@ namespace LorveTra {
         /// Setting replaces all linked problems with the single given problem. The clear and the
         /// link are separate server calls.
         /// </summary>
-        public void SetServiceDeskProblemsForTaskServiceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskProblemsForTaskServiceById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTaskService"), parentId, new System.Guid[] {childId});
@@ -372,7 +372,7 @@ namespace LorveTra {
             return GetIsInstalledForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.InventoryRule GetIsInstalledForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsInstalledForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first linked rule is returned, or null when none is linked.
             LorveTra.InventoryRule[] inventoryRuleArray = (LorveTra.InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(taskServiceId, "IsInstalledForTaskService", Type.GetType("LorveTra.TaskService"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (inventoryRuleArray.Length > 0) {
@@ -385,7 +385,7 @@ namespace LorveTra {
             ClearIsInstalledForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Unlinks only the rule the Get method returns. Nothing is sent when no rule is
             // linked.
@@ -403,7 +403,7 @@ namespace LorveTra {
         /// The rule is replaced, not added to. A failure between the two calls leaves the task
         /// service with no installed rule.
         /// </summary>
-        public void SetIsInstalledForTaskServiceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForTaskServiceById(parentId, nsName, token, useHttps);
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTaskService"), parentId, new System.Guid[] {childId});
@@ -413,7 +413,7 @@ namespace LorveTra {
             return GetIsApplicableForTaskServiceById(taskService.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.InventoryRule GetIsApplicableForTaskServiceById(System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsApplicableForTaskServiceById(global::System.Guid taskServiceId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Same single-valued read as the other rule lookups: the first match, or null.
             LorveTra.InventoryRule[] inventoryRuleArray = (LorveTra.InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(taskServiceId, "IsApplicableForTaskService", Type.GetType("LorveTra.TaskService"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (inventoryRuleArray.Length > 0) {

@@ -1,7 +1,7 @@
 namespace LorveTra {
 	
 	using JalteZa.Components.Default.Security;
-	using System;	
+	using global::System;	
 	
 	public partial class ResourceService {
 
@@ -15,7 +15,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearLocationForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearLocationForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -57,7 +57,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void SetLocationForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetLocationForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -99,7 +99,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearDepartmentForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearDepartmentForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -140,7 +140,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void SetDepartmentForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDepartmentForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -177,7 +177,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <returns>Department resource already associated to User resource</returns>
-		public Department GetDepartmentForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public Department GetDepartmentForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Type.GetType looks the types up by full name as a string. Renaming or moving User or
 			// Department out of the LorveTra namespace makes it return null, and this line gives
@@ -221,7 +221,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public UserTaskAssignment[] GetTaskAssignmentToUserForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public UserTaskAssignment[] GetTaskAssignmentToUserForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The result may hold any number of assignments, including none. Callers that index it
 			// must check its length first.
@@ -250,7 +250,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearTaskAssignmentToUserForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearTaskAssignmentToUserForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -292,7 +292,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void RemoveTaskAssignmentToUserForUserById(System.Guid[] taskAssignmentToUserIds, System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void RemoveTaskAssignmentToUserForUserById(global::System.Guid[] taskAssignmentToUserIds, global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
 				
@@ -328,7 +328,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <param name="childId">The Guid of the target UserTaskAssignment resource</param>
-		public void SetTaskAssignmentToUserForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetTaskAssignmentToUserForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -369,7 +369,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public User[] GetDirectReportsForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public User[] GetDirectReportsForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Both parent and child are User, so the same type name appears twice. The result can
 			// be empty.
@@ -398,7 +398,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearDirectReportsForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearDirectReportsForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -438,7 +438,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void RemoveDirectReportsForUserById(System.Guid[] directReportsIds, System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void RemoveDirectReportsForUserById(global::System.Guid[] directReportsIds, global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
 				
@@ -475,7 +475,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <param name="childId">The Guid of the target User resource</param>
-		public void SetDirectReportsForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDirectReportsForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -515,7 +515,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public WorkflowProcessContactResource[] GetWorkflowProcessContactToUserAssociationForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public WorkflowProcessContactResource[] GetWorkflowProcessContactToUserAssociationForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The result may be empty. It holds every contact linked through this association.
 			return (WorkflowProcessContactResource[]) ServiceHelper.GetAssociatedResourcesForParent(userId, "WorkflowProcessContactToUserAssociationForUser", Type.GetType("LorveTra.User"), Type.GetType("LorveTra.WorkflowProcessContactResource"), nsName, token, useHttps);
@@ -543,7 +543,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearWorkflowProcessContactToUserAssociationForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearWorkflowProcessContactToUserAssociationForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -582,7 +582,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void RemoveWorkflowProcessContactToUserAssociationForUserById(System.Guid[] workflowProcessContactToUserAssociationIds, System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void RemoveWorkflowProcessContactToUserAssociationForUserById(global::System.Guid[] workflowProcessContactToUserAssociationIds, global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
 				
@@ -618,7 +618,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <param name="childId">The Guid of the target WorkflowProcessContactResource resource</param>
-		public void SetWorkflowProcessContactToUserAssociationForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetWorkflowProcessContactToUserAssociationForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -657,7 +657,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearManagerForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearManagerForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -696,7 +696,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void SetManagerForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetManagerForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -733,7 +733,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <returns>User resource already associated to User resource</returns>
-		public User GetManagerForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public User GetManagerForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Parent and child are both User. The type names are resolved from strings at run
 			// time.
@@ -775,7 +775,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The result may be empty and holds every linked change.
 			return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(userId, "ServiceDeskChangesAffectingResourceForUser", Type.GetType("LorveTra.User"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -803,7 +803,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearServiceDeskChangesAffectingResourceForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskChangesAffectingResourceForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -842,7 +842,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void RemoveServiceDeskChangesAffectingResourceForUserById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskChangesAffectingResourceForUserById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
 				
@@ -877,7 +877,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <param name="childId">The Guid of the target ServiceDeskChange resource</param>
-		public void SetServiceDeskChangesAffectingResourceForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -916,7 +916,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public ServiceDeskProblem[] GetServiceDeskProblemsForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The result may be empty and holds every linked problem.
 			return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(userId, "ServiceDeskProblemsForUser", Type.GetType("LorveTra.User"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -944,7 +944,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearServiceDeskProblemsForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskProblemsForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -983,7 +983,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void RemoveServiceDeskProblemsForUserById(System.Guid[] serviceDeskProblemsIds, System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskProblemsForUserById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
 				
@@ -1019,7 +1019,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <param name="childId">The Guid of the target ServiceDeskProblem resource</param>
-		public void SetServiceDeskProblemsForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1058,7 +1058,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearIsInstalledForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearIsInstalledForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -1096,7 +1096,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void SetIsInstalledForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1132,7 +1132,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <returns>InventoryRule resource already associated to User resource</returns>
-		public InventoryRule GetIsInstalledForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The rule type is resolved by its name string at run time.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(userId, "IsInstalledForUser", Type.GetType("LorveTra.User"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -1173,7 +1173,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void ClearIsApplicableForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
+		public void ClearIsApplicableForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps) {
 			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);		
@@ -1212,7 +1212,7 @@ namespace LorveTra {
 		/// <param name="nsName">NamespaceName of the Namespace where this object loads from. Defaults to primary, or specified in properties file</param>		
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
-		public void SetIsApplicableForUserById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForUserById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{			
 			// Use resource namespace name to access Resource Management services
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1248,7 +1248,7 @@ namespace LorveTra {
 		/// <param name="token">Token received from the Notification when a published event is fired</param>
 		/// <param name="useHttps">Optional. This is a boolean flag that identifies if resource I/O should use HTTP or HTTPS.</param>
 		/// <returns>InventoryRule resource already associated to User resource</returns>
-		public InventoryRule GetIsApplicableForUserById(System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForUserById(global::System.Guid userId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Both ends are resolved from type-name strings. The result may be empty.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(userId, "IsApplicableForUser", Type.GetType("LorveTra.User"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);

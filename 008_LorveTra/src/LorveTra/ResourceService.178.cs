@@ -9,7 +9,7 @@ namespace LorveTra
         #region IsApplicableForVersionLabel
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetIsApplicableForVersionLabelById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForVersionLabelById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // A service proxy is obtained for the given server name, token and protocol. The clear
             // call below obtains its own proxy with the same arguments.
@@ -31,7 +31,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (LorveTra.ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(versionLabelId, "ServiceDeskIncidentsForVersionLabel", typeof(LorveTra.VersionLabel), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps));
         }
@@ -41,7 +41,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearServiceDeskIncidentsForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] relatedResources = this.GetServiceDeskIncidentsForVersionLabelById(versionLabelId, nsName, token, useHttps);
@@ -62,7 +62,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForVersionLabelById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void RemoveServiceDeskIncidentsForVersionLabelById(System.Guid[] serviceDeskIncidentsIds, System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForVersionLabelById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op, not an error.
@@ -78,7 +78,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForVersionLabelById(versionLabel.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetServiceDeskIncidentsForVersionLabelById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForVersionLabelById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first means this Set leaves exactly one incident linked, even though the
@@ -96,7 +96,7 @@ namespace LorveTra
             return this.GetIsUpgradableForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public InventoryRule GetIsUpgradableForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] relatedResources = (LorveTra.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(versionLabelId, "IsUpgradableForVersionLabel", typeof(LorveTra.VersionLabel), typeof(LorveTra.InventoryRule), nsName, token, useHttps));
             // Only the first associated rule is returned. An empty result yields null, which the
@@ -113,7 +113,7 @@ namespace LorveTra
             this.ClearIsUpgradableForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearIsUpgradableForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule relatedResource = this.GetIsUpgradableForVersionLabelById(versionLabelId, nsName, token, useHttps);
@@ -131,7 +131,7 @@ namespace LorveTra
             this.SetIsUpgradableForVersionLabelById(versionLabel.Id, isUpgradable.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetIsUpgradableForVersionLabelById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForVersionLabelById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old rule is unlinked before the new one is linked. If FormAssociation fails, the
@@ -149,7 +149,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public InventoryRule[] GetDefaultPackagePolicyForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (LorveTra.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(versionLabelId, "DefaultPackagePolicyForVersionLabel", typeof(LorveTra.VersionLabel), typeof(LorveTra.InventoryRule), nsName, token, useHttps));
         }
@@ -159,7 +159,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForVersionLabelById(versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearDefaultPackagePolicyForVersionLabelById(System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForVersionLabelById(global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] relatedResources = this.GetDefaultPackagePolicyForVersionLabelById(versionLabelId, nsName, token, useHttps);
@@ -176,7 +176,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForVersionLabelById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), versionLabel.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void RemoveDefaultPackagePolicyForVersionLabelById(System.Guid[] defaultPackagePolicyIds, System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForVersionLabelById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid versionLabelId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list sends nothing to the server.
@@ -192,7 +192,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForVersionLabelById(versionLabel.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetDefaultPackagePolicyForVersionLabelById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForVersionLabelById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every linked policy is dropped before the single new one is linked. Afterwards the
@@ -219,7 +219,7 @@ namespace LorveTra
             return ((VirtualLicenseAgreement[])(ServiceHelper.GetAllResourcesOfType(typeof(LorveTra.VirtualLicenseAgreement), fetchDataWith, nsName, token, useHttps)));
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public System.Guid SaveVirtualLicenseAgreement(VirtualLicenseAgreement virtualLicenseAgreement, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveVirtualLicenseAgreement(VirtualLicenseAgreement virtualLicenseAgreement, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNew = false;
@@ -362,7 +362,7 @@ namespace LorveTra
             this.DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void DeleteVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(virtualLicenseAgreementId);
@@ -377,7 +377,7 @@ namespace LorveTra
             return this.GetSoftwareLicensesForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public SoftwareLicense[] GetSoftwareLicensesForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public SoftwareLicense[] GetSoftwareLicensesForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (LorveTra.SoftwareLicense[])(ServiceHelper.GetAssociatedResourcesForParent(virtualLicenseAgreementId, "SoftwareLicensesForVirtualLicenseAgreement", typeof(LorveTra.VirtualLicenseAgreement), typeof(LorveTra.SoftwareLicense), nsName, token, useHttps));
         }
@@ -387,7 +387,7 @@ namespace LorveTra
             this.ClearSoftwareLicensesForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearSoftwareLicensesForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareLicensesForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             SoftwareLicense[] relatedResources = this.GetSoftwareLicensesForVirtualLicenseAgreementById(virtualLicenseAgreementId, nsName, token, useHttps);
@@ -403,7 +403,7 @@ namespace LorveTra
             this.RemoveSoftwareLicensesForVirtualLicenseAgreementById(ServiceHelper.BuildGuidsFromResources(softwareLicenses), virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void RemoveSoftwareLicensesForVirtualLicenseAgreementById(System.Guid[] softwareLicensesIds, System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveSoftwareLicensesForVirtualLicenseAgreementById(global::System.Guid[] softwareLicensesIds, global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op.
@@ -420,7 +420,7 @@ namespace LorveTra
             this.SetSoftwareLicensesForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, softwareLicenses.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetSoftwareLicensesForVirtualLicenseAgreementById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareLicensesForVirtualLicenseAgreementById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All linked software licenses are removed before one is linked. Calling this twice
@@ -438,7 +438,7 @@ namespace LorveTra
             return this.GetLocationForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public Location GetLocationForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Location[] relatedResources = (LorveTra.Location[])(ServiceHelper.GetAssociatedResourcesForParent(virtualLicenseAgreementId, "LocationForVirtualLicenseAgreement", typeof(LorveTra.VirtualLicenseAgreement), typeof(LorveTra.Location), nsName, token, useHttps));
             // Only the first location is returned. No links gives null.
@@ -454,7 +454,7 @@ namespace LorveTra
             this.ClearLocationForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearLocationForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Location relatedResource = this.GetLocationForVirtualLicenseAgreementById(virtualLicenseAgreementId, nsName, token, useHttps);
@@ -470,7 +470,7 @@ namespace LorveTra
             this.SetLocationForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, location.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetLocationForVirtualLicenseAgreementById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForVirtualLicenseAgreementById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one location per agreement.
@@ -487,7 +487,7 @@ namespace LorveTra
             return this.GetAssignedUserForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public User GetAssignedUserForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public User GetAssignedUserForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             User[] relatedResources = (LorveTra.User[])(ServiceHelper.GetAssociatedResourcesForParent(virtualLicenseAgreementId, "AssignedUserForVirtualLicenseAgreement", typeof(LorveTra.VirtualLicenseAgreement), typeof(LorveTra.User), nsName, token, useHttps));
             // Only the first user is returned. No links gives null.
@@ -503,7 +503,7 @@ namespace LorveTra
             this.ClearAssignedUserForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void ClearAssignedUserForVirtualLicenseAgreementById(System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssignedUserForVirtualLicenseAgreementById(global::System.Guid virtualLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             User relatedResource = this.GetAssignedUserForVirtualLicenseAgreementById(virtualLicenseAgreementId, nsName, token, useHttps);
@@ -519,7 +519,7 @@ namespace LorveTra
             this.SetAssignedUserForVirtualLicenseAgreementById(virtualLicenseAgreement.Id, assignedUser.Id, nsName, token, useHttps);
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public void SetAssignedUserForVirtualLicenseAgreementById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssignedUserForVirtualLicenseAgreementById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The previous user is unassigned before the new one is linked. A failure in

@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     
     
     public partial class ResourceService {
@@ -12,7 +12,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearBayComputerForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -62,8 +62,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetBayComputerForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -107,7 +107,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>PrintQueue[]</returns>
         public PrintQueue[] GetPrintQueuesForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -140,7 +140,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearPrintQueuesForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -186,8 +186,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void RemovePrintQueuesForVirtualMachineById(
-                    System.Guid[] printQueuesIds, 
-                    System.Guid virtualMachineId, 
+                    global::System.Guid[] printQueuesIds, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -230,8 +230,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetPrintQueuesForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -271,7 +271,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>Site[]</returns>
         public Site[] GetSiteForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -303,7 +303,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearSiteForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -346,8 +346,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void RemoveSiteForVirtualMachineById(
-                    System.Guid[] siteIds, 
-                    System.Guid virtualMachineId, 
+                    global::System.Guid[] siteIds, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -387,8 +387,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetSiteForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -426,7 +426,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>WorkflowInstalledServer</returns>
         public WorkflowInstalledServer GetWorkflowInstalledServerForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -465,7 +465,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearWorkflowInstalledServerForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -506,8 +506,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetWorkflowInstalledServerForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -545,7 +545,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>ServiceDeskChange[]</returns>
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -577,7 +577,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearServiceDeskChangesAffectingResourceForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -622,8 +622,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void RemoveServiceDeskChangesAffectingResourceForVirtualMachineById(
-                    System.Guid[] serviceDeskChangesAffectingResourceIds, 
-                    System.Guid virtualMachineId, 
+                    global::System.Guid[] serviceDeskChangesAffectingResourceIds, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -664,8 +664,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetServiceDeskChangesAffectingResourceForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -703,7 +703,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>ServiceDeskProblem[]</returns>
         public ServiceDeskProblem[] GetServiceDeskProblemsForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -734,7 +734,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearServiceDeskProblemsForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -775,8 +775,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void RemoveServiceDeskProblemsForVirtualMachineById(
-                    System.Guid[] serviceDeskProblemsIds, 
-                    System.Guid virtualMachineId, 
+                    global::System.Guid[] serviceDeskProblemsIds, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -816,8 +816,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetServiceDeskProblemsForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -854,7 +854,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>InventoryRule</returns>
         public InventoryRule GetIsInstalledForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -893,7 +893,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearIsInstalledForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -934,8 +934,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetIsInstalledForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -974,7 +974,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>InventoryRule</returns>
         public InventoryRule GetIsApplicableForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -1012,7 +1012,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearIsApplicableForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -1053,8 +1053,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void SetIsApplicableForVirtualMachineById(
-                    System.Guid parentId, 
-                    System.Guid childId, 
+                    global::System.Guid parentId, 
+                    global::System.Guid childId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -1092,7 +1092,7 @@ namespace LorveTra {
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         /// <returns>ServiceDeskIncident[]</returns>
         public ServiceDeskIncident[] GetServiceDeskIncidentsForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -1123,7 +1123,7 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void ClearServiceDeskIncidentsForVirtualMachineById(
-                    System.Guid virtualMachineId, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {
@@ -1165,8 +1165,8 @@ namespace LorveTra {
         /// <param name="token">Proxy security token</param>
         /// <param name="useHttps">Indicates whether to use HTTPS instead of HTTP</param>
         public void RemoveServiceDeskIncidentsForVirtualMachineById(
-                    System.Guid[] serviceDeskIncidentsIds, 
-                    System.Guid virtualMachineId, 
+                    global::System.Guid[] serviceDeskIncidentsIds, 
+                    global::System.Guid virtualMachineId, 
                     string nsName, 
                     JalteZa.Components.Default.Security.ProxySecurityToken token, 
                     bool useHttps) {

@@ -15,7 +15,7 @@ namespace LorveTra
 {
 	public partial class ResourceService
 	{
-		public void RemoveServiceDeskIncidentsForVirtualSoftwareLayerById(System.Guid[] serviceDeskIncidentsIds , System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskIncidentsForVirtualSoftwareLayerById(global::System.Guid[] serviceDeskIncidentsIds , global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -26,7 +26,7 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetServiceDeskIncidentsForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , ServiceDeskIncident serviceDeskIncidents, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskIncidentsForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , ServiceDeskIncident serviceDeskIncidents, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the work is done in the ById overload.
 			SetServiceDeskIncidentsForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
@@ -37,7 +37,7 @@ namespace LorveTra
 		/// two separate service calls, so a failure in FormAssociation leaves the layer with no
 		/// incident linked.
 		/// </summary>
-		public void SetServiceDeskIncidentsForVirtualSoftwareLayerById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskIncidentsForVirtualSoftwareLayerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -49,12 +49,12 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForVirtualSoftwareLayer"), parentId, new System.Guid[]{childId});
 		}
 		
-		public InventoryRule GetIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetIsUpgradableForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsUpgradableForVirtualSoftwareLayerById(System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsUpgradableForVirtualSoftwareLayerById(global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The association can hold several rules; only the first one returned is used, and an
 			// empty result gives null.
@@ -78,12 +78,12 @@ namespace LorveTra
 			}
 		}
 		
-		public void ClearIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearIsUpgradableForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsUpgradableForVirtualSoftwareLayerById(System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsUpgradableForVirtualSoftwareLayerById(global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -99,13 +99,13 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , InventoryRule isUpgradable, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , InventoryRule isUpgradable, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the replace logic is in the ById overload.
 			SetIsUpgradableForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
 		
-		public void SetIsUpgradableForVirtualSoftwareLayerById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsUpgradableForVirtualSoftwareLayerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -117,12 +117,12 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForVirtualSoftwareLayer"), parentId, new System.Guid[]{childId});
 		}
 		
-		public InventoryRule[] GetDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetDefaultPackagePolicyForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule[] GetDefaultPackagePolicyForVirtualSoftwareLayerById(System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForVirtualSoftwareLayerById(global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Returns every policy linked to the layer.
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(virtualSoftwareLayerId
@@ -131,12 +131,12 @@ namespace LorveTra
 					, System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 		
-		public void ClearDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearDefaultPackagePolicyForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearDefaultPackagePolicyForVirtualSoftwareLayerById(System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackagePolicyForVirtualSoftwareLayerById(global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -152,14 +152,14 @@ namespace LorveTra
 			}
 		}
 		
-		public void RemoveDefaultPackagePolicyForVirtualSoftwareLayer(InventoryRule[] defaultPackagePolicy, VirtualSoftwareLayer virtualSoftwareLayer, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForVirtualSoftwareLayer(InventoryRule[] defaultPackagePolicy, VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The policy objects are turned into their Ids here, so only the Id of each item
 			// matters for the removal.
 			this.RemoveDefaultPackagePolicyForVirtualSoftwareLayerById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), virtualSoftwareLayer.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveDefaultPackagePolicyForVirtualSoftwareLayerById(System.Guid[] defaultPackagePolicyIds , System.Guid virtualSoftwareLayerId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForVirtualSoftwareLayerById(global::System.Guid[] defaultPackagePolicyIds , global::System.Guid virtualSoftwareLayerId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -171,13 +171,13 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , InventoryRule defaultPackagePolicy, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer , InventoryRule defaultPackagePolicy, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the replace logic is in the ById overload.
 			SetDefaultPackagePolicyForVirtualSoftwareLayerById(virtualSoftwareLayer.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 		}
 		
-		public void SetDefaultPackagePolicyForVirtualSoftwareLayerById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForVirtualSoftwareLayerById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -190,9 +190,9 @@ namespace LorveTra
 		}
 
         public VSAOrXPFSoftwareInstallationFile[] GetVSAOrXPFSoftwareInstallationFileByIds(
-                System.Guid[] ids,
+                global::System.Guid[] ids,
                 VSAOrXPFSoftwareInstallationFileDataClasses[] fetchDataWith,
-                System.String nsName, ProxySecurityToken token, System.Boolean useHttps
+                global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps
         ) {
             // Loads only the resources whose Ids are given, with the data classes listed in
             // fetchDataWith.
@@ -203,7 +203,7 @@ namespace LorveTra
 
         public VSAOrXPFSoftwareInstallationFile[] GetAllVSAOrXPFSoftwareInstallationFiles(
                 VSAOrXPFSoftwareInstallationFileDataClasses[] fetchDataWith,
-                System.String nsName, ProxySecurityToken token, System.Boolean useHttps
+                global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps
         ) {
             // Loads every resource of this type from the server, so the result size grows with the
             // inventory.
@@ -216,7 +216,7 @@ namespace LorveTra
 		/// Creates the resource when its Id is Guid.Empty, then saves it, and returns the GUID of
 		/// the saved resource data.
 		/// </summary>
-		public System.Guid SaveVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public global::System.Guid SaveVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The service to retrieve meta data
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -271,13 +271,13 @@ namespace LorveTra
 			return vSAOrXPFSoftwareInstallationFileResourceData.ResourceGUID;
 		}
 
-		public void DeleteVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The object is used only for its Id.
 			DeleteVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void DeleteVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -285,12 +285,12 @@ namespace LorveTra
 			service.DeleteResource(vSAOrXPFSoftwareInstallationFileId);
 		}
 		
-		public SoftwareInstallationType GetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public SoftwareInstallationType GetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public SoftwareInstallationType GetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public SoftwareInstallationType GetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Returns the first linked installation type, or null when the file has none.
 			SoftwareInstallationType[] softwareInstallationType = (SoftwareInstallationType[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
@@ -309,12 +309,12 @@ namespace LorveTra
 			}
 		}
 		
-		public void ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -328,13 +328,13 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , SoftwareInstallationType softwareInstallationType, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , SoftwareInstallationType softwareInstallationType, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the replace logic is in the ById overload.
 			SetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, softwareInstallationType.Id, nsName, token, useHttps);
 		}
 		
-		public void SetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -345,12 +345,12 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Returns every change linked to the file, unlike the single-valued getters, which
 			// keep only the first.
@@ -360,12 +360,12 @@ namespace LorveTra
 					, System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -378,14 +378,14 @@ namespace LorveTra
 			}
 		}
 		
-		public void RemoveServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The change objects are turned into their Ids here, so only the Id of each item
 			// matters for the removal.
 			this.RemoveServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds , System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds , global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -396,13 +396,13 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , ServiceDeskChange serviceDeskChangesAffectingResource, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , ServiceDeskChange serviceDeskChangesAffectingResource, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the replace logic is in the ById overload.
 			SetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 		}
 		
-		public void SetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -414,12 +414,12 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
 		}
 		
-		public ServiceDeskProblem[] GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskProblem[] GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Returns every problem linked to the file.
 			return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
@@ -428,12 +428,12 @@ namespace LorveTra
 					, System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -446,14 +446,14 @@ namespace LorveTra
 			}
 		}
 		
-		public void RemoveServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The problem objects are turned into their Ids here, so only the Id of each item
 			// matters for the removal.
 			this.RemoveServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds , System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds , global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -464,13 +464,13 @@ namespace LorveTra
 			}
 		}
 		
-		public void SetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , ServiceDeskProblem serviceDeskProblems, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile , ServiceDeskProblem serviceDeskProblems, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Both objects are used only for their Ids; the replace logic is in the ById overload.
 			SetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 		}
 		
-		public void SetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -482,12 +482,12 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
 		}
 		
-		public InventoryRule GetIsInstalledForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetIsInstalledForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsInstalledForVSAOrXPFSoftwareInstallationFileById(System.Guid vSAOrXPFSoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForVSAOrXPFSoftwareInstallationFileById(global::System.Guid vSAOrXPFSoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Returns only the first linked installation rule, or null when none is linked.
 			InventoryRule[] isInstalled = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
@@ -506,7 +506,7 @@ namespace LorveTra
 			}
 		}
 		
-		public void ClearIsInstalledForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, System.String nsName, ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearIsInstalledForVSAOrXPFSoftwareInstallationFileById(vSAOrXPFSoftwareInstallationFile.Id, nsName, token, useHttps);
 		}

@@ -15,7 +15,7 @@ namespace LorveTra {
         /// Single-valued link: returns the first related rule, or null when the warranty has none.
         /// The association name must match the one used by the clear and set methods below.
         /// </summary>
-        public InventoryRule GetIsUpgradableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Type.GetType with a name that is not assembly-qualified looks only in the calling
             // assembly and mscorlib, so these types must live in this assembly.
             InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsUpgradableForWarranty", System.Type.GetType(@"LorveTra.Warranty"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -38,7 +38,7 @@ namespace LorveTra {
         /// Takes two round trips: it reads the current link, then breaks it. When no link exists,
         /// it makes no break call, so clearing an empty link is a no-op.
         /// </summary>
-        public void ClearIsUpgradableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule dest = this.GetIsUpgradableForWarrantyById(warrantyId, nsName, token, useHttps);
             if ((dest != null)) {
@@ -62,7 +62,7 @@ namespace LorveTra {
         /// comes first. The clear and the form are separate calls, so a failure between them leaves
         /// the warranty with no link.
         /// </summary>
-        public void SetIsUpgradableForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForWarrantyById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWarranty"), parentId, new System.Guid[] {
@@ -76,7 +76,7 @@ namespace LorveTra {
             return this.GetDefaultPackagePolicyForWarrantyById(warranty.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackagePolicyForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackagePolicyForWarranty", System.Type.GetType(@"LorveTra.Warranty"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
         
@@ -88,7 +88,7 @@ namespace LorveTra {
         /// Reads every current policy link and breaks them all in one call. A null or empty result
         /// skips the server call.
         /// </summary>
-        public void ClearDefaultPackagePolicyForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] dests = this.GetDefaultPackagePolicyForWarrantyById(warrantyId, nsName, token, useHttps);
             if (((dests != null) 
@@ -112,7 +112,7 @@ namespace LorveTra {
         /// A null or empty id array does nothing, so callers may pass an empty selection without a
         /// guard. No read is done first, so ids that are not currently linked are sent as given.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForWarrantyById(System.Guid[] defaultPackagePolicyIds, System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForWarrantyById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
                         && (defaultPackagePolicyIds.Length > 0))) {
@@ -133,7 +133,7 @@ namespace LorveTra {
         /// Clear-then-form means that after this call the warranty has exactly one default policy.
         /// For example, with two policies linked, both are unlinked and only childId remains.
         /// </summary>
-        public void SetDefaultPackagePolicyForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForWarrantyById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWarranty"), parentId, new System.Guid[] {
@@ -143,7 +143,7 @@ namespace LorveTra {
         /// <summary>
         /// fetchDataWith selects which data classes the server fills in on the returned resources.
         /// </summary>
-        public Win32SoftwareInstallationFileResource[] GetWin32SoftwareInstallationFileResourceByIds(System.Guid[] ids, Win32SoftwareInstallationFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Win32SoftwareInstallationFileResource[] GetWin32SoftwareInstallationFileResourceByIds(global::System.Guid[] ids, Win32SoftwareInstallationFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((Win32SoftwareInstallationFileResource[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), nsName, token, useHttps)));
         }
         
@@ -158,7 +158,7 @@ namespace LorveTra {
         /// <summary>
         /// Saves either a new or an existing record and returns the server id it was saved under.
         /// </summary>
-        public System.Guid SaveWin32SoftwareInstallationFileResource(Win32SoftwareInstallationFileResource win32SoftwareInstallationFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveWin32SoftwareInstallationFileResource(Win32SoftwareInstallationFileResource win32SoftwareInstallationFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNew = false;
             // Guid.Empty marks a record that does not exist on the server yet. It has to be
@@ -215,7 +215,7 @@ namespace LorveTra {
         /// Deletes by id with a single server call. Links from this record are not broken here
         /// first.
         /// </summary>
-        public void DeleteWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             svc.DeleteResource(win32SoftwareInstallationFileResourceId);
         }
@@ -228,7 +228,7 @@ namespace LorveTra {
         /// Single-valued link: returns the first installation type found, or null when none is
         /// linked.
         /// </summary>
-        public SoftwareInstallationType GetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public SoftwareInstallationType GetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             SoftwareInstallationType[] rels = ((SoftwareInstallationType[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "SoftwareInstallationTypeForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.SoftwareInstallationType"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
@@ -246,7 +246,7 @@ namespace LorveTra {
         /// Reads first and breaks only when a type is linked, so calling it on an unlinked record
         /// makes no break call.
         /// </summary>
-        public void ClearSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             SoftwareInstallationType dest = this.GetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {
@@ -263,7 +263,7 @@ namespace LorveTra {
         /// Clears any existing type before forming the new link, keeping at most one installation
         /// type per record. A failure between the two calls leaves the record with none.
         /// </summary>
-        public void SetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
@@ -278,7 +278,7 @@ namespace LorveTra {
         /// Multi-valued link: returns all changes linked to the record. The association name here
         /// must match the clear, remove and set methods.
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
         
@@ -289,7 +289,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks every current change in one call. A null or empty read skips the call.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] dests = this.GetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if (((dests != null) 
@@ -309,7 +309,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array does nothing. Other linked changes stay in place.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskChangesAffectingResourceIds != null) 
                         && (serviceDeskChangesAffectingResourceIds.Length > 0))) {
@@ -325,7 +325,7 @@ namespace LorveTra {
         /// Clears every linked change before linking childId, so this replaces the whole set with
         /// one change. For example, with five changes linked, afterwards only childId is linked.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
@@ -339,7 +339,7 @@ namespace LorveTra {
         /// <summary>
         /// Multi-valued link: returns all problems linked to the record.
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskProblemsForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
         
@@ -350,7 +350,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks every current problem at once. A null or empty read means no server call.
         /// </summary>
-        public void ClearServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] dests = this.GetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if (((dests != null) 
@@ -366,7 +366,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks just the given problem ids. A null or empty array is a no-op.
         /// </summary>
-        public void RemoveServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskProblemsIds != null) 
                         && (serviceDeskProblemsIds.Length > 0))) {
@@ -381,7 +381,7 @@ namespace LorveTra {
         /// <summary>
         /// Replaces all linked problems with the single childId; it does not append to them.
         /// </summary>
-        public void SetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
@@ -395,7 +395,7 @@ namespace LorveTra {
         /// <summary>
         /// Single-valued link: returns the first rule found, or null when no rule is linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsInstalledForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
@@ -412,7 +412,7 @@ namespace LorveTra {
         /// <summary>
         /// A no-op when no rule is linked. Otherwise it breaks only the first rule that was found.
         /// </summary>
-        public void ClearIsInstalledForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule dest = this.GetIsInstalledForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {
@@ -428,7 +428,7 @@ namespace LorveTra {
         /// <summary>
         /// Clear-then-form keeps at most one rule linked under this association.
         /// </summary>
-        public void SetIsInstalledForWin32SoftwareInstallationFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
@@ -442,7 +442,7 @@ namespace LorveTra {
         /// <summary>
         /// Single-valued link: returns the first applicability rule found, or null.
         /// </summary>
-        public InventoryRule GetIsApplicableForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsApplicableForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
@@ -460,7 +460,7 @@ namespace LorveTra {
         /// Breaks the found link only. When nothing is linked, no server call is made beyond the
         /// read.
         /// </summary>
-        public void ClearIsApplicableForWin32SoftwareInstallationFileResourceById(System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule dest = this.GetIsApplicableForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {

@@ -10,7 +10,7 @@ namespace LorveTra
         /// <param name="windowsBatchInstallationFileId">
         /// The ID of the WindowsBatchInstallationFile whose ServiceDeskIncidentsForWindowsBatchInstallationFiles are to be cleared.
         /// </param>
-        public void ClearServiceDeskIncidentsForWindowsBatchInstallationFileById(System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForWindowsBatchInstallationFileById(global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is obtained before the read, and the getter called next obtains its own,
             // so one clear makes two GetService calls.
@@ -59,7 +59,7 @@ namespace LorveTra
         /// <param name="windowsBatchInstallationFileId">
         /// The ID of the WindowsBatchInstallationFile whose ServiceDeskIncidentsForWindowsBatchInstallationFiles are to be removed.
         /// </param>
-        public void RemoveServiceDeskIncidentsForWindowsBatchInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForWindowsBatchInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -103,7 +103,7 @@ namespace LorveTra
         /// <param name="childId">
         /// The ID of the resource that will be associated as ServiceDeskIncidentsForWindowsBatchInstallationFile for that WindowsBatchInstallationFile.
         /// </param>
-        public void SetServiceDeskIncidentsForWindowsBatchInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForWindowsBatchInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -146,7 +146,7 @@ namespace LorveTra
         /// <returns>
         /// A IsUpgradableForWindowsBatchInstallationFile child of the specified WindowsBatchInstallationFile.
         /// </returns>
-        public InventoryRule GetIsUpgradableForWindowsBatchInstallationFileById(System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForWindowsBatchInstallationFileById(global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The helper returns a general array that is cast to the InventoryRule element type.
             // The relationship name and the two types passed must agree with each other.
@@ -189,7 +189,7 @@ namespace LorveTra
         /// The ID of the WindowsBatchInstallationFile that is the parent of the IsUpgradableForWindowsBatchInstallationFile
         /// to be deleted.
         /// </param>
-        public void ClearIsUpgradableForWindowsBatchInstallationFileById(System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForWindowsBatchInstallationFileById(global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                     = ServiceHelper.GetService(nsName, token, useHttps);
@@ -233,7 +233,7 @@ namespace LorveTra
         /// The ID of the IsUpgradableForWindowsBatchInstallationFile to be set for the
         /// WindowsBatchInstallationFile.
         /// </param>
-        public void SetIsUpgradableForWindowsBatchInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForWindowsBatchInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                     = ServiceHelper.GetService(nsName, token, useHttps);
@@ -277,7 +277,7 @@ namespace LorveTra
         /// An array of the DefaultPackagePolicyForWindowsBatchInstallationFile children
         /// from the specified WindowsBatchInstallationFile.
         /// </returns>
-        public InventoryRule[] GetDefaultPackagePolicyForWindowsBatchInstallationFileById(System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForWindowsBatchInstallationFileById(global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The cast relies on the helper building its array with the child type passed here.
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(windowsBatchInstallationFileId, "DefaultPackagePolicyForWindowsBatchInstallationFile", typeof(LorveTra.WindowsBatchInstallationFile), typeof(LorveTra.InventoryRule), nsName, token, useHttps);
@@ -305,7 +305,7 @@ namespace LorveTra
         /// <param name="windowsBatchInstallationFileId">
         /// The ID of the WindowsBatchInstallationFile whose DefaultPackagePolicyForWindowsBatchInstallationFiles are to be cleared.
         /// </param>
-        public void ClearDefaultPackagePolicyForWindowsBatchInstallationFileById(System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForWindowsBatchInstallationFileById(global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -348,7 +348,7 @@ namespace LorveTra
         /// <param name="windowsBatchInstallationFileId">
         /// The ID of the WindowsBatchInstallationFile whose DefaultPackagePolicyForWindowsBatchInstallationFiles are to be removed.
         /// </param>
-        public void RemoveDefaultPackagePolicyForWindowsBatchInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForWindowsBatchInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid windowsBatchInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -389,7 +389,7 @@ namespace LorveTra
         /// <param name="childId">
         /// The ID of the resource that will be associated as DefaultPackagePolicyForWindowsBatchInstallationFile for that WindowsBatchInstallationFile.
         /// </param>
-        public void SetDefaultPackagePolicyForWindowsBatchInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForWindowsBatchInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -414,7 +414,7 @@ namespace LorveTra
         /// <returns>
         /// An array of WindowsCredential resources.
         /// </returns>
-        public WindowsCredential[] GetWindowsCredentialByIds(System.Guid[] ids, WindowsCredentialDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public WindowsCredential[] GetWindowsCredentialByIds(global::System.Guid[] ids, WindowsCredentialDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The data classes listed in fetchDataWith are loaded along with each credential.
             // Loading of any others is left to the helper.
@@ -453,7 +453,7 @@ namespace LorveTra
         /// <exception cref="System.Exception">
         /// Thrown when an error occurred trying to save the resource.
         /// </exception>
-        public System.Guid SaveWindowsCredential(WindowsCredential windowsCredential, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveWindowsCredential(WindowsCredential windowsCredential, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -545,7 +545,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the resource to delete.
         /// </param>
-        public void DeleteWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -585,7 +585,7 @@ namespace LorveTra
         /// An array of the AuthenticationServerForWindowsCredential children
         /// from the specified WindowsCredential.
         /// </returns>
-        public AuthenticationServer[] GetAuthenticationServerForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public AuthenticationServer[] GetAuthenticationServerForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The child type passed here must match the cast, because the helper's array is cast
             // straight to AuthenticationServer[].
@@ -614,7 +614,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose AuthenticationServerForWindowsCredentials are to be cleared.
         /// </param>
-        public void ClearAuthenticationServerForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAuthenticationServerForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -658,7 +658,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose AuthenticationServerForWindowsCredentials are to be removed.
         /// </param>
-        public void RemoveAuthenticationServerForWindowsCredentialById(System.Guid[] authenticationServerIds, System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAuthenticationServerForWindowsCredentialById(global::System.Guid[] authenticationServerIds, global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -698,7 +698,7 @@ namespace LorveTra
         /// <param name="childId">
         /// The ID of the resource that will be associated as AuthenticationServerForWindowsCredential for that WindowsCredential.
         /// </param>
-        public void SetAuthenticationServerForWindowsCredentialById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAuthenticationServerForWindowsCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -742,7 +742,7 @@ namespace LorveTra
         /// An array of the ServiceDeskChangesAffectingResourceForWindowsCredential children
         /// from the specified WindowsCredential.
         /// </returns>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The relationship name for changes differs from the method name in its wording. The
             // string here is what decides which links are read.
@@ -771,7 +771,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose ServiceDeskChangesAffectingResourceForWindowsCredentials are to be cleared.
         /// </param>
-        public void ClearServiceDeskChangesAffectingResourceForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -813,7 +813,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose ServiceDeskChangesAffectingResourceForWindowsCredentials are to be removed.
         /// </param>
-        public void RemoveServiceDeskChangesAffectingResourceForWindowsCredentialById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForWindowsCredentialById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -853,7 +853,7 @@ namespace LorveTra
         /// <param name="childId">
         /// The ID of the resource that will be associated as ServiceDeskChangesAffectingResourceForWindowsCredential for that WindowsCredential.
         /// </param>
-        public void SetServiceDeskChangesAffectingResourceForWindowsCredentialById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForWindowsCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -896,7 +896,7 @@ namespace LorveTra
         /// An array of the ServiceDeskProblemsForWindowsCredential children
         /// from the specified WindowsCredential.
         /// </returns>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns every problem linked to the credential, in whatever order the helper yields
             // them.
@@ -925,7 +925,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose ServiceDeskProblemsForWindowsCredentials are to be cleared.
         /// </param>
-        public void ClearServiceDeskProblemsForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -967,7 +967,7 @@ namespace LorveTra
         /// <param name="windowsCredentialId">
         /// The ID of the WindowsCredential whose ServiceDeskProblemsForWindowsCredentials are to be removed.
         /// </param>
-        public void RemoveServiceDeskProblemsForWindowsCredentialById(System.Guid[] serviceDeskProblemsIds, System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForWindowsCredentialById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1007,7 +1007,7 @@ namespace LorveTra
         /// <param name="childId">
         /// The ID of the resource that will be associated as ServiceDeskProblemsForWindowsCredential for that WindowsCredential.
         /// </param>
-        public void SetServiceDeskProblemsForWindowsCredentialById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForWindowsCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                 = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1048,7 +1048,7 @@ namespace LorveTra
         /// <returns>
         /// A IsInstalledForWindowsCredential child of the specified WindowsCredential.
         /// </returns>
-        public InventoryRule GetIsInstalledForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The relationship name and the parent and child types passed together select the
             // links. Changing one without the others returns the wrong set or fails the cast.
@@ -1089,7 +1089,7 @@ namespace LorveTra
         /// The ID of the WindowsCredential that is the parent of the IsInstalledForWindowsCredential
         /// to be deleted.
         /// </param>
-        public void ClearIsInstalledForWindowsCredentialById(System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForWindowsCredentialById(global::System.Guid windowsCredentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                     = ServiceHelper.GetService(nsName, token, useHttps);
@@ -1133,7 +1133,7 @@ namespace LorveTra
         /// The ID of the IsInstalledForWindowsCredential to be set for the
         /// WindowsCredential.
         /// </param>
-        public void SetIsInstalledForWindowsCredentialById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForWindowsCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy
                     = ServiceHelper.GetService(nsName, token, useHttps);

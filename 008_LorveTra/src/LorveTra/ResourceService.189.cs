@@ -1,14 +1,14 @@
 namespace LorveTra {
-	using System;
+	using global::System;
 	using Alvovio.Workflow.Core.Common;
 	using Alvovio.Workflow.Core.Model.Runtime;
 	using Alvovio.Workflow.Core.XPath;
 	using Alvovio.Workflow.Core.Exceptions;
-	using System.Collections;
-	using System.Web.Services;
+	using global::System.Collections;
+	using global::System.Web.Services;
 	using JalteZa.Components.Default.Security;
 	using Alvovio.Workflow.Core;
-	using System.Web.Services.Protocols;
+	using global::System.Web.Services.Protocols;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	
 

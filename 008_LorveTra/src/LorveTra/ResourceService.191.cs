@@ -1,9 +1,9 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     using JalteZa.Components.Default.Security;
-    using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Collections;
+    using global::System.Diagnostics.CodeAnalysis;
     
     public partial class ResourceService
     {

@@ -1,8 +1,8 @@
 namespace LorveTra {
-    using System;
-    using System.Web.Services;
-    using System.ComponentModel;
-    using System.Collections;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.ComponentModel;
+    using global::System.Collections;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService7; 	
 	/// <summary>

@@ -16,7 +16,7 @@ namespace LorveTra
 			ClearServiceDeskChangesAffectingResourceForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskChangesAffectingResourceForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// A service proxy is created on every call with the given server name, token and
 			// scheme. Nothing is cached between methods, and each nested Get or Clear builds its
@@ -44,7 +44,7 @@ namespace LorveTra
 			RemoveServiceDeskChangesAffectingResourceForWorkflowProjectById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskChangesAffectingResourceForWorkflowProjectById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForWorkflowProjectById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty id arrays make Remove a no-op. Only GetService runs, and no
@@ -80,7 +80,7 @@ namespace LorveTra
 			return GetServiceDeskProblemsForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The association name string and Type.GetType names must match the resource model
 			// exactly. Type.GetType with a namespace-qualified name and no assembly searches only
@@ -95,7 +95,7 @@ namespace LorveTra
 			ClearServiceDeskProblemsForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskProblemsForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Problems follow the same read-then-break sequence as changes. A null or empty read
@@ -112,7 +112,7 @@ namespace LorveTra
 			RemoveServiceDeskProblemsForWorkflowProjectById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskProblemsForWorkflowProjectById(System.Guid[] serviceDeskProblemsIds, System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForWorkflowProjectById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0)
@@ -140,7 +140,7 @@ namespace LorveTra
 			return GetIsInstalledForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsInstalledForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The association may hold several rules, but only the first one returned is exposed,
 			// and no order is shown here. An empty result maps to null rather than an empty array.
@@ -157,7 +157,7 @@ namespace LorveTra
 			ClearIsInstalledForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsInstalledForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clear breaks only the rule Get returned, i.e. the first one. Any further rules under
@@ -189,7 +189,7 @@ namespace LorveTra
 			return GetIsApplicableForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsApplicableForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The first applicable rule wins. An empty result returns null.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "IsApplicableForWorkflowProject", Type.GetType("LorveTra.WorkflowProject"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -203,7 +203,7 @@ namespace LorveTra
 			ClearIsApplicableForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsApplicableForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// As with IsInstalled, only the first applicable rule is found and unlinked.
@@ -231,7 +231,7 @@ namespace LorveTra
 			return GetServiceDeskIncidentsForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "ServiceDeskIncidentsForWorkflowProject", Type.GetType("LorveTra.WorkflowProject"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -241,7 +241,7 @@ namespace LorveTra
 			ClearServiceDeskIncidentsForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearServiceDeskIncidentsForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Incidents use the same read-then-break sequence, skipped when nothing is linked.
@@ -257,7 +257,7 @@ namespace LorveTra
 			RemoveServiceDeskIncidentsForWorkflowProjectById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskIncidentsForWorkflowProjectById(System.Guid[] serviceDeskIncidentsIds, System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForWorkflowProjectById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -285,7 +285,7 @@ namespace LorveTra
 			return GetIsUpgradableForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule GetIsUpgradableForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The first upgradable rule wins. An empty result returns null.
 			InventoryRule[] inventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "IsUpgradableForWorkflowProject", Type.GetType("LorveTra.WorkflowProject"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -299,7 +299,7 @@ namespace LorveTra
 			ClearIsUpgradableForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsUpgradableForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the first upgradable rule returned by Get is unlinked; others remain.
@@ -327,7 +327,7 @@ namespace LorveTra
 			return GetDefaultPackagePolicyForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule[] GetDefaultPackagePolicyForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Unlike the IsInstalled-style getters, this returns the full array, so callers see
 			// every linked policy.
@@ -339,7 +339,7 @@ namespace LorveTra
 			ClearDefaultPackagePolicyForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearDefaultPackagePolicyForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Every linked policy is broken in one call, using the ids built from the returned
@@ -356,7 +356,7 @@ namespace LorveTra
 			RemoveDefaultPackagePolicyForWorkflowProjectById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveDefaultPackagePolicyForWorkflowProjectById(System.Guid[] defaultPackagePolicyIds, System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForWorkflowProjectById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0)
@@ -384,7 +384,7 @@ namespace LorveTra
 			return GetWorkflowProjectVersionForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public WorkflowProjectVersion[] GetWorkflowProjectVersionForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public WorkflowProjectVersion[] GetWorkflowProjectVersionForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The full set of linked versions is returned, not just the first one.
 			return (WorkflowProjectVersion[])ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "WorkflowProjectVersionForWorkflowProject", Type.GetType("LorveTra.WorkflowProject"), Type.GetType("LorveTra.WorkflowProjectVersion"), nsName, token, useHttps);
@@ -395,7 +395,7 @@ namespace LorveTra
 			ClearWorkflowProjectVersionForWorkflowProjectById(workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void ClearWorkflowProjectVersionForWorkflowProjectById(System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearWorkflowProjectVersionForWorkflowProjectById(global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// All linked versions are read and then broken together in one BreakAssociation call.
@@ -411,7 +411,7 @@ namespace LorveTra
 			RemoveWorkflowProjectVersionForWorkflowProjectById(ServiceHelper.BuildGuidsFromResources(workflowProjectVersion), workflowProject.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveWorkflowProjectVersionForWorkflowProjectById(System.Guid[] workflowProjectVersionIds, System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveWorkflowProjectVersionForWorkflowProjectById(global::System.Guid[] workflowProjectVersionIds, global::System.Guid workflowProjectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if(workflowProjectVersionIds != null && workflowProjectVersionIds.Length > 0)

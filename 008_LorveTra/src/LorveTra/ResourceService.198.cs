@@ -1,5 +1,5 @@
 namespace LorveTra {
-    using System;
+    using global::System;
     
     /// <summary>
     /// Service for method of class WorkflowProjectAssemblyDetails
@@ -10,7 +10,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectAssemblyDetails.ClearDefaultPackagePolicy
         /// clears defaultPackagePolicy instances of WorkflowProjectAssemblyDetails with the specified "workflowProjectAssemblyDetailsId". If successful then all other resources defaultPackagePolicy in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(System.Guid workflowProjectAssemblyDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(global::System.Guid workflowProjectAssemblyDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // A service proxy is obtained per call from the server name, token and transport flag.
             // Every operation here uses the same three values, so they must name the same server
             // for the read and the break to act on the same data.
@@ -42,7 +42,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectAssemblyDetails.RemoveDefaultPackagePolicy
         /// deletes the defaultPackagePolicy instances of the WorkflowProjectAssemblyDetails with "workflowProjectAssemblyDetailsId". If successful then all other resources defaultPackagePolicy in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(System.Guid[] defaultPackagePolicyIds, System.Guid workflowProjectAssemblyDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid workflowProjectAssemblyDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or zero-length id array is ignored without a server call, so passing nothing
             // to Remove has no effect.
@@ -70,7 +70,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetDefaultPackagePolicyForWorkflowProjectAssemblyDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing runs before the new link is formed, so the parent ends up with exactly the
             // one default package policy passed as childId. If FormAssociation then throws, the
@@ -89,7 +89,7 @@ namespace LorveTra {
         /// Service operation for class WorkflowProjectDetails
         /// gets WorkflowProjectDetails with the specified "ids".
         /// </summary>
-        public WorkflowProjectDetails[] GetWorkflowProjectDetailsByIds(System.Guid[] ids, WorkflowProjectDetailsDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public WorkflowProjectDetails[] GetWorkflowProjectDetailsByIds(global::System.Guid[] ids, WorkflowProjectDetailsDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The ids and the fetchDataWith data classes are passed through unchanged, and the
             // result is cast to the typed array.
             return ((WorkflowProjectDetails[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.WorkflowProjectDetails), nsName, token, useHttps)));
@@ -112,7 +112,7 @@ namespace LorveTra {
         /// <returns>
         /// returns the Id of the instance that was created or saved.
         /// </returns>
-        public System.Guid SaveWorkflowProjectDetails(WorkflowProjectDetails workflowProjectDetails, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveWorkflowProjectDetails(WorkflowProjectDetails workflowProjectDetails, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool create = false;
             // if the instance has an Empty guid then issue a create.
@@ -176,7 +176,7 @@ namespace LorveTra {
         /// Service operation for class WorkflowProjectDetails
         /// deletes the specified instance of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public void DeleteWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This deletes the record itself, not just one of its associations.
             service.DeleteResource(workflowProjectDetailsId);
@@ -194,7 +194,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets serviceDeskChangesAffectingResource instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association key string names the relation on the server, and the two type
             // arguments fix the parent and child types used to shape the result.
             return ((LorveTra.ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "ServiceDeskChangesAffectingResourceForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps)));
@@ -212,7 +212,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears serviceDeskChangesAffectingResource instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources serviceDeskChangesAffectingResource in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The read and the break are separate server calls, so a change linked by another
             // client between them is not cleared.
@@ -239,7 +239,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// deletes the serviceDeskChangesAffectingResource instances of the WorkflowProjectDetails with "workflowProjectDetailsId". If successful then all other resources serviceDeskChangesAffectingResource in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array means no server call is made.
             if ((serviceDeskChangesAffectingResourceIds != null) 
@@ -264,7 +264,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetServiceDeskChangesAffectingResourceForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing comes first, so after this method the parent holds exactly one service desk
             // change, even though the Get method returns an array. If FormAssociation fails, the
@@ -286,7 +286,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets serviceDeskProblems instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The key string must match the one used by Clear, Remove and Set for problems.
             return ((LorveTra.ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "ServiceDeskProblemsForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps)));
         }
@@ -303,7 +303,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears serviceDeskProblems instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources serviceDeskProblems in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearServiceDeskProblemsForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current problems are read from the server, not from any client copy, before they
             // are unlinked.
@@ -329,7 +329,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// deletes the serviceDeskProblems instances of the WorkflowProjectDetails with "workflowProjectDetailsId". If successful then all other resources serviceDeskProblems in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void RemoveServiceDeskProblemsForWorkflowProjectDetailsById(System.Guid[] serviceDeskProblemsIds, System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForWorkflowProjectDetailsById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is ignored without a server call.
             if ((serviceDeskProblemsIds != null) 
@@ -353,7 +353,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetServiceDeskProblemsForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetServiceDeskProblemsForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every current problem link is broken before the single new one is formed, so calling
             // Set replaces the whole set with one item rather than adding to it. Use Remove and a
@@ -375,7 +375,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets isInstalled instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.InventoryRule GetIsInstalledForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsInstalledForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The child type is InventoryRule, although the caller receives at most a single rule.
             LorveTra.InventoryRule[] resources = ((LorveTra.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "IsInstalledForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             // Only the first associated rule is returned, so if the server holds several links for
@@ -399,7 +399,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears isInstalled instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources isInstalled in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearIsInstalledForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule resource = GetIsInstalledForWorkflowProjectDetailsById(workflowProjectDetailsId, nsName, token, useHttps);
             // A null result means nothing is linked, so no BreakAssociation call is made and
@@ -426,7 +426,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetIsInstalledForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetIsInstalledForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps this relation single-valued, which
             // GetIsInstalledForWorkflowProjectDetailsById relies on when it returns only the first
@@ -448,7 +448,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets isApplicable instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.InventoryRule GetIsApplicableForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsApplicableForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             LorveTra.InventoryRule[] resources = ((LorveTra.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "IsApplicableForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             // Zero links give null and several give only the first. The Set method keeps the
             // relation to at most one by clearing first.
@@ -470,7 +470,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears isApplicable instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources isApplicable in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearIsApplicableForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule resource = GetIsApplicableForWorkflowProjectDetailsById(workflowProjectDetailsId, nsName, token, useHttps);
             // Nothing is sent to the server when no isApplicable rule is linked. Only the single
@@ -497,7 +497,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetIsApplicableForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetIsApplicableForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps this relation single-valued for
             // GetIsApplicableForWorkflowProjectDetailsById. A failure in FormAssociation leaves
@@ -519,7 +519,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets serviceDeskIncidents instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The key string must match the one used by Clear, Remove and Set for incidents.
             return ((LorveTra.ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "ServiceDeskIncidentsForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps)));
         }
@@ -536,7 +536,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears serviceDeskIncidents instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources serviceDeskIncidents in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearServiceDeskIncidentsForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current incidents are fetched from the server before they are unlinked.
             LorveTra.ServiceDeskIncident[] serviceDeskIncidents = GetServiceDeskIncidentsForWorkflowProjectDetailsById(workflowProjectDetailsId, nsName, token, useHttps);
@@ -561,7 +561,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// deletes the serviceDeskIncidents instances of the WorkflowProjectDetails with "workflowProjectDetailsId". If successful then all other resources serviceDeskIncidents in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForWorkflowProjectDetailsById(System.Guid[] serviceDeskIncidentsIds, System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForWorkflowProjectDetailsById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is ignored without a server call.
             if ((serviceDeskIncidentsIds != null) 
@@ -585,7 +585,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetServiceDeskIncidentsForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetServiceDeskIncidentsForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces rather than appends. All existing incident links are broken first, then
             // only childId is linked.
@@ -606,7 +606,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// gets isUpgradable instances of the WorkflowProjectDetails object with "workflowProjectDetailsId".
         /// </summary>
-        public LorveTra.InventoryRule GetIsUpgradableForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.InventoryRule GetIsUpgradableForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             LorveTra.InventoryRule[] resources = ((LorveTra.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProjectDetailsId, "IsUpgradableForWorkflowProjectDetails", typeof(LorveTra.WorkflowProjectDetails), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             // Zero links give null and several give only the first. Callers must check for null
             // before reading the rule.
@@ -628,7 +628,7 @@ namespace LorveTra {
         /// Service operation for method of class WorkflowProjectDetails
         /// clears isUpgradable instances of WorkflowProjectDetails with the specified "workflowProjectDetailsId". If successful then all other resources isUpgradable in the client are deleted and will have to be redownloaded.
         /// </summary>
-        public void ClearIsUpgradableForWorkflowProjectDetailsById(System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForWorkflowProjectDetailsById(global::System.Guid workflowProjectDetailsId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule resource = GetIsUpgradableForWorkflowProjectDetailsById(workflowProjectDetailsId, nsName, token, useHttps);
             // Nothing is sent to the server when no isUpgradable rule is linked. Only the first
@@ -655,7 +655,7 @@ namespace LorveTra {
         /// is cleared.
         /// </summary>
         /// <returns> </returns>
-       public void SetIsUpgradableForWorkflowProjectDetailsById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+       public void SetIsUpgradableForWorkflowProjectDetailsById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps this relation single-valued for
             // GetIsUpgradableForWorkflowProjectDetailsById. A failure in FormAssociation leaves

@@ -15,7 +15,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetIsInstalledForWorkflowProjectVersionById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForWorkflowProjectVersionById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service is taken before the clear step; the clear call obtains its own service
 			// with the same store name, token and scheme.
@@ -56,7 +56,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>InventoryRule or null if such an relationship does not exist</returns>
-		public InventoryRule GetIsApplicableForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; if the store ever holds more than one
 			// for this relationship, the others are ignored here and stay linked after a clear.
@@ -90,7 +90,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearIsApplicableForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current rule is looked up first because breaking an association needs the child
 			// id.
@@ -124,7 +124,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetIsApplicableForWorkflowProjectVersionById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForWorkflowProjectVersionById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Setting costs three round trips: a lookup of the current rule, a break if one
 			// exists, and the new link.
@@ -165,7 +165,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>ArrayList of ServiceDeskIncident.</returns>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every incident linked to the version, which can be an empty array.
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -192,7 +192,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearServiceDeskIncidentsForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current incidents are fetched first because breaking associations needs their
 			// ids; nothing is sent when the list is null or empty.
@@ -231,7 +231,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void RemoveServiceDeskIncidentsForWorkflowProjectVersionById(System.Guid[] serviceDeskIncidentsIds, System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForWorkflowProjectVersionById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -265,7 +265,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetServiceDeskIncidentsForWorkflowProjectVersionById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForWorkflowProjectVersionById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Clearing runs before linking; reversing the order would break the new link together
 			// with the old ones.
@@ -306,7 +306,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>InventoryRule or null if such an relationship does not exist</returns>
-		public InventoryRule GetIsUpgradableForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated upgrade rule is returned; further ones are ignored here
 			// and survive a clear.
@@ -339,7 +339,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearIsUpgradableForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current rule is looked up so its id can be passed to the break call.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -371,7 +371,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetIsUpgradableForWorkflowProjectVersionById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForWorkflowProjectVersionById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Three round trips per set: lookup, optional break, new link.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -410,7 +410,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>ArrayList of InventoryRule.</returns>
-		public InventoryRule[] GetDefaultPackagePolicyForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every rule linked as default package policy, which can be an empty array.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -437,7 +437,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearDefaultPackagePolicyForWorkflowProjectVersionById(System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForWorkflowProjectVersionById(global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current rules are fetched first so their ids can be passed to the break call;
 			// nothing is sent for a null or empty list.
@@ -475,7 +475,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void RemoveDefaultPackagePolicyForWorkflowProjectVersionById(System.Guid[] defaultPackagePolicyIds, System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForWorkflowProjectVersionById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid workflowProjectVersionId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -507,7 +507,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetDefaultPackagePolicyForWorkflowProjectVersionById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForWorkflowProjectVersionById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Clearing must come before linking, or the new link would be removed along with the
 			// old ones.
@@ -531,7 +531,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>Array of WorkflowServer objects</returns>
-		public WorkflowServer[] GetWorkflowServerByIds(System.Guid[] ids, WorkflowServerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		public WorkflowServer[] GetWorkflowServerByIds(global::System.Guid[] ids, WorkflowServerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Which data classes are loaded for each server is decided by fetchDataWith.
 			return (WorkflowServer[])LorveTra.ServiceHelper.GetResourcesById(ids, 
@@ -564,7 +564,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>The id of the saved resource.</returns>
-		public System.Guid SaveWorkflowServer(WorkflowServer workflowServer, 
+		public global::System.Guid SaveWorkflowServer(WorkflowServer workflowServer, 
 			string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -653,7 +653,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void DeleteWorkflowServerById(System.Guid workflowServerId, string nsName, 
+		public void DeleteWorkflowServerById(global::System.Guid workflowServerId, string nsName, 
 			ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -688,7 +688,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>ArrayList of ServiceDeskChange.</returns>
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every change linked to the server, which can be an empty array.
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -715,7 +715,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearServiceDeskChangesAffectingResourceForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current changes are fetched so their ids can be passed to the break call;
 			// nothing is sent for a null or empty list.
@@ -752,7 +752,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void RemoveServiceDeskChangesAffectingResourceForWorkflowServerById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForWorkflowServerById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -784,7 +784,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetServiceDeskChangesAffectingResourceForWorkflowServerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Clearing runs before linking so the new link is not broken with the old ones.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -824,7 +824,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>ArrayList of ServiceDeskProblem.</returns>
-		public ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every problem linked to the server, which can be an empty array.
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -851,7 +851,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearServiceDeskProblemsForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current problems are fetched so their ids can be passed to the break call;
 			// nothing is sent for a null or empty list.
@@ -888,7 +888,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void RemoveServiceDeskProblemsForWorkflowServerById(System.Guid[] serviceDeskProblemsIds, System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForWorkflowServerById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -920,7 +920,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetServiceDeskProblemsForWorkflowServerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Clearing must run before linking, or the new link would be broken too.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -959,7 +959,7 @@ namespace LorveTra
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
 		/// <returns>InventoryRule or null if such an relationship does not exist</returns>
-		public InventoryRule GetIsInstalledForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first installed rule is returned; further ones are ignored here and survive
 			// a clear.
@@ -992,7 +992,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void ClearIsInstalledForWorkflowServerById(System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForWorkflowServerById(global::System.Guid workflowServerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The current rule is looked up so its id can be passed to the break call; nothing is
 			// broken when none is linked.
@@ -1026,7 +1026,7 @@ namespace LorveTra
 		/// <param name="nsName">The name of the identity store</param>
 		/// <param name="token">The security token of the web service caller</param>
 		/// <param name="useHttps">Should the request happen through http or https</param>
-		public void SetIsInstalledForWorkflowServerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Three round trips per set: lookup, optional break, new link.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);

@@ -14,7 +14,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearIsInstalledForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The lookup and the break are two separate server calls. A link formed between them
             // is not removed.
@@ -50,7 +50,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetIsInstalledForWorkflowProcessReferenceResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForWorkflowProcessReferenceResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is broken before the new one is formed, so this association holds at
             // most one InventoryRule. Forming the new link first would leave two, and the Get
@@ -78,7 +78,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public InventoryRule GetIsApplicableForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // An association that is treated as single-valued returns the first element, or null
             // when the array is empty. Any extra links beyond the first are ignored. The code
             // reads result.Length without a null check, so it relies on the helper returning an
@@ -110,7 +110,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearIsApplicableForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Nothing is sent to the server when no rule is linked, so clearing an unset
             // association does nothing.
@@ -141,7 +141,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetIsApplicableForWorkflowProcessReferenceResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForWorkflowProcessReferenceResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule is cleared first so that IsApplicable keeps a single target.
             // Without this step, a second Set would add a link instead of replacing the first.
@@ -168,7 +168,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProcessReferenceResourceId, "ServiceDeskIncidentsForWorkflowProcessReferenceResource", typeof(LorveTra.WorkflowProcessReferenceResource), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps)));
         }
         
@@ -190,7 +190,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearServiceDeskIncidentsForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All currently linked incidents are fetched and unlinked in one BreakAssociation
             // call.
@@ -225,7 +225,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void RemoveServiceDeskIncidentsForWorkflowProcessReferenceResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForWorkflowProcessReferenceResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is a no-op rather than a server call.
             if (((serviceDeskIncidentsIds != null) 
@@ -256,7 +256,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetServiceDeskIncidentsForWorkflowProcessReferenceResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForWorkflowProcessReferenceResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces every incident on the reference with exactly one incident. Use Remove
             // rather than this method to drop incidents selectively, because Set removes all the
@@ -284,7 +284,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public InventoryRule GetIsUpgradableForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // As with IsApplicable, only the first linked rule is returned, and null is returned
             // when none is linked.
             InventoryRule[] result = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProcessReferenceResourceId, "IsUpgradableForWorkflowProcessReferenceResource", typeof(LorveTra.WorkflowProcessReferenceResource), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
@@ -314,7 +314,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearIsUpgradableForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule result = GetIsUpgradableForWorkflowProcessReferenceResourceById(workflowProcessReferenceResourceId, nsName, token, useHttps);
             // The break is skipped when no rule is linked.
@@ -344,7 +344,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetIsUpgradableForWorkflowProcessReferenceResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForWorkflowProcessReferenceResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear step comes first so that the single-valued IsUpgradable link is replaced
             // rather than added to.
@@ -371,7 +371,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public InventoryRule[] GetDefaultPackagePolicyForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProcessReferenceResourceId, "DefaultPackagePolicyForWorkflowProcessReferenceResource", typeof(LorveTra.WorkflowProcessReferenceResource), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
         }
         
@@ -393,7 +393,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearDefaultPackagePolicyForWorkflowProcessReferenceResourceById(System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForWorkflowProcessReferenceResourceById(global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] result = this.GetDefaultPackagePolicyForWorkflowProcessReferenceResourceById(workflowProcessReferenceResourceId, nsName, token, useHttps);
             // A null or empty result means there is nothing to unlink, so no call is made.
@@ -425,7 +425,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void RemoveDefaultPackagePolicyForWorkflowProcessReferenceResourceById(System.Guid[] defaultPackagePolicyIds, System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForWorkflowProcessReferenceResourceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid workflowProcessReferenceResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The call is skipped for a null or empty id list.
             if (((defaultPackagePolicyIds != null) 
@@ -454,7 +454,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetDefaultPackagePolicyForWorkflowProcessReferenceResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForWorkflowProcessReferenceResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Although the Get method returns an array, Set clears every default package policy
             // and leaves only childId.
@@ -472,7 +472,7 @@ namespace LorveTra {
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
         /// <returns>An array of workflowProcessResource instances, with filled properties where applicable</returns>
-        public WorkflowProcessResource[] GetWorkflowProcessResourceByIds(System.Guid[] ids, WorkflowProcessResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public WorkflowProcessResource[] GetWorkflowProcessResourceByIds(global::System.Guid[] ids, WorkflowProcessResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The fetchDataWith argument selects which data classes are filled on each returned
             // record.
             return ((WorkflowProcessResource[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.WorkflowProcessResource), nsName, token, useHttps)));
@@ -499,7 +499,7 @@ namespace LorveTra {
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
         /// <returns>ID of the WorkflowProcessResource, which has been saved(inserted or updated)</returns>
-        public System.Guid SaveWorkflowProcessResource(WorkflowProcessResource workflowProcessResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveWorkflowProcessResource(WorkflowProcessResource workflowProcessResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             // An empty Guid marks a record that has never been saved. The record is first created
@@ -566,7 +566,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void DeleteWorkflowProcessResourceById(System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteWorkflowProcessResourceById(global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The record is deleted by Id with one server call. No associations are broken here
             // first.
@@ -591,7 +591,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public WorkflowProcessReferenceResource[] GetWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public WorkflowProcessReferenceResource[] GetWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association name string must match the one used by the Clear, Remove and Set
             // methods.
             return ((WorkflowProcessReferenceResource[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProcessResourceId, "WorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResource", typeof(LorveTra.WorkflowProcessResource), typeof(LorveTra.WorkflowProcessReferenceResource), nsName, token, useHttps)));
@@ -615,7 +615,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             WorkflowProcessReferenceResource[] result = this.GetWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(workflowProcessResourceId, nsName, token, useHttps);
             // A process with no linked references skips the BreakAssociation call.
@@ -645,7 +645,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void RemoveWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(System.Guid[] workflowProcessReferenceToWorkflowProcesssAssociationIds, System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(global::System.Guid[] workflowProcessReferenceToWorkflowProcesssAssociationIds, global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The call is skipped when no ids are given.
             if (((workflowProcessReferenceToWorkflowProcesssAssociationIds != null) 
@@ -674,7 +674,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void SetWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing reference links on the process are broken before the single childId is
             // linked. A call with one reference therefore discards the others.
@@ -701,7 +701,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public WorkflowProcessContactResource[] GetWorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResourceById(System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public WorkflowProcessContactResource[] GetWorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResourceById(global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association name string must be the same exact spelling used by the Clear and
             // Remove methods, or they act on a different association.
             return ((WorkflowProcessContactResource[])(ServiceHelper.GetAssociatedResourcesForParent(workflowProcessResourceId, "WorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResource", typeof(LorveTra.WorkflowProcessResource), typeof(LorveTra.WorkflowProcessContactResource), nsName, token, useHttps)));
@@ -725,7 +725,7 @@ namespace LorveTra {
         /// <param name='nsName'>Namespace Name.</param>
         /// <param name='token'>Proxy security token.</param>
         /// <param name='useHttps'>Flag forcing HTTPS.</param>
-        public void ClearWorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResourceById(System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearWorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResourceById(global::System.Guid workflowProcessResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             WorkflowProcessContactResource[] result = this.GetWorkflowProcesContactToWorkflowProcessAssociationForWorkflowProcessResourceById(workflowProcessResourceId, nsName, token, useHttps);
             // A process with no linked contacts skips the break.

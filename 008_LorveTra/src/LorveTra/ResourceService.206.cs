@@ -1,10 +1,10 @@
 namespace LorveTra
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Web.Services.Protocols;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Xml.Schema;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services;
     
     
     public partial class ResourceService {
@@ -14,7 +14,7 @@ namespace LorveTra
         /// detail lookup yields no users, or the manager has no general details. Two remote calls
         /// are made per lookup.
         /// </summary>
-        public string GetManagerEmailByUserId(System.Guid userId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public string GetManagerEmailByUserId(global::System.Guid userId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             string result = string.Empty;
             User userSource = this.GetManagerForUserById(userId, nsName, token, useHttps);
             if ((userSource != null)) {

@@ -1,6 +1,6 @@
 namespace LorveTra {
-using System;
-using System.Xml.Serialization;
+using global::System;
+using global::System.Xml.Serialization;
 using Alvovio.Workflow.Core.ResourceModelService7;
 using JalteZa.Components.Default.Security;
 public partial class ResourceService {
@@ -9,7 +9,7 @@ public partial class ResourceService {
 /// clear and the form are separate service calls, so if FormAssociation throws, the computer is
 /// left with no user owner at all.
 /// </summary>
-public void SetUserOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetUserOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with UserOwnersForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -25,14 +25,14 @@ public LorveTra.Asset[] GetAssociatedAssetsForComputer(LorveTra.Computer compute
 // This wrapper only dereferences computer.Id, so a null computer throws NullReferenceException.
 return GetAssociatedAssetsForComputerById(computer.Id, nsName, token, useHttps);
 }
-public LorveTra.Asset[] GetAssociatedAssetsForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.Asset[] GetAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Type.GetType with a namespace-qualified name but no assembly name resolves only types in the
 // calling assembly or in mscorlib. If it cannot resolve the type, it returns null.
 return (LorveTra.Asset[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedAssetsForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Asset"),nsName, token, useHttps);}
 public void ClearAssociatedAssetsForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearAssociatedAssetsForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearAssociatedAssetsForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // The clear removes every asset currently returned for the computer, not just one.
@@ -48,7 +48,7 @@ public void RemoveAssociatedAssetsForComputer(LorveTra.Asset[] associatedAssets,
 // expects. A null computer throws here before any service call is made.
 RemoveAssociatedAssetsForComputerById(ServiceHelper.BuildGuidsFromResources(associatedAssets), computer.Id, nsName, token, useHttps);
 }
-public void RemoveAssociatedAssetsForComputerById(System.Guid[] associatedAssetsIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void RemoveAssociatedAssetsForComputerById(global::System.Guid[] associatedAssetsIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // Only the given ids are unlinked, and all other asset links stay in place. A null or empty array
@@ -65,7 +65,7 @@ SetAssociatedAssetsForComputerById(computer.Id, associatedAssets.Id, nsName, tok
 /// existing asset link first. To drop particular assets while keeping the rest, use
 /// RemoveAssociatedAssetsForComputerById instead.
 /// </summary>
-public void SetAssociatedAssetsForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetAssociatedAssetsForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with AssociatedAssetsForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -84,7 +84,7 @@ public LorveTra.DepreciationSchedule GetBookDepreciationForComputer(LorveTra.Com
 return GetBookDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.DepreciationSchedule GetBookDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.DepreciationSchedule GetBookDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // The relation is read as a list and reduced to its first element. If the server ever holds more
 // than one schedule, the rest are ignored here. The clear method also breaks only that first one.
 LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "BookDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
@@ -97,7 +97,7 @@ return null;
 public void ClearBookDepreciationForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearBookDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearBookDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearBookDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // The clear reads the current link first because BreakAssociation needs the child id. With nothing
@@ -115,7 +115,7 @@ SetBookDepreciationForComputerById(computer.Id, bookDepreciation.Id, nsName, tok
 /// Setting costs three round trips: the read inside the clear, the break, and the form. If the form
 /// fails after the break, the old schedule is gone and no new one is linked.
 /// </summary>
-public void SetBookDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetBookDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with BookDepreciationForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -131,7 +131,7 @@ public LorveTra.Department GetDepartmentOwnersForComputer(LorveTra.Computer comp
 return GetDepartmentOwnersForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.Department GetDepartmentOwnersForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.Department GetDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 LorveTra.Department[] values = (LorveTra.Department[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentOwnersForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Department"),nsName, token, useHttps);
 // Only the first department returned is used. None linked gives null.
 if (values.Length > 0) {
@@ -142,7 +142,7 @@ return null;
 public void ClearDepartmentOwnersForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearDepartmentOwnersForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearDepartmentOwnersForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // A null result means no department is linked, and in that case no break request is sent.
@@ -159,7 +159,7 @@ SetDepartmentOwnersForComputerById(computer.Id, departmentOwners.Id, nsName, tok
 /// The previous department owner is broken before the new one is formed, so at most one department
 /// is left linked by this call.
 /// </summary>
-public void SetDepartmentOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetDepartmentOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with DepartmentOwnersForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -175,7 +175,7 @@ public LorveTra.DepreciationSchedule GetCustomDepreciationForComputer(LorveTra.C
 return GetCustomDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.DepreciationSchedule GetCustomDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.DepreciationSchedule GetCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CustomDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
@@ -185,7 +185,7 @@ return null;
 public void ClearCustomDepreciationForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearCustomDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearCustomDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.DepreciationSchedule customDepreciation = GetCustomDepreciationForComputerById(computerId, nsName, token, useHttps);
@@ -201,7 +201,7 @@ SetCustomDepreciationForComputerById(computer.Id, customDepreciation.Id, nsName,
 /// This follows the same clear-then-form order as the book schedule, and each step is a separate
 /// call against the same relation name.
 /// </summary>
-public void SetCustomDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetCustomDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with CustomDepreciationForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -217,7 +217,7 @@ public LorveTra.Location GetLocationForComputer(LorveTra.Computer computer, stri
 return GetLocationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.Location GetLocationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.Location GetLocationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 LorveTra.Location[] values = (LorveTra.Location[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "LocationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Location"),nsName, token, useHttps);
 // Only the first linked location is returned. An empty result gives null.
 if (values.Length > 0) {
@@ -228,7 +228,7 @@ return null;
 public void ClearLocationForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearLocationForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearLocationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearLocationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.Location location = GetLocationForComputerById(computerId, nsName, token, useHttps);
@@ -244,7 +244,7 @@ SetLocationForComputerById(computer.Id, location.Id, nsName, token, useHttps);
 /// Clearing first keeps the computer at a single location. If the form fails, the computer has no
 /// location.
 /// </summary>
-public void SetLocationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetLocationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with LocationForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -259,14 +259,14 @@ res.FormAssociation(eId,pId,ids);
 public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 return GetVirtualManagerManagesVirtualHostsForComputerById(computer.Id, nsName, token, useHttps);
 }
-public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Both ends of this relation are computers, so the same type is passed for the parent and for the
 // children.
 return (LorveTra.Computer[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "VirtualManagerManagesVirtualHostsForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Computer"),nsName, token, useHttps);}
 public void ClearVirtualManagerManagesVirtualHostsForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearVirtualManagerManagesVirtualHostsForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearVirtualManagerManagesVirtualHostsForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearVirtualManagerManagesVirtualHostsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.Computer[] virtualManagerManagesVirtualHosts = GetVirtualManagerManagesVirtualHostsForComputerById(computerId, nsName, token, useHttps);
@@ -279,7 +279,7 @@ service.BreakAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtual
 public void RemoveVirtualManagerManagesVirtualHostsForComputer(LorveTra.Computer[] virtualManagerManagesVirtualHosts, LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 RemoveVirtualManagerManagesVirtualHostsForComputerById(ServiceHelper.BuildGuidsFromResources(virtualManagerManagesVirtualHosts), computer.Id, nsName, token, useHttps);
 }
-public void RemoveVirtualManagerManagesVirtualHostsForComputerById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void RemoveVirtualManagerManagesVirtualHostsForComputerById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // Only the listed hosts are unlinked. Null or empty input leaves every association untouched.
@@ -294,7 +294,7 @@ SetVirtualManagerManagesVirtualHostsForComputerById(computer.Id, virtualManagerM
 /// This keeps only one managed host: every existing host link is broken before the new one is
 /// formed. A computer that managed three hosts manages only childId after this call.
 /// </summary>
-public void SetVirtualManagerManagesVirtualHostsForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetVirtualManagerManagesVirtualHostsForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with VirtualManagerManagesVirtualHostsForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -310,7 +310,7 @@ public LorveTra.DepreciationSchedule GetTaxDepreciationForComputer(LorveTra.Comp
 return GetTaxDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.DepreciationSchedule GetTaxDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.DepreciationSchedule GetTaxDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "TaxDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
@@ -320,7 +320,7 @@ return null;
 public void ClearTaxDepreciationForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearTaxDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearTaxDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearTaxDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.DepreciationSchedule taxDepreciation = GetTaxDepreciationForComputerById(computerId, nsName, token, useHttps);
@@ -335,7 +335,7 @@ SetTaxDepreciationForComputerById(computer.Id, taxDepreciation.Id, nsName, token
 /// <summary>
 /// The tax schedule link is replaced, not added to, because the existing one is broken first.
 /// </summary>
-public void SetTaxDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetTaxDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with TaxDepreciationForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -350,12 +350,12 @@ res.FormAssociation(eId,pId,ids);
 public LorveTra.CostCenter[] GetCostCenterForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 return GetCostCenterForComputerById(computer.Id, nsName, token, useHttps);
 }
-public LorveTra.CostCenter[] GetCostCenterForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.CostCenter[] GetCostCenterForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 return (LorveTra.CostCenter[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CostCenterForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.CostCenter"),nsName, token, useHttps);}
 public void ClearCostCenterForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearCostCenterForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearCostCenterForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearCostCenterForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.CostCenter[] costCenter = GetCostCenterForComputerById(computerId, nsName, token, useHttps);
@@ -368,7 +368,7 @@ service.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForComputer"), com
 public void RemoveCostCenterForComputer(LorveTra.CostCenter[] costCenter, LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 RemoveCostCenterForComputerById(ServiceHelper.BuildGuidsFromResources(costCenter), computer.Id, nsName, token, useHttps);
 }
-public void RemoveCostCenterForComputerById(System.Guid[] costCenterIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void RemoveCostCenterForComputerById(global::System.Guid[] costCenterIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // This unlinks just the listed cost centers, and the others remain. Null or empty input is a
@@ -384,7 +384,7 @@ SetCostCenterForComputerById(computer.Id, costCenter.Id, nsName, token, useHttps
 /// A computer that had two cost centers ends up with exactly one, childId, after this call. The
 /// clear and the form are not atomic, so a failure in FormAssociation leaves no cost center linked.
 /// </summary>
-public void SetCostCenterForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetCostCenterForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with CostCenterForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -400,7 +400,7 @@ public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForComputer(LorveT
 return GetAssociatedCatalogItemForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // The first catalog item returned wins. An empty list yields null.
 LorveTra.FixedAssetCatalogItem[] values = (LorveTra.FixedAssetCatalogItem[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedCatalogItemForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.FixedAssetCatalogItem"),nsName, token, useHttps);
 if (values.Length > 0) {
@@ -411,7 +411,7 @@ return null;
 public void ClearAssociatedCatalogItemForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearAssociatedCatalogItemForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearAssociatedCatalogItemForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearAssociatedCatalogItemForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 LorveTra.FixedAssetCatalogItem associatedCatalogItem = GetAssociatedCatalogItemForComputerById(computerId, nsName, token, useHttps);
@@ -426,7 +426,7 @@ SetAssociatedCatalogItemForComputerById(computer.Id, associatedCatalogItem.Id, n
 /// <summary>
 /// Exactly one catalog item is left linked after this call succeeds. The old one is broken first.
 /// </summary>
-public void SetAssociatedCatalogItemForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
+public void SetAssociatedCatalogItemForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps){
 ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 //(Note:Here  we only allow associating a single resource with AssociatedCatalogItemForComputer.This implicitly breaks any existing associations because only one can be associated)
 //so, break any existing associations, so we don't end up with more than one associated.
@@ -442,7 +442,7 @@ public LorveTra.FixedAssetStatusResourceType GetStatusForComputer(LorveTra.Compu
 return GetStatusForComputerById(computer.Id, nsName, token, useHttps);
 }
 
-public LorveTra.FixedAssetStatusResourceType GetStatusForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public LorveTra.FixedAssetStatusResourceType GetStatusForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Only the first status returned is used. An empty result yields null, which is how callers see
 // that no status is set.
 LorveTra.FixedAssetStatusResourceType[] values = (LorveTra.FixedAssetStatusResourceType[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "StatusForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.FixedAssetStatusResourceType"),nsName, token, useHttps);
@@ -454,7 +454,7 @@ return null;
 public void ClearStatusForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearStatusForComputerById(computer.Id, nsName, token, useHttps);
 }
-public void ClearStatusForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
+public void ClearStatusForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 ResourceModelService service =
 ServiceHelper.GetService(nsName, token, useHttps);
 // The clear skips the service call when no status is linked.

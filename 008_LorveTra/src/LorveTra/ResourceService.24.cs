@@ -6,7 +6,7 @@ using Alvovio.Workflow.Core.ResourceModelService7;
 namespace LorveTra {
         public partial class ResourceService {
             #region "ServiceDeskIncidentsForComputerType"
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // Type.GetType with a namespace-qualified name searches the calling assembly and
             // mscorlib. It returns null if the name does not match a type there.
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "ServiceDeskIncidentsForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -20,7 +20,7 @@ namespace LorveTra {
         /// Reads the current links first, and makes no service call when there are none. Every link
         /// found is broken in one call.
         /// </summary>
-        public void ClearServiceDeskIncidentsForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearServiceDeskIncidentsForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] existingServiceDeskIncidentsForComputerType = GetServiceDeskIncidentsForComputerTypeById(computerTypeId, nsName, token, useHttps);			
 			// is there anything there?
@@ -39,7 +39,7 @@ namespace LorveTra {
         /// A null or empty id array makes no service call. Ids are passed to BreakAssociation as
         /// given, without checking that they are linked.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForComputerTypeById(System.Guid[] serviceDeskIncidentsIds, System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void RemoveServiceDeskIncidentsForComputerTypeById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0) {
                 rService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForComputerType"), computerTypeId, serviceDeskIncidentsIds);
@@ -58,7 +58,7 @@ namespace LorveTra {
         /// so afterwards the parent has only this one child. The two service calls are separate. If
         /// FormAssociation fails, the parent is left with no child.
         /// </summary>
-        public void SetServiceDeskIncidentsForComputerTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetServiceDeskIncidentsForComputerTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another ServiceDeskIncident(s)
             ClearServiceDeskIncidentsForComputerTypeById(parentId, nsName, token, useHttps);
@@ -76,7 +76,7 @@ namespace LorveTra {
         /// Only the first associated rule is returned, in the order the helper gives them. Returns
         /// null when there is none.
         /// </summary>
-        public InventoryRule GetIsUpgradableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public InventoryRule GetIsUpgradableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             InventoryRule[] isUpgradables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsUpgradableForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isUpgradables.Length > 0) {
                 return isUpgradables[0];
@@ -91,7 +91,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks only the rule returned by the single-value getter, which is the first one found.
         /// </summary>
-        public void ClearIsUpgradableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearIsUpgradableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule existingIsUpgradableForComputerType = GetIsUpgradableForComputerTypeById(computerTypeId, nsName, token, useHttps);			
 			// is there anything there?
@@ -110,7 +110,7 @@ namespace LorveTra {
         /// <summary>
         /// Clears any existing rule first, so the parent keeps at most one linked rule.
         /// </summary>
-        public void SetIsUpgradableForComputerTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetIsUpgradableForComputerTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another InventoryRule(s)
             ClearIsUpgradableForComputerTypeById(parentId, nsName, token, useHttps);
@@ -124,7 +124,7 @@ namespace LorveTra {
             return GetDefaultPackagePolicyForComputerTypeById(computerType.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackagePolicyForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackagePolicyForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
         
@@ -135,7 +135,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlinks every default package policy rule found for the computer type.
         /// </summary>
-        public void ClearDefaultPackagePolicyForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearDefaultPackagePolicyForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] existingDefaultPackagePolicyForComputerType = GetDefaultPackagePolicyForComputerTypeById(computerTypeId, nsName, token, useHttps);			
 			// is there anything there?
@@ -151,7 +151,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array is a no-op. Other linked rules stay in place.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForComputerTypeById(System.Guid[] defaultPackagePolicyIds, System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void RemoveDefaultPackagePolicyForComputerTypeById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
                 rService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForComputerType"), computerTypeId, defaultPackagePolicyIds);
@@ -166,7 +166,7 @@ namespace LorveTra {
         /// Replaces all existing default package policy links with the single given rule. Use the
         /// Remove methods to unlink some rules and keep the rest.
         /// </summary>
-        public void SetDefaultPackagePolicyForComputerTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetDefaultPackagePolicyForComputerTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another InventoryRule(s)
             ClearDefaultPackagePolicyForComputerTypeById(parentId, nsName, token, useHttps);
@@ -179,7 +179,7 @@ namespace LorveTra {
         /// <summary>
         /// fetchDataWith chooses which data classes are loaded with each item.
         /// </summary>
-        public ConsumableCatalogItem[] GetConsumableCatalogItemByIds(System.Guid[] ids, ConsumableCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public ConsumableCatalogItem[] GetConsumableCatalogItemByIds(global::System.Guid[] ids, ConsumableCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, Boolean useHttps) {
             return (ConsumableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ConsumableCatalogItem"), nsName, token, useHttps);
         }
 
@@ -195,7 +195,7 @@ namespace LorveTra {
         /// non-null data class is sent. For an existing item only the data classes flagged dirty
         /// are sent. Returns the GUID of the saved resource.
         /// </summary>
-        public System.Guid SaveConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public global::System.Guid SaveConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             Boolean newResource = false;
             ConsumableCatalogItem existingResource;
@@ -329,7 +329,7 @@ namespace LorveTra {
         /// <summary>
         /// Deletes by Id alone. No local object state is changed.
         /// </summary>
-        public void DeleteConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void DeleteConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             rService.DeleteResource(consumableCatalogItemId);
         }
@@ -341,7 +341,7 @@ namespace LorveTra {
             return GetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(consumableCatalogItem.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskChangesAffectingResourceForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         
@@ -352,7 +352,7 @@ namespace LorveTra {
         /// <summary>
         /// Reads then breaks all linked changes. There is no call when nothing is linked.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] existingServiceDeskChangesAffectingResourceForConsumableCatalogItem = GetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(consumableCatalogItemId, nsName, token, useHttps);			
 			// is there anything there?
@@ -368,7 +368,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array is a no-op. Only the given ids are unlinked.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForConsumableCatalogItemById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForConsumableCatalogItemById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0) {
                 rService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForConsumableCatalogItem"), consumableCatalogItemId, serviceDeskChangesAffectingResourceIds);
@@ -383,7 +383,7 @@ namespace LorveTra {
         /// Replaces every linked change with the single given one. It does not add to the existing
         /// set.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another ServiceDeskChange(s)
             ClearServiceDeskChangesAffectingResourceForConsumableCatalogItemById(parentId, nsName, token, useHttps);
@@ -398,7 +398,7 @@ namespace LorveTra {
             return GetServiceDeskProblemsForConsumableCatalogItemById(consumableCatalogItem.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskProblemsForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
         
@@ -409,7 +409,7 @@ namespace LorveTra {
         /// <summary>
         /// Reads then breaks all linked problems. There is no call when nothing is linked.
         /// </summary>
-        public void ClearServiceDeskProblemsForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearServiceDeskProblemsForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] existingServiceDeskProblemsForConsumableCatalogItem = GetServiceDeskProblemsForConsumableCatalogItemById(consumableCatalogItemId, nsName, token, useHttps);			
 			// is there anything there?
@@ -425,7 +425,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array is a no-op. Only the given ids are unlinked.
         /// </summary>
-        public void RemoveServiceDeskProblemsForConsumableCatalogItemById(System.Guid[] serviceDeskProblemsIds, System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void RemoveServiceDeskProblemsForConsumableCatalogItemById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) {
                 rService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForConsumableCatalogItem"), consumableCatalogItemId, serviceDeskProblemsIds);
@@ -439,7 +439,7 @@ namespace LorveTra {
         /// <summary>
         /// Replaces every linked problem with the single given one.
         /// </summary>
-        public void SetServiceDeskProblemsForConsumableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetServiceDeskProblemsForConsumableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another ServiceDeskProblem(s)
             ClearServiceDeskProblemsForConsumableCatalogItemById(parentId, nsName, token, useHttps);
@@ -458,7 +458,7 @@ namespace LorveTra {
         /// Returns the first linked rule, or null when there is none. Any further linked rules are
         /// not returned.
         /// </summary>
-        public InventoryRule GetIsInstalledForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public InventoryRule GetIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             InventoryRule[] isInstalleds = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isInstalleds.Length > 0) {
                 return isInstalleds[0];
@@ -473,7 +473,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks the link to the first rule found, if there is one.
         /// </summary>
-        public void ClearIsInstalledForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void ClearIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule existingIsInstalledForConsumableCatalogItem = GetIsInstalledForConsumableCatalogItemById(consumableCatalogItemId, nsName, token, useHttps);			
 			// is there anything there?
@@ -489,7 +489,7 @@ namespace LorveTra {
         /// <summary>
         /// Clears the current rule first, so at most one rule stays linked.
         /// </summary>
-        public void SetIsInstalledForConsumableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public void SetIsInstalledForConsumableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);            
             // remove the existing mapping to another InventoryRule(s)
             ClearIsInstalledForConsumableCatalogItemById(parentId, nsName, token, useHttps);
@@ -507,7 +507,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first linked rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
+        public InventoryRule GetIsApplicableForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             InventoryRule[] isApplicables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isApplicables.Length > 0) {
                 return isApplicables[0];

@@ -1,13 +1,13 @@
 namespace LorveTra
 {
-	using System;
-	using System.Data.SqlClient;
-	using System.Collections;
-	using System.ComponentModel;
-	using System.Web.Services;
-	using System.Web.Services.Protocols;
-	using System.Web.Services.Description;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Data.SqlClient;
+	using global::System.Collections;
+	using global::System.ComponentModel;
+	using global::System.Web.Services;
+	using global::System.Web.Services.Protocols;
+	using global::System.Web.Services.Description;
+	using global::System.Xml.Serialization;
 	using JalteZa.Components.Default.Security;
 	using JalteZa.Framework;
 	using JalteZa.Core.Value;

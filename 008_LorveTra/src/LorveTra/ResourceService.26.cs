@@ -13,7 +13,7 @@ namespace LorveTra
 		/// remote calls, not one transaction. If FormAssociation fails, the old link is already
 		/// gone and nothing is put back.
 		/// </summary>
-		public void SetHierarchyForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetHierarchyForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			// Each public method obtains its own service proxy from nsName, token and useHttps.
 			// Nested calls such as the clear below obtain another one with the same arguments.
@@ -38,7 +38,7 @@ namespace LorveTra
         /// Returns the first linked user, or null when none is linked. Any further users returned
         /// by the service are ignored.
         /// </summary>
-        public User GetManagerForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public User GetManagerForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// Type.GetType resolves these names as strings at run time. It returns null rather
 			// than failing to compile if CostCenter or User is renamed or moved out of the
@@ -64,7 +64,7 @@ namespace LorveTra
         /// managers, the second stays linked after this call. When there is no manager, no
         /// BreakAssociation call is made.
         /// </summary>
-        public void ClearManagerForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             User resource = GetManagerForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -83,7 +83,7 @@ namespace LorveTra
         /// most one manager through this path. If childId is already the manager, the link is
         /// broken and then formed again, not left alone.
         /// </summary>
-        public void SetManagerForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetManagerForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearManagerForCostCenterById(parentId, nsName, token, useHttps);
@@ -99,7 +99,7 @@ namespace LorveTra
         /// <summary>
         /// Returns null when no location is linked; otherwise the first one returned.
         /// </summary>
-        public Location GetLocationForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			Location[] resources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "LocationForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.Location"), nsName, token, useHttps);
             
@@ -120,7 +120,7 @@ namespace LorveTra
         /// Only resources[0] from the lookup is broken, so a second linked location would survive.
         /// With no location linked, this makes the lookup call and nothing else.
         /// </summary>
-        public void ClearLocationForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             Location resource = GetLocationForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -134,7 +134,7 @@ namespace LorveTra
             SetLocationForCostCenterById(costCenter.Id, location.Id, nsName, token, useHttps);
         }
 
-        public void SetLocationForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearLocationForCostCenterById(parentId, nsName, token, useHttps);
@@ -151,7 +151,7 @@ namespace LorveTra
         /// Returns every linked change as given by the service. Unlike the single-valued lookups,
         /// it is not cut down to one entry.
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "ServiceDeskChangesAffectingResourceForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
@@ -165,7 +165,7 @@ namespace LorveTra
         /// Every linked change is fetched and broken in one BreakAssociation call. A null or empty
         /// lookup result skips the remote break.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] resources = GetServiceDeskChangesAffectingResourceForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -188,7 +188,7 @@ namespace LorveTra
         /// is not checked against the current links; ids that are not linked are passed to the
         /// service as given.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForCostCenterById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForCostCenterById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -206,7 +206,7 @@ namespace LorveTra
         /// new one. The cost center ends with exactly one linked change. Use Remove to drop chosen
         /// links and keep the others. No method here adds a link without clearing first.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskChangesAffectingResourceForCostCenterById(parentId, nsName, token, useHttps);
@@ -219,7 +219,7 @@ namespace LorveTra
             return GetServiceDeskProblemsForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "ServiceDeskProblemsForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
@@ -232,7 +232,7 @@ namespace LorveTra
         /// <summary>
         /// Clears all problem links in one call. An empty or null lookup result is skipped.
         /// </summary>
-        public void ClearServiceDeskProblemsForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] resources = GetServiceDeskProblemsForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -250,7 +250,7 @@ namespace LorveTra
         /// Null or empty ids send nothing. Otherwise only the given problems are unlinked and other
         /// problem links remain.
         /// </summary>
-        public void RemoveServiceDeskProblemsForCostCenterById(System.Guid[] serviceDeskProblemsIds, System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForCostCenterById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -268,7 +268,7 @@ namespace LorveTra
         /// childId. A failure in FormAssociation after the clear leaves the cost center with no
         /// problem links.
         /// </summary>
-        public void SetServiceDeskProblemsForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskProblemsForCostCenterById(parentId, nsName, token, useHttps);
@@ -286,7 +286,7 @@ namespace LorveTra
         /// by the association name string, so a copied method must change every occurrence of that
         /// name.
         /// </summary>
-        public InventoryRule GetIsInstalledForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "IsInstalledForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             
@@ -307,7 +307,7 @@ namespace LorveTra
         /// Breaks just the first rule found under IsInstalledForCostCenter. The association name
         /// must be the same string the lookup uses, or the break targets a different relation.
         /// </summary>
-        public void ClearIsInstalledForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsInstalledForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -325,7 +325,7 @@ namespace LorveTra
         /// A Set costs three remote calls here: the lookup inside Clear, the break when a rule was
         /// linked, and the form.
         /// </summary>
-        public void SetIsInstalledForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsInstalledForCostCenterById(parentId, nsName, token, useHttps);
@@ -338,7 +338,7 @@ namespace LorveTra
             return GetIsApplicableForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "IsApplicableForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             
@@ -355,7 +355,7 @@ namespace LorveTra
             ClearIsApplicableForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsApplicableForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -369,7 +369,7 @@ namespace LorveTra
             SetIsApplicableForCostCenterById(costCenter.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsApplicableForCostCenterById(parentId, nsName, token, useHttps);
@@ -382,7 +382,7 @@ namespace LorveTra
             return GetServiceDeskIncidentsForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "ServiceDeskIncidentsForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -396,7 +396,7 @@ namespace LorveTra
         /// Clears every incident link. The lookup and the break are separate remote calls, so links
         /// formed between them are not included.
         /// </summary>
-        public void ClearServiceDeskIncidentsForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] resources = GetServiceDeskIncidentsForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -413,7 +413,7 @@ namespace LorveTra
         /// <summary>
         /// Only the listed incidents are unlinked. An empty list leaves all links in place.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForCostCenterById(System.Guid[] serviceDeskIncidentsIds, System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForCostCenterById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -430,7 +430,7 @@ namespace LorveTra
         /// This replaces all incident links with a single one. The old links are broken in a
         /// separate call before the new one is formed, so a failure in between leaves none.
         /// </summary>
-        public void SetServiceDeskIncidentsForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskIncidentsForCostCenterById(parentId, nsName, token, useHttps);
@@ -443,7 +443,7 @@ namespace LorveTra
             return GetIsUpgradableForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsUpgradableForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "IsUpgradableForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             
@@ -460,7 +460,7 @@ namespace LorveTra
             ClearIsUpgradableForCostCenterById(costCenter.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsUpgradableForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsUpgradableForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -474,7 +474,7 @@ namespace LorveTra
             SetIsUpgradableForCostCenterById(costCenter.Id, isUpgradable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsUpgradableForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsUpgradableForCostCenterById(parentId, nsName, token, useHttps);
@@ -491,7 +491,7 @@ namespace LorveTra
         /// Returns the array the helper gives back, without a null check, so callers should allow
         /// for null as well as empty.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForCostCenterById (System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForCostCenterById (global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(costCenterId, "DefaultPackagePolicyForCostCenter", Type.GetType("LorveTra.CostCenter"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -505,7 +505,7 @@ namespace LorveTra
         /// Reads the current package policy rules, then breaks them all in a single call. Nothing
         /// is sent when none are linked.
         /// </summary>
-        public void ClearDefaultPackagePolicyForCostCenterById(System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForCostCenterById(global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] resources = GetDefaultPackagePolicyForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -523,7 +523,7 @@ namespace LorveTra
         /// Breaks only the listed package policy rules. A null or empty array makes no remote break
         /// call.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForCostCenterById(System.Guid[] defaultPackagePolicyIds, System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForCostCenterById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid costCenterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -540,7 +540,7 @@ namespace LorveTra
         /// This replaces the whole package policy set with one rule. For example, a cost center
         /// with rules A and B, set to C, ends with only C.
         /// </summary>
-        public void SetDefaultPackagePolicyForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearDefaultPackagePolicyForCostCenterById(parentId, nsName, token, useHttps);

@@ -11,7 +11,7 @@ namespace LorveTra {
         /// fetchDataWith. System.Type.GetType with this bare name resolves only against the calling
         /// assembly or mscorlib.
         /// </summary>
-        public CostType[] GetCostTypeByIds(System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostType[] GetCostTypeByIds(global::System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (CostType[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.CostType"), nsName, token, useHttps);
         }
@@ -24,7 +24,7 @@ namespace LorveTra {
             return (CostType[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.CostType"), fetchDataWith, nsName, token, useHttps);
         }
         
-        public System.Guid SaveCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             bool createdResource = false;
@@ -107,7 +107,7 @@ namespace LorveTra {
         /// <summary>
         /// Deletes the resource by id on the server. Existing links are not broken here first.
         /// </summary>
-        public void DeleteCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             proxy.DeleteResource(costTypeId);
@@ -122,7 +122,7 @@ namespace LorveTra {
         /// Returns the service desk changes linked to the cost type under the named association.
         /// The association name must match the one used by Clear, Remove and Set below.
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskChangesAffectingResourceForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
@@ -136,7 +136,7 @@ namespace LorveTra {
         /// Reads the current links first and breaks them all in one call. When nothing is linked,
         /// no break request is sent.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] resourcesToRemove = this.GetServiceDeskChangesAffectingResourceForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -159,7 +159,7 @@ namespace LorveTra {
         /// A null or empty id array sends nothing to the server. Ids that are not currently linked
         /// are passed through to BreakAssociation unchanged.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForCostTypeById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForCostTypeById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskChangesAffectingResourceIds != null) 
@@ -179,7 +179,7 @@ namespace LorveTra {
         /// The two calls are separate requests, so a failure in FormAssociation leaves the cost
         /// type with no links at all.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForCostTypeById(parentId, nsName, token, useHttps);
@@ -195,7 +195,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the service desk problems linked to the cost type under the named association.
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskProblemsForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
@@ -208,7 +208,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks every currently linked problem in one call. Nothing is sent when none are linked.
         /// </summary>
-        public void ClearServiceDeskProblemsForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] resourcesToRemove = this.GetServiceDeskProblemsForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -226,7 +226,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array is ignored.
         /// </summary>
-        public void RemoveServiceDeskProblemsForCostTypeById(System.Guid[] serviceDeskProblemsIds, System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForCostTypeById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskProblemsIds != null) 
@@ -244,7 +244,7 @@ namespace LorveTra {
         /// This clears all linked problems and then links just childId, so the result is exactly
         /// one problem. The clear and the link are not done atomically.
         /// </summary>
-        public void SetServiceDeskProblemsForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForCostTypeById(parentId, nsName, token, useHttps);
@@ -261,7 +261,7 @@ namespace LorveTra {
         /// This association is read as a single value. Only the first linked rule is returned, and
         /// null is returned when none is linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
@@ -279,7 +279,7 @@ namespace LorveTra {
         /// Only the first rule that the getter returns is unlinked. Any further rules under the
         /// same association stay linked.
         /// </summary>
-        public void ClearIsInstalledForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsInstalledForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -298,7 +298,7 @@ namespace LorveTra {
         /// The existing rule is cleared before childId is linked, so the getter sees the new rule
         /// as the first one. If the link fails after the clear, no rule is linked.
         /// </summary>
-        public void SetIsInstalledForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForCostTypeById(parentId, nsName, token, useHttps);
@@ -314,7 +314,7 @@ namespace LorveTra {
         /// <summary>
         /// This also returns only the first linked rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
@@ -331,7 +331,7 @@ namespace LorveTra {
         /// <summary>
         /// Only the rule returned by the getter is unlinked.
         /// </summary>
-        public void ClearIsApplicableForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsApplicableForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -349,7 +349,7 @@ namespace LorveTra {
         /// <summary>
         /// The current rule is cleared and then childId is linked, in two separate requests.
         /// </summary>
-        public void SetIsApplicableForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForCostTypeById(parentId, nsName, token, useHttps);
@@ -365,7 +365,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the service desk incidents linked to the cost type under the named association.
         /// </summary>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskIncidentsForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -378,7 +378,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks all linked incidents in one call. Nothing is sent when none are linked.
         /// </summary>
-        public void ClearServiceDeskIncidentsForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] resourcesToRemove = this.GetServiceDeskIncidentsForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -396,7 +396,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array is ignored.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForCostTypeById(System.Guid[] serviceDeskIncidentsIds, System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForCostTypeById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskIncidentsIds != null) 
@@ -414,7 +414,7 @@ namespace LorveTra {
         /// Setting replaces all linked incidents with the single childId. The clear happens first,
         /// so a failed link leaves none.
         /// </summary>
-        public void SetServiceDeskIncidentsForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForCostTypeById(parentId, nsName, token, useHttps);
@@ -430,7 +430,7 @@ namespace LorveTra {
         /// <summary>
         /// This returns the first linked rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsUpgradableForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsUpgradableForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
@@ -447,7 +447,7 @@ namespace LorveTra {
         /// <summary>
         /// Only that first rule is unlinked.
         /// </summary>
-        public void ClearIsUpgradableForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsUpgradableForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -466,7 +466,7 @@ namespace LorveTra {
         /// The previous rule is cleared before childId is linked. This keeps at most the one rule
         /// set here.
         /// </summary>
-        public void SetIsUpgradableForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForCostTypeById(parentId, nsName, token, useHttps);
@@ -482,7 +482,7 @@ namespace LorveTra {
         /// <summary>
         /// Unlike the other rule associations, this one returns every linked rule as an array.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackagePolicyForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
@@ -495,7 +495,7 @@ namespace LorveTra {
         /// <summary>
         /// Every linked rule is unlinked in one call. Nothing is sent when the list is empty.
         /// </summary>
-        public void ClearDefaultPackagePolicyForCostTypeById(System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] resourcesToRemove = this.GetDefaultPackagePolicyForCostTypeById(costTypeId, nsName, token, useHttps);
@@ -513,7 +513,7 @@ namespace LorveTra {
         /// <summary>
         /// A null or empty id array sends nothing.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForCostTypeById(System.Guid[] defaultPackagePolicyIds, System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForCostTypeById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
@@ -531,7 +531,7 @@ namespace LorveTra {
         /// Even though the getter returns a list, setting clears all the linked rules and leaves
         /// only childId. For example, two policies become one.
         /// </summary>
-        public void SetDefaultPackagePolicyForCostTypeById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForCostTypeById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForCostTypeById(parentId, nsName, token, useHttps);
@@ -543,7 +543,7 @@ namespace LorveTra {
         /// Returns creatable catalog items for the given ids, loading only the requested data
         /// classes.
         /// </summary>
-        public CreatableCatalogItem[] GetCreatableCatalogItemByIds(System.Guid[] ids, CreatableCatalogItemDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CreatableCatalogItem[] GetCreatableCatalogItemByIds(global::System.Guid[] ids, CreatableCatalogItemDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (CreatableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.CreatableCatalogItem"), nsName, token, useHttps);
         }

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Xml.Serialization;
-    using System.Collections;
+    using global::System;
+    using global::System.Xml.Serialization;
+    using global::System.Collections;
     using JalteZa.Components.Default.Security;
 
     public partial class ResourceService
@@ -11,7 +11,7 @@ namespace LorveTra
         /// Creates the item when Id is empty, otherwise updates it. Only the data classes that are
         /// needed are written, and the resource Id is returned.
         /// </summary>
-        public System.Guid SaveCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // When this is true, every non-null data class is written, whether or not it is marked
@@ -123,7 +123,7 @@ namespace LorveTra
         /// <summary>
         /// Deletes by Id. Links to other resources are not broken here first.
         /// </summary>
-        public void DeleteCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(creatableCatalogItemId);
@@ -136,7 +136,7 @@ namespace LorveTra
         /// Returns every change linked through this association. The relation name string must
         /// match the one used when breaking and forming links.
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Both types are looked up by name, so a renamed class or namespace returns null here.
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "ServiceDeskChangesAffectingResourceForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -145,7 +145,7 @@ namespace LorveTra
         {
             this.ClearServiceDeskChangesAffectingResourceForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskChangesAffectingResourceForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] resourceArray = GetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -160,7 +160,7 @@ namespace LorveTra
         {
             this.RemoveServiceDeskChangesAffectingResourceForCreatableCatalogItemById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void RemoveServiceDeskChangesAffectingResourceForCreatableCatalogItemById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForCreatableCatalogItemById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id list does nothing. Only the given links are broken, and others
@@ -174,7 +174,7 @@ namespace LorveTra
         {
             this.SetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(creatableCatalogItem.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
-        public void SetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current links of this association are broken before the new one is formed. Set
@@ -189,7 +189,7 @@ namespace LorveTra
         {
             return this.GetServiceDeskProblemsForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "ServiceDeskProblemsForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
@@ -197,7 +197,7 @@ namespace LorveTra
         {
             this.ClearServiceDeskProblemsForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskProblemsForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] resourceArray = GetServiceDeskProblemsForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -211,7 +211,7 @@ namespace LorveTra
         {
             this.RemoveServiceDeskProblemsForCreatableCatalogItemById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void RemoveServiceDeskProblemsForCreatableCatalogItemById(System.Guid[] serviceDeskProblemsIds, System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForCreatableCatalogItemById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id list does nothing. Only the listed problem links are broken.
@@ -224,7 +224,7 @@ namespace LorveTra
         {
             this.SetServiceDeskProblemsForCreatableCatalogItemById(creatableCatalogItem.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
-        public void SetServiceDeskProblemsForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // As with changes, Set drops every existing problem link and leaves exactly one.
@@ -235,7 +235,7 @@ namespace LorveTra
         {
             return this.GetIsInstalledForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsInstalledForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resourceArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "IsInstalledForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // If several rules are linked, only the first one returned is used. An empty result
@@ -250,7 +250,7 @@ namespace LorveTra
         {
             this.ClearIsInstalledForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsInstalledForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -264,7 +264,7 @@ namespace LorveTra
         {
             this.SetIsInstalledForCreatableCatalogItemById(creatableCatalogItem.Id, isInstalled.Id, nsName, token, useHttps);
         }
-        public void SetIsInstalledForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The installed rule is one-to-one. The current rule is unlinked before the new one is
@@ -276,7 +276,7 @@ namespace LorveTra
         {
             return this.GetIsApplicableForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsApplicableForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resourceArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "IsApplicableForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first linked rule is returned. An empty result gives null.
@@ -290,7 +290,7 @@ namespace LorveTra
         {
             this.ClearIsApplicableForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsApplicableForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -304,7 +304,7 @@ namespace LorveTra
         {
             this.SetIsApplicableForCreatableCatalogItemById(creatableCatalogItem.Id, isApplicable.Id, nsName, token, useHttps);
         }
-        public void SetIsApplicableForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The applicable rule is one-to-one. The existing link is broken first, then the new
@@ -316,7 +316,7 @@ namespace LorveTra
         {
             return this.GetServiceDeskIncidentsForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "ServiceDeskIncidentsForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -324,7 +324,7 @@ namespace LorveTra
         {
             this.ClearServiceDeskIncidentsForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearServiceDeskIncidentsForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] resourceArray = GetServiceDeskIncidentsForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -338,7 +338,7 @@ namespace LorveTra
         {
             this.RemoveServiceDeskIncidentsForCreatableCatalogItemById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void RemoveServiceDeskIncidentsForCreatableCatalogItemById(System.Guid[] serviceDeskIncidentsIds, System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForCreatableCatalogItemById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id list does nothing. Only the listed incident links are broken.
@@ -351,7 +351,7 @@ namespace LorveTra
         {
             this.SetServiceDeskIncidentsForCreatableCatalogItemById(creatableCatalogItem.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
-        public void SetServiceDeskIncidentsForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set drops every existing incident link and leaves exactly one.
@@ -362,7 +362,7 @@ namespace LorveTra
         {
             return this.GetIsUpgradableForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsUpgradableForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resourceArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(creatableCatalogItemId, "IsUpgradableForCreatableCatalogItem", Type.GetType("LorveTra.CreatableCatalogItem"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first linked rule is returned. An empty result gives null.
@@ -376,7 +376,7 @@ namespace LorveTra
         {
             this.ClearIsUpgradableForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsUpgradableForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = GetIsUpgradableForCreatableCatalogItemById(creatableCatalogItemId, nsName, token, useHttps);
@@ -390,7 +390,7 @@ namespace LorveTra
         {
             this.SetIsUpgradableForCreatableCatalogItemById(creatableCatalogItem.Id, isUpgradable.Id, nsName, token, useHttps);
         }
-        public void SetIsUpgradableForCreatableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForCreatableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The upgradable rule is one-to-one. The existing link is broken first, then the new
@@ -406,7 +406,7 @@ namespace LorveTra
         {
             return this.GetDefaultPackagePolicyForCreatableCatalogItemById(creatableCatalogItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule[] GetDefaultPackagePolicyForCreatableCatalogItemById(System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForCreatableCatalogItemById(global::System.Guid creatableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The whole array is returned as the helper gives it, without taking the first
             // element.

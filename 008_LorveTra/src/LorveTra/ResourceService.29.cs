@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService7;
 

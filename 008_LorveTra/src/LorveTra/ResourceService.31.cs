@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
     
@@ -11,7 +11,7 @@ namespace LorveTra
         // Cryptography_Algorithm:IsUpgradable
         
         // An association was found between CryptographyAlgorithm and InventoryRule (IsUpgradableForCryptographyAlgorithm)... method name suffixed with 'ForCryptographyAlgorithm' to ensure uniqueness
-        public InventoryRule GetIsUpgradableForCryptographyAlgorithmById(System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForCryptographyAlgorithmById(global::System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
             // For an IsUpgradable association, only the first related InventoryRule is used. Any
             // further ones are ignored, and none yields null.
             InventoryRule[] parents = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "IsUpgradableForCryptographyAlgorithm", typeof(CryptographyAlgorithm), typeof(InventoryRule), nsName, token, useHttps)));
@@ -28,7 +28,7 @@ namespace LorveTra
             this.ClearIsUpgradableForCryptographyAlgorithmById(cryptographyAlgorithm.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForCryptographyAlgorithmById(System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForCryptographyAlgorithmById(global::System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule returned by the getter is detached. If several are associated, the
             // rest remain.
@@ -44,7 +44,7 @@ namespace LorveTra
             this.SetIsUpgradableForCryptographyAlgorithmById(cryptographyAlgorithm.Id, isUpgradable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsUpgradableForCryptographyAlgorithmById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForCryptographyAlgorithmById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing link is cleared before the new one is formed, so the algorithm keeps at
             // most one IsUpgradable rule. Clear fetches it again through its own service call.
@@ -61,7 +61,7 @@ namespace LorveTra
         }
         
         // An association was found between CryptographyAlgorithm and InventoryRule (DefaultPackagePolicyForCryptographyAlgorithm)... method name suffixed with 'ForCryptographyAlgorithm' to ensure uniqueness
-        public InventoryRule[] GetDefaultPackagePolicyForCryptographyAlgorithmById(System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForCryptographyAlgorithmById(global::System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "DefaultPackagePolicyForCryptographyAlgorithm", typeof(CryptographyAlgorithm), typeof(InventoryRule), nsName, token, useHttps)));
         }
         
@@ -69,7 +69,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForCryptographyAlgorithmById(cryptographyAlgorithm.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackagePolicyForCryptographyAlgorithmById(System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForCryptographyAlgorithmById(global::System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every currently associated policy is fetched and then broken in one call.
             InventoryRule[] toBeBrokenAssociations = this.GetDefaultPackagePolicyForCryptographyAlgorithmById(cryptographyAlgorithmId, nsName, token, useHttps);
@@ -86,7 +86,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForCryptographyAlgorithmById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), cryptographyAlgorithm.Id, nsName, token, useHttps);
         }
         
-        public void RemoveDefaultPackagePolicyForCryptographyAlgorithmById(System.Guid[] defaultPackagePolicyIds, System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForCryptographyAlgorithmById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid cryptographyAlgorithmId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list makes this a no-op and sends no request.
             if (((defaultPackagePolicyIds != null) 
@@ -99,7 +99,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForCryptographyAlgorithmById(cryptographyAlgorithm.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
         
-        public void SetDefaultPackagePolicyForCryptographyAlgorithmById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForCryptographyAlgorithmById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first means Set replaces the whole set of associated policies with this
             // single one. It does not add to them. To keep the others, call FormAssociation
@@ -110,7 +110,7 @@ namespace LorveTra
         }
         
         // Culture
-        public Culture[] GetCultureByIds(System.Guid[] ids, CultureDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Culture[] GetCultureByIds(global::System.Guid[] ids, CultureDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             // The data classes listed in fetchDataWith decide which data is loaded with each
             // culture.
             return ((Culture[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(Culture), nsName, token, useHttps)));
@@ -122,7 +122,7 @@ namespace LorveTra
             return ((Culture[])(ServiceHelper.GetAllResourcesOfType(typeof(Culture), fetchDataWith, nsName, token, useHttps)));
         }
         
-        public System.Guid SaveCulture(Culture culture, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveCulture(Culture culture, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNewResource = false;
             // Create resource if it doesn't exist yet (e.g. Id doesn't exist)
@@ -213,7 +213,7 @@ namespace LorveTra
             this.DeleteCultureById(culture.Id, nsName, token, useHttps);
         }
         
-        public void DeleteCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletion is by Id only. The culture object and its dirty state are left unchanged.
             service.DeleteResource(cultureId);
@@ -227,7 +227,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and ServiceDeskChange (ServiceDeskChangesAffectingResourceForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "ServiceDeskChangesAffectingResourceForCulture", typeof(Culture), typeof(ServiceDeskChange), nsName, token, useHttps)));
         }
         
@@ -238,7 +238,7 @@ namespace LorveTra
         /// <summary>
         /// Every change linked to this culture is unlinked, not just one.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] toBeBrokenAssociations = this.GetServiceDeskChangesAffectingResourceForCultureById(cultureId, nsName, token, useHttps);
             // With no linked changes, no break request is made.
@@ -252,7 +252,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForCultureById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), culture.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskChangesAffectingResourceForCultureById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForCultureById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input does nothing and makes no service call.
             if (((serviceDeskChangesAffectingResourceIds != null) 
@@ -265,7 +265,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForCultureById(culture.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskChangesAffectingResourceForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The culture's change links are replaced by this one change, because all existing
             // ones are cleared first.
@@ -282,7 +282,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and ServiceDeskProblem (ServiceDeskProblemsForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public ServiceDeskProblem[] GetServiceDeskProblemsForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "ServiceDeskProblemsForCulture", typeof(Culture), typeof(ServiceDeskProblem), nsName, token, useHttps)));
         }
         
@@ -290,7 +290,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForCultureById(culture.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] toBeBrokenAssociations = this.GetServiceDeskProblemsForCultureById(cultureId, nsName, token, useHttps);
             // No request is sent when the culture has no linked problems.
@@ -304,7 +304,7 @@ namespace LorveTra
             this.RemoveServiceDeskProblemsForCultureById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), culture.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskProblemsForCultureById(System.Guid[] serviceDeskProblemsIds, System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForCultureById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input is ignored and makes no service call.
             if (((serviceDeskProblemsIds != null) 
@@ -317,7 +317,7 @@ namespace LorveTra
             this.SetServiceDeskProblemsForCultureById(culture.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskProblemsForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first leaves this one problem as the culture's only linked problem.
             this.ClearServiceDeskProblemsForCultureById(parentId, nsName, token, useHttps);
@@ -333,7 +333,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and InventoryRule (IsInstalledForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public InventoryRule GetIsInstalledForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first associated IsInstalled rule is returned, and null is returned when
             // there are none.
             InventoryRule[] parents = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "IsInstalledForCulture", typeof(Culture), typeof(InventoryRule), nsName, token, useHttps)));
@@ -349,7 +349,7 @@ namespace LorveTra
             this.ClearIsInstalledForCultureById(culture.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only that first rule is unlinked.
             InventoryRule toBeBrokenAssociation = this.GetIsInstalledForCultureById(cultureId, nsName, token, useHttps);
@@ -363,7 +363,7 @@ namespace LorveTra
             this.SetIsInstalledForCultureById(culture.Id, isInstalled.Id, nsName, token, useHttps);
         }
         
-        public void SetIsInstalledForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before linking keeps at most one IsInstalled rule per culture.
             this.ClearIsInstalledForCultureById(parentId, nsName, token, useHttps);
@@ -379,7 +379,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and InventoryRule (IsApplicableForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public InventoryRule GetIsApplicableForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first associated IsApplicable rule is returned, and null is returned when
             // there are none.
             InventoryRule[] parents = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "IsApplicableForCulture", typeof(Culture), typeof(InventoryRule), nsName, token, useHttps)));
@@ -395,7 +395,7 @@ namespace LorveTra
             this.ClearIsApplicableForCultureById(culture.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule the getter returns is unlinked.
             InventoryRule toBeBrokenAssociation = this.GetIsApplicableForCultureById(cultureId, nsName, token, useHttps);
@@ -409,7 +409,7 @@ namespace LorveTra
             this.SetIsApplicableForCultureById(culture.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The previous IsApplicable rule is removed first, so the culture ends with exactly
             // the given one.
@@ -426,7 +426,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and ServiceDeskIncident (ServiceDeskIncidentsForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "ServiceDeskIncidentsForCulture", typeof(Culture), typeof(ServiceDeskIncident), nsName, token, useHttps)));
         }
         
@@ -434,7 +434,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForCultureById(culture.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] toBeBrokenAssociations = this.GetServiceDeskIncidentsForCultureById(cultureId, nsName, token, useHttps);
             // No request is sent when the culture has no linked incidents.
@@ -448,7 +448,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForCultureById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), culture.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskIncidentsForCultureById(System.Guid[] serviceDeskIncidentsIds, System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForCultureById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input is a no-op.
             if (((serviceDeskIncidentsIds != null) 
@@ -461,7 +461,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForCultureById(culture.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskIncidentsForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing incident link is cleared, so this incident becomes the only one
             // linked.
@@ -478,7 +478,7 @@ namespace LorveTra
         }
         
         // An association was found between Culture and InventoryRule (IsUpgradableForCulture)... method name suffixed with 'ForCulture' to ensure uniqueness
-        public InventoryRule GetIsUpgradableForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first associated IsUpgradable rule is returned, and null is returned when
             // there are none.
             InventoryRule[] parents = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cultureId, "IsUpgradableForCulture", typeof(Culture), typeof(InventoryRule), nsName, token, useHttps)));

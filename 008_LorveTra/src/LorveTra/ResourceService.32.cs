@@ -16,7 +16,7 @@ namespace LorveTra
 		/// Finds the single linked rule and breaks only that link; when none is linked this does
 		/// nothing.
 		/// </summary>
-		public void ClearIsUpgradableForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -35,7 +35,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetIsUpgradableForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Any existing link is cleared first so the culture keeps at most one upgradable rule;
@@ -49,7 +49,7 @@ namespace LorveTra
 			return this.GetDefaultPackagePolicyForCultureById(culture.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule[] GetDefaultPackagePolicyForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(cultureId, "DefaultPackagePolicyForCulture", Type.GetType("LorveTra.Culture"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -63,7 +63,7 @@ namespace LorveTra
 		/// Breaks every default package policy linked to the culture in one call; an empty or null
 		/// list leaves the server untouched.
 		/// </summary>
-		public void ClearDefaultPackagePolicyForCultureById(System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForCultureById(global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -83,7 +83,7 @@ namespace LorveTra
 		/// <summary>
 		/// Breaks only the given links; a null or empty id list makes no server call.
 		/// </summary>
-		public void RemoveDefaultPackagePolicyForCultureById(System.Guid[] defaultPackagePolicyIds, System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForCultureById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid cultureId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) 
@@ -98,7 +98,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetDefaultPackagePolicyForCultureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForCultureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Replaces rather than adds: all existing policies are unlinked, so after this the
@@ -107,7 +107,7 @@ namespace LorveTra
 			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCulture"), parentId, new System.Guid[] {childId});
 		}
 		
-		public Currency[] GetCurrencyByIds(System.Guid[] ids, CurrencyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		public Currency[] GetCurrencyByIds(global::System.Guid[] ids, CurrencyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (Currency[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.Currency"), nsName, token, useHttps);
 		}
@@ -122,7 +122,7 @@ namespace LorveTra
 		/// Saves a currency with its details and rate, creating it when its Id is empty, and
 		/// returns the resulting Id.
 		/// </summary>
-		public System.Guid SaveCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -217,7 +217,7 @@ namespace LorveTra
 		/// <summary>
 		/// Deletes the currency resource by Id; links to other resources are not broken here first.
 		/// </summary>
-		public void DeleteCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			service.DeleteResource(currencyId);
@@ -228,7 +228,7 @@ namespace LorveTra
 			return this.GetServiceDeskChangesAffectingResourceForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "ServiceDeskChangesAffectingResourceForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
@@ -241,7 +241,7 @@ namespace LorveTra
 		/// <summary>
 		/// Removes all changes linked to the currency; an empty result skips the server call.
 		/// </summary>
-		public void ClearServiceDeskChangesAffectingResourceForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -258,7 +258,7 @@ namespace LorveTra
 			this.RemoveServiceDeskChangesAffectingResourceForCurrencyById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), currency.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskChangesAffectingResourceForCurrencyById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForCurrencyById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Null or empty input is ignored, so callers can pass an unfiltered list safely.
@@ -274,7 +274,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetServiceDeskChangesAffectingResourceForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first means the currency ends with only this one change linked, dropping
@@ -288,7 +288,7 @@ namespace LorveTra
 			return this.GetServiceDeskProblemsForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskProblem[] GetServiceDeskProblemsForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "ServiceDeskProblemsForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
@@ -298,7 +298,7 @@ namespace LorveTra
 			this.ClearServiceDeskProblemsForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskProblemsForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -315,7 +315,7 @@ namespace LorveTra
 			this.RemoveServiceDeskProblemsForCurrencyById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), currency.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskProblemsForCurrencyById(System.Guid[] serviceDeskProblemsIds, System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForCurrencyById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) 
@@ -330,7 +330,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetServiceDeskProblemsForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first leaves exactly one problem linked; use the Remove methods to drop
@@ -348,7 +348,7 @@ namespace LorveTra
 		/// Only the first linked rule is returned; further rules, if present, are ignored. Returns
 		/// null when none is linked.
 		/// </summary>
-		public InventoryRule GetIsInstalledForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "IsInstalledForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Length is read without a null check, so this relies on the helper returning an empty
@@ -365,7 +365,7 @@ namespace LorveTra
 			this.ClearIsInstalledForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsInstalledForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -383,7 +383,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetIsInstalledForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Keeps at most one installed rule per currency by breaking the current link before
@@ -397,7 +397,7 @@ namespace LorveTra
 			return this.GetIsApplicableForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsApplicableForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "IsApplicableForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Same single-result rule as the installed getter: first match or null.
@@ -413,7 +413,7 @@ namespace LorveTra
 			this.ClearIsApplicableForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsApplicableForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -431,7 +431,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetIsApplicableForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks the current applicable rule link first so only the new rule stays linked.
@@ -444,7 +444,7 @@ namespace LorveTra
 			return this.GetServiceDeskIncidentsForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "ServiceDeskIncidentsForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -454,7 +454,7 @@ namespace LorveTra
 			this.ClearServiceDeskIncidentsForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearServiceDeskIncidentsForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -471,7 +471,7 @@ namespace LorveTra
 			this.RemoveServiceDeskIncidentsForCurrencyById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), currency.Id, nsName, token, useHttps);
 		}
 		
-		public void RemoveServiceDeskIncidentsForCurrencyById(System.Guid[] serviceDeskIncidentsIds, System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForCurrencyById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0) 
@@ -486,7 +486,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetServiceDeskIncidentsForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first replaces all linked incidents with this single one.
@@ -499,7 +499,7 @@ namespace LorveTra
 			return this.GetIsUpgradableForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsUpgradableForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(currencyId, "IsUpgradableForCurrency", Type.GetType("LorveTra.Currency"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// First linked upgradable rule or null; relies on a non-null array from the helper.
@@ -515,7 +515,7 @@ namespace LorveTra
 			this.ClearIsUpgradableForCurrencyById(currency.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearIsUpgradableForCurrencyById(System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForCurrencyById(global::System.Guid currencyId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -533,7 +533,7 @@ namespace LorveTra
 		}
 		   
 		   
-		public void SetIsUpgradableForCurrencyById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForCurrencyById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks the current upgradable link first so each currency keeps a single upgradable

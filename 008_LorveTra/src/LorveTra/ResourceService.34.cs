@@ -1,7 +1,7 @@
 namespace LorveTra
 {
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 	using Alvovio.Components;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using JalteZa.Components.Default.Security;
@@ -19,7 +19,7 @@ namespace LorveTra
 		///<summary>
 		/// Sets the given InventoryRule as the IsInstalled of the given Department.
 		/// </summary>
-		public void SetIsInstalledForDepartmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForDepartmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The proxy is fetched before the clear call, and the clear call fetches a proxy of
 			// its own. Both use the same nsName, token and useHttps.
@@ -38,7 +38,7 @@ namespace LorveTra
 		///<summary>
 		/// Sets the given InventoryRule as the IsApplicable of the given Department.
 		/// </summary>
-		public void SetIsApplicableForDepartmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForDepartmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -60,7 +60,7 @@ namespace LorveTra
 		///<summary>
 		/// Returns the InventoryRule that is the IsApplicable of the given Department.
 		/// </summary>
-		public InventoryRule GetIsApplicableForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] isApplicable;
 			// The helper returns resources of the child type, which are cast here to
@@ -96,7 +96,7 @@ namespace LorveTra
 		/// <param name="nsName"></param>
 		/// <param name="token"></param>
 		/// <param name="useHttps"></param>
-		public void ClearIsApplicableForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -138,7 +138,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns all ServiceDeskIncidents that have an association with the given Department.
 		/// </summary>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(departmentId, "ServiceDeskIncidentsForDepartment", Type.GetType("LorveTra.Department"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -162,7 +162,7 @@ namespace LorveTra
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
 		/// </summary>
-		public void ClearServiceDeskIncidentsForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current links are looked up first so that exactly those Ids can be passed to
@@ -199,7 +199,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void RemoveServiceDeskIncidentsForDepartmentById(System.Guid[] serviceDeskIncidentsIds, System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForDepartmentById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty Id array makes no server call, so passing nothing is a no-op rather
@@ -232,7 +232,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void SetServiceDeskIncidentsForDepartmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForDepartmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -249,7 +249,7 @@ namespace LorveTra
 		///<summary>
 		/// Sets the given InventoryRule as the IsUpgradable of the given Department.
 		/// </summary>
-		public void SetIsUpgradableForDepartmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForDepartmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -271,7 +271,7 @@ namespace LorveTra
 		///<summary>
 		/// Returns the InventoryRule that is the IsUpgradable of the given Department.
 		/// </summary>
-		public InventoryRule GetIsUpgradableForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] isUpgradable;
 			// The order of this lookup decides which rule GetIsUpgradableForDepartmentById reports
@@ -303,7 +303,7 @@ namespace LorveTra
 		/// <param name="nsName"></param>
 		/// <param name="token"></param>
 		/// <param name="useHttps"></param>
-		public void ClearIsUpgradableForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -344,7 +344,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns all InventoryRules that have an association with the given Department.
 		/// </summary>
-		public InventoryRule[] GetDefaultPackagePolicyForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(departmentId, "DefaultPackagePolicyForDepartment", Type.GetType("LorveTra.Department"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -368,7 +368,7 @@ namespace LorveTra
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
 		/// </summary>
-		public void ClearDefaultPackagePolicyForDepartmentById(System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForDepartmentById(global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] defaultPackagePolicy = this.GetDefaultPackagePolicyForDepartmentById(departmentId, nsName, token, useHttps);
@@ -399,7 +399,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void RemoveDefaultPackagePolicyForDepartmentById(System.Guid[] defaultPackagePolicyIds, System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForDepartmentById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid departmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			if ( defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0 )
@@ -429,7 +429,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void SetDefaultPackagePolicyForDepartmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForDepartmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -451,7 +451,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public DeploycabResource[] GetDeploycabResourceByIds(System.Guid[] ids, DeploycabResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		public DeploycabResource[] GetDeploycabResourceByIds(global::System.Guid[] ids, DeploycabResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// fetchDataWith limits which data classes are loaded with each record. Data classes
 			// left out are not populated on the returned objects.
@@ -608,7 +608,7 @@ namespace LorveTra
 		/// <summary>
 		/// Deletes the given DeploycabResource.
 		/// </summary>
-		public void DeleteDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// Deleting removes the server record by Id. The caller's object is left unchanged and
@@ -630,7 +630,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns all Cultures that have an association with the given DeploycabResource.
 		/// </summary>
-		public Culture[] GetApplicableLocaleForDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public Culture[] GetApplicableLocaleForDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (Culture[])ServiceHelper.GetAssociatedResourcesForParent(deploycabResourceId, "ApplicableLocaleForDeploycabResource", Type.GetType("LorveTra.DeploycabResource"), Type.GetType("LorveTra.Culture"), nsName, token, useHttps);
 		}
@@ -654,7 +654,7 @@ namespace LorveTra
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
 		/// </summary>
-		public void ClearApplicableLocaleForDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearApplicableLocaleForDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// The currently linked cultures are read first so that exactly those can be broken.
@@ -687,7 +687,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void RemoveApplicableLocaleForDeploycabResourceById(System.Guid[] applicableLocaleIds, System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveApplicableLocaleForDeploycabResourceById(global::System.Guid[] applicableLocaleIds, global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			if ( applicableLocaleIds != null && applicableLocaleIds.Length > 0 )
@@ -717,7 +717,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void SetApplicableLocaleForDeploycabResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetApplicableLocaleForDeploycabResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -741,7 +741,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns all SoftwareComponents that have an association with the given DeploycabResource.
 		/// </summary>
-		public SoftwareComponent[] GetDependsonSoftwareComponentForDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public SoftwareComponent[] GetDependsonSoftwareComponentForDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(deploycabResourceId, "DependsonSoftwareComponentForDeploycabResource", Type.GetType("LorveTra.DeploycabResource"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
 		}
@@ -765,7 +765,7 @@ namespace LorveTra
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
 		/// </summary>
-		public void ClearDependsonSoftwareComponentForDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDependsonSoftwareComponentForDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current dependencies are read first so that exactly those Ids can be broken.
@@ -797,7 +797,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void RemoveDependsonSoftwareComponentForDeploycabResourceById(System.Guid[] dependsonSoftwareComponentIds, System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDependsonSoftwareComponentForDeploycabResourceById(global::System.Guid[] dependsonSoftwareComponentIds, global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			if ( dependsonSoftwareComponentIds != null && dependsonSoftwareComponentIds.Length > 0 )
@@ -827,7 +827,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void SetDependsonSoftwareComponentForDeploycabResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDependsonSoftwareComponentForDeploycabResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -851,7 +851,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns all Files that have an association with the given DeploycabResource.
 		/// </summary>
-		public File[] GetFileContainedInDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public File[] GetFileContainedInDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (File[])ServiceHelper.GetAssociatedResourcesForParent(deploycabResourceId, "FileContainedInDeploycabResource", Type.GetType("LorveTra.DeploycabResource"), Type.GetType("LorveTra.File"), nsName, token, useHttps);
 		}
@@ -875,7 +875,7 @@ namespace LorveTra
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
 		/// </summary>
-		public void ClearFileContainedInDeploycabResourceById(System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearFileContainedInDeploycabResourceById(global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// The currently contained files are read first so that exactly those Ids can be
@@ -909,7 +909,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void RemoveFileContainedInDeploycabResourceById(  System.Guid[] fileIds, System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveFileContainedInDeploycabResourceById(  global::System.Guid[] fileIds, global::System.Guid deploycabResourceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty Id array skips the server call.
@@ -940,7 +940,7 @@ namespace LorveTra
 		/// <param name="nsName">Namespace Name</param>
 		/// <param name="token">Security Token</param>
 		/// <param name="useHttps">Use Https</param>
-		public void SetFileContainedInDeploycabResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetFileContainedInDeploycabResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
 			

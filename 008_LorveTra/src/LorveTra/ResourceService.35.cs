@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-  using System;
+  using global::System;
 	using JalteZa.Components.Default.Security;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 

@@ -12,7 +12,7 @@ namespace LorveTra
 		/// call and returns the resource Id. Every call opens its own service proxy for the given
 		/// server, using the token and the HTTPS choice passed in.
 		/// </summary>
-		public System.Guid SaveAsset(Asset asset, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public global::System.Guid SaveAsset(Asset asset, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			Boolean createdNewResource = false;
@@ -302,7 +302,7 @@ namespace LorveTra
 		/// <summary>
 		/// Deletes by Id alone, so it does not need the asset to be loaded first.
 		/// </summary>
-		public void DeleteAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps) 
+		public void DeleteAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps) 
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -315,7 +315,7 @@ namespace LorveTra
 			return GetUserOwnersForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public User GetUserOwnersForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public User GetUserOwnersForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			// The link is treated as single-valued. If the server returns several users, only the
 			// first is returned, and an empty result gives null.
@@ -334,7 +334,7 @@ namespace LorveTra
 			ClearUserOwnersForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearUserOwnersForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearUserOwnersForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -353,7 +353,7 @@ namespace LorveTra
 			SetUserOwnersForAssetById(asset.Id, userOwners.Id, nsName, token, useHttps);
 		}
 		
-		public void SetUserOwnersForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetUserOwnersForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -369,7 +369,7 @@ namespace LorveTra
 			return GetAssociatedAssetsForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public Asset[] GetAssociatedAssetsForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public Asset[] GetAssociatedAssetsForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			return (Asset[]) ServiceHelper.GetAssociatedResourcesForParent(assetId, "AssociatedAssetsForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.Asset"), nsName, token, useHttps);
 			
@@ -380,7 +380,7 @@ namespace LorveTra
 			ClearAssociatedAssetsForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearAssociatedAssetsForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearAssociatedAssetsForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -400,7 +400,7 @@ namespace LorveTra
 			
 		}
 		
-		public void RemoveAssociatedAssetsForAssetById(System.Guid[] associatedAssetsIds, System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void RemoveAssociatedAssetsForAssetById(global::System.Guid[] associatedAssetsIds, global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -417,7 +417,7 @@ namespace LorveTra
 			SetAssociatedAssetsForAssetById(asset.Id, associatedAssets.Id, nsName, token, useHttps);
 		}
 		
-		public void SetAssociatedAssetsForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetAssociatedAssetsForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -433,7 +433,7 @@ namespace LorveTra
 			return GetBookDepreciationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public DepreciationSchedule GetBookDepreciationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public DepreciationSchedule GetBookDepreciationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			// Book and custom depreciation are separate links to the same schedule type. Each
 			// keeps at most one schedule, and only the first is returned.
@@ -452,7 +452,7 @@ namespace LorveTra
 			ClearBookDepreciationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearBookDepreciationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearBookDepreciationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -468,7 +468,7 @@ namespace LorveTra
 			SetBookDepreciationForAssetById(asset.Id, bookDepreciation.Id, nsName, token, useHttps);
 		}
 		
-		public void SetBookDepreciationForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetBookDepreciationForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -482,7 +482,7 @@ namespace LorveTra
 			return GetDepartmentOwnersForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public Department GetDepartmentOwnersForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public Department GetDepartmentOwnersForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			Department[] out1 = (Department[]) ServiceHelper.GetAssociatedResourcesForParent(assetId, "DepartmentOwnersForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.Department"), nsName, token, useHttps);
 			
@@ -499,7 +499,7 @@ namespace LorveTra
 			ClearDepartmentOwnersForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearDepartmentOwnersForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearDepartmentOwnersForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -515,7 +515,7 @@ namespace LorveTra
 			SetDepartmentOwnersForAssetById(asset.Id, departmentOwners.Id, nsName, token, useHttps);
 		}
 		
-		public void SetDepartmentOwnersForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetDepartmentOwnersForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -529,7 +529,7 @@ namespace LorveTra
 			return GetCustomDepreciationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public DepreciationSchedule GetCustomDepreciationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public DepreciationSchedule GetCustomDepreciationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			DepreciationSchedule[] out1 = (DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(assetId, "CustomDepreciationForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
 			
@@ -546,7 +546,7 @@ namespace LorveTra
 			ClearCustomDepreciationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearCustomDepreciationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearCustomDepreciationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -562,7 +562,7 @@ namespace LorveTra
 			SetCustomDepreciationForAssetById(asset.Id, customDepreciation.Id, nsName, token, useHttps);
 		}
 		
-		public void SetCustomDepreciationForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetCustomDepreciationForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -576,7 +576,7 @@ namespace LorveTra
 			return GetLocationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public Location GetLocationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public Location GetLocationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			// The location link is single-valued. Only the first result is returned, and null is
 			// returned when the asset has none.
@@ -595,7 +595,7 @@ namespace LorveTra
 			ClearLocationForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearLocationForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearLocationForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -611,7 +611,7 @@ namespace LorveTra
 			SetLocationForAssetById(asset.Id, location.Id, nsName, token, useHttps);
 		}
 		
-		public void SetLocationForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetLocationForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -625,7 +625,7 @@ namespace LorveTra
 			return GetVirtualManagerManagesVirtualHostsForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public Computer[] GetVirtualManagerManagesVirtualHostsForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public Computer[] GetVirtualManagerManagesVirtualHostsForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{	
 			return (Computer[]) ServiceHelper.GetAssociatedResourcesForParent(assetId, "VirtualManagerManagesVirtualHostsForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
 			
@@ -636,7 +636,7 @@ namespace LorveTra
 			ClearVirtualManagerManagesVirtualHostsForAssetById(asset.Id, nsName, token, useHttps);
 		}
 		
-		public void ClearVirtualManagerManagesVirtualHostsForAssetById(System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void ClearVirtualManagerManagesVirtualHostsForAssetById(global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -654,7 +654,7 @@ namespace LorveTra
 			
 		}
 		
-		public void RemoveVirtualManagerManagesVirtualHostsForAssetById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void RemoveVirtualManagerManagesVirtualHostsForAssetById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid assetId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -670,7 +670,7 @@ namespace LorveTra
 			SetVirtualManagerManagesVirtualHostsForAssetById(asset.Id, virtualManagerManagesVirtualHosts.Id, nsName, token, useHttps);
 		}
 		
-		public void SetVirtualManagerManagesVirtualHostsForAssetById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
+		public void SetVirtualManagerManagesVirtualHostsForAssetById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, Boolean useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		

@@ -30,8 +30,8 @@ namespace LorveTra
         /// Links exactly one catalog item to the phone, replacing any current one.
         /// </summary>
         public void SetAssociatedCatalogItemForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -82,7 +82,7 @@ namespace LorveTra
         /// Reads the status link, so at most one status is returned.
         /// </summary>
         public LorveTra.FixedAssetStatusResourceType GetStatusForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -130,7 +130,7 @@ namespace LorveTra
         /// Removes the phone's status link if it has one. It does nothing when no status is linked.
         /// </summary>
         public void ClearStatusForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -182,8 +182,8 @@ namespace LorveTra
 
 
         public void SetStatusForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -228,7 +228,7 @@ namespace LorveTra
 
 
         public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -272,7 +272,7 @@ namespace LorveTra
         /// Removes every change link from the phone in one break request.
         /// </summary>
         public void ClearServiceDeskChangesAffectingResourceForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -326,8 +326,8 @@ namespace LorveTra
         /// Removes only the listed change links, and leaves any others on the phone.
         /// </summary>
         public void RemoveServiceDeskChangesAffectingResourceForDeskPhoneById(
-                    System.Guid[] serviceDeskChangesAffectingResourceIds,
-            System.Guid deskPhoneId,
+                    global::System.Guid[] serviceDeskChangesAffectingResourceIds,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -368,8 +368,8 @@ namespace LorveTra
 
 
         public void SetServiceDeskChangesAffectingResourceForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -414,7 +414,7 @@ namespace LorveTra
 
 
         public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -453,7 +453,7 @@ namespace LorveTra
         /// Removes all problem links from the phone.
         /// </summary>
         public void ClearServiceDeskProblemsForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -503,8 +503,8 @@ namespace LorveTra
         /// Removes only the listed problem ids.
         /// </summary>
         public void RemoveServiceDeskProblemsForDeskPhoneById(
-                    System.Guid[] serviceDeskProblemsIds,
-            System.Guid deskPhoneId,
+                    global::System.Guid[] serviceDeskProblemsIds,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -543,8 +543,8 @@ namespace LorveTra
 
 
         public void SetServiceDeskProblemsForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -589,7 +589,7 @@ namespace LorveTra
 
 
         public LorveTra.InventoryRule GetIsInstalledForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -636,7 +636,7 @@ namespace LorveTra
         /// Unlinks the install rule if one is linked.
         /// </summary>
         public void ClearIsInstalledForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -683,8 +683,8 @@ namespace LorveTra
 
 
         public void SetIsInstalledForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -729,7 +729,7 @@ namespace LorveTra
 
 
         public LorveTra.InventoryRule GetIsApplicableForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -775,7 +775,7 @@ namespace LorveTra
         /// Unlinks the applicable rule if one is linked.
         /// </summary>
         public void ClearIsApplicableForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -820,8 +820,8 @@ namespace LorveTra
 
 
         public void SetIsApplicableForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -865,7 +865,7 @@ namespace LorveTra
 
 
         public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -904,7 +904,7 @@ namespace LorveTra
         /// Removes all incident links.
         /// </summary>
         public void ClearServiceDeskIncidentsForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -954,8 +954,8 @@ namespace LorveTra
         /// Removes only the listed incident ids, and skips the call when the list is null or empty.
         /// </summary>
         public void RemoveServiceDeskIncidentsForDeskPhoneById(
-                    System.Guid[] serviceDeskIncidentsIds,
-            System.Guid deskPhoneId,
+                    global::System.Guid[] serviceDeskIncidentsIds,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -994,8 +994,8 @@ namespace LorveTra
 
 
         public void SetServiceDeskIncidentsForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1040,7 +1040,7 @@ namespace LorveTra
 
 
         public LorveTra.InventoryRule GetIsUpgradableForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1087,7 +1087,7 @@ namespace LorveTra
         /// Unlinks the upgrade rule if one is linked.
         /// </summary>
         public void ClearIsUpgradableForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1132,8 +1132,8 @@ namespace LorveTra
 
 
         public void SetIsUpgradableForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1177,7 +1177,7 @@ namespace LorveTra
 
 
         public LorveTra.InventoryRule[] GetDefaultPackagePolicyForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1218,7 +1218,7 @@ namespace LorveTra
         /// Removes all default package policy links.
         /// </summary>
         public void ClearDefaultPackagePolicyForDeskPhoneById(
-            System.Guid deskPhoneId,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1271,8 +1271,8 @@ namespace LorveTra
         /// Removes only the listed policy ids.
         /// </summary>
         public void RemoveDefaultPackagePolicyForDeskPhoneById(
-                    System.Guid[] defaultPackagePolicyIds,
-            System.Guid deskPhoneId,
+                    global::System.Guid[] defaultPackagePolicyIds,
+            global::System.Guid deskPhoneId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1312,8 +1312,8 @@ namespace LorveTra
 
 
         public void SetDefaultPackagePolicyForDeskPhoneById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps
@@ -1341,7 +1341,7 @@ namespace LorveTra
 
 
         public LorveTra.DigitalCertificate[] GetDigitalCertificateByIds(
-            System.Guid[] ids,
+            global::System.Guid[] ids,
             LorveTra.DigitalCertificateDataClasses[] fetchDataWith,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,

@@ -7,7 +7,7 @@ namespace LorveTra
         /// <summary>
         /// Clear all ServiceDeskProblem resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearServiceDeskProblemsForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The service is fetched before the lookup, but the break call only runs when there is
             // something to unlink.
@@ -34,7 +34,7 @@ namespace LorveTra
         /// <summary>
         /// Remove all specified ServiceDeskProblem resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void RemoveServiceDeskProblemsForDMGSoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForDMGSoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -57,7 +57,7 @@ namespace LorveTra
         /// <summary>
         /// Make this ServiceDeskProblem the only ServiceDeskProblem resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void SetServiceDeskProblemsForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first is what makes the child the only link: FormAssociation adds to the
@@ -79,7 +79,7 @@ namespace LorveTra
         /// <summary>
         /// Get the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public InventoryRule GetIsInstalledForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] assocResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "IsInstalledForDMGSoftwareInstallationFile", Type.GetType("LorveTra.DMGSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 
@@ -103,7 +103,7 @@ namespace LorveTra
         /// <summary>
         /// Clear the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearIsInstalledForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // This removes only the single rule that the getter returns. If more than one rule is
@@ -127,7 +127,7 @@ namespace LorveTra
         /// <summary>
         /// Set the condition this DMGSoftwareInstallationFile has to meet to be in installed status
         /// </summary>
-        public void SetIsInstalledForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps at most one rule on this association. Otherwise a
@@ -149,7 +149,7 @@ namespace LorveTra
         /// <summary>
         /// Get the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public InventoryRule GetIsApplicableForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This works the same as the IsInstalled lookup: an empty result gives null, and only
             // the first of several results is returned.
@@ -172,7 +172,7 @@ namespace LorveTra
         /// <summary>
         /// Clear the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearIsApplicableForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsApplicableForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFileId, nsName, token, useHttps);
@@ -194,7 +194,7 @@ namespace LorveTra
         /// <summary>
         /// Set the condition this DMGSoftwareInstallationFile has to meet to be in applicable status
         /// </summary>
-        public void SetIsApplicableForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first makes this rule the single applicability condition. If the form step
@@ -215,7 +215,7 @@ namespace LorveTra
         /// <summary>
         /// Get all ServiceDeskIncident resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskIncidentsForDMGSoftwareInstallationFile", Type.GetType("LorveTra.DMGSoftwareInstallationFile"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -231,7 +231,7 @@ namespace LorveTra
         /// <summary>
         /// Clear all ServiceDeskIncident resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearServiceDeskIncidentsForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] assocResources = this.GetServiceDeskIncidentsForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFileId, nsName, token, useHttps);
@@ -254,7 +254,7 @@ namespace LorveTra
         /// <summary>
         /// Remove all specified ServiceDeskIncident resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void RemoveServiceDeskIncidentsForDMGSoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForDMGSoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -275,7 +275,7 @@ namespace LorveTra
         /// <summary>
         /// Make this ServiceDeskIncident the only ServiceDeskIncident resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void SetServiceDeskIncidentsForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Every existing incident link is removed, so after this call exactly one incident is
@@ -296,7 +296,7 @@ namespace LorveTra
         /// <summary>
         /// Get the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public InventoryRule GetIsUpgradableForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This works the same as the other single-rule getters: it returns null when the
             // result is empty and the first element otherwise.
@@ -319,7 +319,7 @@ namespace LorveTra
         /// <summary>
         /// Clear the InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearIsUpgradableForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsUpgradableForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFileId, nsName, token, useHttps);
@@ -341,7 +341,7 @@ namespace LorveTra
         /// <summary>
         /// Set the condition this DMGSoftwareInstallationFile has to meet to be in Upgradable status
         /// </summary>
-        public void SetIsUpgradableForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear-then-form order keeps only one upgradability rule linked to the file.
@@ -361,7 +361,7 @@ namespace LorveTra
         /// <summary>
         /// Get all InventoryRule resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "DefaultPackagePolicyForDMGSoftwareInstallationFile", Type.GetType("LorveTra.DMGSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
@@ -377,7 +377,7 @@ namespace LorveTra
         /// <summary>
         /// Clear all InventoryRule resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void ClearDefaultPackagePolicyForDMGSoftwareInstallationFileById(System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // DefaultPackagePolicy can hold several rules. All of them are unlinked in one
@@ -401,7 +401,7 @@ namespace LorveTra
         /// <summary>
         /// Remove all specified InventoryRule resources that are associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void RemoveDefaultPackagePolicyForDMGSoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForDMGSoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid dMGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -422,7 +422,7 @@ namespace LorveTra
         /// <summary>
         /// Make this InventoryRule the only InventoryRule resource that is associated with this DMGSoftwareInstallationFile
         /// </summary>
-        public void SetDefaultPackagePolicyForDMGSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForDMGSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Even though the association allows many rules, this setter removes all of them and
@@ -435,7 +435,7 @@ namespace LorveTra
         /// <summary>
         /// Get the specified DriverDBResource resources
         /// </summary>
-        public DriverDBResource[] GetDriverDBResourceByIds(System.Guid[] ids, DriverDBResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DriverDBResource[] GetDriverDBResourceByIds(global::System.Guid[] ids, DriverDBResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The fetchDataWith argument chooses which data classes are loaded onto each returned
             // resource. Data classes that are not requested come back unloaded rather than empty
@@ -456,7 +456,7 @@ namespace LorveTra
         /// <summary>
         /// Save this DriverDBResource resource
         /// </summary>
-        public System.Guid SaveDriverDBResource(DriverDBResource driverDBResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveDriverDBResource(DriverDBResource driverDBResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // When this flag is true, every non-null data class is sent even if it is not marked
@@ -577,7 +577,7 @@ namespace LorveTra
         /// <summary>
         /// Delete this DriverDBResource resource
         /// </summary>
-        public void DeleteDriverDBResourceById(System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // This deletes the resource only; nothing here breaks its associations first.
@@ -595,7 +595,7 @@ namespace LorveTra
         /// <summary>
         /// Get all Culture resources that are associated with this DriverDBResource
         /// </summary>
-        public Culture[] GetApplicableLocaleForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Culture[] GetApplicableLocaleForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (Culture[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "ApplicableLocaleForDriverDBResource", Type.GetType("LorveTra.DriverDBResource"), Type.GetType("LorveTra.Culture"), nsName, token, useHttps);
         }
@@ -611,7 +611,7 @@ namespace LorveTra
         /// <summary>
         /// Clear all Culture resources that are associated with this DriverDBResource
         /// </summary>
-        public void ClearApplicableLocaleForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearApplicableLocaleForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // All Culture links found at the time of the read are broken together in one call.

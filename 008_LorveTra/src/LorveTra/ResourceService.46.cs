@@ -12,7 +12,7 @@ namespace LorveTra
 
 	    #region Designer Generated Region 1
 
-        public void ClearServiceDeskProblemsForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The service is obtained before the lookup, so a server, token or HTTPS problem fails
             // before any association is read.
@@ -37,7 +37,7 @@ namespace LorveTra
             this.RemoveServiceDeskProblemsForDriverDBResourceById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskProblemsForDriverDBResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForDriverDBResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -55,7 +55,7 @@ namespace LorveTra
             this.SetServiceDeskProblemsForDriverDBResourceById(driverDBResource.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
 
-        public void SetServiceDeskProblemsForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -73,7 +73,7 @@ namespace LorveTra
             return this.GetIsInstalledForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The parent and child types are resolved by name, so renaming DriverDBResource or
             // InventoryRule breaks this lookup at run time, not at compile time.
@@ -95,7 +95,7 @@ namespace LorveTra
             this.ClearIsInstalledForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -113,7 +113,7 @@ namespace LorveTra
             this.SetIsInstalledForDriverDBResourceById(driverDBResource.Id, isInstalled.Id, nsName, token, useHttps);
         }
 
-        public void SetIsInstalledForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -129,7 +129,7 @@ namespace LorveTra
             return this.GetIsApplicableForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsApplicableForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first applicability rule is returned; with none linked the caller gets
@@ -149,7 +149,7 @@ namespace LorveTra
             this.ClearIsApplicableForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -166,7 +166,7 @@ namespace LorveTra
             this.SetIsApplicableForDriverDBResourceById(driverDBResource.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -181,7 +181,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns all incidents linked to the driver entry; the association is many-valued.
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "ServiceDeskIncidentsForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -192,7 +192,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskIncidentsForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -211,7 +211,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForDriverDBResourceById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskIncidentsForDriverDBResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForDriverDBResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -228,7 +228,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForDriverDBResourceById(driverDBResource.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
 
-        public void SetServiceDeskIncidentsForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -243,7 +243,7 @@ namespace LorveTra
             return this.GetIsUpgradableForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsUpgradableForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsUpgradableForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first upgrade rule is returned; an empty association gives null.
@@ -262,7 +262,7 @@ namespace LorveTra
             this.ClearIsUpgradableForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsUpgradableForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -279,7 +279,7 @@ namespace LorveTra
             this.SetIsUpgradableForDriverDBResourceById(driverDBResource.Id, isUpgradable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsUpgradableForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -294,7 +294,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackagePolicyForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Unlike the other rule relations this one is many-valued, so the whole array is
             // returned.
@@ -306,7 +306,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForDriverDBResourceById(driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackagePolicyForDriverDBResourceById(System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -325,7 +325,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForDriverDBResourceById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), driverDBResource.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackagePolicyForDriverDBResourceById(System.Guid[] defaultPackagePolicyIds, System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForDriverDBResourceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -342,7 +342,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForDriverDBResourceById(driverDBResource.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackagePolicyForDriverDBResourceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForDriverDBResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -352,7 +352,7 @@ namespace LorveTra
             service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDriverDBResource"), parentId, new System.Guid[] { childId });
         }
 
-        public ErrorCode[] GetErrorCodeByIds(System.Guid[] ids, ErrorCodeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public ErrorCode[] GetErrorCodeByIds(global::System.Guid[] ids, ErrorCodeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // fetchDataWith chooses which data classes are loaded for each record; the resource
             // type is resolved by its full type name.
@@ -366,7 +366,7 @@ namespace LorveTra
             return (ErrorCode[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ErrorCode"), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -431,7 +431,7 @@ namespace LorveTra
             this.DeleteErrorCodeById(errorCode.Id, nsName, token, useHttps);
         }
 
-        public void DeleteErrorCodeById(System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -444,7 +444,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForErrorCodeById(errorCode.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForErrorCodeById(System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every change linked to the error code.
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskChangesAffectingResourceForErrorCode", System.Type.GetType("LorveTra.ErrorCode"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -455,7 +455,7 @@ namespace LorveTra
             this.ClearServiceDeskChangesAffectingResourceForErrorCodeById(errorCode.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskChangesAffectingResourceForErrorCodeById(System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -474,7 +474,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForErrorCodeById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), errorCode.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskChangesAffectingResourceForErrorCodeById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForErrorCodeById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -491,7 +491,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForErrorCodeById(errorCode.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
 
-        public void SetServiceDeskChangesAffectingResourceForErrorCodeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForErrorCodeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -506,7 +506,7 @@ namespace LorveTra
             return this.GetServiceDeskProblemsForErrorCodeById(errorCode.Id, nsName, token, useHttps);
         }
 
-        public ServiceDeskProblem[] GetServiceDeskProblemsForErrorCodeById(System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every problem linked to the error code.
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskProblemsForErrorCode", System.Type.GetType("LorveTra.ErrorCode"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -517,7 +517,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForErrorCodeById(errorCode.Id, nsName, token, useHttps);
         }
 
-        public void ClearServiceDeskProblemsForErrorCodeById(System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -536,7 +536,7 @@ namespace LorveTra
             this.RemoveServiceDeskProblemsForErrorCodeById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), errorCode.Id, nsName, token, useHttps);
         }
 
-        public void RemoveServiceDeskProblemsForErrorCodeById(System.Guid[] serviceDeskProblemsIds, System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForErrorCodeById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 

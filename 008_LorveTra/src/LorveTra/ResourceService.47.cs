@@ -1,27 +1,27 @@
 namespace LorveTra {
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
     
     public partial class ResourceService {
-			public ServiceDeskProblem[] GetServiceDeskProblemsForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public ServiceDeskProblem[] GetServiceDeskProblemsForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				// Association and type names are passed as strings and resolved at run time, so a
 				// renamed type or association fails only when this is called.
 				return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "ServiceDeskProblemsForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 			}
-			public void ClearServiceDeskProblemsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskProblemsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearServiceDeskProblemsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Reads the current links and breaks them in one call; with none, no break request is
 			/// made. The service is obtained before the read even when there is nothing to break.
 			/// </summary>
-			public void ClearServiceDeskProblemsForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskProblemsForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ServiceDeskProblem[] oldServiceDeskProblem = GetServiceDeskProblemsForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldServiceDeskProblem != null && oldServiceDeskProblem.Length > 0) {
@@ -30,14 +30,14 @@ namespace LorveTra {
 
 			}
 
-			public void RemoveServiceDeskProblemsForEXESoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveServiceDeskProblemsForEXESoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				RemoveServiceDeskProblemsForEXESoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Breaks only the listed links; a null or empty id array sends nothing. Ids not
 			/// currently linked are passed to the server as given.
 			/// </summary>
-			public void RemoveServiceDeskProblemsForEXESoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveServiceDeskProblemsForEXESoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) {
 					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, serviceDeskProblemsIds);
@@ -45,7 +45,7 @@ namespace LorveTra {
 
 			}
 
-      public void SetServiceDeskProblemsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, ServiceDeskProblem serviceDeskProblems, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetServiceDeskProblemsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, ServiceDeskProblem serviceDeskProblems, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetServiceDeskProblemsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, serviceDeskProblems.Id, nsName, token, useHttps);
       }
 
@@ -54,12 +54,12 @@ namespace LorveTra {
 			/// afterwards the file links to childId alone. These are two separate server calls; if
 			/// FormAssociation fails, the file is left with no problem links.
 			/// </summary>
-			public void SetServiceDeskProblemsForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetServiceDeskProblemsForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearServiceDeskProblemsForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
 			}
-			public InventoryRule GetIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsInstalledForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
@@ -67,7 +67,7 @@ namespace LorveTra {
 			/// or null when there is none. The array is used without a null check, so a null result
 			/// from the helper would throw here.
 			/// </summary>
-			public InventoryRule GetIsInstalledForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsInstalledForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				InventoryRule[] oldInventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "IsInstalledForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 				if (oldInventoryRules.Length > 0)
 				{
@@ -75,10 +75,10 @@ namespace LorveTra {
 				}
 				return null;
 			}
-			public void ClearIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearIsInstalledForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
-			public void ClearIsInstalledForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsInstalledForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				// Relies on the getter's null for "no rule"; only the first linked rule is
 				// unlinked, so if the server holds more than one, the rest remain.
@@ -89,7 +89,7 @@ namespace LorveTra {
 				}
 			}
 
-      public void SetIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isInstalled, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isInstalled, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetIsInstalledForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, isInstalled.Id, nsName, token, useHttps);
       }
 
@@ -97,18 +97,18 @@ namespace LorveTra {
 			/// Clear then form: the file ends with only childId as its installed rule. A failure
 			/// between the two calls leaves no rule linked.
 			/// </summary>
-			public void SetIsInstalledForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetIsInstalledForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsInstalledForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
 			}
-			public InventoryRule GetIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Same first-or-null rule as the installed lookup, under the applicable association.
 			/// </summary>
-			public InventoryRule GetIsApplicableForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsApplicableForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				InventoryRule[] oldInventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "IsApplicableForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 				if (oldInventoryRules.Length > 0)
 				{
@@ -116,13 +116,13 @@ namespace LorveTra {
 				}
 				return null;
 			}
-			public void ClearIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Unlinks only the rule the getter returned; no call is made when it returns null.
 			/// </summary>
-			public void ClearIsApplicableForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsApplicableForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				InventoryRule oldInventoryRules = GetIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null)
@@ -131,7 +131,7 @@ namespace LorveTra {
 				}
 			}
 
-      public void SetIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isApplicable, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isApplicable, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, isApplicable.Id, nsName, token, useHttps);
       }
 
@@ -139,25 +139,25 @@ namespace LorveTra {
 			/// Clear then form, as for the installed rule; the file keeps one applicable rule,
 			/// childId.
 			/// </summary>
-			public void SetIsApplicableForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetIsApplicableForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsApplicableForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
 			}
-			public ServiceDeskIncident[] GetServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public ServiceDeskIncident[] GetServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetServiceDeskIncidentsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
-			public ServiceDeskIncident[] GetServiceDeskIncidentsForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public ServiceDeskIncident[] GetServiceDeskIncidentsForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "ServiceDeskIncidentsForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 			}
-			public void ClearServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearServiceDeskIncidentsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Same clear pattern as for problems: one break request for all current incidents,
 			/// none when the list is null or empty.
 			/// </summary>
-			public void ClearServiceDeskIncidentsForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskIncidentsForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ServiceDeskIncident[] oldServiceDeskIncident = GetServiceDeskIncidentsForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldServiceDeskIncident != null && oldServiceDeskIncident.Length > 0) {
@@ -166,10 +166,10 @@ namespace LorveTra {
 
 			}
 
-			public void RemoveServiceDeskIncidentsForEXESoftwareInstallationFile(ServiceDeskIncident[] serviceDeskIncidents, EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveServiceDeskIncidentsForEXESoftwareInstallationFile(ServiceDeskIncident[] serviceDeskIncidents, EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				RemoveServiceDeskIncidentsForEXESoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
-			public void RemoveServiceDeskIncidentsForEXESoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveServiceDeskIncidentsForEXESoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0) {
 					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, serviceDeskIncidentsIds);
@@ -177,7 +177,7 @@ namespace LorveTra {
 
 			}
 
-      public void SetServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, ServiceDeskIncident serviceDeskIncidents, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, ServiceDeskIncident serviceDeskIncidents, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetServiceDeskIncidentsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
       }
 
@@ -185,19 +185,19 @@ namespace LorveTra {
 			/// Setting one incident drops all others linked to this file, so this cannot be used to
 			/// add an incident to an existing set.
 			/// </summary>
-			public void SetServiceDeskIncidentsForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetServiceDeskIncidentsForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearServiceDeskIncidentsForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
 			}
-			public InventoryRule GetIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// First-or-null over the upgradable association; extra rules the server returns are
 			/// ignored.
 			/// </summary>
-			public InventoryRule GetIsUpgradableForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule GetIsUpgradableForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				InventoryRule[] oldInventoryRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "IsUpgradableForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 				if (oldInventoryRules.Length > 0)
 				{
@@ -205,10 +205,10 @@ namespace LorveTra {
 				}
 				return null;
 			}
-			public void ClearIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
-			public void ClearIsUpgradableForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearIsUpgradableForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				InventoryRule oldInventoryRules = GetIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null)
@@ -217,35 +217,35 @@ namespace LorveTra {
 				}
 			}
 
-      public void SetIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isUpgradable, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule isUpgradable, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, isUpgradable.Id, nsName, token, useHttps);
       }
 
 			/// <summary>
 			/// Clear then form; the file ends with childId as its only upgradable rule.
 			/// </summary>
-			public void SetIsUpgradableForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetIsUpgradableForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsUpgradableForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
 			}
-			public InventoryRule[] GetDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule[] GetDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetDefaultPackagePolicyForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Unlike the three single-rule links above, this association is returned as the full
 			/// array.
 			/// </summary>
-			public InventoryRule[] GetDefaultPackagePolicyForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public InventoryRule[] GetDefaultPackagePolicyForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(eXESoftwareInstallationFileId, "DefaultPackagePolicyForEXESoftwareInstallationFile", Type.GetType("LorveTra.EXESoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			}
-			public void ClearDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearDefaultPackagePolicyForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// Breaks every current default package policy link in one request.
 			/// </summary>
-			public void ClearDefaultPackagePolicyForEXESoftwareInstallationFileById(System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearDefaultPackagePolicyForEXESoftwareInstallationFileById(global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				InventoryRule[] oldInventoryRules = GetDefaultPackagePolicyForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null && oldInventoryRules.Length > 0) {
@@ -254,10 +254,10 @@ namespace LorveTra {
 
 			}
 
-			public void RemoveDefaultPackagePolicyForEXESoftwareInstallationFile(InventoryRule[] defaultPackagePolicy, EXESoftwareInstallationFile eXESoftwareInstallationFile, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveDefaultPackagePolicyForEXESoftwareInstallationFile(InventoryRule[] defaultPackagePolicy, EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				RemoveDefaultPackagePolicyForEXESoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), eXESoftwareInstallationFile.Id, nsName, token, useHttps);
 			}
-			public void RemoveDefaultPackagePolicyForEXESoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid eXESoftwareInstallationFileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveDefaultPackagePolicyForEXESoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid eXESoftwareInstallationFileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
 					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, defaultPackagePolicyIds);
@@ -265,7 +265,7 @@ namespace LorveTra {
 
 			}
 
-      public void SetDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule defaultPackagePolicy, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void SetDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, InventoryRule defaultPackagePolicy, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
           SetDefaultPackagePolicyForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
       }
 
@@ -273,7 +273,7 @@ namespace LorveTra {
 			/// Although the getter returns an array, setting clears all existing policies and
 			/// leaves only childId.
 			/// </summary>
-			public void SetDefaultPackagePolicyForEXESoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void SetDefaultPackagePolicyForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearDefaultPackagePolicyForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
 				resServ.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
@@ -282,7 +282,7 @@ namespace LorveTra {
 			/// fetchDataWith chooses which data classes are loaded with each file; the ids and that
 			/// choice are passed to the helper unchanged.
 			/// </summary>
-			public File[] GetFileByIds(System.Guid[] ids, FileDataClasses[] fetchDataWith, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public File[] GetFileByIds(global::System.Guid[] ids, FileDataClasses[] fetchDataWith, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return (File[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.File"), nsName, token, useHttps);
 			}
 		
@@ -290,7 +290,7 @@ namespace LorveTra {
 			/// Loads every File resource on the server named by nsName, so the result size depends
 			/// on that server.
 			/// </summary>
-			public File[] GetAllFiles(FileDataClasses[] fetchDataWith, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public File[] GetAllFiles(FileDataClasses[] fetchDataWith, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return (File[])ServiceHelper.GetAllResourcesOfType(Type.GetType("LorveTra.File"), fetchDataWith, nsName, token, useHttps);
 			}
 
@@ -299,7 +299,7 @@ namespace LorveTra {
       /// gets its server identity, owner and creation fields before any class rows are sent.
       /// Returns the GUID the save request carried, which for a new file is the one just assigned.
       /// </summary>
-      public Guid SaveFile(File file, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public Guid SaveFile(File file, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
         ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
         
         bool wasNewResource = false;
@@ -378,7 +378,7 @@ namespace LorveTra {
         return resDataObj.ResourceGUID;
       }
 
-      public void DeleteFile(File file, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void DeleteFile(File file, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				DeleteFileById(file.Id, nsName, token, useHttps);
 			}
 
@@ -386,24 +386,24 @@ namespace LorveTra {
       /// Deletes by Id only, with no lookup first; the File object passed to DeleteFile is not
       /// changed.
       /// </summary>
-      public void DeleteFileById(System.Guid fileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+      public void DeleteFileById(global::System.Guid fileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
         ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
         resServ.DeleteResource(fileId);
       }
 
-			public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForFile(File file, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForFile(File file, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetServiceDeskChangesAffectingResourceForFileById(file.Id, nsName, token, useHttps);
 			}
-			public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForFileById(System.Guid fileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForFileById(global::System.Guid fileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(fileId, "ServiceDeskChangesAffectingResourceForFile", Type.GetType("LorveTra.File"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 			}
-			public void ClearServiceDeskChangesAffectingResourceForFile(File file, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskChangesAffectingResourceForFile(File file, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ClearServiceDeskChangesAffectingResourceForFileById(file.Id, nsName, token, useHttps);
 			}
 			/// <summary>
 			/// One break request for every change linked to the file; none when there are none.
 			/// </summary>
-			public void ClearServiceDeskChangesAffectingResourceForFileById(System.Guid fileId, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void ClearServiceDeskChangesAffectingResourceForFileById(global::System.Guid fileId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ServiceDeskChange[] oldServiceDeskChange = GetServiceDeskChangesAffectingResourceForFileById(fileId, nsName, token, useHttps);
 				if (oldServiceDeskChange != null && oldServiceDeskChange.Length > 0) {
@@ -412,7 +412,7 @@ namespace LorveTra {
 
 			}
 
-			public void RemoveServiceDeskChangesAffectingResourceForFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, File file, System.String nsName, ProxySecurityToken token, bool useHttps) {
+			public void RemoveServiceDeskChangesAffectingResourceForFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, File file, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				RemoveServiceDeskChangesAffectingResourceForFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), file.Id, nsName, token, useHttps);
 			}
 	}

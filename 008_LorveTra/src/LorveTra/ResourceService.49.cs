@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
     using Alvovio.Workflow.Core;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;

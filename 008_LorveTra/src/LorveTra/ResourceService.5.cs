@@ -1,11 +1,11 @@
 namespace LorveTra {
-    using System;
-    using System.Runtime.InteropServices;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Xml.Serialization;
     using JalteZa.Core;
     using Alvovio.Workflow.Core;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
     using ResourceModelService = Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService;
     using JalteZa.Components.Default.Security;
     
@@ -26,7 +26,7 @@ namespace LorveTra {
             return this.GetTaxDepreciationForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public DepreciationSchedule GetTaxDepreciationForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetTaxDepreciationForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The cast requires the helper to build an array whose runtime element type is
             // DepreciationSchedule. An object[] holding these items would throw
             // InvalidCastException here. The type names passed to Type.GetType are resolved by
@@ -46,7 +46,7 @@ namespace LorveTra {
             this.ClearTaxDepreciationForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearTaxDepreciationForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearTaxDepreciationForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Goes through the getter, so this is a second round trip to the server. Only the one
             // item the getter returns is unlinked. Any further schedules linked under the same
@@ -68,7 +68,7 @@ namespace LorveTra {
         /// parentId is the asset and childId is the schedule. The order matches BreakAssociation
         /// and GetAssociatedResourcesForParent.
         /// </summary>
-        public void SetTaxDepreciationForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetTaxDepreciationForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps the link at one schedule. Without it, a repeated Set
             // would leave several schedules, and the getter would then pick one by server order.
@@ -86,7 +86,7 @@ namespace LorveTra {
         /// Multi-valued link. The whole array is returned as received, including an empty array
         /// when nothing is linked.
         /// </summary>
-        public CostCenter[] GetCostCenterForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public CostCenter[] GetCostCenterForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "CostCenterForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
         }
         
@@ -94,7 +94,7 @@ namespace LorveTra {
             this.ClearCostCenterForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearCostCenterForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearCostCenterForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             CostCenter[] Items = this.GetCostCenterForAssetById(assetId, nsName, token, useHttps);
             // The null and empty guard skips the server call when nothing is linked.
@@ -113,7 +113,7 @@ namespace LorveTra {
             this.RemoveCostCenterForAssetById(ServiceHelper.BuildGuidsFromResources(costCenter), asset.Id, nsName, token, useHttps);
         }
         
-        public void RemoveCostCenterForAssetById(System.Guid[] costCenterIds, System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveCostCenterForAssetById(global::System.Guid[] costCenterIds, global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes this a no-op. The service handle is still obtained
             // before the check.
@@ -129,7 +129,7 @@ namespace LorveTra {
             this.SetCostCenterForAssetById(asset.Id, costCenter.Id, nsName, token, useHttps);
         }
         
-        public void SetCostCenterForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetCostCenterForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set on a multi-valued link replaces every existing cost center with the single given
             // one. It does not append. A failure in FormAssociation after this clear leaves the
@@ -142,7 +142,7 @@ namespace LorveTra {
             return this.GetAssociatedCatalogItemForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Same single-value rule as the depreciation getter. Only the first catalog item is
             // returned, and none gives null.
             FixedAssetCatalogItem[] Items = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "AssociatedCatalogItemForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.FixedAssetCatalogItem"), nsName, token, useHttps)));
@@ -156,7 +156,7 @@ namespace LorveTra {
             this.ClearAssociatedCatalogItemForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearAssociatedCatalogItemForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedCatalogItemForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the item the getter returned is unlinked.
             FixedAssetCatalogItem Item = this.GetAssociatedCatalogItemForAssetById(assetId, nsName, token, useHttps);
@@ -169,7 +169,7 @@ namespace LorveTra {
             this.SetAssociatedCatalogItemForAssetById(asset.Id, associatedCatalogItem.Id, nsName, token, useHttps);
         }
         
-        public void SetAssociatedCatalogItemForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedCatalogItemForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear first so the asset keeps at most one catalog item through this path. The two
             // steps are not atomic.
@@ -181,7 +181,7 @@ namespace LorveTra {
             return this.GetStatusForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public FixedAssetStatusResourceType GetStatusForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public FixedAssetStatusResourceType GetStatusForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Status is read as a single value. The first associated status wins, and no status
             // gives null.
             FixedAssetStatusResourceType[] Items = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "StatusForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.FixedAssetStatusResourceType"), nsName, token, useHttps)));
@@ -195,7 +195,7 @@ namespace LorveTra {
             this.ClearStatusForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearStatusForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearStatusForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the status the getter returned is unlinked.
             FixedAssetStatusResourceType Item = this.GetStatusForAssetById(assetId, nsName, token, useHttps);
@@ -208,7 +208,7 @@ namespace LorveTra {
             this.SetStatusForAssetById(asset.Id, status.Id, nsName, token, useHttps);
         }
         
-        public void SetStatusForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetStatusForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the current status. If FormAssociation fails after the clear, the asset has
             // no status.
@@ -220,7 +220,7 @@ namespace LorveTra {
             return this.GetServiceDeskChangesAffectingResourceForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Multi-valued. The array is returned as received.
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "ServiceDeskChangesAffectingResourceForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
@@ -229,7 +229,7 @@ namespace LorveTra {
             this.ClearServiceDeskChangesAffectingResourceForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskChangesAffectingResourceForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] Items = this.GetServiceDeskChangesAffectingResourceForAssetById(assetId, nsName, token, useHttps);
             // Skips the server call when no changes are linked.
@@ -243,7 +243,7 @@ namespace LorveTra {
             this.RemoveServiceDeskChangesAffectingResourceForAssetById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), asset.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskChangesAffectingResourceForAssetById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForAssetById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing.
             if (((serviceDeskChangesAffectingResourceIds != null) 
@@ -256,7 +256,7 @@ namespace LorveTra {
             this.SetServiceDeskChangesAffectingResourceForAssetById(asset.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskChangesAffectingResourceForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all linked changes with just this one. Callers wanting to add a change to
             // the existing set cannot use Set for that.
@@ -268,7 +268,7 @@ namespace LorveTra {
             return this.GetServiceDeskProblemsForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Multi-valued. The array is returned as received.
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "ServiceDeskProblemsForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
@@ -277,7 +277,7 @@ namespace LorveTra {
             this.ClearServiceDeskProblemsForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] Items = this.GetServiceDeskProblemsForAssetById(assetId, nsName, token, useHttps);
             // Skips the server call when no problems are linked.
@@ -291,7 +291,7 @@ namespace LorveTra {
             this.RemoveServiceDeskProblemsForAssetById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), asset.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskProblemsForAssetById(System.Guid[] serviceDeskProblemsIds, System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForAssetById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing.
             if (((serviceDeskProblemsIds != null) 
@@ -304,7 +304,7 @@ namespace LorveTra {
             this.SetServiceDeskProblemsForAssetById(asset.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskProblemsForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all linked problems with the single given one.
             this.ClearServiceDeskProblemsForAssetById(parentId, nsName, token, useHttps);
@@ -315,7 +315,7 @@ namespace LorveTra {
             return this.GetIsInstalledForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Three associations (IsInstalled, IsApplicable, IsUpgradable) share the InventoryRule
             // type and differ only by association name. Copying one block to make another must
             // change every occurrence of the name string.
@@ -331,7 +331,7 @@ namespace LorveTra {
             this.ClearIsInstalledForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsInstalledForAssetById(assetId, nsName, token, useHttps);
@@ -344,7 +344,7 @@ namespace LorveTra {
             this.SetIsInstalledForAssetById(asset.Id, isInstalled.Id, nsName, token, useHttps);
         }
         
-        public void SetIsInstalledForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the current rule. If FormAssociation fails after the clear, the asset is
             // left with none.
@@ -356,7 +356,7 @@ namespace LorveTra {
             return this.GetIsApplicableForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Uses the IsApplicable association, not IsInstalled, even though the element type is
             // the same.
             InventoryRule[] Items = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "IsApplicableForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -370,7 +370,7 @@ namespace LorveTra {
             this.ClearIsApplicableForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsApplicableForAssetById(assetId, nsName, token, useHttps);
@@ -383,7 +383,7 @@ namespace LorveTra {
             this.SetIsApplicableForAssetById(asset.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the current rule. The two steps are not atomic.
             this.ClearIsApplicableForAssetById(parentId, nsName, token, useHttps);
@@ -394,7 +394,7 @@ namespace LorveTra {
             return this.GetServiceDeskIncidentsForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Multi-valued. The array is returned as received.
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "ServiceDeskIncidentsForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
@@ -403,7 +403,7 @@ namespace LorveTra {
             this.ClearServiceDeskIncidentsForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] Items = this.GetServiceDeskIncidentsForAssetById(assetId, nsName, token, useHttps);
             // Skips the server call when no incidents are linked.
@@ -417,7 +417,7 @@ namespace LorveTra {
             this.RemoveServiceDeskIncidentsForAssetById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), asset.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskIncidentsForAssetById(System.Guid[] serviceDeskIncidentsIds, System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForAssetById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array does nothing.
             if (((serviceDeskIncidentsIds != null) 
@@ -430,7 +430,7 @@ namespace LorveTra {
             this.SetServiceDeskIncidentsForAssetById(asset.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskIncidentsForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all linked incidents with the single given one.
             this.ClearServiceDeskIncidentsForAssetById(parentId, nsName, token, useHttps);
@@ -441,7 +441,7 @@ namespace LorveTra {
             return this.GetIsUpgradableForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsUpgradableForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Uses the IsUpgradable association. The first rule wins, and none gives null.
             InventoryRule[] Items = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(assetId, "IsUpgradableForAsset", Type.GetType("LorveTra.Asset"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((Items.Length > 0)) {
@@ -454,7 +454,7 @@ namespace LorveTra {
             this.ClearIsUpgradableForAssetById(asset.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsUpgradableForAssetById(assetId, nsName, token, useHttps);

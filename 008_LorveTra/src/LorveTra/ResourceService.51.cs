@@ -4,7 +4,7 @@ namespace LorveTra {
         /// Reads the policies linked to the given status type through the DefaultPackagePolicy
         /// association.
         /// </summary>
-        public InventoryRule[] GetDefaultPackagePolicyForFixedAssetStatusResourceTypeById(System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForFixedAssetStatusResourceTypeById(global::System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(fixedAssetStatusResourceTypeId, "DefaultPackagePolicyForFixedAssetStatusResourceType", typeof(LorveTra.FixedAssetStatusResourceType), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
         }
 
@@ -16,7 +16,7 @@ namespace LorveTra {
         /// Reads the current links and breaks all of them in one call. If there are none, no break
         /// call is made.
         /// </summary>
-        public void ClearDefaultPackagePolicyForFixedAssetStatusResourceTypeById(System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForFixedAssetStatusResourceTypeById(global::System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule[] defaultPackagePolicy = this.GetDefaultPackagePolicyForFixedAssetStatusResourceTypeById(fixedAssetStatusResourceTypeId, nsName, token, useHttps);
             if (((defaultPackagePolicy != null) 
@@ -36,7 +36,7 @@ namespace LorveTra {
         /// Breaks only the listed links and leaves the others in place. A null or empty list makes
         /// no server call.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForFixedAssetStatusResourceTypeById(System.Guid[] defaultPackagePolicyIds, System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForFixedAssetStatusResourceTypeById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid fixedAssetStatusResourceTypeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
                         && (defaultPackagePolicyIds.Length > 0))) {
@@ -52,7 +52,7 @@ namespace LorveTra {
         /// Clears any existing default package policy links first, then forms the new one. After
         /// this call the status type links to exactly childId.
         /// </summary>
-        public void SetDefaultPackagePolicyForFixedAssetStatusResourceTypeById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForFixedAssetStatusResourceTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing must come before forming. Otherwise an earlier policy would remain linked
             // alongside the new one.
@@ -65,7 +65,7 @@ namespace LorveTra {
         /// fetchDataWith selects which detail data classes are loaded with each record. Classes not
         /// listed are left unloaded on the returned objects.
         /// </summary>
-        public FurnitureAndFixtures[] GetFurnitureAndFixturesByIds(System.Guid[] ids, FurnitureAndFixturesDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public FurnitureAndFixtures[] GetFurnitureAndFixturesByIds(global::System.Guid[] ids, FurnitureAndFixturesDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((FurnitureAndFixtures[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(LorveTra.FurnitureAndFixtures), nsName, token, useHttps)));
         }
 
@@ -80,7 +80,7 @@ namespace LorveTra {
         /// Creates the record if it has no Id, then saves its detail data classes. Single-row
         /// classes go as one row. Array classes go as one row per non-null item.
         /// </summary>
-        public System.Guid SaveFurnitureAndFixtures(FurnitureAndFixtures furnitureAndFixtures, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveFurnitureAndFixtures(FurnitureAndFixtures furnitureAndFixtures, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             // An empty Id marks a record the server has never seen. The shell is created first so
@@ -282,7 +282,7 @@ namespace LorveTra {
         /// <summary>
         /// Deletes by Id on the server. The caller's object is not changed.
         /// </summary>
-        public void DeleteFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             tempSrv.DeleteResource(furnitureAndFixturesId);
         }
@@ -295,7 +295,7 @@ namespace LorveTra {
         /// Only the first associated user is returned. If several are linked, the rest are ignored
         /// here. If none are linked, the result is null.
         /// </summary>
-        public User GetUserOwnersForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public User GetUserOwnersForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             LorveTra.User[] tempResources = ((LorveTra.User[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "UserOwnersForFurnitureAndFixtures", typeof(LorveTra.FurnitureAndFixtures), typeof(LorveTra.User), nsName, token, useHttps)));
             if ((tempResources.Length > 0)) {
                 return tempResources[0];
@@ -311,7 +311,7 @@ namespace LorveTra {
         /// Breaks only the first owner found by the getter. If more than one user is linked, the
         /// others stay linked.
         /// </summary>
-        public void ClearUserOwnersForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearUserOwnersForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.User userOwners = this.GetUserOwnersForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((userOwners != null)) {
@@ -328,7 +328,7 @@ namespace LorveTra {
         /// Replaces the owner. The current user owner is cleared first, so at most one user owner
         /// is set through this path.
         /// </summary>
-        public void SetUserOwnersForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetUserOwnersForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearUserOwnersForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
             tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForFurnitureAndFixtures"), parentId, new System.Guid[1] {
@@ -339,7 +339,7 @@ namespace LorveTra {
             return this.GetAssociatedAssetsForFurnitureAndFixturesById(furnitureAndFixtures.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.Asset[] GetAssociatedAssetsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.Asset[] GetAssociatedAssetsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((LorveTra.Asset[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "AssociatedAssetsForFurnitureAndFixtures", typeof(LorveTra.FurnitureAndFixtures), typeof(LorveTra.Asset), nsName, token, useHttps)));
         }
 
@@ -350,7 +350,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks all current asset links in one call. A null or empty result makes no call.
         /// </summary>
-        public void ClearAssociatedAssetsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.Asset[] associatedAssets = this.GetAssociatedAssetsForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if (((associatedAssets != null) 
@@ -366,7 +366,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks only the given asset links. A null or empty array is a no-op.
         /// </summary>
-        public void RemoveAssociatedAssetsForFurnitureAndFixturesById(System.Guid[] associatedAssetsIds, System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForFurnitureAndFixturesById(global::System.Guid[] associatedAssetsIds, global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             if (((associatedAssetsIds != null) 
                         && (associatedAssetsIds.Length > 0))) {
@@ -383,7 +383,7 @@ namespace LorveTra {
         /// single asset rather than adding to it. Use RemoveAssociatedAssets or a separate
         /// FormAssociation to change the set one asset at a time.
         /// </summary>
-        public void SetAssociatedAssetsForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
             tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForFurnitureAndFixtures"), parentId, new System.Guid[1] {
@@ -397,7 +397,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first linked book depreciation schedule, or null if none is linked.
         /// </summary>
-        public LorveTra.DepreciationSchedule GetBookDepreciationForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.DepreciationSchedule GetBookDepreciationForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             LorveTra.DepreciationSchedule[] tempResources = ((LorveTra.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "BookDepreciationForFurnitureAndFixtures", typeof(LorveTra.FurnitureAndFixtures), typeof(LorveTra.DepreciationSchedule), nsName, token, useHttps)));
             if ((tempResources.Length > 0)) {
                 return tempResources[0];
@@ -412,7 +412,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks only the schedule returned by the getter, which is the first one linked.
         /// </summary>
-        public void ClearBookDepreciationForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.DepreciationSchedule bookDepreciation = this.GetBookDepreciationForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((bookDepreciation != null)) {
@@ -428,7 +428,7 @@ namespace LorveTra {
         /// <summary>
         /// The old book schedule is cleared before the new one is linked, so one schedule results.
         /// </summary>
-        public void SetBookDepreciationForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
             tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForFurnitureAndFixtures"), parentId, new System.Guid[1] {
@@ -442,7 +442,7 @@ namespace LorveTra {
         /// <summary>
         /// Returns the first linked department, or null if none is linked.
         /// </summary>
-        public LorveTra.Department GetDepartmentOwnersForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public LorveTra.Department GetDepartmentOwnersForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             LorveTra.Department[] tempResources = ((LorveTra.Department[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "DepartmentOwnersForFurnitureAndFixtures", typeof(LorveTra.FurnitureAndFixtures), typeof(LorveTra.Department), nsName, token, useHttps)));
             if ((tempResources.Length > 0)) {
                 return tempResources[0];
@@ -457,7 +457,7 @@ namespace LorveTra {
         /// <summary>
         /// Breaks only the first department found by the getter.
         /// </summary>
-        public void ClearDepartmentOwnersForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.Department departmentOwners = this.GetDepartmentOwnersForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((departmentOwners != null)) {
@@ -473,7 +473,7 @@ namespace LorveTra {
         /// <summary>
         /// The old department owner is cleared before linking, so one department owner results.
         /// </summary>
-        public void SetDepartmentOwnersForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
             tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForFurnitureAndFixtures"), parentId, new System.Guid[1] {

@@ -2,8 +2,8 @@ namespace LorveTra
 {
     #region References
     using JalteZa.Components.Default.Security;
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
     #endregion
     
@@ -14,7 +14,7 @@ namespace LorveTra
         /// Returns every problem linked to the asset through this association, cast to the problem
         /// type.
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "ServiceDeskProblemsForFurnitureAndFixtures", Type.GetType("LorveTra.FurnitureAndFixtures"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
@@ -31,7 +31,7 @@ namespace LorveTra
         /// Reads the current links and breaks them all in one BreakAssociation call. The call is
         /// skipped when the lookup returns null or an empty array.
         /// </summary>
-        public void ClearServiceDeskProblemsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] routeObjs = GetServiceDeskProblemsForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -54,7 +54,7 @@ namespace LorveTra
         /// Breaks only the given ids and leaves other links in place. A null or empty array makes
         /// this a no-op.
         /// </summary>
-        public void RemoveServiceDeskProblemsForFurnitureAndFixturesById(System.Guid[] serviceDeskProblemsIds, System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForFurnitureAndFixturesById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskProblemsIds != null) 
@@ -74,7 +74,7 @@ namespace LorveTra
         /// parent is broken first, then only childId is linked. If the clear succeeds and
         /// FormAssociation throws, the parent is left with no links.
         /// </summary>
-        public void SetServiceDeskProblemsForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear must run before the link is formed. Reversing the order would break the
@@ -95,7 +95,7 @@ namespace LorveTra
         /// Treats the association as single-valued. When the server returns several rules, only the
         /// first is returned and the rest are ignored. An empty result gives null.
         /// </summary>
-        public InventoryRule GetIsInstalledForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "IsInstalledForFurnitureAndFixtures", Type.GetType("LorveTra.FurnitureAndFixtures"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // An empty array maps to null, which the Clear method relies on to skip
@@ -119,7 +119,7 @@ namespace LorveTra
         /// Looks up the current rule and breaks only that one link. With no rule linked, nothing is
         /// sent to the server beyond the lookup.
         /// </summary>
-        public void ClearIsInstalledForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = this.GetIsInstalledForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -139,7 +139,7 @@ namespace LorveTra
         /// Keeps at most one inventory rule on this association. The current one is broken before
         /// childId is linked, so two Set calls never leave two rules attached.
         /// </summary>
-        public void SetIsInstalledForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear must come before FormAssociation, or the clear would remove the rule just
@@ -159,7 +159,7 @@ namespace LorveTra
         /// <summary>
         /// Returns the first linked rule, or null when none are linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "IsApplicableForFurnitureAndFixtures", Type.GetType("LorveTra.FurnitureAndFixtures"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((resources.Length > 0))
@@ -180,7 +180,7 @@ namespace LorveTra
         /// <summary>
         /// Does nothing when Get returns null. Otherwise it breaks the single link it found.
         /// </summary>
-        public void ClearIsApplicableForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = this.GetIsApplicableForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -200,7 +200,7 @@ namespace LorveTra
         /// Same single-child rule as the other inventory rule associations: the existing rule is
         /// broken, then childId is linked.
         /// </summary>
-        public void SetIsApplicableForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
@@ -215,7 +215,7 @@ namespace LorveTra
             return GetServiceDeskIncidentsForFurnitureAndFixturesById(furnitureAndFixtures.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The association name and the parent and child type names must match the server
             // model. A mismatch in either fails inside the helper.
@@ -231,7 +231,7 @@ namespace LorveTra
         /// Reads all incident links and breaks them in one call. Nothing is sent when there are
         /// none.
         /// </summary>
-        public void ClearServiceDeskIncidentsForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] routeObjs = GetServiceDeskIncidentsForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -252,7 +252,7 @@ namespace LorveTra
         /// <summary>
         /// Unlinks only the listed incident ids. A null or empty array sends nothing.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForFurnitureAndFixturesById(System.Guid[] serviceDeskIncidentsIds, System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForFurnitureAndFixturesById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskIncidentsIds != null) 
@@ -271,7 +271,7 @@ namespace LorveTra
         /// Replaces every incident link on the parent with the one childId. Use the Remove methods
         /// to take away some links and keep the rest.
         /// </summary>
-        public void SetServiceDeskIncidentsForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
@@ -289,7 +289,7 @@ namespace LorveTra
         /// <summary>
         /// Returns the first linked rule, or null when none are linked.
         /// </summary>
-        public InventoryRule GetIsUpgradableForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "IsUpgradableForFurnitureAndFixtures", Type.GetType("LorveTra.FurnitureAndFixtures"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((resources.Length > 0))
@@ -310,7 +310,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the rule returned by Get, the first one, and is a no-op when none is linked.
         /// </summary>
-        public void ClearIsUpgradableForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = this.GetIsUpgradableForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -329,7 +329,7 @@ namespace LorveTra
         /// <summary>
         /// Clear then link, so the parent keeps exactly one upgradable rule afterwards.
         /// </summary>
-        public void SetIsUpgradableForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
@@ -344,7 +344,7 @@ namespace LorveTra
             return GetDefaultPackagePolicyForFurnitureAndFixturesById(furnitureAndFixtures.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackagePolicyForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every linked rule, unlike the single-rule Get methods above.
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(furnitureAndFixturesId, "DefaultPackagePolicyForFurnitureAndFixtures", Type.GetType("LorveTra.FurnitureAndFixtures"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -359,7 +359,7 @@ namespace LorveTra
         /// Breaks every default package policy link found for the asset. No call is made when the
         /// lookup is null or empty.
         /// </summary>
-        public void ClearDefaultPackagePolicyForFurnitureAndFixturesById(System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForFurnitureAndFixturesById(global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] routeObjs = GetDefaultPackagePolicyForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
@@ -379,7 +379,7 @@ namespace LorveTra
         /// <summary>
         /// Unlinks only the given policy ids. A null or empty array is ignored.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForFurnitureAndFixturesById(System.Guid[] defaultPackagePolicyIds, System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForFurnitureAndFixturesById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid furnitureAndFixturesId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
@@ -398,7 +398,7 @@ namespace LorveTra
         /// This association holds an array of rules, yet Set still clears them all and leaves only
         /// childId linked.
         /// </summary>
-        public void SetDefaultPackagePolicyForFurnitureAndFixturesById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackagePolicyForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
@@ -408,7 +408,7 @@ namespace LorveTra
         #endregion
         
         #region Group Resource Methods
-        public Group[] GetGroupByIds(System.Guid[] ids, GroupDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Group[] GetGroupByIds(global::System.Guid[] ids, GroupDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Fetches the groups for the given ids, and fetchDataWith chooses which data classes
             // come back with them.
@@ -426,7 +426,7 @@ namespace LorveTra
         /// Creates the resource on the server first when the group has no Id yet (Guid.Empty), then
         /// saves its data. A group that already has an Id goes straight to the save.
         /// </summary>
-        public System.Guid SaveGroup(Group group, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveGroup(Group group, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (group.Id.Equals(System.Guid.Empty))
@@ -477,7 +477,7 @@ namespace LorveTra
         /// <summary>
         /// Deletes by Id only. The caller's Group object is left unchanged.
         /// </summary>
-        public void DeleteGroupById(System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteGroupById(global::System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(groupId);
@@ -490,7 +490,7 @@ namespace LorveTra
             return GetServiceDeskChangesAffectingResourceForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForGroupById(System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForGroupById(global::System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns all changes linked to the group through this association.
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(groupId, "ServiceDeskChangesAffectingResourceForGroup", Type.GetType("LorveTra.Group"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
@@ -504,7 +504,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks every change link currently on the group. Nothing is sent when none exist.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForGroupById(System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForGroupById(global::System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] routeObjs = GetServiceDeskChangesAffectingResourceForGroupById(groupId, nsName, token, useHttps);
@@ -524,7 +524,7 @@ namespace LorveTra
         /// <summary>
         /// Unlinks only the given change ids. A null or empty array sends nothing.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForGroupById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForGroupById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskChangesAffectingResourceIds != null) 
@@ -543,7 +543,7 @@ namespace LorveTra
         /// Clears all change links for the group before linking childId, so only childId remains
         /// linked afterwards.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForGroupById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskChangesAffectingResourceForGroupById(parentId, nsName, token, useHttps);
@@ -558,7 +558,7 @@ namespace LorveTra
             return GetServiceDeskProblemsForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForGroupById(System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForGroupById(global::System.Guid groupId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns all problems linked to the group through this association.
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(groupId, "ServiceDeskProblemsForGroup", Type.GetType("LorveTra.Group"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));

@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core;
@@ -8,7 +8,7 @@ namespace LorveTra
     
     public partial class ResourceService
     {
-        public void ClearServiceDeskProblemsForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current links and breaks them in a single call; between the read and the
@@ -30,7 +30,7 @@ namespace LorveTra
         }
         
         /// <remarks>Takes a list of Guids of resources</remarks>
-        public void RemoveServiceDeskProblemsForGroupById(System.Guid[] serviceDeskProblemsIds, System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForGroupById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Now break them
@@ -46,7 +46,7 @@ namespace LorveTra
             this.SetServiceDeskProblemsForGroupById(group.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskProblemsForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces rather than adds: every problem now linked is broken first, so after
@@ -62,7 +62,7 @@ namespace LorveTra
             return this.GetIsInstalledForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The lookup is read as a list but treated as a single rule: only the first result is
             // used, and any further links are ignored here.
@@ -86,7 +86,7 @@ namespace LorveTra
             this.ClearIsInstalledForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked rule is found and broken, so if several are linked the others
@@ -104,7 +104,7 @@ namespace LorveTra
             this.SetIsInstalledForGroupById(group.Id, isInstalled.Id, nsName, token, useHttps);
         }
         
-        public void SetIsInstalledForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps the group at one install rule; without it a second
@@ -119,7 +119,7 @@ namespace LorveTra
             return this.GetIsApplicableForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Same single-result rule as the install lookup: the first linked rule wins and an
             // empty result gives null.
@@ -139,7 +139,7 @@ namespace LorveTra
             this.ClearIsApplicableForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the rule the getter returned, so any extra links beyond the first stay
@@ -157,7 +157,7 @@ namespace LorveTra
             this.SetIsApplicableForGroupById(group.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form keeps at most one applicability rule per group as seen through this
@@ -172,7 +172,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(groupId, "ServiceDeskIncidentsForGroup", typeof(Group), typeof(ServiceDeskIncident), nsName, token, useHttps)));
         }
@@ -182,7 +182,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks every incident linked to the group in one call.
@@ -201,7 +201,7 @@ namespace LorveTra
         }
         
         /// <remarks>Takes a list of Guids of resources</remarks>
-        public void RemoveServiceDeskIncidentsForGroupById(System.Guid[] serviceDeskIncidentsIds, System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForGroupById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Now break them
@@ -217,7 +217,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForGroupById(group.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskIncidentsForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Although incidents form a list, Set keeps only childId; all earlier incident links
@@ -232,7 +232,7 @@ namespace LorveTra
             return this.GetIsUpgradableForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsUpgradableForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // First linked upgrade rule is returned; none linked gives null.
             InventoryRule[] results = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(groupId, "IsUpgradableForGroup", typeof(Group), typeof(InventoryRule), nsName, token, useHttps)));
@@ -251,7 +251,7 @@ namespace LorveTra
             this.ClearIsUpgradableForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked upgrade rule is broken; extra links survive a clear.
@@ -268,7 +268,7 @@ namespace LorveTra
             this.SetIsUpgradableForGroupById(group.Id, isUpgradable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsUpgradableForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form leaves exactly one upgrade rule linked through this relation.
@@ -282,7 +282,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackagePolicyForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Package policies come back as a full list, unlike the single-rule lookups above.
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(groupId, "DefaultPackagePolicyForGroup", typeof(Group), typeof(InventoryRule), nsName, token, useHttps)));
@@ -293,7 +293,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForGroupById(group.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackagePolicyForGroupById(System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForGroupById(global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // All policies currently linked are broken together in one call.
@@ -312,7 +312,7 @@ namespace LorveTra
         }
         
         /// <remarks>Takes a list of Guids of resources</remarks>
-        public void RemoveDefaultPackagePolicyForGroupById(System.Guid[] defaultPackagePolicyIds, System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForGroupById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid groupId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Now break them
@@ -328,7 +328,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForGroupById(group.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
         
-        public void SetDefaultPackagePolicyForGroupById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForGroupById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set drops every existing default policy before linking childId, so the group ends
@@ -338,7 +338,7 @@ namespace LorveTra
                         childId});
         }
         
-        public GZSoftwareInstallationFile[] GetGZSoftwareInstallationFileByIds(System.Guid[] ids, GZSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public GZSoftwareInstallationFile[] GetGZSoftwareInstallationFileByIds(global::System.Guid[] ids, GZSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // fetchDataWith picks which data classes are loaded with each record; the results come
             // back cast to the installation-file type.
@@ -350,7 +350,7 @@ namespace LorveTra
             return ((GZSoftwareInstallationFile[])(ServiceHelper.GetAllResourcesOfType(typeof(GZSoftwareInstallationFile), fetchDataWith, nsName, token, useHttps)));
         }
         
-        public System.Guid SaveGZSoftwareInstallationFile(GZSoftwareInstallationFile gZSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveGZSoftwareInstallationFile(GZSoftwareInstallationFile gZSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A zero Id marks a record never stored; the server creates the resource first so the
@@ -401,7 +401,7 @@ namespace LorveTra
             this.DeleteGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public void DeleteGZSoftwareInstallationFileById(System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteGZSoftwareInstallationFileById(global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes by Id alone; the links to install types and change tickets are not broken
@@ -414,7 +414,7 @@ namespace LorveTra
             return this.GetSoftwareInstallationTypeForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public SoftwareInstallationType GetSoftwareInstallationTypeForGZSoftwareInstallationFileById(System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwareInstallationType GetSoftwareInstallationTypeForGZSoftwareInstallationFileById(global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // One install type per file is expected: the first linked result is used and none
             // gives null.
@@ -434,7 +434,7 @@ namespace LorveTra
             this.ClearSoftwareInstallationTypeForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public void ClearSoftwareInstallationTypeForGZSoftwareInstallationFileById(System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareInstallationTypeForGZSoftwareInstallationFileById(global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked install type is broken, matching the single-result getter.
@@ -451,7 +451,7 @@ namespace LorveTra
             this.SetSoftwareInstallationTypeForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, softwareInstallationType.Id, nsName, token, useHttps);
         }
         
-        public void SetSoftwareInstallationTypeForGZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareInstallationTypeForGZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form makes the file hold one install type through this relation.
@@ -465,7 +465,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(gZSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForGZSoftwareInstallationFile", typeof(GZSoftwareInstallationFile), typeof(ServiceDeskChange), nsName, token, useHttps)));
         }
@@ -475,7 +475,7 @@ namespace LorveTra
             this.ClearServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Every change ticket linked to the file is read and broken together.
@@ -494,7 +494,7 @@ namespace LorveTra
         }
         
         /// <remarks>Takes a list of Guids of resources</remarks>
-        public void RemoveServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid gZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
             // Now break them
@@ -510,7 +510,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(gZSoftwareInstallationFile.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set removes every change ticket already linked to the file before adding childId, so

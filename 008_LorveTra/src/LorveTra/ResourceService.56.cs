@@ -33,7 +33,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// serviceDeskChangesAffectingResourceId   : Should be populated with a valid Id    of type LorveTra.ServiceDeskChange
         /// </summary>
-		public void SetServiceDeskChangesAffectingResourceForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This client is only used for FormAssociation. The Clear call fetches its own client.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
@@ -61,7 +61,7 @@ namespace LorveTra
         /// Get the serviceDeskProblems (s) that are associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// System.Type.GetType with a plain name resolves only types that this assembly can
 			// find. The cast assumes the helper returns an array of exactly this element type.
@@ -79,7 +79,7 @@ namespace LorveTra
         /// Clear the serviceDeskProblems (s) that are associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearServiceDeskProblemsForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// The current links are read first because BreakAssociation needs the child ids to
@@ -110,7 +110,7 @@ namespace LorveTra
         /// Remove a serviceDeskProblems (s) relationship to a specific hashedResource (h)  
 		/// when this relationship implies composition 
         /// </summary>
-		public void RemoveServiceDeskProblemsForHashedResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForHashedResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// With null or no ids the service is not called, so removing nothing is a no-op.
@@ -145,7 +145,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// serviceDeskProblemsId   : Should be populated with a valid Id    of type LorveTra.ServiceDeskProblem
         /// </summary>
-		public void SetServiceDeskProblemsForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Any existing problems are cleared first, so this single child replaces all of them.
@@ -172,7 +172,7 @@ namespace LorveTra
         /// Get the isInstalled (1) that is associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.InventoryRule GetIsInstalledForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule GetIsInstalledForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The service returns this relation as an array even though it holds at most one rule.
 			// The Length check below assumes the array is not null.
@@ -203,7 +203,7 @@ namespace LorveTra
         /// Clear the isInstalled (1) that is associated with a specific hashedResource (h) 
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearIsInstalledForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			LorveTra.InventoryRule isInstalledForHashedResource = GetIsInstalledForHashedResourceById(hashedResourceId, nsName, token, useHttps);
@@ -236,7 +236,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// isInstalledId   : Should be populated with a valid Id    of type LorveTra.InventoryRule
         /// </summary>
-		public void SetIsInstalledForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Clearing first keeps the relation at one rule. It removes only the rule that Get
@@ -263,7 +263,7 @@ namespace LorveTra
         /// Get the isApplicable (1) that is associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.InventoryRule GetIsApplicableForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule GetIsApplicableForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The array is read with at most one element expected. Only the first is used, and no
 			// elements gives null.
@@ -290,7 +290,7 @@ namespace LorveTra
         /// Clear the isApplicable (1) that is associated with a specific hashedResource (h) 
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearIsApplicableForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			LorveTra.InventoryRule isApplicableForHashedResource = GetIsApplicableForHashedResourceById(hashedResourceId, nsName, token, useHttps);
@@ -322,7 +322,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// isApplicableId   : Should be populated with a valid Id    of type LorveTra.InventoryRule
         /// </summary>
-		public void SetIsApplicableForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Clearing replaces the existing rule instead of adding a second one. A failure in the
@@ -347,7 +347,7 @@ namespace LorveTra
         /// Get the serviceDeskIncidents (s) that are associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// As with problems, all linked incidents are returned as a typed array.
 			return (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "ServiceDeskIncidentsForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -364,7 +364,7 @@ namespace LorveTra
         /// Clear the serviceDeskIncidents (s) that are associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearServiceDeskIncidentsForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			ServiceDeskIncident[] serviceDeskIncidentsForHashedResource = GetServiceDeskIncidentsForHashedResourceById(hashedResourceId, nsName, token, useHttps);
@@ -389,7 +389,7 @@ namespace LorveTra
         /// Remove a serviceDeskIncidents (s) relationship to a specific hashedResource (h)  
 		/// when this relationship implies composition 
         /// </summary>
-		public void RemoveServiceDeskIncidentsForHashedResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForHashedResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Null or empty ids end the call without contacting the service.
@@ -423,7 +423,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// serviceDeskIncidentsId   : Should be populated with a valid Id    of type LorveTra.ServiceDeskIncident
         /// </summary>
-		public void SetServiceDeskIncidentsForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// All current incidents are removed, so only the given incident remains linked. A
@@ -448,7 +448,7 @@ namespace LorveTra
         /// Get the isUpgradable (1) that is associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.InventoryRule GetIsUpgradableForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule GetIsUpgradableForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Same single-value rule as the other inventory rule relations: the first element is
 			// returned, or null when the array is empty.
@@ -475,7 +475,7 @@ namespace LorveTra
         /// Clear the isUpgradable (1) that is associated with a specific hashedResource (h) 
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearIsUpgradableForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			LorveTra.InventoryRule isUpgradableForHashedResource = GetIsUpgradableForHashedResourceById(hashedResourceId, nsName, token, useHttps);
@@ -507,7 +507,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// isUpgradableId   : Should be populated with a valid Id    of type LorveTra.InventoryRule
         /// </summary>
-		public void SetIsUpgradableForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// The old rule is removed before the new one is linked. The two calls do not form one
@@ -532,7 +532,7 @@ namespace LorveTra
         /// Get the defaultPackagePolicy (w) that is associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.InventoryRule[] GetDefaultPackagePolicyForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule[] GetDefaultPackagePolicyForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This relation returns an array. Unlike the inventory rule relations above, it is not
 			// reduced to one element.
@@ -550,7 +550,7 @@ namespace LorveTra
         /// Clear the defaultPackagePolicy (w) that is associated with a specific hashedResource (h)
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearDefaultPackagePolicyForHashedResourceById(System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			InventoryRule[] defaultPackagePolicyForHashedResource = GetDefaultPackagePolicyForHashedResourceById(hashedResourceId, nsName, token, useHttps);
@@ -574,7 +574,7 @@ namespace LorveTra
         /// Remove a defaultPackagePolicy (w) relationship to a specific hashedResource (h)  
 		/// when this relationship implies composition 
         /// </summary>
-		public void RemoveDefaultPackagePolicyForHashedResourceById(System.Guid[] defaultPackagePolicyIds, System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForHashedResourceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Null or empty policy ids skip the service call.
@@ -608,7 +608,7 @@ namespace LorveTra
         /// hashedResourceId      : Should be populated with a valid Id    of type LorveTra.HashedResource
         /// defaultPackagePolicyId   : Should be populated with a valid Id    of type LorveTra.InventoryRule
         /// </summary>
-		public void SetDefaultPackagePolicyForHashedResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForHashedResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Even though this relation can hold many rules, Set replaces all of them with the one
@@ -629,7 +629,7 @@ namespace LorveTra
 		/// <summary>
 		/// Get an array of resources by id array
 		/// </summary>
-		public LorveTra.ImageResource[] GetImageResourceByIds(System.Guid[] ids, ImageResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.ImageResource[] GetImageResourceByIds(global::System.Guid[] ids, ImageResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The result of the helper is cast to ImageResource[]. The fetchDataWith list decides
 			// which data classes are filled on the returned objects.
@@ -653,7 +653,7 @@ namespace LorveTra
 		/// <summary>
 		/// save the resource.  If it is a new resource, the assigned id will be populated
 		/// </summary>
-		public System.Guid SaveImageResource(ImageResource imageResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveImageResource(ImageResource imageResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This service client is used for RemoveDataClassFromResource and SaveResource.
 			// ServiceHelper.CreateResource gets its own connection from the same nsName, token and
@@ -803,7 +803,7 @@ namespace LorveTra
 		/// <summary>
 		/// delete a image resource
 		/// </summary>
-		public void DeleteImageResourceById(System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteImageResourceById(global::System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// The delete goes straight to the service by id. This code does not check first
@@ -830,7 +830,7 @@ namespace LorveTra
         /// Get the applicable locale (s) that are associated with a specific image resource (i)
 		/// when this relationship implies composition 
         /// </summary>
-		public LorveTra.Culture[] GetApplicableLocaleForImageResourceById(System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.Culture[] GetApplicableLocaleForImageResourceById(global::System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This returns every linked locale. The relation is not limited to one element.
 			return (LorveTra.Culture[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ApplicableLocaleForImageResource", System.Type.GetType("LorveTra.ImageResource"), System.Type.GetType("LorveTra.Culture"), nsName, token, useHttps);
@@ -847,7 +847,7 @@ namespace LorveTra
         /// Clear the applicable locale (s) that are associated with a specific image resource (i) 
 		/// when this relationship implies composition 
         /// </summary>
-		public void ClearApplicableLocaleForImageResourceById(System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearApplicableLocaleForImageResourceById(global::System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			LorveTra.Culture[] applicableLocaleForImageResource = GetApplicableLocaleForImageResourceById(imageResourceId, nsName, token, useHttps);
@@ -872,7 +872,7 @@ namespace LorveTra
         /// Remove a applicable locale (s) relationship to a specific image resource (i)  
 		/// when this relationship implies composition 
         /// </summary>
-		public void RemoveApplicableLocaleForImageResourceById(System.Guid[] applicableLocaleIds, System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveApplicableLocaleForImageResourceById(global::System.Guid[] applicableLocaleIds, global::System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// With no ids the service is not called.
@@ -906,7 +906,7 @@ namespace LorveTra
         /// imageResourceId      : Should be populated with a valid Id    of type LorveTra.ImageResource
         /// applicableLocaleId   : Should be populated with a valid Id    of type LorveTra.Culture
         /// </summary>
-		public void SetApplicableLocaleForImageResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetApplicableLocaleForImageResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName,  token, useHttps);
 			// Clearing first leaves exactly one locale linked afterwards. If FormAssociation

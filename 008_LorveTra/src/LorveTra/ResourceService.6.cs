@@ -1,5 +1,5 @@
 namespace LorveTra{
-using System;
+using global::System;
 
 	public partial class ResourceService
 	{
@@ -19,7 +19,7 @@ using System;
 		/// sets the IsUpgradableForAsset
 		/// </summary>
 		/// <param name="parentId">Id of Asset</param>
-        public void SetIsUpgradableForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -49,7 +49,7 @@ using System;
 		/// </summary>
 		/// <param name="assetId">Id of Asset</param>
 		/// <returns>Collection of InventoryRule associated</returns>
-		public InventoryRule[] GetDefaultPackagePolicyForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The type names are resolved by string, so they must stay in step with the LorveTra
 			// namespace, or Type.GetType returns null and the lookup cannot map the results.
@@ -69,7 +69,7 @@ using System;
 		/// Clears DefaultPackagePolicyForAsset
 		/// </summary>
 		/// <param name="assetId">Id of Asset</param>
-        public void ClearDefaultPackagePolicyForAssetById(System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForAssetById(global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             // Reads the current links so that only existing ones are passed to BreakAssociation.
@@ -99,7 +99,7 @@ using System;
 		/// </summary>
 		/// <param name="defaultPackagePolicyIds">Collection of InventoryRuleIds to remove from the association</param>
 		/// <param name="assetId">Id of Asset</param>
-        public void RemoveDefaultPackagePolicyForAssetById(System.Guid[] defaultPackagePolicyIds, System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForAssetById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid assetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             // A null or empty id list is a no-op, not an error, so callers can pass an empty
@@ -123,7 +123,7 @@ using System;
 		/// sets the DefaultPackagePolicyForAsset
 		/// </summary>
 		/// <param name="parentId">Id of Asset</param>
-        public void SetDefaultPackagePolicyForAssetById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForAssetById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -141,7 +141,7 @@ using System;
 		/// </summary>
 		/// <param name="ids">Array of resources ids to get resources for</param>
 		/// <param name="fetchDataWith">An Array of AuthenticationServerDataClasses specifying the data class attributes to bring back with each resource</param>
-        public AuthenticationServer[] GetAuthenticationServerByIds(System.Guid[] ids, AuthenticationServerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public AuthenticationServer[] GetAuthenticationServerByIds(global::System.Guid[] ids, AuthenticationServerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The fetchDataWith entries choose which data class attributes come back with each
             // resource.
@@ -162,7 +162,7 @@ using System;
         /// </summary>
         /// <param name="authenticationServer">Resource AuthenticationServer</param>
         /// <returns>owner ns guid of the object created</returns>
-        public System.Guid SaveAuthenticationServer(AuthenticationServer authenticationServer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveAuthenticationServer(AuthenticationServer authenticationServer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -233,7 +233,7 @@ using System;
 		/// Deletes an AuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">AuthenticationServer Id</param>
-        public void DeleteAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -259,7 +259,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>Collection of ServiceDeskChange associated</returns>
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"ServiceDeskChangesAffectingResourceForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
@@ -277,7 +277,7 @@ using System;
 		/// Clears ServiceDeskChangesAffectingResourceForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearServiceDeskChangesAffectingResourceForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             ServiceDeskChange[] associatedServiceDeskChangesAffectingResourceArray = GetServiceDeskChangesAffectingResourceForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -304,7 +304,7 @@ using System;
 		/// </summary>
 		/// <param name="serviceDeskChangesAffectingResourceIds">Collection of ServiceDeskChangeIds to remove from the association</param>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void RemoveServiceDeskChangesAffectingResourceForAuthenticationServerById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForAuthenticationServerById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             // A null or empty id list is skipped, so BreakAssociation is only called with at least
@@ -328,7 +328,7 @@ using System;
 		/// sets the ServiceDeskChangesAffectingResourceForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetServiceDeskChangesAffectingResourceForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -355,7 +355,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>Collection of ServiceDeskProblem associated</returns>
-		public ServiceDeskProblem[] GetServiceDeskProblemsForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"ServiceDeskProblemsForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
@@ -373,7 +373,7 @@ using System;
 		/// Clears ServiceDeskProblemsForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearServiceDeskProblemsForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             ServiceDeskProblem[] associatedServiceDeskProblemsArray = GetServiceDeskProblemsForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -400,7 +400,7 @@ using System;
 		/// </summary>
 		/// <param name="serviceDeskProblemsIds">Collection of ServiceDeskProblemIds to remove from the association</param>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void RemoveServiceDeskProblemsForAuthenticationServerById(System.Guid[] serviceDeskProblemsIds, System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForAuthenticationServerById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             // A null or empty id list is skipped without contacting the server.
@@ -423,7 +423,7 @@ using System;
 		/// sets the ServiceDeskProblemsForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetServiceDeskProblemsForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -452,7 +452,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>only one InventoryRule associated</returns>
-		public InventoryRule GetIsInstalledForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] isInstalledArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"IsInstalledForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. When there are none, null is returned. A
@@ -476,7 +476,7 @@ using System;
 		/// Clears IsInstalledForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearIsInstalledForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             InventoryRule associatedIsInstalled = GetIsInstalledForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -501,7 +501,7 @@ using System;
 		/// sets the IsInstalledForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetIsInstalledForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -529,7 +529,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>only one InventoryRule associated</returns>
-		public InventoryRule GetIsApplicableForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] isApplicableArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"IsApplicableForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned, or null when none is linked.
@@ -552,7 +552,7 @@ using System;
 		/// Clears IsApplicableForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearIsApplicableForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             InventoryRule associatedIsApplicable = GetIsApplicableForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -577,7 +577,7 @@ using System;
 		/// sets the IsApplicableForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetIsApplicableForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -604,7 +604,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>Collection of ServiceDeskIncident associated</returns>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"ServiceDeskIncidentsForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
@@ -622,7 +622,7 @@ using System;
 		/// Clears ServiceDeskIncidentsForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearServiceDeskIncidentsForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             ServiceDeskIncident[] associatedServiceDeskIncidentsArray = GetServiceDeskIncidentsForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -649,7 +649,7 @@ using System;
 		/// </summary>
 		/// <param name="serviceDeskIncidentsIds">Collection of ServiceDeskIncidentIds to remove from the association</param>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void RemoveServiceDeskIncidentsForAuthenticationServerById(System.Guid[] serviceDeskIncidentsIds, System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForAuthenticationServerById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             // A null or empty id list is skipped without contacting the server.
@@ -672,7 +672,7 @@ using System;
 		/// sets the ServiceDeskIncidentsForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetServiceDeskIncidentsForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 
@@ -699,7 +699,7 @@ using System;
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
 		/// <returns>only one InventoryRule associated</returns>
-		public InventoryRule GetIsUpgradableForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] isUpgradableArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(authenticationServerId, @"IsUpgradableForAuthenticationServer", Type.GetType("LorveTra.AuthenticationServer"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned, or null when none is linked.
@@ -722,7 +722,7 @@ using System;
 		/// Clears IsUpgradableForAuthenticationServer
 		/// </summary>
 		/// <param name="authenticationServerId">Id of AuthenticationServer</param>
-        public void ClearIsUpgradableForAuthenticationServerById(System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForAuthenticationServerById(global::System.Guid authenticationServerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
             InventoryRule associatedIsUpgradable = GetIsUpgradableForAuthenticationServerById(authenticationServerId, nsName, token, useHttps);
@@ -747,7 +747,7 @@ using System;
 		/// sets the IsUpgradableForAuthenticationServer
 		/// </summary>
 		/// <param name="parentId">Id of AuthenticationServer</param>
-        public void SetIsUpgradableForAuthenticationServerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForAuthenticationServerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService svc = (Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps); // workaround
 

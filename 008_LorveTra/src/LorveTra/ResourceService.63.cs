@@ -7,7 +7,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child InventoryRule resource as the ServiceDeskProblemsForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetServiceDeskProblemsForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The service proxy is obtained before Clear. Clear opens its own proxy, so the two
 			// calls do not share one.
@@ -34,7 +34,7 @@ namespace LorveTra
 		/// Returns the IsInstalledForInvoice InventoryRule resource for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public InventoryRule GetIsInstalledForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The type names must match the class names in the LorveTra namespace. If they do not,
 			// Type.GetType returns null.
@@ -61,7 +61,7 @@ namespace LorveTra
 		/// Clears (removes the association) the IsInstalledForInvoice InventoryRule resource from the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void ClearIsInstalledForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current child is looked up first because BreakAssociation needs the child's Id.
@@ -87,7 +87,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child InventoryRule resource as the IsInstalledForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetIsInstalledForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing before forming the association keeps this link single-valued. Each call is
@@ -110,7 +110,7 @@ namespace LorveTra
 		/// Returns the IsApplicableForInvoice InventoryRule resource for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public InventoryRule GetIsApplicableForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsApplicableForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. An empty result gives null.
@@ -133,7 +133,7 @@ namespace LorveTra
 		/// Clears (removes the association) the IsApplicableForInvoice InventoryRule resource from the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void ClearIsApplicableForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current child is looked up first because BreakAssociation needs the child's Id.
@@ -158,7 +158,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child InventoryRule resource as the IsApplicableForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetIsApplicableForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing before forming the association keeps this link single-valued. Each call is
@@ -181,7 +181,7 @@ namespace LorveTra
 		/// Returns the ServiceDeskIncidentsForInvoice ServiceDeskIncident resles for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The object array from the helper is cast to the typed array. This cast only succeeds
 			// when the helper builds an array of this element type.
@@ -201,7 +201,7 @@ namespace LorveTra
 		/// Clears, or removes all associations of, the ServiceDeskIncidentsForInvoice ServiceDeskIncident resles for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void ClearServiceDeskIncidentsForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident[] children = GetServiceDeskIncidentsForInvoiceById(invoiceId, nsName, token, useHttps);
@@ -228,7 +228,7 @@ namespace LorveTra
 		/// Remove the specified existing ServiceDeskIncidentsForInvoice ServiceDeskIncident resource from the given Invoice a resource.
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
 		/// </summary>
-		public void RemoveServiceDeskIncidentsForInvoiceById(System.Guid[] serviceDeskIncidentsIds, System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForInvoiceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty Id list is a no-op, and no request is sent.
@@ -251,7 +251,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child ServiceDeskIncident resource as the ServiceDeskIncidentsForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetServiceDeskIncidentsForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clear removes every linked incident, so after Set the invoice holds only childId.
@@ -274,7 +274,7 @@ namespace LorveTra
 		/// Returns the IsUpgradableForInvoice InventoryRule resource for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public InventoryRule GetIsUpgradableForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsUpgradableForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. An empty result gives null.
@@ -297,7 +297,7 @@ namespace LorveTra
 		/// Clears (removes the association) the IsUpgradableForInvoice InventoryRule resource from the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void ClearIsUpgradableForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current child is looked up first because BreakAssociation needs the child's Id.
@@ -322,7 +322,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child InventoryRule resource as the IsUpgradableForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetIsUpgradableForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing before forming the association keeps this link single-valued. Each call is
@@ -345,7 +345,7 @@ namespace LorveTra
 		/// Returns the DefaultPackagePolicyForInvoice InventoryRule resources for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public InventoryRule[] GetDefaultPackagePolicyForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "DefaultPackagePolicyForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
@@ -363,7 +363,7 @@ namespace LorveTra
 		/// Clears, or removes all associations of, the DefaultPackagePolicyForInvoice InventoryRule resources for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void ClearDefaultPackagePolicyForInvoiceById(System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] children = GetDefaultPackagePolicyForInvoiceById(invoiceId, nsName, token, useHttps);
@@ -390,7 +390,7 @@ namespace LorveTra
 		/// Remove the specified existing DefaultPackagePolicyForInvoice InventoryRule resource from the given Invoice a resource.
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
 		/// </summary>
-		public void RemoveDefaultPackagePolicyForInvoiceById(System.Guid[] defaultPackagePolicyIds, System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForInvoiceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty Id list is a no-op, and no request is sent.
@@ -413,7 +413,7 @@ namespace LorveTra
 		/// Sets (by clearing and then adding) the given child InventoryRule resource as the DefaultPackagePolicyForInvoice for the given parent Invoice resource.
 		/// </summary>
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
-		public void SetDefaultPackagePolicyForInvoiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForInvoiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clear removes every linked policy, so after Set the invoice holds only childId. Use
@@ -423,7 +423,7 @@ namespace LorveTra
 				rs.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInvoice"), parentId, new System.Guid[] { childId });
 		}
 			
-		public IPPhone[] GetIPPhoneByIds(System.Guid[] ids, IPPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public IPPhone[] GetIPPhoneByIds(global::System.Guid[] ids, IPPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The cast to IPPhone[] relies on the helper building its array from the IPPhone type
 			// passed in. fetchDataWith chooses which data classes are loaded.
@@ -442,7 +442,7 @@ namespace LorveTra
 		/// <remarks>
 		/// Returns the Guid of the object saved.
 		/// </remarks>
-		public System.Guid SaveIPPhone(IPPhone iPPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveIPPhone(IPPhone iPPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			
@@ -707,7 +707,7 @@ namespace LorveTra
 		/// <summary>
 		/// Deletes the IPPhone specified by iPPhoneId.
 		/// </summary>
-		public void DeleteIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rs = ServiceHelper.GetService(nsName, token, useHttps);
 			

@@ -1,12 +1,12 @@
 #pragma warning disable 1591
 
 namespace LorveTra {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Web.Services;
-    using System.Xml.Serialization;
-    using System.Net.Security;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
+    using global::System.Net.Security;
+    using global::System.Web.Services.Protocols;
     using LorveTra;
 
     using Alvovio.Workflow.Core;
@@ -14,7 +14,7 @@ namespace LorveTra {
     
     public partial class ResourceService {
         /// <remarks/>
-        public void ClearAssociatedCatalogItemForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedCatalogItemForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear reads the current link first, so it costs one lookup plus, only when a
             // link exists, one break call. Clearing an unlinked phone makes no write.
@@ -30,7 +30,7 @@ namespace LorveTra {
             SetAssociatedCatalogItemForIPPhoneById(iPPhone.Id, associatedCatalogItem.Id, nsName, token, useHttps);
         }
         /// <remarks/>
-        public void SetAssociatedCatalogItemForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedCatalogItemForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // This service instance is used only for FormAssociation. The clear below obtains its
             // own through GetService.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
@@ -47,7 +47,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public FixedAssetStatusResourceType GetStatusForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public FixedAssetStatusResourceType GetStatusForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The key string must match the association name used by BreakAssociation and
             // FormAssociation below. A mismatch would read one link and write another.
             FixedAssetStatusResourceType[] childResources = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "StatusForIPPhone", typeof(IPPhone), typeof(FixedAssetStatusResourceType), nsName, token, useHttps)));
@@ -67,7 +67,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearStatusForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearStatusForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Nothing is broken when no status is linked, so clearing is safe to repeat.
             FixedAssetStatusResourceType oldAssociation = GetStatusForIPPhoneById(iPPhoneId, nsName, token, useHttps);
@@ -83,7 +83,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetStatusForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetStatusForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old status is broken before the new one is formed, so the phone never carries
             // two statuses from this path. Passing the current status id still costs a break and a
@@ -98,7 +98,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Returns every linked change. The cast requires the helper to build a
             // ServiceDeskChange[] for this typeof.
             return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "ServiceDeskChangesAffectingResourceForIPPhone", typeof(IPPhone), typeof(ServiceDeskChange), nsName, token, useHttps)));
@@ -110,7 +110,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearServiceDeskChangesAffectingResourceForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskChangesAffectingResourceForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All currently linked changes are read and then broken in one call. Links added on
             // the server between the read and the break survive.
@@ -130,7 +130,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void RemoveServiceDeskChangesAffectingResourceForIPPhoneById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskChangesAffectingResourceForIPPhoneById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty id arrays are a no-op for the server. The service is still obtained
             // first, since GetService runs before the check. Ids that are not currently linked are
@@ -146,7 +146,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetServiceDeskChangesAffectingResourceForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskChangesAffectingResourceForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first means Set replaces every linked change with this one child; it does
             // not add to the set. To detach only some changes, use the Remove methods. If
@@ -161,7 +161,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskProblem[] GetServiceDeskProblemsForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "ServiceDeskProblemsForIPPhone", typeof(IPPhone), typeof(ServiceDeskProblem), nsName, token, useHttps)));
         }
 
@@ -171,7 +171,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearServiceDeskProblemsForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskProblemsForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads then breaks all problems in one call. Problems linked after the read are not
             // removed.
@@ -189,7 +189,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void RemoveServiceDeskProblemsForIPPhoneById(System.Guid[] serviceDeskProblemsIds, System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskProblemsForIPPhoneById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty id arrays skip the break call. Only the given problems are detached,
             // and the others stay linked.
@@ -204,7 +204,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetServiceDeskProblemsForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskProblemsForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces all linked problems with the single childId, because the clear removes
             // every existing link first. The two server calls are not atomic, so a failure between
@@ -219,7 +219,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public InventoryRule GetIsInstalledForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first rule is returned, and null when none is linked. Callers must
             // null-check before using the result.
             InventoryRule[] childResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "IsInstalledForIPPhone", typeof(IPPhone), typeof(InventoryRule), nsName, token, useHttps)));
@@ -237,7 +237,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearIsInstalledForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsInstalledForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
@@ -251,7 +251,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetIsInstalledForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear then form keeps at most one IsInstalled rule on the phone. Those are two round
             // trips, and a failure in the second leaves the phone with no rule.
@@ -265,7 +265,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public InventoryRule GetIsApplicableForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first rule is returned, and null when none is linked.
             InventoryRule[] childResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "IsApplicableForIPPhone", typeof(IPPhone), typeof(InventoryRule), nsName, token, useHttps)));
             if ((childResources.Length > 0)) {
@@ -282,7 +282,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearIsApplicableForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsApplicableForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
@@ -296,7 +296,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetIsApplicableForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Same clear-then-form order as the other single-valued links. If the second call
             // fails, the phone has no IsApplicable rule.
@@ -310,7 +310,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "ServiceDeskIncidentsForIPPhone", typeof(IPPhone), typeof(ServiceDeskIncident), nsName, token, useHttps)));
         }
 
@@ -320,7 +320,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearServiceDeskIncidentsForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearServiceDeskIncidentsForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads then breaks all incidents in one call. Incidents linked after the read are not
             // removed.
@@ -338,7 +338,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void RemoveServiceDeskIncidentsForIPPhoneById(System.Guid[] serviceDeskIncidentsIds, System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveServiceDeskIncidentsForIPPhoneById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty id arrays skip the break call. Only the listed incidents are detached.
             if ((serviceDeskIncidentsIds != null) && (serviceDeskIncidentsIds.Length > 0)) {
@@ -352,7 +352,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetServiceDeskIncidentsForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetServiceDeskIncidentsForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set drops every incident already linked and keeps only childId. A failure in
             // FormAssociation after the clear leaves the phone with no incidents.
@@ -366,7 +366,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public InventoryRule GetIsUpgradableForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsUpgradableForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the first rule is returned, and null when none is linked.
             InventoryRule[] childResources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "IsUpgradableForIPPhone", typeof(IPPhone), typeof(InventoryRule), nsName, token, useHttps)));
             if ((childResources.Length > 0)) {
@@ -383,7 +383,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearIsUpgradableForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsUpgradableForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsUpgradableForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
@@ -397,7 +397,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetIsUpgradableForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsUpgradableForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form; a failure in FormAssociation leaves the phone with no IsUpgradable
             // rule.
@@ -411,7 +411,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public InventoryRule[] GetDefaultPackagePolicyForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackagePolicyForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Unlike the single-valued rule links, the whole array is returned, possibly empty.
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(iPPhoneId, "DefaultPackagePolicyForIPPhone", typeof(IPPhone), typeof(InventoryRule), nsName, token, useHttps)));
         }
@@ -422,7 +422,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void ClearDefaultPackagePolicyForIPPhoneById(System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackagePolicyForIPPhoneById(global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads every linked policy and breaks them together. An empty or null result makes no
             // write.
@@ -440,7 +440,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void RemoveDefaultPackagePolicyForIPPhoneById(System.Guid[] defaultPackagePolicyIds, System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackagePolicyForIPPhoneById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid iPPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty id arrays skip the break call. Only the listed policies are detached.
             if ((defaultPackagePolicyIds != null) && (defaultPackagePolicyIds.Length > 0)) {
@@ -454,7 +454,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public void SetDefaultPackagePolicyForIPPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackagePolicyForIPPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Even though the getter returns an array of policies, Set leaves exactly one policy
             // linked, since the clear breaks all existing ones first. A failure between the two
@@ -464,7 +464,7 @@ namespace LorveTra {
         }
 
         /// <remarks/>
-        public KVMDevice[] GetKVMDeviceByIds(System.Guid[] ids, LorveTra.KVMDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public KVMDevice[] GetKVMDeviceByIds(global::System.Guid[] ids, LorveTra.KVMDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // fetchDataWith selects which data classes are loaded with each device. The result is
             // cast to KVMDevice[], so GetResourcesById must return that array type for this
             // typeof.

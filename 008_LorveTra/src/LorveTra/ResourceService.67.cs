@@ -1,13 +1,13 @@
 namespace LorveTra
 {
-	using System.Web.Services.Protocols;
-	using System;
-	using System.Web.Services;
-	using System.Xml.Serialization;
-	using System.ComponentModel;
+	using global::System.Web.Services.Protocols;
+	using global::System;
+	using global::System.Web.Services;
+	using global::System.Xml.Serialization;
+	using global::System.ComponentModel;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using JalteZa.Components.Default.Security;
-	using System.Collections;
+	using global::System.Collections;
 	using Alvovio.Workflow.Core.ResourceModelService;
 	using Alvovio.Workflow.Core;
 

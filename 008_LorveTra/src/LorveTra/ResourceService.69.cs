@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System.Collections;
+    using global::System.Collections;
     using JalteZa.Components.Default.Security;
     
     
@@ -12,7 +12,7 @@ namespace LorveTra
         /// Setting a link always clears the existing one first, so a credential keeps at most one
         /// link of this kind.
         /// </summary>
-        public void SetIsInstalledForLDAPCredentialById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForLDAPCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // Clearing before forming keeps this a replace. Without it, calling Set twice would leave two
@@ -56,7 +56,7 @@ public void SetIsApplicableForLDAPCredential(LDAPCredential lDAPCredential, Inve
 {
     SetIsApplicableForLDAPCredentialById(lDAPCredential.Id, isApplicable.Id, nsName, token, useHttps);
 }
-    public void SetIsApplicableForLDAPCredentialById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetIsApplicableForLDAPCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // Same replace pattern as the other single-link setters. The clear and the form are separate
@@ -108,7 +108,7 @@ public void SetServiceDeskIncidentsForLDAPCredential(LDAPCredential lDAPCredenti
 {
     SetServiceDeskIncidentsForLDAPCredentialById(lDAPCredential.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
 }
-    public void SetServiceDeskIncidentsForLDAPCredentialById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetServiceDeskIncidentsForLDAPCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // This clears every linked incident before linking the one given, so after Set exactly one
@@ -148,7 +148,7 @@ public void SetIsUpgradableForLDAPCredential(LDAPCredential lDAPCredential, Inve
 {
     SetIsUpgradableForLDAPCredentialById(lDAPCredential.Id, isUpgradable.Id, nsName, token, useHttps);
 }
-    public void SetIsUpgradableForLDAPCredentialById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetIsUpgradableForLDAPCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 ClearIsUpgradableForLDAPCredentialById(parentId, nsName, token, useHttps);
@@ -195,7 +195,7 @@ public void SetDefaultPackagePolicyForLDAPCredential(LDAPCredential lDAPCredenti
 {
     SetDefaultPackagePolicyForLDAPCredentialById(lDAPCredential.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 }
-    public void SetDefaultPackagePolicyForLDAPCredentialById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetDefaultPackagePolicyForLDAPCredentialById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // Clearing first means Set replaces the whole list with one rule. Use Remove and then form links
@@ -461,7 +461,7 @@ public void SetLocationForLeaseSchedule(LeaseSchedule leaseSchedule, Location lo
 {
     SetLocationForLeaseScheduleById(leaseSchedule.Id, location.Id, nsName, token, useHttps);
 }
-    public void SetLocationForLeaseScheduleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetLocationForLeaseScheduleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // A schedule has at most one location after Set, because any existing link is broken first.
@@ -500,7 +500,7 @@ public void SetAssignedUserForLeaseSchedule(LeaseSchedule leaseSchedule, User as
 {
     SetAssignedUserForLeaseScheduleById(leaseSchedule.Id, assignedUser.Id, nsName, token, useHttps);
 }
-    public void SetAssignedUserForLeaseScheduleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+    public void SetAssignedUserForLeaseScheduleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
     {
 ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 // Same replace pattern: the previously assigned user is unlinked before the new one is linked.

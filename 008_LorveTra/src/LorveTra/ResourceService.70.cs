@@ -1,10 +1,10 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
     using JalteZa.Components.Default.Security;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService7;
 
     /// <summary>

@@ -1,13 +1,13 @@
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Web.Services;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     public partial class ResourceService
     {

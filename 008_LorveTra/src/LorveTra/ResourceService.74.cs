@@ -14,7 +14,7 @@ namespace LorveTra
 		/// Null or empty ids make this a no-op, with no call to the service. Only the listed links
 		/// are broken, and any other problem links stay in place.
 		/// </summary>
-		public void RemoveServiceDeskProblemsForMasterLeaseById( System.Guid [] serviceDeskProblemsIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForMasterLeaseById( global::System.Guid [] serviceDeskProblemsIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0)
@@ -33,7 +33,7 @@ namespace LorveTra
 		/// kind first and then links the single child, so afterwards the lease has exactly one
 		/// linked problem.
 		/// </summary>
-		public void SetServiceDeskProblemsForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The clear must run before FormAssociation. In the other order, the new link would be
@@ -51,7 +51,7 @@ namespace LorveTra
 		/// This link kind is treated as holding at most one rule. Only the first result is
 		/// returned, and null means no rule is linked.
 		/// </summary>
-		public InventoryRule GetIsInstalledForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsInstalledForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
@@ -70,7 +70,7 @@ namespace LorveTra
 		/// The current rule is looked up first, because BreakAssociation needs the child id. When
 		/// nothing is linked, no call is made.
 		/// </summary>
-		public void ClearIsInstalledForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule isInstalled = GetIsInstalledForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -89,7 +89,7 @@ namespace LorveTra
 		/// This replaces any rule already linked as IsInstalled, through the clear step, before
 		/// linking the new one.
 		/// </summary>
-		public void SetIsInstalledForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsInstalledForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -104,7 +104,7 @@ namespace LorveTra
 		/// <summary>
 		/// Like IsInstalled, only the first linked rule is returned, and null means none.
 		/// </summary>
-		public InventoryRule GetIsApplicableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsApplicableForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
@@ -122,7 +122,7 @@ namespace LorveTra
 		/// <summary>
 		/// When no rule is linked, this does nothing.
 		/// </summary>
-		public void ClearIsApplicableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule isApplicable = GetIsApplicableForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -141,7 +141,7 @@ namespace LorveTra
 		/// The clear must run before the link is formed, so the lease ends with exactly this one
 		/// rule.
 		/// </summary>
-		public void SetIsApplicableForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsApplicableForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -156,7 +156,7 @@ namespace LorveTra
 		/// <summary>
 		/// This returns every linked incident, unlike the single-rule getters.
 		/// </summary>
-		public ServiceDeskIncident [] GetServiceDeskIncidentsForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public ServiceDeskIncident [] GetServiceDeskIncidentsForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ServiceDeskIncident [] ServiceDeskIncidentArray = (ServiceDeskIncident []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "ServiceDeskIncidentsForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 			return ServiceDeskIncidentArray;
@@ -171,7 +171,7 @@ namespace LorveTra
 		/// All current incident links are broken in one call. Null or an empty result means no
 		/// service call is made.
 		/// </summary>
-		public void ClearServiceDeskIncidentsForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskIncidentsForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident [] ServiceDeskIncidentArray = GetServiceDeskIncidentsForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -190,7 +190,7 @@ namespace LorveTra
 			RemoveServiceDeskIncidentsForMasterLeaseById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), masterLease.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveServiceDeskIncidentsForMasterLeaseById( System.Guid [] serviceDeskIncidentsIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskIncidentsForMasterLeaseById( global::System.Guid [] serviceDeskIncidentsIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -209,7 +209,7 @@ namespace LorveTra
 		/// then adds only this one. Use Remove to unlink selected incidents without touching the
 		/// rest.
 		/// </summary>
-		public void SetServiceDeskIncidentsForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskIncidentsForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskIncidentsForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -224,7 +224,7 @@ namespace LorveTra
 		/// <summary>
 		/// Only the first linked rule is returned, and null means none.
 		/// </summary>
-		public InventoryRule GetIsUpgradableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsUpgradableForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
@@ -242,7 +242,7 @@ namespace LorveTra
 		/// <summary>
 		/// When no rule is linked, this does nothing.
 		/// </summary>
-		public void ClearIsUpgradableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule isUpgradable = GetIsUpgradableForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -260,7 +260,7 @@ namespace LorveTra
 		/// <summary>
 		/// The clear must run before the link is formed, so that only this rule stays linked.
 		/// </summary>
-		public void SetIsUpgradableForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsUpgradableForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -275,7 +275,7 @@ namespace LorveTra
 		/// <summary>
 		/// This returns all rules linked as default package policy, not just the first one.
 		/// </summary>
-		public InventoryRule [] GetDefaultPackagePolicyForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule [] GetDefaultPackagePolicyForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "DefaultPackagePolicyForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			return InventoryRuleArray;
@@ -290,7 +290,7 @@ namespace LorveTra
 		/// All policy links are broken in one call. Null or an empty result means no service call
 		/// is made.
 		/// </summary>
-		public void ClearDefaultPackagePolicyForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule [] InventoryRuleArray = GetDefaultPackagePolicyForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -308,7 +308,7 @@ namespace LorveTra
 		/// <summary>
 		/// Null or empty ids make this a no-op, and any other policy links are kept.
 		/// </summary>
-		public void RemoveDefaultPackagePolicyForMasterLeaseById( System.Guid [] defaultPackagePolicyIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackagePolicyForMasterLeaseById( global::System.Guid [] defaultPackagePolicyIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0)
@@ -325,7 +325,7 @@ namespace LorveTra
 		/// <summary>
 		/// Clearing first means the lease ends with exactly one default package policy.
 		/// </summary>
-		public void SetDefaultPackagePolicyForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearDefaultPackagePolicyForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -337,7 +337,7 @@ namespace LorveTra
 			return GetLeaseSchedulesForMasterLeaseById(masterLease.Id, nsName, token, useHttps);
 		}
 
-		public LeaseSchedule [] GetLeaseSchedulesForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LeaseSchedule [] GetLeaseSchedulesForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			LeaseSchedule [] LeaseScheduleArray = (LeaseSchedule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "LeaseSchedulesForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.LeaseSchedule"), nsName, token, useHttps);
 			return LeaseScheduleArray;
@@ -352,7 +352,7 @@ namespace LorveTra
 		/// All schedule links are broken in one call. Null or an empty result means no service call
 		/// is made.
 		/// </summary>
-		public void ClearLeaseSchedulesForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearLeaseSchedulesForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			LeaseSchedule [] LeaseScheduleArray = GetLeaseSchedulesForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -370,7 +370,7 @@ namespace LorveTra
 		/// <summary>
 		/// Null or empty ids make this a no-op, and any other schedules stay linked.
 		/// </summary>
-		public void RemoveLeaseSchedulesForMasterLeaseById( System.Guid [] leaseSchedulesIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveLeaseSchedulesForMasterLeaseById( global::System.Guid [] leaseSchedulesIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (leaseSchedulesIds != null && leaseSchedulesIds.Length > 0)
@@ -388,7 +388,7 @@ namespace LorveTra
 		/// This replaces every schedule link with a single one. To add a schedule while keeping the
 		/// others, this method cannot be used as it stands.
 		/// </summary>
-		public void SetLeaseSchedulesForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetLeaseSchedulesForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearLeaseSchedulesForMasterLeaseById( parentId, nsName, token, useHttps);
@@ -399,7 +399,7 @@ namespace LorveTra
 		/// fetchDataWith chooses which data sections are loaded. Sections not requested are not
 		/// filled on the returned objects.
 		/// </summary>
-		public MasterLicenseAgreement [] GetMasterLicenseAgreementByIds(System.Guid[] ids, MasterLicenseAgreementDataClasses [] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public MasterLicenseAgreement [] GetMasterLicenseAgreementByIds(global::System.Guid[] ids, MasterLicenseAgreementDataClasses [] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			MasterLicenseAgreement [] retVal = (MasterLicenseAgreement [])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), nsName, token, useHttps);
 			return retVal;
@@ -414,7 +414,7 @@ namespace LorveTra
 			return retVal;
 		}
 
-		public System.Guid SaveMasterLicenseAgreement(MasterLicenseAgreement masterLicenseAgreement, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveMasterLicenseAgreement(MasterLicenseAgreement masterLicenseAgreement, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool isNew = false;

@@ -45,7 +45,7 @@ namespace LorveTra {
 		///<summary>
 		/// Gets the Inventory rule that shows if a license can be upgraded..
 		/// </summary>
-		public InventoryRule GetIsUpgradableForMasterLicenseAgreementById(System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsUpgradableForMasterLicenseAgreementById(global::System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 
 			
@@ -75,7 +75,7 @@ namespace LorveTra {
 		///<summary>
 		/// Clears the Inventory rule that shows if a license can be upgraded..
 		/// </summary>
-		public void ClearIsUpgradableForMasterLicenseAgreementById(System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsUpgradableForMasterLicenseAgreementById(global::System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the first linked rule is found by the getter, so only that one is unlinked. If
@@ -106,7 +106,7 @@ namespace LorveTra {
 		/// <param name="parentId">The GUID of the masterLicenseAgreement being updated.</param>
 		/// <param name="childId">The GUID of the isUpgradable being added as a Inventory rule that shows if a license can be upgraded..</param>
 		/// <param name="token">The security token used for the method call. Returned by the Authenticate method call.</param>
-		public void SetIsUpgradableForMasterLicenseAgreementById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsUpgradableForMasterLicenseAgreementById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first keeps the association single-valued: the old rule is removed before
@@ -128,7 +128,7 @@ namespace LorveTra {
 		///<summary>
 		/// Gets the Package policy to be associated by default with new packages..
 		/// </summary>
-		public InventoryRule[] GetDefaultPackagePolicyForMasterLicenseAgreementById(System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForMasterLicenseAgreementById(global::System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 
 			
@@ -149,7 +149,7 @@ namespace LorveTra {
 		///<summary>
 		/// Clears the Package policy to be associated by default with new packages..
 		/// </summary>
-		public void ClearDefaultPackagePolicyForMasterLicenseAgreementById(System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackagePolicyForMasterLicenseAgreementById(global::System.Guid masterLicenseAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] resources = this.GetDefaultPackagePolicyForMasterLicenseAgreementById(masterLicenseAgreementId,  nsName, token, useHttps);
@@ -211,7 +211,7 @@ namespace LorveTra {
 		/// <param name="parentId">The GUID of the masterLicenseAgreement being updated.</param>
 		/// <param name="childId">The GUID of the defaultPackagePolicy being added as a Package policy to be associated by default with new packages..</param>
 		/// <param name="token">The security token used for the method call. Returned by the Authenticate method call.</param>
-		public void SetDefaultPackagePolicyForMasterLicenseAgreementById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackagePolicyForMasterLicenseAgreementById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Setting replaces every linked default policy with the one given, because all
@@ -306,7 +306,7 @@ namespace LorveTra {
 		///<summary>
 		/// Deletes an MD5 resource 
 		///</summary>
-		public void DeleteMd5ById(System.Guid md5Id, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteMd5ById(global::System.Guid md5Id, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			rms.DeleteResource(md5Id);
@@ -597,7 +597,7 @@ namespace LorveTra {
 		///<summary>
 		/// Deletes an Asset resource 
 		///</summary>
-		public void DeleteModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			rms.DeleteResource(modularChassisId);
@@ -614,7 +614,7 @@ namespace LorveTra {
 		///<summary>
 		/// Gets the Person or user groups who are owners of this Asset..
 		/// </summary>
-		public User GetUserOwnersForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public User GetUserOwnersForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 
 			
@@ -644,7 +644,7 @@ namespace LorveTra {
 		///<summary>
 		/// Clears the Person or user groups who are owners of this Asset..
 		/// </summary>
-		public void ClearUserOwnersForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearUserOwnersForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the owner the getter returns is unlinked, so any other linked owners remain.
@@ -674,7 +674,7 @@ namespace LorveTra {
 		/// <param name="parentId">The GUID of the modularChassis being updated.</param>
 		/// <param name="childId">The GUID of the userOwners being added as a Person or user groups who are owners of this Asset..</param>
 		/// <param name="token">The security token used for the method call. Returned by the Authenticate method call.</param>
-		public void SetUserOwnersForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetUserOwnersForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Old owner links are removed before the new one is formed, so only the given user
@@ -696,7 +696,7 @@ namespace LorveTra {
 		///<summary>
 		/// Gets an associated assets.
 		/// </summary>
-		public Asset[] GetAssociatedAssetsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public Asset[] GetAssociatedAssetsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 
 			
@@ -717,7 +717,7 @@ namespace LorveTra {
 		///<summary>
 		/// Clears an associated assets.
 		/// </summary>
-		public void ClearAssociatedAssetsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedAssetsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			Asset[] resources = this.GetAssociatedAssetsForModularChassisById(modularChassisId,  nsName, token, useHttps);
@@ -779,7 +779,7 @@ namespace LorveTra {
 		/// <param name="parentId">The GUID of the modularChassis being updated.</param>
 		/// <param name="childId">The GUID of the associatedAssets being added as an associated assets.</param>
 		/// <param name="token">The security token used for the method call. Returned by the Authenticate method call.</param>
-		public void SetAssociatedAssetsForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedAssetsForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Setting replaces all associated assets with the single asset given, because the
@@ -801,7 +801,7 @@ namespace LorveTra {
 		///<summary>
 		/// Gets the Book or schedule of this Asset's depreciation and it's projected book value..
 		/// </summary>
-		public DepreciationSchedule GetBookDepreciationForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetBookDepreciationForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 
 			

@@ -1,8 +1,8 @@
 namespace LorveTra
 {
-    using System;
-    using System.Web.Services;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
     using JalteZa.Components.Default.Security;
     using JalteZa.Components.Default.Resource;
     using Alvovio.Workflow.Core.ResourceModelService7;
@@ -15,7 +15,7 @@ namespace LorveTra
     /// </summary>
     public partial class ResourceService
     {
-        public void SetAssetContainedInModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssetContainedInModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // A separate service proxy is obtained here. The clear below obtains its own proxy
             // with the same name, token and transport settings.
@@ -35,7 +35,7 @@ namespace LorveTra
             return this.GetServiceDeskChangesAffectingResourceForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The relation name string has to match the name that EnumHelper resolves in the clear
             // and remove methods, or reads and writes would target different relations.
@@ -50,7 +50,7 @@ namespace LorveTra
             this.ClearServiceDeskChangesAffectingResourceForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskChangesAffectingResourceForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The proxy is obtained before the read, so it is created even when there turn out to
             // be no links to break.
@@ -75,7 +75,7 @@ namespace LorveTra
             this.RemoveServiceDeskChangesAffectingResourceForModularChassisById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskChangesAffectingResourceForModularChassisById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForModularChassisById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Remove the associations only if there are any objects to work with.
@@ -95,7 +95,7 @@ namespace LorveTra
             this.SetServiceDeskChangesAffectingResourceForModularChassisById(modularChassis.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskChangesAffectingResourceForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -111,7 +111,7 @@ namespace LorveTra
             return this.GetServiceDeskProblemsForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskProblem[] GetServiceDeskProblemsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Uses the same relation name as the Break and Form calls below. The cast throws
             // InvalidCastException if the returned array is not a ServiceDeskProblem array.
@@ -123,7 +123,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskProblemsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Retrieve all associated objects and break the associations only if there are objects to work with.
@@ -143,7 +143,7 @@ namespace LorveTra
             this.RemoveServiceDeskProblemsForModularChassisById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskProblemsForModularChassisById(System.Guid[] serviceDeskProblemsIds, System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForModularChassisById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Remove the associations only if there are any objects to work with.
@@ -160,7 +160,7 @@ namespace LorveTra
             this.SetServiceDeskProblemsForModularChassisById(modularChassis.Id, serviceDeskProblems.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskProblemsForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -175,7 +175,7 @@ namespace LorveTra
             return this.GetIsInstalledForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsInstalledForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -197,7 +197,7 @@ namespace LorveTra
             this.ClearIsInstalledForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsInstalledForModularChassisById(modularChassisId, nsName, token, useHttps);
@@ -215,7 +215,7 @@ namespace LorveTra
             this.SetIsInstalledForModularChassisById(modularChassis.Id, isInstalled.Id, nsName, token, useHttps);
         }
         
-        public void SetIsInstalledForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -231,7 +231,7 @@ namespace LorveTra
             return this.GetIsApplicableForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsApplicableForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -252,7 +252,7 @@ namespace LorveTra
             this.ClearIsApplicableForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsApplicableForModularChassisById(modularChassisId, nsName, token, useHttps);
@@ -269,7 +269,7 @@ namespace LorveTra
             this.SetIsApplicableForModularChassisById(modularChassis.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -284,7 +284,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public ServiceDeskIncident[] GetServiceDeskIncidentsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskIncident[] GetServiceDeskIncidentsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Uses the same relation name as the Break and Form calls below. The cast needs a
             // ServiceDeskIncident array at run time.
@@ -296,7 +296,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearServiceDeskIncidentsForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Retrieve all associated objects and break the associations only if there are objects to work with.
@@ -316,7 +316,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForModularChassisById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void RemoveServiceDeskIncidentsForModularChassisById(System.Guid[] serviceDeskIncidentsIds, System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForModularChassisById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Remove the associations only if there are any objects to work with.
@@ -333,7 +333,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForModularChassisById(modularChassis.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
         
-        public void SetServiceDeskIncidentsForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -348,7 +348,7 @@ namespace LorveTra
             return this.GetIsUpgradableForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsUpgradableForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsUpgradableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
             InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsUpgradableForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
@@ -369,7 +369,7 @@ namespace LorveTra
             this.ClearIsUpgradableForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsUpgradableForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = this.GetIsUpgradableForModularChassisById(modularChassisId, nsName, token, useHttps);
@@ -386,7 +386,7 @@ namespace LorveTra
             this.SetIsUpgradableForModularChassisById(modularChassis.Id, isUpgradable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsUpgradableForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -401,7 +401,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackagePolicyForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackagePolicyForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // All linked rules are returned here, unlike the IsInstalled, IsApplicable and
             // IsUpgradable getters, which keep only the first.
@@ -413,7 +413,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForModularChassisById(modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackagePolicyForModularChassisById(System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Retrieve all associated objects and break the associations only if there are objects to work with.
@@ -434,7 +434,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForModularChassisById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), modularChassis.Id, nsName, token, useHttps);
         }
         
-        public void RemoveDefaultPackagePolicyForModularChassisById(System.Guid[] defaultPackagePolicyIds, System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForModularChassisById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Remove the associations only if there are any objects to work with.
@@ -451,7 +451,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForModularChassisById(modularChassis.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
         
-        public void SetDefaultPackagePolicyForModularChassisById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForModularChassisById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear any existing associations before creating new ones.
@@ -461,7 +461,7 @@ namespace LorveTra
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForModularChassis"), parentId, new System.Guid[] {childId});
         }
 
-        public Monitor[] GetMonitorByIds(System.Guid[] ids, MonitorDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Monitor[] GetMonitorByIds(global::System.Guid[] ids, MonitorDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // fetchDataWith picks which data classes come back with each monitor. The cast needs
             // the helper to return a Monitor array at run time.

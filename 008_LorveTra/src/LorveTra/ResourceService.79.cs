@@ -1,13 +1,13 @@
 namespace LorveTra
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Web.Services;
-    using System.Web.Services.Description;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Description;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
 
@@ -17,7 +17,7 @@ namespace LorveTra
         /// Saves a monitor, creating it first when its Id is empty. Only changed detail sections
         /// are written, and the method returns the resource GUID.
         /// </summary>
-        public System.Guid SaveMonitor(Monitor monitor, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveMonitor(Monitor monitor, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // When true, every non-null section is sent whatever its dirty state. A freshly
@@ -251,7 +251,7 @@ namespace LorveTra
         /// Deletes by Id alone. No check is made here that the Id is non-empty or that the resource
         /// exists.
         /// </summary>
-        public void DeleteMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -269,7 +269,7 @@ namespace LorveTra
         /// Only the first associated user is returned, and any others are ignored. The method
         /// returns null when none is linked.
         /// </summary>
-        public User GetUserOwnersForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public User GetUserOwnersForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             User[] results = (User[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "UserOwnersForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.User"), nsName, token, useHttps);
             if (results.Length > 0)
@@ -289,7 +289,7 @@ namespace LorveTra
         /// This unlinks only the user that the getter returns, so at most one association is broken
         /// per call.
         /// </summary>
-        public void ClearUserOwnersForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -316,7 +316,7 @@ namespace LorveTra
         /// linked. The clear and the link are separate service calls. If FormAssociation fails, the
         /// monitor is left with no user owner.
         /// </summary>
-        public void SetUserOwnersForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -333,7 +333,7 @@ namespace LorveTra
         /// Can return several assets. No first-item reduction is done here, unlike the
         /// single-valued links.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Asset[] GetAssociatedAssetsForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Asset[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "AssociatedAssetsForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.Asset"), nsName, token, useHttps);
         }
@@ -346,7 +346,7 @@ namespace LorveTra
         /// <summary>
         /// Nothing is sent to the server when no assets are linked.
         /// </summary>
-        public void ClearAssociatedAssetsForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -370,7 +370,7 @@ namespace LorveTra
         /// This breaks only the given links and leaves other linked assets in place. A null or
         /// empty Id array makes no service call.
         /// </summary>
-        public void RemoveAssociatedAssetsForMonitorById(System.Guid[] associatedAssetsIds, System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForMonitorById(global::System.Guid[] associatedAssetsIds, global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -393,7 +393,7 @@ namespace LorveTra
         /// Unlike RemoveAssociatedAssetsForMonitorById, this clears every linked asset before
         /// linking the single child. After it runs, exactly that one asset is linked.
         /// </summary>
-        public void SetAssociatedAssetsForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -411,7 +411,7 @@ namespace LorveTra
         /// apart only by the association name. Only the first result is returned, or null when
         /// there is none.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetBookDepreciationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] results = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "BookDepreciationForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
             if (results.Length > 0)
@@ -427,7 +427,7 @@ namespace LorveTra
             ClearBookDepreciationForMonitorById(monitor.Id, nsName, token, useHttps);
         }
 
-        public void ClearBookDepreciationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -448,7 +448,7 @@ namespace LorveTra
         /// Clears the current book schedule before linking, so only one book schedule is linked at
         /// a time.
         /// </summary>
-        public void SetBookDepreciationForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -464,7 +464,7 @@ namespace LorveTra
         /// <summary>
         /// Returns only the first linked department, or null when none is linked.
         /// </summary>
-        public Department GetDepartmentOwnersForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentOwnersForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Department[] results = (Department[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "DepartmentOwnersForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.Department"), nsName, token, useHttps);
             if (results.Length > 0)
@@ -480,7 +480,7 @@ namespace LorveTra
             ClearDepartmentOwnersForMonitorById(monitor.Id, nsName, token, useHttps);
         }
 
-        public void ClearDepartmentOwnersForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -501,7 +501,7 @@ namespace LorveTra
         /// The existing department owner is unlinked first, so the monitor keeps a single
         /// department owner.
         /// </summary>
-        public void SetDepartmentOwnersForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -518,7 +518,7 @@ namespace LorveTra
         /// Uses the "CustomDepreciationForMonitor" association, so the result is independent of the
         /// book schedule even when the same schedule type is returned.
         /// </summary>
-        public DepreciationSchedule GetCustomDepreciationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetCustomDepreciationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] results = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "CustomDepreciationForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
             if (results.Length > 0)
@@ -534,7 +534,7 @@ namespace LorveTra
             ClearCustomDepreciationForMonitorById(monitor.Id, nsName, token, useHttps);
         }
 
-        public void ClearCustomDepreciationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -553,7 +553,7 @@ namespace LorveTra
         /// <summary>
         /// Clears only the custom schedule before linking. The book schedule is not touched.
         /// </summary>
-        public void SetCustomDepreciationForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -569,7 +569,7 @@ namespace LorveTra
         /// <summary>
         /// Returns only the first linked location, or null when none is linked.
         /// </summary>
-        public Location GetLocationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Location[] results = (Location[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "LocationForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.Location"), nsName, token, useHttps);
             if (results.Length > 0)
@@ -585,7 +585,7 @@ namespace LorveTra
             ClearLocationForMonitorById(monitor.Id, nsName, token, useHttps);
         }
 
-        public void ClearLocationForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -605,7 +605,7 @@ namespace LorveTra
         /// <summary>
         /// The existing location is unlinked first, so the monitor has one location at a time.
         /// </summary>
-        public void SetLocationForMonitorById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForMonitorById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -621,7 +621,7 @@ namespace LorveTra
         /// <summary>
         /// Returns all linked computers for this association, possibly several.
         /// </summary>
-        public Computer[] GetVirtualManagerManagesVirtualHostsForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Computer[] GetVirtualManagerManagesVirtualHostsForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Computer[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "VirtualManagerManagesVirtualHostsForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
         }
@@ -634,7 +634,7 @@ namespace LorveTra
         /// <summary>
         /// All linked hosts are unlinked in one call. No call is made when there are none.
         /// </summary>
-        public void ClearVirtualManagerManagesVirtualHostsForMonitorById(System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearVirtualManagerManagesVirtualHostsForMonitorById(global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -657,7 +657,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the listed links. A null or empty Id array makes no service call.
         /// </summary>
-        public void RemoveVirtualManagerManagesVirtualHostsForMonitorById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveVirtualManagerManagesVirtualHostsForMonitorById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid monitorId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 

@@ -4,7 +4,7 @@ namespace LorveTra
 {
 public partial class ResourceService
 {
-public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFile(ServiceDeskIncident[] serviceDeskIncidents, BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFile(ServiceDeskIncident[] serviceDeskIncidents, BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			// Dereferences bFFSoftwareInstallationFile.Id, so a null file throws before any server
@@ -13,7 +13,7 @@ public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFile(ServiceDesk
          
 }
 
-public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
          
@@ -25,14 +25,14 @@ public void RemoveServiceDeskIncidentsForBFFSoftwareInstallationFileById(System.
          
 }
 
-public void SetServiceDeskIncidentsForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, ServiceDeskIncident serviceDeskIncidents , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskIncidentsForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, ServiceDeskIncident serviceDeskIncidents , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetServiceDeskIncidentsForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
          
 }
 
-public void SetServiceDeskIncidentsForBFFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskIncidentsForBFFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// The association holds one incident after this call. Every existing link is broken first,
@@ -43,13 +43,13 @@ public void SetServiceDeskIncidentsForBFFSoftwareInstallationFileById(System.Gui
          
 }
 
-public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetIsUpgradableForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, nsName, token, useHttps);
          
 }
 
-public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFileById(System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFileById(global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              
                 // Treated as a single-valued link: only the first associated rule is returned, and
@@ -64,14 +64,14 @@ public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFileById(System.Gu
          
 }
 
-public void ClearIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearIsUpgradableForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, nsName, token, useHttps);
          
 }
 
-public void ClearIsUpgradableForBFFSoftwareInstallationFileById(System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsUpgradableForBFFSoftwareInstallationFileById(global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current rule first because BreakAssociation needs the child id. When
@@ -84,14 +84,14 @@ public void ClearIsUpgradableForBFFSoftwareInstallationFileById(System.Guid bFFS
          
 }
 
-public void SetIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, InventoryRule isUpgradable , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsUpgradableForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, InventoryRule isUpgradable , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetIsUpgradableForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, isUpgradable.Id, nsName, token, useHttps);
          
 }
 
-public void SetIsUpgradableForBFFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsUpgradableForBFFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Clears the existing rule before linking the new one, so the file keeps at most one
@@ -101,13 +101,13 @@ public void SetIsUpgradableForBFFSoftwareInstallationFileById(System.Guid parent
          
 }
 
-public InventoryRule[] GetDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule[] GetDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetDefaultPackagePolicyForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, nsName, token, useHttps);
          
 }
 
-public InventoryRule[] GetDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule[] GetDefaultPackagePolicyForBFFSoftwareInstallationFileById(global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bFFSoftwareInstallationFileId, "DefaultPackagePolicyForBFFSoftwareInstallationFile", Type.GetType("LorveTra.BFFSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Returns every associated rule, so this link may hold several rules, unlike
@@ -116,14 +116,14 @@ public InventoryRule[] GetDefaultPackagePolicyForBFFSoftwareInstallationFileById
          
 }
 
-public void ClearDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearDefaultPackagePolicyForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, nsName, token, useHttps);
          
 }
 
-public void ClearDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearDefaultPackagePolicyForBFFSoftwareInstallationFileById(global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] currentAssociations = GetDefaultPackagePolicyForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFileId, nsName, token, useHttps);
@@ -135,14 +135,14 @@ public void ClearDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.G
          
 }
 
-public void RemoveDefaultPackagePolicyForBFFSoftwareInstallationFile(InventoryRule[] defaultPackagePolicy, BFFSoftwareInstallationFile bFFSoftwareInstallationFile , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveDefaultPackagePolicyForBFFSoftwareInstallationFile(InventoryRule[] defaultPackagePolicy, BFFSoftwareInstallationFile bFFSoftwareInstallationFile , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			RemoveDefaultPackagePolicyForBFFSoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), bFFSoftwareInstallationFile.Id, nsName, token, useHttps);
          
 }
 
-public void RemoveDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid bFFSoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveDefaultPackagePolicyForBFFSoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid bFFSoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
          
@@ -154,14 +154,14 @@ public void RemoveDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.
          
 }
 
-public void SetDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, InventoryRule defaultPackagePolicy , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetDefaultPackagePolicyForBFFSoftwareInstallationFile(BFFSoftwareInstallationFile bFFSoftwareInstallationFile, InventoryRule defaultPackagePolicy , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetDefaultPackagePolicyForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFile.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
          
 }
 
-public void SetDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetDefaultPackagePolicyForBFFSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Replaces all existing default package policies with the single childId. Use the Remove
@@ -174,13 +174,13 @@ public void SetDefaultPackagePolicyForBFFSoftwareInstallationFileById(System.Gui
 /// <summary>
 /// fetchDataWith selects which data classes are loaded with each bundle.
 /// </summary>
-public Bundle[] GetBundleByIds(System.Guid[] ids, BundleDataClasses[] fetchDataWith , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public Bundle[] GetBundleByIds(global::System.Guid[] ids, BundleDataClasses[] fetchDataWith , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return (Bundle[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.Bundle"), nsName, token, useHttps);
          
 }
 
-public Bundle[] GetAllBundles(BundleDataClasses[] fetchDataWith , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public Bundle[] GetAllBundles(BundleDataClasses[] fetchDataWith , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              // Loads every bundle on the server, with the data classes chosen in fetchDataWith.
              return (Bundle[]) ServiceHelper.GetAllResourcesOfType(Type.GetType("LorveTra.Bundle"), fetchDataWith, nsName, token, useHttps);
@@ -192,7 +192,7 @@ public Bundle[] GetAllBundles(BundleDataClasses[] fetchDataWith , System.String 
 /// resource is created on the server first, and then its data classes are written. For an existing
 /// bundle, only data classes flagged dirty are sent, so untouched classes keep their server values.
 /// </summary>
-public System.Guid SaveBundle(Bundle bundle, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public global::System.Guid SaveBundle(Bundle bundle, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 
         Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
@@ -349,14 +349,14 @@ public System.Guid SaveBundle(Bundle bundle, System.String nsName, JalteZa.Compo
         return resourceData.ResourceGUID;
 }
 
-public void DeleteBundle(Bundle bundle, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void DeleteBundle(Bundle bundle, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			DeleteBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public void DeleteBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void DeleteBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
          
@@ -366,27 +366,27 @@ public void DeleteBundleById(System.Guid bundleId, System.String nsName, JalteZa
          
 }
 
-public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetServiceDeskChangesAffectingResourceForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "ServiceDeskChangesAffectingResourceForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
             return (ServiceDeskChange[])results;
          
 }
 
-public void ClearServiceDeskChangesAffectingResourceForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearServiceDeskChangesAffectingResourceForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearServiceDeskChangesAffectingResourceForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public void ClearServiceDeskChangesAffectingResourceForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearServiceDeskChangesAffectingResourceForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // Fetches the linked changes to get their ids. All of them are unlinked in a single
@@ -399,14 +399,14 @@ public void ClearServiceDeskChangesAffectingResourceForBundleById(System.Guid bu
          
 }
 
-public void RemoveServiceDeskChangesAffectingResourceForBundle(ServiceDeskChange[] serviceDeskChangesAffectingResource, Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskChangesAffectingResourceForBundle(ServiceDeskChange[] serviceDeskChangesAffectingResource, Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			RemoveServiceDeskChangesAffectingResourceForBundleById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), bundle.Id, nsName, token, useHttps);
          
 }
 
-public void RemoveServiceDeskChangesAffectingResourceForBundleById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskChangesAffectingResourceForBundleById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
          
@@ -417,14 +417,14 @@ public void RemoveServiceDeskChangesAffectingResourceForBundleById(System.Guid[]
          
 }
 
-public void SetServiceDeskChangesAffectingResourceForBundle(Bundle bundle, ServiceDeskChange serviceDeskChangesAffectingResource , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskChangesAffectingResourceForBundle(Bundle bundle, ServiceDeskChange serviceDeskChangesAffectingResource , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetServiceDeskChangesAffectingResourceForBundleById(bundle.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
          
 }
 
-public void SetServiceDeskChangesAffectingResourceForBundleById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskChangesAffectingResourceForBundleById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Every linked change is unlinked before childId is linked, so the bundle ends with exactly
@@ -434,27 +434,27 @@ public void SetServiceDeskChangesAffectingResourceForBundleById(System.Guid pare
          
 }
 
-public ServiceDeskProblem[] GetServiceDeskProblemsForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public ServiceDeskProblem[] GetServiceDeskProblemsForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetServiceDeskProblemsForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public ServiceDeskProblem[] GetServiceDeskProblemsForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public ServiceDeskProblem[] GetServiceDeskProblemsForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "ServiceDeskProblemsForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
             return (ServiceDeskProblem[])results;
          
 }
 
-public void ClearServiceDeskProblemsForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearServiceDeskProblemsForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearServiceDeskProblemsForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public void ClearServiceDeskProblemsForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearServiceDeskProblemsForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // Unlinks all problems currently linked to the bundle. Nothing is sent when none are
@@ -467,14 +467,14 @@ public void ClearServiceDeskProblemsForBundleById(System.Guid bundleId, System.S
          
 }
 
-public void RemoveServiceDeskProblemsForBundle(ServiceDeskProblem[] serviceDeskProblems, Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskProblemsForBundle(ServiceDeskProblem[] serviceDeskProblems, Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			RemoveServiceDeskProblemsForBundleById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), bundle.Id, nsName, token, useHttps);
          
 }
 
-public void RemoveServiceDeskProblemsForBundleById(System.Guid[] serviceDeskProblemsIds, System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void RemoveServiceDeskProblemsForBundleById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
          
@@ -485,14 +485,14 @@ public void RemoveServiceDeskProblemsForBundleById(System.Guid[] serviceDeskProb
          
 }
 
-public void SetServiceDeskProblemsForBundle(Bundle bundle, ServiceDeskProblem serviceDeskProblems , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskProblemsForBundle(Bundle bundle, ServiceDeskProblem serviceDeskProblems , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetServiceDeskProblemsForBundleById(bundle.Id, serviceDeskProblems.Id, nsName, token, useHttps);
          
 }
 
-public void SetServiceDeskProblemsForBundleById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetServiceDeskProblemsForBundleById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Replaces all linked problems with the single childId. Clear runs first, so a failed link
@@ -502,13 +502,13 @@ public void SetServiceDeskProblemsForBundleById(System.Guid parentId, System.Gui
          
 }
 
-public InventoryRule GetIsInstalledForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsInstalledForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetIsInstalledForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public InventoryRule GetIsInstalledForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsInstalledForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              
                 // Single-valued link: returns the first rule, or null when none is linked.
@@ -522,14 +522,14 @@ public InventoryRule GetIsInstalledForBundleById(System.Guid bundleId, System.St
          
 }
 
-public void ClearIsInstalledForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsInstalledForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearIsInstalledForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public void ClearIsInstalledForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsInstalledForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's id is needed to break the link. A null result means there is
@@ -542,14 +542,14 @@ public void ClearIsInstalledForBundleById(System.Guid bundleId, System.String ns
          
 }
 
-public void SetIsInstalledForBundle(Bundle bundle, InventoryRule isInstalled , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsInstalledForBundle(Bundle bundle, InventoryRule isInstalled , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetIsInstalledForBundleById(bundle.Id, isInstalled.Id, nsName, token, useHttps);
          
 }
 
-public void SetIsInstalledForBundleById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsInstalledForBundleById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Clearing first keeps at most one IsInstalled rule on the bundle when set through here.
@@ -558,13 +558,13 @@ public void SetIsInstalledForBundleById(System.Guid parentId, System.Guid childI
          
 }
 
-public InventoryRule GetIsApplicableForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsApplicableForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              return GetIsApplicableForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public InventoryRule GetIsApplicableForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public InventoryRule GetIsApplicableForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              
                 // Single-valued link: returns the first rule, or null when none is linked.
@@ -578,14 +578,14 @@ public InventoryRule GetIsApplicableForBundleById(System.Guid bundleId, System.S
          
 }
 
-public void ClearIsApplicableForBundle(Bundle bundle , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsApplicableForBundle(Bundle bundle , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			ClearIsApplicableForBundleById(bundle.Id, nsName, token, useHttps);
          
 }
 
-public void ClearIsApplicableForBundleById(System.Guid bundleId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void ClearIsApplicableForBundleById(global::System.Guid bundleId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's id is needed to break the link. A null result means there is
@@ -598,14 +598,14 @@ public void ClearIsApplicableForBundleById(System.Guid bundleId, System.String n
          
 }
 
-public void SetIsApplicableForBundle(Bundle bundle, InventoryRule isApplicable , System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsApplicableForBundle(Bundle bundle, InventoryRule isApplicable , global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
          
 			SetIsApplicableForBundleById(bundle.Id, isApplicable.Id, nsName, token, useHttps);
          
 }
 
-public void SetIsApplicableForBundleById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+public void SetIsApplicableForBundleById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Clearing first keeps at most one IsApplicable rule on the bundle when set through here. If

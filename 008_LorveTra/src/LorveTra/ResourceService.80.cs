@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-	using System;
+	using global::System;
 	
 	using JalteZa.Core;
 	using JalteZa.Framework;

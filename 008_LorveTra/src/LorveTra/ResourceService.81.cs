@@ -11,7 +11,7 @@ namespace LorveTra
 	public partial class ResourceService
 	{
 
-		public InventoryRule GetIsUpgradableForMonitorById(System.Guid monitorId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsUpgradableForMonitorById(global::System.Guid monitorId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Type.GetType returns null if a type named by string is renamed or moved, so these
 			// names must match the LorveTra classes. The relation is treated as single-valued:
@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 		
 
-		public void ClearIsUpgradableForMonitor(Monitor monitor, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsUpgradableForMonitor(Monitor monitor, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Uses only the monitor's Id, so a monitor that was never saved, with an empty Id,
 			// sends an empty Id to the server.
@@ -36,7 +36,7 @@ namespace LorveTra
 		}
 		
 
-		public void ClearIsUpgradableForMonitorById(System.Guid monitorId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsUpgradableForMonitorById(global::System.Guid monitorId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current rule is looked up first so that only an existing link is broken. When
@@ -50,13 +50,13 @@ namespace LorveTra
 		}
 		
 
-		public void SetIsUpgradableForMonitor(Monitor monitor, InventoryRule isUpgradable, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsUpgradableForMonitor(Monitor monitor, InventoryRule isUpgradable, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetIsUpgradableForMonitorById(monitor.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
 		
 
-		public void SetIsUpgradableForMonitorById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsUpgradableForMonitorById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Clearing before forming keeps this link single-valued: the monitor ends with exactly
 			// one upgrade rule, the given child. The two calls are separate requests, so if
@@ -72,26 +72,26 @@ namespace LorveTra
 
 
 
-		public InventoryRule[] GetDefaultPackagePolicyForMonitor(Monitor monitor, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForMonitor(Monitor monitor, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetDefaultPackagePolicyForMonitorById(monitor.Id, nsName, token, useHttps);
 		}
 		
 
-		public InventoryRule[] GetDefaultPackagePolicyForMonitorById(System.Guid monitorId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule[] GetDefaultPackagePolicyForMonitorById(global::System.Guid monitorId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			InventoryRule[] inventoryrules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(monitorId, "DefaultPackagePolicyForMonitor", Type.GetType("LorveTra.Monitor"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			return inventoryrules;
 		}
 		
 		
-		public void ClearDefaultPackagePolicyForMonitor(Monitor monitor, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackagePolicyForMonitor(Monitor monitor, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearDefaultPackagePolicyForMonitorById(monitor.Id, nsName, token, useHttps);
 		}
 
 		
-		public void ClearDefaultPackagePolicyForMonitorById(System.Guid monitorId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackagePolicyForMonitorById(global::System.Guid monitorId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks every linked policy in one call. A null or empty result makes this a no-op,
@@ -105,7 +105,7 @@ namespace LorveTra
 		}
 
 
-		public void RemoveDefaultPackagePolicyForMonitor(InventoryRule[] defaultPackagePolicy, Monitor monitor, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForMonitor(InventoryRule[] defaultPackagePolicy, Monitor monitor, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// monitor is dereferenced for its Id, so a null monitor throws before any request is
 			// made.
@@ -113,7 +113,7 @@ namespace LorveTra
 		}
 		
 
-		public void RemoveDefaultPackagePolicyForMonitorById(System.Guid[] defaultPackagePolicyIds, System.Guid monitorId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackagePolicyForMonitorById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid monitorId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -126,7 +126,7 @@ namespace LorveTra
 		}
 		
 
-		public void SetDefaultPackagePolicyForMonitor(Monitor monitor, InventoryRule defaultPackagePolicy, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForMonitor(Monitor monitor, InventoryRule defaultPackagePolicy, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetDefaultPackagePolicyForMonitorById(monitor.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
 		}
@@ -138,7 +138,7 @@ namespace LorveTra
 		/// rest, form the association directly. If FormAssociation throws after the clear, the
 		/// monitor keeps no default package policy.
 		/// </summary>
-		public void SetDefaultPackagePolicyForMonitorById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackagePolicyForMonitorById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -148,7 +148,7 @@ namespace LorveTra
 		}
 
 
-		public MsiFingerprint[] GetMsiFingerprintByIds(System.Guid[] ids, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public MsiFingerprint[] GetMsiFingerprintByIds(global::System.Guid[] ids, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Passing null as the data classes fetches the records without extra data class
 			// content.
@@ -156,13 +156,13 @@ namespace LorveTra
 		}
 		
 
-		public MsiFingerprint[] GetAllMsiFingerprints(System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public MsiFingerprint[] GetAllMsiFingerprints(global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (MsiFingerprint[])ServiceHelper.GetAllResourcesOfType(Type.GetType("LorveTra.MsiFingerprint"), null, nsName, token, useHttps);
 		}
 		
 
-		public System.Guid SaveMsiFingerprint(MsiFingerprint msiFingerprint, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public global::System.Guid SaveMsiFingerprint(MsiFingerprint msiFingerprint, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			MsiFingerprint realresource;
@@ -209,14 +209,14 @@ namespace LorveTra
 	}
 
 	
-		public void DeleteMsiFingerprint(MsiFingerprint msiFingerprint, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteMsiFingerprint(MsiFingerprint msiFingerprint, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			DeleteMsiFingerprintById(msiFingerprint.Id, nsName, token, useHttps);
 		}
 		
 
 
-		public void DeleteMsiFingerprintById(System.Guid msiFingerprintId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteMsiFingerprintById(global::System.Guid msiFingerprintId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -225,20 +225,20 @@ namespace LorveTra
 			rms.DeleteResource(msiFingerprintId);
 		}
 
-		public MSISoftwareInstallationFile[] GetMSISoftwareInstallationFileByIds(System.Guid[] ids, MSISoftwareInstallationFileDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public MSISoftwareInstallationFile[] GetMSISoftwareInstallationFileByIds(global::System.Guid[] ids, MSISoftwareInstallationFileDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// fetchDataWith picks which data classes are loaded along with each file.
 			return (MSISoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("LorveTra.MSISoftwareInstallationFile"), nsName, token, useHttps);
 		}
 		
 
-		public MSISoftwareInstallationFile[] GetAllMSISoftwareInstallationFiles(MSISoftwareInstallationFileDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public MSISoftwareInstallationFile[] GetAllMSISoftwareInstallationFiles(MSISoftwareInstallationFileDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (MSISoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(Type.GetType("LorveTra.MSISoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
 		}
 		
 
-		public System.Guid SaveMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public global::System.Guid SaveMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			MSISoftwareInstallationFile realresource;
@@ -279,14 +279,14 @@ namespace LorveTra
 	}
 
 	
-		public void DeleteMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			DeleteMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
 
-		public void DeleteMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -295,13 +295,13 @@ namespace LorveTra
 		}
 
 
-		public SoftwareInstallationType GetSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public SoftwareInstallationType GetSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetSoftwareInstallationTypeForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public SoftwareInstallationType GetSoftwareInstallationTypeForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public SoftwareInstallationType GetSoftwareInstallationTypeForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Only the first linked type is returned, and null when none is linked. The string
 			// type names must match the actual classes or Type.GetType yields null.
@@ -317,13 +317,13 @@ namespace LorveTra
 		}
 		
 
-		public void ClearSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearSoftwareInstallationTypeForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public void ClearSoftwareInstallationTypeForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearSoftwareInstallationTypeForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwareInstallationType softwareInstallationType =  GetSoftwareInstallationTypeForMSISoftwareInstallationFileById(mSISoftwareInstallationFileId, nsName, token, useHttps);
@@ -335,7 +335,7 @@ namespace LorveTra
 		}
 		
 
-		public void SetSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, SoftwareInstallationType softwareInstallationType, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetSoftwareInstallationTypeForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, SoftwareInstallationType softwareInstallationType, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetSoftwareInstallationTypeForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, softwareInstallationType.Id, nsName, token, useHttps);
 		}
@@ -345,7 +345,7 @@ namespace LorveTra
 		/// Clearing first keeps at most one installation type per file. If FormAssociation fails
 		/// after the clear, the file is left without a type.
 		/// </summary>
-		public void SetSoftwareInstallationTypeForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetSoftwareInstallationTypeForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -356,26 +356,26 @@ namespace LorveTra
 
 
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ServiceDeskChange[] servicedeskchanges = (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile", Type.GetType("LorveTra.MSISoftwareInstallationFile"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 			return servicedeskchanges;
 		}
 		
 		
-		public void ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 
 		
-		public void ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks all linked changes in one request. With none linked, no break is sent.
@@ -388,13 +388,13 @@ namespace LorveTra
 		}
 
 
-		public void RemoveServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(ServiceDeskChange[] serviceDeskChangesAffectingResource, MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			RemoveServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskChangesAffectingResource), mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public void RemoveServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -406,7 +406,7 @@ namespace LorveTra
 		}
 		
 
-		public void SetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, ServiceDeskChange serviceDeskChangesAffectingResource, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, ServiceDeskChange serviceDeskChangesAffectingResource, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, serviceDeskChangesAffectingResource.Id, nsName, token, useHttps);
 		}
@@ -416,7 +416,7 @@ namespace LorveTra
 		/// Set replaces all linked changes with this one change, since Clear breaks every existing
 		/// link first. Use Remove to drop only chosen changes.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -426,26 +426,26 @@ namespace LorveTra
 		}
 
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetServiceDeskProblemsForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ServiceDeskProblem[] GetServiceDeskProblemsForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ServiceDeskProblem[] servicedeskproblems = (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "ServiceDeskProblemsForMSISoftwareInstallationFile", Type.GetType("LorveTra.MSISoftwareInstallationFile"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 			return servicedeskproblems;
 		}
 		
 		
-		public void ClearServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearServiceDeskProblemsForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 
 		
-		public void ClearServiceDeskProblemsForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearServiceDeskProblemsForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks all linked problems at once. A null or empty lookup skips the call.
@@ -458,13 +458,13 @@ namespace LorveTra
 		}
 
 
-		public void RemoveServiceDeskProblemsForMSISoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForMSISoftwareInstallationFile(ServiceDeskProblem[] serviceDeskProblems, MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			RemoveServiceDeskProblemsForMSISoftwareInstallationFileById(ServiceHelper.BuildGuidsFromResources(serviceDeskProblems), mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public void RemoveServiceDeskProblemsForMSISoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveServiceDeskProblemsForMSISoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -476,7 +476,7 @@ namespace LorveTra
 		}
 		
 
-		public void SetServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, ServiceDeskProblem serviceDeskProblems, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, ServiceDeskProblem serviceDeskProblems, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetServiceDeskProblemsForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, serviceDeskProblems.Id, nsName, token, useHttps);
 		}
@@ -486,7 +486,7 @@ namespace LorveTra
 		/// Set replaces all linked problems with this single problem, because the clear runs first.
 		/// Use Remove to unlink only some of them.
 		/// </summary>
-		public void SetServiceDeskProblemsForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetServiceDeskProblemsForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -496,13 +496,13 @@ namespace LorveTra
 		}
 
 
-		public InventoryRule GetIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetIsInstalledForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public InventoryRule GetIsInstalledForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsInstalledForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Only the first linked rule counts, with null for none, matching the one-child rule
 			// kept by the Set method.
@@ -518,13 +518,13 @@ namespace LorveTra
 		}
 		
 
-		public void ClearIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ClearIsInstalledForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 		
 
-		public void ClearIsInstalledForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule isInstalled =  GetIsInstalledForMSISoftwareInstallationFileById(mSISoftwareInstallationFileId, nsName, token, useHttps);
@@ -536,7 +536,7 @@ namespace LorveTra
 		}
 		
 
-		public void SetIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, InventoryRule isInstalled, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsInstalledForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, InventoryRule isInstalled, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			SetIsInstalledForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, isInstalled.Id, nsName, token, useHttps);
 		}
@@ -546,7 +546,7 @@ namespace LorveTra
 		/// Clearing first keeps the install rule single-valued. A failure in FormAssociation after
 		/// the clear leaves the file with no install rule.
 		/// </summary>
-		public void SetIsInstalledForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsInstalledForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -556,7 +556,7 @@ namespace LorveTra
 		}
 
 
-		public InventoryRule GetIsApplicableForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public InventoryRule GetIsApplicableForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return GetIsApplicableForMSISoftwareInstallationFileById(mSISoftwareInstallationFile.Id, nsName, token, useHttps);
 		}

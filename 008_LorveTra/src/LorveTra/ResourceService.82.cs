@@ -1,11 +1,11 @@
 namespace LorveTra {
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 	using JalteZa.Components;
 	using JalteZa.Components.Default;
 	using JalteZa.Components.Default.Security;
 	using JalteZa.Framework;
-	using System.Collections;
+	using global::System.Collections;
 	using JalteZa.Components;
 	using JalteZa.Components.Default;
 	using JalteZa.Components.Default.Security;
@@ -22,7 +22,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  InventoryRule GetIsApplicableForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  InventoryRule GetIsApplicableForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
             // Only the first associated rule is returned; if the association holds several, the
             // rest are ignored here, and clearing through this method breaks only that first one.
@@ -53,7 +53,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearIsApplicableForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
+        public  void ClearIsApplicableForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -88,7 +88,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetIsApplicableForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetIsApplicableForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -119,7 +119,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  ServiceDeskIncident[] GetServiceDeskIncidentsForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  ServiceDeskIncident[] GetServiceDeskIncidentsForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "ServiceDeskIncidentsForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
 				System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -140,7 +140,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearServiceDeskIncidentsForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void ClearServiceDeskIncidentsForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -174,7 +174,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void RemoveServiceDeskIncidentsForMSISoftwareInstallationFileById(System.Guid[] serviceDeskIncidentsIds, System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void RemoveServiceDeskIncidentsForMSISoftwareInstallationFileById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -204,7 +204,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetServiceDeskIncidentsForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetServiceDeskIncidentsForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -234,7 +234,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  InventoryRule GetIsUpgradableForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  InventoryRule GetIsUpgradableForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		// Same single-valued read as the applicability rule: only the first associated rule is
 		// returned and null when there is none.
@@ -262,7 +262,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearIsUpgradableForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void ClearIsUpgradableForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -293,7 +293,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetIsUpgradableForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetIsUpgradableForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -323,7 +323,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  InventoryRule[] GetDefaultPackagePolicyForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  InventoryRule[] GetDefaultPackagePolicyForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "DefaultPackagePolicyForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
 				System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -344,7 +344,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearDefaultPackagePolicyForMSISoftwareInstallationFileById(System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void ClearDefaultPackagePolicyForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -376,7 +376,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void RemoveDefaultPackagePolicyForMSISoftwareInstallationFileById(System.Guid[] defaultPackagePolicyIds, System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void RemoveDefaultPackagePolicyForMSISoftwareInstallationFileById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -405,7 +405,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetDefaultPackagePolicyForMSISoftwareInstallationFileById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetDefaultPackagePolicyForMSISoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -425,7 +425,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  NDA[] GetNDAByIds(System.Guid[] ids, NDADataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
+        public  NDA[] GetNDAByIds(global::System.Guid[] ids, NDADataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
         {
 		// fetchDataWith selects which data sections are loaded with each NDA; sections not
 		// requested are not filled in on the returned objects.
@@ -449,7 +449,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  System.Guid SaveNDA(NDA nDA, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
+        public  global::System.Guid SaveNDA(NDA nDA, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -632,7 +632,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void DeleteNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void DeleteNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -661,7 +661,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  Location GetLocationForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  Location GetLocationForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		// Single-valued read: the first associated location is returned, or null when there is
 		// none.
@@ -689,7 +689,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearLocationForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
+        public  void ClearLocationForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -720,7 +720,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetLocationForNDAById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetLocationForNDAById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -750,7 +750,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  User GetAssignedUserForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  User GetAssignedUserForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		// Single-valued read: the first assigned user is returned, or null when none is linked.
 		User[] rules = (User[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "AssignedUserForNDA", System.Type.GetType("LorveTra.NDA"), 
@@ -777,7 +777,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearAssignedUserForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
+        public  void ClearAssignedUserForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -808,7 +808,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void SetAssignedUserForNDAById(System.Guid parentId, System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void SetAssignedUserForNDAById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;
@@ -838,7 +838,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "ServiceDeskChangesAffectingResourceForNDA", System.Type.GetType("LorveTra.NDA"), 
 				System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -859,7 +859,7 @@ namespace LorveTra {
         /// <param name="nsName">namespace to use</param>
         /// <param name="token">security to use</param>
         /// <param name="useHttps">https yes or no</param>
-        public  void ClearServiceDeskChangesAffectingResourceForNDAById(System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
+        public  void ClearServiceDeskChangesAffectingResourceForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		//declare local variables
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService this1;

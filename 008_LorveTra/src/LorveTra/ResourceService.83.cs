@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     using LorveTra;
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;
@@ -22,7 +22,7 @@ namespace LorveTra
         /// Reads a one-to-one link. If the store holds more than one rule under this link, only the
         /// first one returned is used and the rest are ignored.
         /// </summary>
-        public LorveTra.InventoryRule GetIsInstalledForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsInstalledForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Type.GetType with a name that is not assembly-qualified searches only the calling
             // assembly and mscorlib, and returns null if the type is not found there. The cast to
@@ -50,7 +50,7 @@ namespace LorveTra
         /// Looks up the current link and then breaks it, which takes two separate calls to the
         /// service. If nothing is linked, no break is sent and the call does nothing.
         /// </summary>
-        public void ClearIsInstalledForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule potentialLink = this.GetIsInstalledForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
@@ -77,7 +77,7 @@ namespace LorveTra
         /// device could end up with two rules, and the Get method above would return whichever came
         /// back first.
         /// </summary>
-        public void SetIsInstalledForNetworkAttachedStorageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForNetworkAttachedStorageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing must happen before FormAssociation. If the order were reversed, the new
@@ -96,7 +96,7 @@ namespace LorveTra
         /// Same pattern as the install rule: the first result or null. Clear and Set depend on that
         /// null to skip the break.
         /// </summary>
-        public LorveTra.InventoryRule GetIsApplicableForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsApplicableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsApplicableForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -114,7 +114,7 @@ namespace LorveTra
             this.ClearIsApplicableForNetworkAttachedStorageById(networkAttachedStorage.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule potentialLink = this.GetIsApplicableForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
@@ -134,7 +134,7 @@ namespace LorveTra
         /// Replaces the single applicability link. The clear before FormAssociation keeps it
         /// one-to-one.
         /// </summary>
-        public void SetIsApplicableForNetworkAttachedStorageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForNetworkAttachedStorageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
@@ -155,7 +155,7 @@ namespace LorveTra
         /// Returns whatever the helper gives back, without checking it. The Clear method below
         /// guards against both null and empty, so callers should do the same.
         /// </summary>
-        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((LorveTra.ServiceDeskIncident[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "ServiceDeskIncidentsForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
@@ -169,7 +169,7 @@ namespace LorveTra
         /// Breaks all incident links for the device in one call. A null or empty result skips the
         /// call, so clearing a device with no incidents does nothing.
         /// </summary>
-        public void ClearServiceDeskIncidentsForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskIncident[] potentialLinks = this.GetServiceDeskIncidentsForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
@@ -194,7 +194,7 @@ namespace LorveTra
         /// send no request, so removing nothing does nothing. Ids that are not linked are passed to
         /// BreakAssociation as given.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForNetworkAttachedStorageById(System.Guid[] serviceDeskIncidentsIds, System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForNetworkAttachedStorageById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             if (((serviceDeskIncidentsIds != null) 
@@ -214,7 +214,7 @@ namespace LorveTra
         /// the device and leaves only childId. To add one incident without losing the others, use
         /// FormAssociation directly instead of this method.
         /// </summary>
-        public void SetServiceDeskIncidentsForNetworkAttachedStorageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForNetworkAttachedStorageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
@@ -231,7 +231,7 @@ namespace LorveTra
         /// Same pattern as the install rule: the first result or null. Clear and Set depend on that
         /// null to skip the break.
         /// </summary>
-        public LorveTra.InventoryRule GetIsUpgradableForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsUpgradableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsUpgradableForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -249,7 +249,7 @@ namespace LorveTra
             this.ClearIsUpgradableForNetworkAttachedStorageById(networkAttachedStorage.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsUpgradableForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule potentialLink = this.GetIsUpgradableForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
@@ -268,7 +268,7 @@ namespace LorveTra
         /// <summary>
         /// Replaces the single upgrade link. The clear before FormAssociation keeps it one-to-one.
         /// </summary>
-        public void SetIsUpgradableForNetworkAttachedStorageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForNetworkAttachedStorageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
@@ -284,7 +284,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForNetworkAttachedStorageById(networkAttachedStorage.Id, nsName, token, useHttps);
         }
 
-        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "DefaultPackagePolicyForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
@@ -298,7 +298,7 @@ namespace LorveTra
         /// Breaks every policy link at once using the ids collected from the current links. Nothing
         /// is sent when there are none.
         /// </summary>
-        public void ClearDefaultPackagePolicyForNetworkAttachedStorageById(System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule[] potentialLinks = this.GetDefaultPackagePolicyForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
@@ -318,7 +318,7 @@ namespace LorveTra
         /// Null or empty ids skip the service call. Only the policy links listed are broken; any
         /// others stay in place.
         /// </summary>
-        public void RemoveDefaultPackagePolicyForNetworkAttachedStorageById(System.Guid[] defaultPackagePolicyIds, System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackagePolicyForNetworkAttachedStorageById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackagePolicyIds != null) 
@@ -338,7 +338,7 @@ namespace LorveTra
         /// before linking childId. A device keeps exactly one policy after the call, even though
         /// the Get method returns an array.
         /// </summary>
-        public void SetDefaultPackagePolicyForNetworkAttachedStorageById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackagePolicyForNetworkAttachedStorageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
@@ -350,7 +350,7 @@ namespace LorveTra
         /// fetchDataWith selects which data classes are loaded with each device. The array is cast
         /// to NetworkBackupDevice[], so the helper must return that runtime type.
         /// </summary>
-        public LorveTra.NetworkBackupDevice[] GetNetworkBackupDeviceByIds(System.Guid[] ids, LorveTra.NetworkBackupDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.NetworkBackupDevice[] GetNetworkBackupDeviceByIds(global::System.Guid[] ids, LorveTra.NetworkBackupDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((LorveTra.NetworkBackupDevice[])(LorveTra.ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.NetworkBackupDevice"), nsName, token, useHttps)));
         }

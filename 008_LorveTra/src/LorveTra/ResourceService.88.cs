@@ -19,7 +19,7 @@ namespace LorveTra
         /// only if a location is found, one BreakAssociation call. If nothing is linked, the server
         /// is never asked to break anything, so clearing twice is harmless.
         /// </summary>
-        public void ClearLocationForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This service instance is used only for BreakAssociation. The getter below opens its
             // own connection through ServiceHelper.
@@ -51,7 +51,7 @@ namespace LorveTra
         /// tying them together, so if FormAssociation fails the printer is left with no location at
         /// all.
         /// </summary>
-        public void SetLocationForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // A second service is obtained inside Clear, so each Set asks ServiceHelper for a
             // service twice.
@@ -75,7 +75,7 @@ namespace LorveTra
         /// ServiceHelper, cast to Computer[]. The cast assumes the helper built its array with the
         /// element type passed in.
         /// </summary>
-        public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Computer[] result;
             result = ((Computer[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "VirtualManagerManagesVirtualHostsForNetworkPrinter", typeof(NetworkPrinter), typeof(Computer), nsName, token, useHttps)));
@@ -91,7 +91,7 @@ namespace LorveTra
         /// Breaks every current link of this relation in a single call. The null and empty checks
         /// skip the server call when nothing is linked.
         /// </summary>
-        public void ClearVirtualManagerManagesVirtualHostsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearVirtualManagerManagesVirtualHostsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Computer[] virtualManagerManagesVirtualHosts;
@@ -117,7 +117,7 @@ namespace LorveTra
         /// checking it first. Ids that are not currently linked are passed to the server as they
         /// are.
         /// </summary>
-        public void RemoveVirtualManagerManagesVirtualHostsForNetworkPrinterById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveVirtualManagerManagesVirtualHostsForNetworkPrinterById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if ((virtualManagerManagesVirtualHostsIds != null)
@@ -141,7 +141,7 @@ namespace LorveTra
         /// linked and Set is called with a fourth, exactly one host remains linked afterwards. The
         /// two steps are not atomic.
         /// </summary>
-        public void SetVirtualManagerManagesVirtualHostsForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetVirtualManagerManagesVirtualHostsForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearVirtualManagerManagesVirtualHostsForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -158,7 +158,7 @@ namespace LorveTra
         /// Single-valued view. If several schedules are linked, only the first one returned by the
         /// server is used, and an empty result gives null.
         /// </summary>
-        public DepreciationSchedule GetTaxDepreciationForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetTaxDepreciationForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "TaxDepreciationForNetworkPrinter", typeof(NetworkPrinter), typeof(DepreciationSchedule), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -177,7 +177,7 @@ namespace LorveTra
         /// Breaks only the schedule that the getter returned. When nothing is linked, the server is
         /// not called.
         /// </summary>
-        public void ClearTaxDepreciationForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearTaxDepreciationForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule taxDepreciation;
@@ -198,7 +198,7 @@ namespace LorveTra
         /// Replaces the tax depreciation link. Clear runs first so that the printer never ends up
         /// holding two schedules through this method.
         /// </summary>
-        public void SetTaxDepreciationForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetTaxDepreciationForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -215,7 +215,7 @@ namespace LorveTra
         /// Returns every linked cost center. The array may be empty, and callers that index it must
         /// check its length first.
         /// </summary>
-        public CostCenter[] GetCostCenterForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public CostCenter[] GetCostCenterForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             CostCenter[] result;
             result = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "CostCenterForNetworkPrinter", typeof(NetworkPrinter), typeof(CostCenter), nsName, token, useHttps)));
@@ -231,7 +231,7 @@ namespace LorveTra
         /// Unlinks all cost centers in one BreakAssociation call. The ids are built from the
         /// resources just read.
         /// </summary>
-        public void ClearCostCenterForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             CostCenter[] costCenter;
@@ -254,7 +254,7 @@ namespace LorveTra
         /// <summary>
         /// Skips the call when the id array is null or empty.
         /// </summary>
-        public void RemoveCostCenterForNetworkPrinterById(System.Guid[] costCenterIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterForNetworkPrinterById(global::System.Guid[] costCenterIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if ((costCenterIds != null)
@@ -272,7 +272,7 @@ namespace LorveTra
         /// <summary>
         /// Leaves exactly one cost center linked, childId, no matter how many were linked before.
         /// </summary>
-        public void SetCostCenterForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCostCenterForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -288,7 +288,7 @@ namespace LorveTra
         /// <summary>
         /// Single-valued view. Only results[0] is used, and an empty result returns null.
         /// </summary>
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             FixedAssetCatalogItem[] results = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "AssociatedCatalogItemForNetworkPrinter", typeof(NetworkPrinter), typeof(FixedAssetCatalogItem), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -306,7 +306,7 @@ namespace LorveTra
         /// <summary>
         /// When no catalog item is linked, this does nothing.
         /// </summary>
-        public void ClearAssociatedCatalogItemForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetCatalogItem associatedCatalogItem;
@@ -327,7 +327,7 @@ namespace LorveTra
         /// Clear comes before Form, so the new catalog item replaces the old one rather than
         /// sitting beside it.
         /// </summary>
-        public void SetAssociatedCatalogItemForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedCatalogItemForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -343,7 +343,7 @@ namespace LorveTra
         /// <summary>
         /// Single-valued view. Only results[0] is used, and an empty result returns null.
         /// </summary>
-        public FixedAssetStatusResourceType GetStatusForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public FixedAssetStatusResourceType GetStatusForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             FixedAssetStatusResourceType[] results = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "StatusForNetworkPrinter", typeof(NetworkPrinter), typeof(FixedAssetStatusResourceType), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -361,7 +361,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the status the getter returned. If nothing is linked, no call is made.
         /// </summary>
-        public void ClearStatusForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearStatusForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetStatusResourceType status;
@@ -382,7 +382,7 @@ namespace LorveTra
         /// Replaces the status. It is removed first and then the new one is linked. A failure
         /// between the two steps leaves the printer with no status.
         /// </summary>
-        public void SetStatusForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetStatusForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearStatusForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -398,7 +398,7 @@ namespace LorveTra
         /// <summary>
         /// Returns all linked change records, possibly an empty array.
         /// </summary>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ServiceDeskChange[] result;
             result = ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "ServiceDeskChangesAffectingResourceForNetworkPrinter", typeof(NetworkPrinter), typeof(ServiceDeskChange), nsName, token, useHttps)));
@@ -414,7 +414,7 @@ namespace LorveTra
         /// Breaks every linked change in one call. The call is skipped when the result is null or
         /// empty.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskChange[] serviceDeskChangesAffectingResource;
@@ -437,7 +437,7 @@ namespace LorveTra
         /// <summary>
         /// A null or empty array skips the server call.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForNetworkPrinterById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForNetworkPrinterById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if ((serviceDeskChangesAffectingResourceIds != null)
@@ -456,7 +456,7 @@ namespace LorveTra
         /// Replaces every linked change with the single childId. For example, five linked changes
         /// become one after this runs.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -472,7 +472,7 @@ namespace LorveTra
         /// <summary>
         /// Returns all linked problem records, possibly an empty array.
         /// </summary>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ServiceDeskProblem[] result;
             result = ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "ServiceDeskProblemsForNetworkPrinter", typeof(NetworkPrinter), typeof(ServiceDeskProblem), nsName, token, useHttps)));
@@ -487,7 +487,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks every linked problem in one call, or makes no call when there are none.
         /// </summary>
-        public void ClearServiceDeskProblemsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskProblem[] serviceDeskProblems;
@@ -510,7 +510,7 @@ namespace LorveTra
         /// <summary>
         /// A null or empty array skips the server call.
         /// </summary>
-        public void RemoveServiceDeskProblemsForNetworkPrinterById(System.Guid[] serviceDeskProblemsIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForNetworkPrinterById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if ((serviceDeskProblemsIds != null)
@@ -529,7 +529,7 @@ namespace LorveTra
         /// Replaces every linked problem with the single childId. The clear and the form are two
         /// separate calls.
         /// </summary>
-        public void SetServiceDeskProblemsForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForNetworkPrinterById(parentId, nsName, token, useHttps);
@@ -546,7 +546,7 @@ namespace LorveTra
         /// Single-valued view. Only the first inventory rule is used, and an empty result returns
         /// null.
         /// </summary>
-        public InventoryRule GetIsInstalledForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] results = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsInstalledForNetworkPrinter", typeof(NetworkPrinter), typeof(InventoryRule), nsName, token, useHttps)));
             if ((results.Length > 0))
@@ -564,7 +564,7 @@ namespace LorveTra
         /// <summary>
         /// Breaks only the rule that the getter returned. If none is linked, no call is made.
         /// </summary>
-        public void ClearIsInstalledForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule isInstalled;

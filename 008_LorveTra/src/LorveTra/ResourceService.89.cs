@@ -12,7 +12,7 @@ namespace LorveTra
     /// Clearing the old user owners comes before forming the new link, so the call replaces rather
     /// than adds. If FormAssociation fails, the previous owners are already gone.
     /// </summary>
-    public void SetUserOwnersForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+    public void SetUserOwnersForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
      {      Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             //clear out the old associated user owners
             ClearUserOwnersForNetworkResourceById(parentId, nsName, token, useHttps);
@@ -25,7 +25,7 @@ namespace LorveTra
 		return GetAssociatedAssetsForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public Asset[] GetAssociatedAssetsForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public Asset[] GetAssociatedAssetsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	Resource[] resources;
 	    	
@@ -46,7 +46,7 @@ namespace LorveTra
         	ClearAssociatedAssetsForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearAssociatedAssetsForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -67,7 +67,7 @@ namespace LorveTra
         	RemoveAssociatedAssetsForNetworkResourceById(ServiceHelper.BuildGuidsFromResources(associatedAssets), networkResource.Id, nsName, token, useHttps);
         }
         
-        public void RemoveAssociatedAssetsForNetworkResourceById(System.Guid[] associatedAssetsIds, System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForNetworkResourceById(global::System.Guid[] associatedAssetsIds, global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             // A null or empty id list is a no-op. Otherwise only the listed links are broken and
@@ -89,7 +89,7 @@ namespace LorveTra
 		/// links are already broken and the resource is left with no assets, because the two calls
 		/// are not done as one unit.
 		/// </summary>
-		public void SetAssociatedAssetsForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedAssetsForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated associated assets
@@ -101,7 +101,7 @@ namespace LorveTra
 		return GetBookDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public DepreciationSchedule GetBookDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetBookDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	DepreciationSchedule[] resources;
 	    	
@@ -124,7 +124,7 @@ namespace LorveTra
         	ClearBookDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearBookDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -146,7 +146,7 @@ namespace LorveTra
 		/// childId is linked. Calling this with the same childId breaks that link and forms it
 		/// again.
 		/// </summary>
-		public void SetBookDepreciationForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetBookDepreciationForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
@@ -158,7 +158,7 @@ namespace LorveTra
 		return GetDepartmentOwnersForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public Department GetDepartmentOwnersForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentOwnersForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	Department[] resources;
 	    	
@@ -178,7 +178,7 @@ namespace LorveTra
         	ClearDepartmentOwnersForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearDepartmentOwnersForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -198,7 +198,7 @@ namespace LorveTra
 		/// This replaces the owning department. The clear runs a read and a break before the form,
 		/// so one Set costs up to three server calls.
 		/// </summary>
-		public void SetDepartmentOwnersForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDepartmentOwnersForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
@@ -210,7 +210,7 @@ namespace LorveTra
 		return GetCustomDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public DepreciationSchedule GetCustomDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetCustomDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	DepreciationSchedule[] resources;
 	    	
@@ -230,7 +230,7 @@ namespace LorveTra
         	ClearCustomDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearCustomDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -248,7 +248,7 @@ namespace LorveTra
 		/// <summary>
 		/// This replaces the custom schedule only. Book and tax links are left unchanged.
 		/// </summary>
-		public void SetCustomDepreciationForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetCustomDepreciationForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
@@ -260,7 +260,7 @@ namespace LorveTra
 		return GetLocationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public Location GetLocationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	Location[] resources;
 	    	
@@ -279,7 +279,7 @@ namespace LorveTra
         	ClearLocationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearLocationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -298,7 +298,7 @@ namespace LorveTra
 		/// This replaces the location. The clear must come first or a second location link could be
 		/// added beside the old one.
 		/// </summary>
-		public void SetLocationForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetLocationForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
@@ -310,7 +310,7 @@ namespace LorveTra
 		return GetVirtualManagerManagesVirtualHostsForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	Resource[] resources;
 	    	
@@ -326,7 +326,7 @@ namespace LorveTra
         	ClearVirtualManagerManagesVirtualHostsForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearVirtualManagerManagesVirtualHostsForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearVirtualManagerManagesVirtualHostsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -344,7 +344,7 @@ namespace LorveTra
         	RemoveVirtualManagerManagesVirtualHostsForNetworkResourceById(ServiceHelper.BuildGuidsFromResources(virtualManagerManagesVirtualHosts), networkResource.Id, nsName, token, useHttps);
         }
         
-        public void RemoveVirtualManagerManagesVirtualHostsForNetworkResourceById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveVirtualManagerManagesVirtualHostsForNetworkResourceById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             // Both null and empty ids skip the call, so removing nothing never reaches the server.
@@ -365,7 +365,7 @@ namespace LorveTra
 		/// RemoveVirtualManagerManagesVirtualHostsForNetworkResourceById. A failure in
 		/// FormAssociation after the clear leaves no hosts linked.
 		/// </summary>
-		public void SetVirtualManagerManagesVirtualHostsForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetVirtualManagerManagesVirtualHostsForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated virtual hosts
@@ -377,7 +377,7 @@ namespace LorveTra
 		return GetTaxDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public DepreciationSchedule GetTaxDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetTaxDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	DepreciationSchedule[] resources;
 	    	
@@ -397,7 +397,7 @@ namespace LorveTra
         	ClearTaxDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearTaxDepreciationForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearTaxDepreciationForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -415,7 +415,7 @@ namespace LorveTra
 		/// <summary>
 		/// This replaces the tax schedule only. Book and custom links are left unchanged.
 		/// </summary>
-		public void SetTaxDepreciationForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetTaxDepreciationForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
@@ -427,7 +427,7 @@ namespace LorveTra
 		return GetCostCenterForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public CostCenter[] GetCostCenterForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public CostCenter[] GetCostCenterForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	Resource[] resources;
 	    	
@@ -443,7 +443,7 @@ namespace LorveTra
         	ClearCostCenterForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearCostCenterForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -460,7 +460,7 @@ namespace LorveTra
         	RemoveCostCenterForNetworkResourceById(ServiceHelper.BuildGuidsFromResources(costCenter), networkResource.Id, nsName, token, useHttps);
         }
         
-        public void RemoveCostCenterForNetworkResourceById(System.Guid[] costCenterIds, System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterForNetworkResourceById(global::System.Guid[] costCenterIds, global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             // A null or empty list is a no-op. Ids that are not linked are passed to the server as
@@ -481,7 +481,7 @@ namespace LorveTra
 		/// current links first. Use RemoveCostCenterForNetworkResourceById to drop only selected
 		/// ones. A failure in FormAssociation after the clear leaves no cost centre linked.
 		/// </summary>
-		public void SetCostCenterForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetCostCenterForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated costcenter
@@ -493,7 +493,7 @@ namespace LorveTra
 		return GetAssociatedCatalogItemForNetworkResourceById(networkResource.Id, nsName, token, useHttps);		 
     }
     
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
 	    	FixedAssetCatalogItem[] resources;
 	    	
@@ -512,7 +512,7 @@ namespace LorveTra
         	ClearAssociatedCatalogItemForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
         
-        public void ClearAssociatedCatalogItemForNetworkResourceById(System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);                       
             //get all the associated resources       
@@ -532,7 +532,7 @@ namespace LorveTra
 		/// This replaces the catalogue item link: the old one is broken first, then childId is
 		/// linked.
 		/// </summary>
-		public void SetAssociatedCatalogItemForNetworkResourceById(System.Guid parentId, System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedCatalogItemForNetworkResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, ProxySecurityToken token, bool useHttps)
 		{
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child

@@ -6,7 +6,7 @@ namespace LorveTra {
 			return GetServiceDeskIncidentsForBundleById(bundle.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskIncident[] GetServiceDeskIncidentsForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskIncident[] GetServiceDeskIncidentsForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The association name and the type names are plain strings resolved at run time;
 			// renaming a type or the association breaks the lookup without a compile error.
 			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "ServiceDeskIncidentsForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
@@ -20,7 +20,7 @@ namespace LorveTra {
 		/// The current links are read from the server and broken in one call; with none linked no
 		/// BreakAssociation call is made.
 		/// </summary>
-		public void ClearServiceDeskIncidentsForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskIncidentsForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskIncident[] oldDsis = GetServiceDeskIncidentsForBundleById(bundleId, nsName, token, useHttps);
 			if (oldDsis != null && oldDsis.Length > 0) {
@@ -38,7 +38,7 @@ namespace LorveTra {
 		/// A null or empty id array does nothing, so no empty BreakAssociation call reaches the
 		/// server.
 		/// </summary>
-		public void RemoveServiceDeskIncidentsForBundleById(System.Guid[] serviceDeskIncidentsIds, System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskIncidentsForBundleById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0) {
 				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForBundle"), bundleId, serviceDeskIncidentsIds);
@@ -54,7 +54,7 @@ namespace LorveTra {
 		/// afterwards the bundle has exactly this one incident. Use the Remove methods to drop
 		/// single links without touching the rest.
 		/// </summary>
-		public void SetServiceDeskIncidentsForBundleById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskIncidentsForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing runs before FormAssociation; if forming then fails, the bundle is left with
 			// no incident link at all.
@@ -70,7 +70,7 @@ namespace LorveTra {
 		/// If the server returns several rules only the first is returned; with none, null is
 		/// returned.
 		/// </summary>
-		public InventoryRule GetIsUpgradableForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule GetIsUpgradableForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsUpgradableForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (results.Length > 0) {
 				return results[0];
@@ -86,7 +86,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Breaks only the link that the read returns; with no rule linked nothing is sent.
 		/// </summary>
-		public void ClearIsUpgradableForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsUpgradableForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule oldIu = GetIsUpgradableForBundleById(bundleId, nsName, token, useHttps);
 			if (oldIu != null) {
@@ -102,7 +102,7 @@ namespace LorveTra {
 		/// At most one rule is meant to be linked here: the old link is broken before the new one
 		/// is formed, so repeated calls do not pile up rules.
 		/// </summary>
-		public void SetIsUpgradableForBundleById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsUpgradableForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsUpgradableForBundleById(parentId, nsName, token, useHttps);
 			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBundle"), parentId, new System.Guid[1] { childId });
@@ -112,7 +112,7 @@ namespace LorveTra {
 			return GetDefaultPackagePolicyForBundleById(bundle.Id, nsName, token, useHttps);
 		}
 
-		public InventoryRule[] GetDefaultPackagePolicyForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public InventoryRule[] GetDefaultPackagePolicyForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "DefaultPackagePolicyForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
@@ -123,7 +123,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Reads the current policies and breaks them all; an empty result sends nothing.
 		/// </summary>
-		public void ClearDefaultPackagePolicyForBundleById(System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackagePolicyForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] oldDpps = GetDefaultPackagePolicyForBundleById(bundleId, nsName, token, useHttps);
 			if (oldDpps != null && oldDpps.Length > 0) {
@@ -138,7 +138,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Null or empty ids make this a no-op.
 		/// </summary>
-		public void RemoveDefaultPackagePolicyForBundleById(System.Guid[] defaultPackagePolicyIds, System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackagePolicyForBundleById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackagePolicyIds != null && defaultPackagePolicyIds.Length > 0) {
 				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBundle"), bundleId, defaultPackagePolicyIds);
@@ -153,13 +153,13 @@ namespace LorveTra {
 		/// Replaces all default package policy links with the single given rule; earlier links,
 		/// however many, are broken first.
 		/// </summary>
-		public void SetDefaultPackagePolicyForBundleById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackagePolicyForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackagePolicyForBundleById(parentId, nsName, token, useHttps);
 			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBundle"), parentId, new System.Guid[1] { childId });
 		}
 
-		public BZ2BZOrBZIP2SoftwareInstallationFile[] GetBZ2BZOrBZIP2SoftwareInstallationFileByIds(System.Guid[] ids, BZ2BZOrBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public BZ2BZOrBZIP2SoftwareInstallationFile[] GetBZ2BZOrBZIP2SoftwareInstallationFileByIds(global::System.Guid[] ids, BZ2BZOrBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Types are passed by name so ServiceHelper can build instances of this class from the
 			// returned data.
 			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), nsName, token, useHttps);
@@ -171,7 +171,7 @@ namespace LorveTra {
 			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
 		}
 
-		public System.Guid SaveBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public global::System.Guid SaveBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// An empty Id marks a file never stored; the server creates the record first so that
 			// it assigns the id, owner and audit fields, which are then copied onto the caller's
@@ -214,7 +214,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Only the resource is deleted here; no association is broken by this method itself.
 		/// </summary>
-		public void DeleteBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void DeleteBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceService.DeleteResource(bZ2BZOrBZIP2SoftwareInstallationFileId);
 		}
@@ -227,7 +227,7 @@ namespace LorveTra {
 		/// Only the first installation type is returned when more than one is linked; null when
 		/// none is.
 		/// </summary>
-		public SoftwareInstallationType GetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public SoftwareInstallationType GetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The file is the parent in this association, so the file id is passed as the parent
 			// id.
 			SoftwareInstallationType[] results = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
@@ -245,7 +245,7 @@ namespace LorveTra {
 		/// <summary>
 		/// No call is made when the file has no installation type.
 		/// </summary>
-		public void ClearSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwareInstallationType oldSit = GetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFileId, nsName, token, useHttps);
 			if (oldSit != null) {
@@ -261,7 +261,7 @@ namespace LorveTra {
 		/// Keeps the file at one installation type: any current link is broken before the new one
 		/// is formed.
 		/// </summary>
-		public void SetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new System.Guid[1] { childId });
@@ -271,7 +271,7 @@ namespace LorveTra {
 			return GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 
@@ -282,7 +282,7 @@ namespace LorveTra {
 		/// <summary>
 		/// All current change links are read and broken together; none linked means no server call.
 		/// </summary>
-		public void ClearServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskChange[] oldSdcs = GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFileId, nsName, token, useHttps);
 			if (oldSdcs != null && oldSdcs.Length > 0) {
@@ -297,7 +297,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Null or empty ids make this a no-op.
 		/// </summary>
-		public void RemoveServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0) {
 				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile"), bZ2BZOrBZIP2SoftwareInstallationFileId, serviceDeskChangesAffectingResourceIds);
@@ -312,7 +312,7 @@ namespace LorveTra {
 		/// Replaces every change-record link of the file with this one change; clear runs before
 		/// form.
 		/// </summary>
-		public void SetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new System.Guid[1] { childId });
@@ -322,7 +322,7 @@ namespace LorveTra {
 			return GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFile.Id, nsName, token, useHttps);
 		}
 
-		public ServiceDeskProblem[] GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ServiceDeskProblem[] GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 
@@ -334,7 +334,7 @@ namespace LorveTra {
 		/// All current problem links are read and broken together; none linked means no server
 		/// call.
 		/// </summary>
-		public void ClearServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ServiceDeskProblem[] oldSdps = GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFileId, nsName, token, useHttps);
 			if (oldSdps != null && oldSdps.Length > 0) {
@@ -349,7 +349,7 @@ namespace LorveTra {
 		/// <summary>
 		/// Null or empty ids make this a no-op.
 		/// </summary>
-		public void RemoveServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(System.Guid[] serviceDeskProblemsIds, System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0) {
 				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile"), bZ2BZOrBZIP2SoftwareInstallationFileId, serviceDeskProblemsIds);

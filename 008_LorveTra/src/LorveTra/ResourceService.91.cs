@@ -24,7 +24,7 @@ namespace LorveTra
 		/// either new or dirty are sent. On success the dirty flags are cleared and the resource
 		/// GUID is returned.
 		/// </summary>
-		public System.Guid SaveOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
 		{
            Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService  rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -256,7 +256,7 @@ namespace LorveTra
 			DeleteOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public void DeleteOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Deletes by Id alone. An object that has not been saved yet still has Guid.Empty as
@@ -273,7 +273,7 @@ namespace LorveTra
 		/// Returns only the first associated user, or null when there is none. The cast to User[]
 		/// relies on the helper returning an array of the requested child type.
 		/// </summary>
-		public LorveTra.User GetUserOwnersForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.User GetUserOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			LorveTra.User[] userOwners = (LorveTra.User[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "UserOwnersForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
 			if (userOwners.Length > 0)
@@ -292,7 +292,7 @@ namespace LorveTra
 		/// Looks up the current owner first, because BreakAssociation needs the child GUID. When no
 		/// owner is linked, nothing is sent.
 		/// </summary>
-		public void ClearUserOwnersForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearUserOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.User userOwners = GetUserOwnersForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -314,7 +314,7 @@ namespace LorveTra
 		/// formed. If FormAssociation fails after the clear, the equipment is left with no user
 		/// owner.
 		/// </summary>
-		public void SetUserOwnersForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetUserOwnersForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearUserOwnersForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -326,7 +326,7 @@ namespace LorveTra
 			return GetAssociatedAssetsForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public LorveTra.Asset[] GetAssociatedAssetsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.Asset[] GetAssociatedAssetsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (LorveTra.Asset[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "AssociatedAssetsForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps);
 		}
@@ -340,7 +340,7 @@ namespace LorveTra
 		/// Breaks every associated-asset link in a single call. When none exist, no
 		/// BreakAssociation call is made.
 		/// </summary>
-		public void ClearAssociatedAssetsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedAssetsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.Asset[] associatedAssetss = GetAssociatedAssetsForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -361,7 +361,7 @@ namespace LorveTra
 		/// A null or empty id array makes no server call. Only the given links are broken; other
 		/// associated assets stay.
 		/// </summary>
-		public void RemoveAssociatedAssetsForOfficeEquipmentById(System.Guid[] associatedAssetsIds, System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveAssociatedAssetsForOfficeEquipmentById(global::System.Guid[] associatedAssetsIds, global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			if (associatedAssetsIds != null && associatedAssetsIds.Length > 0)
@@ -380,7 +380,7 @@ namespace LorveTra
 		/// this call exactly one asset is associated. To add an asset without dropping the others,
 		/// do not use this method.
 		/// </summary>
-		public void SetAssociatedAssetsForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedAssetsForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearAssociatedAssetsForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -396,7 +396,7 @@ namespace LorveTra
 		/// Book and custom depreciation both link to DepreciationSchedule, and they differ only by
 		/// association name. Both keep at most the first match.
 		/// </summary>
-		public LorveTra.DepreciationSchedule GetBookDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.DepreciationSchedule GetBookDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			LorveTra.DepreciationSchedule[] bookDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "BookDepreciationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
 			if (bookDepreciations.Length > 0)
@@ -411,7 +411,7 @@ namespace LorveTra
 			ClearBookDepreciationForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public void ClearBookDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearBookDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.DepreciationSchedule bookDepreciations = GetBookDepreciationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -430,7 +430,7 @@ namespace LorveTra
 		/// Clears the existing book depreciation before linking, so at most one is linked through
 		/// this path.
 		/// </summary>
-		public void SetBookDepreciationForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetBookDepreciationForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearBookDepreciationForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -442,7 +442,7 @@ namespace LorveTra
 			return GetDepartmentOwnersForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public LorveTra.Department GetDepartmentOwnersForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.Department GetDepartmentOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			LorveTra.Department[] departmentOwners = (LorveTra.Department[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "DepartmentOwnersForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Department"), nsName, token, useHttps);
 			if (departmentOwners.Length > 0)
@@ -457,7 +457,7 @@ namespace LorveTra
 			ClearDepartmentOwnersForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public void ClearDepartmentOwnersForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDepartmentOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.Department departmentOwners = GetDepartmentOwnersForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -475,7 +475,7 @@ namespace LorveTra
 		/// <summary>
 		/// Replaces the department owner. The old link is broken before the new one is formed.
 		/// </summary>
-		public void SetDepartmentOwnersForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDepartmentOwnersForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDepartmentOwnersForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -487,7 +487,7 @@ namespace LorveTra
 			return GetCustomDepreciationForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public LorveTra.DepreciationSchedule GetCustomDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.DepreciationSchedule GetCustomDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			LorveTra.DepreciationSchedule[] customDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "CustomDepreciationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
 			if (customDepreciations.Length > 0)
@@ -502,7 +502,7 @@ namespace LorveTra
 			ClearCustomDepreciationForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public void ClearCustomDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearCustomDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.DepreciationSchedule customDepreciations = GetCustomDepreciationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -521,7 +521,7 @@ namespace LorveTra
 		/// The same clear-then-link order as the other single-valued setters. The custom link is
 		/// kept apart from the book link because it uses its own association name.
 		/// </summary>
-		public void SetCustomDepreciationForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetCustomDepreciationForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearCustomDepreciationForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -536,7 +536,7 @@ namespace LorveTra
 		/// <summary>
 		/// Returns the first linked location, or null when none is linked.
 		/// </summary>
-		public LorveTra.Location GetLocationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.Location GetLocationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			LorveTra.Location[] locations = (LorveTra.Location[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "LocationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Location"), nsName, token, useHttps);
 			if (locations.Length > 0)
@@ -551,7 +551,7 @@ namespace LorveTra
 			ClearLocationForOfficeEquipmentById(officeEquipment.Id, nsName, token, useHttps);
 		}
 
-		public void ClearLocationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearLocationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			LorveTra.Location locations = GetLocationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
@@ -569,7 +569,7 @@ namespace LorveTra
 		/// <summary>
 		/// Replaces the location: any current location is unlinked, then the given one is linked.
 		/// </summary>
-		public void SetLocationForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetLocationForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearLocationForOfficeEquipmentById(parentId, nsName, token, useHttps);
@@ -585,7 +585,7 @@ namespace LorveTra
 		/// Returns every Computer linked under this association name, without picking the first
 		/// one.
 		/// </summary>
-		public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
+		public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (LorveTra.Computer[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "VirtualManagerManagesVirtualHostsForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
 		}

@@ -13,7 +13,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearVirtualManagerManagesVirtualHostsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearVirtualManagerManagesVirtualHostsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current links are read back first because BreakAssociation needs the child ids;
@@ -50,7 +50,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void RemoveVirtualManagerManagesVirtualHostsForOfficeEquipmentById(System.Guid[] virtualManagerManagesVirtualHostsIds, System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveVirtualManagerManagesVirtualHostsForOfficeEquipmentById(global::System.Guid[] virtualManagerManagesVirtualHostsIds, global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -84,7 +84,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetVirtualManagerManagesVirtualHostsForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetVirtualManagerManagesVirtualHostsForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Any existing virtual hosts are unlinked first, so after this call the parent holds
@@ -119,7 +119,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>DepreciationSchedule for the instance of this class with the given id</returns>
-		public LorveTra.DepreciationSchedule GetTaxDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.DepreciationSchedule GetTaxDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Type.GetType with a namespace-qualified name and no assembly name only finds types
 			// in the calling assembly or mscorlib, so the LorveTra types must live in this
@@ -156,7 +156,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearTaxDepreciationForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearTaxDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The lookup goes through the getter, so a clear costs one read and at most one break
@@ -192,7 +192,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetTaxDepreciationForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetTaxDepreciationForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first keeps the 1:1 relationship at one child; calling FormAssociation
@@ -223,7 +223,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>CostCenters for the instance of this class with the given id</returns>
-		public LorveTra.CostCenter[] GetCostCenterForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.CostCenter[] GetCostCenterForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The array is returned as the helper gives it, with no null or empty handling, so
 			// callers check both.
@@ -250,7 +250,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearCostCenterForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearCostCenterForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Every linked cost center is read so that all of them can be broken in one call.
@@ -287,7 +287,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void RemoveCostCenterForOfficeEquipmentById(System.Guid[] costCenterIds, System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveCostCenterForOfficeEquipmentById(global::System.Guid[] costCenterIds, global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -319,7 +319,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetCostCenterForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetCostCenterForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set replaces every linked cost center with the single given one; to add one without
@@ -349,7 +349,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>FixedAssetCatalogItem for the instance of this class with the given id</returns>
-		public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Same lookup pattern as the depreciation schedule: the first result wins and null
 			// means no catalog item is linked.
@@ -381,7 +381,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearAssociatedCatalogItemForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedCatalogItemForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The existing catalog item is fetched only to learn its id for the break call.
@@ -414,7 +414,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetAssociatedCatalogItemForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedCatalogItemForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing before forming keeps one catalog item per office equipment; the two steps
@@ -444,7 +444,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>FixedAssetStatusResourceType for the instance of this class with the given id</returns>
-		public LorveTra.FixedAssetStatusResourceType GetStatusForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.FixedAssetStatusResourceType GetStatusForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// First result only; null signals that no status is linked.
 			LorveTra.FixedAssetStatusResourceType[] results = (LorveTra.FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "StatusForOfficeEquipment", Type.GetType("LorveTra.OfficeEquipment"), Type.GetType("LorveTra.FixedAssetStatusResourceType"), nsName, token, useHttps);
@@ -475,7 +475,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearStatusForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearStatusForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// A missing status makes the clear a no-op rather than an error.
@@ -508,7 +508,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetStatusForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetStatusForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The old status is broken before the new one is formed, so the equipment briefly has
@@ -538,7 +538,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>ServiceDeskChanges for the instance of this class with the given id</returns>
-		public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Multi-valued relationship: the full array is returned unchanged.
 			LorveTra.ServiceDeskChange[] results = (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "ServiceDeskChangesAffectingResourceForOfficeEquipment", Type.GetType("LorveTra.OfficeEquipment"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
@@ -564,7 +564,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearServiceDeskChangesAffectingResourceForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskChangesAffectingResourceForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// All linked changes are read so the clear can unlink them in one call.
@@ -600,7 +600,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void RemoveServiceDeskChangesAffectingResourceForOfficeEquipmentById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskChangesAffectingResourceForOfficeEquipmentById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -632,7 +632,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetServiceDeskChangesAffectingResourceForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskChangesAffectingResourceForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set drops every linked change and leaves only childId, unlike Remove, which drops
@@ -662,7 +662,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>ServiceDeskProblems for the instance of this class with the given id</returns>
-		public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returned as is; callers handle null and empty arrays.
 			LorveTra.ServiceDeskProblem[] results = (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "ServiceDeskProblemsForOfficeEquipment", Type.GetType("LorveTra.OfficeEquipment"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
@@ -688,7 +688,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearServiceDeskProblemsForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearServiceDeskProblemsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Every linked problem is fetched so the clear can unlink all of them at once.
@@ -723,7 +723,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void RemoveServiceDeskProblemsForOfficeEquipmentById(System.Guid[] serviceDeskProblemsIds, System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveServiceDeskProblemsForOfficeEquipmentById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -755,7 +755,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetServiceDeskProblemsForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetServiceDeskProblemsForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// All existing problem links are removed before the single new one is formed.
@@ -784,7 +784,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>InventoryRule for the instance of this class with the given id</returns>
-		public LorveTra.InventoryRule GetIsInstalledForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule GetIsInstalledForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// IsInstalled and IsApplicable both point at InventoryRule but are separate
 			// relationships; the name string passed here selects which one is read.
@@ -817,7 +817,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearIsInstalledForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Null means no rule is linked and the break is skipped.
@@ -852,7 +852,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void SetIsInstalledForOfficeEquipmentById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForOfficeEquipmentById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first keeps a single IsInstalled rule; a failure between the two calls
@@ -882,7 +882,7 @@ namespace LorveTra
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
 		/// <returns>InventoryRule for the instance of this class with the given id</returns>
-		public LorveTra.InventoryRule GetIsApplicableForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public LorveTra.InventoryRule GetIsApplicableForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Same rule type as IsInstalled, but read through the IsApplicable relationship name,
 			// so the two lookups can return different rules.
@@ -915,7 +915,7 @@ namespace LorveTra
 		/// <param name="nsName">the namespace to use</param>
 		/// <param name="token">security token for the operation</param>
 		/// <param name="useHttps">true to use https</param>
-		public void ClearIsApplicableForOfficeEquipmentById(System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// The current rule is fetched only for its id.

@@ -4,11 +4,11 @@ namespace LorveTra
     using Alvovio.Workflow.Core.ResourceModelService7;
     using LorveTra;
     using JalteZa.Components.Default.Security;
-    using System.Resources;
-    using System.Xml.Serialization;
-    using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols; 
+    using global::System.Resources;
+    using global::System.Xml.Serialization;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols; 
     
 	public partial class ResourceService
 	{
@@ -24,7 +24,7 @@ namespace LorveTra
 
         
         
-        public LorveTra.SoftwareComponent[] GetSoftwareComponentContainedInOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.SoftwareComponent[] GetSoftwareComponentContainedInOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	// The relation name and the two type names are passed as strings. Renaming the
         	// LorveTra.OSFileResource or LorveTra.SoftwareComponent class, or moving it to another
@@ -46,7 +46,7 @@ namespace LorveTra
         /// first and then breaks them by id, so it makes one service call to read and at most one
         /// to break.
         /// </summary>
-        public void ClearSoftwareComponentContainedInOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareComponentContainedInOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.SoftwareComponent[] associatedResources =
@@ -77,7 +77,7 @@ namespace LorveTra
         /// file. A null or empty array makes no break call, although the service is still obtained
         /// first.
         /// </summary>
-        public void RemoveSoftwareComponentContainedInOSFileResourceById(System.Guid[] softwareComponentIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSoftwareComponentContainedInOSFileResourceById(global::System.Guid[] softwareComponentIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (softwareComponentIds != null && softwareComponentIds.Length > 0)
@@ -100,7 +100,7 @@ namespace LorveTra
         /// childId. Clearing must run before FormAssociation: in the other order, the clear would
         /// read back and break the new link too, leaving the file with no software component.
         /// </summary>
-        public void SetSoftwareComponentContainedInOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareComponentContainedInOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearSoftwareComponentContainedInOSFileResourceById(parentId, nsName, token, useHttps);
@@ -123,7 +123,7 @@ namespace LorveTra
         /// element returned is used and the rest are ignored. An empty result gives null, not an
         /// exception.
         /// </summary>
-        public LorveTra.Company GetCompanyForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.Company GetCompanyForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	LorveTra.Company[] allAssociatedResults  = (LorveTra.Company[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "CompanyForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.Company"), nsName, token, useHttps);
 
@@ -145,7 +145,7 @@ namespace LorveTra
 
         
         
-        public void ClearCompanyForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCompanyForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing costs two service round trips: this read, then the break below. A company
@@ -172,7 +172,7 @@ namespace LorveTra
         /// linked, so the file keeps one company link at a time. The clear step breaks only the
         /// first company found, so if several links already exist, the others stay.
         /// </summary>
-        public void SetCompanyForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCompanyForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             // Keep this call ahead of FormAssociation. Reversed, the clear step could pick up the
@@ -190,7 +190,7 @@ namespace LorveTra
 
         
         
-        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	return (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "ServiceDeskChangesAffectingResourceForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
@@ -207,7 +207,7 @@ namespace LorveTra
         /// This breaks every change request linked to the file. If none are linked, no break call
         /// is made.
         /// </summary>
-        public void ClearServiceDeskChangesAffectingResourceForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskChange[] associatedResources =
@@ -231,7 +231,7 @@ namespace LorveTra
         /// Only the given change ids are unlinked, and other change links on the file stay. A null
         /// or empty array makes no service call to break.
         /// </summary>
-        public void RemoveServiceDeskChangesAffectingResourceForOSFileResourceById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForOSFileResourceById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskChangesAffectingResourceIds != null && serviceDeskChangesAffectingResourceIds.Length > 0)
@@ -254,7 +254,7 @@ namespace LorveTra
         /// Afterwards the file is linked to this one change only. To add a change without dropping
         /// the others, FormAssociation has to be called directly.
         /// </summary>
-        public void SetServiceDeskChangesAffectingResourceForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear must come first. Otherwise the change linked below would be read back and
@@ -272,7 +272,7 @@ namespace LorveTra
 
         
         
-        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	return (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "ServiceDeskProblemsForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
@@ -289,7 +289,7 @@ namespace LorveTra
         /// This breaks all problems linked to the file, and does nothing when the read returns null
         /// or an empty array.
         /// </summary>
-        public void ClearServiceDeskProblemsForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskProblem[] associatedResources =
@@ -312,7 +312,7 @@ namespace LorveTra
         /// <summary>
         /// This unlinks only the listed problem ids. A null or empty array skips the break call.
         /// </summary>
-        public void RemoveServiceDeskProblemsForOSFileResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForOSFileResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskProblemsIds != null && serviceDeskProblemsIds.Length > 0)
@@ -334,7 +334,7 @@ namespace LorveTra
         /// As with changes, Set leaves exactly one problem linked and drops any problems linked
         /// before.
         /// </summary>
-        public void SetServiceDeskProblemsForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear runs before the link is formed, so the new problem is not caught by it.
@@ -356,7 +356,7 @@ namespace LorveTra
         /// relation string. Only the first rule returned is used here, and an empty result gives
         /// null.
         /// </summary>
-        public LorveTra.InventoryRule GetIsInstalledForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsInstalledForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	LorveTra.InventoryRule[] allAssociatedResults  = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "IsInstalledForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 
@@ -380,7 +380,7 @@ namespace LorveTra
         /// Only the rule returned by the Get method is unlinked. If several installed rules are
         /// linked, the ones after the first stay.
         /// </summary>
-        public void ClearIsInstalledForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule associatedResource = GetIsInstalledForOSFileResourceById(oSFileResourceId, nsName, token, useHttps);
@@ -403,7 +403,7 @@ namespace LorveTra
         /// This replaces the installed rule. The clear must stay ahead of FormAssociation so that
         /// the new link is not broken.
         /// </summary>
-        public void SetIsInstalledForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsInstalledForOSFileResourceById(parentId, nsName, token, useHttps);
@@ -422,7 +422,7 @@ namespace LorveTra
         /// This is a single-valued read like the installed rule, but under the applicable relation
         /// name. If the name is mixed up with the installed one, the wrong link is read or broken.
         /// </summary>
-        public LorveTra.InventoryRule GetIsApplicableForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsApplicableForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	LorveTra.InventoryRule[] allAssociatedResults  = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "IsApplicableForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 
@@ -445,7 +445,7 @@ namespace LorveTra
         /// <summary>
         /// This breaks only the first applicable rule found. A null read makes no break call.
         /// </summary>
-        public void ClearIsApplicableForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule associatedResource = GetIsApplicableForOSFileResourceById(oSFileResourceId, nsName, token, useHttps);
@@ -467,7 +467,7 @@ namespace LorveTra
         /// <summary>
         /// This replaces the applicable rule, clearing first and then forming the one new link.
         /// </summary>
-        public void SetIsApplicableForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsApplicableForOSFileResourceById(parentId, nsName, token, useHttps);
@@ -483,7 +483,7 @@ namespace LorveTra
 
         
         
-        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	return (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "ServiceDeskIncidentsForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
@@ -500,7 +500,7 @@ namespace LorveTra
         /// This breaks all incident links of the file in one call. If there are none, no break call
         /// is made.
         /// </summary>
-        public void ClearServiceDeskIncidentsForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskIncidentsForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.ServiceDeskIncident[] associatedResources =
@@ -523,7 +523,7 @@ namespace LorveTra
         /// <summary>
         /// This unlinks only the given incident ids. A null or empty array makes no break call.
         /// </summary>
-        public void RemoveServiceDeskIncidentsForOSFileResourceById(System.Guid[] serviceDeskIncidentsIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskIncidentsForOSFileResourceById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (serviceDeskIncidentsIds != null && serviceDeskIncidentsIds.Length > 0)
@@ -545,7 +545,7 @@ namespace LorveTra
         /// Set leaves this incident as the only incident linked to the file. Every earlier incident
         /// link is broken by the clear step first.
         /// </summary>
-        public void SetServiceDeskIncidentsForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskIncidentsForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This order is required: clear, then form. Reversed, the new incident link would be
@@ -566,7 +566,7 @@ namespace LorveTra
         /// This is a single-valued read under the upgradable relation. The first rule returned
         /// wins, and an empty result gives null.
         /// </summary>
-        public LorveTra.InventoryRule GetIsUpgradableForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule GetIsUpgradableForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	LorveTra.InventoryRule[] allAssociatedResults  = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "IsUpgradableForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 
@@ -589,7 +589,7 @@ namespace LorveTra
         /// <summary>
         /// This breaks only the upgradable rule returned by the read, if any.
         /// </summary>
-        public void ClearIsUpgradableForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsUpgradableForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule associatedResource = GetIsUpgradableForOSFileResourceById(oSFileResourceId, nsName, token, useHttps);
@@ -611,7 +611,7 @@ namespace LorveTra
         /// <summary>
         /// This replaces the upgradable rule. The clear runs first so that the new link survives.
         /// </summary>
-        public void SetIsUpgradableForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsUpgradableForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsUpgradableForOSFileResourceById(parentId, nsName, token, useHttps);
@@ -631,7 +631,7 @@ namespace LorveTra
         /// Unlike installed, applicable and upgradable, default package policy is many-valued, so
         /// the whole array is returned rather than its first element.
         /// </summary>
-        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public LorveTra.InventoryRule[] GetDefaultPackagePolicyForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
         	return (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(oSFileResourceId, "DefaultPackagePolicyForOSFileResource", Type.GetType("LorveTra.OSFileResource"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
@@ -648,7 +648,7 @@ namespace LorveTra
         /// This breaks every default package policy rule linked to the file, and skips the call
         /// when none are found.
         /// </summary>
-        public void ClearDefaultPackagePolicyForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackagePolicyForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.InventoryRule[] associatedResources =

@@ -3,9 +3,9 @@ namespace LorveTra
     using LorveTra;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService7;
-    using System;
-    using System.Collections;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
 
     /// <summary><para>Methods that are exposed through this client proxy can be used to operate on all resources of this domain.</para></summary>
     public partial class ResourceService

@@ -4,7 +4,7 @@ namespace LorveTra
 
     public partial class ResourceService
     {
-        public  void SetIsInstalledForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void SetIsInstalledForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -19,7 +19,7 @@ namespace LorveTra
             return this.GetIsApplicableForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  InventoryRule GetIsApplicableForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  InventoryRule GetIsApplicableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first linked rule is returned; null means no rule is linked.
                 InventoryRule[] isApplicable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsApplicableForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -36,7 +36,7 @@ namespace LorveTra
             this.ClearIsApplicableForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void ClearIsApplicableForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void ClearIsApplicableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is read first because BreakAssociation needs the child Id. With no
@@ -53,7 +53,7 @@ namespace LorveTra
             this.SetIsApplicableForNetworkPrinterById(networkPrinter.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public  void SetIsApplicableForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void SetIsApplicableForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -68,7 +68,7 @@ namespace LorveTra
             return this.GetServiceDeskIncidentsForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 ServiceDeskIncident[] serviceDeskIncidents = (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "ServiceDeskIncidentsForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
                 return serviceDeskIncidents;
@@ -80,7 +80,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void ClearServiceDeskIncidentsForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void ClearServiceDeskIncidentsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             ServiceDeskIncident[] serviceDeskIncidents = GetServiceDeskIncidentsForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
@@ -97,7 +97,7 @@ namespace LorveTra
             this.RemoveServiceDeskIncidentsForNetworkPrinterById(ServiceHelper.BuildGuidsFromResources(serviceDeskIncidents), networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void RemoveServiceDeskIncidentsForNetworkPrinterById(System.Guid[] serviceDeskIncidentsIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void RemoveServiceDeskIncidentsForNetworkPrinterById(global::System.Guid[] serviceDeskIncidentsIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty Id lists are ignored. Only the given incidents are unlinked, unlike
@@ -113,7 +113,7 @@ namespace LorveTra
             this.SetServiceDeskIncidentsForNetworkPrinterById(networkPrinter.Id, serviceDeskIncidents.Id, nsName, token, useHttps);
         }
 
-        public  void SetServiceDeskIncidentsForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void SetServiceDeskIncidentsForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -129,7 +129,7 @@ namespace LorveTra
             return this.GetIsUpgradableForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  InventoryRule GetIsUpgradableForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  InventoryRule GetIsUpgradableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first linked rule is returned; null means none is linked.
                 InventoryRule[] isUpgradable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsUpgradableForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
@@ -146,7 +146,7 @@ namespace LorveTra
             this.ClearIsUpgradableForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void ClearIsUpgradableForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void ClearIsUpgradableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current rule to get its Id; does nothing if none is linked.
@@ -162,7 +162,7 @@ namespace LorveTra
             this.SetIsUpgradableForNetworkPrinterById(networkPrinter.Id, isUpgradable.Id, nsName, token, useHttps);
         }
 
-        public  void SetIsUpgradableForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void SetIsUpgradableForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -176,7 +176,7 @@ namespace LorveTra
             return this.GetDefaultPackagePolicyForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  InventoryRule[] GetDefaultPackagePolicyForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  InventoryRule[] GetDefaultPackagePolicyForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 InventoryRule[] defaultPackagePolicy = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DefaultPackagePolicyForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 return defaultPackagePolicy;
@@ -188,7 +188,7 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void ClearDefaultPackagePolicyForNetworkPrinterById(System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void ClearDefaultPackagePolicyForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] defaultPackagePolicy = GetDefaultPackagePolicyForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
@@ -204,7 +204,7 @@ namespace LorveTra
             this.RemoveDefaultPackagePolicyForNetworkPrinterById(ServiceHelper.BuildGuidsFromResources(defaultPackagePolicy), networkPrinter.Id, nsName, token, useHttps);
         }
 
-        public  void RemoveDefaultPackagePolicyForNetworkPrinterById(System.Guid[] defaultPackagePolicyIds, System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void RemoveDefaultPackagePolicyForNetworkPrinterById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty Id lists are ignored. Only these policies are unlinked.
@@ -219,7 +219,7 @@ namespace LorveTra
             this.SetDefaultPackagePolicyForNetworkPrinterById(networkPrinter.Id, defaultPackagePolicy.Id, nsName, token, useHttps);
         }
 
-        public  void SetDefaultPackagePolicyForNetworkPrinterById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void SetDefaultPackagePolicyForNetworkPrinterById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -229,7 +229,7 @@ namespace LorveTra
             relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForNetworkPrinter"), parentId, new System.Guid[]{ childId });
         }
 
-        public  NetworkResource[] GetNetworkResourceByIds(System.Guid[] ids, NetworkResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public  NetworkResource[] GetNetworkResourceByIds(global::System.Guid[] ids, NetworkResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // fetchDataWith picks which data classes are loaded with each resource.
                 NetworkResource[] networkResource = (NetworkResource[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.NetworkResource"), nsName, token, useHttps);
@@ -244,7 +244,7 @@ namespace LorveTra
 
         }
 
-        public  System.Guid SaveNetworkResource(NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps)
+        public  global::System.Guid SaveNetworkResource(NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -519,7 +519,7 @@ namespace LorveTra
             this.DeleteNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
 
-        public  void DeleteNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void DeleteNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes the resource by Id with no checks here; whatever the service rejects comes
@@ -532,7 +532,7 @@ namespace LorveTra
             return this.GetUserOwnersForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
 
-        public  User GetUserOwnersForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  User GetUserOwnersForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first owner is returned; null means no user owner is linked.
                 User[] userOwners = (User[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "UserOwnersForNetworkResource", System.Type.GetType("LorveTra.NetworkResource"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
@@ -549,7 +549,7 @@ namespace LorveTra
             this.ClearUserOwnersForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
         }
 
-        public  void ClearUserOwnersForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
+        public  void ClearUserOwnersForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService relationshipService = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current owner to get its Id; does nothing if none is linked.

@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     public partial class ResourceService
     {
@@ -17,7 +17,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>Array of PatchSoftwareInstallationTypeResource objects.</returns>
-        public PatchSoftwareInstallationTypeResource[] GetPatchSoftwareInstallationTypeResourceByIds(System.Guid[] ids, PatchSoftwareInstallationTypeResourceDataClasses[] fetchDataWith, 
+        public PatchSoftwareInstallationTypeResource[] GetPatchSoftwareInstallationTypeResourceByIds(global::System.Guid[] ids, PatchSoftwareInstallationTypeResourceDataClasses[] fetchDataWith, 
             string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The cast assumes the helper builds an array of this exact type. fetchDataWith
@@ -50,7 +50,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>ID of newly saved PatchSoftwareInstallationTypeResource object or Guid.Empty.</returns>
-        public System.Guid SavePatchSoftwareInstallationTypeResource(LorveTra.PatchSoftwareInstallationTypeResource patchSoftwareInstallationTypeResource,
+        public global::System.Guid SavePatchSoftwareInstallationTypeResource(LorveTra.PatchSoftwareInstallationTypeResource patchSoftwareInstallationTypeResource,
             string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The proxy is obtained before anything else, so connection failures abort the save
@@ -134,7 +134,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void DeletePatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeletePatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
                 // The delete is sent by Id alone. No association is cleared here first, and any
@@ -171,7 +171,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>Array of ServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResource objects.</returns>
-        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is a multi-valued association: every linked ServiceDeskChange is returned, as
             // the helper supplies the array.
@@ -208,7 +208,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current links are read first because breaking them requires the explicit change
@@ -256,7 +256,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void RemoveServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(System.Guid[] serviceDeskChangesAffectingResourceIds, System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(global::System.Guid[] serviceDeskChangesAffectingResourceIds, global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty list makes no remote call, though the proxy has already been
@@ -296,7 +296,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Clear and form are separate requests. If forming fails, all earlier change links are
             // already gone.
@@ -340,7 +340,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>Array of ServiceDeskProblemsForPatchSoftwareInstallationTypeResource objects.</returns>
-        public ServiceDeskProblem[] GetServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ServiceDeskProblem[] GetServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is multi-valued: all linked ServiceDeskProblem resources are returned.
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(
@@ -374,7 +374,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current problem links are fetched so their Ids can be passed to
@@ -420,7 +420,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void RemoveServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(System.Guid[] serviceDeskProblemsIds, System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(global::System.Guid[] serviceDeskProblemsIds, global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty list sends nothing.
@@ -458,7 +458,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetServiceDeskProblemsForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
                 // This clears all problem links before forming the new one, so the result holds
@@ -500,7 +500,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>IsInstalledForPatchSoftwareInstallationTypeResource object.</returns>
-        public InventoryRule GetIsInstalledForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The cast assumes an InventoryRule array. Length is read without a null check, so the
             // helper must return an array.
@@ -543,7 +543,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearIsInstalledForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked rule is found by this lookup, so only that link is broken.
@@ -587,7 +587,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetIsInstalledForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
                 // The previous rule is cleared before linking, which keeps the one-to-one replace.
@@ -630,7 +630,7 @@ namespace LorveTra
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
         /// <returns>IsApplicableForPatchSoftwareInstallationTypeResource object.</returns>
-        public InventoryRule GetIsApplicableForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The cast assumes an InventoryRule array. Length is read without a null check, so the
             // helper must return an array.
@@ -672,7 +672,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void ClearIsApplicableForPatchSoftwareInstallationTypeResourceById(System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForPatchSoftwareInstallationTypeResourceById(global::System.Guid patchSoftwareInstallationTypeResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the first linked rule is found by this lookup, so only that link is broken.
@@ -716,7 +716,7 @@ namespace LorveTra
         /// <param name="nsName">The virtual directory name.</param>
         /// <param name="token">Token that represents the user identity and password.</param>
         /// <param name="useHttps">Indicates whether to communicate with the virtual directory server over HTTPS.</param>
-        public void SetIsApplicableForPatchSoftwareInstallationTypeResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForPatchSoftwareInstallationTypeResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
                 // Clearing first keeps at most one rule linked. Clear and form are not atomic, so

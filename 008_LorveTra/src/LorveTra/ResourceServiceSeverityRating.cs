@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
 
     using Alvovio.Workflow.Core.ResourceModelService7;
     using JalteZa.Components.Default.Security;

@@ -2,9 +2,9 @@ using LorveTra;
 
 namespace LorveTra
 {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
     using JalteZa.Components.Default.Security;
 
     using Alvovio.Workflow.Core.ResourceModelService7;

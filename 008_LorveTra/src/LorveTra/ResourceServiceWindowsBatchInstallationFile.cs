@@ -1,12 +1,12 @@
 namespace LorveTra {
     #region Namespaces
 
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.InventorySolution6;
     using Alvovio.Workflow.Core.PatchManagement7.CON;
     using Alvovio.Workflow.Core.ResourceModelService7;

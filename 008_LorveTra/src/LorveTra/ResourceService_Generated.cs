@@ -52,7 +52,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OOBSERVICE
         /// </remarks>
-        public void SetIsUpgradableForOOBServiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetIsUpgradableForOOBServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The Clear call below runs first and opens its own service handle. This one is only
             // used for FormAssociation.
@@ -108,7 +108,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OOBSERVICE
         /// </remarks>
-        public InventoryRule[] GetDefaultPackagePolicyForOOBServiceById(System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public InventoryRule[] GetDefaultPackagePolicyForOOBServiceById(global::System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The association is looked up by its name string, and the result is cast to
             // InventoryRule[]. The cast holds only if the helper builds an array of the child type
@@ -157,7 +157,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OOBSERVICE
         /// </remarks>
-        public void ClearDefaultPackagePolicyForOOBServiceById(System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearDefaultPackagePolicyForOOBServiceById(global::System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The current links are read first because BreakAssociation needs the explicit child
             // Ids. There is no call here that breaks all links of a type at once.
@@ -215,7 +215,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OOBSERVICE
         /// </remarks>
-        public void RemoveDefaultPackagePolicyForOOBServiceById(System.Guid[] defaultPackagePolicyIds, System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveDefaultPackagePolicyForOOBServiceById(global::System.Guid[] defaultPackagePolicyIds, global::System.Guid oOBServiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -276,7 +276,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OOBSERVICE
         /// </remarks>
-        public void SetDefaultPackagePolicyForOOBServiceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetDefaultPackagePolicyForOOBServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The Clear call below reads and breaks through its own handle. This one is used only
             // for the final FormAssociation.
@@ -310,7 +310,7 @@ namespace LorveTra
         /// CALLTYPE: READ\n
         /// Web Method requires Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public OSFileResource[] GetOSFileResourceByIds(System.Guid[] ids, OSFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public OSFileResource[] GetOSFileResourceByIds(global::System.Guid[] ids, OSFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
            // Each Id must exist, or the call fails. fetchDataWith selects which data classes are
            // loaded with the resources.
@@ -361,7 +361,7 @@ namespace LorveTra
         /// CALLTYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public System.Guid SaveOSFileResource( OSFileResource oSFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public global::System.Guid SaveOSFileResource( OSFileResource oSFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // A Guid.Empty Id marks the resource as not yet created; every other Id is saved over
             // the existing resource.
@@ -537,7 +537,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void DeleteOSFileResourceById( System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void DeleteOSFileResourceById( global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // Deletion goes by Id only. No association or data class is cleared here first.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
@@ -585,7 +585,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public Culture[] GetApplicableLocaleForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public Culture[] GetApplicableLocaleForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The result is cast to Culture[]. The association name must match the one used by the
             // clear, remove and set methods below.
@@ -633,7 +633,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void ClearApplicableLocaleForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearApplicableLocaleForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The current Culture links are read so that their Ids can be passed to
             // BreakAssociation.
@@ -689,7 +689,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void RemoveApplicableLocaleForOSFileResourceById(System.Guid[] applicableLocaleIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveApplicableLocaleForOSFileResourceById(global::System.Guid[] applicableLocaleIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -748,7 +748,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void SetApplicableLocaleForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetApplicableLocaleForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -799,7 +799,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public SoftwareComponent[] GetDependsonSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public SoftwareComponent[] GetDependsonSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // Same read pattern as the other associations, keyed by
             // "DependsonSoftwareComponentForOSFileResource".
@@ -847,7 +847,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void ClearDependsonSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearDependsonSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -902,7 +902,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void RemoveDependsonSoftwareComponentForOSFileResourceById(System.Guid[] dependsonSoftwareComponentIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveDependsonSoftwareComponentForOSFileResourceById(global::System.Guid[] dependsonSoftwareComponentIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -961,7 +961,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void SetDependsonSoftwareComponentForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetDependsonSoftwareComponentForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1012,7 +1012,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public File[] GetFileContainedInOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public File[] GetFileContainedInOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // The result is cast to File[], keyed by "FileContainedInOSFileResource".
             return (File[]) ServiceHelper.GetAssociatedResourcesForParent( oSFileResourceId, "FileContainedInOSFileResource", typeof( LorveTra.OSFileResource ), typeof( File ), nsName, token, useHttps);
@@ -1059,7 +1059,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void ClearFileContainedInOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearFileContainedInOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1114,7 +1114,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void RemoveFileContainedInOSFileResourceById(System.Guid[] fileIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveFileContainedInOSFileResourceById(global::System.Guid[] fileIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -1173,7 +1173,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void SetFileContainedInOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetFileContainedInOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1225,7 +1225,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public SoftwareComponent[] GetSupercededSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public SoftwareComponent[] GetSupercededSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // Keyed by "SupercededSoftwareComponentForOSFileResource". This is a separate
             // association from the depends-on and conflicting links, even though all three return
@@ -1274,7 +1274,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void ClearSupercededSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearSupercededSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1330,7 +1330,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void RemoveSupercededSoftwareComponentForOSFileResourceById(System.Guid[] supercededSoftwareComponentIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveSupercededSoftwareComponentForOSFileResourceById(global::System.Guid[] supercededSoftwareComponentIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -1389,7 +1389,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void SetSupercededSoftwareComponentForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetSupercededSoftwareComponentForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1440,7 +1440,7 @@ namespace LorveTra
         /// CALL TYPE: READ\n
         /// Web Method Required Authorization: READ_OSFILERESOURCE
         /// </remarks>
-        public SoftwareComponent[] GetConflictingSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public SoftwareComponent[] GetConflictingSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             // Keyed by "ConflictingSoftwareComponentForOSFileResource", separate from the other
             // SoftwareComponent associations.
@@ -1488,7 +1488,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void ClearConflictingSoftwareComponentForOSFileResourceById(System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void ClearConflictingSoftwareComponentForOSFileResourceById(global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -1543,7 +1543,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method Required Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void RemoveConflictingSoftwareComponentForOSFileResourceById(System.Guid[] conflictingSoftwareComponentIds, System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void RemoveConflictingSoftwareComponentForOSFileResourceById(global::System.Guid[] conflictingSoftwareComponentIds, global::System.Guid oSFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ResSvc = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -1602,7 +1602,7 @@ namespace LorveTra
         /// CALL TYPE: WRITE\n
         /// Web Method requires Authorization: WRITE_OSFILERESOURCE
         /// </remarks>
-        public void SetConflictingSoftwareComponentForOSFileResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
+        public void SetConflictingSoftwareComponentForOSFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps )
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resSvc = ServiceHelper.GetService(nsName, token, useHttps);
 

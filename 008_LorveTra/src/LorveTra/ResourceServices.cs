@@ -6,7 +6,7 @@ namespace LorveTra
         /// Replaces the covered software product link on the licence: any existing link is cleared
         /// first, then the one child is linked.
         /// </summary>
-        public void SetCoveredSoftwareProductForSoftwareLicenseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCoveredSoftwareProductForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             
@@ -37,7 +37,7 @@ namespace LorveTra
         /// used.
         /// </summary>
         public SoftwareLicense GetNewSoftwareLicenseifrenewedupgradedForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -68,7 +68,7 @@ namespace LorveTra
         /// server holds more than one, the others stay linked.
         /// </summary>
         public void ClearNewSoftwareLicenseifrenewedupgradedForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -104,8 +104,8 @@ namespace LorveTra
         /// formed. These are two separate calls with no rollback between them.
         /// </summary>
         public void SetNewSoftwareLicenseifrenewedupgradedForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -135,7 +135,7 @@ namespace LorveTra
         /// result is null.
         /// </summary>
         public Location GetLocationForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -163,7 +163,7 @@ namespace LorveTra
         /// Clears only the first linked location; it does nothing when none is linked.
         /// </summary>
         public void ClearLocationForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -195,8 +195,8 @@ namespace LorveTra
         /// licence is left without a location.
         /// </summary>
         public void SetLocationForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -223,7 +223,7 @@ namespace LorveTra
         /// Returns the first assigned user, or null when there is none.
         /// </summary>
         public User GetAssignedUserForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -251,7 +251,7 @@ namespace LorveTra
         /// Breaks only the link found by the getter, so at most one user is unlinked per call.
         /// </summary>
         public void ClearAssignedUserForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -283,8 +283,8 @@ namespace LorveTra
         /// user stays assigned.
         /// </summary>
         public void SetAssignedUserForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -312,7 +312,7 @@ namespace LorveTra
         /// being reduced to one item.
         /// </summary>
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -338,7 +338,7 @@ namespace LorveTra
         /// causes no server call.
         /// </summary>
         public void ClearServiceDeskChangesAffectingResourceForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -373,8 +373,8 @@ namespace LorveTra
         /// nothing.
         /// </summary>
         public void RemoveServiceDeskChangesAffectingResourceForSoftwareLicenseById(
-            System.Guid[] serviceDeskChangesAffectingResourceIds,
-            System.Guid softwareLicenseId,
+            global::System.Guid[] serviceDeskChangesAffectingResourceIds,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -404,8 +404,8 @@ namespace LorveTra
         /// because the clear removes every existing link before the one new link is formed.
         /// </summary>
         public void SetServiceDeskChangesAffectingResourceForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -432,7 +432,7 @@ namespace LorveTra
         /// Returns all linked problems as an array.
         /// </summary>
         public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -457,7 +457,7 @@ namespace LorveTra
         /// Unlinks all problems at once. It does nothing when the relation is null or empty.
         /// </summary>
         public void ClearServiceDeskProblemsForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -493,8 +493,8 @@ namespace LorveTra
         /// Breaks links only for the listed problem Ids; the rest of the relation stays in place.
         /// </summary>
         public void RemoveServiceDeskProblemsForSoftwareLicenseById(
-            System.Guid[] serviceDeskProblemsIds,
-            System.Guid softwareLicenseId,
+            global::System.Guid[] serviceDeskProblemsIds,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -524,8 +524,8 @@ namespace LorveTra
         /// first. Use the Remove methods to drop specific problems without losing the others.
         /// </summary>
         public void SetServiceDeskProblemsForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -552,7 +552,7 @@ namespace LorveTra
         /// Installation rule relation is single-valued here: the first rule or null.
         /// </summary>
         public InventoryRule GetIsInstalledForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -580,7 +580,7 @@ namespace LorveTra
         /// Unlinks the current installation rule, if one exists.
         /// </summary>
         public void ClearIsInstalledForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -611,8 +611,8 @@ namespace LorveTra
         /// Swaps the installation rule: clear, then link childId, as two non-atomic calls.
         /// </summary>
         public void SetIsInstalledForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -639,7 +639,7 @@ namespace LorveTra
         /// First applicability rule, or null when none is linked.
         /// </summary>
         public InventoryRule GetIsApplicableForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -667,7 +667,7 @@ namespace LorveTra
         /// Breaks only the first applicability rule link that is found.
         /// </summary>
         public void ClearIsApplicableForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -698,8 +698,8 @@ namespace LorveTra
         /// Replaces the applicability rule, so one rule remains linked after success.
         /// </summary>
         public void SetIsApplicableForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -726,7 +726,7 @@ namespace LorveTra
         /// Returns all linked incidents.
         /// </summary>
         public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -751,7 +751,7 @@ namespace LorveTra
         /// Unlinks every incident in one call; nothing is sent when none is linked.
         /// </summary>
         public void ClearServiceDeskIncidentsForSoftwareLicenseById(
-            System.Guid softwareLicenseId,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -787,8 +787,8 @@ namespace LorveTra
         /// Only the listed incident Ids are unlinked. A null or empty array is a no-op.
         /// </summary>
         public void RemoveServiceDeskIncidentsForSoftwareLicenseById(
-            System.Guid[] serviceDeskIncidentsIds,
-            System.Guid softwareLicenseId,
+            global::System.Guid[] serviceDeskIncidentsIds,
+            global::System.Guid softwareLicenseId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -818,8 +818,8 @@ namespace LorveTra
         /// before the new link is added.
         /// </summary>
         public void SetServiceDeskIncidentsForSoftwareLicenseById(
-            System.Guid parentId,
-            System.Guid childId,
+            global::System.Guid parentId,
+            global::System.Guid childId,
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)
@@ -847,7 +847,7 @@ namespace LorveTra
         /// relations.
         /// </summary>
         public InventoryRule GetIsUpgradableForSoftwareLicenseById(
-            System.Guid softwareLicenseId, 
+            global::System.Guid softwareLicenseId, 
             string nsName,
             JalteZa.Components.Default.Security.ProxySecurityToken token,
             bool useHttps)

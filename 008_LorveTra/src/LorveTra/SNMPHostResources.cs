@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Int32 MemorySize
+		public global::System.Int32 MemorySize
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 NumberOfProcesses
+		public global::System.Int32 NumberOfProcesses
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 NumberOfUsers
+		public global::System.Int32 NumberOfUsers
 		{
 			get
 			{
@@ -60,7 +60,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.DateTime SystemDate
+		public global::System.DateTime SystemDate
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.String UpTime
+		public global::System.String UpTime
 		{
 			get
 			{

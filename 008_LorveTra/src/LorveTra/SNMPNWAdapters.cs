@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Description
+		public global::System.String Description
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Devices
+		public global::System.Int32 Devices
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 DMA1
+		public global::System.Int32 DMA1
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 DMA2
+		public global::System.Int32 DMA2
 		{
 			get
 			{
@@ -72,7 +72,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String DriverDescription
+		public global::System.String DriverDescription
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 DriverMajorVersion
+		public global::System.Int32 DriverMajorVersion
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 DriverMinorVersion
+		public global::System.Int32 DriverMinorVersion
 		{
 			get
 			{
@@ -105,7 +105,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Index
+		public global::System.String Index
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Interrupt1
+		public global::System.Int32 Interrupt1
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Interrupt2
+		public global::System.Int32 Interrupt2
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Mem1
+		public global::System.Int32 Mem1
 		{
 			get
 			{
@@ -151,7 +151,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Mem1Len
+		public global::System.Int32 Mem1Len
 		{
 			get
 			{
@@ -164,7 +164,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Mem2
+		public global::System.Int32 Mem2
 		{
 			get
 			{
@@ -175,7 +175,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Mem2Len
+		public global::System.Int32 Mem2Len
 		{
 			get
 			{
@@ -186,7 +186,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Port1
+		public global::System.Int32 Port1
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Port1Len
+		public global::System.Int32 Port1Len
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Port2
+		public global::System.Int32 Port2
 		{
 			get
 			{
@@ -221,7 +221,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Port2Len
+		public global::System.Int32 Port2Len
 		{
 			get
 			{
@@ -232,7 +232,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Slot
+		public global::System.Int32 Slot
 		{
 			get
 			{

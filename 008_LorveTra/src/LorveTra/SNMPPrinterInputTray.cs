@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.String Description
+		public global::System.String Description
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 MaxCapacity
+		public global::System.Int32 MaxCapacity
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Model
+		public global::System.String Model
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String Name
+		public global::System.String Name
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String VendorName
+		public global::System.String VendorName
 		{
 			get
 			{

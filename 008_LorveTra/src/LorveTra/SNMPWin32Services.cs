@@ -28,7 +28,7 @@ namespace LorveTra
 		}
 
 
-		public System.String CanBePaused
+		public global::System.String CanBePaused
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String CanBeUninstalled
+		public global::System.String CanBeUninstalled
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String InstalledState
+		public global::System.String InstalledState
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String OperatingState
+		public global::System.String OperatingState
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String ServiceName
+		public global::System.String ServiceName
 		{
 			get
 			{

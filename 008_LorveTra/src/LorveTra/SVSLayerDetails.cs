@@ -6,7 +6,7 @@ namespace LorveTra
     /// <summary>
     /// Layer row with a single Guid column. Both constructors set the same type GUID.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SVSLayerDetails : BaseDataClass
     {
         public SVSLayerDetails()
@@ -19,7 +19,7 @@ namespace LorveTra
             _dataClassTypeGuid = new System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
         }
 
-        public System.Guid LayerGuid
+        public global::System.Guid LayerGuid
         {
             get
             {

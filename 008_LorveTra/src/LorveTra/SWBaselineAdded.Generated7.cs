@@ -1,9 +1,9 @@
 namespace LorveTra
 {
-    using System;
-    using System.IO;
-    using System.Web.Services.Protocols;
-    using System.Web.Services.Description;
+    using global::System;
+    using global::System.IO;
+    using global::System.Web.Services.Protocols;
+    using global::System.Web.Services.Description;
 
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using Workflow = Alvovio.Workflow.Core;
@@ -98,7 +98,7 @@ namespace LorveTra
 				
 			}
 		}
-		public System.DateTime FileModifiedDate
+		public global::System.DateTime FileModifiedDate
 		{
 			get {
 				return (System.DateTime)GetValue("DateTime", "File Modified Date");

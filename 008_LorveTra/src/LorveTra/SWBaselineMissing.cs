@@ -111,7 +111,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to DateTime throws on null.
         /// </summary>
-        public System.DateTime FileModifiedDate {
+        public global::System.DateTime FileModifiedDate {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "File Modified Date")));
             }

@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing throws if the created date is null.
         /// </summary>
-        public System.DateTime IncidentCreatedDate {
+        public global::System.DateTime IncidentCreatedDate {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "IncidentCreatedDate")));
             }

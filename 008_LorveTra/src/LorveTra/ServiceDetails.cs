@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to DateTime throws on null.
         /// </summary>
-        public System.DateTime InitialServiceDate {
+        public global::System.DateTime InitialServiceDate {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "Initial Service Date")));
             }

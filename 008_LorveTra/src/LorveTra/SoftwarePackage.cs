@@ -1,6 +1,6 @@
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>

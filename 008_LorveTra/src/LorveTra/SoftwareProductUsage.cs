@@ -31,7 +31,7 @@ namespace LorveTra
 		}
 
 
-		public System.Boolean IsUsageTracked
+		public global::System.Boolean IsUsageTracked
 		{
 			get
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.DateTime TrackingStartDate
+		public global::System.DateTime TrackingStartDate
 		{
 			get
 			{
@@ -55,7 +55,7 @@ namespace LorveTra
 			} 
 		}
 
-		public System.Int32 UsageCount
+		public global::System.Int32 UsageCount
 		{
 			get
 			{

@@ -53,7 +53,7 @@ namespace LorveTra
         /// The stored column is "Purchase Date" with a space; the setter must use the same name as
         /// the getter.
         /// </summary>
-        public System.DateTime PurchaseDate {
+        public global::System.DateTime PurchaseDate {
             get {
                 return ((System.DateTime)(this.GetValue("DateTime", "Purchase Date")));
             }

@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.Boolean ProcessedRequest
+		public global::System.Boolean ProcessedRequest
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Boolean RequestDownload
+		public global::System.Boolean RequestDownload
 		{
 			get
 			{

@@ -15,13 +15,13 @@ namespace LorveTra
 		{
 			this._dataClassTypeGuid = new System.Guid("48b33a2b-4433-40c7-aec0-593a4be1dcf1");
 		}
-		public System.Guid ClassGuid
+		public global::System.Guid ClassGuid
 		{
 			// The Guid columns unbox and throw on null.
 			get { return (System.Guid)GetValue("Guid", "ClassGuid"); }
 			set { }
 		}
-		public System.Guid ItemGuid
+		public global::System.Guid ItemGuid
 		{
 			get { return (System.Guid)GetValue("Guid", "ItemGuid"); }
 			set { }

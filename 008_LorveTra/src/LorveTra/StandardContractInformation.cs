@@ -57,7 +57,7 @@ namespace LorveTra
 		///<summary>
 		/// End Date
 		///</summary>
-		public System.DateTime EndDate
+		public global::System.DateTime EndDate
 		{
 			get
 			{
@@ -74,7 +74,7 @@ namespace LorveTra
 		///<summary>
 		/// Start Date
 		///</summary>
-		public System.DateTime StartDate
+		public global::System.DateTime StartDate
 		{
 			get
 			{

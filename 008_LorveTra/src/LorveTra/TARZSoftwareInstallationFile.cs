@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>

@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
@@ -27,7 +27,7 @@ namespace LorveTra
             _dataClassTypeGuid = new Guid("5eb1bab7-9fa7-4504-8372-6b574510cc44");
         }
 
-        public System.DateTime EndTime
+        public global::System.DateTime EndTime
         {
             get
             {
@@ -74,7 +74,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid JobNodeGuid
+        public global::System.Guid JobNodeGuid
         {
             get
             {
@@ -85,7 +85,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid ParentTaskInstanceGuid
+        public global::System.Guid ParentTaskInstanceGuid
         {
             get
             {
@@ -108,7 +108,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime StartTime
+        public global::System.DateTime StartTime
         {
             get
             {
@@ -130,7 +130,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskInstanceGuid
+        public global::System.Guid TaskInstanceGuid
         {
             get
             {
@@ -152,7 +152,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskServerGuid
+        public global::System.Guid TaskServerGuid
         {
             get
             {
@@ -163,7 +163,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskVersionGuid
+        public global::System.Guid TaskVersionGuid
         {
             get
             {

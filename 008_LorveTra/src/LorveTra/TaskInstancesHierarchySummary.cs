@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
@@ -26,7 +26,7 @@ namespace LorveTra
             _dataClassTypeGuid = new Guid("0da1924d-beda-4714-a672-8a8d8e4eda0a");
         }
 
-        public System.DateTime EndTime
+        public global::System.DateTime EndTime
         {
             get
             {
@@ -73,7 +73,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid JobNodeGuid
+        public global::System.Guid JobNodeGuid
         {
             get
             {
@@ -84,7 +84,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid ParentTaskInstanceGuid
+        public global::System.Guid ParentTaskInstanceGuid
         {
             get
             {
@@ -107,7 +107,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime StartTime
+        public global::System.DateTime StartTime
         {
             get
             {
@@ -131,7 +131,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskInstanceGuid
+        public global::System.Guid TaskInstanceGuid
         {
             get
             {
@@ -153,7 +153,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskServerGuid
+        public global::System.Guid TaskServerGuid
         {
             get
             {
@@ -164,7 +164,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid TaskVersionGuid
+        public global::System.Guid TaskVersionGuid
         {
             get
             {

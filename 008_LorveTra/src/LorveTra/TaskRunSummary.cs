@@ -2,7 +2,7 @@
 
 namespace LorveTra
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
@@ -47,7 +47,7 @@ namespace LorveTra
             }
         }
 
-        public System.Guid LastTaskRunGuid
+        public global::System.Guid LastTaskRunGuid
         {
             get
             {
@@ -59,7 +59,7 @@ namespace LorveTra
             }
         }
 
-        public System.DateTime LastTaskRunTime
+        public global::System.DateTime LastTaskRunTime
         {
             get
             {

@@ -54,7 +54,7 @@ namespace LorveTra
 		///<summary>
 		/// EndTime
 		///</summary>
-		public System.DateTime EndTime
+		public global::System.DateTime EndTime
 		{
 			get
 			{
@@ -108,7 +108,7 @@ namespace LorveTra
 		///<summary>
 		/// StartTime
 		///</summary>
-		public System.DateTime StartTime
+		public global::System.DateTime StartTime
 		{
 			get
 			{
@@ -121,7 +121,7 @@ namespace LorveTra
 		///<summary>
 		/// TaskInstanceGuid
 		///</summary>
-		public System.Guid TaskInstanceGuid
+		public global::System.Guid TaskInstanceGuid
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace LorveTra
 		///<summary>
 		/// TaskItemGuid
 		///</summary>
-		public System.Guid TaskItemGuid
+		public global::System.Guid TaskItemGuid
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace LorveTra
 		{
 			this._dataClassTypeGuid = new System.Guid("05fb5d5b-4ede-4365-8c37-43a921bf74a8");
 		}
-		public System.DateTime AccountExpires
+		public global::System.DateTime AccountExpires
 		{
 			// DateTime columns throw on null, so an account with no expiry value fails to read.
 			get { return (System.DateTime)GetValue("DateTime", "Account Expires"); }
@@ -42,7 +42,7 @@ namespace LorveTra
 			get { return (int)GetValue("int", "Flags"); }
 			set { }
 		}
-		public System.DateTime LastLogin
+		public global::System.DateTime LastLogin
 		{
 			get { return (System.DateTime)GetValue("DateTime", "Last Login"); }
 			set { }
@@ -70,7 +70,7 @@ namespace LorveTra
 			get { return (int)GetValue("int", "Number Of Logons"); }
 			set { }
 		}
-		public System.DateTime PasswordExpires
+		public global::System.DateTime PasswordExpires
 		{
 			get { return (System.DateTime)GetValue("DateTime", "Password Expires"); }
 			set { }

@@ -81,7 +81,7 @@ namespace LorveTra
 		///<summary>
 		/// HostResourceGuid
 		///</summary>
-		public System.Guid HostResourceGuid
+		public global::System.Guid HostResourceGuid
 		{
 			get
 			{

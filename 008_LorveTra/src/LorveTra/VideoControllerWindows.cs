@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String DeviceID
+		public global::System.String DeviceID
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String InstalledDisplayDrivers
+		public global::System.String InstalledDisplayDrivers
 		{
 			get
 			{

@@ -8,7 +8,7 @@ namespace LorveTra {
     /// read. Only the properties whose setters store the value and call setDirty can be changed and
     /// marked for saving.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class VirtualMachine : BaseResource {
 
         private AccessControlListsWindows[] _accessControlListsWindows;

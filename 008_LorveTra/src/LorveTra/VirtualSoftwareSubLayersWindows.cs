@@ -27,7 +27,7 @@ namespace LorveTra
 		}
 
 
-		public System.String FileRedirectPath
+		public global::System.String FileRedirectPath
 		{
 			get
 			{
@@ -40,7 +40,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String LayerId
+		public global::System.String LayerId
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String PackageId
+		public global::System.String PackageId
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.String RegistryRedirectPath
+		public global::System.String RegistryRedirectPath
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 			}
 		}
 
-		public System.Int32 Type
+		public global::System.Int32 Type
 		{
 			get
 			{

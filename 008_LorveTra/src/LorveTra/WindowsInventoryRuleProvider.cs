@@ -43,7 +43,7 @@ namespace LorveTra
         /// <summary>
         /// Unboxing to Guid throws if the column is null.
         /// </summary>
-        public System.Guid RuleEngineCLSID {
+        public global::System.Guid RuleEngineCLSID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "RuleEngineCLSID")));
             }

@@ -20,7 +20,7 @@ namespace LorveTra
 			get { return (string)GetValue("string", "AdditionalData"); }
 			set { }
 		}
-		public System.DateTime DatePosted
+		public global::System.DateTime DatePosted
 		{
 			// DatePosted is the only value-type column here, so it is the only getter that throws
 			// on null.

@@ -46,7 +46,7 @@ namespace LorveTra
         /// Unboxing to Guid throws when the column is null, so an unset row cannot be read through
         /// this property.
         /// </summary>
-        public System.Guid GroupID {
+        public global::System.Guid GroupID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "GroupID")));
             }
@@ -77,7 +77,7 @@ namespace LorveTra
             }
         }
         
-        public System.Guid ProductGuid {
+        public global::System.Guid ProductGuid {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "ProductGuid")));
             }

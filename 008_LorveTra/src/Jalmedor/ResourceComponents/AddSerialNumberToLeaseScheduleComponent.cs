@@ -95,7 +95,7 @@ namespace Jalmedor.ResourceComponents
         #region "Properties"
         private string _securityToken;
         [Category("Authentication"),
-        Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor)),
+        Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor)),
         VariableType(typeof(JalteZa.Components.Default.Security.ProxySecurityToken)),
         PropertyIndex(1)]
         public string SecurityToken

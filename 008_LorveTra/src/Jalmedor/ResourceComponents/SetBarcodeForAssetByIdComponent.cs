@@ -96,7 +96,7 @@ namespace Jalmedor.ResourceComponents
         #region "Properties"
         private string _securityToken;
         [Category("Authentication"),
-        Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor)),
+        Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor)),
         VariableType(typeof(JalteZa.Components.Default.Security.ProxySecurityToken)),
         PropertyIndex(1)]
         public string SecurityToken
@@ -145,7 +145,7 @@ namespace Jalmedor.ResourceComponents
         
         [Category("Input"),        
         ComponentUsageAttribute("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id."),
-        VariableType(typeof(System.Guid))    
+        VariableType(typeof(global::System.Guid))    
         ]
         public VariableOrValueDataType assetId
         {

@@ -35,7 +35,7 @@ namespace Jalmedor.ResourceComponents{
         [Category("NS Config")]
         [PropertyIndex(1)]
         [DisplayName("Notification Server Address")]
-        [VariableType(typeof (System.String),false)]
+        [VariableType(typeof (global::System.String),false)]
         public JalteZa.Core.Data.DataTypes.VariableOrValueDataType NotificationServerName
         {
             get
@@ -63,7 +63,7 @@ namespace Jalmedor.ResourceComponents{
         [Category("NS Config")]
         [PropertyIndex(2)]
         [DisplayName("Use HTTPS")]
-        [VariableType(typeof (System.Boolean),false)]
+        [VariableType(typeof (global::System.Boolean),false)]
         public JalteZa.Core.Data.DataTypes.VariableOrValueDataType UseHTTPS
         {
             get
