@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one IPv6 network settings row.
 	/// </summary>
 	[global::System.Serializable]
-	public class AeXACTCPIPv6 : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class AeXACTCPIPv6 : BaseDataClass
 	{
 		public AeXACTCPIPv6() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one software delivery status row.
 	/// </summary>
 	[global::System.Serializable]
-	public class AeXSWDStatus : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class AeXSWDStatus : BaseDataClass
 	{
 		public AeXSWDStatus() : base()
 		{

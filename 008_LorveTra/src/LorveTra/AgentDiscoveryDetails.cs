@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Holds a single discovery name column.
 	/// </summary>
 	[global::System.Serializable]
-	public class AgentDiscoveryDetails : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class AgentDiscoveryDetails : BaseDataClass
 	{
 		public AgentDiscoveryDetails() : base()
 		{

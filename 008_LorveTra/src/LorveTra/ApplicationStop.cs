@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one application stop row, read through named columns.
 	/// </summary>
 	[global::System.Serializable]
-	public class ApplicationStop : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class ApplicationStop : BaseDataClass
 	{
 		public ApplicationStop() : base()
 		{

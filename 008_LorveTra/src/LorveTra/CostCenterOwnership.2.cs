@@ -5,7 +5,7 @@ namespace LorveTra
 	/// SetValue.
 	/// </summary>
 	[global::System.Serializable]
-	public class CostCenterOwnership : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class CostCenterOwnership : BaseDataClass
 	{
 		public CostCenterOwnership() : base()
 		{

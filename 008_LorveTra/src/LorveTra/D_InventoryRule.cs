@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one inventory rule row.
 	/// </summary>
 	[global::System.Serializable]
-	public class D_InventoryRule : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class D_InventoryRule : BaseDataClass
 	{
 		public D_InventoryRule() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Provider row whose columns can all be written back.
 	/// </summary>
 	[global::System.Serializable]
-	public class DataProvider : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class DataProvider : BaseDataClass
 	{
 		public DataProvider() : base()
 		{

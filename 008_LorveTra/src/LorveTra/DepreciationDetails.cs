@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Depreciation row whose three columns can all be written.
 	/// </summary>
 	[global::System.Serializable]
-	public class DepreciationDetails : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class DepreciationDetails : BaseDataClass
 	{
 		public DepreciationDetails() : base()
 		{

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// to the property type.
 	/// </summary>
 	[global::System.Serializable]
-	public class DeviceMediumMember : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class DeviceMediumMember : BaseDataClass
 	{
 		public DeviceMediumMember() : base()
 		{

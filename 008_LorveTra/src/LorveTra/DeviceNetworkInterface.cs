@@ -3,7 +3,6 @@ using System.Workflow;
 using System.Web;
 using System.ComponentModel;
 using System.Workflow.ComponentModel;
-using System.Workflow.Serialization;
 using System.Workflow.ComponentModel.Serialization;
 using System.ServiceProcess;
 using Alvovio.Workflow.Core.ResourceModelService7;

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one device TCP/IP row; every column is text.
 	/// </summary>
 	[global::System.Serializable]
-	public class DeviceTCPIP : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class DeviceTCPIP : BaseDataClass
 	{
 		public DeviceTCPIP() : base()
 		{

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Active Directory Certificates
 	/// </summary>
 	[Serializable]
-	public class AeXACCertificate : JalteZa.Components.Default.BaseDataClass
+	public class AeXACCertificate : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign the same type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Active Directory Locations
 	/// </summary>
 	[Serializable]
-	public class AeXACLocation : JalteZa.Components.Default.BaseDataClass
+	public class AeXACLocation : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Monthly statistics summarized for machine usage.
 	/// </summary>
 	[Serializable]
-	public class AeXACMachineUsage : JalteZa.Components.Default.BaseDataClass
+	public class AeXACMachineUsage : BaseDataClass
 	{
 		/// <summary>
 		/// The type GUID must match in both constructors for records of this type to be recognised.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Registry Values details for UNIX NS 4.0 Hardening Baselines.
 	/// </summary>
 	[Serializable]
-	public class AeXBLNS40RegistryValues : JalteZa.Components.Default.BaseDataClass
+	public class AeXBLNS40RegistryValues : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors share this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents barcodes scanned for a resource
 	/// </summary>
 	[Serializable]
-	public class Barcode : JalteZa.Components.Default.BaseDataClass
+	public class Barcode : BaseDataClass
 	{
 		/// <summary>
 		/// Creates an empty Barcode record; the type GUID ties this class to its record type.

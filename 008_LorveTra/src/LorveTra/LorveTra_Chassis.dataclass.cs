@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a chassis inventoried from a computer resource.
 	/// </summary>
 	[Serializable]
-	public class Chassis : JalteZa.Components.Default.BaseDataClass
+	public class Chassis : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

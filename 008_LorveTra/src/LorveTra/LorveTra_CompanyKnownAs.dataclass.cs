@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Alternate names by which a company may be known
 	/// </summary>
 	[Serializable]
-	public class CompanyKnownAs : JalteZa.Components.Default.BaseDataClass
+	public class CompanyKnownAs : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set the same type GUID for this record type.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents the additional details of a contract
 	/// </summary>
 	[Serializable]
-	public class ContractDetails : JalteZa.Components.Default.BaseDataClass
+	public class ContractDetails : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a Cost Center
 	/// </summary>
 	[Serializable]
-	public class CostCenterDetails : JalteZa.Components.Default.BaseDataClass
+	public class CostCenterDetails : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

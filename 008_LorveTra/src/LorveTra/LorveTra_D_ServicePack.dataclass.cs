@@ -5,7 +5,7 @@ namespace LorveTra
 	/// D_ServicePack
 	/// </summary>
 	[Serializable]
-	public class D_ServicePack : JalteZa.Components.Default.BaseDataClass
+	public class D_ServicePack : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set the same type GUID.

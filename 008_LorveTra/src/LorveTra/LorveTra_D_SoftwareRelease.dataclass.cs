@@ -5,7 +5,7 @@ namespace LorveTra
 	/// D_SoftwareRelease
 	/// </summary>
 	[Serializable]
-	public class D_SoftwareRelease : JalteZa.Components.Default.BaseDataClass
+	public class D_SoftwareRelease : BaseDataClass
 	{
 		/// <summary>
 		/// The same type GUID is used by both constructors.

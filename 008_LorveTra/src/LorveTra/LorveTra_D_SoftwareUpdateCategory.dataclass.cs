@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a Software Update category
 	/// </summary>
 	[Serializable]
-	public class D_SoftwareUpdateCategory : JalteZa.Components.Default.BaseDataClass
+	public class D_SoftwareUpdateCategory : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

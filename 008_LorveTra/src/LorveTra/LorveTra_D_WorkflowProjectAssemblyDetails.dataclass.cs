@@ -5,7 +5,7 @@ namespace LorveTra
 	/// D_WorkflowProjectAssemblyDetails
 	/// </summary>
 	[Serializable]
-	public class D_WorkflowProjectAssemblyDetails : JalteZa.Components.Default.BaseDataClass
+	public class D_WorkflowProjectAssemblyDetails : BaseDataClass
 	{
 		/// <summary>
 		/// Every instance carries the same type GUID, set in both constructors.

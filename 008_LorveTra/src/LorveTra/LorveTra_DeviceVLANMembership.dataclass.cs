@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents logical port membership on VLAN for this device.
 	/// </summary>
 	[Serializable]
-	public class DeviceVLANMembership : JalteZa.Components.Default.BaseDataClass
+	public class DeviceVLANMembership : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Fonts
 	/// </summary>
 	[Serializable]
-	public class Fonts : JalteZa.Components.Default.BaseDataClass
+	public class Fonts : BaseDataClass
 	{
 		/// <summary>
 		/// The type GUID here must match the one in the row-based constructor.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Hardware totals for one computer resource, read by field name.
 	/// </summary>
 	[Serializable]
-	public class HardwareSummary : JalteZa.Components.Default.BaseDataClass
+	public class HardwareSummary : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Internal References
 	/// </summary>
 	[Serializable]
-	public class InternalReference : JalteZa.Components.Default.BaseDataClass
+	public class InternalReference : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors use the same type GUID for this record type.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a keyboard inventoried from a computer resource.
 	/// </summary>
 	[Serializable]
-	public class Keyboard : JalteZa.Components.Default.BaseDataClass
+	public class Keyboard : BaseDataClass
 	{
 		/// <summary>
 		/// The type GUID is fixed for this record type and repeated in both constructors.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// The Server Details of an LDAP Authentication policy
 	/// </summary>
 	[Serializable]
-	public class LDAPAuthenticationServerDetails : JalteZa.Components.Default.BaseDataClass
+	public class LDAPAuthenticationServerDetails : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

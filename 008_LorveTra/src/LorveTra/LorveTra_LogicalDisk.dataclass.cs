@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a logical disk inventoried from a computer resource.
 	/// </summary>
 	[Serializable]
-	public class LogicalDisk : JalteZa.Components.Default.BaseDataClass
+	public class LogicalDisk : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID; keep them identical when editing.

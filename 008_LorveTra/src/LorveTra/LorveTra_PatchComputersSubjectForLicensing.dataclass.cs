@@ -5,7 +5,7 @@ namespace LorveTra
 	/// PatchComputersSubjectForLicensing
 	/// </summary>
 	[Serializable]
-	public class PatchComputersSubjectForLicensing : JalteZa.Components.Default.BaseDataClass
+	public class PatchComputersSubjectForLicensing : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign this type GUID.

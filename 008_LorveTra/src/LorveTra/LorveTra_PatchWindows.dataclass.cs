@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents a patch detected on a computer resource.
 	/// </summary>
 	[Serializable]
-	public class PatchWindows : JalteZa.Components.Default.BaseDataClass
+	public class PatchWindows : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors use this type GUID to tag the record type.

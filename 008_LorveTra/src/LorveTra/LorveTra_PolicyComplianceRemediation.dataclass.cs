@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Links a policy to a task instance by Guid.
 	/// </summary>
 	[Serializable]
-	public class PolicyComplianceRemediation : JalteZa.Components.Default.BaseDataClass
+	public class PolicyComplianceRemediation : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors set this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// PowerSchemeTaskResult
 	/// </summary>
 	[Serializable]
-	public class PowerSchemeTaskResult : JalteZa.Components.Default.BaseDataClass
+	public class PowerSchemeTaskResult : BaseDataClass
 	{
 		/// <summary>
 		/// The same type GUID is set in both constructors.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// SNMPNWPartitions
 	/// </summary>
 	[Serializable]
-	public class SNMPNWPartitions : JalteZa.Components.Default.BaseDataClass
+	public class SNMPNWPartitions : BaseDataClass
 	{
 		/// <summary>
 		/// The type GUID is identical in both constructors.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Software Dependency details
 	/// </summary>
 	[Serializable]
-	public class SoftwareDependency : JalteZa.Components.Default.BaseDataClass
+	public class SoftwareDependency : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign this same type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents installation command line options for software (executable) packages
 	/// </summary>
 	[Serializable]
-	public class SoftwareInstallationTypeOptions : JalteZa.Components.Default.BaseDataClass
+	public class SoftwareInstallationTypeOptions : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign the same type GUID, which identifies the record type for this

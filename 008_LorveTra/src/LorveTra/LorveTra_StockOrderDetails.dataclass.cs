@@ -5,7 +5,7 @@ namespace LorveTra
 	/// Represents Stock Ordering Details for a Catalog Item
 	/// </summary>
 	[Serializable]
-	public class StockOrderDetails : JalteZa.Components.Default.BaseDataClass
+	public class StockOrderDetails : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors use this type GUID.

@@ -5,7 +5,7 @@ namespace LorveTra
 	/// User Account (UNIX)
 	/// </summary>
 	[Serializable]
-	public class UserAccountUNIX : JalteZa.Components.Default.BaseDataClass
+	public class UserAccountUNIX : BaseDataClass
 	{
 		/// <summary>
 		/// The type GUID must stay identical in both constructors or the two ways of building this

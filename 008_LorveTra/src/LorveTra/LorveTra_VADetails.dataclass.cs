@@ -5,7 +5,7 @@ namespace LorveTra
 	/// VADetails
 	/// </summary>
 	[Serializable]
-	public class VADetails : JalteZa.Components.Default.BaseDataClass
+	public class VADetails : BaseDataClass
 	{
 		/// <summary>
 		/// Both constructors assign this type GUID.

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one monthly usage summary row.
 	/// </summary>
 	[global::System.Serializable]
-	public class MonthlySummary : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class MonthlySummary : BaseDataClass
 	{
 		public MonthlySummary() : base()
 		{

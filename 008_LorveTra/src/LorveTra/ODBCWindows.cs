@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one ODBC driver row; every column is text.
 	/// </summary>
 	[global::System.Serializable]
-	public class ODBCWindows : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class ODBCWindows : BaseDataClass
 	{
 		public ODBCWindows() : base()
 		{

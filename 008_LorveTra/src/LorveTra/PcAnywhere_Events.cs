@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one remote session event row.
 	/// </summary>
 	[global::System.Serializable]
-	public class PcAnywhere_Events : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class PcAnywhere_Events : BaseDataClass
 	{
 		public PcAnywhere_Events() : base()
 		{

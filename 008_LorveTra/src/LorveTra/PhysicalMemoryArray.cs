@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one physical memory array row.
 	/// </summary>
 	[global::System.Serializable]
-	public class PhysicalMemoryArray : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class PhysicalMemoryArray : BaseDataClass
 	{
 		public PhysicalMemoryArray() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Holds a single writable purchase request number column.
 	/// </summary>
 	[global::System.Serializable]
-	public class PurchaseRequestDetails : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class PurchaseRequestDetails : BaseDataClass
 	{
 		public PurchaseRequestDetails() : base()
 		{

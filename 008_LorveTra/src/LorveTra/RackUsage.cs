@@ -2,7 +2,6 @@ using System;
 using System.Workflow;
 using System.Web;
 using System.Workflow.ComponentModel;
-using System.Workflow.Serialization;
 using System.Workflow.ComponentModel.Serialization;
 using System.ServiceProcess;
 using Alvovio.Workflow.Core.ResourceModelService7;

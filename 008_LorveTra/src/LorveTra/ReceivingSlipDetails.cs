@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Holds a single writable receiving slip number column.
 	/// </summary>
 	[global::System.Serializable]
-	public class ReceivingSlipDetails : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class ReceivingSlipDetails : BaseDataClass
 	{
 		public ReceivingSlipDetails() : base()
 		{

@@ -3,15 +3,12 @@ namespace LorveTra
    
    internal partial class EnumHelper
    {
-      private static global::System.Collections.Hashtable enumHash;
-
-
       public static global::System.Guid GetGuidForEnum(object enumVal)
       {
          // The key is the enum member's name, not its numeric value. Members with the same name in
-         // different enums, such as Audit, share one Guid. A missing name gives null, and the
-         // unboxing below then throws NullReferenceException.
-         object o = enumHash[enumVal.ToString()];
+         // different enums, such as Audit, share one Guid. A name no class carries (an association)
+         // gets the Guid computed from the name.
+         object o = enumHash[enumVal.ToString()] ?? EnumHelper.GetGuidForName(enumVal.ToString());
 
 
          return (System.Guid)o;

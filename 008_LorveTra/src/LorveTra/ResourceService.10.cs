@@ -13,7 +13,7 @@ using Alvovio.Workflow.Core.ResourceModelService7;
 
 namespace LorveTra
 {
-	public class ResourceService
+	public partial class ResourceService
 	{
 		/// <summary>
 		/// Associate the BZ2BZOrBZIP2SoftwareInstallationFile with the given parent: ServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile

@@ -12,7 +12,7 @@ namespace LorveTra
 	//<summary id="ResourceServiceClass">
 	//The main class for the ResourceService
 	// </summary>
-	public class ResourceService
+	public partial class ResourceService
 	{
 		//<summary id="ServiceDeskIncidentsForPatchSoftwareInstallationTypeResourceGet1">
 		//Gets the associated ServiceDeskIncidents on PatchSoftwareInstallationTypeResource by id

@@ -1,5 +1,5 @@
 namespace LorveTra {
-    public class ResourceService {
+    public partial class ResourceService {
         /// <summary> 
         /// This method saves the Purchase Order resource using the ResourceModelService Web Service.
         /// </summary>

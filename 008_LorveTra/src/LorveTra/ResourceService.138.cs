@@ -13,7 +13,7 @@ namespace LorveTra
 	/// name, a security token and an HTTPS flag, and passes them on so each call opens its own
 	/// service connection. The class keeps no state between calls.
 	/// </summary>
-	public class ResourceService
+	public partial class ResourceService
 	{				
 				///		<summary>
 		///		Gets the ServiceDeskChanges affecting the resource from the given ServiceDeskIncident

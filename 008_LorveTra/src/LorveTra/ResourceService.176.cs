@@ -4,7 +4,7 @@ using System.Collections;
 using System.Xml.Schema;
 namespace LorveTra
 {
-    public partial class ResourceService : JalteZa.Components.Default.WorkflowBaseService
+    public partial class ResourceService
     {
         #region RELATIONSHIP OPERATIONS (associations)
         

@@ -11,7 +11,7 @@ namespace LorveTra
     /// ServiceHelper. No connection state is kept between calls, so every public method stands on
     /// its own.
     /// </summary>
-    public class ResourceService
+    public partial class ResourceService
 	{
 		#region Methods for ServiceDeskChangesAffectingResourceForVirtualLicenseAgreement
 

@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace LorveTra
 {
-	public class ResourceService
+	public partial class ResourceService
 	{
 		// GetServiceDeskIncidentsForDeploycabResource
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForDeploycabResourceById(Guid deploycabResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)

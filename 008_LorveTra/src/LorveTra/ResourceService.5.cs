@@ -16,7 +16,7 @@ namespace LorveTra {
     /// token and useHttps through to ServiceHelper to reach the server, and each public method
     /// opens its own service handle.
     /// </summary>
-    public class ResourceService {
+    public partial class ResourceService {
         /// <summary>
         /// Dereferences asset, so a null asset throws NullReferenceException before any server
         /// call. The same holds for every object overload in this class, including the second

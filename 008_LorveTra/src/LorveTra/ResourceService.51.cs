@@ -1,5 +1,5 @@
 namespace LorveTra {
-    public class ResourceService {
+    public partial class ResourceService {
         /// <summary>
         /// Reads the policies linked to the given status type through the DefaultPackagePolicy
         /// association.

@@ -10,7 +10,7 @@ namespace LorveTra
     /// <summary>
     ///  Provides a function to get the raw results from ResourceModelService
     /// </summary>
-	public class ResourceService
+	public partial class ResourceService
 	{
 		/// <summary>
 		/// Reads every service desk change linked to the schedule. The schedule object is only used

@@ -6,7 +6,7 @@ using Alvovio.Workflow.Core;
 
 namespace LorveTra
 {
-	public class ResourceService
+	public partial class ResourceService
 	{
 		 		
 

@@ -14,7 +14,7 @@ namespace LorveTra {
 	/// <summary>
 	///  Service class for all of the resource type methods
 	/// </summary>
-    public class ResourceService {
+    public partial class ResourceService {
         #region Md_IsApplicableForMSISoftwareInstallationFile Methods
 
         /// <summary>Service method to get one resource of association Md_IsApplicableForMSISoftwareInstallationFile</summary>

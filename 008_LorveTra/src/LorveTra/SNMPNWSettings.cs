@@ -4,7 +4,7 @@ namespace LorveTra
 	/// One SNMP setting row; the value sits in ValueInt or ValueString.
 	/// </summary>
 	[global::System.Serializable]
-	public class SNMPNWSettings : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class SNMPNWSettings : BaseDataClass
 	{
 		public SNMPNWSettings() : base()
 		{

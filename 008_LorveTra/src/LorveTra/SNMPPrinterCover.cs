@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one printer cover row with two text columns.
 	/// </summary>
 	[global::System.Serializable]
-	public class SNMPPrinterCover : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class SNMPPrinterCover : BaseDataClass
 	{
 		public SNMPPrinterCover() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one software baseline entry; every column except the instance count is text.
 	/// </summary>
 	[global::System.Serializable]
-	public class SWBaselineDuplicate : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class SWBaselineDuplicate : BaseDataClass
 	{
 		public SWBaselineDuplicate() : base()
 		{

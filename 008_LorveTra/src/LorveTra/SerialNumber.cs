@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Holds a single writable serial number column.
 	/// </summary>
 	[global::System.Serializable]
-	public class SerialNumber : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class SerialNumber : BaseDataClass
 	{
 		public SerialNumber() : base()
 		{

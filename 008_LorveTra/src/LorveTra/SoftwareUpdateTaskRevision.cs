@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one software update task revision row.
 	/// </summary>
 	[global::System.Serializable]
-	public class SoftwareUpdateTaskRevision : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class SoftwareUpdateTaskRevision : BaseDataClass
 	{
 		public SoftwareUpdateTaskRevision() : base()
 		{

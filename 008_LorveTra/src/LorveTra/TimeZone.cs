@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one time zone row.
 	/// </summary>
 	[global::System.Serializable]
-	public class TimeZone : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class TimeZone : BaseDataClass
 	{
 		public TimeZone() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one generic user account row; all columns are strings.
 	/// </summary>
 	[global::System.Serializable]
-	public class UserAccount : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class UserAccount : BaseDataClass
 	{
 		public UserAccount() : base()
 		{

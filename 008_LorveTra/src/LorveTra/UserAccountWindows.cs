@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one Windows user account row.
 	/// </summary>
 	[global::System.Serializable]
-	public class UserAccountWindows : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class UserAccountWindows : BaseDataClass
 	{
 		public UserAccountWindows() : base()
 		{

@@ -4,7 +4,7 @@ namespace LorveTra
 	/// Typed view over one workflow critical error row; every column except DatePosted is text.
 	/// </summary>
 	[global::System.Serializable]
-	public class WorkflowCriticalErrorDetails : Alvovio.Workflow.Core.ResourceModelService7.BaseDataClass
+	public class WorkflowCriticalErrorDetails : BaseDataClass
 	{
 		public WorkflowCriticalErrorDetails() : base()
 		{
