@@ -1,7 +1,6 @@
 using System;
 using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core.ResourceModelService7;
-using ResourceUtilServices7;
 
 
 namespace LorveTra

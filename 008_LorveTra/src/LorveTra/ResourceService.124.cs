@@ -14,7 +14,7 @@ namespace LorveTra {
 		public InventoryRule GetIsUpgradableForReceivingSlipById(Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
 			// The association name must be spelled the same here, in Clear and in Set, or they
 			// will act on different links.
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( receivingSlipId, "IsUpgradableForReceivingSlip", typeof( ReceivingSlip ), typeof( InventoryRule ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( receivingSlipId, "IsUpgradableForReceivingSlip", typeof( ReceivingSlip ), typeof( InventoryRule ), nsName, token, useHttps );
 			if( retVal.Length > 0 ) { return ((InventoryRule)(retVal[0])); }
 			return null;
 		}
@@ -58,7 +58,7 @@ namespace LorveTra {
 
 		public InventoryRule[] GetDefaultPackagePolicyForReceivingSlipById(Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
 			InventoryRule[] defaultPackagePolicy;
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( receivingSlipId, "DefaultPackagePolicyForReceivingSlip", typeof( ReceivingSlip ), typeof( InventoryRule ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( receivingSlipId, "DefaultPackagePolicyForReceivingSlip", typeof( ReceivingSlip ), typeof( InventoryRule ), nsName, token, useHttps );
 			// This cast works only if the helper returns an array whose runtime type is
 			// InventoryRule[]. A plain Resource[] would throw InvalidCastException here.
 			defaultPackagePolicy = ((InventoryRule[])(retVal));
@@ -115,14 +115,14 @@ namespace LorveTra {
 		/// returned roles stays unloaded.
 		/// </summary>
 		public Role[] GetRoleByIds(Guid[] ids, RoleDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetResourcesById( ids, fetchDataWith, typeof( Role ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetResourcesById( ids, fetchDataWith, typeof( Role ), nsName, token, useHttps );
 			// Like the association getters, this cast needs the helper to return a Role[] at
 			// runtime.
 			return ((Role[])(retVal));
 		}
 
 		public Role[] GetAllRoles(RoleDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAllResourcesOfType( typeof( Role ), fetchDataWith, nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAllResourcesOfType( typeof( Role ), fetchDataWith, nsName, token, useHttps );
 			return ((Role[])(retVal));
 		}
 
@@ -186,7 +186,7 @@ namespace LorveTra {
 		/// Returns every trustee linked to the role; Set below keeps only one.
 		/// </summary>
 		public Trustee[] GetTrusteeForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "TrusteeForRole", typeof( Role ), typeof( Trustee ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "TrusteeForRole", typeof( Role ), typeof( Trustee ), nsName, token, useHttps );
 			return ((Trustee[])(retVal));
 		}
 
@@ -236,7 +236,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskChangesAffectingResourceForRole", typeof( Role ), typeof( ServiceDeskChange ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskChangesAffectingResourceForRole", typeof( Role ), typeof( ServiceDeskChange ), nsName, token, useHttps );
 			return ((ServiceDeskChange[])(retVal));
 		}
 
@@ -281,7 +281,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskProblemsForRole", typeof( Role ), typeof( ServiceDeskProblem ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskProblemsForRole", typeof( Role ), typeof( ServiceDeskProblem ), nsName, token, useHttps );
 			return ((ServiceDeskProblem[])(retVal));
 		}
 
@@ -330,7 +330,7 @@ namespace LorveTra {
 		/// Single-valued link: only the first rule is returned, and null means none is linked.
 		/// </summary>
 		public InventoryRule GetIsInstalledForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsInstalledForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsInstalledForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
 			// retVal is read without a null check, so the helper must return an empty array, not
 			// null, when nothing is linked.
 			if( retVal.Length > 0 ) { return ((InventoryRule)(retVal[0])); }
@@ -372,7 +372,7 @@ namespace LorveTra {
 		/// Returns the first linked rule or null, the same as the other single-rule getters.
 		/// </summary>
 		public InventoryRule GetIsApplicableForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsApplicableForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsApplicableForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
 			if( retVal.Length > 0 ) { return ((InventoryRule)(retVal[0])); }
 			return null;
 		}
@@ -408,7 +408,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskIncidentsForRole", typeof( Role ), typeof( ServiceDeskIncident ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "ServiceDeskIncidentsForRole", typeof( Role ), typeof( ServiceDeskIncident ), nsName, token, useHttps );
 			return ((ServiceDeskIncident[])(retVal));
 		}
 
@@ -460,7 +460,7 @@ namespace LorveTra {
 		/// Length.
 		/// </summary>
 		public InventoryRule GetIsUpgradableForRoleById(Guid roleId, string nsName, ProxySecurityToken token, bool useHttps) {
-			Resource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsUpgradableForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
+			BaseResource[] retVal = ServiceHelper.GetAssociatedResourcesForParent( roleId, "IsUpgradableForRole", typeof( Role ), typeof( InventoryRule ), nsName, token, useHttps );
 			if( retVal.Length > 0 ) { return ((InventoryRule)(retVal[0])); }
 			return null;
 		}

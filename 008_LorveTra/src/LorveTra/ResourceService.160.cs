@@ -386,6 +386,13 @@ namespace LorveTra
 			// Both arguments are dereferenced for their Id, so neither may be null.
 			SetIsUpgradableForSoftwareUpdateById(softwareUpdate.Id, isUpgradable.Id, nsName, token, useHttps);
 		}
+		public  void SetIsUpgradableForSoftwareUpdateById(Guid parentId, Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		{
+
+			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
+			ClearIsUpgradableForSoftwareUpdateById(parentId, nsName, token, useHttps);
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareUpdate"), parentId, new Guid[] { childId });
+		}
 		public  void SetSoftwareComponentContainedInSoftwareUpdate(SoftwareUpdate softwareUpdate, SoftwareComponent softwareComponent, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Both arguments are dereferenced for their Id, so neither may be null.

@@ -11,6 +11,14 @@ using JalteZa.Framework;
 namespace LorveTra {
 	// Support for IsUpgradableForSoftwareUpdateCategory
 	public partial class ResourceService {
+		public InventoryRule GetIsUpgradableForSoftwareUpdateCategoryById(Guid softwareUpdateCategoryId, string nsName, ProxySecurityToken token, bool useHttps) {
+			InventoryRule[] isUpgradable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareUpdateCategoryId, "IsUpgradableForSoftwareUpdateCategory", Type.GetType("LorveTra.SoftwareUpdateCategory"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			if(isUpgradable.Length > 0) {
+				return isUpgradable[0];
+			}
+			return null;
+		}
+
 		/// <summary>
 		/// This reads the current link and then breaks it, so two service calls are made when a
 		/// rule is linked.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Resources;
-using LorveTra.Extensions;
 using JalteZa.Components.Default.ClientWorkflow.Model;
 using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core.ResourceModelService7;

@@ -57,7 +57,7 @@ namespace LorveTra
 		{
 			// The association is looked up by its enum name. This string must match the one used
 			// in Clear, Remove and Set, or those calls act on a different relation.
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskChangesAffectingResourceForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskChangesAffectingResourceForWorkflowLog",
 				typeof(WorkflowLog), typeof(ServiceDeskChange), nsName, token, useHttps);
 			// A direct array cast is used, so the helper must return an array created as
 			// ServiceDeskChange[]. An IWorkflowResource[] holding these objects would throw
@@ -279,7 +279,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// The association name here is shared with Clear, Remove and Set below. Renaming it in
 			// one place splits the relation.
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskProblemsForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskProblemsForWorkflowLog",
 				typeof(WorkflowLog), typeof(ServiceDeskProblem),  nsName, token, useHttps);
 			return (ServiceDeskProblem[])res;
 		}
@@ -479,7 +479,7 @@ JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		public InventoryRule GetIsInstalledForWorkflowLogById(Guid workflowLogId, string nsName, 
 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsInstalledForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsInstalledForWorkflowLog",
 				typeof(WorkflowLog), typeof(InventoryRule), nsName, token, useHttps);
 			// A 0:1 relation: only the first result is returned and any others are ignored. Zero
 			// results give null. This reads res.Length with no null check, so a null result throws
@@ -636,7 +636,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		public InventoryRule GetIsApplicableForWorkflowLogById(Guid workflowLogId, string nsName, 
 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsApplicableForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsApplicableForWorkflowLog",
 				typeof(WorkflowLog), typeof(InventoryRule), nsName, token, useHttps);
 			// Only element 0 is used. When more than one rule is linked, which one comes back
 			// depends on the order the helper returns.
@@ -788,7 +788,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// The returned array is cast directly to ServiceDeskIncident[], so the helper must
 			// create it with that element type.
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskIncidentsForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "ServiceDeskIncidentsForWorkflowLog",
 				typeof(WorkflowLog), typeof(ServiceDeskIncident),  nsName, token, useHttps);
 			return (ServiceDeskIncident[])res;
 		}
@@ -989,7 +989,7 @@ JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		public InventoryRule GetIsUpgradableForWorkflowLogById(Guid workflowLogId, string nsName, 
 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsUpgradableForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "IsUpgradableForWorkflowLog",
 				typeof(WorkflowLog), typeof(InventoryRule), nsName, token, useHttps);
 			// Zero results return null; any results after the first are ignored.
 			if(res.Length > 0)
@@ -1140,7 +1140,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// Unlike the other InventoryRule relations on this log, this one is read as 0:N and
 			// returned whole.
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "DefaultPackagePolicyForWorkflowLog",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowLogId, "DefaultPackagePolicyForWorkflowLog",
 				typeof(WorkflowLog), typeof(InventoryRule),  nsName, token, useHttps);
 			return (InventoryRule[])res;
 		}
@@ -1325,7 +1325,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// A null fetchDataWith returns resources with no data classes loaded. Saving such an
 			// object sends no data class unless it is new.
-			IWorkflowResource[] res = 
+			BaseResource[] res = 
 ServiceHelper.GetResourcesById(ids,
 	    fetchDataWith, 
 		typeof(WorkflowProject), 
@@ -1359,7 +1359,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// This loads every instance of the type in the target database in one call. The cost
 			// grows with the table, so filtered reads belong in the query engine.
-			IWorkflowResource[] res = 
+			BaseResource[] res = 
 ServiceHelper.GetAllResourcesOfType(
 		typeof(WorkflowProject), 
 	        fetchDataWith, 
@@ -1549,7 +1549,7 @@ string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, boo
 		{
 			// This is the same change relation name as for logs, but it is scoped by the
 			// WorkflowProject type, so it reads a separate association.
-			IWorkflowResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "ServiceDeskChangesAffectingResourceForWorkflowProject",
+			BaseResource[] res = ServiceHelper.GetAssociatedResourcesForParent(workflowProjectId, "ServiceDeskChangesAffectingResourceForWorkflowProject",
 				typeof(WorkflowProject), typeof(ServiceDeskChange), nsName, token, useHttps);
 			// The direct cast requires the helper to return a ServiceDeskChange[] instance.
 			return (ServiceDeskChange[])res;

@@ -56,7 +56,7 @@ namespace LorveTra {
                 // The association name must be spelled exactly as in the getter. The lookup and
                 // the unlink resolve it separately, and a mismatch would unlink under a different
                 // association than the one read.
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
         
@@ -75,7 +75,7 @@ namespace LorveTra {
             // The two calls are not atomic: if FormAssociation fails, the asset is left with no
             // schedule at all.
             this.ClearTaxDepreciationForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public CostCenter[] GetCostCenterForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -135,7 +135,7 @@ namespace LorveTra {
             // one. It does not append. A failure in FormAssociation after this clear leaves the
             // asset with no cost centers.
             this.ClearCostCenterForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public FixedAssetCatalogItem GetAssociatedCatalogItemForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -161,7 +161,7 @@ namespace LorveTra {
             // Only the item the getter returned is unlinked.
             FixedAssetCatalogItem Item = this.GetAssociatedCatalogItemForAssetById(assetId, nsName, token, useHttps);
             if ((Item != null)) {
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
         
@@ -174,7 +174,7 @@ namespace LorveTra {
             // Clear first so the asset keeps at most one catalog item through this path. The two
             // steps are not atomic.
             this.ClearAssociatedCatalogItemForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public FixedAssetStatusResourceType GetStatusForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -200,7 +200,7 @@ namespace LorveTra {
             // Only the status the getter returned is unlinked.
             FixedAssetStatusResourceType Item = this.GetStatusForAssetById(assetId, nsName, token, useHttps);
             if ((Item != null)) {
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
         
@@ -213,7 +213,7 @@ namespace LorveTra {
             // Replaces the current status. If FormAssociation fails after the clear, the asset has
             // no status.
             this.ClearStatusForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -261,7 +261,7 @@ namespace LorveTra {
             // Replaces all linked changes with just this one. Callers wanting to add a change to
             // the existing set cannot use Set for that.
             this.ClearServiceDeskChangesAffectingResourceForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public ServiceDeskProblem[] GetServiceDeskProblemsForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -308,7 +308,7 @@ namespace LorveTra {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all linked problems with the single given one.
             this.ClearServiceDeskProblemsForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public InventoryRule GetIsInstalledForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -336,7 +336,7 @@ namespace LorveTra {
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsInstalledForAssetById(assetId, nsName, token, useHttps);
             if ((Item != null)) {
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
         
@@ -349,7 +349,7 @@ namespace LorveTra {
             // Replaces the current rule. If FormAssociation fails after the clear, the asset is
             // left with none.
             this.ClearIsInstalledForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public InventoryRule GetIsApplicableForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -375,7 +375,7 @@ namespace LorveTra {
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsApplicableForAssetById(assetId, nsName, token, useHttps);
             if ((Item != null)) {
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
         
@@ -387,7 +387,7 @@ namespace LorveTra {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the current rule. The two steps are not atomic.
             this.ClearIsApplicableForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public ServiceDeskIncident[] GetServiceDeskIncidentsForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -434,7 +434,7 @@ namespace LorveTra {
             ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces all linked incidents with the single given one.
             this.ClearServiceDeskIncidentsForAssetById(parentId, nsName, token, useHttps);
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForAsset"), parentId, childId);
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForAsset"), parentId, new global::System.Guid[] { childId });
         }
         
         public InventoryRule GetIsUpgradableForAsset(Asset asset, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -459,7 +459,7 @@ namespace LorveTra {
             // Only the rule the getter returned is unlinked.
             InventoryRule Item = this.GetIsUpgradableForAssetById(assetId, nsName, token, useHttps);
             if ((Item != null)) {
-                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForAsset"), assetId, Item.Id);
+                Service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForAsset"), assetId, new global::System.Guid[] { Item.Id });
             }
         }
     }

@@ -19,7 +19,7 @@ namespace LorveTra
             // these classes changes what is passed here. The cast needs the returned array's
             // runtime type to be SoftwareComponent[] or an array of a derived type, or it throws
             // InvalidCastException.
-            return (SoftwareComponent[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "DependsonSoftwareComponentForImageResource",
+            return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "DependsonSoftwareComponentForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
         }
 
@@ -116,7 +116,7 @@ namespace LorveTra
         public File[] GetFileContainedInImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The same rules as the other reads apply: the relation name and type names must match
             // exactly, and the cast requires a File-typed array.
-            return (File[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "FileContainedInImageResource",
+            return (File[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "FileContainedInImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.File"), nsName, token, useHttps);
         }
 
@@ -192,7 +192,7 @@ namespace LorveTra
         public SoftwareComponent[] GetSupercededSoftwareComponentForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The relation name keeps the spelling "Superceded". It is matched as a string and
             // must stay identical to the server's relationship name.
-            return (SoftwareComponent[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "SupercededSoftwareComponentForImageResource",
+            return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "SupercededSoftwareComponentForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
         }
 
@@ -266,7 +266,7 @@ namespace LorveTra
         **/ 
         public SoftwareComponent[] GetConflictingSoftwareComponentForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The same string and type matching rules apply as in the other reads of this file.
-            return (SoftwareComponent[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ConflictingSoftwareComponentForImageResource",
+            return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ConflictingSoftwareComponentForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
         }
 
@@ -340,7 +340,7 @@ namespace LorveTra
         **/ 
         public SoftwareComponent[] GetSoftwareComponentContainedInImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The same rules as the other reads apply to this relation name and cast.
-            return (SoftwareComponent[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "SoftwareComponentContainedInImageResource",
+            return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "SoftwareComponentContainedInImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps);
         }
 
@@ -415,7 +415,7 @@ namespace LorveTra
         public Company GetCompanyForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // This relationship is read as single-valued, but the server call still returns an
             // array.
-            Company[] resources = (Company[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "CompanyForImageResource",
+            Company[] resources = (Company[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "CompanyForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.Company"), nsName, token, useHttps);
                 // Only the first element is returned. Any further companies the server reports are
                 // silently ignored.
@@ -479,7 +479,7 @@ namespace LorveTra
         **/ 
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The same string and cast rules apply as for the other reads.
-            return (ServiceDeskChange[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ServiceDeskChangesAffectingResourceForImageResource",
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ServiceDeskChangesAffectingResourceForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
 
@@ -553,7 +553,7 @@ namespace LorveTra
         **/ 
         public ServiceDeskProblem[] GetServiceDeskProblemsForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // The same string and cast rules apply.
-            return (ServiceDeskProblem[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ServiceDeskProblemsForImageResource",
+            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ServiceDeskProblemsForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
 
@@ -627,7 +627,7 @@ namespace LorveTra
         **/ 
         public InventoryRule GetIsInstalledForImageResourceById(Guid imageResourceId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // Read as single-valued. The array from the server may still hold several rules.
-            InventoryRule[] resources = (InventoryRule[])Alvovio.Workflow.Core.Services.ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "IsInstalledForImageResource",
+            InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "IsInstalledForImageResource",
                     Type.GetType("LorveTra.ImageResource"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 // The first rule wins, and the others are ignored.
                 if (resources.Length > 0) {

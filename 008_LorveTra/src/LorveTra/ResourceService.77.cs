@@ -32,7 +32,7 @@ namespace LorveTra
             {
                 // Only the first linked schedule found by the getter is unlinked. If the server
                 // held more than one, any others would remain after this call.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForModularChassis"), modularChassisId, bookDepreciation.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForModularChassis"), modularChassisId, new global::System.Guid[] { bookDepreciation.Id });
             }
         }
         
@@ -70,7 +70,7 @@ namespace LorveTra
             // most one book schedule linked through this method. If this call fails after the
             // clear succeeded, the chassis is left with no book schedule at all, because the two
             // steps are not undone together.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -148,7 +148,7 @@ namespace LorveTra
 			
             if (departmentOwners != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForModularChassis"), modularChassisId, departmentOwners.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForModularChassis"), modularChassisId, new global::System.Guid[] { departmentOwners.Id });
 			}
 
         }
@@ -176,7 +176,7 @@ namespace LorveTra
 
             // The existing owner is always removed first, so at most one department stays linked
             // through this path.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -249,7 +249,7 @@ namespace LorveTra
 			
             if (customDepreciation != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForModularChassis"), modularChassisId, customDepreciation.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForModularChassis"), modularChassisId, new global::System.Guid[] { customDepreciation.Id });
 			}
 
         }
@@ -277,7 +277,7 @@ namespace LorveTra
 
             // This forms the link after the clear above, which enforces a single custom schedule
             // per chassis.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -347,7 +347,7 @@ namespace LorveTra
 			
             if (location != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForModularChassis"), modularChassisId, location.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForModularChassis"), modularChassisId, new global::System.Guid[] { location.Id });
 			}
 
         }
@@ -375,7 +375,7 @@ namespace LorveTra
 
             // This forms the new location link only after the prior one has been broken, which
             // keeps the chassis in one location.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -519,7 +519,7 @@ namespace LorveTra
             // A Set replaces every current virtual-host link with this single computer. For
             // example, a chassis with 3 hosts has exactly 1 after this call. To drop only some
             // hosts, use the Remove methods instead.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -589,7 +589,7 @@ namespace LorveTra
 			
             if (taxDepreciation != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForModularChassis"), modularChassisId, taxDepreciation.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForModularChassis"), modularChassisId, new global::System.Guid[] { taxDepreciation.Id });
 			}
 
         }
@@ -616,7 +616,7 @@ namespace LorveTra
             ClearTaxDepreciationForModularChassisById(parentId, nsName, token, useHttps);
 
             // Clearing before forming keeps at most one tax schedule linked to the chassis.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -755,7 +755,7 @@ namespace LorveTra
 
             // The same replacement rule applies here: all existing cost centers are cleared first.
             // Setting one cost center on a chassis that has 2 leaves exactly that 1.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -825,7 +825,7 @@ namespace LorveTra
 			
             if (associatedCatalogItem != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForModularChassis"), modularChassisId, associatedCatalogItem.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForModularChassis"), modularChassisId, new global::System.Guid[] { associatedCatalogItem.Id });
 			}
 
         }
@@ -853,7 +853,7 @@ namespace LorveTra
 
             // The old catalog item is broken first, so the chassis ends up pointing at exactly the
             // new one.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion
@@ -923,7 +923,7 @@ namespace LorveTra
             if (status != null)
             {
                 // Only the status returned by the getter is unlinked before a new one is formed.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForModularChassis"), modularChassisId, status.Id);
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForModularChassis"), modularChassisId, new global::System.Guid[] { status.Id });
 			}
 
         }
@@ -951,7 +951,7 @@ namespace LorveTra
 
             // This replaces the status. After it succeeds, the chassis has exactly this one status
             // through this method.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForModularChassis"), parentId, childId);
+            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForModularChassis"), parentId, new global::System.Guid[] { childId });
 
 		}
 		#endregion

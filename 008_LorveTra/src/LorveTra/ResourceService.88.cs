@@ -2,6 +2,7 @@ namespace LorveTra
 {
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core;
+    using ResourceModelService7 = Alvovio.Workflow.Core.ResourceModelService7;
 
     public partial class ResourceService
     {

@@ -23,7 +23,7 @@ namespace Jalmedor.ResourceComponents
 	[PropertyPageJoin("Configuration", "headers", "Input", "Output")]
 	[ComponentName("GetAllComputers (SMP 7)")]
 	[PropertyPageOrder("Input", "Output", "Notification Server", "Settings")]
-	[HideIfNSVersionNotRegistered(Version.Seven)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven)]
 	[ComponentImage("AlvovioComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentCategory("Alvovio.SMP 7.Alvovio.SMP 7.CMDB.Computer")]
 	public class GetAllComputersComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded

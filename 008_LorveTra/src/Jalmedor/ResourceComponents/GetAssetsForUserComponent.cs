@@ -30,7 +30,7 @@ namespace Jalmedor.ResourceComponents
     [PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]
     [PropertyPageJoin("Notification Server", new string[] { "NS Config", "Authentication" })]
     [PropertyPageOrder(new string[] { "Input", "Output", "Notification Server", "Settings" })]
-    [HideIfNSVersionNotRegistered(Version.v1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v1)]
     [ComponentCategory("Alvovio.SMP 7.Alvovio.SMP 7.CMDB.User")]
     
     public class GetAssetsForUserComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded

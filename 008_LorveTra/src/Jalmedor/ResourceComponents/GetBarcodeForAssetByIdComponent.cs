@@ -8,7 +8,6 @@ using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using LorveTra;
-using BrarezaHelper;
 using Alvovio.Workflow.Core;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Components.Default.Security;

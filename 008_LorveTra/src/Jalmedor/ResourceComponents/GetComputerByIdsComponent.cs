@@ -17,7 +17,7 @@ namespace Jalmedor.ResourceComponents
 	/// Workflow component that fetches the computers whose ids are given, loading only the detail
 	/// sets listed in fetchDataWith, and stores the array in the named result variable.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.Seven)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven)]
 	[ComponentCategory("Alvovio.SMP 7.Alvovio.SMP 7.CMDB.Computer")]
 	[PropertyPageOrder("Input", "Output", "Notification Server", "Settings")]
 	[ComponentName("GetComputerByIds (SMP 7)")]

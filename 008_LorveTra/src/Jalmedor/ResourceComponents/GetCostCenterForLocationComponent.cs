@@ -15,8 +15,6 @@ using JalteZa.Components.Default.Security;
 
 using JalteZa.Framework;
 
-using Jalmedor.WSInfo;
-using Jalmedor.ResourceComponents.TypeConverters;
 using LorveTra;
 using Alvovio.Workflow.Core;
 

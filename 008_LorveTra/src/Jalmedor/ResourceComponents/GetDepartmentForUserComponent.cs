@@ -11,6 +11,7 @@ using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Components.Default.Security;
 using LorveTra;
+using PropertySheets = JalteZa.Core.PropertySheets;
 
 namespace Jalmedor.ResourceComponents
 {
@@ -21,7 +22,7 @@ namespace Jalmedor.ResourceComponents
 	[ComponentName("GetDepartmentForUser (SMP 7)")]
 	[ComponentImage("AlvovioComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
     [ComponentCategory("Alvovio.SMP 7.Alvovio.SMP 7.CMDB.User")]
-	[HideIfNSVersionNotRegistered(Version.SMP_7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP_7)]
 
 	[JalteZa.Core.PropertySheets.PropertyPageOrder(new string[] {"Input", "Output", "Notification Server", "Settings" })]
 	[JalteZa.Core.PropertySheets.PropertyPageJoin("Notification Server", new string[] {"NS Config", "Authentication"})]

@@ -10,6 +10,7 @@ using JalteZa.Components.Default.Security;
 using System.Drawing.Design;
 using Alvovio.Workflow.Core;
 using LorveTra;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 namespace Jalmedor.ResourceComponents
 {

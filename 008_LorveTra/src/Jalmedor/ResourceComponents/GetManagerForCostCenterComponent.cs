@@ -10,6 +10,7 @@ using System.Drawing.Design;
 using JalteZa.Core.Data.TypeEditors;
 using Alvovio.Workflow.Core;
 using LorveTra;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 namespace Jalmedor.ResourceComponents
 {

@@ -1,4 +1,3 @@
-using LorveTra = Jalmedor.ResourceComponents.ElroLia.Unmerged;
 using DataTypes = JalteZa.Core.Data.DataTypes;
 using PropertySheets = JalteZa.Core.PropertySheets;
 using System;

@@ -15,6 +15,7 @@ using Microsoft.VisualBasic;
 using JalteZa.Framework;
 using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core;
+using DataTypes = JalteZa.Core.Data.DataTypes;
  
 namespace Jalmedor.ResourceComponents 
 { 

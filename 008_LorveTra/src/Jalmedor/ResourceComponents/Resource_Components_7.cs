@@ -378,7 +378,7 @@ namespace Jalmedor.ResourceComponents
 			{
 				// The cast throws if the bound variable holds something other than a Service; a
 				// constant Service needs its Id filled in.
-				LorveTra.Service serviceInstance = (LorveTra.Service)service.GetValue(data);
+				LorveTra.Service serviceInstance = (LorveTra.Service)this.service.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				var useHTTPS = (bool) UseHTTPS.GetValue(data);
 				// Reads the field, not the SecurityToken property, so the global token default is
@@ -562,7 +562,7 @@ namespace Jalmedor.ResourceComponents
 			{
 				// Both inputs are resolved before the call; each constant needs its Id populated
 				// for the server to find the resource.
-				LorveTra.Service serviceInstance = (LorveTra.Service)service.GetValue(data);
+				LorveTra.Service serviceInstance = (LorveTra.Service)this.service.GetValue(data);
 				LorveTra.User businessOwnerInstance = (LorveTra.User)businessOwner.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				var useHTTPS = (bool) UseHTTPS.GetValue(data);

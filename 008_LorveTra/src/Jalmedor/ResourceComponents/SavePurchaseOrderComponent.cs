@@ -15,10 +15,7 @@ using JalteZa.Components.Default.Security;
 
 using JalteZa.Framework;
 
-using Jalmedor.WSInfo;
-using Jalmedor.ResourceComponents.TypeConverters;
 using LorveTra;
-using Jalmedor.ControlLibrary.Instanced.Components;
 using Alvovio.Workflow.Core;
 
 namespace Jalmedor.ResourceComponents

@@ -14,7 +14,6 @@ using JalteZa.Core.PropertySheets;
 using Alvovio.Workflow.Core;
 
 using ElroLia = LorveTra;
-using BrarezaExceptions = ElroLia.BrarezaExceptions;
 using JalteZa.Components.Default.Security;
 
 

@@ -17,7 +17,7 @@ namespace Jalmedor.ResourceComponents
 	/// Workflow component that assigns a location to a cost center through the server's resource
 	/// web service. It writes no result variable, so GetAddedData returns an empty set.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.Seven)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven)]
 	[ComponentCategory("Alvovio.SMP 7.Alvovio.SMP 7.CMDB.Cost Center")]
 	[PropertyPageOrder("Input", "Output", "Notification Server", "Settings")]
 	[ComponentName("SetLocationForCostCenter (SMP 7)")]
