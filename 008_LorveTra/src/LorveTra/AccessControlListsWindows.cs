@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Domain");
+				return (global::System.String)GetValue("string","Domain");
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace LorveTra
 			{
 				// The property name drops the space that the field name "Instance ID" has. Keep
 				// the string as it is.
-				return (System.String)GetValue("string","Instance ID");
+				return (global::System.String)GetValue("string","Instance ID");
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Resource Type");
+				return (global::System.String)GetValue("string","Resource Type");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Share Name");
+				return (global::System.String)GetValue("string","Share Name");
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Share Permission");
+				return (global::System.String)GetValue("string","Share Permission");
 			}
 			set
 			{
@@ -87,7 +87,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","User");
+				return (global::System.String)GetValue("string","User");
 			}
 			set
 			{

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public AccountDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("4913c773-07e0-49bd-8f5c-77149ba3ccb0");
+			_dataClassTypeGuid = new global::System.Guid("4913c773-07e0-49bd-8f5c-77149ba3ccb0");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID is assigned after base(data), so it takes
@@ -27,7 +27,7 @@ namespace LorveTra
 		public AccountDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("4913c773-07e0-49bd-8f5c-77149ba3ccb0");
+			_dataClassTypeGuid = new global::System.Guid("4913c773-07e0-49bd-8f5c-77149ba3ccb0");
 		}
 		
 		#region Public Properties 
@@ -75,7 +75,7 @@ namespace LorveTra
 			{
 				// Unboxing throws if no login time is stored, for example on an account that has
 				// never logged in.
-				return (System.DateTime)GetValue("DateTime", "LastLoginTime");
+				return (global::System.DateTime)GetValue("DateTime", "LastLoginTime");
 			}
 			set
 			{

@@ -15,20 +15,20 @@ namespace LorveTra
 	{
 		public AeXACDiscovery()
 		{
-			_dataClassTypeGuid = new System.Guid("42d85fab-b06d-46d0-8f68-5021b1a0f5c6");
+			_dataClassTypeGuid = new global::System.Guid("42d85fab-b06d-46d0-8f68-5021b1a0f5c6");
 		}
 
 		public AeXACDiscovery(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("42d85fab-b06d-46d0-8f68-5021b1a0f5c6");
+			_dataClassTypeGuid = new global::System.Guid("42d85fab-b06d-46d0-8f68-5021b1a0f5c6");
 		}
 
 
 		public global::System.DateTime DiscoveryDate
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "DiscoveryDate");
+				return (global::System.DateTime)GetValue("DateTime", "DiscoveryDate");
 			}
 			set {
 				

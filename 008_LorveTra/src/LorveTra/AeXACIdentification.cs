@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public AeXACIdentification()
 		{
-			_dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+			_dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID assignment follows the base constructor, so it
@@ -27,7 +27,7 @@ namespace LorveTra
 		public AeXACIdentification(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+			_dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
 		}
 		
 		#region Public Properties 
@@ -42,7 +42,7 @@ namespace LorveTra
 			{
 				// Unboxing to DateTime throws if no date is stored. A caller that expects missing
 				// data must guard the read.
-				return (System.DateTime)GetValue("DateTime", "Client Date");
+				return (global::System.DateTime)GetValue("DateTime", "Client Date");
 			}
 			set
 			{

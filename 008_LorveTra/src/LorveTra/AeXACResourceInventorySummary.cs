@@ -30,7 +30,7 @@ namespace LorveTra
             {
                 // This GUID refers to the data class being summarised, not to this class's own
                 // _dataClassTypeGuid.
-                return ((System.Guid)(this.GetValue("Guid", "DataClassGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "DataClassGuid")));
             }
             set
             {
@@ -52,7 +52,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.DateTime)(this.GetValue("DateTime", "FirstCreated")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "FirstCreated")));
             }
             set
             {
@@ -63,7 +63,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.DateTime)(this.GetValue("DateTime", "LastUpdated")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "LastUpdated")));
             }
             set
             {
@@ -76,7 +76,7 @@ namespace LorveTra
             {
                 // Local and plain server fields are read from separate columns, and the shown code
                 // does not relate them to each other.
-                return ((System.Guid)(this.GetValue("Guid", "LocalServerGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "LocalServerGuid")));
             }
             set
             {
@@ -110,7 +110,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "ResourceTypeGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ResourceTypeGuid")));
             }
             set
             {
@@ -132,7 +132,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "ServerGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ServerGuid")));
             }
             set
             {

@@ -9,11 +9,11 @@ namespace LorveTra
 		public AeXACTCPIPv6() : base()
 		{
 			// The type Guid appears in both constructors and must stay identical.
-			this._dataClassTypeGuid = new System.Guid("4fa88645-3f48-4310-848b-91a22680b8f1");
+			this._dataClassTypeGuid = new global::System.Guid("4fa88645-3f48-4310-848b-91a22680b8f1");
 		}
 		public AeXACTCPIPv6(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("4fa88645-3f48-4310-848b-91a22680b8f1");
+			this._dataClassTypeGuid = new global::System.Guid("4fa88645-3f48-4310-848b-91a22680b8f1");
 		}
 		public string Device
 		{

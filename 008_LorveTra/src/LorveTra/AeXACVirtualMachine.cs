@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public AeXACVirtualMachine()
         {
-            _dataClassTypeGuid = new System.Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
+            _dataClassTypeGuid = new global::System.Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
         }
 
         public AeXACVirtualMachine(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
+            _dataClassTypeGuid = new global::System.Guid("4cd91b49-e2f8-455f-8de4-3495708577a4");
         }
 
         public string Manufacturer
@@ -57,7 +57,7 @@ namespace LorveTra
             get
             {
                 // The key is "VM GUID" with a space, which differs from the property name VMGUID.
-                return (System.Guid)GetValue("Guid", "VM GUID");
+                return (global::System.Guid)GetValue("Guid", "VM GUID");
             }
 
             set

@@ -11,19 +11,19 @@ namespace LorveTra
     {
         public AeXSWDExecution()
         {
-            _dataClassTypeGuid = new System.Guid("647e58cb-c63b-47e2-8a68-74e019139755");
+            _dataClassTypeGuid = new global::System.Guid("647e58cb-c63b-47e2-8a68-74e019139755");
         }
 
         public AeXSWDExecution(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("647e58cb-c63b-47e2-8a68-74e019139755");
+            _dataClassTypeGuid = new global::System.Guid("647e58cb-c63b-47e2-8a68-74e019139755");
         }
 
         public global::System.Guid AdvertisementId
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "AdvertisementId");
+                return (global::System.Guid)GetValue("Guid", "AdvertisementId");
             }
 
             set
@@ -58,7 +58,7 @@ namespace LorveTra
             {
                 // Start and End are separate columns. Nothing here checks that End falls after
                 // Start.
-                return (System.DateTime)GetValue("DateTime", "End");
+                return (global::System.DateTime)GetValue("DateTime", "End");
             }
 
             set
@@ -104,7 +104,7 @@ namespace LorveTra
             get
             {
                 // A null next-run value throws on unboxing instead of meaning "none scheduled".
-                return (System.DateTime)GetValue("DateTime", "NextRun");
+                return (global::System.DateTime)GetValue("DateTime", "NextRun");
             }
 
             set
@@ -115,7 +115,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "PackageId");
+                return (global::System.Guid)GetValue("Guid", "PackageId");
             }
 
             set
@@ -148,7 +148,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Start");
+                return (global::System.DateTime)GetValue("DateTime", "Start");
             }
 
             set

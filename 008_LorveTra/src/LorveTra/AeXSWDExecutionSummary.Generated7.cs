@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public AeXSWDExecutionSummary()
 		{
-			_dataClassTypeGuid = new System.Guid("a51c1d4c-44ef-4396-a726-510199f6334b");
+			_dataClassTypeGuid = new global::System.Guid("a51c1d4c-44ef-4396-a726-510199f6334b");
 		}
 
 		public AeXSWDExecutionSummary(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("a51c1d4c-44ef-4396-a726-510199f6334b");
+			_dataClassTypeGuid = new global::System.Guid("a51c1d4c-44ef-4396-a726-510199f6334b");
 		}
 
 
@@ -32,7 +32,7 @@ namespace LorveTra
 		public global::System.DateTime _eventTime
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "_eventTime");
+				return (global::System.DateTime)GetValue("DateTime", "_eventTime");
 			}
 			set {
 				
@@ -41,7 +41,7 @@ namespace LorveTra
 		public global::System.Guid AdvertisementId
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "AdvertisementId");
+				return (global::System.Guid)GetValue("Guid", "AdvertisementId");
 			}
 			set {
 				
@@ -72,7 +72,7 @@ namespace LorveTra
 		public global::System.DateTime End
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "End");
+				return (global::System.DateTime)GetValue("DateTime", "End");
 			}
 			set {
 				
@@ -108,7 +108,7 @@ namespace LorveTra
 		public global::System.DateTime NextRun
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "NextRun");
+				return (global::System.DateTime)GetValue("DateTime", "NextRun");
 			}
 			set {
 				
@@ -117,7 +117,7 @@ namespace LorveTra
 		public global::System.Guid PackageId
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "PackageId");
+				return (global::System.Guid)GetValue("Guid", "PackageId");
 			}
 			set {
 				
@@ -147,7 +147,7 @@ namespace LorveTra
 		public global::System.DateTime Start
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "Start");
+				return (global::System.DateTime)GetValue("DateTime", "Start");
 			}
 			set {
 				

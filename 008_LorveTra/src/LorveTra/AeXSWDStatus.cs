@@ -9,17 +9,17 @@ namespace LorveTra
 		public AeXSWDStatus() : base()
 		{
 			// The type Guid is repeated in the data constructor below and both must match.
-			this._dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+			this._dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
 		}
 		public AeXSWDStatus(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+			this._dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
 		}
 		public global::System.Guid AdvertisementId
 		{
 			// Guid columns are unboxed, so a missing value throws rather than returning
 			// Guid.Empty.
-			get { return (System.Guid)GetValue("Guid", "AdvertisementId"); }
+			get { return (global::System.Guid)GetValue("Guid", "AdvertisementId"); }
 			set { }
 		}
 		public string AdvertisementName
@@ -36,7 +36,7 @@ namespace LorveTra
 		public global::System.DateTime FirstRun
 		{
 			// Unlike the string columns, an empty DateTime column throws here.
-			get { return (System.DateTime)GetValue("DateTime", "FirstRun"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "FirstRun"); }
 			set { }
 		}
 		public string Message
@@ -46,7 +46,7 @@ namespace LorveTra
 		}
 		public global::System.Guid PackageId
 		{
-			get { return (System.Guid)GetValue("Guid", "PackageId"); }
+			get { return (global::System.Guid)GetValue("Guid", "PackageId"); }
 			set { }
 		}
 		public string Status
@@ -56,7 +56,7 @@ namespace LorveTra
 		}
 		public global::System.DateTime Time
 		{
-			get { return (System.DateTime)GetValue("DateTime", "Time"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Time"); }
 			set { }
 		}
 	}

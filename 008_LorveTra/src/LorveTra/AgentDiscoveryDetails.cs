@@ -9,11 +9,11 @@ namespace LorveTra
 		public AgentDiscoveryDetails() : base()
 		{
 			// Keep this Guid identical in both constructors.
-			this._dataClassTypeGuid = new System.Guid("fa938e85-1a23-478b-a4fa-6c1110ef5ad2");
+			this._dataClassTypeGuid = new global::System.Guid("fa938e85-1a23-478b-a4fa-6c1110ef5ad2");
 		}
 		public AgentDiscoveryDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("fa938e85-1a23-478b-a4fa-6c1110ef5ad2");
+			this._dataClassTypeGuid = new global::System.Guid("fa938e85-1a23-478b-a4fa-6c1110ef5ad2");
 		}
 		public string DiscoveryName
 		{

@@ -29,7 +29,7 @@ public  class ReceivingItem : BaseResource
 	  	 // The GUID ties this class to its resource type, and CreateDate takes local time. The
 	  	 // data constructor sets neither here and leaves both to the base class.
 	  	 _resourceTypeGUID = new Guid("f2bdcacf-632d-4793-90ba-4e10184809d7");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       /// <summary>
       /// Loads each data class from the service record into its own field, as an array or a single
       /// object.
@@ -163,7 +163,7 @@ public  class ReceivingSlip : BaseResource
 	  public ReceivingSlip()
 	  {
 	  	 _resourceTypeGUID = new Guid("df2f98f8-b408-4776-88e0-5418d917e833");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       /// <summary>
       /// Populate and then clear, in the same order as ReceivingItem. The clearing call must remain
       /// the final step.
@@ -304,7 +304,7 @@ public  class Role : BaseResource
 	  public Role()
 	  {
 	  	 _resourceTypeGUID = new Guid("8c6ee22e-4d8e-4023-b4e2-bd6e71e55e54");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       /// <summary>
       /// With no writable data classes, the only use of the loaded values is reading them.
       /// </summary>
@@ -346,7 +346,7 @@ public  class RPMSoftwareInstallationFile : BaseResource
 	  public RPMSoftwareInstallationFile()
 	  {
 	  	 _resourceTypeGUID = new Guid("3fe6ec77-2eab-46f7-9615-59654cda8c22");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       public RPMSoftwareInstallationFile(ResourceData data) : base(data)
       {
         _audit = (Audit[]) ServiceHelper.PopulateDataClassArray(this, @"Audit", Type.GetType(@"LorveTra.Audit"));
@@ -402,7 +402,7 @@ public  class RPMSoftwareUpdate : BaseResource
 	  public RPMSoftwareUpdate()
 	  {
 	  	 _resourceTypeGUID = new Guid("e033b8ea-0605-45df-a2ee-2d612e756594");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       /// <summary>
       /// Twenty data classes are loaded before the clearing call, and any new one must be added
       /// above it. Spelling counts: "VersionKnownAs" has no spaces, unlike the other labels.
@@ -589,7 +589,7 @@ public  class RTCIManagedResource : BaseResource
 	  public RTCIManagedResource()
 	  {
 	  	 _resourceTypeGUID = new Guid("677f5bd0-3b11-4136-adba-fd68bd3562f7");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       public RTCIManagedResource(ResourceData data) : base(data)
       {
         // This is the only step in this constructor, because there is nothing to populate before
@@ -608,7 +608,7 @@ public  class RTESoftwareInstallationFile : BaseResource
 	  public RTESoftwareInstallationFile()
 	  {
 	  	 _resourceTypeGUID = new Guid("abeca554-6720-4ed3-866d-5abe0450f38b");
-	  	 CreateDate = System.DateTime.Now;	  }
+	  	 CreateDate = global::System.DateTime.Now;	  }
       public RTESoftwareInstallationFile(ResourceData data) : base(data)
       {
         _audit = (Audit[]) ServiceHelper.PopulateDataClassArray(this, @"Audit", Type.GetType(@"LorveTra.Audit"));

@@ -506,7 +506,7 @@ namespace LorveTra
 			// An empty Id marks a record that does not exist on the server yet. It is created
 			// first so the server assigns its identifier, and the SaveResource call below then
 			// writes the remaining attributes onto that same record.
-			if(commandLineType.Id.Equals(System.Guid.Empty))
+			if(commandLineType.Id.Equals(global::System.Guid.Empty))
 			{
 				createdResource = true;
 				CommandLineType createdCommandLineType =  (CommandLineType)ServiceHelper.CreateResource(commandLineType.Name, commandLineType.Description, typeof(LorveTra.CommandLineType), nsName, token, useHttps);

@@ -78,7 +78,7 @@ namespace LorveTra {
 			// this method.
 			ClearServiceDeskChangesAffectingResourceForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -162,7 +162,7 @@ namespace LorveTra {
 			// array.
 			ClearServiceDeskProblemsForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -208,7 +208,7 @@ namespace LorveTra {
 			InventoryRule OldInventoryRule = GetIsInstalledForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked there is nothing to break, so the call is skipped.
 			if (OldInventoryRule != null) {
-				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForContract"), contractId, new System.Guid[] {OldInventoryRule.Id});
+				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForContract"), contractId, new global::System.Guid[] {OldInventoryRule.Id});
 			}
 		}
 		
@@ -232,7 +232,7 @@ namespace LorveTra {
 			// only the first one.
 			ClearIsInstalledForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -276,7 +276,7 @@ namespace LorveTra {
 			InventoryRule OldInventoryRule = GetIsApplicableForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked, the call is skipped.
 			if (OldInventoryRule != null) {
-				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForContract"), contractId, new System.Guid[] {OldInventoryRule.Id});
+				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForContract"), contractId, new global::System.Guid[] {OldInventoryRule.Id});
 			}
 		}
 		
@@ -299,7 +299,7 @@ namespace LorveTra {
 			// under this relationship.
 			ClearIsApplicableForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -381,7 +381,7 @@ namespace LorveTra {
 			// the contract. Calling it once per incident in a loop keeps only the last one.
 			ClearServiceDeskIncidentsForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -425,7 +425,7 @@ namespace LorveTra {
 			InventoryRule OldInventoryRule = GetIsUpgradableForContractById(contractId, nsName, token, useHttps);
 			// When no rule is linked, the call is skipped.
 			if (OldInventoryRule != null) {
-				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForContract"), contractId, new System.Guid[] {OldInventoryRule.Id});
+				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForContract"), contractId, new global::System.Guid[] {OldInventoryRule.Id});
 			}
 		}
 		
@@ -448,7 +448,7 @@ namespace LorveTra {
 			// relationship to one rule per contract.
 			ClearIsUpgradableForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -532,7 +532,7 @@ namespace LorveTra {
 			// before.
 			ClearDefaultPackagePolicyForContractById(parentId, nsName, token, useHttps);
 
-			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForContract"), parentId, new System.Guid[] {childId});
+			ResourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForContract"), parentId, new global::System.Guid[] {childId});
 		}
 		
         
@@ -761,7 +761,7 @@ namespace LorveTra {
 			CostCenter OldCostCenter = GetHierarchyForCostCenterById(costCenterId, nsName, token, useHttps);
 			// If the cost center has no hierarchy link, nothing is sent to the server.
 			if (OldCostCenter != null) {
-				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new System.Guid[] {OldCostCenter.Id});
+				ResourceService.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new global::System.Guid[] {OldCostCenter.Id});
 			}
 		}
 		

@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public Antivirus()
         {
-            _dataClassTypeGuid = new System.Guid("1960c684-9bd6-450c-95f0-e5bf8aa45a77");
+            _dataClassTypeGuid = new global::System.Guid("1960c684-9bd6-450c-95f0-e5bf8aa45a77");
         }
 
         public Antivirus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("1960c684-9bd6-450c-95f0-e5bf8aa45a77");
+            _dataClassTypeGuid = new global::System.Guid("1960c684-9bd6-450c-95f0-e5bf8aa45a77");
         }
 
         public global::System.Boolean CentrallyManaged

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","SoftwareUpdateGuid");
+				return (global::System.Guid)GetValue("Guid","SoftwareUpdateGuid");
 			}
 			set
 			{

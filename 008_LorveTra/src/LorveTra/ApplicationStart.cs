@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public ApplicationStart()
 		{
-			_dataClassTypeGuid = new System.Guid("dafbd9e1-729e-4842-9355-97f3e5ee413d");
+			_dataClassTypeGuid = new global::System.Guid("dafbd9e1-729e-4842-9355-97f3e5ee413d");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here replaces the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public ApplicationStart(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("dafbd9e1-729e-4842-9355-97f3e5ee413d");
+			_dataClassTypeGuid = new global::System.Guid("dafbd9e1-729e-4842-9355-97f3e5ee413d");
 		}
 		
 		#region Public Properties 
@@ -85,7 +85,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "FileResourceGuid");
+				return (global::System.Guid)GetValue("Guid", "FileResourceGuid");
 			}
 			set
 			{
@@ -118,7 +118,7 @@ namespace LorveTra
 			{
 				// Both the policy GUID and the policy name are read. They are separate items and
 				// are not checked against each other.
-				return (System.Guid)GetValue("Guid", "Policy Guid");
+				return (global::System.Guid)GetValue("Guid", "Policy Guid");
 			}
 			set
 			{
@@ -149,7 +149,7 @@ namespace LorveTra
 			get
 			{
 				// Unboxing throws if no start date is stored.
-				return (System.DateTime)GetValue("DateTime", "Start Date");
+				return (global::System.DateTime)GetValue("DateTime", "Start Date");
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "UserGuid");
+				return (global::System.Guid)GetValue("Guid", "UserGuid");
 			}
 			// All setters here are empty, so start records are read-only through this class.
 			set

@@ -10,11 +10,11 @@ namespace LorveTra
 		{
 			// Both constructors assign this Guid; change them together or the two paths tag rows
 			// differently.
-			this._dataClassTypeGuid = new System.Guid("41c4d5fc-1e1a-4eb0-b15f-bb3bc1b0aa3d");
+			this._dataClassTypeGuid = new global::System.Guid("41c4d5fc-1e1a-4eb0-b15f-bb3bc1b0aa3d");
 		}
 		public ApplicationStop(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("41c4d5fc-1e1a-4eb0-b15f-bb3bc1b0aa3d");
+			this._dataClassTypeGuid = new global::System.Guid("41c4d5fc-1e1a-4eb0-b15f-bb3bc1b0aa3d");
 		}
 		public double AverageCPUUsage
 		{
@@ -41,7 +41,7 @@ namespace LorveTra
 		public global::System.DateTime StartDate
 		{
 			// DateTime is a value type, so a null in this column throws on the cast.
-			get { return (System.DateTime)GetValue("DateTime", "Start Date"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Start Date"); }
 			set { }
 		}
 		public double TotalRunTime

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public AssociatedDocuments()
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment wins over the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public AssociatedDocuments(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 		}
 		
 		#region Public Properties 

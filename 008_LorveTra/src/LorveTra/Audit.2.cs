@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public Audit()
         {
-            _dataClassTypeGuid = new System.Guid("57beb323-f925-4689-872f-1bf3aa3f7632");
+            _dataClassTypeGuid = new global::System.Guid("57beb323-f925-4689-872f-1bf3aa3f7632");
         }
 
         public Audit(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("57beb323-f925-4689-872f-1bf3aa3f7632");
+            _dataClassTypeGuid = new global::System.Guid("57beb323-f925-4689-872f-1bf3aa3f7632");
         }
 
         public global::System.DateTime AuditDate
@@ -26,7 +26,7 @@ namespace LorveTra
             {
                 // If GetValue returns null here, unboxing to DateTime throws rather than yielding
                 // a default.
-                return (System.DateTime)GetValue("DateTime", "AuditDate");
+                return (global::System.DateTime)GetValue("DateTime", "AuditDate");
             }
 
             set

@@ -32,7 +32,7 @@ namespace LorveTra
 			{
 				// A string cast lets a null field value through as null, unlike the value-type
 				// casts in other wrappers.
-				return (System.String)GetValue("string","Policy");
+				return (global::System.String)GetValue("string","Policy");
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Setting");
+				return (global::System.String)GetValue("string","Setting");
 			}
 			set
 			{

@@ -25,7 +25,7 @@ namespace LorveTra {
 		/// </summary>
 		public AuthenticationServer() {
 			_resourceTypeGUID = new Guid("0f2ffd4c-ff8a-448d-8045-57b25b397782");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

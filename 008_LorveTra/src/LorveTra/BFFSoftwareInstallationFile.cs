@@ -24,7 +24,7 @@ namespace LorveTra {
 		/// </summary>
 		public BFFSoftwareInstallationFile() {
 			_resourceTypeGUID = new Guid("70c34f5e-7a8b-4d67-8fbe-ed170cb9b9ca");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public BIOSElement()
         {
-            _dataClassTypeGuid = new System.Guid("5c55845a-6681-41ed-bf3a-a3141eee51d3");
+            _dataClassTypeGuid = new global::System.Guid("5c55845a-6681-41ed-bf3a-a3141eee51d3");
         }
 
         public BIOSElement(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("5c55845a-6681-41ed-bf3a-a3141eee51d3");
+            _dataClassTypeGuid = new global::System.Guid("5c55845a-6681-41ed-bf3a-a3141eee51d3");
         }
 
         public string BuildNumber
@@ -70,7 +70,7 @@ namespace LorveTra
             get
             {
                 // The key "Release Date" has a space. A null date throws on the cast.
-                return (System.DateTime)GetValue("DateTime", "Release Date");
+                return (global::System.DateTime)GetValue("DateTime", "Release Date");
             }
 
             set

@@ -24,7 +24,7 @@ namespace LorveTra {
 		/// </summary>
 		public BZ2BZOrBZIP2SoftwareInstallationFile() {
 			_resourceTypeGUID = new Guid("5abcde08-d414-4679-829c-ea31931318f5");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

@@ -14,7 +14,7 @@ public class BZ2SoftwareInstallationFile : BaseResource {
     private ResourceMerge[] _resourceMerge;
     
     public BZ2SoftwareInstallationFile(){
-        this._resourceTypeGUID = new System.Guid("5abcde08-d414-4679-829c-ea31931318f5");
+        this._resourceTypeGUID = new global::System.Guid("5abcde08-d414-4679-829c-ea31931318f5");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public Baseboard()
         {
-            _dataClassTypeGuid = new System.Guid("2b286551-32dd-46a1-a7fd-4f7ebc1244e5");
+            _dataClassTypeGuid = new global::System.Guid("2b286551-32dd-46a1-a7fd-4f7ebc1244e5");
         }
 
         public Baseboard(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("2b286551-32dd-46a1-a7fd-4f7ebc1244e5");
+            _dataClassTypeGuid = new global::System.Guid("2b286551-32dd-46a1-a7fd-4f7ebc1244e5");
         }
 
         public string DeviceID

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public Battery()
 		{
-			_dataClassTypeGuid = new System.Guid("16ed8769-dc3e-4352-8b1f-938813a60f03");
+			_dataClassTypeGuid = new global::System.Guid("16ed8769-dc3e-4352-8b1f-938813a60f03");
 		}
 
 		public Battery(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("16ed8769-dc3e-4352-8b1f-938813a60f03");
+			_dataClassTypeGuid = new global::System.Guid("16ed8769-dc3e-4352-8b1f-938813a60f03");
 		}
 
 

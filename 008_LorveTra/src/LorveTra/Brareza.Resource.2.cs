@@ -28,7 +28,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForInventoryRuleById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInventoryRule"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInventoryRule"), parentId, new global::System.Guid[] { childId });
         }
 
 
@@ -71,7 +71,7 @@ namespace LorveTra
             {
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInventoryRule"),
                                          inventoryRuleId,
-                                         new System.Guid[] { associatedResource.Id });
+                                         new global::System.Guid[] { associatedResource.Id });
             }
         }
 
@@ -91,7 +91,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForInventoryRuleById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInventoryRule"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInventoryRule"), parentId, new global::System.Guid[] { childId });
 
         }
 
@@ -163,7 +163,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForInventoryRuleById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForInventoryRule"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForInventoryRule"), parentId, new global::System.Guid[] { childId });
         }
 
 
@@ -201,7 +201,7 @@ namespace LorveTra
             {
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInventoryRule"),
                                          inventoryRuleId,
-                                         new System.Guid[] { associatedResource.Id });
+                                         new global::System.Guid[] { associatedResource.Id });
             }
         }
 
@@ -220,7 +220,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForInventoryRuleById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInventoryRule"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInventoryRule"), parentId, new global::System.Guid[] { childId });
 
         }
 
@@ -287,7 +287,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForInventoryRuleById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInventoryRule"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInventoryRule"), parentId, new global::System.Guid[] { childId });
         }
 
 
@@ -350,8 +350,8 @@ namespace LorveTra
             // returns.
             ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(inventoryRuleProvider);
 
-            System.Collections.ArrayList dataClassDataList = new System.Collections.ArrayList();
-            System.Collections.ArrayList attributeSetterList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassDataList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList attributeSetterList = new global::System.Collections.ArrayList();
 
 
 
@@ -468,7 +468,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForInventoryRuleProviderById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForInventoryRuleProvider"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForInventoryRuleProvider"), parentId, new global::System.Guid[] { childId });
         }
 
         public ServiceDeskProblem[] GetServiceDeskProblemsForInventoryRuleProvider(InventoryRuleProvider inventoryRuleProvider, string nsName, ProxySecurityToken token, bool useHttps)
@@ -535,7 +535,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForInventoryRuleProviderById(parentId, nsName, token, useHttps);
 
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInventoryRuleProvider"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInventoryRuleProvider"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsInstalledForInventoryRuleProvider(InventoryRuleProvider inventoryRuleProvider, string nsName, ProxySecurityToken token, bool useHttps)
@@ -574,7 +574,7 @@ namespace LorveTra
             {
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInventoryRuleProvider"),
                                          inventoryRuleProviderId,
-                                         new System.Guid[] { associatedResource.Id });
+                                         new global::System.Guid[] { associatedResource.Id });
             }
         }
 

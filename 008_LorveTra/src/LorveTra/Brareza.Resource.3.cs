@@ -42,10 +42,10 @@ namespace LorveTra {
 			// The resource data is built only after the Id is copied in, so it carries the
 			// server-assigned GUID for a new device.
 			ResourceData res = ServiceHelper.CreateResourceDataFromResource(kVMDevice);
-			System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
 			// One list is shared by every multi-row data class and is cleared before each use.
 			// Without the Clear, rows from one class would leak into the next.
-			System.Collections.ArrayList cursors = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList cursors = new global::System.Collections.ArrayList();
 			DataClassData dataClass;
 			if (kVMDevice.AccountingInformation != null) {
 				// On a new device every non-null data class is sent. On an existing one, only

@@ -5,7 +5,7 @@ namespace LorveTra {
         public InventoryRule[] GetDefaultPackagePolicyForReceivingItemById(global::System.Guid receivingItemId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The parent type is resolved from its name as a string. Renaming the class or moving
             // it out of LorveTra changes what Type.GetType finds.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "DefaultPackagePolicyForReceivingItem", System.Type.GetType("LorveTra.ReceivingItem"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "DefaultPackagePolicyForReceivingItem", global::System.Type.GetType("LorveTra.ReceivingItem"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -60,7 +60,7 @@ namespace LorveTra {
             // Clear and form are two separate service calls. If FormAssociation then fails, the
             // item is left with no default package policy at all.
             this.ClearDefaultPackagePolicyForReceivingItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForReceivingItem"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForReceivingItem"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -106,10 +106,10 @@ namespace LorveTra {
                 receivingSlip.CreatedBy = tempObject.CreatedBy;
             }
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData rscData = ServiceHelper.CreateResourceDataFromResource(receivingSlip);
-            System.Collections.ArrayList dataClassQueryList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassQueryList = new global::System.Collections.ArrayList();
             // This one list is reused by every multi-row data class. Each block must clear it
             // before filling it, or rows from an earlier data class would leak into a later one.
-            System.Collections.ArrayList tempList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList tempList = new global::System.Collections.ArrayList();
             // A null property means "leave this data class as stored". It is never sent and never
             // removed. To delete the stored rows, assign an empty array instead.
             if ((receivingSlip.AssociatedDocuments != null)) {
@@ -235,8 +235,8 @@ namespace LorveTra {
             try {
                 service.SaveResource(rscData);
             }
-            catch (System.Exception e) {
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "ReceivingSlip", receivingSlip.Id), e);
+            catch (global::System.Exception e) {
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "ReceivingSlip", receivingSlip.Id), e);
             }
             // Dirty flags are cleared only after a successful save. A failed save leaves them set,
             // so a retry sends the same data classes again.
@@ -263,7 +263,7 @@ namespace LorveTra {
         }
         
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskChangesAffectingResourceForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskChangesAffectingResourceForReceivingSlip", global::System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskChange), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskChangesAffectingResourceForReceivingSlip(ReceivingSlip receivingSlip, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -310,7 +310,7 @@ namespace LorveTra {
         public void SetServiceDeskChangesAffectingResourceForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForReceivingSlipById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForReceivingSlip"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForReceivingSlip"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -319,7 +319,7 @@ namespace LorveTra {
         }
         
         public ServiceDeskProblem[] GetServiceDeskProblemsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskProblemsForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps)));
+            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskProblemsForReceivingSlip", global::System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskProblem), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskProblemsForReceivingSlip(ReceivingSlip receivingSlip, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -360,7 +360,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForReceivingSlipById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForReceivingSlip"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForReceivingSlip"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -372,7 +372,7 @@ namespace LorveTra {
         /// Returns the first associated rule when several exist, and null when there are none.
         /// </summary>
         public InventoryRule GetIsInstalledForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsInstalledForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
+            InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsInstalledForReceivingSlip", global::System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             if ((attributeValues.Length > 0)) {
                 return attributeValues[0];
             }
@@ -391,7 +391,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule attributeValue = this.GetIsInstalledForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if ((attributeValue != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), receivingSlipId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), receivingSlipId, new global::System.Guid[] {
                             attributeValue.Id});
             }
         }
@@ -406,7 +406,7 @@ namespace LorveTra {
         public void SetIsInstalledForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForReceivingSlipById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -418,7 +418,7 @@ namespace LorveTra {
         /// Returns the first associated rule, or null when none exists.
         /// </summary>
         public InventoryRule GetIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsApplicableForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
+            InventoryRule[] attributeValues = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsApplicableForReceivingSlip", global::System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.InventoryRule), nsName, token, useHttps)));
             if ((attributeValues.Length > 0)) {
                 return attributeValues[0];
             }
@@ -436,7 +436,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule attributeValue = this.GetIsApplicableForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
             if ((attributeValue != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new global::System.Guid[] {
                             attributeValue.Id});
             }
         }
@@ -451,7 +451,7 @@ namespace LorveTra {
         public void SetIsApplicableForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForReceivingSlipById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -460,7 +460,7 @@ namespace LorveTra {
         }
         
         public ServiceDeskIncident[] GetServiceDeskIncidentsForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskIncidentsForReceivingSlip", System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps)));
+            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "ServiceDeskIncidentsForReceivingSlip", global::System.Type.GetType("LorveTra.ReceivingSlip"), typeof(LorveTra.ServiceDeskIncident), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskIncidentsForReceivingSlip(ReceivingSlip receivingSlip, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -501,7 +501,7 @@ namespace LorveTra {
         public void SetServiceDeskIncidentsForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForReceivingSlipById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForReceivingSlip"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForReceivingSlip"), parentId, new global::System.Guid[] {
                         childId});
         }
         

@@ -16,7 +16,7 @@ namespace LorveTra {
             // made.
             SoftwareInstallationType associatedResource = GetSoftwareInstallationTypeForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                System.Guid[] guids = new System.Guid[] {
+                global::System.Guid[] guids = new global::System.Guid[] {
                         associatedResource.Id};
                 // The association is looked up by its name each time. The name must match exactly
                 // the one used by the getter, or the link read would not be the link broken.
@@ -42,7 +42,7 @@ namespace LorveTra {
             // clear would find the new child among the current links and break it again. If this
             // call throws, no new link is formed and the old links stay as they were.
             ClearSoftwareInstallationTypeForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             // Forms a link to exactly one child, passed as a one-element array because the service
             // takes an id array.
@@ -114,7 +114,7 @@ namespace LorveTra {
             // Clearing before forming means that if the same child was already linked, it is
             // unlinked and then linked again, ending with exactly that one link.
             ClearServiceDeskChangesAffectingResourceForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTARSoftwareInstallationFile"), parentId, guids1);
         }
@@ -173,7 +173,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskProblemsForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTARSoftwareInstallationFile"), parentId, guids1);
         }
@@ -209,7 +209,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsInstalledForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                System.Guid[] guids = new System.Guid[] {
+                global::System.Guid[] guids = new global::System.Guid[] {
                         associatedResource.Id};
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARSoftwareInstallationFile"), tARSoftwareInstallationFileId, guids);
             }
@@ -226,7 +226,7 @@ namespace LorveTra {
         public void SetIsInstalledForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARSoftwareInstallationFile"), parentId, guids1);
         }
@@ -258,7 +258,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsApplicableForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                System.Guid[] guids = new System.Guid[] {
+                global::System.Guid[] guids = new global::System.Guid[] {
                         associatedResource.Id};
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARSoftwareInstallationFile"), tARSoftwareInstallationFileId, guids);
             }
@@ -275,7 +275,7 @@ namespace LorveTra {
         public void SetIsApplicableForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARSoftwareInstallationFile"), parentId, guids1);
         }
@@ -333,7 +333,7 @@ namespace LorveTra {
         public void SetServiceDeskIncidentsForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForTARSoftwareInstallationFile"), parentId, guids1);
         }
@@ -365,7 +365,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule associatedResource = GetIsUpgradableForTARSoftwareInstallationFileById(tARSoftwareInstallationFileId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                System.Guid[] guids = new System.Guid[] {
+                global::System.Guid[] guids = new global::System.Guid[] {
                         associatedResource.Id};
                 service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARSoftwareInstallationFile"), tARSoftwareInstallationFileId, guids);
             }
@@ -381,7 +381,7 @@ namespace LorveTra {
         public void SetIsUpgradableForTARSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForTARSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            System.Guid[] guids1 = new System.Guid[] {
+            global::System.Guid[] guids1 = new global::System.Guid[] {
                     childId};
             service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARSoftwareInstallationFile"), parentId, guids1);
         }

@@ -24,12 +24,12 @@ namespace LorveTra {
             // An empty Id is what marks a VirtualMachine as never saved. Any other Id, even one
             // that matches no stored record, takes the update path. On that path only the data
             // classes flagged dirty are written.
-            if (virtualMachine.Id.Equals(System.Guid.Empty)) {
+            if (virtualMachine.Id.Equals(global::System.Guid.Empty)) {
                 doInsert = true;
                 // The resource is created on the server first, with just the name and description,
                 // so that the server issues its Id. The type is looked up by its full name, so
                 // renaming the class or its namespace makes this lookup return null.
-                VirtualMachine tempResource = ((VirtualMachine)(ServiceHelper.CreateResource(virtualMachine.Name, virtualMachine.Description, System.Type.GetType("LorveTra.VirtualMachine"), nsName, token, useHttps)));
+                VirtualMachine tempResource = ((VirtualMachine)(ServiceHelper.CreateResource(virtualMachine.Name, virtualMachine.Description, global::System.Type.GetType("LorveTra.VirtualMachine"), nsName, token, useHttps)));
                 // The server-issued Id is copied into the instance before the resource data is
                 // built below. The save, every RemoveDataClassFromResource call and the returned
                 // GUID all rely on this Id, so this step must come first.
@@ -47,8 +47,8 @@ namespace LorveTra {
             // dataClassList gathers one entry for each data class sent in this save. dataRowList
             // is a single scratch list shared by every multi-row class and is cleared before each
             // one.
-            System.Collections.ArrayList dataClassList = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRowList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRowList = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClassData = new Alvovio.Workflow.Core.ResourceModelService7.DataClassData();
             // A null property means that data class is left out of the save entirely. Its stored
             // rows stay as they are. Clearing stored rows takes an empty array, not null.
@@ -345,11 +345,11 @@ namespace LorveTra {
                 // Removals of emptied classes have already been made above.
                 resService.SaveResource(resourceData);
             }
-            catch (System.Exception e) {
+            catch (global::System.Exception e) {
                 // The message carries the type name and the Id, and the service error is kept as
                 // the inner exception. Dirty flags are not cleared on this path, so a retry
                 // resends the same classes.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "VirtualMachine", virtualMachine.Id), e);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "VirtualMachine", virtualMachine.Id), e);
             }
             // Dirty flags are cleared only after a successful save, so the next save of this
             // instance sends only later changes.
@@ -453,7 +453,7 @@ namespace LorveTra {
             if ((associatedParent != null)) {
                 // Only the one owner returned by the lookup is unlinked. Any further linked users
                 // stay.
-                resService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                resService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             associatedParent.Id});
             }
         }
@@ -493,7 +493,7 @@ namespace LorveTra {
             this.ClearUserOwnersForVirtualMachineById(parentId, nsName, token, useHttps);
             // The parent Id is not checked. An empty Guid from an unsaved machine is passed
             // through as it is.
-            resService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForVirtualMachine"), parentId, new System.Guid[] {
+            resService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -623,7 +623,7 @@ namespace LorveTra {
             // Every existing asset link is broken first. After this call the machine has exactly
             // one associated asset. If FormAssociation fails, it has none.
             this.ClearAssociatedAssetsForVirtualMachineById(parentId, nsName, token, useHttps);
-            resService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForVirtualMachine"), parentId, new System.Guid[] {
+            resService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -688,7 +688,7 @@ namespace LorveTra {
             DepreciationSchedule associatedParent = this.GetBookDepreciationForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
             // With no schedule linked, nothing is sent.
             if ((associatedParent != null)) {
-                resService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                resService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             associatedParent.Id});
             }
         }
@@ -725,7 +725,7 @@ namespace LorveTra {
             // The old book schedule is unlinked before the new one is linked, so at most one book
             // schedule stays. A failure in FormAssociation leaves none.
             this.ClearBookDepreciationForVirtualMachineById(parentId, nsName, token, useHttps);
-            resService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForVirtualMachine"), parentId, new System.Guid[] {
+            resService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -790,7 +790,7 @@ namespace LorveTra {
             Department associatedParent = this.GetDepartmentOwnersForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
             // With no department linked, the clear makes no service call.
             if ((associatedParent != null)) {
-                resService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                resService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             associatedParent.Id});
             }
         }
@@ -827,7 +827,7 @@ namespace LorveTra {
             // The old department is cleared before the new one is linked, which keeps one owning
             // department. If the link call fails, the machine has no department owner.
             this.ClearDepartmentOwnersForVirtualMachineById(parentId, nsName, token, useHttps);
-            resService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForVirtualMachine"), parentId, new System.Guid[] {
+            resService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         

@@ -301,7 +301,7 @@ namespace LorveTra
 					 classInfo = new Alvovio.Workflow.Core.ResourceModelService7.DataClassData();
 					classInfo.DataClassName = "DataProvider";
 					classInfo.DataClassGUID = EnumHelper.GetGuidForEnum("DataProvider");
-					rowList = new System.Collections.ArrayList();
+					rowList = new global::System.Collections.ArrayList();
 					foreach (DataProvider row in dataRows)
 					{
 						// Null entries are skipped. An array that holds only nulls still has a

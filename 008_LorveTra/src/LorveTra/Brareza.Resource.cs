@@ -53,7 +53,7 @@ namespace LorveTra {
 
             ClearDefaultPackagePolicyForInfrastructureDeviceById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInfrastructureDevice"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInfrastructureDevice"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public InstallShieldEXEInstallationFile[] GetInstallShieldEXEInstallationFileByIds(global::System.Guid[] ids, InstallShieldEXEInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -66,7 +66,7 @@ namespace LorveTra {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
 
             InstallShieldEXEInstallationFile temp;
-            if (installShieldEXEInstallationFile.Id.Equals(System.Guid.Empty)) {
+            if (installShieldEXEInstallationFile.Id.Equals(global::System.Guid.Empty)) {
                 temp = (InstallShieldEXEInstallationFile)ServiceHelper.CreateResource(installShieldEXEInstallationFile.Name, installShieldEXEInstallationFile.Description, Type.GetType("LorveTra.InstallShieldEXEInstallationFile"), nsName, token, useHttps);
                 installShieldEXEInstallationFile.SetProtectedInfo("_id", temp.Id);
                 installShieldEXEInstallationFile.OwnerNSGUID = ((InstallShieldEXEInstallationFile)temp).OwnerNSGUID;
@@ -74,7 +74,7 @@ namespace LorveTra {
                 installShieldEXEInstallationFile.CreatedBy = ((InstallShieldEXEInstallationFile)temp).CreatedBy;
             }
             ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(installShieldEXEInstallationFile);
-            System.Collections.ArrayList classDataArray = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataArray = new global::System.Collections.ArrayList();
             resourceData.ClassData = (DataClassData[])classDataArray.ToArray(typeof(DataClassData));
             try {
                 svc.SaveResource(resourceData);
@@ -115,7 +115,7 @@ namespace LorveTra {
 
             SoftwareInstallationType softwareInstallationType = GetSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
             if (softwareInstallationType != null) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new global::System.Guid[] {
                                                                                                                 softwareInstallationType.Id});
             }
         }
@@ -128,7 +128,7 @@ namespace LorveTra {
 
             ClearSoftwareInstallationTypeForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForInstallShieldEXEInstallationFile"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForInstallShieldEXEInstallationFile"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -170,7 +170,7 @@ namespace LorveTra {
 
             ClearServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFile"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForInstallShieldEXEInstallationFile"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public ServiceDeskProblem[] GetServiceDeskProblemsForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -212,7 +212,7 @@ namespace LorveTra {
 
             ClearServiceDeskProblemsForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInstallShieldEXEInstallationFile"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInstallShieldEXEInstallationFile"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public InventoryRule GetIsInstalledForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -234,7 +234,7 @@ namespace LorveTra {
 
             InventoryRule isInstalled = GetIsInstalledForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
             if (isInstalled != null) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new global::System.Guid[] {
                                                                                                                 isInstalled.Id});
             }
         }
@@ -247,7 +247,7 @@ namespace LorveTra {
 
             ClearIsInstalledForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInstallShieldEXEInstallationFile"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInstallShieldEXEInstallationFile"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public InventoryRule GetIsApplicableForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -269,7 +269,7 @@ namespace LorveTra {
 
             InventoryRule isApplicable = GetIsApplicableForInstallShieldEXEInstallationFileById(installShieldEXEInstallationFileId, nsName, token, useHttps);
             if (isApplicable != null) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInstallShieldEXEInstallationFile"), installShieldEXEInstallationFileId, new global::System.Guid[] {
                                                                                                                 isApplicable.Id});
             }
         }
@@ -282,7 +282,7 @@ namespace LorveTra {
 
             ClearIsApplicableForInstallShieldEXEInstallationFileById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInstallShieldEXEInstallationFile"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInstallShieldEXEInstallationFile"), parentId, new global::System.Guid[] {
                                                                                                                 childId});
         }
         public ServiceDeskIncident[] GetServiceDeskIncidentsForInstallShieldEXEInstallationFile(InstallShieldEXEInstallationFile installShieldEXEInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {

@@ -24,7 +24,7 @@ namespace LorveTra {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.InventoryRule isInstalled = this.GetIsInstalledForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if(isInstalled != null) {
-			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDiskSubsystem"), diskSubsystemId, new System.Guid[] { isInstalled.Id });
+			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDiskSubsystem"), diskSubsystemId, new global::System.Guid[] { isInstalled.Id });
 		}
 	}
 
@@ -40,7 +40,7 @@ namespace LorveTra {
 	public void SetIsInstalledForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsInstalledForDiskSubsystemById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDiskSubsystem"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDiskSubsystem"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region IsApplicableForDiskSubsystem
@@ -50,7 +50,7 @@ namespace LorveTra {
 	public LorveTra.InventoryRule GetIsApplicableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
 		// The association name is resolved to a server association through this string. It must
 		// match the string used in the matching Clear and Set methods exactly.
-		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsApplicableForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsApplicableForDiskSubsystem", global::System.Type.GetType("LorveTra.DiskSubsystem"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		// This is a single-valued view of the association: when several rules are linked, only
 		// element zero is returned, and null means none.
 		if (retArray.Length > 0) {
@@ -72,7 +72,7 @@ namespace LorveTra {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		LorveTra.InventoryRule isApplicable = this.GetIsApplicableForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if(isApplicable != null) {
-			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDiskSubsystem"), diskSubsystemId, new System.Guid[] { isApplicable.Id });
+			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDiskSubsystem"), diskSubsystemId, new global::System.Guid[] { isApplicable.Id });
 		}
 	}
 
@@ -83,7 +83,7 @@ namespace LorveTra {
 	public void SetIsApplicableForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsApplicableForDiskSubsystemById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDiskSubsystem"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDiskSubsystem"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region ServiceDeskIncidentsForDiskSubsystem
@@ -91,7 +91,7 @@ namespace LorveTra {
 		return this.GetServiceDeskIncidentsForDiskSubsystemById(diskSubsystem.Id, nsName, token, useHttps);
 	}
 	public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
-		LorveTra.ServiceDeskIncident[] retArray = (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "ServiceDeskIncidentsForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+		LorveTra.ServiceDeskIncident[] retArray = (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "ServiceDeskIncidentsForDiskSubsystem", global::System.Type.GetType("LorveTra.DiskSubsystem"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		return retArray;
 	}
 
@@ -137,7 +137,7 @@ namespace LorveTra {
 		// existing link and then forms one. After it runs, exactly one incident is linked; use the
 		// Remove methods to drop only some of them.
 		this.ClearServiceDeskIncidentsForDiskSubsystemById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDiskSubsystem"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDiskSubsystem"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region IsUpgradableForDiskSubsystem
@@ -149,7 +149,7 @@ namespace LorveTra {
 	/// result or null.
 	/// </summary>
 	public LorveTra.InventoryRule GetIsUpgradableForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
-		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsUpgradableForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "IsUpgradableForDiskSubsystem", global::System.Type.GetType("LorveTra.DiskSubsystem"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		if (retArray.Length > 0) {
 			return retArray[0];
 		} else {
@@ -166,7 +166,7 @@ namespace LorveTra {
 		// The removed rule is whichever one the getter returns first.
 		LorveTra.InventoryRule isUpgradable = this.GetIsUpgradableForDiskSubsystemById(diskSubsystemId, nsName, token, useHttps);
 		if(isUpgradable != null) {
-			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDiskSubsystem"), diskSubsystemId, new System.Guid[] { isUpgradable.Id });
+			service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDiskSubsystem"), diskSubsystemId, new global::System.Guid[] { isUpgradable.Id });
 		}
 	}
 
@@ -177,7 +177,7 @@ namespace LorveTra {
 	public void SetIsUpgradableForDiskSubsystemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		this.ClearIsUpgradableForDiskSubsystemById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDiskSubsystem"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDiskSubsystem"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region DefaultPackagePolicyForDiskSubsystem
@@ -189,7 +189,7 @@ namespace LorveTra {
 	/// association to one.
 	/// </summary>
 	public LorveTra.InventoryRule[] GetDefaultPackagePolicyForDiskSubsystemById(global::System.Guid diskSubsystemId, string nsName, ProxySecurityToken token, bool useHttps) {
-		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "DefaultPackagePolicyForDiskSubsystem", System.Type.GetType("LorveTra.DiskSubsystem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+		LorveTra.InventoryRule[] retArray = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(diskSubsystemId, "DefaultPackagePolicyForDiskSubsystem", global::System.Type.GetType("LorveTra.DiskSubsystem"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		return retArray;
 	}
 
@@ -231,7 +231,7 @@ namespace LorveTra {
 		// Like the other Set methods, this replaces all existing default package policy links with
 		// the single child id, even though the getter returns an array.
 		this.ClearDefaultPackagePolicyForDiskSubsystemById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDiskSubsystem"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDiskSubsystem"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region DMGSoftwareInstallationFile
@@ -243,7 +243,7 @@ namespace LorveTra {
 		// The fetchDataWith argument chooses which data classes are loaded with each file. The
 		// result is cast to the concrete array type, so the helper must return that type for this
 		// type name.
-		return (LorveTra.DMGSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), nsName, token, useHttps);
+		return (LorveTra.DMGSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), nsName, token, useHttps);
 	}
 	
 	///<summary>
@@ -252,7 +252,7 @@ namespace LorveTra {
 	public LorveTra.DMGSoftwareInstallationFile[] GetAllDMGSoftwareInstallationFiles(LorveTra.DMGSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
 		// This loads every file of this type from the server named by nsName, together with the
 		// requested data classes.
-		return (LorveTra.DMGSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
+		return (LorveTra.DMGSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
 	}
 
 	/// <summary>
@@ -263,11 +263,11 @@ namespace LorveTra {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 	
 		// Determines if this is a CREATE or UPDATE operation
-		if (dMGSoftwareInstallationFile.Id.Equals(System.Guid.Empty)) 
+		if (dMGSoftwareInstallationFile.Id.Equals(global::System.Guid.Empty)) 
 		{
 			// CREATE operation
 			// Call CreateResource to get a new resource with a valid Id
-			LorveTra.DMGSoftwareInstallationFile tmpResource = (LorveTra.DMGSoftwareInstallationFile)ServiceHelper.CreateResource(dMGSoftwareInstallationFile.Name, dMGSoftwareInstallationFile.Description, System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), nsName, token, useHttps);
+			LorveTra.DMGSoftwareInstallationFile tmpResource = (LorveTra.DMGSoftwareInstallationFile)ServiceHelper.CreateResource(dMGSoftwareInstallationFile.Name, dMGSoftwareInstallationFile.Description, global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), nsName, token, useHttps);
 			// Update any necessary attributes on the resource
 			dMGSoftwareInstallationFile.SetProtectedInfo("_id", tmpResource.Id );
 			// These fields are copied from the server-created resource so the following save does
@@ -291,10 +291,10 @@ namespace LorveTra {
 		// server with only its name and description. The caller's object keeps the new Id, so a
 		// retry takes the update path.
 		service.SaveResource( tmpData );
-		} catch (System.Exception e) {
+		} catch (global::System.Exception e) {
 			// The message names the type and the Id. For a new object, that Id is the one just
 			// assigned by CreateResource, not Guid.Empty.
-			throw new System.Exception(String.Format("Error saving resource: {0} - {1}", "DMGSoftwareInstallationFile", dMGSoftwareInstallationFile.Id) , e );
+			throw new global::System.Exception(String.Format("Error saving resource: {0} - {1}", "DMGSoftwareInstallationFile", dMGSoftwareInstallationFile.Id) , e );
 		}
 		// Dirty flags are cleared only after a successful save, so a failed save leaves them set
 		// for the next attempt.
@@ -331,7 +331,7 @@ namespace LorveTra {
 	{
 		// A file has at most one installation type in this view: the first association result, or
 		// null.
-		LorveTra.SoftwareInstallationType[] retArray = (LorveTra.SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "SoftwareInstallationTypeForDMGSoftwareInstallationFile", System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
+		LorveTra.SoftwareInstallationType[] retArray = (LorveTra.SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "SoftwareInstallationTypeForDMGSoftwareInstallationFile", global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
 		if (retArray.Length > 0) {
 			return retArray[0];
 		} else {
@@ -351,7 +351,7 @@ namespace LorveTra {
 		// the break is skipped.
 		LorveTra.SoftwareInstallationType isInstalled = this.GetSoftwareInstallationTypeForDMGSoftwareInstallationFileById(dMGSoftwareInstallationFileId, nsName, token, useHttps);
 		if(isInstalled != null) {
-			service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new System.Guid[] { isInstalled.Id });
+			service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new global::System.Guid[] { isInstalled.Id });
 		}
 	}
 
@@ -365,7 +365,7 @@ namespace LorveTra {
 		Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService( nsName, token, useHttps);
 		// Clearing before forming keeps the single-type rule that the getter relies on.
 		this.ClearSoftwareInstallationTypeForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForDMGSoftwareInstallationFile"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region ServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFile
@@ -377,7 +377,7 @@ namespace LorveTra {
 	{
 		// This returns all changes linked to the file. Whether it can be null or empty depends on
 		// the helper, so the Clear method checks both.
-		LorveTra.ServiceDeskChange[] retArray = (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFile", System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+		LorveTra.ServiceDeskChange[] retArray = (LorveTra.ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFile", global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		return retArray;
 	}
 
@@ -424,7 +424,7 @@ namespace LorveTra {
 		// This replaces every existing change link with just this one change. Callers who want to
 		// add a change while keeping the others cannot use this method.
 		this.ClearServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFile"), parentId, new System.Guid[1] {childId});
+		service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[1] {childId});
 	}
 	#endregion
 	#region ServiceDeskProblemsForDMGSoftwareInstallationFile
@@ -435,7 +435,7 @@ namespace LorveTra {
 	public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForDMGSoftwareInstallationFileById(global::System.Guid dMGSoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps) 
 	{
 		// This returns all problems linked to the file through this association name.
-		LorveTra.ServiceDeskProblem[] retArray = (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskProblemsForDMGSoftwareInstallationFile", System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+		LorveTra.ServiceDeskProblem[] retArray = (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(dMGSoftwareInstallationFileId, "ServiceDeskProblemsForDMGSoftwareInstallationFile", global::System.Type.GetType("LorveTra.DMGSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		return retArray;
 	}
 

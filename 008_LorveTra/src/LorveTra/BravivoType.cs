@@ -29,7 +29,7 @@ public class BravivoType : BaseResource {
     /// date.
     /// </summary>
     public BravivoType(){
-        this._resourceTypeGUID = new System.Guid("6b31fcf7-af88-494b-bd45-439c7c728467");
+        this._resourceTypeGUID = new global::System.Guid("6b31fcf7-af88-494b-bd45-439c7c728467");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

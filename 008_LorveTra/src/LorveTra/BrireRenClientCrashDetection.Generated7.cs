@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public BrireRenClientCrashDetection()
 		{
-			_dataClassTypeGuid = new System.Guid("bb49715b-c9fc-4520-a02d-24bedda2737e");
+			_dataClassTypeGuid = new global::System.Guid("bb49715b-c9fc-4520-a02d-24bedda2737e");
 		}
 
 		public BrireRenClientCrashDetection(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("bb49715b-c9fc-4520-a02d-24bedda2737e");
+			_dataClassTypeGuid = new global::System.Guid("bb49715b-c9fc-4520-a02d-24bedda2737e");
 		}
 
 
@@ -100,7 +100,7 @@ namespace LorveTra
 		public global::System.DateTime Time
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "Time");
+				return (global::System.DateTime)GetValue("DateTime", "Time");
 			}
 			set {
 				

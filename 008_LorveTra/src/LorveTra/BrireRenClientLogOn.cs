@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public BrireRenClientLogOn()
         {
-            _dataClassTypeGuid = new System.Guid("974fa2fb-c797-41b1-bca7-0a285d0745d0");
+            _dataClassTypeGuid = new global::System.Guid("974fa2fb-c797-41b1-bca7-0a285d0745d0");
         }
 
         public BrireRenClientLogOn(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("974fa2fb-c797-41b1-bca7-0a285d0745d0");
+            _dataClassTypeGuid = new global::System.Guid("974fa2fb-c797-41b1-bca7-0a285d0745d0");
         }
 
         public string Domain
@@ -58,7 +58,7 @@ namespace LorveTra
             get
             {
                 // The key "Login Time" has a space; it is a separate column from "Time" below.
-                return (System.DateTime)GetValue("DateTime", "Login Time");
+                return (global::System.DateTime)GetValue("DateTime", "Login Time");
             }
 
             set
@@ -69,7 +69,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Time");
+                return (global::System.DateTime)GetValue("DateTime", "Time");
             }
 
             set

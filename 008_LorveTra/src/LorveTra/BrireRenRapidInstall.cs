@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public BrireRenRapidInstall()
         {
-            _dataClassTypeGuid = new System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
+            _dataClassTypeGuid = new global::System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
         }
 
         public BrireRenRapidInstall(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
+            _dataClassTypeGuid = new global::System.Guid("03ab26fc-cc0b-42bf-a2aa-0f705020afe2");
         }
 
         public string Description
@@ -57,7 +57,7 @@ namespace LorveTra
             get
             {
                 // The key keeps its underscore form exactly as stored.
-                return (System.Guid)GetValue("Guid", "RIP_GUID");
+                return (global::System.Guid)GetValue("Guid", "RIP_GUID");
             }
 
             set
@@ -79,7 +79,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Time");
+                return (global::System.DateTime)GetValue("DateTime", "Time");
             }
 
             set

@@ -30,7 +30,7 @@ namespace LorveTra {
 		/// </summary>
 		public Bundle() {
 			_resourceTypeGUID = new Guid("44526456-20d9-42aa-aadd-597a39cf8a80");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

@@ -27,7 +27,7 @@ namespace LorveTra {
 		/// </summary>
 		public Catalog() {
 			_resourceTypeGUID = new Guid("b999968e-70d4-49e2-843b-1d53bafc5b4d");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

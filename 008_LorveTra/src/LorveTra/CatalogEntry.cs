@@ -29,7 +29,7 @@ namespace LorveTra {
 		/// </summary>
 		public CatalogEntry() {
 			_resourceTypeGUID = new Guid("af985708-d70e-4553-9c69-db3afc506de6");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

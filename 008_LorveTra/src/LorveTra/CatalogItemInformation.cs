@@ -31,7 +31,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Catalog ID");
+				return (global::System.String)GetValue("string","Catalog ID");
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 			get
 			{
 				// The currency is referenced by Guid, not by a code.
-				return (System.Guid)GetValue("Guid","CurrencyGuid");
+				return (global::System.Guid)GetValue("Guid","CurrencyGuid");
 			}
 			set
 			{
@@ -56,7 +56,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Description");
+				return (global::System.String)GetValue("string","Description");
 			}
 			set
 			{
@@ -68,7 +68,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Double)GetValue("double","ExchangeRate");
+				return (global::System.Double)GetValue("double","ExchangeRate");
 			}
 			set
 			{
@@ -82,7 +82,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Boolean)GetValue("bool","Inactive");
+				return (global::System.Boolean)GetValue("bool","Inactive");
 			}
 			set
 			{
@@ -94,7 +94,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Double)GetValue("double","Unit Cost");
+				return (global::System.Double)GetValue("double","Unit Cost");
 			}
 			set
 			{

@@ -36,7 +36,7 @@ namespace LorveTra {
 		/// </summary>
 		public CellPhone() {
 			_resourceTypeGUID = new Guid("2d8676dc-5686-4c7a-a93c-2e2b5916155f");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}
 	
 		/// <summary>

@@ -127,7 +127,7 @@ namespace LorveTra {
         public ChassisManagementController() {
             // This fixed GUID identifies the resource type for this class. Only the parameterless
             // constructor sets it, so a new, unsaved controller carries it from creation.
-            this._resourceTypeGUID = new System.Guid(@"cd09349c-091d-4d0d-ba8c-305ad0d59f50");
+            this._resourceTypeGUID = new global::System.Guid(@"cd09349c-091d-4d0d-ba8c-305ad0d59f50");
             // DateTime.Now is local server time, not UTC.
             this.CreateDate = DateTime.Now;
         }

@@ -11,19 +11,19 @@ namespace LorveTra
     {
         public ClientTaskResources()
         {
-            _dataClassTypeGuid = new System.Guid("cefaab8c-4d8e-4ade-81a2-cb6d6aebd293");
+            _dataClassTypeGuid = new global::System.Guid("cefaab8c-4d8e-4ade-81a2-cb6d6aebd293");
         }
 
         public ClientTaskResources(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("cefaab8c-4d8e-4ade-81a2-cb6d6aebd293");
+            _dataClassTypeGuid = new global::System.Guid("cefaab8c-4d8e-4ade-81a2-cb6d6aebd293");
         }
 
         public global::System.Guid ClientTaskServerGuid
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "ClientTaskServerGuid");
+                return (global::System.Guid)GetValue("Guid", "ClientTaskServerGuid");
             }
 
             set
@@ -58,7 +58,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "LastRegistered");
+                return (global::System.DateTime)GetValue("DateTime", "LastRegistered");
             }
 
             set

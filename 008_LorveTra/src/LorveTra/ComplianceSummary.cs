@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public ComplianceSummary()
         {
-            _dataClassTypeGuid = new System.Guid("92055416-0e52-4368-9be2-383d7da1ee38");
+            _dataClassTypeGuid = new global::System.Guid("92055416-0e52-4368-9be2-383d7da1ee38");
         }
 
         public ComplianceSummary(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("92055416-0e52-4368-9be2-383d7da1ee38");
+            _dataClassTypeGuid = new global::System.Guid("92055416-0e52-4368-9be2-383d7da1ee38");
         }
 
         public string Compliance
@@ -35,7 +35,7 @@ namespace LorveTra
             get
             {
                 // The key "Last Updated" contains a space.
-                return (System.DateTime)GetValue("DateTime", "Last Updated");
+                return (global::System.DateTime)GetValue("DateTime", "Last Updated");
             }
 
             set
@@ -82,7 +82,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "ServerGuid");
+                return (global::System.Guid)GetValue("Guid", "ServerGuid");
             }
 
             set

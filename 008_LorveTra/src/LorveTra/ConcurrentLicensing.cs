@@ -64,7 +64,7 @@ namespace LorveTra
             get
             {
                 // Unlike the neighbouring columns, the GUID column names have no spaces.
-                return ((System.Guid)(this.GetValue("Guid", "LicenseGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "LicenseGuid")));
             }
             set
             {
@@ -86,7 +86,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "ProductGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ProductGuid")));
             }
             set
             {

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public ConsumablesInStock()
 		{
-			_dataClassTypeGuid = new System.Guid("4aa1f033-d1af-4e11-b45e-e611a1e30000");
+			_dataClassTypeGuid = new global::System.Guid("4aa1f033-d1af-4e11-b45e-e611a1e30000");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public ConsumablesInStock(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("4aa1f033-d1af-4e11-b45e-e611a1e30000");
+			_dataClassTypeGuid = new global::System.Guid("4aa1f033-d1af-4e11-b45e-e611a1e30000");
 		}
 		
 		#region Public Properties 
@@ -39,7 +39,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "Catalog Item");
+				return (global::System.Guid)GetValue("Guid", "Catalog Item");
 			}
 			set
 			{
@@ -74,7 +74,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "Owner");
+				return (global::System.Guid)GetValue("Guid", "Owner");
 			}
 			set
 			{

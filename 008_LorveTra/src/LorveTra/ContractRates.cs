@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public ContractRates()
         {
-            _dataClassTypeGuid = new System.Guid("910fa567-65fd-4821-a3a2-6694dff60976");
+            _dataClassTypeGuid = new global::System.Guid("910fa567-65fd-4821-a3a2-6694dff60976");
         }
 
         public ContractRates(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("910fa567-65fd-4821-a3a2-6694dff60976");
+            _dataClassTypeGuid = new global::System.Guid("910fa567-65fd-4821-a3a2-6694dff60976");
         }
 
         public global::System.Double BaseCost

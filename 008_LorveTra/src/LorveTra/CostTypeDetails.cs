@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public CostTypeDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("af16f6d1-f3ce-4d74-b12c-c00bc7c3539f");
+			_dataClassTypeGuid = new global::System.Guid("af16f6d1-f3ce-4d74-b12c-c00bc7c3539f");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public CostTypeDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("af16f6d1-f3ce-4d74-b12c-c00bc7c3539f");
+			_dataClassTypeGuid = new global::System.Guid("af16f6d1-f3ce-4d74-b12c-c00bc7c3539f");
 		}
 		
 		#region Public Properties 

@@ -16,7 +16,7 @@ namespace LorveTra
 	{
 		public CoveredHardware()
 		{
-			_dataClassTypeGuid = new System.Guid("0b0045ed-2cfd-4940-99fa-80b2cde3d4b9");
+			_dataClassTypeGuid = new global::System.Guid("0b0045ed-2cfd-4940-99fa-80b2cde3d4b9");
 		}
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace LorveTra
 		public CoveredHardware(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("0b0045ed-2cfd-4940-99fa-80b2cde3d4b9");
+			_dataClassTypeGuid = new global::System.Guid("0b0045ed-2cfd-4940-99fa-80b2cde3d4b9");
 		}
 
 

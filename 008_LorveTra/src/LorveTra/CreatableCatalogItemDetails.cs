@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public CreatableCatalogItemDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("8f34d272-eb3c-4d1c-abe7-d349032b6905");
+			_dataClassTypeGuid = new global::System.Guid("8f34d272-eb3c-4d1c-abe7-d349032b6905");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assigned here replaces whatever the base
@@ -27,7 +27,7 @@ namespace LorveTra
 		public CreatableCatalogItemDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("8f34d272-eb3c-4d1c-abe7-d349032b6905");
+			_dataClassTypeGuid = new global::System.Guid("8f34d272-eb3c-4d1c-abe7-d349032b6905");
 		}
 		
 		#region Public Properties 
@@ -40,7 +40,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "Resource Type");
+				return (global::System.Guid)GetValue("Guid", "Resource Type");
 			}
 			set
 			{

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public CurrencyDetails()
         {
-            _dataClassTypeGuid = new System.Guid("e4a1b972-4aee-4a21-bca5-d90188557e64");
+            _dataClassTypeGuid = new global::System.Guid("e4a1b972-4aee-4a21-bca5-d90188557e64");
         }
 
         public CurrencyDetails(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e4a1b972-4aee-4a21-bca5-d90188557e64");
+            _dataClassTypeGuid = new global::System.Guid("e4a1b972-4aee-4a21-bca5-d90188557e64");
         }
 
         public string CurrencyCode

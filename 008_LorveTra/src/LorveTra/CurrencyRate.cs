@@ -32,7 +32,7 @@ namespace LorveTra
 			{
 				// The stored value must be a boxed Double. A boxed Decimal or Single throws on
 				// this unboxing cast.
-				return (System.Double)GetValue("double","Rate");
+				return (global::System.Double)GetValue("double","Rate");
 			}
 			set
 			{

@@ -22,7 +22,7 @@ namespace LorveTra
 		{			
 			// Fixed type identifier that ties a new, empty instance to this resource type.
 			_resourceTypeGUID = new Guid("b0145f53-449d-4726-bd14-f57009a115d6");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

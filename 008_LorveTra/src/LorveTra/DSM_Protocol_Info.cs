@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid Delegation {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Delegation")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Delegation")));
             }
             set {
             }
@@ -53,7 +53,7 @@ namespace LorveTra
         
         public global::System.Guid DSMId {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "DSMId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "DSMId")));
             }
             set {
             }
@@ -61,7 +61,7 @@ namespace LorveTra
         
         public global::System.Guid ProtocolId {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "ProtocolId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ProtocolId")));
             }
             set {
             }

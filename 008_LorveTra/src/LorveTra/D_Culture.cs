@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public D_Culture()
 		{
-			_dataClassTypeGuid = new System.Guid("9de7cb34-2460-4109-a5b7-7312488f44d2");
+			_dataClassTypeGuid = new global::System.Guid("9de7cb34-2460-4109-a5b7-7312488f44d2");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public D_Culture(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("9de7cb34-2460-4109-a5b7-7312488f44d2");
+			_dataClassTypeGuid = new global::System.Guid("9de7cb34-2460-4109-a5b7-7312488f44d2");
 		}
 		
 		#region Public Properties 

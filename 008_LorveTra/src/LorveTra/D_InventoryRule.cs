@@ -9,11 +9,11 @@ namespace LorveTra
 		public D_InventoryRule() : base()
 		{
 			// Both constructors must carry the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
+			this._dataClassTypeGuid = new global::System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
 		}
 		public D_InventoryRule(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
+			this._dataClassTypeGuid = new global::System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
 		}
 		public string InventoryRuleXml
 		{
@@ -23,17 +23,17 @@ namespace LorveTra
 		public global::System.Guid ResultsDataClassGuid
 		{
 			// Each Guid getter unboxes, so a null column throws.
-			get { return (System.Guid)GetValue("Guid", "ResultsDataClassGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "ResultsDataClassGuid"); }
 			set { }
 		}
 		public global::System.Guid RuleEngineCLSID
 		{
-			get { return (System.Guid)GetValue("Guid", "RuleEngineCLSID"); }
+			get { return (global::System.Guid)GetValue("Guid", "RuleEngineCLSID"); }
 			set { }
 		}
 		public global::System.Guid RuleProviderGuid
 		{
-			get { return (System.Guid)GetValue("Guid", "RuleProviderGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "RuleProviderGuid"); }
 			set { }
 		}
 		public string RuleXmlHash

@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public D_SoftwareUpdate()
         {
-            _dataClassTypeGuid = new System.Guid("78e7a87a-5d18-4ce5-8053-471ccb68130e");
+            _dataClassTypeGuid = new global::System.Guid("78e7a87a-5d18-4ce5-8053-471ccb68130e");
         }
 
         public D_SoftwareUpdate(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("78e7a87a-5d18-4ce5-8053-471ccb68130e");
+            _dataClassTypeGuid = new global::System.Guid("78e7a87a-5d18-4ce5-8053-471ccb68130e");
         }
 
         public global::System.String DownloadUrl

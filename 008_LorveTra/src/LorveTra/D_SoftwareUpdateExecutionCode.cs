@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public D_SoftwareUpdateExecutionCode()
         {
-            _dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+            _dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
         }
 
         public D_SoftwareUpdateExecutionCode(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+            _dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
         }
 
         public global::System.Int32 ExecutionCode

@@ -33,7 +33,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","DeployedByUserID");
+				return (global::System.String)GetValue("string","DeployedByUserID");
 			}
 			set
 			{
@@ -49,7 +49,7 @@ namespace LorveTra
 			{
 				// Unboxing to DateTime throws on a null field value, so an unset date cannot be
 				// read through this property.
-				return (System.DateTime)GetValue("DateTime","DeployedDate");
+				return (global::System.DateTime)GetValue("DateTime","DeployedDate");
 			}
 			set
 			{
@@ -61,7 +61,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","DeploymentUrl");
+				return (global::System.String)GetValue("string","DeploymentUrl");
 			}
 			set
 			{
@@ -73,7 +73,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","VirtualDirectory");
+				return (global::System.String)GetValue("string","VirtualDirectory");
 			}
 			set
 			{

@@ -15,12 +15,12 @@ namespace LorveTra
         {
             // Both constructors set the same GUID so new and loaded rows belong to the same data
             // class.
-            _dataClassTypeGuid = new System.Guid("057a3fe0-52f7-424f-95c9-c54b158e3551");
+            _dataClassTypeGuid = new global::System.Guid("057a3fe0-52f7-424f-95c9-c54b158e3551");
         }
 
         public D_WorkflowEnvironment(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("057a3fe0-52f7-424f-95c9-c54b158e3551");
+            _dataClassTypeGuid = new global::System.Guid("057a3fe0-52f7-424f-95c9-c54b158e3551");
         }
 
         public global::System.Boolean AutoDeploymentTarget

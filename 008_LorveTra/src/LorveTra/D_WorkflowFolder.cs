@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","ParentFolderID");
+				return (global::System.String)GetValue("string","ParentFolderID");
 			}
 			set
 			{

@@ -16,13 +16,13 @@ namespace LorveTra
 	{
 		public D_WorkflowInstalledServer()
 		{
-			_dataClassTypeGuid = new System.Guid("7aa65558-3fc3-4206-8f8e-e716e1923174");
+			_dataClassTypeGuid = new global::System.Guid("7aa65558-3fc3-4206-8f8e-e716e1923174");
 		}
 
 		public D_WorkflowInstalledServer(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("7aa65558-3fc3-4206-8f8e-e716e1923174");
+			_dataClassTypeGuid = new global::System.Guid("7aa65558-3fc3-4206-8f8e-e716e1923174");
 		}
 
 
@@ -64,7 +64,7 @@ namespace LorveTra
 		public global::System.DateTime InstalledDate
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "InstalledDate");
+				return (global::System.DateTime)GetValue("DateTime", "InstalledDate");
 			}
 			set {
 				SetValue("DateTime", "InstalledDate", value);

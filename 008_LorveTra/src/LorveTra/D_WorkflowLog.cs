@@ -11,19 +11,19 @@ namespace LorveTra
     {
         public D_WorkflowLog()
         {
-            _dataClassTypeGuid = new System.Guid("c45db319-b77c-44c9-8312-9aa329680225");
+            _dataClassTypeGuid = new global::System.Guid("c45db319-b77c-44c9-8312-9aa329680225");
         }
 
         public D_WorkflowLog(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c45db319-b77c-44c9-8312-9aa329680225");
+            _dataClassTypeGuid = new global::System.Guid("c45db319-b77c-44c9-8312-9aa329680225");
         }
 
         public global::System.DateTime Date
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Date");
+                return (global::System.DateTime)GetValue("DateTime", "Date");
             }
 
             set

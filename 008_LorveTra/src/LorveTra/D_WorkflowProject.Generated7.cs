@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public D_WorkflowProject()
 		{
-			_dataClassTypeGuid = new System.Guid("203aa4ea-828e-4624-93db-02d26c6642b2");
+			_dataClassTypeGuid = new global::System.Guid("203aa4ea-828e-4624-93db-02d26c6642b2");
 		}
 
 		public D_WorkflowProject(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("203aa4ea-828e-4624-93db-02d26c6642b2");
+			_dataClassTypeGuid = new global::System.Guid("203aa4ea-828e-4624-93db-02d26c6642b2");
 		}
 
 
@@ -116,7 +116,7 @@ namespace LorveTra
 		public global::System.DateTime LockedUntil
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "LockedUntil");
+				return (global::System.DateTime)GetValue("DateTime", "LockedUntil");
 			}
 			set {
 				SetValue("DateTime", "LockedUntil", value);

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public DataClassPresentation()
 		{
-			_dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+			_dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
 		}
 
 		public DataClassPresentation(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+			_dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
 		}
 
 
@@ -31,7 +31,7 @@ namespace LorveTra
 		public global::System.Guid DataClassGuid
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "DataClassGuid");
+				return (global::System.Guid)GetValue("Guid", "DataClassGuid");
 			}
 			set {
 				

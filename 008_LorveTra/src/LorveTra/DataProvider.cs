@@ -9,11 +9,11 @@ namespace LorveTra
 		public DataProvider() : base()
 		{
 			// Keep this Guid in step with the data constructor.
-			this._dataClassTypeGuid = new System.Guid("4b03331a-5e77-4c32-b9e5-e277c66ffe7f");
+			this._dataClassTypeGuid = new global::System.Guid("4b03331a-5e77-4c32-b9e5-e277c66ffe7f");
 		}
 		public DataProvider(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("4b03331a-5e77-4c32-b9e5-e277c66ffe7f");
+			this._dataClassTypeGuid = new global::System.Guid("4b03331a-5e77-4c32-b9e5-e277c66ffe7f");
 		}
 		public string LastHash
 		{
@@ -22,14 +22,14 @@ namespace LorveTra
 		}
 		public global::System.DateTime LastUpdate
 		{
-			get { return (System.DateTime)GetValue("DateTime", "LastUpdate"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "LastUpdate"); }
 			// Each setter passes the same type tag as its getter; a mismatched tag would store a
 			// value that the cast cannot read back.
 			set {	SetValue("DateTime", "LastUpdate", value);}
 		}
 		public global::System.Guid ProviderGuid
 		{
-			get { return (System.Guid)GetValue("Guid", "ProviderGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "ProviderGuid"); }
 			set {	SetValue("Guid", "ProviderGuid", value);}
 		}
 		public string ProviderHash

@@ -28,7 +28,7 @@ namespace LorveTra
 			// Fixed type identifier that ties a new, empty instance to the department resource
 			// type.
 			_resourceTypeGUID = new Guid("857b18cd-2603-4ac5-b8cc-b116bae5bbbe");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

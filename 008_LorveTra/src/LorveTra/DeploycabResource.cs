@@ -30,7 +30,7 @@ namespace LorveTra
 		{			
 			// Fixed type identifier that ties a new, empty instance to this resource type.
 			_resourceTypeGUID = new Guid("79785137-a523-4234-9558-22cef42942db");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

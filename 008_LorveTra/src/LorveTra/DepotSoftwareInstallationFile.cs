@@ -22,7 +22,7 @@ namespace LorveTra
 		{			
 			// Fixed type identifier that ties a new, empty instance to this resource type.
 			_resourceTypeGUID = new Guid("0b5c98dd-bb5a-4f8a-ba83-f199b627c7f8");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

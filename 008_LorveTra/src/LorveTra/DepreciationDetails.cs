@@ -9,11 +9,11 @@ namespace LorveTra
 		public DepreciationDetails() : base()
 		{
 			// Keep this Guid in step with the data constructor.
-			this._dataClassTypeGuid = new System.Guid("bce1742e-787d-41a0-ae5d-ef566a8a4e5e");
+			this._dataClassTypeGuid = new global::System.Guid("bce1742e-787d-41a0-ae5d-ef566a8a4e5e");
 		}
 		public DepreciationDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("bce1742e-787d-41a0-ae5d-ef566a8a4e5e");
+			this._dataClassTypeGuid = new global::System.Guid("bce1742e-787d-41a0-ae5d-ef566a8a4e5e");
 		}
 		public string DepreciationType
 		{

@@ -23,7 +23,7 @@ namespace LorveTra
 		{			
 			// Fixed type identifier that ties a new, empty instance to this resource type.
 			_resourceTypeGUID = new Guid("852f0185-f716-4ddc-be47-bb71d66388a6");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace LorveTra
 		{			
 			// Fixed type identifier that ties a new, empty instance to this resource type.
 			_resourceTypeGUID = new Guid("8b1c0241-7953-4047-84ed-c1c460090f77");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

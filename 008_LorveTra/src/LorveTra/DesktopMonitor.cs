@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public DesktopMonitor()
         {
-            _dataClassTypeGuid = new System.Guid("41fd58d8-b8f7-437c-8307-c4a366384131");
+            _dataClassTypeGuid = new global::System.Guid("41fd58d8-b8f7-437c-8307-c4a366384131");
         }
 
         public DesktopMonitor(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("41fd58d8-b8f7-437c-8307-c4a366384131");
+            _dataClassTypeGuid = new global::System.Guid("41fd58d8-b8f7-437c-8307-c4a366384131");
         }
 
         public string DeviceID

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public DeviceBridgePort()
 		{
-			_dataClassTypeGuid = new System.Guid("b8097b28-3750-4bd4-8b68-38338816860c");
+			_dataClassTypeGuid = new global::System.Guid("b8097b28-3750-4bd4-8b68-38338816860c");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID assignment follows base(data), so it wins.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public DeviceBridgePort(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("b8097b28-3750-4bd4-8b68-38338816860c");
+			_dataClassTypeGuid = new global::System.Guid("b8097b28-3750-4bd4-8b68-38338816860c");
 		}
 		
 		#region Public Properties 

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public DeviceDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("2b90db54-635b-48e0-9702-805dd1232d94");
+			_dataClassTypeGuid = new global::System.Guid("2b90db54-635b-48e0-9702-805dd1232d94");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here wins over the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public DeviceDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("2b90db54-635b-48e0-9702-805dd1232d94");
+			_dataClassTypeGuid = new global::System.Guid("2b90db54-635b-48e0-9702-805dd1232d94");
 		}
 		
 		#region Public Properties 
@@ -39,7 +39,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "DeviceClassGuid");
+				return (global::System.Guid)GetValue("Guid", "DeviceClassGuid");
 			}
 			set
 			{

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Device ID");
+				return (global::System.String)GetValue("string","Device ID");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Driver Provider");
+				return (global::System.String)GetValue("string","Driver Provider");
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 			get
 			{
 				// The version is text, so comparing two versions needs parsing first.
-				return (System.String)GetValue("string","Driver Version");
+				return (global::System.String)GetValue("string","Driver Version");
 			}
 			set
 			{
@@ -64,7 +64,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Inf File Name");
+				return (global::System.String)GetValue("string","Inf File Name");
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Inf Section");
+				return (global::System.String)GetValue("string","Inf Section");
 			}
 			set
 			{
@@ -86,7 +86,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Service");
+				return (global::System.String)GetValue("string","Service");
 			}
 			set
 			{

@@ -11,11 +11,11 @@ namespace LorveTra
 		{
 			// Both constructors set the same type Guid, so a new row and a wrapped row identify as
 			// the same data class.
-			this._dataClassTypeGuid = new System.Guid("6a18fa26-6a55-4236-b606-00dd9fd5b089");
+			this._dataClassTypeGuid = new global::System.Guid("6a18fa26-6a55-4236-b606-00dd9fd5b089");
 		}
 		public DeviceMediumMember(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("6a18fa26-6a55-4236-b606-00dd9fd5b089");
+			this._dataClassTypeGuid = new global::System.Guid("6a18fa26-6a55-4236-b606-00dd9fd5b089");
 		}
 		public int BridgePortIndex
 		{

@@ -33,7 +33,7 @@ namespace LorveTra
 			{
 				// The field name has a space, "Admin Status". The integer is returned uncast to
 				// any enum.
-				return (System.Int32)GetValue("int","Admin Status");
+				return (global::System.Int32)GetValue("int","Admin Status");
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Alias");
+				return (global::System.String)GetValue("string","Alias");
 			}
 			set
 			{
@@ -55,7 +55,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Description");
+				return (global::System.String)GetValue("string","Description");
 			}
 			set
 			{
@@ -66,7 +66,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Duplex");
+				return (global::System.Int32)GetValue("int","Duplex");
 			}
 			set
 			{
@@ -77,7 +77,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Interface Index");
+				return (global::System.Int32)GetValue("int","Interface Index");
 			}
 			set
 			{
@@ -88,7 +88,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","MAC Address");
+				return (global::System.String)GetValue("string","MAC Address");
 			}
 			set
 			{
@@ -99,7 +99,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","MTU");
+				return (global::System.Int32)GetValue("int","MTU");
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Name");
+				return (global::System.String)GetValue("string","Name");
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Operator Status");
+				return (global::System.Int32)GetValue("int","Operator Status");
 			}
 			set
 			{
@@ -134,7 +134,7 @@ namespace LorveTra
 			{
 				// Speed is held as Int32. The stored value must already fit, since this cast
 				// cannot narrow a boxed Int64.
-				return (System.Int32)GetValue("int","Speed");
+				return (global::System.Int32)GetValue("int","Speed");
 			}
 			set
 			{
@@ -147,7 +147,7 @@ namespace LorveTra
 			{
 				// Reads the integer "Type" field. The property name only hides the inherited
 				// object.GetType by sound, not by signature.
-				return (System.Int32)GetValue("int","Type");
+				return (global::System.Int32)GetValue("int","Type");
 			}
 			set
 			{
@@ -158,7 +158,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Virtual MAC Address");
+				return (global::System.String)GetValue("string","Virtual MAC Address");
 			}
 			set
 			{

@@ -31,7 +31,7 @@ namespace LorveTra
 			get
 			{
 				// Field name "Default VLAN Index" contains spaces. It must match exactly.
-				return (System.Int32)GetValue("int","Default VLAN Index");
+				return (global::System.Int32)GetValue("int","Default VLAN Index");
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","System Name");
+				return (global::System.String)GetValue("string","System Name");
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","System Object ID");
+				return (global::System.String)GetValue("string","System Object ID");
 			}
 			set
 			{
@@ -64,7 +64,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","VLAN Domain Name");
+				return (global::System.String)GetValue("string","VLAN Domain Name");
 			}
 			set
 			{

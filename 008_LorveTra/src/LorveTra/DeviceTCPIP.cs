@@ -9,11 +9,11 @@ namespace LorveTra
 		public DeviceTCPIP() : base()
 		{
 			// Keep this Guid in step with the data constructor.
-			this._dataClassTypeGuid = new System.Guid("cca51ee7-cef7-444d-8c12-28506dabc5cf");
+			this._dataClassTypeGuid = new global::System.Guid("cca51ee7-cef7-444d-8c12-28506dabc5cf");
 		}
 		public DeviceTCPIP(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("cca51ee7-cef7-444d-8c12-28506dabc5cf");
+			this._dataClassTypeGuid = new global::System.Guid("cca51ee7-cef7-444d-8c12-28506dabc5cf");
 		}
 		public string DefaultGateway
 		{

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public DigitalCertificateDetails()
         {
-            _dataClassTypeGuid = new System.Guid("b5479b8c-425f-491c-b835-72c5d611fb1e");
+            _dataClassTypeGuid = new global::System.Guid("b5479b8c-425f-491c-b835-72c5d611fb1e");
         }
 
         public DigitalCertificateDetails(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("b5479b8c-425f-491c-b835-72c5d611fb1e");
+            _dataClassTypeGuid = new global::System.Guid("b5479b8c-425f-491c-b835-72c5d611fb1e");
         }
 
         public global::System.DateTime EffectiveDate
@@ -25,7 +25,7 @@ namespace LorveTra
             {
                 // Both dates are unboxed directly. A null date throws rather than meaning "no
                 // date".
-                return (System.DateTime)GetValue("DateTime", "EffectiveDate");
+                return (global::System.DateTime)GetValue("DateTime", "EffectiveDate");
             }
 
             set
@@ -36,7 +36,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "ExpirationDate");
+                return (global::System.DateTime)GetValue("DateTime", "ExpirationDate");
             }
 
             set
@@ -58,7 +58,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "KeyAlgorithmGuid");
+                return (global::System.Guid)GetValue("Guid", "KeyAlgorithmGuid");
             }
 
             set

@@ -99,7 +99,7 @@ namespace LorveTra
 		/// </summary>
 		public void AddDataProviderItem(DataProvider dataProvider)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[]) arrayList.ToArray(typeof(LorveTra.DataProvider));
 		}
 
@@ -109,7 +109,7 @@ namespace LorveTra
 		/// </summary>
 		public void RemoveDataProviderItem(DataProvider dataProvider)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[]) arrayList.ToArray(typeof(LorveTra.DataProvider));
 		}
 

@@ -17,7 +17,7 @@ public class EmailService : BaseResource {
     private ResourceMerge[] _resourceMerge;
     
     public EmailService(){
-        this._resourceTypeGUID = new System.Guid("19fa992c-5944-47e8-b88c-0e68dfa26ca6");
+        this._resourceTypeGUID = new global::System.Guid("19fa992c-5944-47e8-b88c-0e68dfa26ca6");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

@@ -38,7 +38,7 @@ public class EmailServiceDataClassesDataHandler : AbstractSimpleDataHandler, ISi
     public override Type[] ConvertFromTypes()
     {
         Type[] supported_conversions = new Type[2];
-        supported_conversions[0] = typeof(System.String);
+        supported_conversions[0] = typeof(global::System.String);
         supported_conversions[1] = DataType;
         return supported_conversions;
     }

@@ -34,7 +34,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Employee ID");
+				return (global::System.String)GetValue("string","Employee ID");
 			}
 			set
 			{

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","ErrorCode");
+				return (global::System.String)GetValue("string","ErrorCode");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","ErrorDescription");
+				return (global::System.String)GetValue("string","ErrorDescription");
 			}
 			set
 			{
@@ -52,7 +52,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Locale");
+				return (global::System.String)GetValue("string","Locale");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 			{
 				// A Guid field must be stored as a boxed Guid. A string form of the Guid fails
 				// this cast.
-				return (System.Guid)GetValue("Guid","SIFTypeGuid");
+				return (global::System.Guid)GetValue("Guid","SIFTypeGuid");
 			}
 			set
 			{

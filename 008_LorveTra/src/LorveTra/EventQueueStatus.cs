@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public EventQueueStatus()
         {
-            _dataClassTypeGuid = new System.Guid("0069463a-ab0c-47ba-8249-1069c63a2220");
+            _dataClassTypeGuid = new global::System.Guid("0069463a-ab0c-47ba-8249-1069c63a2220");
         }
 
         public EventQueueStatus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("0069463a-ab0c-47ba-8249-1069c63a2220");
+            _dataClassTypeGuid = new global::System.Guid("0069463a-ab0c-47ba-8249-1069c63a2220");
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace LorveTra
             get
             {
                 // The time at which the sample values were taken.
-                return (System.DateTime)GetValue("DateTime", "SampleTime");
+                return (global::System.DateTime)GetValue("DateTime", "SampleTime");
             }
 
             set

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public FileDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("da260dd8-a8da-4365-a674-fbffd5845ada");
+			_dataClassTypeGuid = new global::System.Guid("da260dd8-a8da-4365-a674-fbffd5845ada");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment wins over the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public FileDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("da260dd8-a8da-4365-a674-fbffd5845ada");
+			_dataClassTypeGuid = new global::System.Guid("da260dd8-a8da-4365-a674-fbffd5845ada");
 		}
 		
 		#region Public Properties 

@@ -64,7 +64,7 @@ namespace LorveTra
 		/// </summary>
 		public void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[]) arrayList.ToArray(typeof(LorveTra.AssociatedDocuments));
 		}
 
@@ -73,7 +73,7 @@ namespace LorveTra
 		/// </summary>
 		public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[]) arrayList.ToArray(typeof(LorveTra.AssociatedDocuments));
 		}
 

@@ -146,7 +146,7 @@ namespace LorveTra
 		/// </summary>
 		public void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
 			this.CostCenterOwnership = (CostCenterOwnership[]) arrayList.ToArray(typeof(LorveTra.CostCenterOwnership));
 		}
 
@@ -155,7 +155,7 @@ namespace LorveTra
 		/// </summary>
 		public void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
 			this.CostCenterOwnership = (CostCenterOwnership[]) arrayList.ToArray(typeof(LorveTra.CostCenterOwnership));
 		}
 
@@ -181,7 +181,7 @@ namespace LorveTra
 		/// </summary>
 		public void AddCostItemsItem(CostItems costItems)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_costItems, costItems);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_costItems, costItems);
 			this.CostItems = (CostItems[]) arrayList.ToArray(typeof(LorveTra.CostItems));
 		}
 
@@ -190,7 +190,7 @@ namespace LorveTra
 		/// </summary>
 		public void RemoveCostItemsItem(CostItems costItems)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_costItems, costItems);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_costItems, costItems);
 			this.CostItems = (CostItems[]) arrayList.ToArray(typeof(LorveTra.CostItems));
 		}
 
@@ -261,7 +261,7 @@ namespace LorveTra
 		/// </summary>
 		public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
 			this.OwnershipDetails = (OwnershipDetails[]) arrayList.ToArray(typeof(LorveTra.OwnershipDetails));
 		}
 
@@ -271,7 +271,7 @@ namespace LorveTra
 		/// </summary>
 		public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails)
 		{
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
 			this.OwnershipDetails = (OwnershipDetails[]) arrayList.ToArray(typeof(LorveTra.OwnershipDetails));
 		}
 

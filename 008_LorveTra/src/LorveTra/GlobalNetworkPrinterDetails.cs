@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public GlobalNetworkPrinterDetails()
         {
-            _dataClassTypeGuid = new System.Guid("e797a137-2f67-4bcf-a889-7c77c9444d61");
+            _dataClassTypeGuid = new global::System.Guid("e797a137-2f67-4bcf-a889-7c77c9444d61");
         }
 
         public GlobalNetworkPrinterDetails(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e797a137-2f67-4bcf-a889-7c77c9444d61");
+            _dataClassTypeGuid = new global::System.Guid("e797a137-2f67-4bcf-a889-7c77c9444d61");
         }
 
         public global::System.String MACAddress

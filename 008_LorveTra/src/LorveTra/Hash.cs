@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","AlgorithmGuid");
+				return (global::System.Guid)GetValue("Guid","AlgorithmGuid");
 			}
 			set
 			{
@@ -45,7 +45,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Hash");
+				return (global::System.String)GetValue("string","Hash");
 			}
 			set
 			{

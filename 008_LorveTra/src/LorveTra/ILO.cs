@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public ILO()
         {
-            _dataClassTypeGuid = new System.Guid("ff320a9d-9a70-44fb-bc70-dcd4b22711ee");
+            _dataClassTypeGuid = new global::System.Guid("ff320a9d-9a70-44fb-bc70-dcd4b22711ee");
         }
 
         public ILO(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ff320a9d-9a70-44fb-bc70-dcd4b22711ee");
+            _dataClassTypeGuid = new global::System.Guid("ff320a9d-9a70-44fb-bc70-dcd4b22711ee");
         }
 
         public global::System.Guid CredentialGuid
@@ -24,7 +24,7 @@ namespace LorveTra
             get
             {
                 // Only the credential's GUID is held here, not the credential itself.
-                return (System.Guid)GetValue("Guid", "CredentialGuid");
+                return (global::System.Guid)GetValue("Guid", "CredentialGuid");
             }
 
             set
@@ -63,7 +63,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "FirmwareDate");
+                return (global::System.DateTime)GetValue("DateTime", "FirmwareDate");
             }
 
             set
@@ -104,7 +104,7 @@ namespace LorveTra
             {
                 // The property is named Guid, which hides System.Guid inside this class. That is
                 // why the type is written fully qualified.
-                return (System.Guid)GetValue("Guid", "Guid");
+                return (global::System.Guid)GetValue("Guid", "Guid");
             }
 
             set

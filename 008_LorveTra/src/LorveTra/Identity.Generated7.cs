@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public Identity()
 		{
-			_dataClassTypeGuid = new System.Guid("cfbb6c2e-5240-4cf5-a764-868a44df708b");
+			_dataClassTypeGuid = new global::System.Guid("cfbb6c2e-5240-4cf5-a764-868a44df708b");
 		}
 
 		public Identity(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("cfbb6c2e-5240-4cf5-a764-868a44df708b");
+			_dataClassTypeGuid = new global::System.Guid("cfbb6c2e-5240-4cf5-a764-868a44df708b");
 		}
 
 

@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public ImageResourceComponent()
         {
-            _dataClassTypeGuid = new System.Guid("e32ba902-73ad-480a-94f9-aafa05db5ad5");
+            _dataClassTypeGuid = new global::System.Guid("e32ba902-73ad-480a-94f9-aafa05db5ad5");
         }
 
         public ImageResourceComponent(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e32ba902-73ad-480a-94f9-aafa05db5ad5");
+            _dataClassTypeGuid = new global::System.Guid("e32ba902-73ad-480a-94f9-aafa05db5ad5");
         }
 
         public global::System.String ImageDescription

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public InternalCredentialDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("40a8227e-ce72-4a74-b577-1493910240ab");
+			_dataClassTypeGuid = new global::System.Guid("40a8227e-ce72-4a74-b577-1493910240ab");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public InternalCredentialDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("40a8227e-ce72-4a74-b577-1493910240ab");
+			_dataClassTypeGuid = new global::System.Guid("40a8227e-ce72-4a74-b577-1493910240ab");
 		}
 		
 		#region Public Properties 
@@ -90,7 +90,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime", "LastFailedLogin");
+				return (global::System.DateTime)GetValue("DateTime", "LastFailedLogin");
 			}
 			set
 			{
@@ -106,7 +106,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime", "LastPasswordChanged");
+				return (global::System.DateTime)GetValue("DateTime", "LastPasswordChanged");
 			}
 			set
 			{

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public InventoryResults()
         {
-            _dataClassTypeGuid = new System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
+            _dataClassTypeGuid = new global::System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
         }
 
         public InventoryResults(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
+            _dataClassTypeGuid = new global::System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
         }
 
         public string Agent
@@ -46,7 +46,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Collection Time");
+                return (global::System.DateTime)GetValue("DateTime", "Collection Time");
             }
 
             set

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public InventoryRuleExecutionError()
 		{
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 		}
 
 		public InventoryRuleExecutionError(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 		}
 
 
@@ -32,7 +32,7 @@ namespace LorveTra
 		public global::System.Guid DataClassGuid
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "DataClassGuid");
+				return (global::System.Guid)GetValue("Guid", "DataClassGuid");
 			}
 			set {
 				
@@ -62,7 +62,7 @@ namespace LorveTra
 		public global::System.Guid RuleGuid
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "RuleGuid");
+				return (global::System.Guid)GetValue("Guid", "RuleGuid");
 			}
 			set {
 				

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public InventoryRulePrerequisite()
         {
-            _dataClassTypeGuid = new System.Guid("71ac831d-3a9b-4f67-9877-05695d802809");
+            _dataClassTypeGuid = new global::System.Guid("71ac831d-3a9b-4f67-9877-05695d802809");
         }
 
         public InventoryRulePrerequisite(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("71ac831d-3a9b-4f67-9877-05695d802809");
+            _dataClassTypeGuid = new global::System.Guid("71ac831d-3a9b-4f67-9877-05695d802809");
         }
 
         public int GroupId
@@ -35,7 +35,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "InventoryRuleGuid");
+                return (global::System.Guid)GetValue("Guid", "InventoryRuleGuid");
             }
 
             set

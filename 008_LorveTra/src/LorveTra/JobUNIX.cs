@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public JobUNIX()
         {
-            _dataClassTypeGuid = new System.Guid("a8b4e8d8-5884-4caf-8411-87d85bb405c3");
+            _dataClassTypeGuid = new global::System.Guid("a8b4e8d8-5884-4caf-8411-87d85bb405c3");
         }
 
         public JobUNIX(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("a8b4e8d8-5884-4caf-8411-87d85bb405c3");
+            _dataClassTypeGuid = new global::System.Guid("a8b4e8d8-5884-4caf-8411-87d85bb405c3");
         }
 
         public string JobID

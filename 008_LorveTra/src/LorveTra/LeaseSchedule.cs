@@ -73,10 +73,10 @@ namespace LorveTra
             // This GUID ties a new object to the Lease Schedule resource type; the conversion
             // constructor does not set it, so a resource built from ResourceData keeps whatever
             // the base class assigns.
-            this._resourceTypeGUID = new System.Guid("2a107857-1332-4646-9a9d-e58001bc3ec5");
+            this._resourceTypeGUID = new global::System.Guid("2a107857-1332-4646-9a9d-e58001bc3ec5");
             // CreateDate is taken from local time, not UTC, and is set only for new objects, never
             // when converting from fetched data.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

@@ -62,9 +62,9 @@ namespace LorveTra
         {
             // This GUID ties a new object to the Legacy Contract resource type; the conversion
             // constructor does not set it.
-            this._resourceTypeGUID = new System.Guid("e38fbfde-e1c5-4bcf-b040-e61d6aec0407");
+            this._resourceTypeGUID = new global::System.Guid("e38fbfde-e1c5-4bcf-b040-e61d6aec0407");
             // CreateDate uses local time and is set only for new objects, not for converted ones.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

@@ -42,7 +42,7 @@ namespace LorveTra
         
         public global::System.Guid LineItemID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Line Item ID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Line Item ID")));
             }
             set {
                 this.SetValue("Guid", "Line Item ID", value);
@@ -66,7 +66,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid Stockroom {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Stockroom")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Stockroom")));
             }
             set {
                 this.SetValue("Guid", "Stockroom", value);

@@ -51,9 +51,9 @@ namespace LorveTra
         {
             // This GUID ties a new object to the Location resource type; the conversion
             // constructor leaves the type to the base class.
-            this._resourceTypeGUID = new System.Guid("834bc951-d70f-48f4-9e8e-d7e32c68788d");
+            this._resourceTypeGUID = new global::System.Guid("834bc951-d70f-48f4-9e8e-d7e32c68788d");
             // CreateDate uses local time and is set only for new objects.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public LocationDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
+			_dataClassTypeGuid = new global::System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here replaces the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public LocationDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
+			_dataClassTypeGuid = new global::System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
 		}
 		
 		#region Public Properties 

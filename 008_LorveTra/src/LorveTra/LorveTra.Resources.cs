@@ -69,7 +69,7 @@ namespace LorveTra
 			
 			// Clear and FormAssociation are two separate server calls. If this call fails after
 			// the clear succeeded, the problem is left with no linked changes at all.
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public ServiceDeskProblem [] GetServiceDeskProblemsForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -120,7 +120,7 @@ namespace LorveTra
 			// FormAssociation, not two Sets.
 			ClearServiceDeskProblemsForServiceDeskProblemById(parentId, nsName, token, useHttps);
 			
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public InventoryRule GetIsInstalledForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -165,7 +165,7 @@ namespace LorveTra
 			
 			// If this fails, the previous rule has already been unlinked and none is left in its
 			// place.
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public InventoryRule GetIsApplicableForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -206,7 +206,7 @@ namespace LorveTra
 			// between the two calls leaves none.
 			ClearIsApplicableForServiceDeskProblemById(parentId, nsName, token, useHttps);
 			
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public ServiceDeskIncident [] GetServiceDeskIncidentsForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -255,7 +255,7 @@ namespace LorveTra
 			ClearServiceDeskIncidentsForServiceDeskProblemById(parentId, nsName, token, useHttps);
 			
 			// A failure here after a successful clear leaves the problem with no incidents linked.
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public InventoryRule GetIsUpgradableForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -294,7 +294,7 @@ namespace LorveTra
 			// rule.
 			ClearIsUpgradableForServiceDeskProblemById(parentId, nsName, token, useHttps);
 			
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		public InventoryRule [] GetDefaultPackagePolicyForServiceDeskProblem(ServiceDeskProblem serviceDeskProblem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -347,7 +347,7 @@ namespace LorveTra
 			// every existing policy rule is unlinked first.
 			ClearDefaultPackagePolicyForServiceDeskProblemById(parentId, nsName, token, useHttps);
 			
-			svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForServiceDeskProblem"), parentId, new System.Guid [] { childId });
+			svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForServiceDeskProblem"), parentId, new global::System.Guid [] { childId });
 		}
 		/// <summary>
 		/// Results come back in whatever order and count the helper returns; ids with no matching

@@ -31,7 +31,7 @@ namespace LorveTra
 			get
 			{
 				// Throws if the install date field is null, because DateTime is a value type.
-				return (System.DateTime)GetValue("DateTime","InstallDate");
+				return (global::System.DateTime)GetValue("DateTime","InstallDate");
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Language");
+				return (global::System.String)GetValue("string","Language");
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 			get
 			{
 				// Package code and product code are separate fields, each read as a Guid.
-				return (System.Guid)GetValue("Guid","MsiPackageCode");
+				return (global::System.Guid)GetValue("Guid","MsiPackageCode");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","MsiProductCode");
+				return (global::System.Guid)GetValue("Guid","MsiProductCode");
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","UserGuid");
+				return (global::System.Guid)GetValue("Guid","UserGuid");
 			}
 			set
 			{

@@ -16,8 +16,8 @@ public class MSISoftwareInstallationFile : BaseResource
 		public MSISoftwareInstallationFile() : base()
 		{
 			
-			_resourceTypeGUID = new System.Guid("1875ce55-25aa-41ef-a7bb-e1c3e74e723e");
-			CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("1875ce55-25aa-41ef-a7bb-e1c3e74e723e");
+			CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

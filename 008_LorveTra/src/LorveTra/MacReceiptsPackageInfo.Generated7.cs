@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public MacReceiptsPackageInfo()
 		{
-			_dataClassTypeGuid = new System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
+			_dataClassTypeGuid = new global::System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
 		}
 
 		public MacReceiptsPackageInfo(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
+			_dataClassTypeGuid = new global::System.Guid("0e339de6-af91-468b-9b72-236a9d08eaae");
 		}
 
 
@@ -31,7 +31,7 @@ namespace LorveTra
 		public global::System.Guid _SoftwareComponentGuid
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "_SoftwareComponentGuid");
+				return (global::System.Guid)GetValue("Guid", "_SoftwareComponentGuid");
 			}
 			set {
 				
@@ -43,7 +43,7 @@ namespace LorveTra
 		public global::System.DateTime BuildDate
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "BuildDate");
+				return (global::System.DateTime)GetValue("DateTime", "BuildDate");
 			}
 			set {
 				

@@ -67,9 +67,9 @@ namespace LorveTra
         {
             // This GUID ties a new object to the Master Lease resource type; the conversion
             // constructor does not set it.
-            this._resourceTypeGUID = new System.Guid("975e0ac8-06b4-4d9c-8f11-dbb3b6ec02f5");
+            this._resourceTypeGUID = new global::System.Guid("975e0ac8-06b4-4d9c-8f11-dbb3b6ec02f5");
             // CreateDate uses local time and is set only for new objects.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

@@ -67,9 +67,9 @@ namespace LorveTra
         {
             // This GUID ties a new object to the Master License Agreement resource type; the
             // conversion constructor does not set it.
-            this._resourceTypeGUID = new System.Guid("cd25225d-d9c7-479f-947c-afe3da2ea7c7");
+            this._resourceTypeGUID = new global::System.Guid("cd25225d-d9c7-479f-947c-afe3da2ea7c7");
             // CreateDate uses local time and is set only for new objects.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

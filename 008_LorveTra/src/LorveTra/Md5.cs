@@ -21,8 +21,8 @@ namespace LorveTra
         {
             // This GUID ties a new object to the MD5 resource type; this type has no property
             // groups of its own.
-            this._resourceTypeGUID = new System.Guid("144dbca2-6f60-4f57-be20-921170055f39");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("144dbca2-6f60-4f57-be20-921170055f39");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

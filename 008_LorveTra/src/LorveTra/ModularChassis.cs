@@ -87,9 +87,9 @@ namespace LorveTra
         {
             // This GUID ties a new object to the Modular Chassis resource type; the conversion
             // constructor does not set it.
-            this._resourceTypeGUID = new System.Guid("e26590e5-7119-4e24-a154-7a3c15597696");
+            this._resourceTypeGUID = new global::System.Guid("e26590e5-7119-4e24-a154-7a3c15597696");
             // CreateDate uses local time and is set only for new objects.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

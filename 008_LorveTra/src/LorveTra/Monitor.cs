@@ -30,8 +30,8 @@ public class Monitor : BaseResource
 		public Monitor() : base()
 		{
 			
-			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
-			CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
+			CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

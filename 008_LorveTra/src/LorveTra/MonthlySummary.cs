@@ -9,11 +9,11 @@ namespace LorveTra
 		public MonthlySummary() : base()
 		{
 			// Both constructors must set the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("b73735c6-fca2-4817-af74-fb0c5fa23490");
+			this._dataClassTypeGuid = new global::System.Guid("b73735c6-fca2-4817-af74-fb0c5fa23490");
 		}
 		public MonthlySummary(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("b73735c6-fca2-4817-af74-fb0c5fa23490");
+			this._dataClassTypeGuid = new global::System.Guid("b73735c6-fca2-4817-af74-fb0c5fa23490");
 		}
 		public double AverageCPUUsage
 		{
@@ -28,12 +28,12 @@ namespace LorveTra
 		}
 		public global::System.Guid FileResourceGuid
 		{
-			get { return (System.Guid)GetValue("Guid", "FileResourceGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "FileResourceGuid"); }
 			set { }
 		}
 		public global::System.DateTime LastStart
 		{
-			get { return (System.DateTime)GetValue("DateTime", "Last Start"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Last Start"); }
 			set { }
 		}
 		public bool MonthEndSummary
@@ -66,7 +66,7 @@ namespace LorveTra
 		public global::System.Guid UserGuid
 		{
 			// Guid columns throw on null instead of yielding Guid.Empty.
-			get { return (System.Guid)GetValue("Guid", "UserGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "UserGuid"); }
 			set { }
 		}
 	}

@@ -12,8 +12,8 @@ public class MsiFingerprint : BaseResource
 		public MsiFingerprint() : base()
 		{
 			
-			_resourceTypeGUID = new System.Guid("38d7c1a9-5f72-4f64-a485-6f8c6b67c042");
-			CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("38d7c1a9-5f72-4f64-a485-6f8c6b67c042");
+			CreateDate = global::System.DateTime.Now;
 		}
 
 		public MsiFingerprint(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data)

@@ -23,8 +23,8 @@ public class NDA : BaseResource
 		public NDA() : base()
 		{
 			
-			_resourceTypeGUID = new System.Guid("3724b3f8-6eff-48e3-8b94-8ab47dbae7f6");
-			CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("3724b3f8-6eff-48e3-8b94-8ab47dbae7f6");
+			CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

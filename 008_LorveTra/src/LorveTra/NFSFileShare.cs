@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public NFSFileShare()
         {
-            _dataClassTypeGuid = new System.Guid("860c0e82-59fc-46f6-870e-54cf7cd52d70");
+            _dataClassTypeGuid = new global::System.Guid("860c0e82-59fc-46f6-870e-54cf7cd52d70");
         }
 
         public NFSFileShare(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("860c0e82-59fc-46f6-870e-54cf7cd52d70");
+            _dataClassTypeGuid = new global::System.Guid("860c0e82-59fc-46f6-870e-54cf7cd52d70");
         }
 
         public global::System.String InstanceID

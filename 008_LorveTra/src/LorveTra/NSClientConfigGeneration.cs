@@ -47,7 +47,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -65,7 +65,7 @@ namespace LorveTra
 
         public global::System.Guid RequestGuid {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "RequestGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "RequestGuid")));
             }
             set {
             }
@@ -74,7 +74,7 @@ namespace LorveTra
 
         public global::System.Guid ResourceGuid {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "ResourceGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ResourceGuid")));
             }
             set {
             }
@@ -83,7 +83,7 @@ namespace LorveTra
 
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }
             set {
             }

@@ -19,7 +19,7 @@ namespace LorveTra
 		/// </summary>
 		public NSClientConfigRequest()
 		{
-			_dataClassTypeGuid = new System.Guid("493acd3e-e0bc-48be-9364-4e56fd021290");
+			_dataClassTypeGuid = new global::System.Guid("493acd3e-e0bc-48be-9364-4e56fd021290");
 		}
 		/// <summary>
 		/// This constructor wraps an existing row. The type GUID is assigned after the base
@@ -28,7 +28,7 @@ namespace LorveTra
 		public NSClientConfigRequest(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("493acd3e-e0bc-48be-9364-4e56fd021290");
+			_dataClassTypeGuid = new global::System.Guid("493acd3e-e0bc-48be-9364-4e56fd021290");
 		}
 		
 		#region Public Properties 
@@ -75,7 +75,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "ResourceGuid");
+				return (global::System.Guid)GetValue("Guid", "ResourceGuid");
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime", "StartTime");
+				return (global::System.DateTime)GetValue("DateTime", "StartTime");
 			}
 			set
 			{

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Error");
+				return (global::System.String)GetValue("string","Error");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","NumberOfComputersUpdated");
+				return (global::System.Int32)GetValue("int","NumberOfComputersUpdated");
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 			get
 			{
 				// The duration is a whole number of seconds as stored.
-				return (System.Int32)GetValue("int","TimeTakenSecs");
+				return (global::System.Int32)GetValue("int","TimeTakenSecs");
 			}
 			set
 			{

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public NSEventPrimaryUserSummary()
 		{
-			_dataClassTypeGuid = new System.Guid("ddbdc38a-c0d5-40fe-955c-3d976d0e0454");
+			_dataClassTypeGuid = new global::System.Guid("ddbdc38a-c0d5-40fe-955c-3d976d0e0454");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here wins over the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public NSEventPrimaryUserSummary(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("ddbdc38a-c0d5-40fe-955c-3d976d0e0454");
+			_dataClassTypeGuid = new global::System.Guid("ddbdc38a-c0d5-40fe-955c-3d976d0e0454");
 		}
 		
 		#region Public Properties 

@@ -15,12 +15,12 @@ namespace LorveTra
         {
             // Both constructors must carry the same GUID; a mismatch would make new and loaded
             // rows refer to different data classes.
-            _dataClassTypeGuid = new System.Guid("2083319c-d549-4be6-8ef1-b1d2a75e7c60");
+            _dataClassTypeGuid = new global::System.Guid("2083319c-d549-4be6-8ef1-b1d2a75e7c60");
         }
 
         public NSEventQueueStatus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("2083319c-d549-4be6-8ef1-b1d2a75e7c60");
+            _dataClassTypeGuid = new global::System.Guid("2083319c-d549-4be6-8ef1-b1d2a75e7c60");
         }
 
         public global::System.Int32 EvtQFastEventCount

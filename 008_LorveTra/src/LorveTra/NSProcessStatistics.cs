@@ -31,7 +31,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","AeXNSAgent_HandleCount");
+				return (global::System.Int32)GetValue("int","AeXNSAgent_HandleCount");
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 			{
 				// Memory is held as Int32, so the stored value must be a boxed Int32. A larger
 				// stored type throws.
-				return (System.Int32)GetValue("int","AeXNSAgent_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","AeXNSAgent_PrivateMemorySize");
 			}
 			set
 			{
@@ -55,7 +55,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","AeXNSAgent_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","AeXNSAgent_TotalProcessorTime");
 			}
 			set
 			{
@@ -66,7 +66,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrireRenSvc_HandleCount");
+				return (global::System.Int32)GetValue("int","BrireRenSvc_HandleCount");
 			}
 			set
 			{
@@ -77,7 +77,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrireRenSvc_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","BrireRenSvc_PrivateMemorySize");
 			}
 			set
 			{
@@ -88,7 +88,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrireRenSvc_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","BrireRenSvc_TotalProcessorTime");
 			}
 			set
 			{
@@ -99,7 +99,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrarezaSupportService_HandleCount");
+				return (global::System.Int32)GetValue("int","BrarezaSupportService_HandleCount");
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrarezaSupportService_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","BrarezaSupportService_PrivateMemorySize");
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","BrarezaSupportService_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","BrarezaSupportService_TotalProcessorTime");
 			}
 			set
 			{
@@ -134,7 +134,7 @@ namespace LorveTra
 			{
 				// The field name starts lowercase, "aspnet_wp_", while the property is
 				// capitalised. The string must stay as stored.
-				return (System.Int32)GetValue("int","aspnet_wp_HandleCount");
+				return (global::System.Int32)GetValue("int","aspnet_wp_HandleCount");
 			}
 			set
 			{
@@ -145,7 +145,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","aspnet_wp_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","aspnet_wp_PrivateMemorySize");
 			}
 			set
 			{
@@ -156,7 +156,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","aspnet_wp_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","aspnet_wp_TotalProcessorTime");
 			}
 			set
 			{
@@ -171,7 +171,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime","DateTime");
+				return (global::System.DateTime)GetValue("DateTime","DateTime");
 			}
 			set
 			{
@@ -182,7 +182,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","inetinfo_HandleCount");
+				return (global::System.Int32)GetValue("int","inetinfo_HandleCount");
 			}
 			set
 			{
@@ -193,7 +193,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","inetinfo_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","inetinfo_PrivateMemorySize");
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","inetinfo_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","inetinfo_TotalProcessorTime");
 			}
 			set
 			{
@@ -215,7 +215,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","w3wp_HandleCount");
+				return (global::System.Int32)GetValue("int","w3wp_HandleCount");
 			}
 			set
 			{
@@ -226,7 +226,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","w3wp_PrivateMemorySize");
+				return (global::System.Int32)GetValue("int","w3wp_PrivateMemorySize");
 			}
 			set
 			{
@@ -237,7 +237,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","w3wp_TotalProcessorTime");
+				return (global::System.Int32)GetValue("int","w3wp_TotalProcessorTime");
 			}
 			set
 			{

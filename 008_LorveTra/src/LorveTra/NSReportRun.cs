@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Browser");
+				return (global::System.String)GetValue("string","Browser");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Error");
+				return (global::System.String)GetValue("string","Error");
 			}
 			set
 			{
@@ -52,7 +52,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","ItemGuid");
+				return (global::System.Guid)GetValue("Guid","ItemGuid");
 			}
 			set
 			{
@@ -63,7 +63,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","ItemName");
+				return (global::System.String)GetValue("string","ItemName");
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace LorveTra
 			{
 				// Rows returned and rows total are separate fields. Nothing here ties one to the
 				// other.
-				return (System.Int32)GetValue("int","NumRowsReturned");
+				return (global::System.Int32)GetValue("int","NumRowsReturned");
 			}
 			set
 			{
@@ -87,7 +87,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","NumRowsTotal");
+				return (global::System.Int32)GetValue("int","NumRowsTotal");
 			}
 			set
 			{
@@ -98,7 +98,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","ReportParams");
+				return (global::System.String)GetValue("string","ReportParams");
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace LorveTra
 			get
 			{
 				// Unboxing throws if the start time is null.
-				return (System.DateTime)GetValue("DateTime","StartTime");
+				return (global::System.DateTime)GetValue("DateTime","StartTime");
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","TimeTakenSecs");
+				return (global::System.Int32)GetValue("int","TimeTakenSecs");
 			}
 			set
 			{
@@ -132,7 +132,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","User");
+				return (global::System.String)GetValue("string","User");
 			}
 			set
 			{

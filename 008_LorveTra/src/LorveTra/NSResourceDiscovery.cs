@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public NSResourceDiscovery()
         {
-            _dataClassTypeGuid = new System.Guid("3605a133-1c49-4178-9b06-731f1fd80740");
+            _dataClassTypeGuid = new global::System.Guid("3605a133-1c49-4178-9b06-731f1fd80740");
         }
 
         public NSResourceDiscovery(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("3605a133-1c49-4178-9b06-731f1fd80740");
+            _dataClassTypeGuid = new global::System.Guid("3605a133-1c49-4178-9b06-731f1fd80740");
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "DiscoveryEventGuid");
+                return (global::System.Guid)GetValue("Guid", "DiscoveryEventGuid");
             }
 
             set
@@ -89,7 +89,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "StartTime");
+                return (global::System.DateTime)GetValue("DateTime", "StartTime");
             }
 
             set

@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -61,7 +61,7 @@ namespace LorveTra
         
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }
             set {
             }

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public NSSecurityDescriptorChange()
 		{
-			_dataClassTypeGuid = new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid = new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID is set after base(data), so it takes precedence.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public NSSecurityDescriptorChange(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid = new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 		
 		#region Public Properties 
@@ -39,7 +39,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "EventGuid");
+				return (global::System.Guid)GetValue("Guid", "EventGuid");
 			}
 			set
 			{
@@ -55,7 +55,7 @@ namespace LorveTra
 			get
 			{
 				// A stored GUID is unboxed directly, and the cast throws if the field is empty.
-				return (System.Guid)GetValue("Guid", "InheritedFromGuid");
+				return (global::System.Guid)GetValue("Guid", "InheritedFromGuid");
 			}
 			set
 			{
@@ -70,7 +70,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "ItemGuid");
+				return (global::System.Guid)GetValue("Guid", "ItemGuid");
 			}
 			set
 			{
@@ -119,7 +119,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid", "PermissionGuid");
+				return (global::System.Guid)GetValue("Guid", "PermissionGuid");
 			}
 			set
 			{
@@ -150,7 +150,7 @@ namespace LorveTra
 			get
 			{
 				// Time is returned as stored, and no time-zone conversion is applied.
-				return (System.DateTime)GetValue("DateTime", "Time");
+				return (global::System.DateTime)GetValue("DateTime", "Time");
 			}
 			set
 			{

@@ -13,7 +13,7 @@ namespace LorveTra
     {
         public NSSecurityPermissionDemand()
         {
-            _dataClassTypeGuid = new System.Guid("5f470d73-c53d-42e4-82f4-1df83b91bc8d");
+            _dataClassTypeGuid = new global::System.Guid("5f470d73-c53d-42e4-82f4-1df83b91bc8d");
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace LorveTra
         /// </summary>
         public NSSecurityPermissionDemand(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("5f470d73-c53d-42e4-82f4-1df83b91bc8d");
+            _dataClassTypeGuid = new global::System.Guid("5f470d73-c53d-42e4-82f4-1df83b91bc8d");
         }
 
         public global::System.Guid BatchDemandGuid

@@ -20,7 +20,7 @@ namespace LorveTra
             // Fixed type GUID that ties every instance of this class to one resource type. Every
             // instance must carry the same value, so changing it moves new objects to a different
             // type.
-            this._resourceTypeGUID = new System.Guid("74b8609c-4b75-4551-8205-e38fbef2dd7f");
+            this._resourceTypeGUID = new global::System.Guid("74b8609c-4b75-4551-8205-e38fbef2dd7f");
             // Stamps local time only for objects created in code. The data constructor leaves
             // CreateDate to whatever the base class sets from the loaded data.
             this.CreateDate = DateTime.Now;
@@ -300,7 +300,7 @@ namespace LorveTra
             // Assigns through the property rather than the field so setDirty records the change.
             // Writing _costCenterOwnership directly would update the value without marking it
             // changed.
-            System.Collections.ArrayList results = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList results = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[])(results.ToArray(typeof(global::LorveTra.CostCenterOwnership))));
         }
 
@@ -312,7 +312,7 @@ namespace LorveTra
         {
             // The result goes back through the property setter, so a removal is marked dirty like
             // any other assignment, even when the helper finds nothing to remove.
-            System.Collections.ArrayList results = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList results = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[])(results.ToArray(typeof(global::LorveTra.CostCenterOwnership))));
         }
 
@@ -338,7 +338,7 @@ namespace LorveTra
         {
             // ToArray with the element type is needed because ArrayList.ToArray() alone returns
             // object[], which cannot be cast to CostItems[].
-            System.Collections.ArrayList results = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList results = ServiceHelper.MergeItems(_costItems, costItems);
             CostItems = ((CostItems[])(results.ToArray(typeof(global::LorveTra.CostItems))));
         }
 
@@ -349,7 +349,7 @@ namespace LorveTra
         {
             // Passes the field, not the property, as the source list; the rebuilt array then
             // replaces it through the setter so the change is flagged.
-            System.Collections.ArrayList results = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList results = ServiceHelper.RemoveItem(_costItems, costItems);
             CostItems = ((CostItems[])(results.ToArray(typeof(global::LorveTra.CostItems))));
         }
 
@@ -578,7 +578,7 @@ namespace LorveTra
         {
             // Merges the new entry into the current array and reassigns it, so OwnershipDetails is
             // replaced by a new array rather than grown in place.
-            System.Collections.ArrayList results = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList results = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(results.ToArray(typeof(global::LorveTra.OwnershipDetails))));
         }
 
@@ -589,7 +589,7 @@ namespace LorveTra
         {
             // Removal also produces a new array. Callers holding the old array reference keep
             // seeing the old contents.
-            System.Collections.ArrayList results = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList results = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(results.ToArray(typeof(global::LorveTra.OwnershipDetails))));
         }
 

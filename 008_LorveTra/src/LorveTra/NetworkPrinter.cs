@@ -72,10 +72,10 @@ namespace LorveTra
 		{
 			// Fixed resource type identifier for network printers. Only this constructor sets it,
 			// so a printer built from ResourceData relies on the base constructor for its type.
-			this._resourceTypeGUID = new System.Guid("8e4f62f4-948c-4071-87a0-f39edffa9795");
+			this._resourceTypeGUID = new global::System.Guid("8e4f62f4-948c-4071-87a0-f39edffa9795");
 			// A new printer has no stored creation time, so it takes the local time at
 			// construction. Loaded printers do not go through this line.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
  		}	
  		
 		/// <summary>

@@ -240,7 +240,7 @@ namespace LorveTra
         /// </summary>
         public void AddCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(list.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
 
@@ -250,7 +250,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(list.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
 
@@ -275,7 +275,7 @@ namespace LorveTra
         /// </summary>
         public void AddCostItemsItem(LorveTra.CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(list.ToArray(typeof(LorveTra.CostItems))));
         }
 
@@ -284,7 +284,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveCostItemsItem(LorveTra.CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(list.ToArray(typeof(LorveTra.CostItems))));
         }
 
@@ -557,7 +557,7 @@ namespace LorveTra
         /// </summary>
         public void AddOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(list.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
 
@@ -567,7 +567,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(list.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
 

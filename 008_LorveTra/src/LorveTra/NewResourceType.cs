@@ -14,7 +14,7 @@ public class NewResourceType : BaseResource {
     private ResourceMerge[] _resourceMerge;
     
     public NewResourceType(){
-        this._resourceTypeGUID = new System.Guid("cbe12efb-7fd6-4c88-977e-bf1eee6c7631");
+        this._resourceTypeGUID = new global::System.Guid("cbe12efb-7fd6-4c88-977e-bf1eee6c7631");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

@@ -9,11 +9,11 @@ namespace LorveTra
 		public ODBCWindows() : base()
 		{
 			// Keep this Guid identical in both constructors.
-			this._dataClassTypeGuid = new System.Guid("77035749-303d-4603-92eb-8fcc9169b728");
+			this._dataClassTypeGuid = new global::System.Guid("77035749-303d-4603-92eb-8fcc9169b728");
 		}
 		public ODBCWindows(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("77035749-303d-4603-92eb-8fcc9169b728");
+			this._dataClassTypeGuid = new global::System.Guid("77035749-303d-4603-92eb-8fcc9169b728");
 		}
 		public string APILevel
 		{

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public OOBASFSecurity()
         {
-            _dataClassTypeGuid = new System.Guid("afd8db5e-d090-4076-8698-337e559b786e");
+            _dataClassTypeGuid = new global::System.Guid("afd8db5e-d090-4076-8698-337e559b786e");
         }
 
         public OOBASFSecurity(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("afd8db5e-d090-4076-8698-337e559b786e");
+            _dataClassTypeGuid = new global::System.Guid("afd8db5e-d090-4076-8698-337e559b786e");
         }
 
         public string AdministratorKey

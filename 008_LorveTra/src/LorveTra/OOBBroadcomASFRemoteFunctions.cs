@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public OOBBroadcomASFRemoteFunctions()
         {
-            _dataClassTypeGuid = new System.Guid("db24f51e-ddaa-4d02-8b67-3565f29feed8");
+            _dataClassTypeGuid = new global::System.Guid("db24f51e-ddaa-4d02-8b67-3565f29feed8");
         }
 
         public OOBBroadcomASFRemoteFunctions(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("db24f51e-ddaa-4d02-8b67-3565f29feed8");
+            _dataClassTypeGuid = new global::System.Guid("db24f51e-ddaa-4d02-8b67-3565f29feed8");
         }
 
         public bool Enabled

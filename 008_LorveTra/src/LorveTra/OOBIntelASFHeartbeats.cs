@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public OOBIntelASFHeartbeats()
 		{
-			_dataClassTypeGuid = new System.Guid("dcb7256b-a5cf-4355-9e8e-7b176ac8d7d5");
+			_dataClassTypeGuid = new global::System.Guid("dcb7256b-a5cf-4355-9e8e-7b176ac8d7d5");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here replaces the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public OOBIntelASFHeartbeats(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("dcb7256b-a5cf-4355-9e8e-7b176ac8d7d5");
+			_dataClassTypeGuid = new global::System.Guid("dcb7256b-a5cf-4355-9e8e-7b176ac8d7d5");
 		}
 		
 		#region Public Properties 

@@ -82,7 +82,7 @@ namespace LorveTra
 			// The resource type GUID identifies this resource as an out-of-band management device
 			// to the resource-model service, so a new instance saved from here is created with
 			// that type; changing it would save new records under a different type.
-			_resourceTypeGUID = new System.Guid("963fa491-4d25-412f-81a6-d2e6f03cc294");
+			_resourceTypeGUID = new global::System.Guid("963fa491-4d25-412f-81a6-d2e6f03cc294");
 			// The creation date is set to local time when the object is built, not when it is
 			// first saved, so a delay between construction and save is not reflected in it.
 			CreateDate = DateTime.Now;

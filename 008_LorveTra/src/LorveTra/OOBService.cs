@@ -32,7 +32,7 @@ namespace LorveTra
 		{
 			// Fixed GUID for the out-of-band service resource type; new instances are saved under
 			// this type.
-			_resourceTypeGUID = new System.Guid("7d578fc3-f304-4239-b0e1-0897074c9a23");
+			_resourceTypeGUID = new global::System.Guid("7d578fc3-f304-4239-b0e1-0897074c9a23");
 			CreateDate = DateTime.Now;
 		}
 

@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			// Fixed GUID for the operating-system file resource type; new instances are saved
 			// under this type.
-			_resourceTypeGUID = new System.Guid("b80f0cd2-4946-4225-9725-13cd969ab564");
+			_resourceTypeGUID = new global::System.Guid("b80f0cd2-4946-4225-9725-13cd969ab564");
 			CreateDate = DateTime.Now;
 		}
 

@@ -168,7 +168,7 @@ namespace LorveTra
         /// </summary>
         public void AddCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(list.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
 
@@ -178,7 +178,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(list.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
 
@@ -204,7 +204,7 @@ namespace LorveTra
         /// </summary>
         public void AddCostItemsItem(LorveTra.CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(list.ToArray(typeof(LorveTra.CostItems))));
         }
 
@@ -214,7 +214,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveCostItemsItem(LorveTra.CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(list.ToArray(typeof(LorveTra.CostItems))));
         }
 
@@ -287,7 +287,7 @@ namespace LorveTra
         /// </summary>
         public void AddOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(list.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
 
@@ -297,7 +297,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(list.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
 

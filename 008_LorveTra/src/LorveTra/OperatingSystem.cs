@@ -15,12 +15,12 @@ namespace LorveTra
         {
             // This class shares its name with System.OperatingSystem; inside this namespace the
             // short name resolves to this type.
-            _dataClassTypeGuid = new System.Guid("46e11e1e-bad3-437f-8140-3e7173c982ed");
+            _dataClassTypeGuid = new global::System.Guid("46e11e1e-bad3-437f-8140-3e7173c982ed");
         }
 
         public OperatingSystem(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("46e11e1e-bad3-437f-8140-3e7173c982ed");
+            _dataClassTypeGuid = new global::System.Guid("46e11e1e-bad3-437f-8140-3e7173c982ed");
         }
 
         public global::System.String BootDevice

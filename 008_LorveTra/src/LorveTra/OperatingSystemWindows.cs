@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public OperatingSystemWindows()
         {
-            _dataClassTypeGuid = new System.Guid("de1154ed-32fe-4b78-ad7e-7bf27a3de431");
+            _dataClassTypeGuid = new global::System.Guid("de1154ed-32fe-4b78-ad7e-7bf27a3de431");
         }
 
         public OperatingSystemWindows(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("de1154ed-32fe-4b78-ad7e-7bf27a3de431");
+            _dataClassTypeGuid = new global::System.Guid("de1154ed-32fe-4b78-ad7e-7bf27a3de431");
         }
 
         public int EncryptionLevelBits

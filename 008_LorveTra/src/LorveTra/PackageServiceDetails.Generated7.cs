@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public PackageServiceDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("f431a8cf-b8a6-4f39-8026-0d1955e9085c");
+			_dataClassTypeGuid = new global::System.Guid("f431a8cf-b8a6-4f39-8026-0d1955e9085c");
 		}
 
 		public PackageServiceDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("f431a8cf-b8a6-4f39-8026-0d1955e9085c");
+			_dataClassTypeGuid = new global::System.Guid("f431a8cf-b8a6-4f39-8026-0d1955e9085c");
 		}
 
 

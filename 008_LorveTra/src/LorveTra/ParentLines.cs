@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid ChildLineItemID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
             }
             set {
                 this.SetValue("Guid", "Child Line Item ID", value);
@@ -57,7 +57,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid ParentLineItemID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
             }
             set {
                 this.SetValue("Guid", "Parent Line Item ID", value);

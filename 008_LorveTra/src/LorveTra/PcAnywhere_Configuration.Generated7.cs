@@ -16,13 +16,13 @@ namespace LorveTra
 	{
 		public PcAnywhere_Configuration()
 		{
-			_dataClassTypeGuid = new System.Guid("2f3d3d2a-15f3-4735-8a4e-65808835a7a6");
+			_dataClassTypeGuid = new global::System.Guid("2f3d3d2a-15f3-4735-8a4e-65808835a7a6");
 		}
 
 		public PcAnywhere_Configuration(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("2f3d3d2a-15f3-4735-8a4e-65808835a7a6");
+			_dataClassTypeGuid = new global::System.Guid("2f3d3d2a-15f3-4735-8a4e-65808835a7a6");
 		}
 
 
@@ -161,7 +161,7 @@ namespace LorveTra
 		public global::System.DateTime Last_Config_Change
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "Last_Config_Change");
+				return (global::System.DateTime)GetValue("DateTime", "Last_Config_Change");
 			}
 			set {
 				

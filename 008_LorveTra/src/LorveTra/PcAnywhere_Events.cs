@@ -9,11 +9,11 @@ namespace LorveTra
 		public PcAnywhere_Events() : base()
 		{
 			// The type Guid must match the one in the data constructor.
-			this._dataClassTypeGuid = new System.Guid("25c2c2cc-aa7b-4701-930e-263e5b3c0c08");
+			this._dataClassTypeGuid = new global::System.Guid("25c2c2cc-aa7b-4701-930e-263e5b3c0c08");
 		}
 		public PcAnywhere_Events(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("25c2c2cc-aa7b-4701-930e-263e5b3c0c08");
+			this._dataClassTypeGuid = new global::System.Guid("25c2c2cc-aa7b-4701-930e-263e5b3c0c08");
 		}
 		public string Category
 		{

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public PcAnywhere_Host_State()
 		{
-			_dataClassTypeGuid = new System.Guid("11ed6c5e-c764-43ba-a647-f9a3079bd042");
+			_dataClassTypeGuid = new global::System.Guid("11ed6c5e-c764-43ba-a647-f9a3079bd042");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment takes precedence over the base
@@ -27,7 +27,7 @@ namespace LorveTra
 		public PcAnywhere_Host_State(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("11ed6c5e-c764-43ba-a647-f9a3079bd042");
+			_dataClassTypeGuid = new global::System.Guid("11ed6c5e-c764-43ba-a647-f9a3079bd042");
 		}
 		
 		#region Public Properties 

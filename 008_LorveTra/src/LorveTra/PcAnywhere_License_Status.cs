@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public PcAnywhere_License_Status()
 		{
-			_dataClassTypeGuid = new System.Guid("8abbf8c5-8739-468f-b831-143c8f3e7a66");
+			_dataClassTypeGuid = new global::System.Guid("8abbf8c5-8739-468f-b831-143c8f3e7a66");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public PcAnywhere_License_Status(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("8abbf8c5-8739-468f-b831-143c8f3e7a66");
+			_dataClassTypeGuid = new global::System.Guid("8abbf8c5-8739-468f-b831-143c8f3e7a66");
 		}
 		
 		#region Public Properties 

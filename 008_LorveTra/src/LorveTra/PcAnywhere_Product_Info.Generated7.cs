@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public PcAnywhere_Product_Info()
 		{
-			_dataClassTypeGuid = new System.Guid("e7117c26-a344-4dc7-a855-2bc742a956a9");
+			_dataClassTypeGuid = new global::System.Guid("e7117c26-a344-4dc7-a855-2bc742a956a9");
 		}
 
 		public PcAnywhere_Product_Info(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("e7117c26-a344-4dc7-a855-2bc742a956a9");
+			_dataClassTypeGuid = new global::System.Guid("e7117c26-a344-4dc7-a855-2bc742a956a9");
 		}
 
 

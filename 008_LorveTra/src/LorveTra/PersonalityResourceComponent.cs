@@ -59,7 +59,7 @@ namespace LorveTra
         /// </summary>
         public global::System.DateTime CreationDate {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "CreationDate")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "CreationDate")));
             }
             set {
                 this.SetValue("DateTime", "CreationDate", value);

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public PhoneDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("774d2062-9d01-4512-b72c-1a33f42ff176");
+			_dataClassTypeGuid = new global::System.Guid("774d2062-9d01-4512-b72c-1a33f42ff176");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here replaces the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public PhoneDetails(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("774d2062-9d01-4512-b72c-1a33f42ff176");
+			_dataClassTypeGuid = new global::System.Guid("774d2062-9d01-4512-b72c-1a33f42ff176");
 		}
 		
 		#region Public Properties 

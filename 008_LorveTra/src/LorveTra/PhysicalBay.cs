@@ -127,8 +127,8 @@ namespace LorveTra {
         /// for that type. CreateDate uses local time, not UTC.
         /// </summary>
         public PhysicalBay() {
-            this._resourceTypeGUID = new System.Guid("151400e1-b16f-4a0a-bd23-913a4edd91a3");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("151400e1-b16f-4a0a-bd23-913a4edd91a3");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -270,7 +270,7 @@ namespace LorveTra {
             // Merges into the current array and then assigns through the property rather than the
             // field, so the dirty mark is raised. Writing straight to the field would leave the
             // change unsaved.
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             // ToArray with the element type is needed because ArrayList.ToArray() with no argument
             // returns object[], and that cannot be cast to a typed array.
             this.CostCenterOwnership = ((CostCenterOwnership[])(returnValue.ToArray(typeof(CostCenterOwnership))));
@@ -280,7 +280,7 @@ namespace LorveTra {
             // Removal works the same way as adding: it builds a new array and assigns it through
             // the property so setDirty runs. Even a call that finds nothing to remove still
             // assigns a rebuilt array and marks the property dirty.
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((CostCenterOwnership[])(returnValue.ToArray(typeof(CostCenterOwnership))));
         }
         
@@ -299,12 +299,12 @@ namespace LorveTra {
         /// are marked dirty under "CostItems".
         /// </summary>
         public void AddCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = ((CostItems[])(returnValue.ToArray(typeof(CostItems))));
         }
         
         public void RemoveCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = ((CostItems[])(returnValue.ToArray(typeof(CostItems))));
         }
         
@@ -437,12 +437,12 @@ namespace LorveTra {
         /// "ILO" and not under the server's "iLO" data-class name.
         /// </summary>
         public void AddILOItem(ILO iLO) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._iLO, iLO);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._iLO, iLO);
             this.ILO = ((ILO[])(returnValue.ToArray(typeof(ILO))));
         }
         
         public void RemoveILOItem(ILO iLO) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._iLO, iLO);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._iLO, iLO);
             this.ILO = ((ILO[])(returnValue.ToArray(typeof(ILO))));
         }
         
@@ -485,12 +485,12 @@ namespace LorveTra {
         }
         
         public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((OwnershipDetails[])(returnValue.ToArray(typeof(OwnershipDetails))));
         }
         
         public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((OwnershipDetails[])(returnValue.ToArray(typeof(OwnershipDetails))));
         }
         
@@ -510,12 +510,12 @@ namespace LorveTra {
         /// does not see the change.
         /// </summary>
         public void AddPhysicalBaysItem(PhysicalBays physicalBays) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalBays, physicalBays);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalBays, physicalBays);
             this.PhysicalBays = ((PhysicalBays[])(returnValue.ToArray(typeof(PhysicalBays))));
         }
         
         public void RemovePhysicalBaysItem(PhysicalBays physicalBays) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalBays, physicalBays);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalBays, physicalBays);
             this.PhysicalBays = ((PhysicalBays[])(returnValue.ToArray(typeof(PhysicalBays))));
         }
         
@@ -530,12 +530,12 @@ namespace LorveTra {
         }
         
         public void AddPhysicalEnclosuresItem(PhysicalEnclosures physicalEnclosures) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalEnclosures, physicalEnclosures);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalEnclosures, physicalEnclosures);
             this.PhysicalEnclosures = ((PhysicalEnclosures[])(returnValue.ToArray(typeof(PhysicalEnclosures))));
         }
         
         public void RemovePhysicalEnclosuresItem(PhysicalEnclosures physicalEnclosures) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalEnclosures, physicalEnclosures);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalEnclosures, physicalEnclosures);
             this.PhysicalEnclosures = ((PhysicalEnclosures[])(returnValue.ToArray(typeof(PhysicalEnclosures))));
         }
         
@@ -550,12 +550,12 @@ namespace LorveTra {
         }
         
         public void AddPhysicalRacksItem(PhysicalRacks physicalRacks) {
-            System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalRacks, physicalRacks);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.MergeItems(this._physicalRacks, physicalRacks);
             this.PhysicalRacks = ((PhysicalRacks[])(returnValue.ToArray(typeof(PhysicalRacks))));
         }
         
         public void RemovePhysicalRacksItem(PhysicalRacks physicalRacks) {
-            System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalRacks, physicalRacks);
+            global::System.Collections.ArrayList returnValue = ServiceHelper.RemoveItem(this._physicalRacks, physicalRacks);
             this.PhysicalRacks = ((PhysicalRacks[])(returnValue.ToArray(typeof(PhysicalRacks))));
         }
         

@@ -25,9 +25,9 @@ namespace LorveTra
 		{
 		    // This fixed GUID identifies the enclosure resource type. The constructor that takes
 		    // ResourceData doesn't set it in this class.
-		    this._resourceTypeGUID = new System.Guid("6a3f1863-dfa3-4f47-a647-b340627d5f1e");
+		    this._resourceTypeGUID = new global::System.Guid("6a3f1863-dfa3-4f47-a647-b340627d5f1e");
 			// This is local time from DateTime.Now, not UTC.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		/// <summary>

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public PhysicalEnclosures()
         {
-            _dataClassTypeGuid = new System.Guid("6d2bcfa4-63f9-4949-b7e4-39e453820366");
+            _dataClassTypeGuid = new global::System.Guid("6d2bcfa4-63f9-4949-b7e4-39e453820366");
         }
 
         public PhysicalEnclosures(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("6d2bcfa4-63f9-4949-b7e4-39e453820366");
+            _dataClassTypeGuid = new global::System.Guid("6d2bcfa4-63f9-4949-b7e4-39e453820366");
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "RackGuid");
+                return (global::System.Guid)GetValue("Guid", "RackGuid");
             }
 
             set

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public PhysicalMemory()
 		{
-			_dataClassTypeGuid = new System.Guid("67f2adad-93cc-4c8a-9041-a0819ddb5cfa");
+			_dataClassTypeGuid = new global::System.Guid("67f2adad-93cc-4c8a-9041-a0819ddb5cfa");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID is assigned after base(data), so it takes
@@ -27,7 +27,7 @@ namespace LorveTra
 		public PhysicalMemory(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("67f2adad-93cc-4c8a-9041-a0819ddb5cfa");
+			_dataClassTypeGuid = new global::System.Guid("67f2adad-93cc-4c8a-9041-a0819ddb5cfa");
 		}
 		
 		#region Public Properties 

@@ -9,11 +9,11 @@ namespace LorveTra
 		public PhysicalMemoryArray() : base()
 		{
 			// The type Guid must stay identical in both constructors.
-			this._dataClassTypeGuid = new System.Guid("79c41776-a706-4769-9f9a-de37ad35b8eb");
+			this._dataClassTypeGuid = new global::System.Guid("79c41776-a706-4769-9f9a-de37ad35b8eb");
 		}
 		public PhysicalMemoryArray(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("79c41776-a706-4769-9f9a-de37ad35b8eb");
+			this._dataClassTypeGuid = new global::System.Guid("79c41776-a706-4769-9f9a-de37ad35b8eb");
 		}
 		public int MaxCapacityKilobytes
 		{

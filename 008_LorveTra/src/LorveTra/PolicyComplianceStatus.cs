@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public PolicyComplianceStatus()
         {
-            _dataClassTypeGuid = new System.Guid("246cd556-2330-465c-8dc3-5914d10f7d76");
+            _dataClassTypeGuid = new global::System.Guid("246cd556-2330-465c-8dc3-5914d10f7d76");
         }
 
         public PolicyComplianceStatus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("246cd556-2330-465c-8dc3-5914d10f7d76");
+            _dataClassTypeGuid = new global::System.Guid("246cd556-2330-465c-8dc3-5914d10f7d76");
         }
 
         public global::System.Int32 Compliance

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public PowerSchemeTaskPluginInstallationResult()
 		{
-			_dataClassTypeGuid = new System.Guid("57a70f10-f6e1-47e0-af99-dcb127a52909");
+			_dataClassTypeGuid = new global::System.Guid("57a70f10-f6e1-47e0-af99-dcb127a52909");
 		}
 
 		public PowerSchemeTaskPluginInstallationResult(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("57a70f10-f6e1-47e0-af99-dcb127a52909");
+			_dataClassTypeGuid = new global::System.Guid("57a70f10-f6e1-47e0-af99-dcb127a52909");
 		}
 
 
@@ -31,7 +31,7 @@ namespace LorveTra
 		public global::System.Guid _DescriptionGuid
 		{
 			get {
-				return (System.Guid)GetValue("Guid", "_DescriptionGuid");
+				return (global::System.Guid)GetValue("Guid", "_DescriptionGuid");
 			}
 			set {
 				

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public Printer()
 		{
-			_dataClassTypeGuid = new System.Guid("eba9baee-e6fc-499b-a441-40bb97f53f4c");
+			_dataClassTypeGuid = new global::System.Guid("eba9baee-e6fc-499b-a441-40bb97f53f4c");
 		}
 
 		public Printer(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("eba9baee-e6fc-499b-a441-40bb97f53f4c");
+			_dataClassTypeGuid = new global::System.Guid("eba9baee-e6fc-499b-a441-40bb97f53f4c");
 		}
 
 

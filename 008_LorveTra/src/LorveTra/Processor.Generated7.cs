@@ -16,13 +16,13 @@ namespace LorveTra
 	{
 		public Processor()
 		{
-			_dataClassTypeGuid = new System.Guid("23d8740a-1e0e-4372-9986-e35793e36a93");
+			_dataClassTypeGuid = new global::System.Guid("23d8740a-1e0e-4372-9986-e35793e36a93");
 		}
 
 		public Processor(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("23d8740a-1e0e-4372-9986-e35793e36a93");
+			_dataClassTypeGuid = new global::System.Guid("23d8740a-1e0e-4372-9986-e35793e36a93");
 		}
 
 

@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public ProductKnownAs()
         {
-            _dataClassTypeGuid = new System.Guid("564efbf8-530c-4cde-96ed-72a8a8481a85");
+            _dataClassTypeGuid = new global::System.Guid("564efbf8-530c-4cde-96ed-72a8a8481a85");
         }
 
         public ProductKnownAs(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("564efbf8-530c-4cde-96ed-72a8a8481a85");
+            _dataClassTypeGuid = new global::System.Guid("564efbf8-530c-4cde-96ed-72a8a8481a85");
         }
 
         public string Name

@@ -9,11 +9,11 @@ namespace LorveTra
 		public PurchaseRequestDetails() : base()
 		{
 			// Both constructors must set the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("989fdf71-6ac5-4bdb-9017-0ef17646e9de");
+			this._dataClassTypeGuid = new global::System.Guid("989fdf71-6ac5-4bdb-9017-0ef17646e9de");
 		}
 		public PurchaseRequestDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("989fdf71-6ac5-4bdb-9017-0ef17646e9de");
+			this._dataClassTypeGuid = new global::System.Guid("989fdf71-6ac5-4bdb-9017-0ef17646e9de");
 		}
 		public string PurchaseRequestNumber
 		{

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","End Rack Position");
+				return (global::System.Int32)GetValue("int","End Rack Position");
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","Network Resource");
+				return (global::System.Guid)GetValue("Guid","Network Resource");
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Start Rack Position");
+				return (global::System.Int32)GetValue("int","Start Rack Position");
 			}
 			set
 			{

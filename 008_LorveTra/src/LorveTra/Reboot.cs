@@ -11,12 +11,12 @@ namespace LorveTra
     {
         public Reboot()
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
 
         public Reboot(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace LorveTra
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "RebootTime");
+                return (global::System.DateTime)GetValue("DateTime", "RebootTime");
             }
 
             set

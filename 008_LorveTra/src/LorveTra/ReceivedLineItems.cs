@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public ReceivedLineItems()
         {
-            _dataClassTypeGuid = new System.Guid("e8a94b54-e2a5-4c88-be78-d1d750c031a5");
+            _dataClassTypeGuid = new global::System.Guid("e8a94b54-e2a5-4c88-be78-d1d750c031a5");
         }
 
         public ReceivedLineItems(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e8a94b54-e2a5-4c88-be78-d1d750c031a5");
+            _dataClassTypeGuid = new global::System.Guid("e8a94b54-e2a5-4c88-be78-d1d750c031a5");
         }
 
         public global::System.Guid AssociatedResource

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","Original Item");
+				return (global::System.Guid)GetValue("Guid","Original Item");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Guid)GetValue("Guid","Upgraded Item");
+				return (global::System.Guid)GetValue("Guid","Upgraded Item");
 			}
 			set
 			{

@@ -9,11 +9,11 @@ namespace LorveTra
 		public ReceivingSlipDetails() : base()
 		{
 			// Keep this Guid identical in both constructors.
-			this._dataClassTypeGuid = new System.Guid("d546ed5b-9dce-4cfa-a865-806ae839f3e8");
+			this._dataClassTypeGuid = new global::System.Guid("d546ed5b-9dce-4cfa-a865-806ae839f3e8");
 		}
 		public ReceivingSlipDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("d546ed5b-9dce-4cfa-a865-806ae839f3e8");
+			this._dataClassTypeGuid = new global::System.Guid("d546ed5b-9dce-4cfa-a865-806ae839f3e8");
 		}
 		public string ReceivingSlipNumber
 		{

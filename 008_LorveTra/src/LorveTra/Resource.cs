@@ -11,7 +11,7 @@ namespace LorveTra
          object o = enumHash[enumVal.ToString()] ?? EnumHelper.GetGuidForName(enumVal.ToString());
 
 
-         return (System.Guid)o;
+         return (global::System.Guid)o;
       }
       
       public static global::System.Guid[] GetGuidsForEnums(global::System.Array enumVals)
@@ -20,11 +20,11 @@ namespace LorveTra
          // the server.
          if (enumVals == null || enumVals.Length == 0)
          {
-            return new System.Guid[0];
+            return new global::System.Guid[0];
          }
          else
          {
-            System.Collections.ArrayList guids = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList guids = new global::System.Collections.ArrayList();
 
             foreach (object o in enumVals)
             {
@@ -33,7 +33,7 @@ namespace LorveTra
                guids.Add(EnumHelper.GetGuidForEnum(o));
             }
 
-            return (System.Guid[])guids.ToArray(typeof(System.Guid));
+            return (global::System.Guid[])guids.ToArray(typeof(global::System.Guid));
          }
       }
       
@@ -54,7 +54,7 @@ namespace LorveTra
       /// Cached data classes for each resource are held for the process until
       /// RemoveDataClassesByResource is called.
       /// </summary>
-      private static global::System.Collections.Hashtable _resourceHash = new System.Collections.Hashtable();
+      private static global::System.Collections.Hashtable _resourceHash = new global::System.Collections.Hashtable();
       private static string LAST_CHANGE_DATE_TICKS = "634539610924830000";
 
       private static Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService ws;
@@ -66,11 +66,11 @@ namespace LorveTra
       /// </summary>
       public static string GetResourceModelServiceHost()
       {
-         System.Configuration.AppSettingsReader reader = new System.Configuration.AppSettingsReader();
+         global::System.Configuration.AppSettingsReader reader = new global::System.Configuration.AppSettingsReader();
          string hostname;
          try
          {
-             hostname = reader.GetValue(ServiceHelper.RESOURCEMODELSERVICE_HOSTNAME, System.Type.GetType("System.String")).ToString();
+             hostname = reader.GetValue(ServiceHelper.RESOURCEMODELSERVICE_HOSTNAME, global::System.Type.GetType("System.String")).ToString();
          }
          catch
          {
@@ -86,11 +86,11 @@ namespace LorveTra
       /// </summary>
       public static string GetItemModelServiceHost()
       {
-          System.Configuration.AppSettingsReader reader = new System.Configuration.AppSettingsReader();
+          global::System.Configuration.AppSettingsReader reader = new global::System.Configuration.AppSettingsReader();
           string hostname;
           try
           {
-              hostname = reader.GetValue(ServiceHelper.ITEMMODELSERVICE_HOSTNAME, System.Type.GetType("System.String")).ToString();
+              hostname = reader.GetValue(ServiceHelper.ITEMMODELSERVICE_HOSTNAME, global::System.Type.GetType("System.String")).ToString();
           }
           catch
           {
@@ -119,14 +119,14 @@ namespace LorveTra
             // first request sent to the server.
             token.SetAuthentication(ws);
 
-            System.DateTime lastStructureChange = ws.GetLastStuctureChangeTimestamp();
+            global::System.DateTime lastStructureChange = ws.GetLastStuctureChangeTimestamp();
             // The constant holds DateTime ticks for the model snapshot these types were built
             // against. A server whose structure changed later only gets a console warning; the
             // service is still returned and used.
-            System.DateTime controlLastStructureChange = new System.DateTime(System.Int64.Parse(ServiceHelper.LAST_CHANGE_DATE_TICKS));
+            global::System.DateTime controlLastStructureChange = new global::System.DateTime(global::System.Int64.Parse(ServiceHelper.LAST_CHANGE_DATE_TICKS));
             if (lastStructureChange.CompareTo(controlLastStructureChange) > 0)
             {
-               System.Console.WriteLine("ResourceService is out of date.  Please re-run the ResourceService generator");
+               global::System.Console.WriteLine("ResourceService is out of date.  Please re-run the ResourceService generator");
             }
          }
 
@@ -187,18 +187,18 @@ namespace LorveTra
       
       public static global::System.Guid[] BuildGuidsFromResources(BaseResource[] resources)
       {
-         System.Collections.ArrayList tmpList = new System.Collections.ArrayList();
+         global::System.Collections.ArrayList tmpList = new global::System.Collections.ArrayList();
          // Ids keep the order of resources. A null array throws.
          foreach (BaseResource r in resources)
          {
             tmpList.Add(r.Id);
          }
-         return ((System.Guid[])tmpList.ToArray(typeof(System.Guid)));
+         return ((global::System.Guid[])tmpList.ToArray(typeof(global::System.Guid)));
       }
       
       public static global::System.Collections.ArrayList BuildResourcesFromData(Alvovio.Workflow.Core.ResourceModelService7.ResourceData[] data, global::System.Type t)
       {
-         System.Collections.ArrayList al = new System.Collections.ArrayList();
+         global::System.Collections.ArrayList al = new global::System.Collections.ArrayList();
          if (data == null || data.Length == 0)
          {
             return al; 
@@ -206,7 +206,7 @@ namespace LorveTra
          
          // The type t must have a public constructor that takes a single ResourceData. If it has
          // none, cinfo is null and the first Invoke throws a NullReferenceException.
-         System.Reflection.ConstructorInfo cinfo = t.GetConstructor(new System.Type[] {typeof(Alvovio.Workflow.Core.ResourceModelService7.ResourceData)});
+         global::System.Reflection.ConstructorInfo cinfo = t.GetConstructor(new global::System.Type[] {typeof(Alvovio.Workflow.Core.ResourceModelService7.ResourceData)});
          foreach (Alvovio.Workflow.Core.ResourceModelService7.ResourceData rd in data)
          {
             // Results keep the order of data. A null entry is passed to the constructor as it is.
@@ -219,7 +219,7 @@ namespace LorveTra
       {
          Alvovio.Workflow.Core.ResourceModelService7.DataClassData dcd = null;
          Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData[] rows = null;
-         System.Collections.ArrayList tmpList = new System.Collections.ArrayList();
+         global::System.Collections.ArrayList tmpList = new global::System.Collections.ArrayList();
          // The lookup only finds data classes cached earlier through StoreDataClassesForResource.
          // Otherwise the result is an empty array, not a server call.
          dcd = ServiceHelper.FindDataClassByName(resource, dataClassName);
@@ -262,13 +262,13 @@ namespace LorveTra
          }
          // The type t needs a public constructor taking a single DataClassRowData, or cinfo is
          // null and Invoke throws.
-         System.Reflection.ConstructorInfo cinfo = t.GetConstructor(new System.Type[] {typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData)});
+         global::System.Reflection.ConstructorInfo cinfo = t.GetConstructor(new global::System.Type[] {typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData)});
          return (BaseDataClass)cinfo.Invoke(new object[] {row});
       }
       
       public static global::System.Collections.ArrayList MergeItems(global::System.Array arr, object item)
       {
-         System.Collections.ArrayList retVal = new System.Collections.ArrayList();
+         global::System.Collections.ArrayList retVal = new global::System.Collections.ArrayList();
 
          if (arr != null)
          {
@@ -283,7 +283,7 @@ namespace LorveTra
 
       public static global::System.Collections.ArrayList RemoveItem(global::System.Array arr, object item)
       {
-          System.Collections.ArrayList retVal = new System.Collections.ArrayList();
+          global::System.Collections.ArrayList retVal = new global::System.Collections.ArrayList();
 
          if (arr != null)
          {
@@ -304,7 +304,7 @@ namespace LorveTra
          {
             return;
          }
-         System.Collections.Hashtable dcHash = new System.Collections.Hashtable();
+         global::System.Collections.Hashtable dcHash = new global::System.Collections.Hashtable();
          
          foreach (Alvovio.Workflow.Core.ResourceModelService7.DataClassData dcd in dataClasses)
          {
@@ -329,7 +329,7 @@ namespace LorveTra
          Alvovio.Workflow.Core.ResourceModelService7.DataClassData retVal = null;
          // Gives null when the resource was never stored or the name is absent. Names match with
          // the Hashtable's default string comparison, which is case-sensitive.
-         System.Collections.Hashtable dcHash = _resourceHash[resource] as System.Collections.Hashtable;
+         global::System.Collections.Hashtable dcHash = _resourceHash[resource] as global::System.Collections.Hashtable;
          
          if (dcHash != null)
          {
@@ -350,28 +350,28 @@ namespace LorveTra
       public static BaseResource[] GetResourcesById(global::System.Guid[] ids, global::System.Array dataClasses, global::System.Type t, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
-         System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClasses);
-         System.Collections.ArrayList al = new System.Collections.ArrayList();
+         global::System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClasses);
+         global::System.Collections.ArrayList al = new global::System.Collections.ArrayList();
          // One GetResource call is made per id, in order, so n ids cost n round trips. A null ids
          // array throws.
-         foreach (System.Guid g in ids)
+         foreach (global::System.Guid g in ids)
          {
             al.Add(wss.GetResource(g, classes));
          }
          Alvovio.Workflow.Core.ResourceModelService7.ResourceData[] datas = (Alvovio.Workflow.Core.ResourceModelService7.ResourceData[])al.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.ResourceData));
-         System.Collections.ArrayList retList = ServiceHelper.BuildResourcesFromData(datas, t);
+         global::System.Collections.ArrayList retList = ServiceHelper.BuildResourcesFromData(datas, t);
          return (BaseResource[])retList.ToArray(t);
       }
       
       public static BaseResource[] GetAllResourcesOfType(global::System.Type t, global::System.Array dataClassesToFetch, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
-         System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClassesToFetch);         
+         global::System.Guid[] classes = EnumHelper.GetGuidsForEnums(dataClassesToFetch);         
          // This takes two steps: first list the infos for the type, then fetch each resource in
          // full with the requested data classes. A null list from the server gives an empty
          // result.
          Alvovio.Workflow.Core.ResourceModelService7.ResourceDataInfo[] infos =  wss.GetResourcesOfType(EnumHelper.GetGuidForEnum(t.Name));
-         System.Collections.ArrayList al = new System.Collections.ArrayList();
+         global::System.Collections.ArrayList al = new global::System.Collections.ArrayList();
          if (infos != null)
          {
              foreach (Alvovio.Workflow.Core.ResourceModelService7.ResourceDataInfo info in infos)
@@ -385,7 +385,7 @@ namespace LorveTra
       public static BaseResource[] GetAssociatedResourcesForParent(global::System.Guid id, string associationName, global::System.Type parentType, global::System.Type childType, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
       {
          Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService wss = ServiceHelper.GetService(nsName, token, useHttps);
-         System.Guid associationGuid = EnumHelper.GetGuidForEnum(associationName);
+         global::System.Guid associationGuid = EnumHelper.GetGuidForEnum(associationName);
          // The parent type's Guid and the association Guid select the related resources, which are
          // then built as childType.
          Alvovio.Workflow.Core.ResourceModelService7.ResourceData[] data = wss.GetAssociatedParentResources(EnumHelper.GetGuidForEnum(parentType.Name), id, associationGuid);
@@ -443,12 +443,12 @@ namespace LorveTra
                return ((int)o);
             case "DateTime":
                if (o == null)
-                  return System.DateTime.MinValue;
-               return (System.DateTime)o;
+                  return global::System.DateTime.MinValue;
+               return (global::System.DateTime)o;
             case "Guid":
                if (o == null)
-                   return System.Guid.Empty;
-               return (System.Guid)o;
+                   return global::System.Guid.Empty;
+               return (global::System.Guid)o;
          }
          return o;
       }

@@ -59,7 +59,7 @@ namespace LorveTra
             // Clearing must come first. Forming first would let the clear break the new link as
             // well.
             this.ClearServiceDeskIncidentsForTrusteeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"ServiceDeskIncidentsForTrustee" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"ServiceDeskIncidentsForTrustee" ), parentId, new global::System.Guid[1] { childId });
         }
 
         public InventoryRule GetIsUpgradableForTrustee(Trustee trustee, string nsName, ProxySecurityToken token, bool useHttps )
@@ -95,7 +95,7 @@ namespace LorveTra
             LorveTra.InventoryRule childResource = GetIsUpgradableForTrusteeById(trusteeId, nsName, token, useHttps );
             if (childResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"IsUpgradableForTrustee" ), trusteeId, new System.Guid[1] { childResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"IsUpgradableForTrustee" ), trusteeId, new global::System.Guid[1] { childResource.Id });
             }
         }
 
@@ -112,7 +112,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearIsUpgradableForTrusteeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"IsUpgradableForTrustee" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"IsUpgradableForTrustee" ), parentId, new global::System.Guid[1] { childId });
         }
 
         public InventoryRule[] GetDefaultPackagePolicyForTrustee(Trustee trustee, string nsName, ProxySecurityToken token, bool useHttps )
@@ -182,7 +182,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearDefaultPackagePolicyForTrusteeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"DefaultPackagePolicyForTrustee" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"DefaultPackagePolicyForTrustee" ), parentId, new global::System.Guid[1] { childId });
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace LorveTra
             bool isNew = false;
             // An empty Id marks an unsaved UPS. The server record is created first so that the
             // data-class rows below can be saved against a real resource id.
-            if (uPS.Id.Equals(System.Guid.Empty))
+            if (uPS.Id.Equals(global::System.Guid.Empty))
             {
                 isNew = true;
                 LorveTra.UPS newResource = (LorveTra.UPS)ServiceHelper.CreateResource(uPS.Name, uPS.Description, typeof( LorveTra.UPS ), nsName, token, useHttps );
@@ -220,8 +220,8 @@ namespace LorveTra
                 uPS.CreatedBy = newResource.CreatedBy;
             }
             ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(uPS);
-            System.Collections.ArrayList dcList = new System.Collections.ArrayList();
-            System.Collections.ArrayList rowList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dcList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList rowList = new global::System.Collections.ArrayList();
             if (uPS.AccountingInformation != null)
             {
                 // For a new resource every class that is present is sent, because nothing exists
@@ -409,12 +409,12 @@ namespace LorveTra
             {
                 service.SaveResource(resourceData);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // The wrapped message names the type and id. For a new UPS the id is the one just
                 // created, so a failed save can leave a created resource with no data classes
                 // behind it.
-                throw new System.Exception( string.Format ( @"Error saving resource: {0} - {1}" , @"UPS", uPS.Id), ex);
+                throw new global::System.Exception( string.Format ( @"Error saving resource: {0} - {1}" , @"UPS", uPS.Id), ex);
             }
             // Dirty flags are cleared only after SaveResource returns. If the save throws, the
             // flags stay set and a retry sends the same classes again.
@@ -470,7 +470,7 @@ namespace LorveTra
             LorveTra.User childResource = GetUserOwnersForUPSById(uPSId, nsName, token, useHttps );
             if (childResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"UserOwnersForUPS" ), uPSId, new System.Guid[1] { childResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"UserOwnersForUPS" ), uPSId, new global::System.Guid[1] { childResource.Id });
             }
         }
 
@@ -487,7 +487,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearUserOwnersForUPSById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"UserOwnersForUPS" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"UserOwnersForUPS" ), parentId, new global::System.Guid[1] { childId });
         }
 
         public Asset[] GetAssociatedAssetsForUPS(UPS uPS, string nsName, ProxySecurityToken token, bool useHttps )
@@ -556,7 +556,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearAssociatedAssetsForUPSById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"AssociatedAssetsForUPS" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"AssociatedAssetsForUPS" ), parentId, new global::System.Guid[1] { childId });
         }
 
         public DepreciationSchedule GetBookDepreciationForUPS(UPS uPS, string nsName, ProxySecurityToken token, bool useHttps )
@@ -589,7 +589,7 @@ namespace LorveTra
             DepreciationSchedule childResource = GetBookDepreciationForUPSById(uPSId, nsName, token, useHttps );
             if (childResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"BookDepreciationForUPS" ), uPSId, new System.Guid[1] { childResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum( @"BookDepreciationForUPS" ), uPSId, new global::System.Guid[1] { childResource.Id });
             }
         }
 
@@ -605,7 +605,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps );
             this.ClearBookDepreciationForUPSById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum( @"BookDepreciationForUPS" ), parentId, new System.Guid[1] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum( @"BookDepreciationForUPS" ), parentId, new global::System.Guid[1] { childId });
         }
 
         public Department GetDepartmentOwnersForUPS(UPS uPS, string nsName, ProxySecurityToken token, bool useHttps )

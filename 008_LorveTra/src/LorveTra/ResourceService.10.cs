@@ -63,7 +63,7 @@ namespace LorveTra
 			 // The type names are looked up as strings. Renaming or moving LorveTra.InventoryRule
 			 // or LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile makes Type.GetType return null
 			 // without any compile error.
-			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsInstalledForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsInstalledForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned, in whatever order the helper yields
 			// them. When there are several, the rest are ignored here and also by the matching
 			// Clear method, which breaks only this one. The check assumes the helper returns an
@@ -166,7 +166,7 @@ namespace LorveTra
 		/// <param name="useHttps">Boolean to indicate whether this web service should be called over https</param>
 		public InventoryRule GetIsApplicableForBZ2BZOrBZIP2SoftwareInstallationFileById(Guid bZ2BZOrBZIP2SoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsApplicableForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsApplicableForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. When there are none, null is returned
 			// instead of an empty array.
 			if (resources.Length > 0) {
@@ -266,7 +266,7 @@ namespace LorveTra
 		{
 			// The helper's result is cast straight to ServiceDeskIncident[], so it must produce
 			// that exact array type for this association name.
-			return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskIncidentsForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskIncidentsForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Break the association for the BZ2BZOrBZIP2SoftwareInstallationFile with the given parent: ServiceDeskIncidentsForBZ2BZOrBZIP2SoftwareInstallationFile
@@ -394,7 +394,7 @@ namespace LorveTra
 		/// <param name="useHttps">Boolean to indicate whether this web service should be called over https</param>
 		public InventoryRule GetIsUpgradableForBZ2BZOrBZIP2SoftwareInstallationFileById(Guid bZ2BZOrBZIP2SoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsUpgradableForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			 InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "IsUpgradableForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Returns the first linked rule, or null when none is linked. The array from the
 			// helper is not checked for null before Length is read.
 			if (resources.Length > 0) {
@@ -492,7 +492,7 @@ namespace LorveTra
 		{
 			// Unlike the single-valued getters, this returns every linked rule, so callers must
 			// handle an empty array.
-			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "DefaultPackagePolicyForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "DefaultPackagePolicyForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Break the association for the BZ2BZOrBZIP2SoftwareInstallationFile with the given parent: DefaultPackagePolicyForBZ2BZOrBZIP2SoftwareInstallationFile
@@ -609,7 +609,7 @@ namespace LorveTra
 			// The result is cast to Catalog[]. The type name string must match the class's full
 			// name for Type.GetType to resolve it. fetchDataWith selects which data classes are
 			// loaded with each catalog.
-			return (Catalog[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.Catalog"), nsName, token, useHttps);
+			return (Catalog[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.Catalog"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Get all resources of type Catalog
@@ -621,7 +621,7 @@ namespace LorveTra
 		{
 			// Loads every Catalog in the namespace. fetchDataWith controls how much data comes
 			// back per resource.
-			return (Catalog[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.Catalog"), fetchDataWith, nsName, token, useHttps);
+			return (Catalog[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.Catalog"), fetchDataWith, nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Save or updates an Catalog.
@@ -640,7 +640,7 @@ namespace LorveTra
 			// further down by SaveResource.
 			if (catalog.Id.Equals(Guid.Empty)) {
 				isNew = true;
-				newCatalog = (Catalog) ServiceHelper.CreateResource(catalog.Name, catalog.Description, System.Type.GetType("LorveTra.Catalog"), nsName, token, useHttps);
+				newCatalog = (Catalog) ServiceHelper.CreateResource(catalog.Name, catalog.Description, global::System.Type.GetType("LorveTra.Catalog"), nsName, token, useHttps);
 				// The new Id, owner namespace and creation stamps are copied back onto the
 				// caller's object so that the ResourceData built below points at the resource just
 				// created rather than at Guid.Empty. The caller's catalog is changed in place as a
@@ -788,7 +788,7 @@ CatalogData.ClassData = (DataClassData[]) dataClasses.ToArray(typeof(DataClassDa
 		{
 			 // A catalog Id with no supplier gives an empty result. It is the caller that sees
 			 // null.
-			 Company[] resources = (Company[]) ServiceHelper.GetAssociatedResourcesForParent(catalogId, "SupplierForCatalog", System.Type.GetType("LorveTra.Catalog"), System.Type.GetType("LorveTra.Company"), nsName, token, useHttps);
+			 Company[] resources = (Company[]) ServiceHelper.GetAssociatedResourcesForParent(catalogId, "SupplierForCatalog", global::System.Type.GetType("LorveTra.Catalog"), global::System.Type.GetType("LorveTra.Company"), nsName, token, useHttps);
 			// Only the first supplier is returned, and null is returned when the catalog has none.
 			if (resources.Length > 0) {
 				return resources[0];

@@ -86,7 +86,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("IsUpgradableForPatchSoftwareInstallationFileResource"),
                     patchSoftwareInstallationFileResourceId,
-                    new System.Guid[] { toBreak.Id } );
+                    new global::System.Guid[] { toBreak.Id } );
             }
             return;
         }
@@ -136,7 +136,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("IsUpgradableForPatchSoftwareInstallationFileResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
 
@@ -316,7 +316,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPatchSoftwareInstallationFileResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
     }

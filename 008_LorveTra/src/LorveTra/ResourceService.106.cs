@@ -38,7 +38,7 @@ namespace LorveTra {
             // one child given here. If the later FormAssociation fails, the resource is left with
             // none.
             this.ClearIsUpgradableForPersonalityResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPersonalityResource"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPersonalityResource"), parentId, new global::System.Guid[] {childId});
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace LorveTra {
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association name and the two type names have to match a known enum entry and
             // existing LorveTra types. Type.GetType returns null for an unknown name.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, "DefaultPackagePolicyForPersonalityResource", System.Type.GetType("LorveTra.PersonalityResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(personalityResourceId, "DefaultPackagePolicyForPersonalityResource", global::System.Type.GetType("LorveTra.PersonalityResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace LorveTra {
             // This clears and then forms, which replaces every existing default policy with the
             // single childId.
             this.ClearDefaultPackagePolicyForPersonalityResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPersonalityResource"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPersonalityResource"), parentId, new global::System.Guid[] {childId});
         }
         
         /// <summary>
@@ -179,7 +179,7 @@ namespace LorveTra {
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Each fetchDataWith entry names a data class to load in the same call. Classes not
             // listed are left to load later through further service calls.
-            return ((PhysicalBay[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.PhysicalBay"), nsName, token, useHttps)));
+            return ((PhysicalBay[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.PhysicalBay"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -194,7 +194,7 @@ namespace LorveTra {
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // This loads every PhysicalBay in the namespace in one call. With a long fetchDataWith
             // list, the payload grows with both the record count and the class count.
-            return ((PhysicalBay[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.PhysicalBay"), fetchDataWith, nsName, token, useHttps)));
+            return ((PhysicalBay[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.PhysicalBay"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -215,11 +215,11 @@ namespace LorveTra {
             bool isNew = false;
             // Guid.Empty is the only marker of an unsaved record. A caller that assigns its own Id
             // skips creation and goes straight to SaveResource under that Id.
-            if (physicalBay.Id.Equals(System.Guid.Empty)) {
+            if (physicalBay.Id.Equals(global::System.Guid.Empty)) {
                 isNew = true;
                 // Only Name and Description go to CreateResource. Everything else on the instance
                 // reaches the server later, through the data classes built below.
-                PhysicalBay newResource = ((PhysicalBay)(ServiceHelper.CreateResource(physicalBay.Name, physicalBay.Description, System.Type.GetType("LorveTra.PhysicalBay"), nsName, token, useHttps)));
+                PhysicalBay newResource = ((PhysicalBay)(ServiceHelper.CreateResource(physicalBay.Name, physicalBay.Description, global::System.Type.GetType("LorveTra.PhysicalBay"), nsName, token, useHttps)));
                 // The server-issued Id is written through SetProtectedInfo. The code below needs
                 // that Id before anything else: RemoveDataClassFromResource uses physicalBay.Id,
                 // and CreateResourceDataFromResource reads the instance.
@@ -235,10 +235,10 @@ namespace LorveTra {
             ResourceData data = ServiceHelper.CreateResourceDataFromResource(physicalBay);
             // This list gathers one DataClassData for each detail class that needs sending. A
             // class that is null on the instance never gets an entry.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             // A single row buffer is shared by every multi-row class. Each such class calls
             // Clear() before filling it, so rows from one class cannot leak into the next.
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             DataClassData dataClass;
             // Every single-row class follows the same rule. It is skipped when null, and otherwise
             // sent when the record is new or the class is marked dirty. A non-null, clean class on
@@ -522,8 +522,8 @@ namespace LorveTra {
             try {
                 service.SaveResource(data);
             }
-            catch (System.Exception ex) {
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "PhysicalBay", physicalBay.Id), ex);
+            catch (global::System.Exception ex) {
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "PhysicalBay", physicalBay.Id), ex);
             }
             // Dirty flags are cleared only after a successful save. Clearing them earlier would
             // make a retry skip changes that never reached the server.
@@ -582,7 +582,7 @@ namespace LorveTra {
                 bool useHttps) {
             // Ownership is held as an association whose result is an array. This getter reduces it
             // to one User, the first one returned.
-            User[] results = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "UserOwnersForPhysicalBay", System.Type.GetType("LorveTra.PhysicalBay"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps)));
+            User[] results = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "UserOwnersForPhysicalBay", global::System.Type.GetType("LorveTra.PhysicalBay"), global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps)));
             // If the service returned null here, this check would throw. Only a zero-length result
             // yields null.
             if ((results.Length > 0)) {
@@ -621,7 +621,7 @@ namespace LorveTra {
             if ((currentResource != null)) {
                 // The association is broken by the single current owner's Id. Nothing is sent when
                 // there is no owner.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForPhysicalBay"), physicalBayId, new System.Guid[] {currentResource.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForPhysicalBay"), physicalBayId, new global::System.Guid[] {currentResource.Id});
             }
         }
         
@@ -653,7 +653,7 @@ namespace LorveTra {
             // as owner.
             this.ClearUserOwnersForPhysicalBayById(parentId, nsName, token, useHttps);
             // The new owner is linked only after the old link is gone.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForPhysicalBay"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForPhysicalBay"), parentId, new global::System.Guid[] {childId});
         }
         
         /// <summary>
@@ -680,7 +680,7 @@ namespace LorveTra {
         public Asset[] GetAssociatedAssetsForPhysicalBayById(global::System.Guid physicalBayId, string nsName, 
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // All assets linked to the bay are returned as an array, with no limit on count.
-            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "AssociatedAssetsForPhysicalBay", System.Type.GetType("LorveTra.PhysicalBay"), System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps)));
+            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "AssociatedAssetsForPhysicalBay", global::System.Type.GetType("LorveTra.PhysicalBay"), global::System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -771,7 +771,7 @@ namespace LorveTra {
             // This clears all linked assets and then links one. Despite the array-valued getter, a
             // set leaves exactly one asset.
             this.ClearAssociatedAssetsForPhysicalBayById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForPhysicalBay"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForPhysicalBay"), parentId, new global::System.Guid[] {childId});
         }
         
         /// <summary>
@@ -799,7 +799,7 @@ namespace LorveTra {
                 JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Book depreciation is read as an array and reduced to its first entry. A zero-length
             // result gives null.
-            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "BookDepreciationForPhysicalBay", System.Type.GetType("LorveTra.PhysicalBay"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(physicalBayId, "BookDepreciationForPhysicalBay", global::System.Type.GetType("LorveTra.PhysicalBay"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }

@@ -22,7 +22,7 @@ namespace LorveTra{
 				// The association type is looked up by the same name the getter uses. The two
 				// names must stay identical, or Clear would break a different link from the one it
 				// read.
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForPhysicalBay"), physicalBayId, new System.Guid[] { bookDepreciation.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForPhysicalBay"), physicalBayId, new global::System.Guid[] { bookDepreciation.Id });
 			}
 		}
 		/// <summary>
@@ -46,7 +46,7 @@ namespace LorveTra{
 			// it, a second FormAssociation would leave two linked schedules. The getter would then
 			// return only the first of them.
 			ClearBookDepreciationForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -84,7 +84,7 @@ namespace LorveTra{
 			// Nothing is linked, so there is nothing to break and no server call is made.
 			if (departmentOwners != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForPhysicalBay"), physicalBayId, new System.Guid[] { departmentOwners.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForPhysicalBay"), physicalBayId, new global::System.Guid[] { departmentOwners.Id });
 			}
 		}
 		/// <summary>
@@ -103,7 +103,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearDepartmentOwnersForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -134,7 +134,7 @@ namespace LorveTra{
 			DepreciationSchedule customDepreciation = GetCustomDepreciationForPhysicalBayById(physicalBayId, nsName, token, useHttps);
 			if (customDepreciation != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalBay"), physicalBayId, new System.Guid[] { customDepreciation.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalBay"), physicalBayId, new global::System.Guid[] { customDepreciation.Id });
 			}
 		}
 		public void SetCustomDepreciationForPhysicalBay(PhysicalBay physicalBay, DepreciationSchedule customDepreciation, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -149,7 +149,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearCustomDepreciationForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -180,7 +180,7 @@ namespace LorveTra{
 			Location location = GetLocationForPhysicalBayById(physicalBayId, nsName, token, useHttps);
 			if (location != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalBay"), physicalBayId, new System.Guid[] { location.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalBay"), physicalBayId, new global::System.Guid[] { location.Id });
 			}
 		}
 		public void SetLocationForPhysicalBay(PhysicalBay physicalBay, Location location, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -196,7 +196,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearLocationForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -269,7 +269,7 @@ namespace LorveTra{
 			// Removing this clear would turn Set into an append. Callers that rely on Set yielding
 			// a single host would then see the old hosts as well.
 			ClearVirtualManagerManagesVirtualHostsForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -300,7 +300,7 @@ namespace LorveTra{
 			DepreciationSchedule taxDepreciation = GetTaxDepreciationForPhysicalBayById(physicalBayId, nsName, token, useHttps);
 			if (taxDepreciation != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalBay"), physicalBayId, new System.Guid[] { taxDepreciation.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalBay"), physicalBayId, new global::System.Guid[] { taxDepreciation.Id });
 			}
 		}
 		public void SetTaxDepreciationForPhysicalBay(PhysicalBay physicalBay, DepreciationSchedule taxDepreciation, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -315,7 +315,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearTaxDepreciationForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -383,7 +383,7 @@ namespace LorveTra{
 			// All current cost centers are broken in one BreakAssociation call before the single
 			// new link is formed.
 			ClearCostCenterForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -414,7 +414,7 @@ namespace LorveTra{
 			FixedAssetCatalogItem associatedCatalogItem = GetAssociatedCatalogItemForPhysicalBayById(physicalBayId, nsName, token, useHttps);
 			if (associatedCatalogItem != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalBay"), physicalBayId, new System.Guid[] { associatedCatalogItem.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalBay"), physicalBayId, new global::System.Guid[] { associatedCatalogItem.Id });
 			}
 		}
 		public void SetAssociatedCatalogItemForPhysicalBay(PhysicalBay physicalBay, FixedAssetCatalogItem associatedCatalogItem, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -430,7 +430,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearAssociatedCatalogItemForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -461,7 +461,7 @@ namespace LorveTra{
 			FixedAssetStatusResourceType status = GetStatusForPhysicalBayById(physicalBayId, nsName, token, useHttps);
 			if (status != null)
 			{
-				dao.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalBay"), physicalBayId, new System.Guid[] { status.Id });
+				dao.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalBay"), physicalBayId, new global::System.Guid[] { status.Id });
 			}
 		}
 		public void SetStatusForPhysicalBay(PhysicalBay physicalBay, FixedAssetStatusResourceType status, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -477,7 +477,7 @@ namespace LorveTra{
 			ResourceModelService dao = ServiceHelper.GetService(nsName, token, useHttps);
 
 			ClearStatusForPhysicalBayById(parentId, nsName, token, useHttps);
-			dao.FormAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalBay"), parentId, new System.Guid[] { childId });
+			dao.FormAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalBay"), parentId, new global::System.Guid[] { childId });
 		}
 
 

@@ -102,8 +102,8 @@ namespace LorveTra
 
             // dataClasses collects one entry per group sent in this save. dataClassRows is a
             // scratch list shared by all multi-row groups and is cleared before each use.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataClassRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassRows = new global::System.Collections.ArrayList();
 
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData rsaDataClassData;
 

@@ -19,7 +19,7 @@ namespace LorveTra {
                 // The supplier's id is looked up first because the link is broken by naming both
                 // ends. When no supplier is linked, no call is made, so clearing twice does
                 // nothing more.
-                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new System.Guid[] {
+                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new global::System.Guid[] {
                         parent.Id});
             }
         }
@@ -46,7 +46,7 @@ namespace LorveTra {
             // at most this one supplier. The two calls are separate: if the link call below fails,
             // the catalog is left with no supplier.
             this.ClearSupplierForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), parentId, new System.Guid[] {
+            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace LorveTra {
             // replaces the whole set with one change rather than adding to it. If the link call
             // fails after the clear, the catalog keeps no changes.
             this.ClearServiceDeskChangesAffectingResourceForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCatalog"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -206,7 +206,7 @@ namespace LorveTra {
             // All existing problem links are cleared before the single new one is formed. The
             // result is a set of exactly one problem, or none if the link call fails.
             this.ClearServiceDeskProblemsForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCatalog"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace LorveTra {
             // linked, the rest remain.
             InventoryRule parent = this.GetIsInstalledForCatalogById(catalogId, nsName, token, useHttps);
             if ((parent != null)) {
-                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new System.Guid[] {
+                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new global::System.Guid[] {
                         parent.Id});
             }
         }
@@ -269,7 +269,7 @@ namespace LorveTra {
             // The existing rule is cleared before the new one is linked, so a successful call
             // leaves this rule as the one returned by the getter.
             this.ClearIsInstalledForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), parentId, new System.Guid[] {
+            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace LorveTra {
             // Only the first linked rule, as returned by the getter, is unlinked.
             InventoryRule parent = this.GetIsApplicableForCatalogById(catalogId, nsName, token, useHttps);
             if ((parent != null)) {
-                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new System.Guid[] {
+                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new global::System.Guid[] {
                         parent.Id});
             }
         }
@@ -329,7 +329,7 @@ namespace LorveTra {
             // Clearing first keeps a single IsApplicable rule. A failed link call after it leaves
             // none.
             this.ClearIsApplicableForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), parentId, new System.Guid[] {
+            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -405,7 +405,7 @@ namespace LorveTra {
             // All existing incident links are cleared before the single new one is formed. This
             // replaces the set rather than adding to it.
             this.ClearServiceDeskIncidentsForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCatalog"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -443,7 +443,7 @@ namespace LorveTra {
             // Only the first linked rule, as returned by the getter, is unlinked.
             InventoryRule parent = this.GetIsUpgradableForCatalogById(catalogId, nsName, token, useHttps);
             if ((parent != null)) {
-                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCatalog"), catalogId, new System.Guid[] {
+                resourceModelServiceName.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCatalog"), catalogId, new global::System.Guid[] {
                         parent.Id});
             }
         }
@@ -465,7 +465,7 @@ namespace LorveTra {
             // Clearing first keeps a single IsUpgradable rule. A failed link call after it leaves
             // none.
             this.ClearIsUpgradableForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCatalog"), parentId, new System.Guid[] {
+            resourceModelServiceName.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>
@@ -541,7 +541,7 @@ namespace LorveTra {
             // All default package rules are cleared before the single new one is linked.
             // Afterwards the array getter returns one rule, or none if the link call fails.
             this.ClearDefaultPackagePolicyForCatalogById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCatalog"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCatalog"), parentId, new global::System.Guid[] {
                     childId});
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace LorveTra
 			DepreciationSchedule customDepreciation = this.GetCustomDepreciationForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
 
 			if(customDepreciation != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalEnclosure"), physicalEnclosureId, new System.Guid[]{customDepreciation.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalEnclosure"), physicalEnclosureId, new global::System.Guid[]{customDepreciation.Id});
 		}
 
 		public void SetCustomDepreciationForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, DepreciationSchedule customDepreciation, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -53,7 +53,7 @@ namespace LorveTra
 			// schedule. The read, break and form are separate server calls, so a failure after the
 			// clear leaves the enclosure with none.
 			this.ClearCustomDepreciationForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public Location GetLocationForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -82,7 +82,7 @@ namespace LorveTra
 			Location location = this.GetLocationForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
 
 			if(location != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalEnclosure"), physicalEnclosureId, new System.Guid[]{location.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalEnclosure"), physicalEnclosureId, new global::System.Guid[]{location.Id});
 		}
 
 		public void SetLocationForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, Location location, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -96,7 +96,7 @@ namespace LorveTra
 			// Clear runs first so at most one location stays linked. If FormAssociation fails, the
 			// old location is already unlinked and is not restored.
 			this.ClearLocationForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public Computer[] GetVirtualManagerManagesVirtualHostsForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -160,7 +160,7 @@ namespace LorveTra
 			// The order matters: forming first and clearing second would unlink childId again. A
 			// failed FormAssociation leaves no hosts linked.
 			this.ClearVirtualManagerManagesVirtualHostsForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public DepreciationSchedule GetTaxDepreciationForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -190,7 +190,7 @@ namespace LorveTra
 			DepreciationSchedule taxDepreciation = this.GetTaxDepreciationForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
 
 			if(taxDepreciation != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalEnclosure"), physicalEnclosureId, new System.Guid[]{taxDepreciation.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalEnclosure"), physicalEnclosureId, new global::System.Guid[]{taxDepreciation.Id});
 		}
 
 		public void SetTaxDepreciationForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, DepreciationSchedule taxDepreciation, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -204,7 +204,7 @@ namespace LorveTra
 			// Clear runs first so only childId remains as the tax depreciation schedule. A failed
 			// FormAssociation leaves none linked.
 			this.ClearTaxDepreciationForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public CostCenter[] GetCostCenterForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -265,7 +265,7 @@ namespace LorveTra
 			// Clearing before forming keeps the new link from being broken together with the old
 			// ones. If FormAssociation throws, the old cost centers are already gone.
 			this.ClearCostCenterForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public FixedAssetCatalogItem GetAssociatedCatalogItemForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -294,7 +294,7 @@ namespace LorveTra
 			FixedAssetCatalogItem associatedCatalogItem = this.GetAssociatedCatalogItemForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
 
 			if(associatedCatalogItem != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalEnclosure"), physicalEnclosureId, new System.Guid[]{associatedCatalogItem.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalEnclosure"), physicalEnclosureId, new global::System.Guid[]{associatedCatalogItem.Id});
 		}
 
 		public void SetAssociatedCatalogItemForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, FixedAssetCatalogItem associatedCatalogItem, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -308,7 +308,7 @@ namespace LorveTra
 			// Clear runs first so only one catalog item stays linked. The steps are separate
 			// server calls, so a failure partway leaves the enclosure without a catalog item.
 			this.ClearAssociatedCatalogItemForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public FixedAssetStatusResourceType GetStatusForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -337,7 +337,7 @@ namespace LorveTra
 			FixedAssetStatusResourceType status = this.GetStatusForPhysicalEnclosureById(physicalEnclosureId, nsName, token, useHttps);
 
 			if(status != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalEnclosure"), physicalEnclosureId, new System.Guid[]{status.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalEnclosure"), physicalEnclosureId, new global::System.Guid[]{status.Id});
 		}
 
 		public void SetStatusForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, FixedAssetStatusResourceType status, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -351,7 +351,7 @@ namespace LorveTra
 			// Clear runs first so the enclosure keeps a single status. If forming the new link
 			// fails, no status remains.
 			this.ClearStatusForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("StatusForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public PhysicalBay[] GetEnclosureBayForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -414,7 +414,7 @@ namespace LorveTra
 			// unlinked along with the old ones. The two calls are not atomic, so a failure in
 			// FormAssociation leaves the enclosure with no bays.
 			this.ClearEnclosureBayForPhysicalEnclosureById(parentId, nsName, token, useHttps); 
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("EnclosureBayForPhysicalEnclosure"), parentId, new System.Guid[]{childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("EnclosureBayForPhysicalEnclosure"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPhysicalEnclosure(PhysicalEnclosure physicalEnclosure, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)

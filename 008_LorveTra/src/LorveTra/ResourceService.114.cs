@@ -28,7 +28,7 @@ namespace LorveTra
             ClearServiceDeskChangesAffectingResourceForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #ServiceDeskProblem for a PrintQueue.
@@ -172,7 +172,7 @@ namespace LorveTra
             ClearServiceDeskProblemsForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #InventoryRule for a PrintQueue.
@@ -247,7 +247,7 @@ namespace LorveTra
                 proxy.BreakAssociation( //break assoc via the conduit
                     EnumHelper.GetGuidForEnum("IsInstalledForPrintQueue"), //get the guid for the desired association class
                     printQueueId,
-                    new System.Guid[] { resource.Id } ); //build the guids for the resource ids
+                    new global::System.Guid[] { resource.Id } ); //build the guids for the resource ids
             }
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace LorveTra
             ClearIsInstalledForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #InventoryRule for a PrintQueue.
@@ -356,7 +356,7 @@ namespace LorveTra
                 proxy.BreakAssociation( //break assoc via the conduit
                     EnumHelper.GetGuidForEnum("IsApplicableForPrintQueue"), //get the guid for the desired association class
                     printQueueId,
-                    new System.Guid[] { resource.Id } ); //build the guids for the resource ids
+                    new global::System.Guid[] { resource.Id } ); //build the guids for the resource ids
             }
         }
         /// <summary>
@@ -391,7 +391,7 @@ namespace LorveTra
             ClearIsApplicableForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #ServiceDeskIncident for a PrintQueue.
@@ -526,7 +526,7 @@ namespace LorveTra
             ClearServiceDeskIncidentsForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #InventoryRule for a PrintQueue.
@@ -596,7 +596,7 @@ namespace LorveTra
                 proxy.BreakAssociation( //break assoc via the conduit
                     EnumHelper.GetGuidForEnum("IsUpgradableForPrintQueue"), //get the guid for the desired association class
                     printQueueId,
-                    new System.Guid[] { resource.Id } ); //build the guids for the resource ids
+                    new global::System.Guid[] { resource.Id } ); //build the guids for the resource ids
             }
         }
         /// <summary>
@@ -630,7 +630,7 @@ namespace LorveTra
             ClearIsUpgradableForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #InventoryRule's for a PrintQueue.
@@ -765,7 +765,7 @@ namespace LorveTra
             ClearDefaultPackagePolicyForPrintQueueById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPrintQueue"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPrintQueue"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #Project's with the specified ids.
@@ -847,11 +847,11 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData data = ServiceHelper.CreateResourceDataFromResource(project);
 
             //loop through the data classes to build the DataClassData[]
-            System.Collections.ArrayList dcdList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dcdList = new global::System.Collections.ArrayList();
             // A single rows list is reused and cleared before filling. Today only one data class
             // fills it, but the Clear keeps rows from leaking into the next class if more are
             // added.
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
 
             // A null AssociatedDocuments means "leave as is". No data class is sent and the stored
             // documents stay untouched, unlike an empty array, which removes them.
@@ -1022,7 +1022,7 @@ namespace LorveTra
                 proxy.BreakAssociation( //break assoc via the conduit
                     EnumHelper.GetGuidForEnum("ManagerForProject"), //get the guid for the desired association class
                     projectId,
-                    new System.Guid[] { resource.Id } ); //build the guids for the resource ids
+                    new global::System.Guid[] { resource.Id } ); //build the guids for the resource ids
             }
         }
         /// <summary>
@@ -1056,7 +1056,7 @@ namespace LorveTra
             ClearManagerForProjectById(parentId, nsName, token, useHttps);
 
             //set new assoc
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForProject"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForProject"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Gets the #ServiceDeskChange for a Project.

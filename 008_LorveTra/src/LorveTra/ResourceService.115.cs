@@ -534,12 +534,12 @@ using Alvovio.Workflow.Core.ResourceModelService7;
             
             // Create the class data array to send with the resource
         DataClassData dataClassData;
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
 
         // This one list is reused for every array-valued section and is cleared before each use.
         // Rows from one section therefore never leak into the next. Each section takes its own
         // copy through ToArray before the list is cleared again.
-        System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+        global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
             if ( purchaseOrder.AssociatedDocuments != null )
             {

@@ -17,7 +17,7 @@ namespace LorveTra {
 		public void SetReceiveToStockroomForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearReceiveToStockroomForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ReceiveToStockroomForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ReceiveToStockroomForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -31,7 +31,7 @@ namespace LorveTra {
 			// place but not the others would make them address different links. The types are
 			// resolved by name with Type.GetType, which returns null if the name does not match a
 			// loaded type.
-			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskChangesAffectingResourceForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskChangesAffectingResourceForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskChangesAffectingResourceForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -71,7 +71,7 @@ namespace LorveTra {
 			// only childId stays linked. To add one change while keeping the others, a caller
 			// needs a different path; this method always shrinks the set to one.
 			ClearServiceDeskChangesAffectingResourceForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -79,7 +79,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskProblemsForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskProblemsForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskProblemsForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -117,7 +117,7 @@ namespace LorveTra {
 			// then childId alone is linked. The two steps are separate calls, so a failure between
 			// them leaves the order with no problems linked.
 			ClearServiceDeskProblemsForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public InventoryRule GetIsInstalledForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -125,7 +125,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule GetIsInstalledForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsInstalledForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsInstalledForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// The link is treated as single-valued. When the service returns several rules, all
 			// but the first are ignored, and which one comes first depends on the order the
 			// service returns them. An empty result gives null. The Length check assumes the
@@ -148,7 +148,7 @@ namespace LorveTra {
 			// and does not throw.
 			InventoryRule resource = GetIsInstalledForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			if (resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrder"), purchaseOrderId, new System.Guid[] { resource.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrder"), purchaseOrderId, new global::System.Guid[] { resource.Id });
 		}
 
 		public void SetIsInstalledForPurchaseOrder(PurchaseOrder purchaseOrder, InventoryRule isInstalled, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -161,7 +161,7 @@ namespace LorveTra {
 			// rules under this link. Setting the same rule that is already linked still breaks it
 			// and forms it again, which costs two round trips.
 			ClearIsInstalledForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public InventoryRule GetIsApplicableForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -169,7 +169,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule GetIsApplicableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsApplicableForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsApplicableForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Same first-or-null rule as the installed lookup. Extra linked rules are invisible to
 			// callers, and null means none are linked.
 			if (results.Length > 0) {
@@ -188,7 +188,7 @@ namespace LorveTra {
 			// Only the first applicable rule is unlinked. Any extra rules stay linked.
 			InventoryRule resource = GetIsApplicableForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			if (resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrder"), purchaseOrderId, new System.Guid[] { resource.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrder"), purchaseOrderId, new global::System.Guid[] { resource.Id });
 		}
 
 		public void SetIsApplicableForPurchaseOrder(PurchaseOrder purchaseOrder, InventoryRule isApplicable, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -200,7 +200,7 @@ namespace LorveTra {
 			// Break-then-form keeps this link single-valued. If the form call throws after the
 			// clear succeeded, the order is left with no applicable rule.
 			ClearIsApplicableForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -208,7 +208,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskIncidentsForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "ServiceDeskIncidentsForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskIncidentsForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -243,7 +243,7 @@ namespace LorveTra {
 			// Every incident is unlinked before childId is linked. Passing an incident that is
 			// already linked still leaves only that incident linked afterwards.
 			ClearServiceDeskIncidentsForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public InventoryRule GetIsUpgradableForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -251,7 +251,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule GetIsUpgradableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsUpgradableForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "IsUpgradableForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Gives back the first upgradable rule or null. Any other rules linked the same way
 			// are not returned.
 			if (results.Length > 0) {
@@ -270,7 +270,7 @@ namespace LorveTra {
 			// Breaks only the link to the first rule; it skips the call when no rule is linked.
 			InventoryRule resource = GetIsUpgradableForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
 			if (resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrder"), purchaseOrderId, new System.Guid[] { resource.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrder"), purchaseOrderId, new global::System.Guid[] { resource.Id });
 		}
 
 		public void SetIsUpgradableForPurchaseOrder(PurchaseOrder purchaseOrder, InventoryRule isUpgradable, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -283,7 +283,7 @@ namespace LorveTra {
 			// returns only the first result, so if the store already held several rules under this
 			// link, only that one is broken. The others stay linked next to childId.
 			ClearIsUpgradableForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -291,7 +291,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "DefaultPackagePolicyForPurchaseOrder", System.Type.GetType("LorveTra.PurchaseOrder"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderId, "DefaultPackagePolicyForPurchaseOrder", global::System.Type.GetType("LorveTra.PurchaseOrder"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
 		public void ClearDefaultPackagePolicyForPurchaseOrder(PurchaseOrder purchaseOrder, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -326,18 +326,18 @@ namespace LorveTra {
 			// Although this link reads back as an array, Set always leaves exactly one policy. The
 			// clear removes every listed policy before childId is linked.
 			ClearDefaultPackagePolicyForPurchaseOrderById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseOrder"), parentId, new System.Guid[] { childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseOrder"), parentId, new global::System.Guid[] { childId});
 		}
 
 		public PurchaseOrderBase[] GetPurchaseOrderBaseByIds(global::System.Guid[] ids, PurchaseOrderBaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// fetchDataWith chooses which data classes the helper fills for each record.
-			return (PurchaseOrderBase[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.PurchaseOrderBase"), nsName, token, useHttps);
+			return (PurchaseOrderBase[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.PurchaseOrderBase"), nsName, token, useHttps);
 		}
 
 		public PurchaseOrderBase[] GetAllPurchaseOrderBases(PurchaseOrderBaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Fetches every PurchaseOrderBase in one call, with no paging. The size of the result
 			// grows with the whole store.
-			return (PurchaseOrderBase[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.PurchaseOrderBase"), fetchDataWith, nsName, token, useHttps);
+			return (PurchaseOrderBase[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.PurchaseOrderBase"), fetchDataWith, nsName, token, useHttps);
 		}
 	}
 }

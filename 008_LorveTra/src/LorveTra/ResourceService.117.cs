@@ -16,12 +16,12 @@ namespace LorveTra {
           // An empty Id marks a resource not yet stored on the server, so a record is created
           // first and its Id, owner, create date and creator are copied back onto the caller's
           // object before the data classes are built.
-          if ((purchaseOrderBase.Id.Equals(System.Guid.Empty))) {
+          if ((purchaseOrderBase.Id.Equals(global::System.Guid.Empty))) {
             create = true;
             // The new record gets only Name and Description here; every other field reaches the
             // server through the SaveResource call further down, so a failure between the two
             // calls leaves a created record that holds only those two values.
-            PurchaseOrderBase bcsResource = ((PurchaseOrderBase)(ServiceHelper.CreateResource(purchaseOrderBase.Name, purchaseOrderBase.Description, System.Type.GetType("LorveTra.PurchaseOrderBase"), nsName, token, useHttps)));
+            PurchaseOrderBase bcsResource = ((PurchaseOrderBase)(ServiceHelper.CreateResource(purchaseOrderBase.Name, purchaseOrderBase.Description, global::System.Type.GetType("LorveTra.PurchaseOrderBase"), nsName, token, useHttps)));
             // Id is written through SetProtectedInfo with the "_id" key, so the key must match the
             // field name the base class reads, or the later data is built under an empty Id.
             purchaseOrderBase.SetProtectedInfo("_id", bcsResource.Id);
@@ -32,8 +32,8 @@ namespace LorveTra {
           // This is built after the create branch so that the resource data carries the Id
           // assigned by the server rather than an empty one.
           Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(purchaseOrderBase);
-          System.Collections.ArrayList dataClassDataList = new System.Collections.ArrayList();
-          System.Collections.ArrayList dataRowsArray = new System.Collections.ArrayList();
+          global::System.Collections.ArrayList dataClassDataList = new global::System.Collections.ArrayList();
+          global::System.Collections.ArrayList dataRowsArray = new global::System.Collections.ArrayList();
           // One DataClassData is reused as a variable for each data class below, but a new
           // instance is created each time, so entries already added to the list are not changed.
           Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClassData;
@@ -114,8 +114,8 @@ namespace LorveTra {
           try {
             ResourceModelService.SaveResource(resourceData);
           }
-          catch (System.Exception ex) {
-            throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "PurchaseOrderBase", purchaseOrderBase.Id), ex);
+          catch (global::System.Exception ex) {
+            throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "PurchaseOrderBase", purchaseOrderBase.Id), ex);
           }
           // Dirty flags are cleared only after a successful save, so a failed save keeps them set
           // and a retry sends the same classes again.
@@ -166,7 +166,7 @@ namespace LorveTra {
           // The association is found by name, and that name must match the key passed to
           // EnumHelper in the clear, remove and set methods, or reads and writes act on different
           // associations.
-          return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskChangesAffectingResourceForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+          return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskChangesAffectingResourceForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
   
         /// <summary> 
@@ -238,7 +238,7 @@ namespace LorveTra {
           this.ClearServiceDeskChangesAffectingResourceForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
           // Only one child Id is passed, so setting replaces the whole list instead of adding to
           // it.
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -260,7 +260,7 @@ namespace LorveTra {
         /// An array of ServiceDeskProblem objects
         /// </returns>
         public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-          return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskProblemsForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+          return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskProblemsForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
   
         /// <summary> 
@@ -326,7 +326,7 @@ namespace LorveTra {
           // Clear runs first so that after the call this parent links to the given problem alone;
           // if forming fails, the old links are already broken.
           this.ClearServiceDeskProblemsForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -352,7 +352,7 @@ namespace LorveTra {
         public InventoryRule GetIsInstalledForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // No null check is made on the result, so this relies on the helper returning an empty
           // array rather than null when nothing is linked.
-          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsInstalledForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsInstalledForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
           // Only the first rule is returned, so if the server holds several links of this type,
           // the others are not seen here.
           if ((resources.Length > 0)) {
@@ -381,7 +381,7 @@ namespace LorveTra {
           // further links of this type stay in place.
           InventoryRule resource = this.GetIsInstalledForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
           if ((resource != null)) {
-            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrderBase"), purchaseOrderBaseId, new System.Guid[] {
+            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrderBase"), purchaseOrderBaseId, new global::System.Guid[] {
                           resource.Id});
           }
         }
@@ -406,7 +406,7 @@ namespace LorveTra {
           // Clear runs before form so that a rule already linked is replaced rather than joined by
           // a second one.
           this.ClearIsInstalledForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -432,7 +432,7 @@ namespace LorveTra {
         public InventoryRule GetIsApplicableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // As with IsInstalled, the result is assumed to be non-null and only its first entry is
           // used.
-          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsApplicableForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsApplicableForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
           if ((resources.Length > 0)) {
             return resources[0];
           }
@@ -458,7 +458,7 @@ namespace LorveTra {
           // Only the first linked rule is unlinked, matching what the read above returns.
           InventoryRule resource = this.GetIsApplicableForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
           if ((resource != null)) {
-            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrderBase"), purchaseOrderBaseId, new System.Guid[] {
+            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrderBase"), purchaseOrderBaseId, new global::System.Guid[] {
                           resource.Id});
           }
         }
@@ -483,7 +483,7 @@ namespace LorveTra {
           // The existing link is broken first so that the parent holds a single IsApplicable rule
           // afterward.
           this.ClearIsApplicableForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -505,7 +505,7 @@ namespace LorveTra {
         /// An array of ServiceDeskIncident objects
         /// </returns>
         public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-          return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskIncidentsForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
+          return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "ServiceDeskIncidentsForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
   
         /// <summary> 
@@ -571,7 +571,7 @@ namespace LorveTra {
           // Clearing first leaves only the given incident linked of this type; if forming fails,
           // the earlier links are lost.
           this.ClearServiceDeskIncidentsForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -596,7 +596,7 @@ namespace LorveTra {
         /// </returns>
         public InventoryRule GetIsUpgradableForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // The result is assumed to be non-null, and only its first rule is returned.
-          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsUpgradableForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+          InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsUpgradableForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
           if ((resources.Length > 0)) {
             return resources[0];
           }
@@ -622,7 +622,7 @@ namespace LorveTra {
           // Only the first linked rule is unlinked, the same one the read returns.
           InventoryRule resource = this.GetIsUpgradableForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
           if ((resource != null)) {
-            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrderBase"), purchaseOrderBaseId, new System.Guid[] {
+            ResourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrderBase"), purchaseOrderBaseId, new global::System.Guid[] {
                           resource.Id});
           }
         }
@@ -647,7 +647,7 @@ namespace LorveTra {
           // The existing link is broken first so that the parent holds only the given IsUpgradable
           // rule.
           this.ClearIsUpgradableForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
-          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrderBase"), parentId, new System.Guid[] {
+          ResourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseOrderBase"), parentId, new global::System.Guid[] {
                       childId});
         }
   
@@ -671,7 +671,7 @@ namespace LorveTra {
         public InventoryRule[] GetDefaultPackagePolicyForPurchaseOrderBaseById(global::System.Guid purchaseOrderBaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
           // Unlike the IsInstalled, IsApplicable and IsUpgradable reads, which use InventoryRule
           // too, this one returns every linked rule, not just the first.
-          return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "DefaultPackagePolicyForPurchaseOrderBase", System.Type.GetType("LorveTra.PurchaseOrderBase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+          return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "DefaultPackagePolicyForPurchaseOrderBase", global::System.Type.GetType("LorveTra.PurchaseOrderBase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
   
         /// <summary> 

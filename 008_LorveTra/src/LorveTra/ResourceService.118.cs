@@ -45,7 +45,7 @@ namespace LorveTra
 
 			ClearDefaultPackagePolicyForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseOrderBase"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseOrderBase"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace LorveTra
 			// Marks every data class as changed for a new resource, because it has nothing stored
 			// yet. For an existing resource, only classes flagged by IsDirty are sent.
 			bool newResource = false;
-			if(purchaseRequest.Id.Equals(System.Guid.Empty))
+			if(purchaseRequest.Id.Equals(global::System.Guid.Empty))
 			{
 				newResource = true;
 				PurchaseRequest resource = (PurchaseRequest) ServiceHelper.CreateResource(purchaseRequest.Name, purchaseRequest.Description, typeof (PurchaseRequest), nsName, token, useHttps);
@@ -93,8 +93,8 @@ namespace LorveTra
 			// server id and not Guid.Empty.
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(purchaseRequest);
 
-			System.Collections.ArrayList dataClassArray = new System.Collections.ArrayList();
-			System.Collections.ArrayList dataRowArray = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassArray = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRowArray = new global::System.Collections.ArrayList();
 			DataClassData dataClassData = null;
 
 			if (purchaseRequest.AssociatedDocuments != null)
@@ -292,9 +292,9 @@ namespace LorveTra
 			{
 				service.SaveResource(resourceData);
 			}
-			catch (System.Exception e)
+			catch (global::System.Exception e)
 			{
-				throw new System.Exception(System.String.Format(@"Error saving resource: {0} - {1}", "PurchaseRequest", purchaseRequest.Id), e);
+				throw new global::System.Exception(global::System.String.Format(@"Error saving resource: {0} - {1}", "PurchaseRequest", purchaseRequest.Id), e);
 			}
 
 			// Dirty flags are cleared only after a successful save. After a failure they stay set,
@@ -350,7 +350,7 @@ namespace LorveTra
 			User User = GetRequestorForPurchaseRequestById( purchaseRequestId, nsName, token, useHttps);
 			if(User != null)
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("RequestorForPurchaseRequest"), purchaseRequestId, new System.Guid[]{User.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("RequestorForPurchaseRequest"), purchaseRequestId, new global::System.Guid[]{User.Id});
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace LorveTra
 
 			ClearRequestorForPurchaseRequestById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("RequestorForPurchaseRequest"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("RequestorForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 		}
 		public Stockroom GetCheckStockroomForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
@@ -401,7 +401,7 @@ namespace LorveTra
 			Stockroom Stockroom = GetCheckStockroomForPurchaseRequestById( purchaseRequestId, nsName, token, useHttps);
 			if(Stockroom != null)
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("CheckStockroomForPurchaseRequest"), purchaseRequestId, new System.Guid[]{Stockroom.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("CheckStockroomForPurchaseRequest"), purchaseRequestId, new global::System.Guid[]{Stockroom.Id});
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace LorveTra
 
 			ClearCheckStockroomForPurchaseRequestById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("CheckStockroomForPurchaseRequest"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("CheckStockroomForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 		}
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
@@ -481,7 +481,7 @@ namespace LorveTra
 
 			ClearServiceDeskChangesAffectingResourceForPurchaseRequestById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseRequest"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 		}
 		public ServiceDeskProblem[] GetServiceDeskProblemsForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{
@@ -541,7 +541,7 @@ namespace LorveTra
 
 			ClearServiceDeskProblemsForPurchaseRequestById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseRequest"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 		}
 		public InventoryRule GetIsInstalledForPurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
 		{

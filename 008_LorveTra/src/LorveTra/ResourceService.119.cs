@@ -36,7 +36,7 @@ public void ClearIsInstalledForPurchaseRequestById (  global::System.Guid purcha
 	  // Only the first associated rule returned by the lookup is unlinked. If none is linked, no
 	  // service call is made.
 	  if (child != null)
-		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsInstalledForPurchaseRequest"), purchaseRequestId, new System.Guid[]{child.Id});
+		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsInstalledForPurchaseRequest"), purchaseRequestId, new global::System.Guid[]{child.Id});
 	  
 }
 
@@ -99,7 +99,7 @@ public void SetIsInstalledForPurchaseRequestById (  global::System.Guid parentId
 	  ClearIsInstalledForPurchaseRequestById(parentId, nsName, token, useHttps);
 	  // Clear and form are two separate service calls. If FormAssociation throws, the purchase
 	  // request is left with no IsInstalled rule.
-	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsInstalledForPurchaseRequest"), parentId, new System.Guid[]{childId});
+	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsInstalledForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 }
 
 /// <summary>
@@ -154,7 +154,7 @@ public InventoryRule GetIsApplicableForPurchaseRequestById (  global::System.Gui
 	
 	  // The type names must match the classes in the LorveTra namespace. Type.GetType returns null
 	  // for a name it cannot resolve.
-	  InventoryRule[] resArr = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "IsApplicableForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+	  InventoryRule[] resArr = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "IsApplicableForPurchaseRequest", global::System.Type.GetType("LorveTra.PurchaseRequest"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 	  // The relationship is treated as single-valued. The first element is returned, and any
 	  // others are ignored. The array is dereferenced without a null check, so the helper must
 	  // return an empty array rather than null when nothing is linked.
@@ -220,7 +220,7 @@ public void ClearIsApplicableForPurchaseRequestById (  global::System.Guid purch
 	  // Only the first associated rule returned by the lookup is unlinked. If none is linked, no
 	  // service call is made.
 	  if (child != null)
-		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsApplicableForPurchaseRequest"), purchaseRequestId, new System.Guid[]{child.Id});
+		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsApplicableForPurchaseRequest"), purchaseRequestId, new global::System.Guid[]{child.Id});
 	  
 }
 
@@ -283,7 +283,7 @@ public void SetIsApplicableForPurchaseRequestById (  global::System.Guid parentI
 	  ClearIsApplicableForPurchaseRequestById(parentId, nsName, token, useHttps);
 	  // Clear and form are two separate service calls. If FormAssociation throws, the purchase
 	  // request is left with no IsApplicable rule.
-	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsApplicableForPurchaseRequest"), parentId, new System.Guid[]{childId});
+	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsApplicableForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 }
 
 /// <summary>
@@ -336,7 +336,7 @@ public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseRequest (  Purcha
 public ServiceDeskIncident[] GetServiceDeskIncidentsForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
-	  return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "ServiceDeskIncidentsForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+	  return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "ServiceDeskIncidentsForPurchaseRequest", global::System.Type.GetType("LorveTra.PurchaseRequest"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 	
 }
 
@@ -520,7 +520,7 @@ public void SetServiceDeskIncidentsForPurchaseRequestById (  global::System.Guid
 	  // call the purchase request is linked to exactly one incident, not one more than before.
 	  ClearServiceDeskIncidentsForPurchaseRequestById(parentId, nsName, token, useHttps);
 	  // If this call throws, the links broken by the clear above are already gone.
-	  myService.FormAssociation (EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseRequest"), parentId, new System.Guid[]{childId});
+	  myService.FormAssociation (EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 }
 
 /// <summary>
@@ -573,7 +573,7 @@ public InventoryRule GetIsUpgradableForPurchaseRequest (  PurchaseRequest purcha
 public InventoryRule GetIsUpgradableForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
-	  InventoryRule[] resArr = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "IsUpgradableForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+	  InventoryRule[] resArr = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "IsUpgradableForPurchaseRequest", global::System.Type.GetType("LorveTra.PurchaseRequest"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 	  // The relationship is treated as single-valued. The first element is returned, and any
 	  // others are ignored. An empty result gives null.
 	  if (resArr.Length > 0) return resArr[0];
@@ -638,7 +638,7 @@ public void ClearIsUpgradableForPurchaseRequestById (  global::System.Guid purch
 	  // Only the first associated rule returned by the lookup is unlinked. If none is linked, no
 	  // service call is made.
 	  if (child != null)
-		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseRequest"), purchaseRequestId, new System.Guid[]{child.Id});
+		myService.BreakAssociation (EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseRequest"), purchaseRequestId, new global::System.Guid[]{child.Id});
 	  
 }
 
@@ -701,7 +701,7 @@ public void SetIsUpgradableForPurchaseRequestById (  global::System.Guid parentI
 	  ClearIsUpgradableForPurchaseRequestById(parentId, nsName, token, useHttps);
 	  // Clear and form are two separate service calls. If FormAssociation throws, the purchase
 	  // request is left with no IsUpgradable rule.
-	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseRequest"), parentId, new System.Guid[]{childId});
+	  myService.FormAssociation (EnumHelper.GetGuidForEnum("IsUpgradableForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 }
 
 /// <summary>
@@ -754,7 +754,7 @@ public InventoryRule[] GetDefaultPackagePolicyForPurchaseRequest (  PurchaseRequ
 public InventoryRule[] GetDefaultPackagePolicyForPurchaseRequestById (  global::System.Guid purchaseRequestId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
-	  return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "DefaultPackagePolicyForPurchaseRequest", System.Type.GetType("LorveTra.PurchaseRequest"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+	  return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseRequestId, "DefaultPackagePolicyForPurchaseRequest", global::System.Type.GetType("LorveTra.PurchaseRequest"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 	
 }
 
@@ -937,7 +937,7 @@ public void SetDefaultPackagePolicyForPurchaseRequestById (  global::System.Guid
 	  // call exactly one InventoryRule remains linked.
 	  ClearDefaultPackagePolicyForPurchaseRequestById(parentId, nsName, token, useHttps);
 	  // If this call throws, the links broken by the clear above are already gone.
-	  myService.FormAssociation (EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseRequest"), parentId, new System.Guid[]{childId});
+	  myService.FormAssociation (EnumHelper.GetGuidForEnum("DefaultPackagePolicyForPurchaseRequest"), parentId, new global::System.Guid[]{childId});
 }
 
 /// <summary>
@@ -968,7 +968,7 @@ public Rack[] GetRackByIds (  global::System.Guid[] ids, RackDataClasses[] fetch
 {
 	  // The result is cast to Rack[], so the helper must build an array of that exact element
 	  // type.
-	  return (Rack[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.Rack"), nsName, token, useHttps);
+	  return (Rack[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.Rack"), nsName, token, useHttps);
 }
 
 /// <summary>
@@ -994,7 +994,7 @@ public Rack[] GetRackByIds (  global::System.Guid[] ids, RackDataClasses[] fetch
 public Rack[] GetAllRacks (  RackDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	  // fetchDataWith selects which data classes are loaded with each rack.
-	  return (Rack[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.Rack"), fetchDataWith, nsName, token, useHttps);
+	  return (Rack[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.Rack"), fetchDataWith, nsName, token, useHttps);
 }
 
 /// <summary>
@@ -1029,10 +1029,10 @@ public global::System.Guid SaveRack (  Rack rack, string nsName, JalteZa.Compone
 	  // created on the server, and the server's id, owner namespace, create date and creator are
 	  // copied onto the client object. This must happen before CreateResourceDataFromResource,
 	  // which builds the ResourceData from the rack.
-	  if (rack.Id.Equals (System.Guid.Empty)) {
+	  if (rack.Id.Equals (global::System.Guid.Empty)) {
 	  	  isnew = true;
 	  	  //If the Unique Id is empty then the resource is new and we must create the Resource
-	  	  Rack newResource = (Rack)ServiceHelper.CreateResource (rack.Name, rack.Description, System.Type.GetType("LorveTra.Rack"), nsName, token, useHttps);
+	  	  Rack newResource = (Rack)ServiceHelper.CreateResource (rack.Name, rack.Description, global::System.Type.GetType("LorveTra.Rack"), nsName, token, useHttps);
 	  	  //Set some additional properties
 	  	  rack.SetProtectedInfo("_id", newResource.Id);
 	  	  // These values come from the server-created resource, so the save below does not
@@ -1046,8 +1046,8 @@ public global::System.Guid SaveRack (  Rack rack, string nsName, JalteZa.Compone
 	   // server, not the empty Guid.
 	   myResourceData = ServiceHelper.CreateResourceDataFromResource(rack);
 	  //Append DataClass Data
-	  System.Collections.ArrayList myDataClasses = new System.Collections.ArrayList();
-	  System.Collections.ArrayList myDataClassRows = new System.Collections.ArrayList();
+	  global::System.Collections.ArrayList myDataClasses = new global::System.Collections.ArrayList();
+	  global::System.Collections.ArrayList myDataClassRows = new global::System.Collections.ArrayList();
 	  Alvovio.Workflow.Core.ResourceModelService7.DataClassData myDataClass;
 	  if (rack.AccountingInformation != null) {
 	  	  // For a new rack, every non-null data class is sent whatever its dirty flag says. For an
@@ -1234,10 +1234,10 @@ public global::System.Guid SaveRack (  Rack rack, string nsName, JalteZa.Compone
 	  	  // Save the resource
 	  	  myService.SaveResource(myResourceData);
 	  }
-	  catch (System.Exception e) {
+	  catch (global::System.Exception e) {
 	  	  // For a new rack that fails here, rack.Id already holds the id created above, so the
 	  	  // message names a resource that already exists on the server.
-	  	  throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "Rack", rack.Id), e);
+	  	  throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "Rack", rack.Id), e);
 	  }
 	  //clear the resource's dirty attributes
 	  rack.ClearDirtyAttributes();
@@ -1348,7 +1348,7 @@ public User GetUserOwnersForRack (  Rack rack, string nsName, JalteZa.Components
 public User GetUserOwnersForRackById (  global::System.Guid rackId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 {
 	
-	  User[] resArr = (User[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "UserOwnersForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
+	  User[] resArr = (User[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "UserOwnersForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
 	  // The relationship is treated as single-valued. The first user is returned, and any others
 	  // are ignored. An empty result gives null.
 	  if (resArr.Length > 0) return resArr[0];
@@ -1413,7 +1413,7 @@ public void ClearUserOwnersForRackById (  global::System.Guid rackId, string nsN
 	  // Only the first associated user returned by the lookup is unlinked. If none is linked, no
 	  // service call is made.
 	  if (child != null)
-		myService.BreakAssociation (EnumHelper.GetGuidForEnum("UserOwnersForRack"), rackId, new System.Guid[]{child.Id});
+		myService.BreakAssociation (EnumHelper.GetGuidForEnum("UserOwnersForRack"), rackId, new global::System.Guid[]{child.Id});
 	  
 }
 

@@ -119,11 +119,11 @@ namespace LorveTra
             {
                 resourceModelService.SaveResource(resourceData);
             }
-            catch (System.Exception exception)
+            catch (global::System.Exception exception)
             {
                 // For a new entry the Id in this message is already the server-assigned one,
                 // because the resource was created before the save was tried.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "CatalogEntry", catalogEntry.Id), exception);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "CatalogEntry", catalogEntry.Id), exception);
             }
             // Dirty flags are cleared only after a successful save, so a failed save leaves them
             // set and a retry sends the same classes again.

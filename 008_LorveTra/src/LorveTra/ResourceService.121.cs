@@ -22,7 +22,7 @@ namespace LorveTra
         {
             ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearStatusForRackById(parentId, nsName, token, useHttps);
-            rService.FormAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), parentId, new System.Guid[] { childId });
+            rService.FormAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), parentId, new global::System.Guid[] { childId });
         }
 
 		
@@ -37,7 +37,7 @@ namespace LorveTra
 		{
 			// The cast assumes the helper returns an array of the exact element type requested,
 			// which is given here by the LorveTra type name.
-			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskChangesAffectingResourceForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskChangesAffectingResourceForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskChangesAffectingResourceForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -91,7 +91,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskChangesAffectingResourceForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public ServiceDeskProblem[] GetServiceDeskProblemsForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -101,7 +101,7 @@ namespace LorveTra
 		
 		public ServiceDeskProblem[] GetServiceDeskProblemsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskProblemsForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskProblemsForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskProblemsForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -152,7 +152,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskProblemsForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public InventoryRule GetIsInstalledForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -162,7 +162,7 @@ namespace LorveTra
 		
 		public InventoryRule GetIsInstalledForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first child is returned, so if the server holds several links the others
 			// are silently ignored. No links gives null.
 			if (children.Length > 0) return children[0]; else return null;
@@ -181,7 +181,7 @@ namespace LorveTra
 			// The single linked rule, if any, is unlinked. Nothing is sent when no rule is linked.
 			if (existingAssociation != null)
 			{
-				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForRack"), rackId, new System.Guid[] {existingAssociation.Id});
+				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForRack"), rackId, new global::System.Guid[] {existingAssociation.Id});
 			}		
 		}
 		
@@ -199,7 +199,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsInstalledForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public InventoryRule GetIsApplicableForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -209,7 +209,7 @@ namespace LorveTra
 		
 		public InventoryRule GetIsApplicableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsApplicableForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsApplicableForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Returns null when no rule is linked. Only the first of several links is returned.
 			if (children.Length > 0) return children[0]; else return null;
 		}
@@ -227,7 +227,7 @@ namespace LorveTra
 			// The single linked rule, if any, is unlinked. Nothing is sent when no rule is linked.
 			if (existingAssociation != null)
 			{
-				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForRack"), rackId, new System.Guid[] {existingAssociation.Id});
+				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForRack"), rackId, new global::System.Guid[] {existingAssociation.Id});
 			}		
 		}
 		
@@ -244,7 +244,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsApplicableForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -254,7 +254,7 @@ namespace LorveTra
 		
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskIncidentsForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "ServiceDeskIncidentsForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskIncidentsForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -303,7 +303,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskIncidentsForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public InventoryRule GetIsUpgradableForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -313,7 +313,7 @@ namespace LorveTra
 		
 		public InventoryRule GetIsUpgradableForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsUpgradableForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsUpgradableForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Returns null when no rule is linked. Only the first of several links is returned.
 			if (children.Length > 0) return children[0]; else return null;
 		}
@@ -331,7 +331,7 @@ namespace LorveTra
 			// Nothing is sent when no upgradable rule is linked.
 			if (existingAssociation != null)
 			{
-				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRack"), rackId, new System.Guid[] {existingAssociation.Id});
+				rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRack"), rackId, new global::System.Guid[] {existingAssociation.Id});
 			}		
 		}
 		
@@ -347,7 +347,7 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsUpgradableForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public InventoryRule[] GetDefaultPackagePolicyForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -357,7 +357,7 @@ namespace LorveTra
 		
 		public InventoryRule[] GetDefaultPackagePolicyForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "DefaultPackagePolicyForRack", System.Type.GetType("LorveTra.Rack"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(rackId, "DefaultPackagePolicyForRack", global::System.Type.GetType("LorveTra.Rack"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 		
 		public void ClearDefaultPackagePolicyForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps)
@@ -406,19 +406,19 @@ namespace LorveTra
 		{
 			ResourceModelService rService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearDefaultPackagePolicyForRackById(parentId, nsName, token, useHttps);
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForRack"), parentId, new System.Guid[] { childId });
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForRack"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		public ReceiveItemsPageParameters[] GetReceiveItemsPageParametersByIds(global::System.Guid[] ids, ReceiveItemsPageParametersDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// fetchDataWith selects which data classes are loaded with each record.
-			return (ReceiveItemsPageParameters[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), nsName, token, useHttps);
+			return (ReceiveItemsPageParameters[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), nsName, token, useHttps);
 		}
 		
 		public ReceiveItemsPageParameters[] GetAllReceiveItemsPageParameters(ReceiveItemsPageParametersDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Loads every record of this type. The cost grows with the number of records stored.
-			return (ReceiveItemsPageParameters[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), fetchDataWith, nsName, token, useHttps);
+			return (ReceiveItemsPageParameters[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), fetchDataWith, nsName, token, useHttps);
 		}
 		
 		/// <summary>
@@ -435,10 +435,10 @@ namespace LorveTra
 			// SaveResource call below. If that later save fails, the created record stays on the
 			// server and the object keeps its new Id, so a retry updates it instead of creating
 			// another.
-			if (receiveItemsPageParameters.Id.Equals(System.Guid.Empty))
+			if (receiveItemsPageParameters.Id.Equals(global::System.Guid.Empty))
 			{
 				isNew = true;
-				ReceiveItemsPageParameters newResource = (ReceiveItemsPageParameters)ServiceHelper.CreateResource(receiveItemsPageParameters.Name, receiveItemsPageParameters.Description, System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), nsName, token, useHttps);
+				ReceiveItemsPageParameters newResource = (ReceiveItemsPageParameters)ServiceHelper.CreateResource(receiveItemsPageParameters.Name, receiveItemsPageParameters.Description, global::System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), nsName, token, useHttps);
 				// The new server id is written back into the caller's object, so the record data
 				// built below, the error message and the returned GUID all refer to the record
 				// just created and not to an empty id.
@@ -528,7 +528,7 @@ namespace LorveTra
 		
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForReceiveItemsPageParametersById(global::System.Guid receiveItemsPageParametersId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(receiveItemsPageParametersId, "ServiceDeskChangesAffectingResourceForReceiveItemsPageParameters", System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(receiveItemsPageParametersId, "ServiceDeskChangesAffectingResourceForReceiveItemsPageParameters", global::System.Type.GetType("LorveTra.ReceiveItemsPageParameters"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskChangesAffectingResourceForReceiveItemsPageParameters(ReceiveItemsPageParameters receiveItemsPageParameters, string nsName, ProxySecurityToken token, bool useHttps)

@@ -35,7 +35,7 @@ namespace LorveTra {
             // FormAssociation then fails, the update is left with no locale at all, because the
             // clear has already gone through.
             ClearApplicableLocaleForRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -99,7 +99,7 @@ namespace LorveTra {
             // every existing dependency. To add one dependency without losing the rest, call
             // FormAssociation directly instead of Set.
             ClearDependsonSoftwareComponentForRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -150,7 +150,7 @@ namespace LorveTra {
             // Replaces all contained files with the single childId; an update that held several
             // files keeps only this one.
             ClearFileContainedInRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -197,7 +197,7 @@ namespace LorveTra {
             // Set leaves exactly one superseded component linked; any earlier ones are broken
             // first.
             ClearSupercededSoftwareComponentForRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -244,7 +244,7 @@ namespace LorveTra {
             // Set replaces every conflicting component with this one child; use Remove or
             // FormAssociation for a finer change.
             ClearConflictingSoftwareComponentForRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ConflictingSoftwareComponentForRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ConflictingSoftwareComponentForRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -290,7 +290,7 @@ namespace LorveTra {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces every contained component with this single one.
             ClearSoftwareComponentContainedInRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentContainedInRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentContainedInRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -324,7 +324,7 @@ namespace LorveTra {
             if ((null != resource)) {
                 // The single id is wrapped in an array because BreakAssociation takes a child id
                 // list.
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("CompanyForRPMSoftwareUpdate"), rPMSoftwareUpdateId, new System.Guid[] {
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("CompanyForRPMSoftwareUpdate"), rPMSoftwareUpdateId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -339,7 +339,7 @@ namespace LorveTra {
             // one is linked. Setting the same company again breaks the link and then forms it
             // anew.
             ClearCompanyForRPMSoftwareUpdateById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CompanyForRPMSoftwareUpdate"), parentId, new System.Guid[] {
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("CompanyForRPMSoftwareUpdate"), parentId, new global::System.Guid[] {
                         childId});
         }
 

@@ -35,7 +35,7 @@ namespace LorveTra {
             // Set replaces the association rather than adding to it. Any existing incident link is
             // cleared first, so the parent ends with exactly the one child given.
             ClearServiceDeskIncidentsForRTESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForRTESoftwareInstallationFile"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForRTESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId});
         }
 
 		/// <summary>
@@ -88,7 +88,7 @@ namespace LorveTra {
             // When nothing is linked, no call is made.
             InventoryRule isUpgradable = GetIsUpgradableForRTESoftwareInstallationFileById(rTESoftwareInstallationFileId, nsName, token, useHttps);
             if (isUpgradable != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRTESoftwareInstallationFile"), rTESoftwareInstallationFileId, new System.Guid[] { isUpgradable.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRTESoftwareInstallationFile"), rTESoftwareInstallationFileId, new global::System.Guid[] { isUpgradable.Id });
             }
 
         }
@@ -115,7 +115,7 @@ namespace LorveTra {
             // The old link is cleared before the new one is formed. Forming first would leave two
             // rules linked, and the getter would then return whichever one the server lists first.
             ClearIsUpgradableForRTESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRTESoftwareInstallationFile"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForRTESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId});
         }
 
 		/// <summary>
@@ -210,7 +210,7 @@ namespace LorveTra {
             // Even though the association holds many rules, Set clears all of them and leaves only
             // the one given. Use Remove to drop particular rules without touching the rest.
             ClearDefaultPackagePolicyForRTESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForRTESoftwareInstallationFile"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForRTESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId});
         }
 		/// <summary>
 		/// Gets scanners with the specified IDs.
@@ -506,7 +506,7 @@ namespace LorveTra {
             // is sent when there is no owner.
             User userOwners = GetUserOwnersForScannerById(scannerId, nsName, token, useHttps);
             if (userOwners != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), scannerId, new System.Guid[] { userOwners.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), scannerId, new global::System.Guid[] { userOwners.Id });
             }
 
         }
@@ -532,7 +532,7 @@ namespace LorveTra {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old owner is cleared first, so the scanner ends with exactly one owning user.
             ClearUserOwnersForScannerById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), parentId, new global::System.Guid[] { childId});
         }
 
 		/// <summary>
@@ -623,7 +623,7 @@ namespace LorveTra {
             // This clears every associated asset before linking the one given, so the scanner is
             // left with a single asset. Use Remove to unlink particular assets only.
             ClearAssociatedAssetsForScannerById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForScanner"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForScanner"), parentId, new global::System.Guid[] { childId});
         }
 
 		/// <summary>
@@ -676,7 +676,7 @@ namespace LorveTra {
             // linked.
             DepreciationSchedule bookDepreciation = GetBookDepreciationForScannerById(scannerId, nsName, token, useHttps);
             if (bookDepreciation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), scannerId, new System.Guid[] { bookDepreciation.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), scannerId, new global::System.Guid[] { bookDepreciation.Id });
             }
 
         }
@@ -701,7 +701,7 @@ namespace LorveTra {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old schedule is cleared before the new one is linked, so only one remains.
             ClearBookDepreciationForScannerById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), parentId, new System.Guid[] { childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), parentId, new global::System.Guid[] { childId});
         }
 
 		/// <summary>
@@ -754,7 +754,7 @@ namespace LorveTra {
             // sent when none is linked.
             Department departmentOwners = GetDepartmentOwnersForScannerById(scannerId, nsName, token, useHttps);
             if (departmentOwners != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), scannerId, new System.Guid[] { departmentOwners.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), scannerId, new global::System.Guid[] { departmentOwners.Id });
             }
 
         }

@@ -26,7 +26,7 @@ namespace LorveTra
             this.ClearDepartmentOwnersForScannerById(parentId, nsName, token, useHttps);
             // The association type is looked up by its name string. The name must match the
             // server-side association exactly, and it must match the name the clear step used.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns the strongly type LorveTra.CustomDepreciationForScanner association
@@ -68,7 +68,7 @@ namespace LorveTra
             // no call to BreakAssociation. Only the first linked schedule is broken. Any further
             // ones would remain.
             if (resource != null)
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), scannerId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), scannerId, new global::System.Guid[] { resource.Id });
         }
         //Add CustomDepreciationForScanner association to the given two resources.
         public void SetCustomDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule customDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
@@ -84,7 +84,7 @@ namespace LorveTra
             this.ClearCustomDepreciationForScannerById(parentId, nsName, token, useHttps);
             // The clear and the form are two separate service calls. A failure here leaves the
             // scanner with no custom depreciation schedule.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns the strongly type LorveTra.LocationForScanner association
@@ -118,7 +118,7 @@ namespace LorveTra
             Location resource = this.GetLocationForScannerById(scannerId, nsName, token, useHttps);
             // The break happens only when a location is linked, so clearing twice is harmless.
             if (resource != null)
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), scannerId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), scannerId, new global::System.Guid[] { resource.Id });
         }
         //Add LocationForScanner association to the given two resources.
         public void SetLocationForScanner(LorveTra.Scanner scanner, LorveTra.Location location, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
@@ -133,7 +133,7 @@ namespace LorveTra
             this.ClearLocationForScannerById(parentId, nsName, token, useHttps);
             // If this call fails after the clear has succeeded, the scanner is left with no
             // location.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns strongly type LorveTra.VirtualManagerManagesVirtualHostsForScanner associations.
@@ -201,7 +201,7 @@ namespace LorveTra
             this.ClearVirtualManagerManagesVirtualHostsForScannerById(parentId, nsName, token, useHttps);
             // A failure here leaves the scanner with no virtual host links at all, because the
             // clear has already run.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns the strongly type LorveTra.TaxDepreciationForScanner association
@@ -235,7 +235,7 @@ namespace LorveTra
             DepreciationSchedule resource = this.GetTaxDepreciationForScannerById(scannerId, nsName, token, useHttps);
             // The break is skipped when no tax schedule is linked.
             if (resource != null)
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), scannerId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), scannerId, new global::System.Guid[] { resource.Id });
         }
         //Add TaxDepreciationForScanner association to the given two resources.
         public void SetTaxDepreciationForScanner(LorveTra.Scanner scanner, LorveTra.DepreciationSchedule taxDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
@@ -250,7 +250,7 @@ namespace LorveTra
             this.ClearTaxDepreciationForScannerById(parentId, nsName, token, useHttps);
             // The clear and the form are separate calls. On failure here the tax schedule link is
             // lost.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns strongly type LorveTra.CostCenterForScanner associations.
@@ -307,7 +307,7 @@ namespace LorveTra
             // association directly.
             this.ClearCostCenterForScannerById(parentId, nsName, token, useHttps);
             // If this fails after the clear, the scanner has no cost centers.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns the strongly type LorveTra.AssociatedCatalogItemForScanner association
@@ -340,7 +340,7 @@ namespace LorveTra
             FixedAssetCatalogItem resource = this.GetAssociatedCatalogItemForScannerById(scannerId, nsName, token, useHttps);
             // The break is skipped when nothing is linked. Only the first item found is broken.
             if (resource != null)
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), scannerId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), scannerId, new global::System.Guid[] { resource.Id });
         }
         //Add AssociatedCatalogItemForScanner association to the given two resources.
         public void SetAssociatedCatalogItemForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetCatalogItem associatedCatalogItem, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
@@ -354,7 +354,7 @@ namespace LorveTra
             this.ClearAssociatedCatalogItemForScannerById(parentId, nsName, token, useHttps);
             // A failure here leaves the scanner without a catalog item, because the old link was
             // already broken.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns the strongly type LorveTra.StatusForScanner association
@@ -388,7 +388,7 @@ namespace LorveTra
             FixedAssetStatusResourceType resource = this.GetStatusForScannerById(scannerId, nsName, token, useHttps);
             // The break happens only when a status is linked.
             if (resource != null)
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForScanner"), scannerId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForScanner"), scannerId, new global::System.Guid[] { resource.Id });
         }
         //Add StatusForScanner association to the given two resources.
         public void SetStatusForScanner(LorveTra.Scanner scanner, LorveTra.FixedAssetStatusResourceType status, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
@@ -402,7 +402,7 @@ namespace LorveTra
             // statuses would accumulate and only the first would be read back.
             this.ClearStatusForScannerById(parentId, nsName, token, useHttps);
             // If this call fails, the scanner is left with no status link.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns strongly type LorveTra.ServiceDeskChangesAffectingResourceForScanner associations.
@@ -459,7 +459,7 @@ namespace LorveTra
             // change on the scanner. Use Remove and FormAssociation to edit the list instead.
             this.ClearServiceDeskChangesAffectingResourceForScannerById(parentId, nsName, token, useHttps);
             // A failure here leaves the scanner with no linked changes.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForScanner"), parentId, new global::System.Guid[] { childId });
         }
 
         // Returns strongly type LorveTra.ServiceDeskProblemsForScanner associations.
@@ -516,7 +516,7 @@ namespace LorveTra
             // a single problem.
             this.ClearServiceDeskProblemsForScannerById(parentId, nsName, token, useHttps);
             // If this fails after the clear, the scanner keeps no problem links.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForScanner"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForScanner"), parentId, new global::System.Guid[] { childId });
         }
     }
 }

@@ -25,7 +25,7 @@ namespace LorveTra
 			// Type.GetType resolves these names against the calling assembly and common libraries
 			// only, so the namespace-qualified names must match the generated types exactly or the
 			// helper gets null types.
-			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskChangesAffectingResourceForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskChangesAffectingResourceForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskChangesAffectingResourceForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, string nsName, ProxySecurityToken token, bool useHttps)
@@ -85,7 +85,7 @@ namespace LorveTra
 			// as an existing link and broken again. The clear and the form are separate remote
 			// calls, so a failure between them leaves the parent with no link at all.
 			ClearServiceDeskChangesAffectingResourceForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -97,7 +97,7 @@ namespace LorveTra
 		public ServiceDeskProblem[] GetServiceDeskProblemsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
-			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskProblemsForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskProblemsForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskProblemsForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, string nsName, ProxySecurityToken token, bool useHttps)
@@ -139,7 +139,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskProblemsForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -156,7 +156,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsInstalledForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsInstalledForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsInstalledForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
 				return result[0];
 		
@@ -174,9 +174,9 @@ namespace LorveTra
 		public void ClearIsInstalledForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
-			Resource resource = GetIsInstalledForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
+			BaseResource resource = GetIsInstalledForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
 			if(resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceLevelAgreement"), serviceLevelAgreementId, new System.Guid[]{resource.Id});			
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceLevelAgreement"), serviceLevelAgreementId, new global::System.Guid[]{resource.Id});			
 		}
 
 		public void SetIsInstalledForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps)
@@ -187,7 +187,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -202,7 +202,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsApplicableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsApplicableForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsApplicableForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
 				return result[0];
 		
@@ -219,9 +219,9 @@ namespace LorveTra
 		public void ClearIsApplicableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
-			Resource resource = GetIsApplicableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
+			BaseResource resource = GetIsApplicableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
 			if(resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceLevelAgreement"), serviceLevelAgreementId, new System.Guid[]{resource.Id});			
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceLevelAgreement"), serviceLevelAgreementId, new global::System.Guid[]{resource.Id});			
 		}
 
 		public void SetIsApplicableForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -232,7 +232,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -244,7 +244,7 @@ namespace LorveTra
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskIncidentsForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "ServiceDeskIncidentsForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskIncidentsForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, string nsName, ProxySecurityToken token, bool useHttps)
@@ -286,7 +286,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskIncidentsForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -301,7 +301,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsUpgradableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsUpgradableForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] result = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "IsUpgradableForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if(result.Length > 0)
 				return result[0];
 		
@@ -318,9 +318,9 @@ namespace LorveTra
 		public void ClearIsUpgradableForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
-			Resource resource = GetIsUpgradableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
+			BaseResource resource = GetIsUpgradableForServiceLevelAgreementById(serviceLevelAgreementId, nsName, token, useHttps);
 			if(resource != null)
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceLevelAgreement"), serviceLevelAgreementId, new System.Guid[]{resource.Id});			
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceLevelAgreement"), serviceLevelAgreementId, new global::System.Guid[]{resource.Id});			
 		}
 
 		public void SetIsUpgradableForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, InventoryRule isUpgradable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -331,7 +331,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsUpgradableForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -343,7 +343,7 @@ namespace LorveTra
 		public InventoryRule[] GetDefaultPackagePolicyForServiceLevelAgreementById(global::System.Guid serviceLevelAgreementId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 		
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "DefaultPackagePolicyForServiceLevelAgreement", System.Type.GetType("LorveTra.ServiceLevelAgreement"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(serviceLevelAgreementId, "DefaultPackagePolicyForServiceLevelAgreement", global::System.Type.GetType("LorveTra.ServiceLevelAgreement"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
 		public void ClearDefaultPackagePolicyForServiceLevelAgreement(ServiceLevelAgreement serviceLevelAgreement, string nsName, ProxySecurityToken token, bool useHttps)
@@ -385,7 +385,7 @@ namespace LorveTra
 		{
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackagePolicyForServiceLevelAgreementById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForServiceLevelAgreement"),parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForServiceLevelAgreement"),parentId, new global::System.Guid[]{childId});
 		}
 
 		
@@ -395,7 +395,7 @@ namespace LorveTra
 		 		/// </summary>
 		 		public ServicePack[] GetServicePackByIds(global::System.Guid[] ids, ServicePackDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (ServicePack[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ServicePack"), nsName, token, useHttps);
+			return (ServicePack[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.ServicePack"), nsName, token, useHttps);
 		}
 		 
 		/// <summary>
@@ -404,7 +404,7 @@ namespace LorveTra
 		/// </summary>
 		public ServicePack[] GetAllServicePacks(ServicePackDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (ServicePack[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ServicePack"), fetchDataWith, nsName, token, useHttps);
+			return (ServicePack[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.ServicePack"), fetchDataWith, nsName, token, useHttps);
 		}
 	}
 }

@@ -671,7 +671,7 @@ namespace LorveTra
             // already had an Id, the existing Id is used as is.
             ResourceData toSave = ServiceHelper.CreateResourceDataFromResource(serviceDeskProblem);
 
-            System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 
 			toSave.ClassData = (DataClassData[])(classDataList.ToArray(typeof(DataClassData)));
 

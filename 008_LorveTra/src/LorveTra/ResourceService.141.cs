@@ -143,7 +143,7 @@ namespace LorveTra {
                         
             // Lists every incident linked to the site. The association name and both type names
             // must match the server model.
-            ResourceData[] resources = ServiceHelper.GetAssociatedResourcesForParent(
+            BaseResource[] resources = ServiceHelper.GetAssociatedResourcesForParent(
                 siteId,
                 "ServiceDeskIncidentsForSite",
                 Type.GetType("LorveTra.Site"),
@@ -311,7 +311,7 @@ namespace LorveTra {
                         
             // Unlike the IsInstalled and IsApplicable getters, this returns all linked rules, not
             // just the first.
-            ResourceData[] resources = ServiceHelper.GetAssociatedResourcesForParent(
+            BaseResource[] resources = ServiceHelper.GetAssociatedResourcesForParent(
                 siteId,
                 "DefaultPackagePolicyForSite",
                 Type.GetType("LorveTra.Site"),
@@ -570,7 +570,7 @@ namespace LorveTra {
             ProxySecurityToken token, bool useHttps )
         {
                         
-            ResourceData[] resources = ServiceHelper.GetAssociatedResourcesForParent(
+            BaseResource[] resources = ServiceHelper.GetAssociatedResourcesForParent(
                 siteServiceId,
                 "ServiceDeskChangesAffectingResourceForSiteService",
                 Type.GetType("LorveTra.SiteService"),
@@ -670,7 +670,7 @@ namespace LorveTra {
             ProxySecurityToken token, bool useHttps )
         {
                         
-            ResourceData[] resources = ServiceHelper.GetAssociatedResourcesForParent(
+            BaseResource[] resources = ServiceHelper.GetAssociatedResourcesForParent(
                 siteServiceId,
                 "ServiceDeskProblemsForSiteService",
                 Type.GetType("LorveTra.SiteService"),

@@ -468,7 +468,7 @@ namespace LorveTra {
 			// Build the payload only after the identifier has been set, so that it carries the
 			// newly created identifier and not the empty one.
 			ResourceData resDat = ServiceHelper.CreateResourceDataFromResource(softwareBulletin);
-			System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
 			// ClassData is set from a list that nothing adds to, so the save always sends an empty
 			// array of data-class entries.
 			resDat.ClassData = (DataClassData[])dataClasses.ToArray(typeof (DataClassData));

@@ -106,7 +106,7 @@ namespace LorveTra
             // The resource types are resolved from name strings. Renaming the LorveTra namespace
             // or these classes breaks this lookup without any compile error. Type.GetType with a
             // name that is not assembly-qualified only searches the calling assembly and mscorlib.
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", global::System.Type.GetType("LorveTra.SoftwareBulletin"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // The helper is expected to return an array, never null. This link is treated as
             // single-valued, so only the first rule is returned and any further rules are ignored.
             if (resources.Length > 0)
@@ -194,7 +194,7 @@ namespace LorveTra
         {
             // Same single-valued read as IsInstalled: an empty result gives null, and only element
             // 0 is used when there are several.
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", global::System.Type.GetType("LorveTra.SoftwareBulletin"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -276,7 +276,7 @@ namespace LorveTra
         {
             // Unlike the rule getters, every linked incident is returned. The result can hold many
             // items or none.
-            return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "ServiceDeskIncidentsForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "ServiceDeskIncidentsForSoftwareBulletin", global::System.Type.GetType("LorveTra.SoftwareBulletin"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -374,7 +374,7 @@ namespace LorveTra
         public InventoryRule GetIsUpgradableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Single-valued read: the first linked rule, or null when there is none.
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsUpgradableForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsUpgradableForSoftwareBulletin", global::System.Type.GetType("LorveTra.SoftwareBulletin"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -454,7 +454,7 @@ namespace LorveTra
         {
             // Default package policy is multi-valued here. All linked rules are returned, not just
             // the first.
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackagePolicyForSoftwareBulletin", System.Type.GetType("LorveTra.SoftwareBulletin"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackagePolicyForSoftwareBulletin", global::System.Type.GetType("LorveTra.SoftwareBulletin"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -542,7 +542,7 @@ namespace LorveTra
         {
             // The type name string must match the SoftwareCatalogItem class, or the type lookup
             // yields null.
-            return (SoftwareCatalogItem[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps);
+            return (SoftwareCatalogItem[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -552,7 +552,7 @@ namespace LorveTra
         /// <returns>An array of resource data for all SoftwareCatalogItems resources.</returns>
         public SoftwareCatalogItem[] GetAllSoftwareCatalogItems(SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (SoftwareCatalogItem[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps);
+            return (SoftwareCatalogItem[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps);
         }
         
         /// <summary>
@@ -567,12 +567,12 @@ namespace LorveTra
             SoftwareCatalogItem currentSoftwareCatalogItem;
             // An empty Guid marks an item that has not been stored yet. It is first created on the
             // server to obtain an id, then its data classes are saved.
-            if (softwareCatalogItem.Id.Equals(System.Guid.Empty))
+            if (softwareCatalogItem.Id.Equals(global::System.Guid.Empty))
             {
                 newResource = true;
                 // Only Name and Description go into the create call. All other data reaches the
                 // server through the SaveResource call below.
-                currentSoftwareCatalogItem = (SoftwareCatalogItem) ServiceHelper.CreateResource(softwareCatalogItem.Name, softwareCatalogItem.Description, System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps);
+                currentSoftwareCatalogItem = (SoftwareCatalogItem) ServiceHelper.CreateResource(softwareCatalogItem.Name, softwareCatalogItem.Description, global::System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps);
                 // The server-assigned id is written back into the caller's object. After a
                 // successful create, the caller's item keeps this id, even if the later save
                 // fails.
@@ -740,7 +740,7 @@ namespace LorveTra
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // All linked change records are returned. The result can be empty.
-            return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(softwareCatalogItemId, "ServiceDeskChangesAffectingResourceForSoftwareCatalogItem", System.Type.GetType("LorveTra.SoftwareCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(softwareCatalogItemId, "ServiceDeskChangesAffectingResourceForSoftwareCatalogItem", global::System.Type.GetType("LorveTra.SoftwareCatalogItem"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         
         /// <summary>

@@ -141,11 +141,11 @@ namespace LorveTra
 				// Invoke the save.
 				resourceService.SaveResource(resourceData);
 			}
-			catch(System.Exception exception)   {
+			catch(global::System.Exception exception)   {
 				// The message carries the record's ID at the time of failure. For a new record
 				// this is already the server-assigned ID, because the create call has run and
 				// succeeded by then. The server's own exception is kept as the inner exception.
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareCommandLine", softwareCommandLine.Id), exception);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareCommandLine", softwareCommandLine.Id), exception);
 			}
 			
 			// Clear all the _dirty flag settings.

@@ -39,7 +39,7 @@ namespace LorveTra {
 			this.ClearServiceDeskIncidentsForSoftwareCommandLineById(parentId, nsName, token, useHttps);
 			// The association type is looked up by name through EnumHelper. The name must match
 			// the one used in the matching Get and Clear methods exactly.
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwareCommandLine"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwareCommandLine"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -109,7 +109,7 @@ namespace LorveTra {
 			// Without a linked rule there is nothing to break, so no BreakAssociation call is
 			// made.
 			if ((isUpgradable != null)) {
-				service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareCommandLine"), softwareCommandLineId, new System.Guid[] {
+				service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareCommandLine"), softwareCommandLineId, new global::System.Guid[] {
 							isUpgradable.Id});
 			}
 		}
@@ -148,7 +148,7 @@ namespace LorveTra {
 			this.ClearIsUpgradableForSoftwareCommandLineById(parentId, nsName, token, useHttps);
 			// Same replace pattern as the other setters: the old link is broken before the new one
 			// is formed, in separate calls.
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareCommandLine"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareCommandLine"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -276,7 +276,7 @@ namespace LorveTra {
 			// DefaultPackagePolicy is read as a list, yet setting it removes all existing entries
 			// and leaves only this one. Use Remove to take out selected entries instead.
 			this.ClearDefaultPackagePolicyForSoftwareCommandLineById(parentId, nsName, token, useHttps);
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareCommandLine"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareCommandLine"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -327,7 +327,7 @@ namespace LorveTra {
 			// An Id equal to Guid.Empty is the only sign of a new component. The resource is
 			// created on the server first so that the later SaveResource call has a real Id to
 			// write the data classes against.
-			if (softwareComponent.Id.Equals(System.Guid.Empty)) {
+			if (softwareComponent.Id.Equals(global::System.Guid.Empty)) {
 				isNew = true;
 				// Only Name and Description are passed at creation. Everything else reaches the
 				// server through SaveResource below.
@@ -347,8 +347,8 @@ namespace LorveTra {
 			// The resource data is built after the new Id and owner fields are copied, so it
 			// carries the server values.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData data = LorveTra.ServiceHelper.CreateResourceDataFromResource(softwareComponent);
-			System.Collections.ArrayList dataClassArray = new System.Collections.ArrayList();
-			System.Collections.ArrayList dataRowArray = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassArray = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRowArray = new global::System.Collections.ArrayList();
 			Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClassData;
 			// A null DataProvider array is skipped entirely, so the stored class stays untouched.
 			// An empty array is different: it removes the class from the resource (see below).
@@ -412,8 +412,8 @@ namespace LorveTra {
 			try {
 				service.SaveResource(data);
 			}
-			catch (System.Exception e) {
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareComponent", softwareComponent.Id), e);
+			catch (global::System.Exception e) {
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareComponent", softwareComponent.Id), e);
 			}
 			// Dirty flags are cleared only after a successful save. Clearing them earlier would
 			// make a failed save look complete on the next attempt.
@@ -569,7 +569,7 @@ namespace LorveTra {
 			// Setting a locale drops every other associated Culture. A component therefore holds
 			// one locale after this call, even though Get returns an array.
 			this.ClearApplicableLocaleForSoftwareComponentById(parentId, nsName, token, useHttps);
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ApplicableLocaleForSoftwareComponent"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ApplicableLocaleForSoftwareComponent"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -690,7 +690,7 @@ namespace LorveTra {
 			// All existing dependencies are broken before the new one is added. Calling this twice
 			// with different children leaves only the second.
 			this.ClearDependsonSoftwareComponentForSoftwareComponentById(parentId, nsName, token, useHttps);
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForSoftwareComponent"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForSoftwareComponent"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -809,7 +809,7 @@ namespace LorveTra {
 			// Setting a file replaces all contained files with this single one. Adding a file
 			// without losing the others is not done by this method.
 			this.ClearFileContainedInSoftwareComponentById(parentId, nsName, token, useHttps);
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("FileContainedInSoftwareComponent"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("FileContainedInSoftwareComponent"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		
@@ -930,7 +930,7 @@ namespace LorveTra {
 			// Replace semantics as in the other setters: every superseded link is broken, then one
 			// is formed.
 			this.ClearSupercededSoftwareComponentForSoftwareComponentById(parentId, nsName, token, useHttps);
-			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForSoftwareComponent"), parentId, new System.Guid[] {
+			service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForSoftwareComponent"), parentId, new global::System.Guid[] {
 						childId});
 		}
 		

@@ -191,12 +191,12 @@ namespace LorveTra
         // This is built after the create step, so a new record's data already holds the
         // server-assigned Id.
         ResourceData resData = ServiceHelper.CreateResourceDataFromResource(softwareInstallationFile);
-        System.Collections.ArrayList classes = new System.Collections.ArrayList();
+        global::System.Collections.ArrayList classes = new global::System.Collections.ArrayList();
         /// --------------------------
         /// Now handle any of the class data
         /// --------------------------
 
-        System.Collections.ArrayList cData = new System.Collections.ArrayList();
+        global::System.Collections.ArrayList cData = new global::System.Collections.ArrayList();
         // ClassData is always sent as an empty array here, so this save writes no data-class
         // values.
         resData.ClassData = (DataClassData[])cData.ToArray(typeof(DataClassData));

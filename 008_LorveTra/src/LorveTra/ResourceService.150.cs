@@ -169,7 +169,7 @@ namespace LorveTra
 			// is linked, the method does nothing.
 			InventoryRule isUpgradable = GetIsUpgradableForSoftwareInstallationOptionById(softwareInstallationOptionId, nsName, token, useHttps);
 			if (isUpgradable != null){
-				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareInstallationOption"), softwareInstallationOptionId, new System.Guid[] {isUpgradable.Id} );
+				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareInstallationOption"), softwareInstallationOptionId, new global::System.Guid[] {isUpgradable.Id} );
 			}
 		}
 
@@ -403,7 +403,7 @@ namespace LorveTra
 				service.SaveResource(resourceInfo);
 			}
 			catch(global::System.Exception ex){
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareInstallationType", softwareInstallationType.Id), ex);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareInstallationType", softwareInstallationType.Id), ex);
 			}
 
 			// Dirty attributes are cleared only after SaveResource has returned without error.
@@ -748,7 +748,7 @@ namespace LorveTra
 			// when none is found.
 			InventoryRule isInstalled = GetIsInstalledForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
 			if (isInstalled != null){
-				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsInstalledForSoftwareInstallationType"), softwareInstallationTypeId, new System.Guid[] {isInstalled.Id} );
+				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsInstalledForSoftwareInstallationType"), softwareInstallationTypeId, new global::System.Guid[] {isInstalled.Id} );
 			}
 		}
 
@@ -842,7 +842,7 @@ namespace LorveTra
 			// The current rule's Id is needed for the break call, so it is looked up first.
 			InventoryRule isApplicable = GetIsApplicableForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
 			if (isApplicable != null){
-				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new System.Guid[] {isApplicable.Id} );
+				service.BreakAssociation( EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new global::System.Guid[] {isApplicable.Id} );
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace LorveTra {
             // The Get call returns null when nothing is linked. In that case no BreakAssociation
             // call is made.
             if (resource != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareLicense"), softwareLicenseId, new System.Guid[1] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareLicense"), softwareLicenseId, new global::System.Guid[1] {
                         resource.Id});
             }
         }
@@ -38,7 +38,7 @@ namespace LorveTra {
         public void SetIsUpgradableForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForSoftwareLicenseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareLicense"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareLicense"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -51,8 +51,8 @@ namespace LorveTra {
         public InventoryRule[] GetDefaultPackagePolicyForSoftwareLicenseById(global::System.Guid softwareLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The association is looked up by name, and Type.GetType resolves the classes by their
             // full names. If either class is renamed or moved, these strings must change with it.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "DefaultPackagePolicyForSoftwareLicense", System.Type.GetType(
-                        "LorveTra.SoftwareLicense"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "DefaultPackagePolicyForSoftwareLicense", global::System.Type.GetType(
+                        "LorveTra.SoftwareLicense"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
 
         public void ClearDefaultPackagePolicyForSoftwareLicense(SoftwareLicense softwareLicense, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -107,7 +107,7 @@ namespace LorveTra {
         public void SetDefaultPackagePolicyForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForSoftwareLicenseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareLicense"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareLicense"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -118,7 +118,7 @@ namespace LorveTra {
         public SoftwarePackage[] GetSoftwarePackageByIds(global::System.Guid[] ids, SoftwarePackageDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 
             // Call the global Get method
-            return ((SoftwarePackage[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.SoftwarePackage"), nsName, token, useHttps)));
+            return ((SoftwarePackage[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.SoftwarePackage"), nsName, token, useHttps)));
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace LorveTra {
         public SoftwarePackage[] GetAllSoftwarePackages(SoftwarePackageDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 
             // Call the global Get method
-            return ((SoftwarePackage[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.SoftwarePackage"), fetchDataWith, nsName, token, useHttps)));
+            return ((SoftwarePackage[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.SoftwarePackage"), fetchDataWith, nsName, token, useHttps)));
         }
 
         public global::System.Guid SaveSoftwarePackage(SoftwarePackage softwarePackage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -137,12 +137,12 @@ namespace LorveTra {
             // Check if this is a create
             bool createdNow = false;
             // Check if we need to create the resource
-            if (softwarePackage.Id.Equals(System.Guid.Empty)) {
+            if (softwarePackage.Id.Equals(global::System.Guid.Empty)) {
                 // When the package was just created, createdNow forces its DataProvider rows to be
                 // sent even if they were never marked dirty, so the new resource gets its initial
                 // data.
                 createdNow = true;
-                SoftwarePackage newResource = ((SoftwarePackage)(ServiceHelper.CreateResource(softwarePackage.Name, softwarePackage.Description, System.Type.GetType("LorveTra.SoftwarePackage"), nsName, token, useHttps)));
+                SoftwarePackage newResource = ((SoftwarePackage)(ServiceHelper.CreateResource(softwarePackage.Name, softwarePackage.Description, global::System.Type.GetType("LorveTra.SoftwarePackage"), nsName, token, useHttps)));
                 // The server-assigned Id and audit fields are copied back onto the caller's
                 // object, so it matches the server copy after the save. The Id goes through
                 // SetProtectedInfo because it is not set like the other fields. Because the object
@@ -156,11 +156,11 @@ namespace LorveTra {
             // Convert the Resource to ResourceData
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(softwarePackage);
             // Now process the data records
-            System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
             // dataClassRowList is shared across data classes and cleared before each one is
             // filled, so rows from one class never leak into the next.
-            System.Collections.ArrayList dataClassRowList;
-            dataClassRowList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassRowList;
+            dataClassRowList = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClassData;
             // A null DataProvider leaves this data class out of ClassData entirely, so the server
             // copy is left as it is. An empty array is different: it removes the class from the
@@ -206,10 +206,10 @@ namespace LorveTra {
             try {
                 service.SaveResource(resourceData);
             }
-            catch (System.Exception ex) {
+            catch (global::System.Exception ex) {
                 // The original exception stays as InnerException, and the message names the type
                 // and Id. For a new package this Id is already the created one.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwarePackage", softwarePackage.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwarePackage", softwarePackage.Id), ex);
             }
             // Dirty flags are cleared only after SaveResource succeeds. If the save fails, the
             // exception skips this line, so a retry sends the same changes again.
@@ -244,8 +244,8 @@ namespace LorveTra {
         }
 
         public SoftwareCommandLine[] GetCommandLineRequiresPackageForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((SoftwareCommandLine[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "CommandLineRequiresPackageForSoftwarePackage", System.Type.GetType(
-                        "LorveTra.SoftwarePackage"), System.Type.GetType("LorveTra.SoftwareCommandLine"), nsName, token, useHttps)));
+            return ((SoftwareCommandLine[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "CommandLineRequiresPackageForSoftwarePackage", global::System.Type.GetType(
+                        "LorveTra.SoftwarePackage"), global::System.Type.GetType("LorveTra.SoftwareCommandLine"), nsName, token, useHttps)));
         }
 
         public void ClearCommandLineRequiresPackageForSoftwarePackage(SoftwarePackage softwarePackage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -299,7 +299,7 @@ namespace LorveTra {
         public void SetCommandLineRequiresPackageForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCommandLineRequiresPackageForSoftwarePackageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CommandLineRequiresPackageForSoftwarePackage"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CommandLineRequiresPackageForSoftwarePackage"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -310,8 +310,8 @@ namespace LorveTra {
         }
 
         public File[] GetFileContainedInSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((File[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "FileContainedInSoftwarePackage", System.Type.GetType(
-                        "LorveTra.SoftwarePackage"), System.Type.GetType("LorveTra.File"), nsName, token, useHttps)));
+            return ((File[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "FileContainedInSoftwarePackage", global::System.Type.GetType(
+                        "LorveTra.SoftwarePackage"), global::System.Type.GetType("LorveTra.File"), nsName, token, useHttps)));
         }
 
         public void ClearFileContainedInSoftwarePackage(SoftwarePackage softwarePackage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -365,7 +365,7 @@ namespace LorveTra {
         public void SetFileContainedInSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearFileContainedInSoftwarePackageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInSoftwarePackage"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInSoftwarePackage"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -380,8 +380,8 @@ namespace LorveTra {
         /// first entry is returned, and null means none is linked.
         /// </summary>
         public SoftwareComponent GetInstallsSoftwareComponentForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            SoftwareComponent[] resources = ((SoftwareComponent[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "InstallsSoftwareComponentForSoftwarePackage", System.Type.GetType(
-                            "LorveTra.SoftwarePackage"), System.Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps)));
+            SoftwareComponent[] resources = ((SoftwareComponent[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "InstallsSoftwareComponentForSoftwarePackage", global::System.Type.GetType(
+                            "LorveTra.SoftwarePackage"), global::System.Type.GetType("LorveTra.SoftwareComponent"), nsName, token, useHttps)));
             // Any entries past the first are ignored here.
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -406,7 +406,7 @@ namespace LorveTra {
             if (resource != null) {
                 // Only the component returned by the Get call is unlinked. It is passed as a
                 // one-element array because BreakAssociation takes a list of child Ids.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("InstallsSoftwareComponentForSoftwarePackage"), softwarePackageId, new System.Guid[1] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("InstallsSoftwareComponentForSoftwarePackage"), softwarePackageId, new global::System.Guid[1] {
                         resource.Id});
             }
         }
@@ -424,7 +424,7 @@ namespace LorveTra {
         public void SetInstallsSoftwareComponentForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearInstallsSoftwareComponentForSoftwarePackageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("InstallsSoftwareComponentForSoftwarePackage"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("InstallsSoftwareComponentForSoftwarePackage"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -435,8 +435,8 @@ namespace LorveTra {
         }
 
         public SoftwareInstallationFile[] GetSoftwareInstallationFileContainedInSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((SoftwareInstallationFile[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "SoftwareInstallationFileContainedInSoftwarePackage", System.Type.GetType(
-                        "LorveTra.SoftwarePackage"), System.Type.GetType("LorveTra.SoftwareInstallationFile"), nsName, token, useHttps)));
+            return ((SoftwareInstallationFile[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "SoftwareInstallationFileContainedInSoftwarePackage", global::System.Type.GetType(
+                        "LorveTra.SoftwarePackage"), global::System.Type.GetType("LorveTra.SoftwareInstallationFile"), nsName, token, useHttps)));
         }
 
         public void ClearSoftwareInstallationFileContainedInSoftwarePackage(SoftwarePackage softwarePackage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -490,7 +490,7 @@ namespace LorveTra {
         public void SetSoftwareInstallationFileContainedInSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearSoftwareInstallationFileContainedInSoftwarePackageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationFileContainedInSoftwarePackage"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationFileContainedInSoftwarePackage"), parentId, new global::System.Guid[1] {
                     childId});
         }
 
@@ -501,8 +501,8 @@ namespace LorveTra {
         }
 
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwarePackageById(global::System.Guid softwarePackageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "ServiceDeskChangesAffectingResourceForSoftwarePackage", System.Type.GetType(
-                        "LorveTra.SoftwarePackage"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePackageId, "ServiceDeskChangesAffectingResourceForSoftwarePackage", global::System.Type.GetType(
+                        "LorveTra.SoftwarePackage"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
 
         public void ClearServiceDeskChangesAffectingResourceForSoftwarePackage(SoftwarePackage softwarePackage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -556,7 +556,7 @@ namespace LorveTra {
         public void SetServiceDeskChangesAffectingResourceForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForSoftwarePackageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwarePackage"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwarePackage"), parentId, new global::System.Guid[1] {
                     childId});
         }
 

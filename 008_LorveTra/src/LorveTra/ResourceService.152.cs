@@ -55,7 +55,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -85,7 +85,7 @@ namespace LorveTra {
             // nothing is linked, no service call is made.
             InventoryRule resource = this.GetIsInstalledForSoftwarePackageById(softwarePackageId, nsName, token, useHttps);
             if ((resource != null)) {
-                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePackage"), softwarePackageId, new System.Guid[] {
+                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePackage"), softwarePackageId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -101,7 +101,7 @@ namespace LorveTra {
         public void SetIsInstalledForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -129,7 +129,7 @@ namespace LorveTra {
             // Reads the linked rule first to get its Id; the break is skipped when none is linked.
             InventoryRule resource = this.GetIsApplicableForSoftwarePackageById(softwarePackageId, nsName, token, useHttps);
             if ((resource != null)) {
-                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePackage"), softwarePackageId, new System.Guid[] {
+                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePackage"), softwarePackageId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -145,7 +145,7 @@ namespace LorveTra {
         public void SetIsApplicableForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -196,7 +196,7 @@ namespace LorveTra {
         public void SetServiceDeskIncidentsForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -224,7 +224,7 @@ namespace LorveTra {
             // Reads the linked rule first to get its Id; the break is skipped when none is linked.
             InventoryRule resource = this.GetIsUpgradableForSoftwarePackageById(softwarePackageId, nsName, token, useHttps);
             if ((resource != null)) {
-                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePackage"), softwarePackageId, new System.Guid[] {
+                resourceModelSvc.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePackage"), softwarePackageId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -240,7 +240,7 @@ namespace LorveTra {
         public void SetIsUpgradableForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -295,7 +295,7 @@ namespace LorveTra {
         public void SetDefaultPackagePolicyForSoftwarePackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceModelSvc = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForSoftwarePackageById(parentId, nsName, token, useHttps);
-            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwarePackage"), parentId, new System.Guid[] {
+            resourceModelSvc.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwarePackage"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -327,7 +327,7 @@ namespace LorveTra {
             bool isNew = false;
             // Guid.Empty is the only test for newness. A product that already carries any other Id
             // is always treated as existing, and only its dirty data classes are sent.
-            if (softwareProduct.Id.Equals(System.Guid.Empty)) {
+            if (softwareProduct.Id.Equals(global::System.Guid.Empty)) {
                 isNew = true;
                 // Only Name and Description reach the create call. All other data is sent
                 // afterwards through SaveResource.
@@ -345,7 +345,7 @@ namespace LorveTra {
             // The raw resource is built after the Id is assigned, so for a new product it targets
             // the resource just created.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData rawResource = LorveTra.ServiceHelper.CreateResourceDataFromResource(softwareProduct);
-            System.Collections.ArrayList dataClassList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassList = new global::System.Collections.ArrayList();
             // A null data class is skipped entirely. Setting a class to null therefore leaves the
             // stored data unchanged; it does not clear it.
             if ((softwareProduct.DefaultSoftwareProductPackage != null)) {
@@ -402,11 +402,11 @@ namespace LorveTra {
             try {
                 resourceModelSvc.SaveResource(rawResource);
             }
-            catch (System.Exception ex) {
+            catch (global::System.Exception ex) {
                 // The original exception is kept as the inner exception. The message names the
                 // resource type and Id. For a new product this is the server-assigned Id, so the
                 // bare resource created above already exists even though this save failed.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareProduct", softwareProduct.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SoftwareProduct", softwareProduct.Id), ex);
             }
             // Dirty flags are cleared only after SaveResource succeeds. After a failure they stay
             // set, and a retry resends the same classes.

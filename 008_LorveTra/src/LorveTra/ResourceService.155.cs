@@ -19,7 +19,7 @@ namespace LorveTra
             // succeeds but FormAssociation then throws, the purchase is left with no department at
             // all.
             ClearDepartmentForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -34,7 +34,7 @@ namespace LorveTra
             // The association name string must match the one used by Clear and Set, since it is
             // resolved to the same relationship guid on the server. The parent type and child type
             // passed here steer how the results are built into the array cast below.
-            SoftwareCatalogItem[] tmpReturn = ((SoftwareCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "AssociatedCatalogItemForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps)));
+            SoftwareCatalogItem[] tmpReturn = ((SoftwareCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "AssociatedCatalogItemForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.SoftwareCatalogItem"), nsName, token, useHttps)));
             // The association is treated as single-valued. When the server reports several catalog
             // items, only the first in the returned order is used and the rest are ignored. An
             // empty result yields null rather than throwing.
@@ -61,7 +61,7 @@ namespace LorveTra
             SoftwareCatalogItem existing = this.GetAssociatedCatalogItemForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
             if ((existing != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForSoftwarePurchase"), softwarePurchaseId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForSoftwarePurchase"), softwarePurchaseId, new global::System.Guid[] {
                             existing.Id});
             }
         }
@@ -80,7 +80,7 @@ namespace LorveTra
             // associated catalog item, so a second link formed alongside the first would never be
             // seen by the getter.
             this.ClearAssociatedCatalogItemForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -93,7 +93,7 @@ namespace LorveTra
         {
             // Returns the server's array as is, so callers see every linked cost center, not just
             // the first.
-            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "CostCenterSoftwarePurchaseForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
+            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "CostCenterSoftwarePurchaseForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
         }
         
         public void ClearCostCenterSoftwarePurchaseForSoftwarePurchase(SoftwarePurchase softwarePurchase, string nsName, ProxySecurityToken token, bool useHttps)
@@ -145,7 +145,7 @@ namespace LorveTra
             // the new one, so the result is exactly one cost center. To drop only some links, use
             // the Remove methods; this method has no add-only form.
             this.ClearCostCenterSoftwarePurchaseForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterSoftwarePurchaseForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterSoftwarePurchaseForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -157,7 +157,7 @@ namespace LorveTra
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked change.
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskChangesAffectingResourceForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskChangesAffectingResourceForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskChangesAffectingResourceForSoftwarePurchase(SoftwarePurchase softwarePurchase, string nsName, ProxySecurityToken token, bool useHttps)
@@ -209,7 +209,7 @@ namespace LorveTra
             // only childId is linked. Calling this once per change in a loop would leave only the
             // last one linked.
             this.ClearServiceDeskChangesAffectingResourceForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -221,7 +221,7 @@ namespace LorveTra
         public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked problem.
-            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskProblemsForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskProblemsForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskProblemsForSoftwarePurchase(SoftwarePurchase softwarePurchase, string nsName, ProxySecurityToken token, bool useHttps)
@@ -273,7 +273,7 @@ namespace LorveTra
             // only childId is linked. Calling this once per problem in a loop would leave only the
             // last one linked.
             this.ClearServiceDeskProblemsForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -287,7 +287,7 @@ namespace LorveTra
             // Installed, applicable and upgradable rules all share the InventoryRule child type.
             // Only the association name tells them apart, so that name must not be swapped between
             // these methods.
-            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsInstalledForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsInstalledForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // Only the first installed rule counts. An empty result maps to null, which the Clear
             // method uses to mean there is nothing to break.
             if ((tmpReturn.Length > 0))
@@ -313,7 +313,7 @@ namespace LorveTra
             InventoryRule existing = this.GetIsInstalledForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
             if ((existing != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePurchase"), softwarePurchaseId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePurchase"), softwarePurchaseId, new global::System.Guid[] {
                             existing.Id});
             }
         }
@@ -330,7 +330,7 @@ namespace LorveTra
             // first-element getter relies on. If forming fails after the clear, the purchase has
             // no installed rule.
             this.ClearIsInstalledForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -343,7 +343,7 @@ namespace LorveTra
         {
             // Shares the InventoryRule child type with the installed and upgradable rules; the
             // association name is what selects this link.
-            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsApplicableForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsApplicableForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // Only the first applicable rule counts. An empty result maps to null, which the Clear
             // method uses to mean there is nothing to break.
             if ((tmpReturn.Length > 0))
@@ -369,7 +369,7 @@ namespace LorveTra
             InventoryRule existing = this.GetIsApplicableForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
             if ((existing != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePurchase"), softwarePurchaseId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePurchase"), softwarePurchaseId, new global::System.Guid[] {
                             existing.Id});
             }
         }
@@ -386,7 +386,7 @@ namespace LorveTra
             // first-element getter relies on. If forming fails after the clear, the purchase has
             // no applicable rule.
             this.ClearIsApplicableForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -398,7 +398,7 @@ namespace LorveTra
         public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwarePurchaseById(global::System.Guid softwarePurchaseId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns the server's array as is, so callers see every linked incident.
-            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskIncidentsForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
+            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "ServiceDeskIncidentsForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskIncidentsForSoftwarePurchase(SoftwarePurchase softwarePurchase, string nsName, ProxySecurityToken token, bool useHttps)
@@ -450,7 +450,7 @@ namespace LorveTra
             // only childId is linked. Calling this once per incident in a loop would leave only
             // the last one linked.
             this.ClearServiceDeskIncidentsForSoftwarePurchaseById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwarePurchase"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwarePurchase"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -463,7 +463,7 @@ namespace LorveTra
         {
             // Shares the InventoryRule child type with the installed and applicable rules; the
             // association name is what selects this link.
-            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsUpgradableForSoftwarePurchase", System.Type.GetType("LorveTra.SoftwarePurchase"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] tmpReturn = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwarePurchaseId, "IsUpgradableForSoftwarePurchase", global::System.Type.GetType("LorveTra.SoftwarePurchase"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // Only the first upgradable rule counts. An empty result maps to null, which the Clear
             // method uses to mean there is nothing to break.
             if ((tmpReturn.Length > 0))
@@ -489,7 +489,7 @@ namespace LorveTra
             InventoryRule existing = this.GetIsUpgradableForSoftwarePurchaseById(softwarePurchaseId, nsName, token, useHttps);
             if ((existing != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePurchase"), softwarePurchaseId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwarePurchase"), softwarePurchaseId, new global::System.Guid[] {
                             existing.Id});
             }
         }

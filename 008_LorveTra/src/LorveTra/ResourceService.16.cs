@@ -10,7 +10,7 @@ namespace LorveTra {
             // The type names are resolved by string within the LorveTra namespace. Renaming or
             // moving these classes changes what System.Type.GetType finds. The association name
             // string must match the one used by Clear, Remove and Set for this link.
-            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "AssociatedAssetsForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps)));
+            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "AssociatedAssetsForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps)));
         }
         public void ClearAssociatedAssetsForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             // The controller object is used only for its Id. Reading Id of a null controller
@@ -57,7 +57,7 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearAssociatedAssetsForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public DepreciationSchedule GetBookDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -66,7 +66,7 @@ namespace LorveTra {
         public DepreciationSchedule GetBookDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Book, custom and tax schedules share the DepreciationSchedule type and are told
             // apart only by the association name passed here.
-            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "BookDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "BookDepreciationForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             // Only one schedule is expected, because Set clears before linking. When none is
             // linked, the result is null rather than an exception.
             if ((schedules.Length > 0)) {
@@ -86,7 +86,7 @@ namespace LorveTra {
             DepreciationSchedule schedule = this.GetBookDepreciationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             // A null result means nothing is linked, and then no break is sent.
             if ((schedule != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             schedule.Id});
             }
         }
@@ -97,14 +97,14 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearBookDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public Department GetDepartmentOwnersForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetDepartmentOwnersForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
         public Department GetDepartmentOwnersForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
-            Department[] departments = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "DepartmentOwnersForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Department"), nsName, token, useHttps)));
+            Department[] departments = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "DepartmentOwnersForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.Department"), nsName, token, useHttps)));
             // One owner is expected. With no link the result is null, and if several are linked
             // only the first is returned.
             if ((departments.Length > 0)) {
@@ -122,7 +122,7 @@ namespace LorveTra {
             // Re-reading first means only the department returned by Get is unlinked.
             Department department = this.GetDepartmentOwnersForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             if ((department != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             department.Id});
             }
         }
@@ -133,14 +133,14 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearDepartmentOwnersForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public DepreciationSchedule GetCustomDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetCustomDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
         public DepreciationSchedule GetCustomDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
-            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CustomDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CustomDepreciationForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             // Single-valued by the Set contract, so element zero or null is returned.
             if ((schedules.Length > 0)) {
                 return schedules[0];
@@ -157,7 +157,7 @@ namespace LorveTra {
             // Only the custom schedule link is broken. Book and tax links are left as they are.
             DepreciationSchedule schedule = this.GetCustomDepreciationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             if ((schedule != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             schedule.Id});
             }
         }
@@ -168,14 +168,14 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearCustomDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public Location GetLocationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetLocationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
         public Location GetLocationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
-            Location[] locations = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "LocationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Location"), nsName, token, useHttps)));
+            Location[] locations = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "LocationForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.Location"), nsName, token, useHttps)));
             // Single-valued location, so the first linked one or null is returned.
             if ((locations.Length > 0)) {
                 return locations[0];
@@ -192,7 +192,7 @@ namespace LorveTra {
             // When no location is linked, no service call is made.
             Location location = this.GetLocationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             if ((location != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             location.Id});
             }
         }
@@ -203,7 +203,7 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearLocationForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public Computer[] GetVirtualManagerManagesVirtualHostsForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -211,7 +211,7 @@ namespace LorveTra {
         }
         public Computer[] GetVirtualManagerManagesVirtualHostsForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns all virtual hosts linked to the controller.
-            return ((Computer[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "VirtualManagerManagesVirtualHostsForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps)));
+            return ((Computer[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "VirtualManagerManagesVirtualHostsForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps)));
         }
         public void ClearVirtualManagerManagesVirtualHostsForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
@@ -248,14 +248,14 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearVirtualManagerManagesVirtualHostsForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public DepreciationSchedule GetTaxDepreciationForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetTaxDepreciationForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
         public DepreciationSchedule GetTaxDepreciationForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
-            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "TaxDepreciationForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] schedules = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "TaxDepreciationForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps)));
             // Single-valued tax schedule, so the first or null is returned.
             if ((schedules.Length > 0)) {
                 return schedules[0];
@@ -272,7 +272,7 @@ namespace LorveTra {
             // Only the tax schedule link is broken.
             DepreciationSchedule schedule = this.GetTaxDepreciationForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             if ((schedule != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             schedule.Id});
             }
         }
@@ -283,7 +283,7 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearTaxDepreciationForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public CostCenter[] GetCostCenterForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -292,7 +292,7 @@ namespace LorveTra {
         public CostCenter[] GetCostCenterForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns all linked cost centers. Set keeps this to one, but links formed elsewhere
             // may be more.
-            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CostCenterForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
+            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "CostCenterForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.CostCenter"), nsName, token, useHttps)));
         }
         public void ClearCostCenterForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearCostCenterForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
@@ -330,14 +330,14 @@ namespace LorveTra {
             ResourceModelService modelService = ServiceHelper.GetService(nsName, token, useHttps);
             // Enforce 1-N association
             this.ClearCostCenterForChassisManagementControllerById(parentId, nsName, token, useHttps);
-            modelService.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForChassisManagementController"), parentId, new System.Guid[] {
+            modelService.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForChassisManagementController"), parentId, new global::System.Guid[] {
                         childId});
         }
         public FixedAssetCatalogItem GetAssociatedCatalogItemForChassisManagementController(ChassisManagementController chassisManagementController, string nsName, ProxySecurityToken token, bool useHttps) {
             return this.GetAssociatedCatalogItemForChassisManagementControllerById(chassisManagementController.Id, nsName, token, useHttps);
         }
         public FixedAssetCatalogItem GetAssociatedCatalogItemForChassisManagementControllerById(global::System.Guid chassisManagementControllerId, string nsName, ProxySecurityToken token, bool useHttps) {
-            FixedAssetCatalogItem[] associatedCatalogItem = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "AssociatedCatalogItemForChassisManagementController", System.Type.GetType("LorveTra.ChassisManagementController"), System.Type.GetType("LorveTra.FixedAssetCatalogItem"), nsName, token, useHttps)));
+            FixedAssetCatalogItem[] associatedCatalogItem = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(chassisManagementControllerId, "AssociatedCatalogItemForChassisManagementController", global::System.Type.GetType("LorveTra.ChassisManagementController"), global::System.Type.GetType("LorveTra.FixedAssetCatalogItem"), nsName, token, useHttps)));
             // Single-valued catalog item, so the first or null is returned.
             if ((associatedCatalogItem.Length > 0)) {
                 return associatedCatalogItem[0];
@@ -354,7 +354,7 @@ namespace LorveTra {
             // The catalog item currently linked is looked up before it is unlinked.
             FixedAssetCatalogItem associatedCatalogItem = this.GetAssociatedCatalogItemForChassisManagementControllerById(chassisManagementControllerId, nsName, token, useHttps);
             if ((associatedCatalogItem != null)) {
-                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForChassisManagementController"), chassisManagementControllerId, new System.Guid[] {
+                modelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForChassisManagementController"), chassisManagementControllerId, new global::System.Guid[] {
                             associatedCatalogItem.Id});
             }
         }

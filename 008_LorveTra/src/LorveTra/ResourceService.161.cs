@@ -30,7 +30,7 @@ namespace LorveTra {
 			InventoryRule isUpgradable = GetIsUpgradableForSoftwareUpdateCategoryById(softwareUpdateCategoryId, nsName, token, useHttps);
 
 			if(isUpgradable != null) {
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareUpdateCategory"), softwareUpdateCategoryId, new System.Guid[] {isUpgradable.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareUpdateCategory"), softwareUpdateCategoryId, new global::System.Guid[] {isUpgradable.Id});
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace LorveTra {
 
 			// The new link is formed after the clear, so a failure here leaves the category with
 			// no IsUpgradable rule.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareUpdateCategory"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSoftwareUpdateCategory"), parentId, new global::System.Guid[] {childId});
 		}
 		// DefaultPackagePolicyForSoftwareUpdateCategory
 		public InventoryRule[] GetDefaultPackagePolicyForSoftwareUpdateCategory(SoftwareUpdateCategory softwareUpdateCategory, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -102,7 +102,7 @@ namespace LorveTra {
 			// before linking the single new one.
 			ClearDefaultPackagePolicyForSoftwareUpdateCategoryById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareUpdateCategory"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSoftwareUpdateCategory"), parentId, new global::System.Guid[] {childId});
 		}
 		// SoftwareUpdateExecutionCodeDataClass reads
 		public SoftwareUpdateExecutionCode[] GetSoftwareUpdateExecutionCodeByIds(Guid[] ids, SoftwareUpdateExecutionCodeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -217,7 +217,7 @@ namespace LorveTra {
 			// linked.
 			ClearSoftwareInstallationTypeForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] {childId});
 		}
 		// ServiceDeskChangesAffectingResourceForSoftwareUpdateExecutionCode
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareUpdateExecutionCode(SoftwareUpdateExecutionCode softwareUpdateExecutionCode, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -266,7 +266,7 @@ namespace LorveTra {
 			// existing ones.
 			ClearServiceDeskChangesAffectingResourceForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] {childId});
 		}
 		// ServiceDeskProblemsForSoftwareUpdateExecutionCode
 		public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareUpdateExecutionCode(SoftwareUpdateExecutionCode softwareUpdateExecutionCode, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -313,7 +313,7 @@ namespace LorveTra {
 			// Set replaces: every linked problem is unlinked before the one given is linked.
 			ClearServiceDeskProblemsForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] {childId});
 		}
 		// Support for IsInstalledForSoftwareUpdateExecutionCode
 		public InventoryRule GetIsInstalledForSoftwareUpdateExecutionCode(SoftwareUpdateExecutionCode softwareUpdateExecutionCode, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -348,7 +348,7 @@ namespace LorveTra {
 
 			// A null from the getter means nothing is linked, so no BreakAssociation call is made.
 			if(isInstalled != null) {
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareUpdateExecutionCode"), softwareUpdateExecutionCodeId, new System.Guid[] {isInstalled.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareUpdateExecutionCode"), softwareUpdateExecutionCodeId, new global::System.Guid[] {isInstalled.Id});
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace LorveTra {
 			// Clearing first keeps the IsInstalled link to a single rule after this call.
 			ClearIsInstalledForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] {childId});
 		}
 
 		// Support for IsApplicableForSoftwareUpdateExecutionCode

@@ -197,7 +197,7 @@ namespace LorveTra
                 // the first stay linked after this call.
                 rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockroom"), 
                                      stockroomId, 
-                                     new System.Guid[]{resource.Id});	
+                                     new global::System.Guid[]{resource.Id});	
             }
         }
 
@@ -306,7 +306,7 @@ namespace LorveTra
                 // Only the single rule found by the getter is unlinked.
                 rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockroom"), 
                                      stockroomId, 
-                                     new System.Guid[]{resource.Id});	
+                                     new global::System.Guid[]{resource.Id});	
             }
         }
 
@@ -539,7 +539,7 @@ namespace LorveTra
                 // Only one rule id is broken, matching the single value the getter returns.
                 rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForStockroom"), 
                                      stockroomId, 
-                                     new System.Guid[]{resource.Id});	
+                                     new global::System.Guid[]{resource.Id});	
             }
         }
 
@@ -727,7 +727,7 @@ namespace LorveTra
             bool isNew = false;
 
             // if the object being saved doesn't have an Id, create a new resource
-            if( subnet.Id.Equals(System.Guid.Empty) )
+            if( subnet.Id.Equals(global::System.Guid.Empty) )
             {
                 // create a new resource
                 isNew = true;

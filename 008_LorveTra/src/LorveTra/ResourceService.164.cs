@@ -13,7 +13,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForSubnetById(parentId, nsName, token, useHttps);
             // The association is named by the enum text, so the string must match the name used by
             // EnumHelper exactly.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -28,7 +28,7 @@ namespace LorveTra
         public InventoryRule GetIsInstalledForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
-            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", global::System.Type.GetType("LorveTra.Subnet"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // If several rules are linked, only the one at index 0 is returned, in whatever order
             // the helper gives. No rule linked gives null.
             if (results.Length > 0)
@@ -53,7 +53,7 @@ namespace LorveTra
             InventoryRule current = GetIsInstalledForSubnetById(subnetId, nsName, token, useHttps);
             if (current != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSubnet"), subnetId, new System.Guid[] { current.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSubnet"), subnetId, new global::System.Guid[] { current.Id });
             }
         }
         //associate
@@ -71,7 +71,7 @@ namespace LorveTra
             // returns the new rule and not an older one. The clear and the link are two separate
             // remote calls, so if FormAssociation fails the subnet is left with no rule linked.
             this.ClearIsInstalledForSubnetById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -86,7 +86,7 @@ namespace LorveTra
         public InventoryRule GetIsApplicableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
-            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsApplicableForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsApplicableForSubnet", global::System.Type.GetType("LorveTra.Subnet"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first of several applicable rules is returned. An empty result gives null.
             if (results.Length > 0)
             {
@@ -110,7 +110,7 @@ namespace LorveTra
             InventoryRule current = GetIsApplicableForSubnetById(subnetId, nsName, token, useHttps);
             if (current != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSubnet"), subnetId, new System.Guid[] { current.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSubnet"), subnetId, new global::System.Guid[] { current.Id });
             }
         }
         //associate
@@ -127,7 +127,7 @@ namespace LorveTra
             // Clearing before linking keeps at most one applicable rule per subnet. The clear and
             // the link are not one step, so a failed FormAssociation leaves nothing linked.
             this.ClearIsApplicableForSubnetById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -143,7 +143,7 @@ namespace LorveTra
         {
             // Returns every linked incident. The cast needs the helper to build an array of this
             // exact element type, which the type name passed here decides.
-            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(subnetId, "ServiceDeskIncidentsForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(subnetId, "ServiceDeskIncidentsForSubnet", global::System.Type.GetType("LorveTra.Subnet"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         //remove all
         public void ClearServiceDeskIncidentsForSubnet(LorveTra.Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -198,7 +198,7 @@ namespace LorveTra
             // subnet with three incidents ends with just childId linked. Use it only when the
             // whole list should be replaced by one incident.
             this.ClearServiceDeskIncidentsForSubnetById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -213,7 +213,7 @@ namespace LorveTra
         public InventoryRule GetIsUpgradableForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
-            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsUpgradableForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] results = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsUpgradableForSubnet", global::System.Type.GetType("LorveTra.Subnet"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // An empty result gives null. Otherwise the first entry wins.
             if (results.Length > 0)
             {
@@ -236,7 +236,7 @@ namespace LorveTra
             InventoryRule current = GetIsUpgradableForSubnetById(subnetId, nsName, token, useHttps);
             if (current != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSubnet"), subnetId, new System.Guid[] { current.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSubnet"), subnetId, new global::System.Guid[] { current.Id });
             }
         }
         //associate
@@ -253,7 +253,7 @@ namespace LorveTra
             // Clearing before linking keeps at most one upgradable rule per subnet. A failed
             // FormAssociation leaves the subnet with none.
             this.ClearIsUpgradableForSubnetById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -269,7 +269,7 @@ namespace LorveTra
         {
             // The type names passed as strings must resolve in this assembly. Otherwise the helper
             // gets a null type.
-            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(subnetId, "DefaultPackagePolicyForSubnet", System.Type.GetType("LorveTra.Subnet"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(subnetId, "DefaultPackagePolicyForSubnet", global::System.Type.GetType("LorveTra.Subnet"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
         //remove all
         public void ClearDefaultPackagePolicyForSubnet(LorveTra.Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -320,7 +320,7 @@ namespace LorveTra
             // The whole list of default package policies is replaced by this one policy. Any
             // others linked before are broken by the clear.
             this.ClearDefaultPackagePolicyForSubnetById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSubnet"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForSubnet"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -330,7 +330,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.SUNPKGSoftwareInstallationFile[] GetSUNPKGSoftwareInstallationFileByIds(global::System.Guid[] ids, LorveTra.SUNPKGSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), nsName, token, useHttps);
+            return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), nsName, token, useHttps);
         }
         /// <summary>
         /// Loads every record of this type. This may be a large remote call, and fetchDataWith
@@ -338,17 +338,17 @@ namespace LorveTra
         /// </summary>
         public LorveTra.SUNPKGSoftwareInstallationFile[] GetAllSUNPKGSoftwareInstallationFiles(LorveTra.SUNPKGSoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
+            return (SUNPKGSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
         }
         public global::System.Guid SaveSUNPKGSoftwareInstallationFile(LorveTra.SUNPKGSoftwareInstallationFile sUNPKGSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {                
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);       
             bool isNew = false;
             //create if it doesn't exist
-            if (sUNPKGSoftwareInstallationFile.Id.Equals(System.Guid.Empty))
+            if (sUNPKGSoftwareInstallationFile.Id.Equals(global::System.Guid.Empty))
             {                                
                 isNew = true;
-                SUNPKGSoftwareInstallationFile created = (SUNPKGSoftwareInstallationFile) ServiceHelper.CreateResource(sUNPKGSoftwareInstallationFile.Name, sUNPKGSoftwareInstallationFile.Description, System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), nsName, token, useHttps);
+                SUNPKGSoftwareInstallationFile created = (SUNPKGSoftwareInstallationFile) ServiceHelper.CreateResource(sUNPKGSoftwareInstallationFile.Name, sUNPKGSoftwareInstallationFile.Description, global::System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), nsName, token, useHttps);
                 //set the protected info on the original sUNPKGSoftwareInstallationFile resource
                 sUNPKGSoftwareInstallationFile.SetProtectedInfo("_id", created.Id);
                 // Owner, creation date and creator come from the server-created record. Copying
@@ -361,18 +361,18 @@ namespace LorveTra
             // This is built after the create step, so for a new record it already carries the
             // assigned id and server fields.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(sUNPKGSoftwareInstallationFile);            
-            System.Collections.ArrayList optionalData = new System.Collections.ArrayList();  
-            System.Collections.ArrayList dirtyOptionalAttributes = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList optionalData = new global::System.Collections.ArrayList();  
+            global::System.Collections.ArrayList dirtyOptionalAttributes = new global::System.Collections.ArrayList();
             resourceData.ClassData = (Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])optionalData.ToArray(typeof (Alvovio.Workflow.Core.ResourceModelService7.DataClassData));
             try
             {                
                 service.SaveResource(resourceData);
             }
-            catch(System.Exception ex)
+            catch(global::System.Exception ex)
             {
                 // The failure is rethrown with the type name and id, keeping the original as the
                 // inner exception. For a new record the id shown is the one just created.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "SUNPKGSoftwareInstallationFile", sUNPKGSoftwareInstallationFile.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "SUNPKGSoftwareInstallationFile", sUNPKGSoftwareInstallationFile.Id), ex);
             }
             //null out the dirty attribute array on the original sUNPKGSoftwareInstallationFile resource
             sUNPKGSoftwareInstallationFile.ClearDirtyAttributes();
@@ -408,7 +408,7 @@ namespace LorveTra
         public SoftwareInstallationType GetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             //get the single resource
-            SoftwareInstallationType[] results = (SoftwareInstallationType[]) ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile", System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
+            SoftwareInstallationType[] results = (SoftwareInstallationType[]) ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile", global::System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
             // When several types are linked, the first is returned. When none are linked, the
             // result is null.
             if (results.Length > 0)
@@ -432,7 +432,7 @@ namespace LorveTra
             SoftwareInstallationType current = GetSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(sUNPKGSoftwareInstallationFileId, nsName, token, useHttps);
             if (current != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile"), sUNPKGSoftwareInstallationFileId, new System.Guid[] { current.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile"), sUNPKGSoftwareInstallationFileId, new global::System.Guid[] { current.Id });
             }
         }
         //associate
@@ -449,7 +449,7 @@ namespace LorveTra
             // Clearing first keeps one installation type per file. If FormAssociation then fails,
             // the file is left with no type.
             this.ClearSoftwareInstallationTypeForSUNPKGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForSUNPKGSoftwareInstallationFile"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion
@@ -464,7 +464,7 @@ namespace LorveTra
         public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(global::System.Guid sUNPKGSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns all changes linked to the file through the named association.
-            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile", System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(sUNPKGSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile", global::System.Type.GetType("LorveTra.SUNPKGSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         //remove all
         public void ClearServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile(LorveTra.SUNPKGSoftwareInstallationFile sUNPKGSoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -515,7 +515,7 @@ namespace LorveTra
             // Set replaces every linked change with this single change, because the clear breaks
             // all existing links first.
             this.ClearServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSUNPKGSoftwareInstallationFile"), parentId, new global::System.Guid[]{childId});
 				
 		}
         #endregion

@@ -31,7 +31,7 @@ namespace LorveTra
             // The association is looked up by its name string, so this literal must match the
             // association name exactly. The child id is sent as a one-element array because
             // FormAssociation takes a set of children.
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace LorveTra
             // mscorlib, and returns null when the name is not found. The string therefore has to
             // follow any rename or namespace move of the class. The cast throws
             // InvalidCastException if the helper returns an array of any other element type.
-            return ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), nsName, token, useHttps)));
+            return ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace LorveTra
         {
             // This uses the same type-name rule as the lookup by ids. Every instance on the server
             // is returned, with the requested data classes filled in for each.
-            return ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps)));
+            return ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -76,13 +76,13 @@ namespace LorveTra
             bool isNew = false;
             // An id equal to Guid.Empty marks an object that the server has not stored yet. Any
             // other id is treated as an existing resource and goes straight to the save.
-            if (tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id.Equals(System.Guid.Empty))
+            if (tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id.Equals(global::System.Guid.Empty))
             {
                 isNew = true;
                 // For a new object, the server creates the record first, from the name and
                 // description only. This gives the local object a server id before its full data
                 // is sent.
-                TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile createdResource = ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile)(ServiceHelper.CreateResource(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Name, tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Description, System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), nsName, token, useHttps)));
+                TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile createdResource = ((TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile)(ServiceHelper.CreateResource(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Name, tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Description, global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), nsName, token, useHttps)));
                 // The server-assigned id is written through SetProtectedInfo under the "_id" key,
                 // not through the Id property. The string must match the backing member name used
                 // by that helper.
@@ -178,7 +178,7 @@ namespace LorveTra
             // The association name string and both type-name strings must match the server-side
             // association and the local classes. A mismatched type name makes Type.GetType return
             // null.
-            SoftwareInstallationType[] resources = ((SoftwareInstallationType[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps)));
+            SoftwareInstallationType[] resources = ((SoftwareInstallationType[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps)));
             // This association is handled as single-valued: only the first result is returned. If
             // the server ever held more than one linked type, the rest would not appear here. If
             // the helper returned null rather than an empty array, reading Length would throw.
@@ -222,7 +222,7 @@ namespace LorveTra
             {
                 // Only the one child found by the getter is unlinked. That is the first result,
                 // matching the single-valued reading above.
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, new System.Guid[] { breakSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id });
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, new global::System.Guid[] { breakSoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id });
             }
         }
         
@@ -258,7 +258,7 @@ namespace LorveTra
             
             // If this call fails, the clear above has already taken effect, so the file is left
             // with no installation type.
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         
         /// <summary>
@@ -281,7 +281,7 @@ namespace LorveTra
         {
             // This association is many-valued, so the whole array is returned as is. An empty
             // array means there are no linked change requests.
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace LorveTra
             
             // A failure here leaves the file with no change-request links, because the clear has
             // already run.
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         
         /// <summary>
@@ -401,7 +401,7 @@ namespace LorveTra
         {
             // This is many-valued like the change-request association. The association name and
             // type strings must match the server and the local classes.
-            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "ServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "ServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -495,7 +495,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileById(parentId, nsName, token, useHttps);
             
             // The child id is wrapped in a one-element array, as FormAssociation requires.
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         
         /// <summary>
@@ -517,7 +517,7 @@ namespace LorveTra
         {
             // The IsInstalled rule is read through its own association name. It is returned as an
             // InventoryRule, the same type used for the applicability rule.
-            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, "IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // This is single-valued: only the first rule is returned, and null is returned when
             // none is linked.
             if ((resources.Length > 0))
@@ -554,7 +554,7 @@ namespace LorveTra
             // With no linked rule, nothing is sent to the server.
             if ((breakIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile != null))
             {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, new System.Guid[] { breakIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id });
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), tARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFileId, new global::System.Guid[] { breakIsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile.Id });
             }
         }
         
@@ -586,7 +586,7 @@ namespace LorveTra
             
             // The association name here is the IsInstalled one. The applicability rule uses a
             // separate association, so setting one never changes the other.
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARBZ2TBZ2TBZOrTARBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         
         /// <summary>

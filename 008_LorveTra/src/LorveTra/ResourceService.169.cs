@@ -52,7 +52,7 @@ namespace LorveTra
             // Clearing before forming keeps at most one default package policy linked, so Set
             // replaces the old link instead of adding a second one.
             ClearDefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARGZOrTGZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -64,7 +64,7 @@ namespace LorveTra
         {
             // The type is looked up by its full name string. Renaming the class or namespace makes
             // Type.GetType return null here without any compile error.
-            return (TARZOrTAZSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), nsName, token, useHttps);
+            return (TARZOrTAZSoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), nsName, token, useHttps);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace LorveTra
         {
             // The type name string must match the class's full name. Type.GetType returns null for
             // an unknown name.
-            return (TARZOrTAZSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
+            return (TARZOrTAZSoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
         }
 
         /// <summary>
@@ -93,10 +93,10 @@ namespace LorveTra
 
             // An empty id marks an unsaved file, so a resource is created first to get a real id;
             // a file that already has an id skips this and is only updated.
-            if (tARZOrTAZSoftwareInstallationFile.Id.Equals(System.Guid.Empty))
+            if (tARZOrTAZSoftwareInstallationFile.Id.Equals(global::System.Guid.Empty))
             {
                 // create resource
-                TARZOrTAZSoftwareInstallationFile newResource = (TARZOrTAZSoftwareInstallationFile)ServiceHelper.CreateResource(tARZOrTAZSoftwareInstallationFile.Name, tARZOrTAZSoftwareInstallationFile.Description, System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), nsName, token, useHttps);
+                TARZOrTAZSoftwareInstallationFile newResource = (TARZOrTAZSoftwareInstallationFile)ServiceHelper.CreateResource(tARZOrTAZSoftwareInstallationFile.Name, tARZOrTAZSoftwareInstallationFile.Description, global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), nsName, token, useHttps);
                 
                 // set automatic fields that we got back from resource creation
                 tARZOrTAZSoftwareInstallationFile.SetProtectedInfo("_id", newResource.Id);
@@ -170,7 +170,7 @@ namespace LorveTra
         public SoftwareInstallationType GetSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name string must match the one used by Clear and Set for this link.
             // Both type names must also resolve, or Type.GetType yields null.
-            SoftwareInstallationType[] linkedItems = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
+            SoftwareInstallationType[] linkedItems = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
             
             // If several types are linked, only the first is returned. No link gives null, not an
             // exception, so callers must check for null.
@@ -198,7 +198,7 @@ namespace LorveTra
             // With nothing linked, no break call is sent, so clearing an unlinked file does
             // nothing.
             if (linkedItem != null) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new System.Guid[] { linkedItem.Id });
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new global::System.Guid[] { linkedItem.Id });
             }
         }
         
@@ -218,7 +218,7 @@ namespace LorveTra
             // Clearing first keeps the installation type single-valued. The Get method only ever
             // returns the first linked item, so any extra links would not be visible through it.
             ClearSoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -235,7 +235,7 @@ namespace LorveTra
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name is shared with the Clear, Remove and Set methods of this
             // region and must stay identical in all of them.
-            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace LorveTra
             // The Clear step removes every linked change before the new one is added, so Set
             // leaves exactly one change linked. Use Get plus Remove to adjust a larger set.
             ClearServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -312,7 +312,7 @@ namespace LorveTra
         public ServiceDeskProblem[] GetServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name is shared with the Clear, Remove and Set methods of this
             // region and must stay identical in all of them.
-            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -372,7 +372,7 @@ namespace LorveTra
             // The Clear step removes every linked problem before the new one is added, so Set
             // leaves exactly one problem linked.
             ClearServiceDeskProblemsForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -389,7 +389,7 @@ namespace LorveTra
         public InventoryRule GetIsInstalledForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name here must be the same string used when forming and breaking
             // this link, or Get and Clear will look at a different association.
-            InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsInstalledForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsInstalledForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             
             // If several rules are linked, only the first is returned. No link gives null.
             if (linkedItems.Length > 0) {
@@ -414,7 +414,7 @@ namespace LorveTra
             InventoryRule linkedItem = GetIsInstalledForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFileId, nsName, token, useHttps);
             // With no linked rule, no break call is sent.
             if (linkedItem != null) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new System.Guid[] { linkedItem.Id });
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new global::System.Guid[] { linkedItem.Id });
             }
         }
         
@@ -432,7 +432,7 @@ namespace LorveTra
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single install detection rule linked to the file.
             ClearIsInstalledForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -449,7 +449,7 @@ namespace LorveTra
         public InventoryRule GetIsApplicableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // The relationship name here must be the same string used when forming and breaking
             // this link.
-            InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsApplicableForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] linkedItems = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "IsApplicableForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             
             // If several rules are linked, only the first is returned. No link gives null.
             if (linkedItems.Length > 0) {
@@ -474,7 +474,7 @@ namespace LorveTra
             InventoryRule linkedItem = GetIsApplicableForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFileId, nsName, token, useHttps);
             // With no linked rule, no break call is sent.
             if (linkedItem != null) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new System.Guid[] { linkedItem.Id });
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new global::System.Guid[] { linkedItem.Id });
             }
         }
         
@@ -492,7 +492,7 @@ namespace LorveTra
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps a single applicability rule linked to the file.
             ClearIsApplicableForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
         #endregion
         
@@ -509,7 +509,7 @@ namespace LorveTra
         public ServiceDeskIncident[] GetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid tARZOrTAZSoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only a read is offered for incidents in this region, so links to incidents are not
             // changed through this class.
-            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile", System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(tARZOrTAZSoftwareInstallationFileId, "ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile", global::System.Type.GetType("LorveTra.TARZOrTAZSoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         #endregion
     }

@@ -355,7 +355,7 @@ namespace LorveTra
             }catch (Exception e)
             {
                 throw new Exception(
-            System.String.Format("Error saving resource: {0} - {1}", new Object[]{"Cluster", cluster.Id}), e);
+            global::System.String.Format("Error saving resource: {0} - {1}", new Object[]{"Cluster", cluster.Id}), e);
             }
             //Clear out the dirty flags
             cluster.ClearDirtyAttributes();

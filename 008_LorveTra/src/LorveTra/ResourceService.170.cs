@@ -61,7 +61,7 @@ namespace LorveTra {
         public void SetServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.InventoryRule GetIsUpgradableForTARZOrTAZSoftwareInstallationFile(LorveTra.TARZOrTAZSoftwareInstallationFile tARZOrTAZSoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -88,7 +88,7 @@ namespace LorveTra {
             // the others stay linked.
             LorveTra.InventoryRule inventoryRule = GetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(tARZOrTAZSoftwareInstallationFileId, nsName, token, useHttps);
             if (inventoryRule != null) {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new System.Guid[] {inventoryRule.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARZOrTAZSoftwareInstallationFile"), tARZOrTAZSoftwareInstallationFileId, new global::System.Guid[] {inventoryRule.Id});
             }
         }
 
@@ -104,7 +104,7 @@ namespace LorveTra {
         public void SetIsUpgradableForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.InventoryRule[] GetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFile(LorveTra.TARZOrTAZSoftwareInstallationFile tARZOrTAZSoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -153,7 +153,7 @@ namespace LorveTra {
         public void SetDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackagePolicyForTARZOrTAZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARZOrTAZSoftwareInstallationFile"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForTARZOrTAZSoftwareInstallationFile"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace LorveTra {
             // An empty Id marks a task service that does not exist on the server yet. The server
             // must create the record first so that it assigns the id. The SaveResource call below
             // then writes the remaining attributes under that id.
-            if (taskService.Id.Equals(System.Guid.Empty)) {
+            if (taskService.Id.Equals(global::System.Guid.Empty)) {
                 LorveTra.TaskService newTaskService = (LorveTra.TaskService)ServiceHelper.CreateResource(taskService.Name, taskService.Description, Type.GetType("LorveTra.TaskService"), nsName, token, useHttps);
                 // The id is written through SetProtectedInfo because the caller's object must
                 // carry the server-assigned id. Without it, a second save of the same object would
@@ -254,7 +254,7 @@ namespace LorveTra {
             // lookup call plus at most one break call.
             LorveTra.Computer computer = GetComputerForTaskServiceById(taskServiceId, nsName, token, useHttps);
             if (computer != null) {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("ComputerForTaskService"), taskServiceId, new System.Guid[] {computer.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("ComputerForTaskService"), taskServiceId, new global::System.Guid[] {computer.Id});
             }
         }
 
@@ -269,7 +269,7 @@ namespace LorveTra {
         public void SetComputerForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearComputerForTaskServiceById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ComputerForTaskService"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ComputerForTaskService"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForTaskService(LorveTra.TaskService taskService, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -317,7 +317,7 @@ namespace LorveTra {
         public void SetServiceDeskChangesAffectingResourceForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskChangesAffectingResourceForTaskServiceById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTaskService"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForTaskService"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.ServiceDeskProblem[] GetServiceDeskProblemsForTaskService(LorveTra.TaskService taskService, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -365,7 +365,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskProblemsForTaskServiceById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTaskService"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForTaskService"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.InventoryRule GetIsInstalledForTaskService(LorveTra.TaskService taskService, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -391,7 +391,7 @@ namespace LorveTra {
             // linked.
             LorveTra.InventoryRule inventoryRule = GetIsInstalledForTaskServiceById(taskServiceId, nsName, token, useHttps);
             if (inventoryRule != null) {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTaskService"), taskServiceId, new System.Guid[] {inventoryRule.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTaskService"), taskServiceId, new global::System.Guid[] {inventoryRule.Id});
             }
         }
 
@@ -406,7 +406,7 @@ namespace LorveTra {
         public void SetIsInstalledForTaskServiceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForTaskServiceById(parentId, nsName, token, useHttps);
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTaskService"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForTaskService"), parentId, new global::System.Guid[] {childId});
         }
 
         public LorveTra.InventoryRule GetIsApplicableForTaskService(LorveTra.TaskService taskService, string nsName, ProxySecurityToken token, bool useHttps) {

@@ -28,7 +28,7 @@ namespace LorveTra {
 			if (location != null) {
 				// The association is always broken from the user's side: the user is the parent
 				// and the location is the only child in the array.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForUser"), userId, new System.Guid[]{location.Id});	
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForUser"), userId, new global::System.Guid[]{location.Id});	
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace LorveTra {
 			ClearLocationForUserById(parentId, nsName, token, useHttps);
 			// The association name must match a key known to EnumHelper. A misspelt name gives the
 			// wrong association Guid or none at all.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -112,7 +112,7 @@ namespace LorveTra {
 			if (department != null) {
 				// Only the department the lookup returned is unlinked. Any further
 				// DepartmentForUser links are left alone.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForUser"), userId, new System.Guid[]{department.Id});	
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForUser"), userId, new global::System.Guid[]{department.Id});	
 			}
 		}
 		
@@ -150,7 +150,7 @@ namespace LorveTra {
 			// leaves the user with no department.
 			ClearDepartmentForUserById(parentId, nsName, token, useHttps);
 			// The user Guid is the parent and the department Guid is the single child.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		
@@ -339,7 +339,7 @@ namespace LorveTra {
 			// with no assignments.
 			ClearTaskAssignmentToUserForUserById(parentId, nsName, token, useHttps);
 			// Only childId is linked, as the single child of the user.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("TaskAssignmentToUserForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("TaskAssignmentToUserForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -485,7 +485,7 @@ namespace LorveTra {
 			// the clear leaves the user with none.
 			ClearDirectReportsForUserById(parentId, nsName, token, useHttps);
 			// The parent is the manager and the child is the report.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DirectReportsForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DirectReportsForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -627,7 +627,7 @@ namespace LorveTra {
 			// made, and a failure after the clear leaves no contacts.
 			ClearWorkflowProcessContactToUserAssociationForUserById(parentId, nsName, token, useHttps);
 			// Only childId is linked after the clear.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowProcessContactToUserAssociationForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowProcessContactToUserAssociationForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -668,7 +668,7 @@ namespace LorveTra {
 			if (user != null) {
 				// The user is the parent and the manager is the child. This direction is the
 				// reverse of DirectReportsForUser.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForUser"), userId, new System.Guid[]{user.Id});	
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForUser"), userId, new global::System.Guid[]{user.Id});	
 			}
 		}
 		
@@ -706,7 +706,7 @@ namespace LorveTra {
 			// manager is not touched here.
 			ClearManagerForUserById(parentId, nsName, token, useHttps);
 			// The parent is the user and the child is the new manager.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		
@@ -886,7 +886,7 @@ namespace LorveTra {
 			// failure between the two calls leaves no changes linked.
 			ClearServiceDeskChangesAffectingResourceForUserById(parentId, nsName, token, useHttps);
 			// Only the one change given is linked.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -1028,7 +1028,7 @@ namespace LorveTra {
 			// separate server calls are made, and a failure after the clear leaves none.
 			ClearServiceDeskProblemsForUserById(parentId, nsName, token, useHttps);
 			// Only the one problem given is linked.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		#endregion
@@ -1068,7 +1068,7 @@ namespace LorveTra {
 			// Nothing is sent when no rule is linked.
 			if (inventoryRule != null) {
 				// The user is the parent and the rule is the single child.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForUser"), userId, new System.Guid[]{inventoryRule.Id});	
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForUser"), userId, new global::System.Guid[]{inventoryRule.Id});	
 			}
 		}
 		
@@ -1105,7 +1105,7 @@ namespace LorveTra {
 			// leaves none.
 			ClearIsInstalledForUserById(parentId, nsName, token, useHttps);
 			// Only childId is linked after the clear.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		
@@ -1184,7 +1184,7 @@ namespace LorveTra {
 			// Nothing is sent when no rule is linked.
 			if (inventoryRule != null) {
 				// The user is the parent and the rule is the single child.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForUser"), userId, new System.Guid[]{inventoryRule.Id});	
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForUser"), userId, new global::System.Guid[]{inventoryRule.Id});	
 			}
 		}
 		
@@ -1221,7 +1221,7 @@ namespace LorveTra {
 			// IsInstalledForUser links are a separate association and are left alone.
 			ClearIsApplicableForUserById(parentId, nsName, token, useHttps);
 			// Only childId is linked after the clear.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForUser"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForUser"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		

@@ -241,7 +241,7 @@ namespace LorveTra
 				vARegistryItemType.CreatedBy = newvARegistryItemType.CreatedBy;			
 			}
 			ResourceData rd = ServiceHelper.CreateResourceDataFromResource(vARegistryItemType);
-			System.Collections.ArrayList classArr = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classArr = new global::System.Collections.ArrayList();
 
 			// The list is never filled here, so ClassData is sent as a zero-length DataClassData
 			// array, not null.

@@ -29,7 +29,7 @@ namespace LorveTra {
                 // Only the single bay computer found by the get call is unlinked. Any other bay
                 // computers that the remote model may hold for this virtual machine are left in
                 // place.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("BayComputerForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("BayComputerForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             physicalBay.Id});
             }
         }
@@ -78,7 +78,7 @@ namespace LorveTra {
             // The link type is looked up by its string name, which must match the name used by the
             // matching clear and get methods. If the names differ, the set and the clear act on
             // different links.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("BayComputerForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("BayComputerForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -242,7 +242,7 @@ namespace LorveTra {
             // If FormAssociation below fails, the earlier queues stay removed and nothing is added
             // in their place.
             this.ClearPrintQueuesForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("PrintQueuesForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("PrintQueuesForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -397,7 +397,7 @@ namespace LorveTra {
             // exactly one site, childId. If the form step fails after this, the virtual machine
             // has no site.
             this.ClearSiteForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SiteForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SiteForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -474,7 +474,7 @@ namespace LorveTra {
             WorkflowInstalledServer workflowInstalledServer = this.GetWorkflowInstalledServerForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
             // No linked server means there is nothing to break, so no remote write is made.
             if ((workflowInstalledServer != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("WorkflowInstalledServerForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("WorkflowInstalledServerForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             workflowInstalledServer.Id});
             }
         }
@@ -516,7 +516,7 @@ namespace LorveTra {
             // one server stays linked. If the form step fails after the clear, the virtual machine
             // is left without a server.
             this.ClearWorkflowInstalledServerForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowInstalledServerForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowInstalledServerForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -674,7 +674,7 @@ namespace LorveTra {
             // matching one. The set of many changes is replaced by the single childId, so passing
             // one change here drops all the others.
             this.ClearServiceDeskChangesAffectingResourceForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -825,7 +825,7 @@ namespace LorveTra {
             // All existing problem links are broken first, so afterwards the virtual machine is
             // linked to the single problem childId and to no other.
             this.ClearServiceDeskProblemsForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -902,7 +902,7 @@ namespace LorveTra {
             InventoryRule inventoryRule = this.GetIsInstalledForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
             // A null rule means no link, so no remote write is made.
             if ((inventoryRule != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             inventoryRule.Id});
             }
         }
@@ -945,7 +945,7 @@ namespace LorveTra {
             // IsInstalledForVirtualMachine link type, so IsApplicableForVirtualMachine links to
             // the same rule are left in place.
             this.ClearIsInstalledForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -1021,7 +1021,7 @@ namespace LorveTra {
             InventoryRule inventoryRule = this.GetIsApplicableForVirtualMachineById(virtualMachineId, nsName, token, useHttps);
             // Without a linked rule the break call is skipped.
             if ((inventoryRule != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVirtualMachine"), virtualMachineId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVirtualMachine"), virtualMachineId, new global::System.Guid[] {
                             inventoryRule.Id});
             }
         }
@@ -1063,7 +1063,7 @@ namespace LorveTra {
             // IsApplicableForVirtualMachine. IsInstalledForVirtualMachine links are left as they
             // are.
             this.ClearIsApplicableForVirtualMachineById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVirtualMachine"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVirtualMachine"), parentId, new global::System.Guid[] {
                         childId});
         }
         

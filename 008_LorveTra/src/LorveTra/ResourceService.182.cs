@@ -46,7 +46,7 @@ namespace LorveTra
 			
 			// Runs after the clear above, so once it succeeds the layer is linked to childId
 			// alone.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForVirtualSoftwareLayer"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForVirtualSoftwareLayer"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		public InventoryRule GetIsUpgradableForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -60,8 +60,8 @@ namespace LorveTra
 			// empty result gives null.
 			InventoryRule[] isUpgradable = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(virtualSoftwareLayerId
 					, "IsUpgradableForVirtualSoftwareLayer"
-					, System.Type.GetType("LorveTra.VirtualSoftwareLayer")
-					, System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VirtualSoftwareLayer")
+					, global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			
 			// Return the first result
 			if (isUpgradable.Length > 0)
@@ -95,7 +95,7 @@ namespace LorveTra
 			{
 				// Only the first linked rule is unlinked; any further rules on the same
 				// association stay linked.
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForVirtualSoftwareLayer"), virtualSoftwareLayerId, new System.Guid[] {isUpgradable.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForVirtualSoftwareLayer"), virtualSoftwareLayerId, new global::System.Guid[] {isUpgradable.Id});
 			}
 		}
 		
@@ -114,7 +114,7 @@ namespace LorveTra
 			
 			// The association is single-valued in practice: the clear above removes the current
 			// rule so this call leaves one rule linked.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForVirtualSoftwareLayer"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForVirtualSoftwareLayer"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		public InventoryRule[] GetDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -127,8 +127,8 @@ namespace LorveTra
 			// Returns every policy linked to the layer.
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(virtualSoftwareLayerId
 					, "DefaultPackagePolicyForVirtualSoftwareLayer"
-					, System.Type.GetType("LorveTra.VirtualSoftwareLayer")
-					, System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VirtualSoftwareLayer")
+					, global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 		
 		public void ClearDefaultPackagePolicyForVirtualSoftwareLayer(VirtualSoftwareLayer virtualSoftwareLayer, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -186,7 +186,7 @@ namespace LorveTra
 			
 			// To add a policy without dropping the existing ones, this method cannot be used; it
 			// always replaces the whole set.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForVirtualSoftwareLayer"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForVirtualSoftwareLayer"), parentId, new global::System.Guid[]{childId});
 		}
 
         public VSAOrXPFSoftwareInstallationFile[] GetVSAOrXPFSoftwareInstallationFileByIds(
@@ -197,7 +197,7 @@ namespace LorveTra
             // Loads only the resources whose Ids are given, with the data classes listed in
             // fetchDataWith.
             return (VSAOrXPFSoftwareInstallationFile[]) ServiceHelper.GetResourcesById(ids, fetchDataWith
-                    , System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+                    , global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
                     , nsName, token, useHttps);
         }
 
@@ -208,7 +208,7 @@ namespace LorveTra
             // Loads every resource of this type from the server, so the result size grows with the
             // inventory.
             return (VSAOrXPFSoftwareInstallationFile[]) ServiceHelper.GetAllResourcesOfType(
-                    System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile"), fetchDataWith,
+                    global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile"), fetchDataWith,
                     nsName, token, useHttps);
         }
 
@@ -228,7 +228,7 @@ namespace LorveTra
 				// first from only its name and description, and the remaining fields reach the
 				// server through the SaveResource call below.
 				VSAOrXPFSoftwareInstallationFile createdVSAOrXPFSoftwareInstallationFile = (VSAOrXPFSoftwareInstallationFile) ServiceHelper.CreateResource(vSAOrXPFSoftwareInstallationFile.Name, vSAOrXPFSoftwareInstallationFile.Description
-						, System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+						, global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
 						, nsName, token, useHttps);
 
 				// The local object takes the server-assigned Id, so the ResourceData built below
@@ -295,8 +295,8 @@ namespace LorveTra
 			// Returns the first linked installation type, or null when the file has none.
 			SoftwareInstallationType[] softwareInstallationType = (SoftwareInstallationType[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
 					, "SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"
-					, System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
-					, System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+					, global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
 			
 			// Return the first result
 			if (softwareInstallationType.Length > 0)
@@ -324,7 +324,7 @@ namespace LorveTra
 			
 			if (null != softwareInstallationType)
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"), vSAOrXPFSoftwareInstallationFileId, new System.Guid[] {softwareInstallationType.Id});
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"), vSAOrXPFSoftwareInstallationFileId, new global::System.Guid[] {softwareInstallationType.Id});
 			}
 		}
 		
@@ -342,7 +342,7 @@ namespace LorveTra
 			ClearSoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			
 			// Runs after the clear above, so the file ends with only this installation type.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForVSAOrXPFSoftwareInstallationFile"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -356,8 +356,8 @@ namespace LorveTra
 			// keep only the first.
 			return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
 					, "ServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile"
-					, System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
-					, System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+					, global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -411,7 +411,7 @@ namespace LorveTra
 			
 			// Because of the clear above, this leaves exactly one change linked to the file, even
 			// though the Get method for this association returns an array.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForVSAOrXPFSoftwareInstallationFile"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		public ServiceDeskProblem[] GetServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -424,8 +424,8 @@ namespace LorveTra
 			// Returns every problem linked to the file.
 			return (ServiceDeskProblem[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
 					, "ServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile"
-					, System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
-					, System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+					, global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 		
 		public void ClearServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -479,7 +479,7 @@ namespace LorveTra
 			
 			// As with changes, the clear above means this leaves only childId linked, although
 			// several problems may be read back through the Get method.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForVSAOrXPFSoftwareInstallationFile"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		public InventoryRule GetIsInstalledForVSAOrXPFSoftwareInstallationFile(VSAOrXPFSoftwareInstallationFile vSAOrXPFSoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, global::System.Boolean useHttps)
@@ -492,8 +492,8 @@ namespace LorveTra
 			// Returns only the first linked installation rule, or null when none is linked.
 			InventoryRule[] isInstalled = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(vSAOrXPFSoftwareInstallationFileId
 					, "IsInstalledForVSAOrXPFSoftwareInstallationFile"
-					, System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
-					, System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+					, global::System.Type.GetType("LorveTra.VSAOrXPFSoftwareInstallationFile")
+					, global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			
 			// Return the first result
 			if (isInstalled.Length > 0)

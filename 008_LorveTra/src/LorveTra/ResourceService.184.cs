@@ -18,7 +18,7 @@ namespace LorveTra {
         public InventoryRule GetIsUpgradableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Type.GetType with a name that is not assembly-qualified looks only in the calling
             // assembly and mscorlib, so these types must live in this assembly.
-            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsUpgradableForWarranty", System.Type.GetType(@"LorveTra.Warranty"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsUpgradableForWarranty", global::System.Type.GetType(@"LorveTra.Warranty"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
             }
@@ -44,7 +44,7 @@ namespace LorveTra {
             if ((dest != null)) {
                 // Breaks only the one link that was found. If the server held more than one under
                 // this association, the others stay.
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWarranty"), warrantyId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWarranty"), warrantyId, new global::System.Guid[] {
                             dest.Id});
             }
         }
@@ -65,7 +65,7 @@ namespace LorveTra {
         public void SetIsUpgradableForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForWarrantyById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWarranty"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWarranty"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -77,7 +77,7 @@ namespace LorveTra {
         }
         
         public InventoryRule[] GetDefaultPackagePolicyForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackagePolicyForWarranty", System.Type.GetType(@"LorveTra.Warranty"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackagePolicyForWarranty", global::System.Type.GetType(@"LorveTra.Warranty"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
         
         public void ClearDefaultPackagePolicyForWarranty(Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -136,7 +136,7 @@ namespace LorveTra {
         public void SetDefaultPackagePolicyForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForWarrantyById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWarranty"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWarranty"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -144,7 +144,7 @@ namespace LorveTra {
         /// fetchDataWith selects which data classes the server fills in on the returned resources.
         /// </summary>
         public Win32SoftwareInstallationFileResource[] GetWin32SoftwareInstallationFileResourceByIds(global::System.Guid[] ids, Win32SoftwareInstallationFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((Win32SoftwareInstallationFileResource[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), nsName, token, useHttps)));
+            return ((Win32SoftwareInstallationFileResource[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -152,7 +152,7 @@ namespace LorveTra {
         /// the server's contents.
         /// </summary>
         public Win32SoftwareInstallationFileResource[] GetAllWin32SoftwareInstallationFileResources(Win32SoftwareInstallationFileResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((Win32SoftwareInstallationFileResource[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), fetchDataWith, nsName, token, useHttps)));
+            return ((Win32SoftwareInstallationFileResource[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -163,11 +163,11 @@ namespace LorveTra {
             bool isNew = false;
             // Guid.Empty marks a record that does not exist on the server yet. It has to be
             // created first so it gets an id before its data can be saved.
-            if (win32SoftwareInstallationFileResource.Id.Equals(System.Guid.Empty)) {
+            if (win32SoftwareInstallationFileResource.Id.Equals(global::System.Guid.Empty)) {
                 isNew = true;
                 // Only name and description go into the create call; the rest of the record is
                 // sent by SaveResource below.
-                Win32SoftwareInstallationFileResource newResource = ((Win32SoftwareInstallationFileResource)(ServiceHelper.CreateResource(win32SoftwareInstallationFileResource.Name, win32SoftwareInstallationFileResource.Description, System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), nsName, token, useHttps)));
+                Win32SoftwareInstallationFileResource newResource = ((Win32SoftwareInstallationFileResource)(ServiceHelper.CreateResource(win32SoftwareInstallationFileResource.Name, win32SoftwareInstallationFileResource.Description, global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), nsName, token, useHttps)));
                 // The id is written through SetProtectedInfo, so the caller's object carries the
                 // new server id after this call, even if the later save fails.
                 win32SoftwareInstallationFileResource.SetProtectedInfo("_id", newResource.Id);
@@ -180,16 +180,16 @@ namespace LorveTra {
             // Built after the id is set, so a new record is saved under the server-assigned id
             // rather than Guid.Empty.
             ResourceData rd = ServiceHelper.CreateResourceDataFromResource(win32SoftwareInstallationFileResource);
-            System.Collections.ArrayList serviceDataClasses = new System.Collections.ArrayList();
-            System.Collections.ArrayList lookupClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList serviceDataClasses = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList lookupClasses = new global::System.Collections.ArrayList();
             rd.ClassData = ((DataClassData[])(serviceDataClasses.ToArray(typeof(DataClassData))));
             // Any failure is rethrown with the type name and id in the message. The original
             // exception is kept as the inner exception.
             try {
                 svc.SaveResource(rd);
             }
-            catch (System.Exception ex) {
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "Win32SoftwareInstallationFileResource", win32SoftwareInstallationFileResource.Id), ex);
+            catch (global::System.Exception ex) {
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "Win32SoftwareInstallationFileResource", win32SoftwareInstallationFileResource.Id), ex);
             }
             // Dirty flags are reset only after a successful save. On failure they stay set, so a
             // retry sends the same changes again.
@@ -229,7 +229,7 @@ namespace LorveTra {
         /// linked.
         /// </summary>
         public SoftwareInstallationType GetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            SoftwareInstallationType[] rels = ((SoftwareInstallationType[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "SoftwareInstallationTypeForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.SoftwareInstallationType"), nsName, token, useHttps)));
+            SoftwareInstallationType[] rels = ((SoftwareInstallationType[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "SoftwareInstallationTypeForWin32SoftwareInstallationFileResource", global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), global::System.Type.GetType(@"LorveTra.SoftwareInstallationType"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
             }
@@ -250,7 +250,7 @@ namespace LorveTra {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             SoftwareInstallationType dest = this.GetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new global::System.Guid[] {
                             dest.Id});
             }
         }
@@ -266,7 +266,7 @@ namespace LorveTra {
         public void SetSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearSoftwareInstallationTypeForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForWin32SoftwareInstallationFileResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -279,7 +279,7 @@ namespace LorveTra {
         /// must match the clear, remove and set methods.
         /// </summary>
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource", global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), global::System.Type.GetType(@"LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource(Win32SoftwareInstallationFileResource win32SoftwareInstallationFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -328,7 +328,7 @@ namespace LorveTra {
         public void SetServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWin32SoftwareInstallationFileResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -340,7 +340,7 @@ namespace LorveTra {
         /// Multi-valued link: returns all problems linked to the record.
         /// </summary>
         public ServiceDeskProblem[] GetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskProblemsForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "ServiceDeskProblemsForWin32SoftwareInstallationFileResource", global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), global::System.Type.GetType(@"LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskProblemsForWin32SoftwareInstallationFileResource(Win32SoftwareInstallationFileResource win32SoftwareInstallationFileResource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -384,7 +384,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWin32SoftwareInstallationFileResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -396,7 +396,7 @@ namespace LorveTra {
         /// Single-valued link: returns the first rule found, or null when no rule is linked.
         /// </summary>
         public InventoryRule GetIsInstalledForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsInstalledForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsInstalledForWin32SoftwareInstallationFileResource", global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
             }
@@ -416,7 +416,7 @@ namespace LorveTra {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule dest = this.GetIsInstalledForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new global::System.Guid[] {
                             dest.Id});
             }
         }
@@ -431,7 +431,7 @@ namespace LorveTra {
         public void SetIsInstalledForWin32SoftwareInstallationFileResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForWin32SoftwareInstallationFileResourceById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWin32SoftwareInstallationFileResource"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWin32SoftwareInstallationFileResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -443,7 +443,7 @@ namespace LorveTra {
         /// Single-valued link: returns the first applicability rule found, or null.
         /// </summary>
         public InventoryRule GetIsApplicableForWin32SoftwareInstallationFileResourceById(global::System.Guid win32SoftwareInstallationFileResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsApplicableForWin32SoftwareInstallationFileResource", System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] rels = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(win32SoftwareInstallationFileResourceId, "IsApplicableForWin32SoftwareInstallationFileResource", global::System.Type.GetType(@"LorveTra.Win32SoftwareInstallationFileResource"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((rels.Length > 0)) {
                 return rels[0];
             }
@@ -464,7 +464,7 @@ namespace LorveTra {
             ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule dest = this.GetIsApplicableForWin32SoftwareInstallationFileResourceById(win32SoftwareInstallationFileResourceId, nsName, token, useHttps);
             if ((dest != null)) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWin32SoftwareInstallationFileResource"), win32SoftwareInstallationFileResourceId, new global::System.Guid[] {
                             dest.Id});
             }
         }

@@ -113,7 +113,7 @@ namespace LorveTra
             ClearServiceDeskIncidentsForWindowsBatchInstallationFileById(parentId, nsName, token, useHttps);
             // This runs in a separate remote call after the clear. If it throws, the earlier clear
             // stays in effect and the parent is left with no incident linked at all.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWindowsBatchInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWindowsBatchInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace LorveTra
             {
                 // Only the single rule found by the getter is unlinked, so a second linked rule
                 // would survive this clear.
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWindowsBatchInstallationFile"), windowsBatchInstallationFileId, new System.Guid[] { relatedResource.Id });
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWindowsBatchInstallationFile"), windowsBatchInstallationFileId, new global::System.Guid[] { relatedResource.Id });
             }
         }
 
@@ -243,7 +243,7 @@ namespace LorveTra
             ClearIsUpgradableForWindowsBatchInstallationFileById(parentId, nsName, token, useHttps);
             // If this call fails, the clear has already happened and the file keeps no upgrade
             // rule.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWindowsBatchInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWindowsBatchInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -398,7 +398,7 @@ namespace LorveTra
             ClearDefaultPackagePolicyForWindowsBatchInstallationFileById(parentId, nsName, token, useHttps);
             // Not atomic with the clear. A failure here leaves the batch file with no default
             // package policy.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWindowsBatchInstallationFile"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWindowsBatchInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace LorveTra
             // Guid.Empty is the only marker for a record that does not exist yet; any other ID,
             // even one the server has never seen, goes straight to the save below without a create
             // step.
-            if (windowsCredential.Id.Equals(System.Guid.Empty))
+            if (windowsCredential.Id.Equals(global::System.Guid.Empty))
             {
                 // Create empty generatedResource
                 generatedResource
@@ -489,7 +489,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(windowsCredential);
             
             // Build data class data array
-            System.Collections.ArrayList dataClassData = new System.Collections.ArrayList();                              
+            global::System.Collections.ArrayList dataClassData = new global::System.Collections.ArrayList();                              
             // The data class list is built empty here, so the saved resource data carries no data
             // class entries from this method.
             resourceData.ClassData = (Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])dataClassData.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData));
@@ -501,12 +501,12 @@ namespace LorveTra
             {
                 proxy.SaveResource(resourceData);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // The wrapper names the resource type and the ID being saved. For a new record
                 // that ID is the one just created, so a failed save can leave a created but
                 // unsaved resource behind. The original exception is kept as the inner exception.
-                throw new System.Exception(
+                throw new global::System.Exception(
                 string.Format("Error saving resource: {0} - {1}", "WindowsCredential", windowsCredential.Id),
                 ex
                 );
@@ -708,7 +708,7 @@ namespace LorveTra
             ClearAuthenticationServerForWindowsCredentialById(parentId, nsName, token, useHttps);
             // A failure here, after the clear, leaves the credential with no authentication server
             // linked.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("AuthenticationServerForWindowsCredential"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("AuthenticationServerForWindowsCredential"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -862,7 +862,7 @@ namespace LorveTra
             ClearServiceDeskChangesAffectingResourceForWindowsCredentialById(parentId, nsName, token, useHttps);
             // The clear and this link are separate remote calls. If this one fails, the credential
             // ends up with no linked changes.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWindowsCredential"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWindowsCredential"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -1015,7 +1015,7 @@ namespace LorveTra
             // separate remote calls with no transaction around them.
             ClearServiceDeskProblemsForWindowsCredentialById(parentId, nsName, token, useHttps);
             // If this throws, the problems unlinked by the clear are not restored.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWindowsCredential"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWindowsCredential"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -1098,7 +1098,7 @@ namespace LorveTra
             {
                 // Unlinks just the rule returned by the getter. Nothing is sent when no rule is
                 // linked.
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWindowsCredential"), windowsCredentialId, new System.Guid[] { relatedResource.Id });
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWindowsCredential"), windowsCredentialId, new global::System.Guid[] { relatedResource.Id });
             }
         }
 
@@ -1141,7 +1141,7 @@ namespace LorveTra
             // relies on when it returns only the first element.
             ClearIsInstalledForWindowsCredentialById(parentId, nsName, token, useHttps);
             // A failure here leaves the credential with no install rule linked.
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWindowsCredential"), parentId, new System.Guid[] { childId });
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWindowsCredential"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>

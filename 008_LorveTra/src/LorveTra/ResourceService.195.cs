@@ -1414,7 +1414,7 @@ ServiceHelper.GetAllResourcesOfType(
 				workflowProject.CreatedBy = newWorkflowProject.CreatedBy;
 			}
 			ResourceData workflowProjectDataInfo = ServiceHelper.CreateResourceDataFromResource(workflowProject);
-			System.Collections.ArrayList dataClassList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassList = new global::System.Collections.ArrayList();
 			// With no D_WorkflowProject attached, no data class is sent, even for a new project.
 			// The resource is then saved with only its base fields.
 			if(workflowProject.D_WorkflowProject != null)
@@ -1448,7 +1448,7 @@ ServiceHelper.GetAllResourcesOfType(
 			{
 				// The original exception is kept as the inner exception. The message adds the type
 				// name and the id, and for a new project that id is the one just assigned.
-				throw new Exception(System.String.Format("Error saving resource: {0} - {1}", 
+				throw new Exception(global::System.String.Format("Error saving resource: {0} - {1}", 
 					"WorkflowProject", workflowProject.Id), err);
 			}
 			//reset dirty attributes

@@ -35,7 +35,7 @@ namespace LorveTra
 			}
 			
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(workflowProjectAssemblyDetails);
-			System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
 			resourceData.ClassData = (DataClassData[]) dataClasses.ToArray(typeof(DataClassData));
 			try
 			{

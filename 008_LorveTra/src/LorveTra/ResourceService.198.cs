@@ -116,7 +116,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool create = false;
             // if the instance has an Empty guid then issue a create.
-            if (workflowProjectDetails.Id.Equals(System.Guid.Empty)) {
+            if (workflowProjectDetails.Id.Equals(global::System.Guid.Empty)) {
                 create = true;
                 // Only Name and Description are sent at creation. The remaining attributes reach
                 // the server through the SaveResource call below, which runs for both new and
@@ -136,8 +136,8 @@ namespace LorveTra {
             // The resource data is built only after the Id and creation fields are copied back.
             // Building it earlier would send an empty Id to SaveResource for a new record.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(workflowProjectDetails);
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
-            System.Collections.ArrayList formerAndNewAssociations = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList formerAndNewAssociations = new global::System.Collections.ArrayList();
             resourceData.ClassData = ((Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])(dataClasses.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData))));
             try {
                 // If this call fails for a new record, the record created above stays on the
@@ -145,10 +145,10 @@ namespace LorveTra {
                 // record instead of creating a second one.
                 service.SaveResource(resourceData);
             }
-            catch (System.Exception ex) {
+            catch (global::System.Exception ex) {
                 // The exception is wrapped with the type name and Id for context. The original
                 // server error stays available as the inner exception.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "WorkflowProjectDetails", workflowProjectDetails.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "WorkflowProjectDetails", workflowProjectDetails.Id), ex);
             }
             // clear any dirty attribute in the resource, for it has been just saved.
             workflowProjectDetails.ClearDirtyAttributes();
@@ -405,7 +405,7 @@ namespace LorveTra {
             // A null result means nothing is linked, so no BreakAssociation call is made and
             // clearing an empty relation costs only the read.
             if ((resource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProjectDetails"), workflowProjectDetailsId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProjectDetails"), workflowProjectDetailsId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -476,7 +476,7 @@ namespace LorveTra {
             // Nothing is sent to the server when no isApplicable rule is linked. Only the single
             // rule found by the Get method is unlinked, even if more exist.
             if ((resource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectDetails"), workflowProjectDetailsId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectDetails"), workflowProjectDetailsId, new global::System.Guid[] {
                             resource.Id});
             }
         }
@@ -634,7 +634,7 @@ namespace LorveTra {
             // Nothing is sent to the server when no isUpgradable rule is linked. Only the first
             // rule returned by the Get method is unlinked.
             if ((resource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectDetails"), workflowProjectDetailsId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectDetails"), workflowProjectDetailsId, new global::System.Guid[] {
                             resource.Id});
             }
         }

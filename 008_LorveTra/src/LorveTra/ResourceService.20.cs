@@ -43,7 +43,7 @@ namespace LorveTra {
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForCompanyById(Guid companyId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Type.GetType resolves by the full type name string. If a type is renamed, it returns
 			// null rather than failing at compile time.
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "ServiceDeskIncidentsForCompany", System.Type.GetType("LorveTra.Company"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "ServiceDeskIncidentsForCompany", global::System.Type.GetType("LorveTra.Company"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskIncidentsForCompany(Company company, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -107,7 +107,7 @@ namespace LorveTra {
 		/// the list is empty. The lookup result is assumed to be non-null.
 		/// </summary>
 		public InventoryRule GetIsUpgradableForCompanyById(Guid companyId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-				InventoryRule[] _results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsUpgradableForCompany", System.Type.GetType("LorveTra.Company"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+				InventoryRule[] _results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsUpgradableForCompany", global::System.Type.GetType("LorveTra.Company"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 				if (_results.Length > 0) {
 					return _results[0];
 				} else {
@@ -151,7 +151,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForCompanyById(Guid companyId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackagePolicyForCompany", System.Type.GetType("LorveTra.Company"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackagePolicyForCompany", global::System.Type.GetType("LorveTra.Company"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
 		public void ClearDefaultPackagePolicyForCompany(Company company, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -212,7 +212,7 @@ namespace LorveTra {
 		/// clear them on the server.
 		/// </summary>
 		public Computer[] GetComputerByIds(Guid[] ids, ComputerDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (Computer[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
+			return (Computer[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -220,7 +220,7 @@ namespace LorveTra {
 		/// GetComputerByIds.
 		/// </summary>
 		public Computer[] GetAllComputers(ComputerDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (Computer[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.Computer"), fetchDataWith, nsName, token, useHttps);
+			return (Computer[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.Computer"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		public Guid SaveComputer(Computer computer, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -232,7 +232,7 @@ namespace LorveTra {
 			// SaveResource call.
 			if ( computer.Id.Equals(Guid.Empty) ) {
 				_isNew = true;
-				Computer _canonicalComputer = (Computer)ServiceHelper.CreateResource(computer.Name, computer.Description, System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
+				Computer _canonicalComputer = (Computer)ServiceHelper.CreateResource(computer.Name, computer.Description, global::System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
 				// The Id has no public setter, so the server-assigned Id is written through
 				// SetProtectedInfo. Later steps, including RemoveDataClassFromResource and the
 				// error message, read computer.Id and so see the new value.
@@ -247,11 +247,11 @@ namespace LorveTra {
 			// This is built after the Id is assigned, so the resource data carries the server Id
 			// for a new computer.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData _data = ServiceHelper.CreateResourceDataFromResource(computer);
-			System.Collections.ArrayList _classes = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList _classes = new global::System.Collections.ArrayList();
 			// One row list is shared by every multi-row data class. It is cleared before each use,
 			// and ToArray copies its contents, so a later Clear does not change rows already
 			// handed to an earlier class.
-			System.Collections.ArrayList _rows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList _rows = new global::System.Collections.ArrayList();
 
 			Alvovio.Workflow.Core.ResourceModelService7.DataClassData _dataClass;
 
@@ -562,7 +562,7 @@ namespace LorveTra {
 		/// Only the first linked user is returned as the owner. Null means no owner is linked.
 		/// </summary>
 		public User GetUserOwnersForComputerById(Guid computerId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-				User[] _results = (User[])ServiceHelper.GetAssociatedResourcesForParent(computerId, "UserOwnersForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
+				User[] _results = (User[])ServiceHelper.GetAssociatedResourcesForParent(computerId, "UserOwnersForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
 				if (_results.Length > 0) {
 					return _results[0];
 				} else {

@@ -26,7 +26,7 @@ namespace LorveTra
 
 			// Because the existing link is broken first, after this call the version has exactly
 			// one IsInstalledForWorkflowProjectVersion rule, the one given by childId.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProjectVersion"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProjectVersion"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -101,7 +101,7 @@ namespace LorveTra
 
 			// remove the old isApplicable
 			if (isApplicable != null)
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectVersion"), workflowProjectVersionId, new System.Guid[] { isApplicable.Id });
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectVersion"), workflowProjectVersionId, new global::System.Guid[] { isApplicable.Id });
 		}
 		/// <summary>
 		/// Sets a InventoryRule element into the WorkflowProjectVersion object.
@@ -135,7 +135,7 @@ namespace LorveTra
 
 			// Because the clear step ran first, the version ends up linked to this one rule only,
 			// matching the getter that returns a single rule.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectVersion"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProjectVersion"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -277,7 +277,7 @@ namespace LorveTra
 			// Although this relationship holds many incidents, setting replaces all of them: the
 			// clear step breaks every existing link, so only childId stays linked afterwards. Use
 			// the Remove methods to unlink selected incidents instead.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowProjectVersion"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowProjectVersion"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -349,7 +349,7 @@ namespace LorveTra
 
 			// remove the old isUpgradable
 			if (isUpgradable != null)
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectVersion"), workflowProjectVersionId, new System.Guid[] { isUpgradable.Id });
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectVersion"), workflowProjectVersionId, new global::System.Guid[] { isUpgradable.Id });
 		}
 		/// <summary>
 		/// Sets a InventoryRule element into the WorkflowProjectVersion object.
@@ -380,7 +380,7 @@ namespace LorveTra
 			this.ClearIsUpgradableForWorkflowProjectVersionById(parentId, nsName, token, useHttps);
 
 			// Because the clear step ran first, the version is left with this single upgrade rule.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectVersion"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProjectVersion"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -518,7 +518,7 @@ namespace LorveTra
 
 			// Setting replaces every default package policy rule on the version with this single
 			// one, since the clear step breaks all existing links first.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowProjectVersion"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowProjectVersion"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -572,7 +572,7 @@ namespace LorveTra
 			bool isNew = false;
 			// An existing server (non-empty id) skips creation and goes straight to the save,
 			// which writes over the stored record.
-			if (workflowServer.Id.Equals(System.Guid.Empty))
+			if (workflowServer.Id.Equals(global::System.Guid.Empty))
 			{
 				isNew = true;
 
@@ -794,7 +794,7 @@ namespace LorveTra
 
 			// Setting replaces all changes linked to the server with this single one, because the
 			// clear step breaks every existing link first.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWorkflowServer"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWorkflowServer"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -930,7 +930,7 @@ namespace LorveTra
 
 			// Setting replaces all problems linked to the server with this single one, because the
 			// clear step breaks every existing link first.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWorkflowServer"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWorkflowServer"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 
@@ -1003,7 +1003,7 @@ namespace LorveTra
 
 			// remove the old isInstalled
 			if (isInstalled != null)
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowServer"), workflowServerId, new System.Guid[] { isInstalled.Id });
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowServer"), workflowServerId, new global::System.Guid[] { isInstalled.Id });
 		}
 		/// <summary>
 		/// Sets a InventoryRule element into the WorkflowServer object.
@@ -1036,7 +1036,7 @@ namespace LorveTra
 
 			// Because the clear step ran first, the server ends up with this single installed
 			// rule.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowServer"), parentId, new System.Guid[] { childId });
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowServer"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 	}

@@ -44,7 +44,7 @@ namespace LorveTra {
              ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
              LorveTra.InventoryRule OldChild = this.GetIsApplicableForWorkflowServerById(workflowServerId, nsName, token, useHttps);
             if (OldChild != null) {
-                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowServer"), workflowServerId, new System.Guid[] {OldChild.Id});
+                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowServer"), workflowServerId, new global::System.Guid[] {OldChild.Id});
             }
         }
 
@@ -65,7 +65,7 @@ namespace LorveTra {
         public void SetIsApplicableForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForWorkflowServerById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowServer"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowServer"), parentId, new global::System.Guid[] {childId});
         }
 
         public ServiceDeskIncident[] GetServiceDeskIncidentsForWorkflowServer(WorkflowServer workflowServer, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
@@ -124,7 +124,7 @@ namespace LorveTra {
         public void SetServiceDeskIncidentsForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForWorkflowServerById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowServer"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowServer"), parentId, new global::System.Guid[] {childId});
         }
 
         public InventoryRule GetIsUpgradableForWorkflowServer(WorkflowServer workflowServer, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
@@ -151,7 +151,7 @@ namespace LorveTra {
              ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
              LorveTra.InventoryRule OldChild = this.GetIsUpgradableForWorkflowServerById(workflowServerId, nsName, token, useHttps);
             if (OldChild != null) {
-                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowServer"), workflowServerId, new System.Guid[] {OldChild.Id});
+                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowServer"), workflowServerId, new global::System.Guid[] {OldChild.Id});
             }
         }
 
@@ -166,7 +166,7 @@ namespace LorveTra {
         public void SetIsUpgradableForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForWorkflowServerById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowServer"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowServer"), parentId, new global::System.Guid[] {childId});
         }
 
         public InventoryRule[] GetDefaultPackagePolicyForWorkflowServer(WorkflowServer workflowServer, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
@@ -217,7 +217,7 @@ namespace LorveTra {
         public void SetDefaultPackagePolicyForWorkflowServerById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForWorkflowServerById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowServer"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowServer"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace LorveTra {
         public global::System.Guid SaveWorkflowProcessContactResource(WorkflowProcessContactResource workflowProcessContactResource, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             bool explicitCreate = false;
-            if (workflowProcessContactResource.Id.Equals(System.Guid.Empty)) {
+            if (workflowProcessContactResource.Id.Equals(global::System.Guid.Empty)) {
                 explicitCreate = true;
                 // The server creates the record from Name and Description alone. This gives it a
                 // server-issued Id, owner, creation date and creator, which the save below needs
@@ -348,7 +348,7 @@ namespace LorveTra {
         public void SetServiceDeskChangesAffectingResourceForWorkflowProcessContactResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForWorkflowProcessContactResourceById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWorkflowProcessContactResource"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForWorkflowProcessContactResource"), parentId, new global::System.Guid[] {childId});
         }
 
         public ServiceDeskProblem[] GetServiceDeskProblemsForWorkflowProcessContactResource(WorkflowProcessContactResource workflowProcessContactResource, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
@@ -399,7 +399,7 @@ namespace LorveTra {
         public void SetServiceDeskProblemsForWorkflowProcessContactResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForWorkflowProcessContactResourceById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWorkflowProcessContactResource"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForWorkflowProcessContactResource"), parentId, new global::System.Guid[] {childId});
         }
 
         public InventoryRule GetIsInstalledForWorkflowProcessContactResource(WorkflowProcessContactResource workflowProcessContactResource, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
@@ -429,7 +429,7 @@ namespace LorveTra {
              ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
              LorveTra.InventoryRule OldChild = this.GetIsInstalledForWorkflowProcessContactResourceById(workflowProcessContactResourceId, nsName, token, useHttps);
             if (OldChild != null) {
-                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessContactResource"), workflowProcessContactResourceId, new System.Guid[] {OldChild.Id});
+                WS.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessContactResource"), workflowProcessContactResourceId, new global::System.Guid[] {OldChild.Id});
             }
         }
 
@@ -444,7 +444,7 @@ namespace LorveTra {
         public void SetIsInstalledForWorkflowProcessContactResourceById(global::System.Guid parentId, global::System.Guid childId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps) {
             ResourceModelService WS = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForWorkflowProcessContactResourceById(parentId, nsName, token, useHttps);
-            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessContactResource"), parentId, new System.Guid[] {childId});
+            WS.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessContactResource"), parentId, new global::System.Guid[] {childId});
         }
     }
 }

@@ -23,7 +23,7 @@ namespace LorveTra {
                 // Only the first associated rule found by the Get method is unlinked. The
                 // association name string must match the one used by Get and Set, or the call
                 // targets a different association.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new global::System.Guid[] {
                             result.Id});
             }
         }
@@ -56,7 +56,7 @@ namespace LorveTra {
             // most one InventoryRule. Forming the new link first would leave two, and the Get
             // method would then return only one of them.
             this.ClearIsInstalledForWorkflowProcessReferenceResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessReferenceResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWorkflowProcessReferenceResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -116,7 +116,7 @@ namespace LorveTra {
             // association does nothing.
             InventoryRule result = GetIsApplicableForWorkflowProcessReferenceResourceById(workflowProcessReferenceResourceId, nsName, token, useHttps);
             if ((result != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new global::System.Guid[] {
                             result.Id});
             }
         }
@@ -146,7 +146,7 @@ namespace LorveTra {
             // The current rule is cleared first so that IsApplicable keeps a single target.
             // Without this step, a second Set would add a link instead of replacing the first.
             this.ClearIsApplicableForWorkflowProcessReferenceResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProcessReferenceResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWorkflowProcessReferenceResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -262,7 +262,7 @@ namespace LorveTra {
             // rather than this method to drop incidents selectively, because Set removes all the
             // others.
             this.ClearServiceDeskIncidentsForWorkflowProcessReferenceResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowProcessReferenceResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForWorkflowProcessReferenceResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -319,7 +319,7 @@ namespace LorveTra {
             InventoryRule result = GetIsUpgradableForWorkflowProcessReferenceResourceById(workflowProcessReferenceResourceId, nsName, token, useHttps);
             // The break is skipped when no rule is linked.
             if ((result != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProcessReferenceResource"), workflowProcessReferenceResourceId, new global::System.Guid[] {
                             result.Id});
             }
         }
@@ -349,7 +349,7 @@ namespace LorveTra {
             // The clear step comes first so that the single-valued IsUpgradable link is replaced
             // rather than added to.
             this.ClearIsUpgradableForWorkflowProcessReferenceResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProcessReferenceResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForWorkflowProcessReferenceResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -459,7 +459,7 @@ namespace LorveTra {
             // Although the Get method returns an array, Set clears every default package policy
             // and leaves only childId.
             this.ClearDefaultPackagePolicyForWorkflowProcessReferenceResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowProcessReferenceResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForWorkflowProcessReferenceResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -505,7 +505,7 @@ namespace LorveTra {
             // An empty Guid marks a record that has never been saved. The record is first created
             // on the server from its name and description alone, and the full data is written by
             // the SaveResource call below.
-            if (workflowProcessResource.Id.Equals(System.Guid.Empty)) {
+            if (workflowProcessResource.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
                 WorkflowProcessResource createdResource = ((WorkflowProcessResource)(ServiceHelper.CreateResource(workflowProcessResource.Name, workflowProcessResource.Description, typeof(LorveTra.WorkflowProcessResource), nsName, token, useHttps)));
                 // The Id has no public setter here, so the server-assigned Id is written through
@@ -521,8 +521,8 @@ namespace LorveTra {
             // The ResourceData is built only after the Id has been assigned. Building it earlier
             // would send an empty Guid for a new record.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceInstance = ServiceHelper.CreateResourceDataFromResource(workflowProcessResource);
-            System.Collections.ArrayList dataClassData = new System.Collections.ArrayList();
-            System.Collections.ArrayList generatedDataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassData = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList generatedDataClasses = new global::System.Collections.ArrayList();
             // ClassData is always set to an empty DataClassData array, because nothing is added to
             // dataClassData before this conversion.
             resourceInstance.ClassData = ((Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])(dataClassData.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData))));
@@ -533,8 +533,8 @@ namespace LorveTra {
             try {
                 service.SaveResource(resourceInstance);
             }
-            catch (System.Exception e) {
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "WorkflowProcessResource", workflowProcessResource.Id), e);
+            catch (global::System.Exception e) {
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "WorkflowProcessResource", workflowProcessResource.Id), e);
             }
             // Dirty attributes are cleared only after SaveResource returns. If the save throws,
             // the object still reports its pending changes.
@@ -679,7 +679,7 @@ namespace LorveTra {
             // All existing reference links on the process are broken before the single childId is
             // linked. A call with one reference therefore discards the others.
             this.ClearWorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResource"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("WorkflowProcessReferenceToWorkflowProcesssAssociationForWorkflowProcessResource"), parentId, new global::System.Guid[] {
                         childId});
         }
         

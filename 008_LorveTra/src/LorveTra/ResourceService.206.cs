@@ -18,7 +18,7 @@ namespace LorveTra
             string result = string.Empty;
             User userSource = this.GetManagerForUserById(userId, nsName, token, useHttps);
             if ((userSource != null)) {
-                System.Guid[] resourceIds = new System.Guid[1];
+                global::System.Guid[] resourceIds = new global::System.Guid[1];
                 resourceIds[0] = userSource.Id;
                 // The manager object from the first call is refetched by Id because only
                 // GlobalUserGeneralDetails is requested here, and that is where the email is read.

@@ -28,7 +28,7 @@ return GetAssociatedAssetsForComputerById(computer.Id, nsName, token, useHttps);
 public LorveTra.Asset[] GetAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Type.GetType with a namespace-qualified name but no assembly name resolves only types in the
 // calling assembly or in mscorlib. If it cannot resolve the type, it returns null.
-return (LorveTra.Asset[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedAssetsForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Asset"),nsName, token, useHttps);}
+return (LorveTra.Asset[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedAssetsForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.Asset"),nsName, token, useHttps);}
 public void ClearAssociatedAssetsForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearAssociatedAssetsForComputerById(computer.Id, nsName, token, useHttps);
 }
@@ -87,7 +87,7 @@ return GetBookDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 public LorveTra.DepreciationSchedule GetBookDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // The relation is read as a list and reduced to its first element. If the server ever holds more
 // than one schedule, the rest are ignored here. The clear method also breaks only that first one.
-LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "BookDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
+LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "BookDepreciationForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
 // An empty result means no schedule is linked, and the caller gets null rather than an exception.
 if (values.Length > 0) {
 return values[0];
@@ -132,7 +132,7 @@ return GetDepartmentOwnersForComputerById(computer.Id, nsName, token, useHttps);
 }
 
 public LorveTra.Department GetDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
-LorveTra.Department[] values = (LorveTra.Department[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentOwnersForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Department"),nsName, token, useHttps);
+LorveTra.Department[] values = (LorveTra.Department[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentOwnersForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.Department"),nsName, token, useHttps);
 // Only the first department returned is used. None linked gives null.
 if (values.Length > 0) {
 return values[0];
@@ -176,7 +176,7 @@ return GetCustomDepreciationForComputerById(computer.Id, nsName, token, useHttps
 }
 
 public LorveTra.DepreciationSchedule GetCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
-LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CustomDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
+LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CustomDepreciationForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
 }
@@ -218,7 +218,7 @@ return GetLocationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
 public LorveTra.Location GetLocationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
-LorveTra.Location[] values = (LorveTra.Location[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "LocationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Location"),nsName, token, useHttps);
+LorveTra.Location[] values = (LorveTra.Location[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "LocationForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.Location"),nsName, token, useHttps);
 // Only the first linked location is returned. An empty result gives null.
 if (values.Length > 0) {
 return values[0];
@@ -262,7 +262,7 @@ return GetVirtualManagerManagesVirtualHostsForComputerById(computer.Id, nsName, 
 public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Both ends of this relation are computers, so the same type is passed for the parent and for the
 // children.
-return (LorveTra.Computer[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "VirtualManagerManagesVirtualHostsForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.Computer"),nsName, token, useHttps);}
+return (LorveTra.Computer[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "VirtualManagerManagesVirtualHostsForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.Computer"),nsName, token, useHttps);}
 public void ClearVirtualManagerManagesVirtualHostsForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearVirtualManagerManagesVirtualHostsForComputerById(computer.Id, nsName, token, useHttps);
 }
@@ -311,7 +311,7 @@ return GetTaxDepreciationForComputerById(computer.Id, nsName, token, useHttps);
 }
 
 public LorveTra.DepreciationSchedule GetTaxDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
-LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "TaxDepreciationForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
+LorveTra.DepreciationSchedule[] values = (LorveTra.DepreciationSchedule[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "TaxDepreciationForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.DepreciationSchedule"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
 }
@@ -351,7 +351,7 @@ public LorveTra.CostCenter[] GetCostCenterForComputer(LorveTra.Computer computer
 return GetCostCenterForComputerById(computer.Id, nsName, token, useHttps);
 }
 public LorveTra.CostCenter[] GetCostCenterForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
-return (LorveTra.CostCenter[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CostCenterForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.CostCenter"),nsName, token, useHttps);}
+return (LorveTra.CostCenter[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "CostCenterForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.CostCenter"),nsName, token, useHttps);}
 public void ClearCostCenterForComputer(LorveTra.Computer computer, string nsName, ProxySecurityToken token, bool useHttps) {
 ClearCostCenterForComputerById(computer.Id, nsName, token, useHttps);
 }
@@ -402,7 +402,7 @@ return GetAssociatedCatalogItemForComputerById(computer.Id, nsName, token, useHt
 
 public LorveTra.FixedAssetCatalogItem GetAssociatedCatalogItemForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // The first catalog item returned wins. An empty list yields null.
-LorveTra.FixedAssetCatalogItem[] values = (LorveTra.FixedAssetCatalogItem[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedCatalogItemForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.FixedAssetCatalogItem"),nsName, token, useHttps);
+LorveTra.FixedAssetCatalogItem[] values = (LorveTra.FixedAssetCatalogItem[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedCatalogItemForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.FixedAssetCatalogItem"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
 }
@@ -445,7 +445,7 @@ return GetStatusForComputerById(computer.Id, nsName, token, useHttps);
 public LorveTra.FixedAssetStatusResourceType GetStatusForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps) {
 // Only the first status returned is used. An empty result yields null, which is how callers see
 // that no status is set.
-LorveTra.FixedAssetStatusResourceType[] values = (LorveTra.FixedAssetStatusResourceType[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "StatusForComputer", System.Type.GetType("LorveTra.Computer"), System.Type.GetType("LorveTra.FixedAssetStatusResourceType"),nsName, token, useHttps);
+LorveTra.FixedAssetStatusResourceType[] values = (LorveTra.FixedAssetStatusResourceType[]) ServiceHelper.GetAssociatedResourcesForParent(computerId, "StatusForComputer", global::System.Type.GetType("LorveTra.Computer"), global::System.Type.GetType("LorveTra.FixedAssetStatusResourceType"),nsName, token, useHttps);
 if (values.Length > 0) {
 return values[0];
 }

@@ -9,7 +9,7 @@ namespace LorveTra {
         public ServiceDeskIncident[] GetServiceDeskIncidentsForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
             // Type.GetType with a namespace-qualified name searches the calling assembly and
             // mscorlib. It returns null if the name does not match a type there.
-            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "ServiceDeskIncidentsForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "ServiceDeskIncidentsForComputerType", global::System.Type.GetType("LorveTra.ComputerType"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskIncidentsForComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, Boolean useHttps) {
@@ -63,7 +63,7 @@ namespace LorveTra {
             // remove the existing mapping to another ServiceDeskIncident(s)
             ClearServiceDeskIncidentsForComputerTypeById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForComputerType"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForComputerType"), parentId, new global::System.Guid[]{childId});
         }
             #endregion
         
@@ -77,7 +77,7 @@ namespace LorveTra {
         /// null when there is none.
         /// </summary>
         public InventoryRule GetIsUpgradableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            InventoryRule[] isUpgradables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsUpgradableForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
+            InventoryRule[] isUpgradables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsUpgradableForComputerType", global::System.Type.GetType("LorveTra.ComputerType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isUpgradables.Length > 0) {
                 return isUpgradables[0];
             }
@@ -96,7 +96,7 @@ namespace LorveTra {
             InventoryRule existingIsUpgradableForComputerType = GetIsUpgradableForComputerTypeById(computerTypeId, nsName, token, useHttps);			
 			// is there anything there?
             if (existingIsUpgradableForComputerType != null) {
-                rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForComputerType"), computerTypeId, new System.Guid[]{existingIsUpgradableForComputerType.Id});
+                rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForComputerType"), computerTypeId, new global::System.Guid[]{existingIsUpgradableForComputerType.Id});
             }
         }
         
@@ -115,7 +115,7 @@ namespace LorveTra {
             // remove the existing mapping to another InventoryRule(s)
             ClearIsUpgradableForComputerTypeById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForComputerType"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForComputerType"), parentId, new global::System.Guid[]{childId});
         }
             #endregion
         
@@ -125,7 +125,7 @@ namespace LorveTra {
         }
         
         public InventoryRule[] GetDefaultPackagePolicyForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackagePolicyForComputerType", System.Type.GetType("LorveTra.ComputerType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackagePolicyForComputerType", global::System.Type.GetType("LorveTra.ComputerType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
         
         public void ClearDefaultPackagePolicyForComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, Boolean useHttps) {
@@ -171,7 +171,7 @@ namespace LorveTra {
             // remove the existing mapping to another InventoryRule(s)
             ClearDefaultPackagePolicyForComputerTypeById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForComputerType"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForComputerType"), parentId, new global::System.Guid[]{childId});
         }
             #endregion
 
@@ -180,14 +180,14 @@ namespace LorveTra {
         /// fetchDataWith chooses which data classes are loaded with each item.
         /// </summary>
         public ConsumableCatalogItem[] GetConsumableCatalogItemByIds(global::System.Guid[] ids, ConsumableCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            return (ConsumableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ConsumableCatalogItem"), nsName, token, useHttps);
+            return (ConsumableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), nsName, token, useHttps);
         }
 
         /// <summary>
         /// Loads every item of this type, so the result size grows with the catalog.
         /// </summary>
         public ConsumableCatalogItem[] GetAllConsumableCatalogItems(ConsumableCatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            return (ConsumableCatalogItem[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ConsumableCatalogItem"), fetchDataWith, nsName, token, useHttps);
+            return (ConsumableCatalogItem[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), fetchDataWith, nsName, token, useHttps);
         }
 
         /// <summary>
@@ -200,9 +200,9 @@ namespace LorveTra {
             Boolean newResource = false;
             ConsumableCatalogItem existingResource;
             // We need to created a new resource and set various deserialized assignments to what is created. 
-            if (consumableCatalogItem.Id.Equals(System.Guid.Empty)) {
+            if (consumableCatalogItem.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
-                existingResource = (ConsumableCatalogItem)ServiceHelper.CreateResource(consumableCatalogItem.Name, consumableCatalogItem.Description, System.Type.GetType("LorveTra.ConsumableCatalogItem"), nsName, token, useHttps);
+                existingResource = (ConsumableCatalogItem)ServiceHelper.CreateResource(consumableCatalogItem.Name, consumableCatalogItem.Description, global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), nsName, token, useHttps);
                 // The created Id is written back into the caller's object.
                 // CreateResourceDataFromResource below reads this object, so this step must come
                 // before it or the save would target Guid.Empty.
@@ -342,7 +342,7 @@ namespace LorveTra {
         }
         
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskChangesAffectingResourceForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskChangesAffectingResourceForConsumableCatalogItem", global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskChangesAffectingResourceForConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, Boolean useHttps) {
@@ -388,7 +388,7 @@ namespace LorveTra {
             // remove the existing mapping to another ServiceDeskChange(s)
             ClearServiceDeskChangesAffectingResourceForConsumableCatalogItemById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForConsumableCatalogItem"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForConsumableCatalogItem"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         
@@ -399,7 +399,7 @@ namespace LorveTra {
         }
         
         public ServiceDeskProblem[] GetServiceDeskProblemsForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskProblemsForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "ServiceDeskProblemsForConsumableCatalogItem", global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskProblemsForConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, Boolean useHttps) {
@@ -444,7 +444,7 @@ namespace LorveTra {
             // remove the existing mapping to another ServiceDeskProblem(s)
             ClearServiceDeskProblemsForConsumableCatalogItemById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForConsumableCatalogItem"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForConsumableCatalogItem"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         
@@ -459,7 +459,7 @@ namespace LorveTra {
         /// not returned.
         /// </summary>
         public InventoryRule GetIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            InventoryRule[] isInstalleds = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
+            InventoryRule[] isInstalleds = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isInstalleds.Length > 0) {
                 return isInstalleds[0];
             }
@@ -478,7 +478,7 @@ namespace LorveTra {
             InventoryRule existingIsInstalledForConsumableCatalogItem = GetIsInstalledForConsumableCatalogItemById(consumableCatalogItemId, nsName, token, useHttps);			
 			// is there anything there?
             if (existingIsInstalledForConsumableCatalogItem != null) {
-                rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), consumableCatalogItemId, new System.Guid[]{existingIsInstalledForConsumableCatalogItem.Id});
+                rService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), consumableCatalogItemId, new global::System.Guid[]{existingIsInstalledForConsumableCatalogItem.Id});
             }
         }
         
@@ -494,7 +494,7 @@ namespace LorveTra {
             // remove the existing mapping to another InventoryRule(s)
             ClearIsInstalledForConsumableCatalogItemById(parentId, nsName, token, useHttps);
             // set the new mapping
-			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), parentId, new System.Guid[]{childId});
+			rService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         
@@ -508,7 +508,7 @@ namespace LorveTra {
         /// Returns the first linked rule, or null when none is linked.
         /// </summary>
         public InventoryRule GetIsApplicableForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, Boolean useHttps) {
-            InventoryRule[] isApplicables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", System.Type.GetType("LorveTra.ConsumableCatalogItem"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
+            InventoryRule[] isApplicables = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", global::System.Type.GetType("LorveTra.ConsumableCatalogItem"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);            
             if(isApplicables.Length > 0) {
                 return isApplicables[0];
             }

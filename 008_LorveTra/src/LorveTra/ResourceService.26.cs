@@ -20,7 +20,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearHierarchyForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 	
 
@@ -70,7 +70,7 @@ namespace LorveTra
             User resource = GetManagerForCostCenterById(costCenterId, nsName, token, useHttps);
 
 		    if (resource != null)
-			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new System.Guid[] { resource.Id });
+			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new global::System.Guid[] { resource.Id });
         }
 
         public void SetManagerForCostCenter(CostCenter costCenter, User manager, string nsName, ProxySecurityToken token, bool useHttps)
@@ -88,7 +88,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearManagerForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public Location GetLocationForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -126,7 +126,7 @@ namespace LorveTra
             Location resource = GetLocationForCostCenterById(costCenterId, nsName, token, useHttps);
 
 		    if (resource != null)
-			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new System.Guid[] { resource.Id });
+			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new global::System.Guid[] { resource.Id });
         }
 
         public void SetLocationForCostCenter(CostCenter costCenter, Location location, string nsName, ProxySecurityToken token, bool useHttps)
@@ -139,7 +139,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearLocationForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -211,7 +211,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskChangesAffectingResourceForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -273,7 +273,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskProblemsForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public InventoryRule GetIsInstalledForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -313,7 +313,7 @@ namespace LorveTra
             InventoryRule resource = GetIsInstalledForCostCenterById(costCenterId, nsName, token, useHttps);
 
 		    if (resource != null)
-			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new System.Guid[] { resource.Id });
+			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new global::System.Guid[] { resource.Id });
         }
 
         public void SetIsInstalledForCostCenter(CostCenter costCenter, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps)
@@ -330,7 +330,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsInstalledForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public InventoryRule GetIsApplicableForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -361,7 +361,7 @@ namespace LorveTra
             InventoryRule resource = GetIsApplicableForCostCenterById(costCenterId, nsName, token, useHttps);
 
 		    if (resource != null)
-			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new System.Guid[] { resource.Id });
+			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new global::System.Guid[] { resource.Id });
         }
 
         public void SetIsApplicableForCostCenter(CostCenter costCenter, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -374,7 +374,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsApplicableForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -435,7 +435,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearServiceDeskIncidentsForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public InventoryRule GetIsUpgradableForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -466,7 +466,7 @@ namespace LorveTra
             InventoryRule resource = GetIsUpgradableForCostCenterById(costCenterId, nsName, token, useHttps);
 
 		    if (resource != null)
-			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostCenter"), costCenterId, new System.Guid[] { resource.Id });
+			    pService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostCenter"), costCenterId, new global::System.Guid[] { resource.Id });
         }
 
         public void SetIsUpgradableForCostCenter(CostCenter costCenter, InventoryRule isUpgradable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -479,7 +479,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearIsUpgradableForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForCostCenter (CostCenter costCenter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -545,7 +545,7 @@ namespace LorveTra
 			ResourceModelService                        pService      = ServiceHelper.GetService(nsName, token, useHttps);
     	ClearDefaultPackagePolicyForCostCenterById(parentId, nsName, token, useHttps);
     	
-			      pService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCostCenter"), parentId, new System.Guid[] { childId });
+			      pService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCostCenter"), parentId, new global::System.Guid[] { childId });
 		}
   	}
 }

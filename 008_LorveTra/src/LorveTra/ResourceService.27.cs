@@ -13,7 +13,7 @@ namespace LorveTra {
         /// </summary>
         public CostType[] GetCostTypeByIds(global::System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (CostType[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.CostType"), nsName, token, useHttps);
+            return (CostType[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.CostType"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace LorveTra {
         /// </summary>
         public CostType[] GetAllCostTypes(CostTypeDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (CostType[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.CostType"), fetchDataWith, nsName, token, useHttps);
+            return (CostType[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.CostType"), fetchDataWith, nsName, token, useHttps);
         }
         
         public global::System.Guid SaveCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -32,9 +32,9 @@ namespace LorveTra {
             // A Guid.Empty id marks a cost type that has never been saved. The resource is created
             // on the server first so that it gets an id before any data class rows are written
             // against it.
-            if (costType.Id.Equals(System.Guid.Empty)) {
+            if (costType.Id.Equals(global::System.Guid.Empty)) {
                 createdResource = true;
-                createdObject = (CostType)ServiceHelper.CreateResource(costType.Name, costType.Description, System.Type.GetType("LorveTra.CostType"), nsName, token, useHttps);
+                createdObject = (CostType)ServiceHelper.CreateResource(costType.Name, costType.Description, global::System.Type.GetType("LorveTra.CostType"), nsName, token, useHttps);
                 // The id is set through SetProtectedInfo rather than a property. The owner, create
                 // date and creator are copied from the server's result so that the ResourceData
                 // built below carries the server-assigned values and not the caller's defaults.
@@ -124,7 +124,7 @@ namespace LorveTra {
         /// </summary>
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskChangesAffectingResourceForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskChangesAffectingResourceForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskChangesAffectingResourceForCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -183,7 +183,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -197,7 +197,7 @@ namespace LorveTra {
         /// </summary>
         public ServiceDeskProblem[] GetServiceDeskProblemsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskProblemsForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskProblemsForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskProblemsForCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -248,7 +248,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -263,7 +263,7 @@ namespace LorveTra {
         /// </summary>
         public InventoryRule GetIsInstalledForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
                 return children[0];
             }
@@ -284,7 +284,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsInstalledForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((resourcesToRemove != null)) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), costTypeId, new System.Guid[] {
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), costTypeId, new global::System.Guid[] {
                             resourcesToRemove.Id});
             }
         }
@@ -302,7 +302,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -316,7 +316,7 @@ namespace LorveTra {
         /// </summary>
         public InventoryRule GetIsApplicableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
                 return children[0];
             }
@@ -336,7 +336,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsApplicableForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((resourcesToRemove != null)) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), costTypeId, new System.Guid[] {
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), costTypeId, new global::System.Guid[] {
                             resourcesToRemove.Id});
             }
         }
@@ -353,7 +353,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -367,7 +367,7 @@ namespace LorveTra {
         /// </summary>
         public ServiceDeskIncident[] GetServiceDeskIncidentsForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskIncidentsForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "ServiceDeskIncidentsForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
         
         public void ClearServiceDeskIncidentsForCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -418,7 +418,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -432,7 +432,7 @@ namespace LorveTra {
         /// </summary>
         public InventoryRule GetIsUpgradableForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsUpgradableForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] children = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsUpgradableForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if ((children.Length > 0)) {
                 return children[0];
             }
@@ -452,7 +452,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resourcesToRemove = this.GetIsUpgradableForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((resourcesToRemove != null)) {
-                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostType"), costTypeId, new System.Guid[] {
+                proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostType"), costTypeId, new global::System.Guid[] {
                             resourcesToRemove.Id});
             }
         }
@@ -470,7 +470,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -484,7 +484,7 @@ namespace LorveTra {
         /// </summary>
         public InventoryRule[] GetDefaultPackagePolicyForCostTypeById(global::System.Guid costTypeId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackagePolicyForCostType", System.Type.GetType("LorveTra.CostType"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackagePolicyForCostType", global::System.Type.GetType("LorveTra.CostType"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
         
         public void ClearDefaultPackagePolicyForCostType(CostType costType, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -535,7 +535,7 @@ namespace LorveTra {
         {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForCostTypeById(parentId, nsName, token, useHttps);
-            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCostType"), parentId, new System.Guid[] {
+            proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCostType"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -545,7 +545,7 @@ namespace LorveTra {
         /// </summary>
         public CreatableCatalogItem[] GetCreatableCatalogItemByIds(global::System.Guid[] ids, CreatableCatalogItemDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (CreatableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.CreatableCatalogItem"), nsName, token, useHttps);
+            return (CreatableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.CreatableCatalogItem"), nsName, token, useHttps);
         }
         
         /// <summary>
@@ -553,7 +553,7 @@ namespace LorveTra {
         /// </summary>
         public CreatableCatalogItem[] GetAllCreatableCatalogItems(CreatableCatalogItemDataClasses[] fetchDataWith, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (CreatableCatalogItem[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.CreatableCatalogItem"), fetchDataWith, nsName, token, useHttps);
+            return (CreatableCatalogItem[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.CreatableCatalogItem"), fetchDataWith, nsName, token, useHttps);
         }
     }
 }

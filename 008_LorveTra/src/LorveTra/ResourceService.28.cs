@@ -19,7 +19,7 @@ namespace LorveTra
             bool newResource = false;
             // An empty Id marks an item that does not yet exist on the server. The resource is
             // created first so that the data classes below can be written against a real Id.
-            if (creatableCatalogItem.Id.Equals(System.Guid.Empty))
+            if (creatableCatalogItem.Id.Equals(global::System.Guid.Empty))
             {
                 newResource = true;
                 CreatableCatalogItem creatableCatalogItem1 = (CreatableCatalogItem)ServiceHelper.CreateResource(creatableCatalogItem.Name, creatableCatalogItem.Description, Type.GetType("LorveTra.CreatableCatalogItem"), nsName, token, useHttps);
@@ -33,8 +33,8 @@ namespace LorveTra
                 creatableCatalogItem.CreatedBy = creatableCatalogItem1.CreatedBy;
             }
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(creatableCatalogItem);
-            ArrayList dataClassRowDataList = new System.Collections.ArrayList();
-            ArrayList associatedDocumentsDataClassData = new System.Collections.ArrayList();
+            ArrayList dataClassRowDataList = new global::System.Collections.ArrayList();
+            ArrayList associatedDocumentsDataClassData = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClassData;
             // An existing item only sends the data classes it has marked dirty. Unchanged classes
             // are left out of ClassData, so the save does not touch them.
@@ -183,7 +183,7 @@ namespace LorveTra
             ClearServiceDeskChangesAffectingResourceForCreatableCatalogItemById(parentId, nsName, token, useHttps);
             // This runs after the clear, so between the two calls the item briefly has no linked
             // change. If this call fails, the old links are already gone.
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         public ServiceDeskProblem[] GetServiceDeskProblemsForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
@@ -229,7 +229,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // As with changes, Set drops every existing problem link and leaves exactly one.
             ClearServiceDeskProblemsForCreatableCatalogItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         public InventoryRule GetIsInstalledForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
@@ -257,7 +257,7 @@ namespace LorveTra
             // Null means no rule is linked, so no server call is made.
             if (resource != null)
             {
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForCreatableCatalogItem"), creatableCatalogItemId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForCreatableCatalogItem"), creatableCatalogItemId, new global::System.Guid[] { resource.Id });
             }
         }
         public void SetIsInstalledForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps)
@@ -270,7 +270,7 @@ namespace LorveTra
             // The installed rule is one-to-one. The current rule is unlinked before the new one is
             // linked, so at most one remains.
             ClearIsInstalledForCreatableCatalogItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         public InventoryRule GetIsApplicableForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
@@ -297,7 +297,7 @@ namespace LorveTra
             // When no rule is linked there is nothing to break, so the call is skipped.
             if (resource != null)
             {
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForCreatableCatalogItem"), creatableCatalogItemId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForCreatableCatalogItem"), creatableCatalogItemId, new global::System.Guid[] { resource.Id });
             }
         }
         public void SetIsApplicableForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -310,7 +310,7 @@ namespace LorveTra
             // The applicable rule is one-to-one. The existing link is broken first, then the new
             // one is formed.
             ClearIsApplicableForCreatableCatalogItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         public ServiceDeskIncident[] GetServiceDeskIncidentsForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
@@ -356,7 +356,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set drops every existing incident link and leaves exactly one.
             ClearServiceDeskIncidentsForCreatableCatalogItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         public InventoryRule GetIsUpgradableForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
@@ -383,7 +383,7 @@ namespace LorveTra
             // When no rule is linked there is nothing to break, so the call is skipped.
             if (resource != null)
             {
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForCreatableCatalogItem"), creatableCatalogItemId, new System.Guid[] { resource.Id });
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForCreatableCatalogItem"), creatableCatalogItemId, new global::System.Guid[] { resource.Id });
             }
         }
         public void SetIsUpgradableForCreatableCatalogItem(CreatableCatalogItem creatableCatalogItem, InventoryRule isUpgradable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -396,7 +396,7 @@ namespace LorveTra
             // The upgradable rule is one-to-one. The existing link is broken first, then the new
             // one is formed.
             ClearIsUpgradableForCreatableCatalogItemById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForCreatableCatalogItem"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForCreatableCatalogItem"), parentId, new global::System.Guid[] { childId });
         }
         /// <summary>
         /// Unlike the installed, applicable and upgradable rules, this relation is returned as a

@@ -18,7 +18,7 @@ namespace LorveTra
 		public InventoryRule GetIsUpgradableForCredentialById(Guid credentialId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is used; any further matches are ignored.
-			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(credentialId, "IsUpgradableForCredential", System.Type.GetType("LorveTra.Credential"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(credentialId, "IsUpgradableForCredential", global::System.Type.GetType("LorveTra.Credential"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (matchingObjs.Length > 0)
 			{
 				return ((InventoryRule)(matchingObjs[0]));
@@ -70,7 +70,7 @@ namespace LorveTra
 		{
 			// Returns every rule linked to the credential under this association, with no upper
 			// limit on how many.
-			return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(credentialId, "DefaultPackagePolicyForCredential", System.Type.GetType("LorveTra.Credential"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+			return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(credentialId, "DefaultPackagePolicyForCredential", global::System.Type.GetType("LorveTra.Credential"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
 		}
 		public void ClearDefaultPackagePolicyForCredential(LorveTra.Credential credential, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
@@ -133,7 +133,7 @@ namespace LorveTra
 		{
 			// The fetchDataWith argument chooses which data classes are loaded for each returned
 			// algorithm.
-			return ((CryptographyAlgorithm[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.CryptographyAlgorithm"), nsName, token, useHttps)));
+			return ((CryptographyAlgorithm[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), nsName, token, useHttps)));
 		}
 		/// <summary>
 		/// Gets and loads all CryptographyAlgorithms. 
@@ -144,7 +144,7 @@ namespace LorveTra
 
 			// Every algorithm on the server is returned, so the size of the result grows with the
 			// server's inventory.
-			return ((CryptographyAlgorithm[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.CryptographyAlgorithm"), fetchDataWith, nsName, token, useHttps)));
+			return ((CryptographyAlgorithm[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), fetchDataWith, nsName, token, useHttps)));
 		}
 		public Guid SaveCryptographyAlgorithm(CryptographyAlgorithm cryptographyAlgorithm, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
@@ -155,7 +155,7 @@ namespace LorveTra
 			// created again.
 			if (cryptographyAlgorithm.Id.Equals(Guid.Empty))
 			{
-				LorveTra.CryptographyAlgorithm createdResource = ((LorveTra.CryptographyAlgorithm)(ServiceHelper.CreateResource(cryptographyAlgorithm.Name, cryptographyAlgorithm.Description, System.Type.GetType("LorveTra.CryptographyAlgorithm"), nsName, token, useHttps)));
+				LorveTra.CryptographyAlgorithm createdResource = ((LorveTra.CryptographyAlgorithm)(ServiceHelper.CreateResource(cryptographyAlgorithm.Name, cryptographyAlgorithm.Description, global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), nsName, token, useHttps)));
 				// The id has no public setter, so it is written through SetProtectedInfo. This
 				// must happen before line 133, because the resource data is built from this object
 				// and would otherwise still carry the empty GUID.
@@ -167,7 +167,7 @@ namespace LorveTra
 				cryptographyAlgorithm.CreatedBy = createdResource.CreatedBy;
 			}
 			ResourceData serializableResourceCryptographyAlgorithm = ServiceHelper.CreateResourceDataFromResource(cryptographyAlgorithm);
-			System.Collections.ArrayList dataClassDatas = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassDatas = new global::System.Collections.ArrayList();
 			// The class data list is always empty here, so this save sends only the resource
 			// fields themselves and no data class values.
 			serializableResourceCryptographyAlgorithm.ClassData = ((DataClassData[])(dataClassDatas.ToArray(typeof(DataClassData))));
@@ -175,13 +175,13 @@ namespace LorveTra
 			{
 				service.SaveResource(serializableResourceCryptographyAlgorithm);
 			}
-			catch (System.Exception e)
+			catch (global::System.Exception e)
 			{
 				// The server error is wrapped with the type name and id so that the failing
 				// resource can be identified. The original exception is kept as the inner
 				// exception. On failure the dirty attributes are not cleared, so the object still
 				// shows its unsaved changes.
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "CryptographyAlgorithm", cryptographyAlgorithm.Id), e);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "CryptographyAlgorithm", cryptographyAlgorithm.Id), e);
 			}
 			// Reset the dirty attributes for this resource
 			cryptographyAlgorithm.ClearDirtyAttributes();
@@ -210,7 +210,7 @@ namespace LorveTra
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForCryptographyAlgorithmById(Guid cryptographyAlgorithmId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every change linked to the algorithm.
-			return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskChangesAffectingResourceForCryptographyAlgorithm", System.Type.GetType("LorveTra.CryptographyAlgorithm"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+			return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskChangesAffectingResourceForCryptographyAlgorithm", global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
 		}
 		public void ClearServiceDeskChangesAffectingResourceForCryptographyAlgorithm(LorveTra.CryptographyAlgorithm cryptographyAlgorithm, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
@@ -268,7 +268,7 @@ namespace LorveTra
 		public ServiceDeskProblem[] GetServiceDeskProblemsForCryptographyAlgorithmById(Guid cryptographyAlgorithmId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every problem linked to the algorithm.
-			return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskProblemsForCryptographyAlgorithm", System.Type.GetType("LorveTra.CryptographyAlgorithm"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+			return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskProblemsForCryptographyAlgorithm", global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
 		}
 		public void ClearServiceDeskProblemsForCryptographyAlgorithm(LorveTra.CryptographyAlgorithm cryptographyAlgorithm, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
@@ -323,7 +323,7 @@ namespace LorveTra
 		}
 		public InventoryRule GetIsInstalledForCryptographyAlgorithmById(Guid cryptographyAlgorithmId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "IsInstalledForCryptographyAlgorithm", System.Type.GetType("LorveTra.CryptographyAlgorithm"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "IsInstalledForCryptographyAlgorithm", global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is used; any further matches are ignored.
 			if (matchingObjs.Length > 0)
 			{
@@ -370,7 +370,7 @@ namespace LorveTra
 		}
 		public InventoryRule GetIsApplicableForCryptographyAlgorithmById(Guid cryptographyAlgorithmId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "IsApplicableForCryptographyAlgorithm", System.Type.GetType("LorveTra.CryptographyAlgorithm"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			object[] matchingObjs = ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "IsApplicableForCryptographyAlgorithm", global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is used; any further matches are ignored.
 			if (matchingObjs.Length > 0)
 			{
@@ -418,7 +418,7 @@ namespace LorveTra
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForCryptographyAlgorithmById(Guid cryptographyAlgorithmId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every incident linked to the algorithm.
-			return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskIncidentsForCryptographyAlgorithm", System.Type.GetType("LorveTra.CryptographyAlgorithm"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
+			return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(cryptographyAlgorithmId, "ServiceDeskIncidentsForCryptographyAlgorithm", global::System.Type.GetType("LorveTra.CryptographyAlgorithm"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
 		}
 		public void ClearServiceDeskIncidentsForCryptographyAlgorithm(LorveTra.CryptographyAlgorithm cryptographyAlgorithm, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{

@@ -34,7 +34,7 @@ namespace LorveTra
             // rest remain.
             InventoryRule toBeBrokenAssociation = this.GetIsUpgradableForCryptographyAlgorithmById(cryptographyAlgorithmId, nsName, token, useHttps);
             if ((toBeBrokenAssociation != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCryptographyAlgorithm"), cryptographyAlgorithmId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCryptographyAlgorithm"), cryptographyAlgorithmId, new global::System.Guid[] {
                             toBeBrokenAssociation.Id});
             }
         }
@@ -49,7 +49,7 @@ namespace LorveTra
             // The existing link is cleared before the new one is formed, so the algorithm keeps at
             // most one IsUpgradable rule. Clear fetches it again through its own service call.
             this.ClearIsUpgradableForCryptographyAlgorithmById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCryptographyAlgorithm"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCryptographyAlgorithm"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -105,7 +105,7 @@ namespace LorveTra
             // single one. It does not add to them. To keep the others, call FormAssociation
             // directly.
             this.ClearDefaultPackagePolicyForCryptographyAlgorithmById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCryptographyAlgorithm"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCryptographyAlgorithm"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -126,7 +126,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNewResource = false;
             // Create resource if it doesn't exist yet (e.g. Id doesn't exist)
-            if (culture.Id.Equals(System.Guid.Empty)) {
+            if (culture.Id.Equals(global::System.Guid.Empty)) {
                 isNewResource = true;
                 Culture newResource = ((Culture)(ServiceHelper.CreateResource(culture.Name, culture.Description, typeof(Culture), nsName, token, useHttps)));
                 // Id is written through SetProtectedInfo and not assigned directly. The owner and
@@ -195,11 +195,11 @@ namespace LorveTra
             try {
                 service.SaveResource(resourceData);
             }
-            catch (System.Exception ex) {
+            catch (global::System.Exception ex) {
                 // The wrapper names the resource type and Id, and keeps the service error as the
                 // inner exception. A new culture already has its server-assigned Id here, because
                 // it was created before this save.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "Culture", culture.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "Culture", culture.Id), ex);
             }
             // If we get this far, we must have successfully saved the object, so clear out the dirty bits so we don't needlessly re-save in the future, if we continue to
             // use this object...
@@ -270,7 +270,7 @@ namespace LorveTra
             // The culture's change links are replaced by this one change, because all existing
             // ones are cleared first.
             this.ClearServiceDeskChangesAffectingResourceForCultureById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCulture"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCulture"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -321,7 +321,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first leaves this one problem as the culture's only linked problem.
             this.ClearServiceDeskProblemsForCultureById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCulture"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCulture"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -354,7 +354,7 @@ namespace LorveTra
             // Only that first rule is unlinked.
             InventoryRule toBeBrokenAssociation = this.GetIsInstalledForCultureById(cultureId, nsName, token, useHttps);
             if ((toBeBrokenAssociation != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCulture"), cultureId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCulture"), cultureId, new global::System.Guid[] {
                             toBeBrokenAssociation.Id});
             }
         }
@@ -367,7 +367,7 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before linking keeps at most one IsInstalled rule per culture.
             this.ClearIsInstalledForCultureById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCulture"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCulture"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -400,7 +400,7 @@ namespace LorveTra
             // Only the rule the getter returns is unlinked.
             InventoryRule toBeBrokenAssociation = this.GetIsApplicableForCultureById(cultureId, nsName, token, useHttps);
             if ((toBeBrokenAssociation != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCulture"), cultureId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCulture"), cultureId, new global::System.Guid[] {
                             toBeBrokenAssociation.Id});
             }
         }
@@ -414,7 +414,7 @@ namespace LorveTra
             // The previous IsApplicable rule is removed first, so the culture ends with exactly
             // the given one.
             this.ClearIsApplicableForCultureById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCulture"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCulture"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -466,7 +466,7 @@ namespace LorveTra
             // Every existing incident link is cleared, so this incident becomes the only one
             // linked.
             this.ClearServiceDeskIncidentsForCultureById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCulture"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCulture"), parentId, new global::System.Guid[] {
                         childId});
         }
         

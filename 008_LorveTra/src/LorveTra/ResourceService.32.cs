@@ -25,7 +25,7 @@ namespace LorveTra
 			// The getter returns null when no rule is linked, so there is nothing to break.
 			if (BreakAssociationsUsing_0 != null) 
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCulture"), cultureId, new System.Guid[]{BreakAssociationsUsing_0.Id} );
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCulture"), cultureId, new global::System.Guid[]{BreakAssociationsUsing_0.Id} );
 			}
 		}
 		
@@ -41,7 +41,7 @@ namespace LorveTra
 			// Any existing link is cleared first so the culture keeps at most one upgradable rule;
 			// without this a second rule would be added beside the old one.
 			ClearIsUpgradableForCultureById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCulture"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCulture"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public InventoryRule[] GetDefaultPackagePolicyForCulture(Culture culture, string nsName, ProxySecurityToken token, bool useHttps)
@@ -104,7 +104,7 @@ namespace LorveTra
 			// Replaces rather than adds: all existing policies are unlinked, so after this the
 			// culture has exactly one default package policy.
 			ClearDefaultPackagePolicyForCultureById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCulture"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForCulture"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public Currency[] GetCurrencyByIds(global::System.Guid[] ids, CurrencyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
@@ -131,7 +131,7 @@ namespace LorveTra
 			Currency resource;
 			// An empty Id marks a currency never saved; a new resource is created first so the
 			// save below targets a server-assigned Id.
-			if (currency.Id.Equals(System.Guid.Empty))
+			if (currency.Id.Equals(global::System.Guid.Empty))
 			{
 				isNew = true;
 
@@ -280,7 +280,7 @@ namespace LorveTra
 			// Clearing first means the currency ends with only this one change linked, dropping
 			// any others.
 			ClearServiceDeskChangesAffectingResourceForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public ServiceDeskProblem[] GetServiceDeskProblemsForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
@@ -336,7 +336,7 @@ namespace LorveTra
 			// Clearing first leaves exactly one problem linked; use the Remove methods to drop
 			// specific problems without replacing the set.
 			ClearServiceDeskProblemsForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public InventoryRule GetIsInstalledForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
@@ -373,7 +373,7 @@ namespace LorveTra
 			InventoryRule BreakAssociationsUsing_1 = this.GetIsInstalledForCurrencyById(currencyId, nsName, token, useHttps);
 			if (BreakAssociationsUsing_1 != null) 
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCurrency"), currencyId, new System.Guid[]{BreakAssociationsUsing_1.Id} );
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCurrency"), currencyId, new global::System.Guid[]{BreakAssociationsUsing_1.Id} );
 			}
 		}
 		
@@ -389,7 +389,7 @@ namespace LorveTra
 			// Keeps at most one installed rule per currency by breaking the current link before
 			// forming the new one.
 			ClearIsInstalledForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public InventoryRule GetIsApplicableForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
@@ -421,7 +421,7 @@ namespace LorveTra
 			InventoryRule BreakAssociationsUsing_16 = this.GetIsApplicableForCurrencyById(currencyId, nsName, token, useHttps);
 			if (BreakAssociationsUsing_16 != null) 
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCurrency"), currencyId, new System.Guid[]{BreakAssociationsUsing_16.Id} );
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCurrency"), currencyId, new global::System.Guid[]{BreakAssociationsUsing_16.Id} );
 			}
 		}
 		
@@ -436,7 +436,7 @@ namespace LorveTra
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Breaks the current applicable rule link first so only the new rule stays linked.
 			ClearIsApplicableForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
@@ -491,7 +491,7 @@ namespace LorveTra
 			ResourceModelService service = (ResourceModelService)ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first replaces all linked incidents with this single one.
 			ClearServiceDeskIncidentsForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public InventoryRule GetIsUpgradableForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)
@@ -523,7 +523,7 @@ namespace LorveTra
 			InventoryRule BreakAssociationsUsing_17 = this.GetIsUpgradableForCurrencyById(currencyId, nsName, token, useHttps);
 			if (BreakAssociationsUsing_17 != null) 
 			{
-				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCurrency"), currencyId, new System.Guid[]{BreakAssociationsUsing_17.Id} );
+				service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCurrency"), currencyId, new global::System.Guid[]{BreakAssociationsUsing_17.Id} );
 			}
 		}
 		
@@ -539,7 +539,7 @@ namespace LorveTra
 			// Breaks the current upgradable link first so each currency keeps a single upgradable
 			// rule.
 			ClearIsUpgradableForCurrencyById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCurrency"), parentId, new System.Guid[] {childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForCurrency"), parentId, new global::System.Guid[] {childId});
 		}
 		
 		public InventoryRule[] GetDefaultPackagePolicyForCurrency(Currency currency, string nsName, ProxySecurityToken token, bool useHttps)

@@ -29,7 +29,7 @@ namespace LorveTra
 			this.ClearIsInstalledForDepartmentById(parentId, nsName, token, useHttps);
 			
 			// we're only going to allow one IsInstalled
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDepartment"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDepartment"), parentId, new global::System.Guid[] { childId });
 		}
 
 		#endregion
@@ -46,7 +46,7 @@ namespace LorveTra
 			this.ClearIsApplicableForDepartmentById(parentId, nsName, token, useHttps);
 			
 			// we're only going to allow one IsApplicable
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDepartment"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDepartment"), parentId, new global::System.Guid[] { childId });
 		}
 
 		///<summary>
@@ -107,7 +107,7 @@ namespace LorveTra
 			// When nothing is linked this is a no-op, so clearing twice does nothing.
 			if ( isApplicable != null )
 			{
-				proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDepartment"), departmentId, new System.Guid[] { isApplicable.Id });
+				proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDepartment"), departmentId, new global::System.Guid[] { isApplicable.Id });
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace LorveTra
 			this.ClearServiceDeskIncidentsForDepartmentById(parentId, nsName, token, useHttps);
 			
 			// set new association 1->n
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDepartment"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDepartment"), parentId, new global::System.Guid[] { childId });
 		}
 
 		#endregion
@@ -257,7 +257,7 @@ namespace LorveTra
 			this.ClearIsUpgradableForDepartmentById(parentId, nsName, token, useHttps);
 			
 			// we're only going to allow one IsUpgradable
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDepartment"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDepartment"), parentId, new global::System.Guid[] { childId });
 		}
 
 		///<summary>
@@ -313,7 +313,7 @@ namespace LorveTra
 
 			if ( isUpgradable != null )
 			{
-				proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDepartment"), departmentId, new System.Guid[] { isUpgradable.Id });
+				proxy.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDepartment"), departmentId, new global::System.Guid[] { isUpgradable.Id });
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace LorveTra
 			this.ClearDefaultPackagePolicyForDepartmentById(parentId, nsName, token, useHttps);
 			
 			// set new association 1->n
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDepartment"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDepartment"), parentId, new global::System.Guid[] { childId });
 		}
 
 		#endregion
@@ -725,7 +725,7 @@ namespace LorveTra
 			this.ClearApplicableLocaleForDeploycabResourceById(parentId, nsName, token, useHttps);
 			
 			// set new association 1->n
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForDeploycabResource"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForDeploycabResource"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 		#region DeploycabResource - DependsonSoftwareComponentForDeploycabResource
@@ -835,7 +835,7 @@ namespace LorveTra
 			this.ClearDependsonSoftwareComponentForDeploycabResourceById(parentId, nsName, token, useHttps);
 			
 			// set new association 1->n
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForDeploycabResource"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForDeploycabResource"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 		#region DeploycabResource - FileContainedInDeploycabResource
@@ -948,7 +948,7 @@ namespace LorveTra
 			this.ClearFileContainedInDeploycabResourceById(parentId, nsName, token, useHttps);
 			
 			// set new association 1->n
-			proxy.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInDeploycabResource"), parentId, new System.Guid[] { childId });
+			proxy.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInDeploycabResource"), parentId, new global::System.Guid[] { childId });
 		}
 		#endregion
 

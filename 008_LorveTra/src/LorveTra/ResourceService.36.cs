@@ -255,7 +255,7 @@ namespace LorveTra
 			{ 
 				service.SaveResource(resourceData);
 			} 
-			catch (System.Exception e) 
+			catch (global::System.Exception e) 
 			{ 
 				throw new Exception("Error saving resource: " + "DepotSoftwareInstallationFile" + " - " + depotSoftwareInstallationFile.Id, e);
 			} 

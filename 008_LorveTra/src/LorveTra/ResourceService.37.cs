@@ -348,7 +348,7 @@ namespace LorveTra
 			}
 			//Convert the resource to a record (set)
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(depreciationSchedule);
-			System.Collections.ArrayList tempDataClasses = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList tempDataClasses = new global::System.Collections.ArrayList();
 			DepreciationDetails tempDepreciationDetails;
 			DataClassData tempDataClass;
 			// A null DepreciationDetails sends no data class at all. The existing server values

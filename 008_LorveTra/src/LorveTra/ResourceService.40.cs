@@ -56,7 +56,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("AssociatedCatalogItemForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -91,8 +91,8 @@ namespace LorveTra
             LorveTra.FixedAssetStatusResourceType[] resources = (LorveTra.FixedAssetStatusResourceType[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "StatusForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.FixedAssetStatusResourceType"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.FixedAssetStatusResourceType"),
                 nsName,
                 token,
                 useHttps
@@ -155,7 +155,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     LorveTra.EnumHelper.GetGuidForEnum("StatusForDeskPhone"),
                     deskPhoneId,
-                    new System.Guid[] { resource.Id }
+                    new global::System.Guid[] { resource.Id }
                 );
             }
         }
@@ -205,7 +205,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("StatusForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -240,8 +240,8 @@ namespace LorveTra
             LorveTra.ServiceDeskChange[] resources = (LorveTra.ServiceDeskChange[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "ServiceDeskChangesAffectingResourceForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.ServiceDeskChange"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.ServiceDeskChange"),
                 nsName,
                 token,
                 useHttps
@@ -391,7 +391,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -423,8 +423,8 @@ namespace LorveTra
             LorveTra.ServiceDeskProblem[] resources = (LorveTra.ServiceDeskProblem[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "ServiceDeskProblemsForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.ServiceDeskProblem"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.ServiceDeskProblem"),
                 nsName,
                 token,
                 useHttps
@@ -566,7 +566,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskProblemsForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -598,8 +598,8 @@ namespace LorveTra
             LorveTra.InventoryRule[] resources = (LorveTra.InventoryRule[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "IsInstalledForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.InventoryRule"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.InventoryRule"),
                 nsName,
                 token,
                 useHttps
@@ -658,7 +658,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"),
                     deskPhoneId,
-                    new System.Guid[] { resource.Id }
+                    new global::System.Guid[] { resource.Id }
                 );
             }
         }
@@ -706,7 +706,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -738,8 +738,8 @@ namespace LorveTra
             LorveTra.InventoryRule[] resources = (LorveTra.InventoryRule[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "IsApplicableForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.InventoryRule"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.InventoryRule"),
                 nsName,
                 token,
                 useHttps
@@ -795,7 +795,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"),
                     deskPhoneId,
-                    new System.Guid[] { resource.Id }
+                    new global::System.Guid[] { resource.Id }
                 );
             }
         }
@@ -842,7 +842,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -874,8 +874,8 @@ namespace LorveTra
             LorveTra.ServiceDeskIncident[] resources = (LorveTra.ServiceDeskIncident[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "ServiceDeskIncidentsForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.ServiceDeskIncident"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.ServiceDeskIncident"),
                 nsName,
                 token,
                 useHttps
@@ -1017,7 +1017,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -1049,8 +1049,8 @@ namespace LorveTra
             LorveTra.InventoryRule[] resources = (LorveTra.InventoryRule[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "IsUpgradableForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.InventoryRule"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.InventoryRule"),
                 nsName,
                 token,
                 useHttps
@@ -1107,7 +1107,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForDeskPhone"),
                     deskPhoneId,
-                    new System.Guid[] { resource.Id }
+                    new global::System.Guid[] { resource.Id }
                 );
             }
         }
@@ -1154,7 +1154,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -1188,8 +1188,8 @@ namespace LorveTra
             LorveTra.InventoryRule[] resources = (LorveTra.InventoryRule[])LorveTra.ServiceHelper.GetAssociatedResourcesForParent(
                 deskPhoneId,
                 "DefaultPackagePolicyForDeskPhone",
-                System.Type.GetType("LorveTra.DeskPhone"),
-                System.Type.GetType("LorveTra.InventoryRule"),
+                global::System.Type.GetType("LorveTra.DeskPhone"),
+                global::System.Type.GetType("LorveTra.InventoryRule"),
                 nsName,
                 token,
                 useHttps
@@ -1335,7 +1335,7 @@ namespace LorveTra
             service.FormAssociation(
                 LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDeskPhone"),
                 parentId,
-                new System.Guid[] { childId }
+                new global::System.Guid[] { childId }
             );
         }
 
@@ -1354,7 +1354,7 @@ namespace LorveTra
             return (LorveTra.DigitalCertificate[])LorveTra.ServiceHelper.GetResourcesById(
                 ids,
                 fetchDataWith,
-                System.Type.GetType("LorveTra.DigitalCertificate"),
+                global::System.Type.GetType("LorveTra.DigitalCertificate"),
                 nsName,
                 token,
                 useHttps
@@ -1376,7 +1376,7 @@ namespace LorveTra
             // Returns every certificate on the server in one call, so the size of the result grows
             // with the whole store, not with a single phone.
             return (LorveTra.DigitalCertificate[])LorveTra.ServiceHelper.GetAllResourcesOfType(
-                System.Type.GetType("LorveTra.DigitalCertificate"),
+                global::System.Type.GetType("LorveTra.DigitalCertificate"),
                 fetchDataWith,
                 nsName,
                 token,

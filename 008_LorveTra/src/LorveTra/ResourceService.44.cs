@@ -65,7 +65,7 @@ namespace LorveTra
             // FormAssociation fails, the parent is left with no link.
             ClearServiceDeskProblemsForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace LorveTra
 
             if (assocResource != null)
             {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new System.Guid[] { assocResource.Id });
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -135,7 +135,7 @@ namespace LorveTra
             // rule comes first.
             ClearIsInstalledForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace LorveTra
 
             if (assocResource != null)
             {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new System.Guid[] { assocResource.Id });
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -201,7 +201,7 @@ namespace LorveTra
             // fails after the clear, the file is left with no condition.
             ClearIsApplicableForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace LorveTra
             // linked to the file.
             ClearServiceDeskIncidentsForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace LorveTra
 
             if (assocResource != null)
             {
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new System.Guid[] { assocResource.Id });
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDMGSoftwareInstallationFile"), dMGSoftwareInstallationFileId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -347,7 +347,7 @@ namespace LorveTra
             // The clear-then-form order keeps only one upgradability rule linked to the file.
             ClearIsUpgradableForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace LorveTra
             // leaves only childId linked.
             ClearDefaultPackagePolicyForDMGSoftwareInstallationFileById(parentId, nsName, token, useHttps);
 
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDMGSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDMGSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace LorveTra
             // first creates an empty shell, and its Id, owner and creation fields are copied back
             // onto this object so the SaveResource call below updates that shell instead of making
             // a second one.
-            if (driverDBResource.Id.Equals(System.Guid.Empty))
+            if (driverDBResource.Id.Equals(global::System.Guid.Empty))
             {
                 newResource = true;
                 DriverDBResource newDriverDBResource = (DriverDBResource)ServiceHelper.CreateResource(driverDBResource.Name, driverDBResource.Description, Type.GetType("LorveTra.DriverDBResource"), nsName, token, useHttps);
@@ -479,8 +479,8 @@ namespace LorveTra
             }
 
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData saveResourceData = ServiceHelper.CreateResourceDataFromResource(driverDBResource);
-            System.Collections.ArrayList dataClassArray = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataClassRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassArray = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassRows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData dm;
 
             if (driverDBResource.DataProvider != null)

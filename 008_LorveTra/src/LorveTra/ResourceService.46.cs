@@ -65,7 +65,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForDriverDBResourceById(parentId, nsName, token, useHttps);
             // The relation name here must match the one used by the Get and Clear methods, or the
             // link made here would not be found by them.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsInstalledForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -77,7 +77,7 @@ namespace LorveTra
         {
             // The parent and child types are resolved by name, so renaming DriverDBResource or
             // InventoryRule breaks this lookup at run time, not at compile time.
-            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsInstalledForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsInstalledForDriverDBResource", global::System.Type.GetType("LorveTra.DriverDBResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // The relation is treated as single-valued: only the first associated rule is returned
             // and any further ones are ignored. An empty result gives null.
             if ((associatedResources.Length > 0))    
@@ -104,7 +104,7 @@ namespace LorveTra
             InventoryRule associatedResource = this.GetIsInstalledForDriverDBResourceById(driverDBResourceId, nsName, token, useHttps);
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDriverDBResource"), driverDBResourceId, new System.Guid[] { associatedResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDriverDBResource"), driverDBResourceId, new global::System.Guid[] { associatedResource.Id });
             }
         }
 
@@ -121,7 +121,7 @@ namespace LorveTra
             // install rule after this call. If FormAssociation then fails, the entry is left with
             // none.
             this.ClearIsInstalledForDriverDBResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsApplicableForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -131,7 +131,7 @@ namespace LorveTra
 
         public InventoryRule GetIsApplicableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsApplicableForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsApplicableForDriverDBResource", global::System.Type.GetType("LorveTra.DriverDBResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first applicability rule is returned; with none linked the caller gets
             // null, not an exception.
             if ((associatedResources.Length > 0))    
@@ -157,7 +157,7 @@ namespace LorveTra
             InventoryRule associatedResource = this.GetIsApplicableForDriverDBResourceById(driverDBResourceId, nsName, token, useHttps);
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDriverDBResource"), driverDBResourceId, new System.Guid[] { associatedResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDriverDBResource"), driverDBResourceId, new global::System.Guid[] { associatedResource.Id });
             }
         }
 
@@ -173,7 +173,7 @@ namespace LorveTra
             // The old applicability rule is unlinked before the new one is linked, so a failure
             // between the two calls leaves the driver entry with no applicability rule.
             this.ClearIsApplicableForDriverDBResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public ServiceDeskIncident[] GetServiceDeskIncidentsForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -184,7 +184,7 @@ namespace LorveTra
         public ServiceDeskIncident[] GetServiceDeskIncidentsForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns all incidents linked to the driver entry; the association is many-valued.
-            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "ServiceDeskIncidentsForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+            return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "ServiceDeskIncidentsForDriverDBResource", global::System.Type.GetType("LorveTra.DriverDBResource"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
 
         public void ClearServiceDeskIncidentsForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -235,7 +235,7 @@ namespace LorveTra
             // Replaces rather than adds: all incidents currently linked to the driver entry are
             // unlinked first, leaving only childId.
             this.ClearServiceDeskIncidentsForDriverDBResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsUpgradableForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -245,7 +245,7 @@ namespace LorveTra
 
         public InventoryRule GetIsUpgradableForDriverDBResourceById(global::System.Guid driverDBResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsUpgradableForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "IsUpgradableForDriverDBResource", global::System.Type.GetType("LorveTra.DriverDBResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // Only the first upgrade rule is returned; an empty association gives null.
             if ((associatedResources.Length > 0))    
             {
@@ -270,7 +270,7 @@ namespace LorveTra
             InventoryRule associatedResource = this.GetIsUpgradableForDriverDBResourceById(driverDBResourceId, nsName, token, useHttps);
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDriverDBResource"), driverDBResourceId, new System.Guid[] { associatedResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDriverDBResource"), driverDBResourceId, new global::System.Guid[] { associatedResource.Id });
             }
         }
 
@@ -286,7 +286,7 @@ namespace LorveTra
             // Clear then link keeps at most one upgrade rule per driver entry; a failure in
             // FormAssociation leaves it with none.
             this.ClearIsUpgradableForDriverDBResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule[] GetDefaultPackagePolicyForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -298,7 +298,7 @@ namespace LorveTra
         {
             // Unlike the other rule relations this one is many-valued, so the whole array is
             // returned.
-            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "DefaultPackagePolicyForDriverDBResource", System.Type.GetType("LorveTra.DriverDBResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(driverDBResourceId, "DefaultPackagePolicyForDriverDBResource", global::System.Type.GetType("LorveTra.DriverDBResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackagePolicyForDriverDBResource(DriverDBResource driverDBResource, string nsName, ProxySecurityToken token, bool useHttps)
@@ -349,21 +349,21 @@ namespace LorveTra
             // All default package policies already linked are unlinked first, so after this call
             // the driver entry has exactly one, even though the Get method returns an array.
             this.ClearDefaultPackagePolicyForDriverDBResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDriverDBResource"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForDriverDBResource"), parentId, new global::System.Guid[] { childId });
         }
 
         public ErrorCode[] GetErrorCodeByIds(global::System.Guid[] ids, ErrorCodeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // fetchDataWith chooses which data classes are loaded for each record; the resource
             // type is resolved by its full type name.
-            return (ErrorCode[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ErrorCode"), nsName, token, useHttps);
+            return (ErrorCode[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.ErrorCode"), nsName, token, useHttps);
         }
 
         public ErrorCode[] GetAllErrorCodes(ErrorCodeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every ErrorCode on the server, loading the data classes named in
             // fetchDataWith.
-            return (ErrorCode[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ErrorCode"), fetchDataWith, nsName, token, useHttps);
+            return (ErrorCode[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.ErrorCode"), fetchDataWith, nsName, token, useHttps);
         }
 
         public global::System.Guid SaveErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)
@@ -373,9 +373,9 @@ namespace LorveTra
             // Guid.Empty marks a record that does not exist on the server yet. The record is
             // created first with only its name and description, then the full save below fills in
             // the rest.
-            if (errorCode.Id.Equals(System.Guid.Empty))
+            if (errorCode.Id.Equals(global::System.Guid.Empty))
             {
-                ErrorCode newResource = (ErrorCode)ServiceHelper.CreateResource(errorCode.Name, errorCode.Description, System.Type.GetType("LorveTra.ErrorCode"), nsName, token, useHttps);
+                ErrorCode newResource = (ErrorCode)ServiceHelper.CreateResource(errorCode.Name, errorCode.Description, global::System.Type.GetType("LorveTra.ErrorCode"), nsName, token, useHttps);
                 // A new record's Id is read-only to callers, so the server-assigned id is written
                 // into the protected "_id" field; without it the save below would target
                 // Guid.Empty and return that id.
@@ -391,7 +391,7 @@ namespace LorveTra
             // Builds the resource payload from the record's current fields, including the id set
             // above for new records.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData d = ServiceHelper.CreateResourceDataFromResource(errorCode);
-            System.Collections.ArrayList dataClassDataList = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassDataList = new global::System.Collections.ArrayList();
 
             // The list is never filled, so no data-class sections are sent and the save carries
             // only the resource-level fields built from the record.
@@ -447,7 +447,7 @@ namespace LorveTra
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every change linked to the error code.
-            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskChangesAffectingResourceForErrorCode", System.Type.GetType("LorveTra.ErrorCode"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+            return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskChangesAffectingResourceForErrorCode", global::System.Type.GetType("LorveTra.ErrorCode"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
 
         public void ClearServiceDeskChangesAffectingResourceForErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)
@@ -498,7 +498,7 @@ namespace LorveTra
             // Replaces rather than adds: every change already linked to the error code is unlinked
             // before childId is linked.
             this.ClearServiceDeskChangesAffectingResourceForErrorCodeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForErrorCode"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForErrorCode"), parentId, new global::System.Guid[] { childId });
         }
 
         public ServiceDeskProblem[] GetServiceDeskProblemsForErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)
@@ -509,7 +509,7 @@ namespace LorveTra
         public ServiceDeskProblem[] GetServiceDeskProblemsForErrorCodeById(global::System.Guid errorCodeId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Returns every problem linked to the error code.
-            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskProblemsForErrorCode", System.Type.GetType("LorveTra.ErrorCode"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+            return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(errorCodeId, "ServiceDeskProblemsForErrorCode", global::System.Type.GetType("LorveTra.ErrorCode"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
         }
 
         public void ClearServiceDeskProblemsForErrorCode(ErrorCode errorCode, string nsName, ProxySecurityToken token, bool useHttps)

@@ -57,7 +57,7 @@ namespace LorveTra {
 			public void SetServiceDeskProblemsForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearServiceDeskProblemsForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			public InventoryRule GetIsInstalledForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsInstalledForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
@@ -85,7 +85,7 @@ namespace LorveTra {
 				InventoryRule oldInventoryRules = GetIsInstalledForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null)
 				{
-					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new System.Guid[] { oldInventoryRules.Id });
+					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new global::System.Guid[] { oldInventoryRules.Id });
 				}
 			}
 
@@ -100,7 +100,7 @@ namespace LorveTra {
 			public void SetIsInstalledForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsInstalledForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			public InventoryRule GetIsApplicableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
@@ -127,7 +127,7 @@ namespace LorveTra {
 				InventoryRule oldInventoryRules = GetIsApplicableForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null)
 				{
-					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new System.Guid[] { oldInventoryRules.Id });
+					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new global::System.Guid[] { oldInventoryRules.Id });
 				}
 			}
 
@@ -142,7 +142,7 @@ namespace LorveTra {
 			public void SetIsApplicableForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsApplicableForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			public ServiceDeskIncident[] GetServiceDeskIncidentsForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetServiceDeskIncidentsForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
@@ -188,7 +188,7 @@ namespace LorveTra {
 			public void SetServiceDeskIncidentsForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearServiceDeskIncidentsForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			public InventoryRule GetIsUpgradableForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
@@ -213,7 +213,7 @@ namespace LorveTra {
 				InventoryRule oldInventoryRules = GetIsUpgradableForEXESoftwareInstallationFileById(eXESoftwareInstallationFileId, nsName, token, useHttps);
 				if (oldInventoryRules != null)
 				{
-					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new System.Guid[] { oldInventoryRules.Id });
+					resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForEXESoftwareInstallationFile"), eXESoftwareInstallationFileId, new global::System.Guid[] { oldInventoryRules.Id });
 				}
 			}
 
@@ -227,7 +227,7 @@ namespace LorveTra {
 			public void SetIsUpgradableForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearIsUpgradableForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			public InventoryRule[] GetDefaultPackagePolicyForEXESoftwareInstallationFile(EXESoftwareInstallationFile eXESoftwareInstallationFile, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				return GetDefaultPackagePolicyForEXESoftwareInstallationFileById(eXESoftwareInstallationFile.Id, nsName, token, useHttps);
@@ -276,7 +276,7 @@ namespace LorveTra {
 			public void SetDefaultPackagePolicyForEXESoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, ProxySecurityToken token, bool useHttps) {
 				ResourceModelService resServ = ServiceHelper.GetService(nsName, token, useHttps);
 				ClearDefaultPackagePolicyForEXESoftwareInstallationFileById(parentId, nsName, token, useHttps);
-				resServ.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForEXESoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+				resServ.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForEXESoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 			}
 			/// <summary>
 			/// fetchDataWith chooses which data classes are loaded with each file; the ids and that

@@ -770,7 +770,7 @@ namespace LorveTra {
             } catch( Exception e ) {
                 // Wraps the failure with the type name and Id. For a new item the Id is already
                 // the server-assigned one.
-                throw new System.Exception( string.Format("Error saving resource: {0} - {1}", "FixedAssetCatalogItem", fixedAssetCatalogItem.Id), e );
+                throw new global::System.Exception( string.Format("Error saving resource: {0} - {1}", "FixedAssetCatalogItem", fixedAssetCatalogItem.Id), e );
             }
                                          // Dirty flags are cleared only after a successful save. A
                                          // failed save leaves them set, so a retry resends the

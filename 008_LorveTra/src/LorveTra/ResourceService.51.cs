@@ -57,7 +57,7 @@ namespace LorveTra {
             // Clearing must come before forming. Otherwise an earlier policy would remain linked
             // alongside the new one.
             this.ClearDefaultPackagePolicyForFixedAssetStatusResourceTypeById(parentId, nsName, token, useHttps);
-            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForFixedAssetStatusResourceType"), parentId, new System.Guid[1] {
+            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForFixedAssetStatusResourceType"), parentId, new global::System.Guid[1] {
                         childId});
         }
 
@@ -85,7 +85,7 @@ namespace LorveTra {
             bool newResource = false;
             // An empty Id marks a record the server has never seen. The shell is created first so
             // that the detail data below can be saved against a real resource Id.
-            if (furnitureAndFixtures.Id.Equals(System.Guid.Empty)) {
+            if (furnitureAndFixtures.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
                 FurnitureAndFixtures tempResource = ((FurnitureAndFixtures)(ServiceHelper.CreateResource(furnitureAndFixtures.Name, furnitureAndFixtures.Description, typeof(LorveTra.FurnitureAndFixtures), nsName, token, useHttps)));
                 // The Id is written through SetProtectedInfo, so the caller's object keeps the
@@ -101,8 +101,8 @@ namespace LorveTra {
             // This is built only after the Id is assigned, so for a new record it carries the
             // server Id and not Guid.Empty.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceSaveData = ServiceHelper.CreateResourceDataFromResource(furnitureAndFixtures);
-            System.Collections.ArrayList classList = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData classData = null;
             // Each detail class follows the same rule. A null property is left untouched on the
             // server, so it is not a request to delete. A non-null property is sent when the
@@ -261,11 +261,11 @@ namespace LorveTra {
             try {
                 tempSrv.SaveResource(resourceSaveData);
             }
-            catch (System.Exception ex) {
+            catch (global::System.Exception ex) {
                 // The server failure is wrapped with the resource type and Id, and the original
                 // exception is kept as InnerException. The dirty flags stay set, so a retry sends
                 // the same classes again.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "FurnitureAndFixtures", furnitureAndFixtures.Id), ex);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "FurnitureAndFixtures", furnitureAndFixtures.Id), ex);
             }
             // Dirty flags are cleared only after a successful save. The next save then sends only
             // the properties changed after this point.
@@ -315,7 +315,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.User userOwners = this.GetUserOwnersForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((userOwners != null)) {
-                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                             userOwners.Id});
             }
         }
@@ -331,7 +331,7 @@ namespace LorveTra {
         public void SetUserOwnersForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearUserOwnersForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                         childId});
         }
 
@@ -386,7 +386,7 @@ namespace LorveTra {
         public void SetAssociatedAssetsForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                         childId});
         }
 
@@ -416,7 +416,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.DepreciationSchedule bookDepreciation = this.GetBookDepreciationForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((bookDepreciation != null)) {
-                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                             bookDepreciation.Id});
             }
         }
@@ -431,7 +431,7 @@ namespace LorveTra {
         public void SetBookDepreciationForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                         childId});
         }
 
@@ -461,7 +461,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             LorveTra.Department departmentOwners = this.GetDepartmentOwnersForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((departmentOwners != null)) {
-                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                tempSrv.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                             departmentOwners.Id});
             }
         }
@@ -476,7 +476,7 @@ namespace LorveTra {
         public void SetDepartmentOwnersForFurnitureAndFixturesById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService tempSrv = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            tempSrv.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                         childId});
         }
 

@@ -80,7 +80,7 @@ namespace LorveTra
             // The clear must run before the link is formed. Reversing the order would break the
             // new link again whenever childId was already linked.
             ClearServiceDeskProblemsForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -125,7 +125,7 @@ namespace LorveTra
             InventoryRule resource = this.GetIsInstalledForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((resource != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                         resource.Id});
             }
         }
@@ -145,7 +145,7 @@ namespace LorveTra
             // The clear must come before FormAssociation, or the clear would remove the rule just
             // linked.
             ClearIsInstalledForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -186,7 +186,7 @@ namespace LorveTra
             InventoryRule resource = this.GetIsApplicableForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((resource != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                         resource.Id});
             }
         }
@@ -204,7 +204,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -275,7 +275,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskIncidentsForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -316,7 +316,7 @@ namespace LorveTra
             InventoryRule resource = this.GetIsUpgradableForFurnitureAndFixturesById(furnitureAndFixturesId, nsName, token, useHttps);
             if ((resource != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForFurnitureAndFixtures"), furnitureAndFixturesId, new System.Guid[1] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForFurnitureAndFixtures"), furnitureAndFixturesId, new global::System.Guid[1] {
                         resource.Id});
             }
         }
@@ -333,7 +333,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsUpgradableForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -402,7 +402,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackagePolicyForFurnitureAndFixturesById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForFurnitureAndFixtures"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForFurnitureAndFixtures"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion
@@ -429,7 +429,7 @@ namespace LorveTra
         public global::System.Guid SaveGroup(Group group, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
-            if (group.Id.Equals(System.Guid.Empty))
+            if (group.Id.Equals(global::System.Guid.Empty))
             {
                 // Only the Name and Description go into the create call. Every other attribute
                 // reaches the server through the SaveResource call further down.
@@ -445,7 +445,7 @@ namespace LorveTra
                 group.CreatedBy = tempGroup.CreatedBy;
             }
             ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(group);
-            System.Collections.ArrayList classDatas = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDatas = new global::System.Collections.ArrayList();
             // ClassData is replaced with an array built from an empty list, so this save sends no
             // data-class entries.
             resourceData.ClassData = ((DataClassData[])(classDatas.ToArray(typeof(DataClassData))));
@@ -547,7 +547,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearServiceDeskChangesAffectingResourceForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForGroup"), parentId, new System.Guid[1] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForGroup"), parentId, new global::System.Guid[1] {
                     childId});
         }
         #endregion

@@ -53,7 +53,7 @@ namespace LorveTra
             // this call the group holds only childId. Use a remove and a form call of your own to
             // keep the others.
             this.ClearServiceDeskProblemsForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -94,7 +94,7 @@ namespace LorveTra
             InventoryRule currentIsInstalled = this.GetIsInstalledForGroupById(groupId, nsName, token, useHttps);
             if ((currentIsInstalled != null))
             {
-                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForGroup"), groupId, new System.Guid[] {
+                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForGroup"), groupId, new global::System.Guid[] {
                             currentIsInstalled.Id});
             }
         }
@@ -110,7 +110,7 @@ namespace LorveTra
             // Clearing before forming keeps the group at one install rule; without it a second
             // link would be added and the getter would return whichever comes first.
             this.ClearIsInstalledForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -147,7 +147,7 @@ namespace LorveTra
             InventoryRule currentIsApplicable = this.GetIsApplicableForGroupById(groupId, nsName, token, useHttps);
             if ((currentIsApplicable != null))
             {
-                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForGroup"), groupId, new System.Guid[] {
+                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForGroup"), groupId, new global::System.Guid[] {
                             currentIsApplicable.Id});
             }
         }
@@ -163,7 +163,7 @@ namespace LorveTra
             // Clear-then-form keeps at most one applicability rule per group as seen through this
             // class.
             this.ClearIsApplicableForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -223,7 +223,7 @@ namespace LorveTra
             // Although incidents form a list, Set keeps only childId; all earlier incident links
             // are removed first.
             this.ClearServiceDeskIncidentsForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -258,7 +258,7 @@ namespace LorveTra
             InventoryRule currentIsUpgradable = this.GetIsUpgradableForGroupById(groupId, nsName, token, useHttps);
             if ((currentIsUpgradable != null))
             {
-                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForGroup"), groupId, new System.Guid[] {
+                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForGroup"), groupId, new global::System.Guid[] {
                             currentIsUpgradable.Id});
             }
         }
@@ -273,7 +273,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form leaves exactly one upgrade rule linked through this relation.
             this.ClearIsUpgradableForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -334,7 +334,7 @@ namespace LorveTra
             // Set drops every existing default policy before linking childId, so the group ends
             // with just that one.
             this.ClearDefaultPackagePolicyForGroupById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForGroup"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForGroup"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -356,7 +356,7 @@ namespace LorveTra
             // A zero Id marks a record never stored; the server creates the resource first so the
             // save below has an Id to write to. Any other Id is saved in place, so a caller-chosen
             // Id that does not exist on the server is not created here.
-            if (gZSoftwareInstallationFile.Id.Equals(System.Guid.Empty))
+            if (gZSoftwareInstallationFile.Id.Equals(global::System.Guid.Empty))
             {
                 GZSoftwareInstallationFile tempResource = ((GZSoftwareInstallationFile)(ServiceHelper.CreateResource(gZSoftwareInstallationFile.Name, gZSoftwareInstallationFile.Description, typeof(GZSoftwareInstallationFile), nsName, token, useHttps)));
                 // Id is set through SetProtectedInfo with the "_id" key, so the object keeps its
@@ -373,7 +373,7 @@ namespace LorveTra
             // The resource data is built only after the Id is filled in, so it points at the
             // created resource; building it before the create step would save against an empty Id.
             ResourceData tempData = ServiceHelper.CreateResourceDataFromResource(gZSoftwareInstallationFile);
-            System.Collections.ArrayList tempDataClassData = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList tempDataClassData = new global::System.Collections.ArrayList();
             // Class data is always sent as an empty array, since the list is never filled; this
             // save writes the resource record itself and no data-class rows.
             tempData.ClassData = ((DataClassData[])(tempDataClassData.ToArray(typeof(DataClassData))));
@@ -381,12 +381,12 @@ namespace LorveTra
             {
                 service.SaveResource(tempData);
             }
-            catch (System.Exception caughtEx)
+            catch (global::System.Exception caughtEx)
             {
                 // The wrapped message names the type and the Id, which for a new record is the Id
                 // just created, so a failed save can be traced to the resource left behind by the
                 // create step.
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "GZSoftwareInstallationFile", gZSoftwareInstallationFile.Id), caughtEx);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "GZSoftwareInstallationFile", gZSoftwareInstallationFile.Id), caughtEx);
             }
             // Dirty flags are cleared only after SaveResource returns; on failure the exception
             // skips this line and the object still reports its unsaved changes.
@@ -441,7 +441,7 @@ namespace LorveTra
             SoftwareInstallationType currentSoftwareInstallationType = this.GetSoftwareInstallationTypeForGZSoftwareInstallationFileById(gZSoftwareInstallationFileId, nsName, token, useHttps);
             if ((currentSoftwareInstallationType != null))
             {
-                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForGZSoftwareInstallationFile"), gZSoftwareInstallationFileId, new System.Guid[] {
+                resServ.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForGZSoftwareInstallationFile"), gZSoftwareInstallationFileId, new global::System.Guid[] {
                             currentSoftwareInstallationType.Id});
             }
         }
@@ -456,7 +456,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear-then-form makes the file hold one install type through this relation.
             this.ClearSoftwareInstallationTypeForGZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForGZSoftwareInstallationFile"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForGZSoftwareInstallationFile"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -516,7 +516,7 @@ namespace LorveTra
             // Set removes every change ticket already linked to the file before adding childId, so
             // only that one remains.
             this.ClearServiceDeskChangesAffectingResourceForGZSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForGZSoftwareInstallationFile"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForGZSoftwareInstallationFile"), parentId, new global::System.Guid[] {
                         childId});
         }
     }

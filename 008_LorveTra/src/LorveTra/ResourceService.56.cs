@@ -42,7 +42,7 @@ namespace LorveTra
 			// requests. If FormAssociation throws, the clear has already been applied and the
 			// parent is left with no child.
 			ClearServiceDeskChangesAffectingResourceForHashedResourceById( parentId, nsName, token, useHttps );
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			// System.Type.GetType with a plain name resolves only types that this assembly can
 			// find. The cast assumes the helper returns an array of exactly this element type.
-			return (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "ServiceDeskProblemsForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+			return (LorveTra.ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "ServiceDeskProblemsForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
         /// <summary>
         /// Clear the serviceDeskProblems (s) that are associated with a specific hashedResource (h)
@@ -153,7 +153,7 @@ namespace LorveTra
 			ClearServiceDeskProblemsForHashedResourceById( parentId, nsName, token, useHttps );
 			// The relation is named by its enum string. It must match the name used by the Get and
 			// Clear methods of the same relation, or they would act on a different association.
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -176,7 +176,7 @@ namespace LorveTra
 		{
 			// The service returns this relation as an array even though it holds at most one rule.
 			// The Length check below assumes the array is not null.
-			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsInstalledForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsInstalledForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			//0 or 1 for 1 side of the relationship (return null if there isn't one)
 			if (data.Length > 0)
 			{
@@ -211,7 +211,7 @@ namespace LorveTra
 			// makes only the read request.
 			if (isInstalledForHashedResource != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForHashedResource"), hashedResourceId, new System.Guid[]{isInstalledForHashedResource.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForHashedResource"), hashedResourceId, new global::System.Guid[]{isInstalledForHashedResource.Id});
 			}
 		}
 		//SET method with typed parameters...
@@ -244,7 +244,7 @@ namespace LorveTra
 			ClearIsInstalledForHashedResourceById( parentId, nsName, token, useHttps );
 			// The new rule is linked only after the clear. If this call fails, the resource has no
 			// IsInstalled rule.
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -267,7 +267,7 @@ namespace LorveTra
 		{
 			// The array is read with at most one element expected. Only the first is used, and no
 			// elements gives null.
-			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsApplicableForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsApplicableForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			//0 or 1 for 1 side of the relationship (return null if there isn't one)
 			if (data.Length > 0)
 			{
@@ -297,7 +297,7 @@ namespace LorveTra
 			// Nothing is sent when no rule is linked.
 			if (isApplicableForHashedResource != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForHashedResource"), hashedResourceId, new System.Guid[]{isApplicableForHashedResource.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForHashedResource"), hashedResourceId, new global::System.Guid[]{isApplicableForHashedResource.Id});
 			}
 		}
 		//SET method with typed parameters...
@@ -328,7 +328,7 @@ namespace LorveTra
 			// Clearing replaces the existing rule instead of adding a second one. A failure in the
 			// next call leaves the resource with none.
 			ClearIsApplicableForHashedResourceById( parentId, nsName, token, useHttps );
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -350,7 +350,7 @@ namespace LorveTra
 		public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForHashedResourceById(global::System.Guid hashedResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// As with problems, all linked incidents are returned as a typed array.
-			return (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "ServiceDeskIncidentsForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (LorveTra.ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "ServiceDeskIncidentsForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
         /// <summary>
         /// Clear the serviceDeskIncidents (s) that are associated with a specific hashedResource (h)
@@ -429,7 +429,7 @@ namespace LorveTra
 			// All current incidents are removed, so only the given incident remains linked. A
 			// failure after this point leaves none.
 			ClearServiceDeskIncidentsForHashedResourceById( parentId, nsName, token, useHttps );
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -452,7 +452,7 @@ namespace LorveTra
 		{
 			// Same single-value rule as the other inventory rule relations: the first element is
 			// returned, or null when the array is empty.
-			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsUpgradableForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			LorveTra.InventoryRule[] data = (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "IsUpgradableForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			//0 or 1 for 1 side of the relationship (return null if there isn't one)
 			if (data.Length > 0)
 			{
@@ -482,7 +482,7 @@ namespace LorveTra
 			// The break is skipped when Get returns null.
 			if (isUpgradableForHashedResource != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForHashedResource"), hashedResourceId, new System.Guid[]{isUpgradableForHashedResource.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForHashedResource"), hashedResourceId, new global::System.Guid[]{isUpgradableForHashedResource.Id});
 			}
 		}
 		//SET method with typed parameters...
@@ -513,7 +513,7 @@ namespace LorveTra
 			// The old rule is removed before the new one is linked. The two calls do not form one
 			// transaction.
 			ClearIsUpgradableForHashedResourceById( parentId, nsName, token, useHttps );
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 
@@ -536,7 +536,7 @@ namespace LorveTra
 		{
 			// This relation returns an array. Unlike the inventory rule relations above, it is not
 			// reduced to one element.
-			return (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "DefaultPackagePolicyForHashedResource", System.Type.GetType("LorveTra.HashedResource"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (LorveTra.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(hashedResourceId, "DefaultPackagePolicyForHashedResource", global::System.Type.GetType("LorveTra.HashedResource"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
         /// <summary>
         /// Clear the defaultPackagePolicy (w) that is associated with a specific hashedResource (h)
@@ -616,7 +616,7 @@ namespace LorveTra
 			ClearDefaultPackagePolicyForHashedResourceById( parentId, nsName, token, useHttps );
 			// The relation name must match the name used by the Get and Clear methods of this
 			// relation.
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForHashedResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForHashedResource"), parentId, new global::System.Guid[]{childId});
 		}
         #endregion
 		#endregion
@@ -633,7 +633,7 @@ namespace LorveTra
 		{
 			// The result of the helper is cast to ImageResource[]. The fetchDataWith list decides
 			// which data classes are filled on the returned objects.
-			return (ImageResource[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.ImageResource"), nsName, token, useHttps);
+			return (ImageResource[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.ImageResource"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -643,7 +643,7 @@ namespace LorveTra
 		{
 			// This fetches every resource of this type. The size of the result depends only on how
 			// many exist on the server.
-			return (ImageResource[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.ImageResource"), fetchDataWith, nsName, token, useHttps);
+			return (ImageResource[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.ImageResource"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		#endregion
@@ -663,7 +663,7 @@ namespace LorveTra
 			bool newResource = false;
 			
 			// a new resource has an Id that is Guid.Empty
-			if (imageResource.Id == System.Guid.Empty)
+			if (imageResource.Id == global::System.Guid.Empty)
 			{
 				// This flag makes every non-null data class be sent on the first save, whether or
 				// not it is marked dirty.
@@ -672,7 +672,7 @@ namespace LorveTra
 				// technically, we should be able to not specify createBy, createDate and OwnerNSGuid, but the resource
 				// library auto generates a erroneous createBy value.  THis code compensates for that now, but this should really
 				// be fixed in the resource library.
-				ImageResource newResourceInfo = (ImageResource)ServiceHelper.CreateResource(imageResource.Name, imageResource.Description, System.Type.GetType("LorveTra.ImageResource"), nsName, token, useHttps);
+				ImageResource newResourceInfo = (ImageResource)ServiceHelper.CreateResource(imageResource.Name, imageResource.Description, global::System.Type.GetType("LorveTra.ImageResource"), nsName, token, useHttps);
 				// The id is written through SetProtectedInfo because Id is not set directly here.
 				// From this point on imageResource.Id is no longer Guid.Empty, so a second call to
 				// SaveImageResource with the same object updates this record instead of creating
@@ -690,11 +690,11 @@ namespace LorveTra
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData rd = ServiceHelper.CreateResourceDataFromResource(imageResource);
 			
 			// now we have to setup the array list to populate
-			System.Collections.ArrayList dataClassList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassList = new global::System.Collections.ArrayList();
 
 			// work through the data classes array here for each type
 			
-			System.Collections.ArrayList dcRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dcRows = new global::System.Collections.ArrayList();
 
 			// handle DataProvider dataclass
 			Alvovio.Workflow.Core.ResourceModelService7.DataClassData  dataProviderDataClassData;
@@ -773,13 +773,13 @@ namespace LorveTra
 				// is an empty array.
 				rms.SaveResource(rd);
 			}
-			catch (System.Exception ex)
+			catch (global::System.Exception ex)
 			{
 				// The failure is rethrown with the type name and the id, with the original
 				// exception kept as the inner exception. For a new resource the id is already the
 				// one assigned by CreateResource, so the error names a record that exists on the
 				// server even though its data classes were not saved.
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "ImageResource", imageResource.Id), ex);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "ImageResource", imageResource.Id), ex);
 			}
 			// Dirty flags are cleared only after SaveResource returns. After a failed save they
 			// stay set, so a retry sends the same data classes again.
@@ -833,7 +833,7 @@ namespace LorveTra
 		public LorveTra.Culture[] GetApplicableLocaleForImageResourceById(global::System.Guid imageResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This returns every linked locale. The relation is not limited to one element.
-			return (LorveTra.Culture[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ApplicableLocaleForImageResource", System.Type.GetType("LorveTra.ImageResource"), System.Type.GetType("LorveTra.Culture"), nsName, token, useHttps);
+			return (LorveTra.Culture[])ServiceHelper.GetAssociatedResourcesForParent(imageResourceId, "ApplicableLocaleForImageResource", global::System.Type.GetType("LorveTra.ImageResource"), global::System.Type.GetType("LorveTra.Culture"), nsName, token, useHttps);
 		}
 		/// <summary>
         /// Clear the applicable locale (s) that are associated with a specific image resource (i) 
@@ -914,7 +914,7 @@ namespace LorveTra
 			ClearApplicableLocaleForImageResourceById( parentId, nsName, token, useHttps );
 			// The single child id is wrapped in an array, because FormAssociation takes a list of
 			// children.
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForImageResource"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForImageResource"), parentId, new global::System.Guid[]{childId});
 		}
 		#endregion
         #endregion

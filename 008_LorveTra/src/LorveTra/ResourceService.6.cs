@@ -28,7 +28,7 @@ using global::System;
             // at all.
             ClearIsUpgradableForAssetById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForAsset"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForAsset"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -132,7 +132,7 @@ using global::System;
             // are already gone.
             ClearDefaultPackagePolicyForAssetById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"DefaultPackagePolicyForAsset"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"DefaultPackagePolicyForAsset"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -189,8 +189,8 @@ using global::System;
             // save the resource
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData authenticationServerData = ServiceHelper.CreateResourceDataFromResource(authenticationServer);
 
-            System.Collections.ArrayList dataClassDataValues = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataClassValueIds = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassDataValues = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassValueIds = new global::System.Collections.ArrayList();
 
             authenticationServerData.ClassData = (Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])dataClassDataValues.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData));
 
@@ -336,7 +336,7 @@ using global::System;
             // methods to drop links without adding one.
             ClearServiceDeskChangesAffectingResourceForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskChangesAffectingResourceForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskChangesAffectingResourceForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -431,7 +431,7 @@ using global::System;
             // existing list.
             ClearServiceDeskProblemsForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskProblemsForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskProblemsForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -509,7 +509,7 @@ using global::System;
             // linked.
             ClearIsInstalledForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -585,7 +585,7 @@ using global::System;
             // the server is left with none.
             ClearIsApplicableForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -679,7 +679,7 @@ using global::System;
             // Set replaces every linked incident with the single childId rather than appending it.
             ClearServiceDeskIncidentsForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskIncidentsForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskIncidentsForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 
@@ -755,7 +755,7 @@ using global::System;
             // the server is left with none.
             ClearIsUpgradableForAuthenticationServerById(parentId, nsName, token, useHttps);
 
-            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForAuthenticationServer"), parentId, new System.Guid[1] { childId });
+            svc.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForAuthenticationServer"), parentId, new global::System.Guid[1] { childId });
 
         }
 

@@ -205,7 +205,7 @@ namespace LorveTra
 
             //Save
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(internalCredential);
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService7.DataClassData classData;
             InternalCredentialDetails internalCredentialDetails;
             if(internalCredential.InternalCredentialDetails != null)

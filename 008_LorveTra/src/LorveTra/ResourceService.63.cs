@@ -17,7 +17,7 @@ namespace LorveTra
 			// FormAssociation leaves the invoice with no child.
 			ClearServiceDeskProblemsForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		/// <summary>
@@ -38,7 +38,7 @@ namespace LorveTra
 		{
 			// The type names must match the class names in the LorveTra namespace. If they do not,
 			// Type.GetType returns null.
-			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsInstalledForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsInstalledForInvoice", global::System.Type.GetType("LorveTra.Invoice"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned, and any others are ignored. An empty
 			// result gives null. The code reads Length without a null check, so it relies on the
 			// helper returning an array.
@@ -69,7 +69,7 @@ namespace LorveTra
 			InventoryRule child = GetIsInstalledForInvoiceById(invoiceId, nsName, token, useHttps);
 			if(child != null)
 			{
-					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInvoice"), invoiceId, new System.Guid[] { child.Id }) ;
+					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInvoice"), invoiceId, new global::System.Guid[] { child.Id }) ;
 			}
 		}		
 		
@@ -94,7 +94,7 @@ namespace LorveTra
 			// a separate request, so a failure between them leaves the link empty.
 			ClearIsInstalledForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		/// <summary>
@@ -112,7 +112,7 @@ namespace LorveTra
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
 		public InventoryRule GetIsApplicableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsApplicableForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsApplicableForInvoice", global::System.Type.GetType("LorveTra.Invoice"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. An empty result gives null.
 			if(associatedResources.Length > 0) {
 				return associatedResources[0];
@@ -141,7 +141,7 @@ namespace LorveTra
 			InventoryRule child = GetIsApplicableForInvoiceById(invoiceId, nsName, token, useHttps);
 			if(child != null)
 			{
-					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInvoice"), invoiceId, new System.Guid[] { child.Id }) ;
+					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInvoice"), invoiceId, new global::System.Guid[] { child.Id }) ;
 			}
 		}		
 		
@@ -165,7 +165,7 @@ namespace LorveTra
 			// a separate request, so a failure between them leaves the link empty.
 			ClearIsApplicableForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		/// <summary>
@@ -185,7 +185,7 @@ namespace LorveTra
 		{
 			// The object array from the helper is cast to the typed array. This cast only succeeds
 			// when the helper builds an array of this element type.
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "ServiceDeskIncidentsForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "ServiceDeskIncidentsForInvoice", global::System.Type.GetType("LorveTra.Invoice"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 		
 		/// <summary>
@@ -258,7 +258,7 @@ namespace LorveTra
 			// Use this only to replace the whole set, not to append one incident.
 			ClearServiceDeskIncidentsForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		/// <summary>
@@ -276,7 +276,7 @@ namespace LorveTra
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
 		public InventoryRule GetIsUpgradableForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsUpgradableForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] associatedResources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "IsUpgradableForInvoice", global::System.Type.GetType("LorveTra.Invoice"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			// Only the first associated rule is returned. An empty result gives null.
 			if(associatedResources.Length > 0) {
 				return associatedResources[0];
@@ -305,7 +305,7 @@ namespace LorveTra
 			InventoryRule child = GetIsUpgradableForInvoiceById(invoiceId, nsName, token, useHttps);
 			if(child != null)
 			{
-					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInvoice"), invoiceId, new System.Guid[] { child.Id }) ;
+					rs.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInvoice"), invoiceId, new global::System.Guid[] { child.Id }) ;
 			}
 		}		
 		
@@ -329,7 +329,7 @@ namespace LorveTra
 			// a separate request, so a failure between them leaves the link empty.
 			ClearIsUpgradableForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		/// <summary>
@@ -347,7 +347,7 @@ namespace LorveTra
 		/// <param name="token">The SecurityToken to use to access the ResourceModelWebService</param>
 		public InventoryRule[] GetDefaultPackagePolicyForInvoiceById(global::System.Guid invoiceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "DefaultPackagePolicyForInvoice", System.Type.GetType("LorveTra.Invoice"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(invoiceId, "DefaultPackagePolicyForInvoice", global::System.Type.GetType("LorveTra.Invoice"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 		
 		/// <summary>
@@ -420,20 +420,20 @@ namespace LorveTra
 			// this only to replace the whole set, not to append one policy.
 			ClearDefaultPackagePolicyForInvoiceById(parentId, nsName, token, useHttps);
 			
-				rs.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInvoice"), parentId, new System.Guid[] { childId });
+				rs.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForInvoice"), parentId, new global::System.Guid[] { childId });
 		}
 			
 		public IPPhone[] GetIPPhoneByIds(global::System.Guid[] ids, IPPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// The cast to IPPhone[] relies on the helper building its array from the IPPhone type
 			// passed in. fetchDataWith chooses which data classes are loaded.
-			return (IPPhone[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.IPPhone"), nsName, token, useHttps);
+			return (IPPhone[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.IPPhone"), nsName, token, useHttps);
 		}
 	
 		public IPPhone[] GetAllIPPhones(IPPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The same cast rule applies here. Every IPPhone resource is loaded, with only the
 			// data classes named in fetchDataWith.
-			return (IPPhone[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.IPPhone"), fetchDataWith, nsName, token, useHttps);
+			return (IPPhone[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.IPPhone"), fetchDataWith, nsName, token, useHttps);
 		}
 		
 		/// <summary>
@@ -449,9 +449,9 @@ namespace LorveTra
 			bool isCreate = false;
 			// An empty Id marks a new IPPhone. The resource is created on the server first so that
 			// it has an Id before its data classes are saved.
-			if (iPPhone.Id.Equals(System.Guid.Empty)) {
+			if (iPPhone.Id.Equals(global::System.Guid.Empty)) {
 				isCreate = true;
-				IPPhone newIPPhone = (IPPhone)ServiceHelper.CreateResource(iPPhone.Name, iPPhone.Description, System.Type.GetType("LorveTra.IPPhone"), nsName, token, useHttps);
+				IPPhone newIPPhone = (IPPhone)ServiceHelper.CreateResource(iPPhone.Name, iPPhone.Description, global::System.Type.GetType("LorveTra.IPPhone"), nsName, token, useHttps);
 				// The server-assigned Id and the audit fields are copied back onto the caller's
 				// object. This means the caller's instance is changed even if the later save
 				// fails.
@@ -465,8 +465,8 @@ namespace LorveTra
 			// returned at the end is then the newly created Id.
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData rd = ServiceHelper.CreateResourceDataFromResource(iPPhone);
 			
-			System.Collections.ArrayList classData = new System.Collections.ArrayList();
-			System.Collections.ArrayList rowData = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classData = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList rowData = new global::System.Collections.ArrayList();
 			
 			
 			
@@ -684,10 +684,10 @@ namespace LorveTra
 			try {
 				rs.SaveResource(rd);
 			}
-			catch(System.Exception ex) {
+			catch(global::System.Exception ex) {
 				// The wrapped message names the resource type and the Id, which is the new Id when
 				// this was a create. The original exception is kept as the inner exception.
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "IPPhone", iPPhone.Id), ex);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "IPPhone", iPPhone.Id), ex);
 			}
 			// Dirty flags are reset only after SaveResource returns. If the save throws, the flags
 			// stay set, so a retry sends the same data classes again.

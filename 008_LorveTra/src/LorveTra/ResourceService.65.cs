@@ -20,7 +20,7 @@ namespace LorveTra {
             // link exists, one break call. Clearing an unlinked phone makes no write.
             FixedAssetCatalogItem oldAssociation = GetAssociatedCatalogItemForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForIPPhone"), iPPhoneId, new System.Guid[] {oldAssociation.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForIPPhone"), iPPhoneId, new global::System.Guid[] {oldAssociation.Id});
             }
         }
         /// <remarks/>
@@ -38,7 +38,7 @@ namespace LorveTra {
             // Clear and form are two separate server calls. If FormAssociation fails after the
             // clear, the phone is left with no catalog item rather than the old one.
             ClearAssociatedCatalogItemForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -72,7 +72,7 @@ namespace LorveTra {
             // Nothing is broken when no status is linked, so clearing is safe to repeat.
             FixedAssetStatusResourceType oldAssociation = GetStatusForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForIPPhone"), iPPhoneId, new System.Guid[] {oldAssociation.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForIPPhone"), iPPhoneId, new global::System.Guid[] {oldAssociation.Id});
             }
         }
 
@@ -89,7 +89,7 @@ namespace LorveTra {
             // two statuses from this path. Passing the current status id still costs a break and a
             // re-form.
             ClearStatusForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -152,7 +152,7 @@ namespace LorveTra {
             // not add to the set. To detach only some changes, use the Remove methods. If
             // FormAssociation throws after the clear succeeded, the phone keeps no changes at all.
             ClearServiceDeskChangesAffectingResourceForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -210,7 +210,7 @@ namespace LorveTra {
             // every existing link first. The two server calls are not atomic, so a failure between
             // them leaves the phone with no problems.
             ClearServiceDeskProblemsForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -241,7 +241,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsInstalledForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForIPPhone"), iPPhoneId, new System.Guid[] {oldAssociation.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForIPPhone"), iPPhoneId, new global::System.Guid[] {oldAssociation.Id});
             }
         }
 
@@ -256,7 +256,7 @@ namespace LorveTra {
             // Clear then form keeps at most one IsInstalled rule on the phone. Those are two round
             // trips, and a failure in the second leaves the phone with no rule.
             ClearIsInstalledForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -286,7 +286,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsApplicableForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForIPPhone"), iPPhoneId, new System.Guid[] {oldAssociation.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForIPPhone"), iPPhoneId, new global::System.Guid[] {oldAssociation.Id});
             }
         }
 
@@ -301,7 +301,7 @@ namespace LorveTra {
             // Same clear-then-form order as the other single-valued links. If the second call
             // fails, the phone has no IsApplicable rule.
             ClearIsApplicableForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -357,7 +357,7 @@ namespace LorveTra {
             // Set drops every incident already linked and keeps only childId. A failure in
             // FormAssociation after the clear leaves the phone with no incidents.
             ClearServiceDeskIncidentsForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -387,7 +387,7 @@ namespace LorveTra {
             Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldAssociation = GetIsUpgradableForIPPhoneById(iPPhoneId, nsName, token, useHttps);
             if (oldAssociation != null) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForIPPhone"), iPPhoneId, new System.Guid[] {oldAssociation.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForIPPhone"), iPPhoneId, new global::System.Guid[] {oldAssociation.Id});
             }
         }
 
@@ -402,7 +402,7 @@ namespace LorveTra {
             // Clear-then-form; a failure in FormAssociation leaves the phone with no IsUpgradable
             // rule.
             ClearIsUpgradableForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>
@@ -460,7 +460,7 @@ namespace LorveTra {
             // linked, since the clear breaks all existing ones first. A failure between the two
             // calls leaves none.
             ClearDefaultPackagePolicyForIPPhoneById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForIPPhone"), parentId, new System.Guid[] {childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForIPPhone"), parentId, new global::System.Guid[] {childId});
         }
 
         /// <remarks/>

@@ -8,7 +8,7 @@ namespace LorveTra
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using JalteZa.Components.Default.Security;
 	using global::System.Collections;
-	using Alvovio.Workflow.Core.ResourceModelService;
+	using ResourceModelService7 = Alvovio.Workflow.Core.ResourceModelService7;
 	using Alvovio.Workflow.Core;
 
 	/// <summary>

@@ -39,7 +39,7 @@ namespace LorveTra
 			// The clear must run before FormAssociation. In the other order, the new link would be
 			// removed together with the old ones.
 			this.ClearServiceDeskProblemsForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskProblemsForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskProblemsForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public InventoryRule GetIsInstalledForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -53,7 +53,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsInstalledForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsInstalledForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsInstalledForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
 			{
 				return InventoryRuleArray [0];
@@ -76,7 +76,7 @@ namespace LorveTra
 			InventoryRule isInstalled = GetIsInstalledForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
 			if (isInstalled != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForMasterLease"), masterLeaseId, new System.Guid[]{isInstalled.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForMasterLease"), masterLeaseId, new global::System.Guid[]{isInstalled.Id});
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsInstalledForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsInstalledForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public InventoryRule GetIsApplicableForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -106,7 +106,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsApplicableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsApplicableForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsApplicableForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
 			{
 				return InventoryRuleArray [0];
@@ -128,7 +128,7 @@ namespace LorveTra
 			InventoryRule isApplicable = GetIsApplicableForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
 			if (isApplicable != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForMasterLease"), masterLeaseId, new System.Guid[]{isApplicable.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForMasterLease"), masterLeaseId, new global::System.Guid[]{isApplicable.Id});
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsApplicableForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsApplicableForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public ServiceDeskIncident [] GetServiceDeskIncidentsForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -158,7 +158,7 @@ namespace LorveTra
 		/// </summary>
 		public ServiceDeskIncident [] GetServiceDeskIncidentsForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			ServiceDeskIncident [] ServiceDeskIncidentArray = (ServiceDeskIncident []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "ServiceDeskIncidentsForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			ServiceDeskIncident [] ServiceDeskIncidentArray = (ServiceDeskIncident []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "ServiceDeskIncidentsForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 			return ServiceDeskIncidentArray;
 		}
 
@@ -213,7 +213,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearServiceDeskIncidentsForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskIncidentsForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"ServiceDeskIncidentsForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public InventoryRule GetIsUpgradableForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -226,7 +226,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule GetIsUpgradableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsUpgradableForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsUpgradableForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (InventoryRuleArray.Length > 0)
 			{
 				return InventoryRuleArray [0];
@@ -248,7 +248,7 @@ namespace LorveTra
 			InventoryRule isUpgradable = GetIsUpgradableForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
 			if (isUpgradable != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForMasterLease"), masterLeaseId, new System.Guid[]{isUpgradable.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForMasterLease"), masterLeaseId, new global::System.Guid[]{isUpgradable.Id});
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearIsUpgradableForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"IsUpgradableForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public InventoryRule [] GetDefaultPackagePolicyForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -277,7 +277,7 @@ namespace LorveTra
 		/// </summary>
 		public InventoryRule [] GetDefaultPackagePolicyForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "DefaultPackagePolicyForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule [] InventoryRuleArray = (InventoryRule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "DefaultPackagePolicyForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.InventoryRule"), nsName, token, useHttps);
 			return InventoryRuleArray;
 		}
 
@@ -329,7 +329,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearDefaultPackagePolicyForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"DefaultPackagePolicyForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"DefaultPackagePolicyForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		public LeaseSchedule [] GetLeaseSchedulesForMasterLease(MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -339,7 +339,7 @@ namespace LorveTra
 
 		public LeaseSchedule [] GetLeaseSchedulesForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			LeaseSchedule [] LeaseScheduleArray = (LeaseSchedule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "LeaseSchedulesForMasterLease", System.Type.GetType(@"LorveTra.MasterLease"), System.Type.GetType(@"LorveTra.LeaseSchedule"), nsName, token, useHttps);
+			LeaseSchedule [] LeaseScheduleArray = (LeaseSchedule []) ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "LeaseSchedulesForMasterLease", global::System.Type.GetType(@"LorveTra.MasterLease"), global::System.Type.GetType(@"LorveTra.LeaseSchedule"), nsName, token, useHttps);
 			return LeaseScheduleArray;
 		}
 
@@ -392,7 +392,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			this.ClearLeaseSchedulesForMasterLeaseById( parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"LeaseSchedulesForMasterLease"), parentId, new System.Guid[]{childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum(@"LeaseSchedulesForMasterLease"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -401,7 +401,7 @@ namespace LorveTra
 		/// </summary>
 		public MasterLicenseAgreement [] GetMasterLicenseAgreementByIds(global::System.Guid[] ids, MasterLicenseAgreementDataClasses [] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			MasterLicenseAgreement [] retVal = (MasterLicenseAgreement [])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), nsName, token, useHttps);
+			MasterLicenseAgreement [] retVal = (MasterLicenseAgreement [])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), nsName, token, useHttps);
 			return retVal;
 		}
 
@@ -410,7 +410,7 @@ namespace LorveTra
 		/// </summary>
 		public MasterLicenseAgreement [] GetAllMasterLicenseAgreements(MasterLicenseAgreementDataClasses [] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
-			MasterLicenseAgreement [] retVal = (MasterLicenseAgreement []) ServiceHelper.GetAllResourcesOfType( System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), fetchDataWith, nsName, token, useHttps);
+			MasterLicenseAgreement [] retVal = (MasterLicenseAgreement []) ServiceHelper.GetAllResourcesOfType( global::System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), fetchDataWith, nsName, token, useHttps);
 			return retVal;
 		}
 
@@ -424,7 +424,7 @@ namespace LorveTra
 			if(masterLicenseAgreement.Id.Equals(Guid.Empty))
 			{
 				isNew = true;
-				MasterLicenseAgreement newMasterLicenseAgreement = (MasterLicenseAgreement)ServiceHelper.CreateResource(masterLicenseAgreement.Name, masterLicenseAgreement.Description, System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), nsName, token, useHttps);
+				MasterLicenseAgreement newMasterLicenseAgreement = (MasterLicenseAgreement)ServiceHelper.CreateResource(masterLicenseAgreement.Name, masterLicenseAgreement.Description, global::System.Type.GetType(@"LorveTra.MasterLicenseAgreement"), nsName, token, useHttps);
 				// The id is written through SetProtectedInfo rather than a property, so the
 				// caller's object carries the server-issued id from here on. The
 				// RemoveDataClassFromResource call and the final return both rely on this id.

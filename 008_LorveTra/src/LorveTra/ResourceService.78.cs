@@ -25,7 +25,7 @@ namespace LorveTra
             // Forming the link only after the clear means a Set leaves exactly this one child
             // linked under this relation. Swapping the two steps would break the new link straight
             // after it was formed.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssetContainedInModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssetContainedInModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -42,7 +42,7 @@ namespace LorveTra
             // Type.GetType returns null for a name it cannot resolve in the loaded assemblies. The
             // cast throws InvalidCastException if the returned array is not a ServiceDeskChange
             // array.
-            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskChangesAffectingResourceForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
+            return ((ServiceDeskChange[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskChangesAffectingResourceForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskChangesAffectingResourceForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -103,7 +103,7 @@ namespace LorveTra
             // The clear above removes every linked change request, so this Set replaces the whole
             // list with one child. Callers that want to add a change without dropping the others
             // cannot use this method.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public ServiceDeskProblem[] GetServiceDeskProblemsForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -115,7 +115,7 @@ namespace LorveTra
         {
             // Uses the same relation name as the Break and Form calls below. The cast throws
             // InvalidCastException if the returned array is not a ServiceDeskProblem array.
-            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskProblemsForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
+            return ((ServiceDeskProblem[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskProblemsForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskProblemsForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -167,7 +167,7 @@ namespace LorveTra
             this.ClearServiceDeskProblemsForModularChassisById(parentId, nsName, token, useHttps);
             // The clear above removes every linked problem, so after this call the chassis has
             // exactly one problem under this relation, whatever it had before.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public InventoryRule GetIsInstalledForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -178,7 +178,7 @@ namespace LorveTra
         public InventoryRule GetIsInstalledForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
-            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsInstalledForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsInstalledForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // The server can hold several rules under this relation, but callers get only the one
             // at index 0, in whatever order the helper returns them. An empty array gives null,
             // which the clear method treats as "nothing linked".
@@ -205,7 +205,7 @@ namespace LorveTra
             {
                 // Only the one id the getter picked is passed, so this breaks a single link even
                 // when the server holds several under this relation.
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForModularChassis"), modularChassisId, new System.Guid[] {associatedResource.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForModularChassis"), modularChassisId, new global::System.Guid[] {associatedResource.Id});
             }
         }
         
@@ -223,7 +223,7 @@ namespace LorveTra
             // The clear above goes through the single-result getter, which drops only the first
             // linked rule. Any further rules linked under this relation stay in place next to the
             // new one.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public InventoryRule GetIsApplicableForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -234,7 +234,7 @@ namespace LorveTra
         public InventoryRule GetIsApplicableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
-            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsApplicableForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsApplicableForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // Index 0 is the only rule returned. An empty array gives null, and the clear method
             // then skips the server call.
             if ((resources.Length > 0))
@@ -260,7 +260,7 @@ namespace LorveTra
             {
                 // One id goes to the server here, the first rule the getter returned. Any later
                 // rules keep their link.
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForModularChassis"), modularChassisId, new System.Guid[] {associatedResource.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForModularChassis"), modularChassisId, new global::System.Guid[] {associatedResource.Id});
             }
         }
         
@@ -276,7 +276,7 @@ namespace LorveTra
             this.ClearIsApplicableForModularChassisById(parentId, nsName, token, useHttps);
             // The clear above breaks only the first rule the getter returns. The new rule is then
             // linked under the same relation.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public ServiceDeskIncident[] GetServiceDeskIncidentsForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -288,7 +288,7 @@ namespace LorveTra
         {
             // Uses the same relation name as the Break and Form calls below. The cast needs a
             // ServiceDeskIncident array at run time.
-            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskIncidentsForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
+            return ((ServiceDeskIncident[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "ServiceDeskIncidentsForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
         
         public void ClearServiceDeskIncidentsForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -340,7 +340,7 @@ namespace LorveTra
             this.ClearServiceDeskIncidentsForModularChassisById(parentId, nsName, token, useHttps);
             // The clear above removes every linked incident first, so this Set leaves one
             // incident, not the old list plus one.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public InventoryRule GetIsUpgradableForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -351,7 +351,7 @@ namespace LorveTra
         public InventoryRule GetIsUpgradableForModularChassisById(global::System.Guid modularChassisId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // If there is more than 1 associated resource, select the first one.
-            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsUpgradableForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] resources = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "IsUpgradableForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // Index 0 is the only rule returned. An empty array gives null, so clearing a chassis
             // with no rule makes no server call.
             if ((resources.Length > 0))
@@ -377,7 +377,7 @@ namespace LorveTra
             {
                 // Only the first linked rule is unlinked. Any others under this relation are left
                 // as they were.
-                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForModularChassis"), modularChassisId, new System.Guid[] {associatedResource.Id});
+                resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForModularChassis"), modularChassisId, new global::System.Guid[] {associatedResource.Id});
             }
         }
         
@@ -393,7 +393,7 @@ namespace LorveTra
             this.ClearIsUpgradableForModularChassisById(parentId, nsName, token, useHttps);
             // The clear above breaks only the first rule the getter returns. Rules after it stay
             // linked next to the new child.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
         
         public InventoryRule[] GetDefaultPackagePolicyForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -405,7 +405,7 @@ namespace LorveTra
         {
             // All linked rules are returned here, unlike the IsInstalled, IsApplicable and
             // IsUpgradable getters, which keep only the first.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "DefaultPackagePolicyForModularChassis", System.Type.GetType("LorveTra.ModularChassis"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(modularChassisId, "DefaultPackagePolicyForModularChassis", global::System.Type.GetType("LorveTra.ModularChassis"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
         
         public void ClearDefaultPackagePolicyForModularChassis(ModularChassis modularChassis, string nsName, ProxySecurityToken token, bool useHttps)
@@ -458,21 +458,21 @@ namespace LorveTra
             this.ClearDefaultPackagePolicyForModularChassisById(parentId, nsName, token, useHttps);
             // The clear above removes every default package policy first, so this Set leaves a
             // list of exactly one rule even though the getter returns an array.
-            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForModularChassis"), parentId, new System.Guid[] {childId});
+            resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForModularChassis"), parentId, new global::System.Guid[] {childId});
         }
 
         public Monitor[] GetMonitorByIds(global::System.Guid[] ids, MonitorDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // fetchDataWith picks which data classes come back with each monitor. The cast needs
             // the helper to return a Monitor array at run time.
-            return ((Monitor[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.Monitor"), nsName, token, useHttps)));
+            return ((Monitor[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.Monitor"), nsName, token, useHttps)));
         }
 
         public Monitor[] GetAllMonitors(MonitorDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Reads every monitor on the server, so the result size grows with the whole
             // inventory, not with any one chassis.
-            return ((Monitor[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.Monitor"), fetchDataWith, nsName, token, useHttps)));
+            return ((Monitor[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.Monitor"), fetchDataWith, nsName, token, useHttps)));
         }
     }
 }

@@ -39,7 +39,7 @@ public void SetServiceDeskIncidentsForBFFSoftwareInstallationFileById(global::Sy
 	// then only childId is linked. If FormAssociation fails after the clear, the file is left with
 	// no linked incidents.
 	ClearServiceDeskIncidentsForBFFSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForBFFSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForBFFSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -54,7 +54,7 @@ public InventoryRule GetIsUpgradableForBFFSoftwareInstallationFileById(global::S
              
                 // Treated as a single-valued link: only the first associated rule is returned, and
                 // any further ones are ignored. Returns null when there is none.
-                System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bFFSoftwareInstallationFileId, "IsUpgradableForBFFSoftwareInstallationFile", Type.GetType("LorveTra.BFFSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                global::System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bFFSoftwareInstallationFileId, "IsUpgradableForBFFSoftwareInstallationFile", Type.GetType("LorveTra.BFFSoftwareInstallationFile"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 if(results.Length > 0)
                 {
                     return (InventoryRule) results[0];
@@ -79,7 +79,7 @@ public void ClearIsUpgradableForBFFSoftwareInstallationFileById(global::System.G
             InventoryRule currentAssociation = GetIsUpgradableForBFFSoftwareInstallationFileById(bFFSoftwareInstallationFileId, nsName, token, useHttps);
             if(currentAssociation != null)
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBFFSoftwareInstallationFile"), bFFSoftwareInstallationFileId,(new System.Guid[] { currentAssociation.Id }));
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBFFSoftwareInstallationFile"), bFFSoftwareInstallationFileId,(new global::System.Guid[] { currentAssociation.Id }));
             }
          
 }
@@ -97,7 +97,7 @@ public void SetIsUpgradableForBFFSoftwareInstallationFileById(global::System.Gui
 	// Clears the existing rule before linking the new one, so the file keeps at most one
 	// IsUpgradable rule through this method. If linking fails, the old rule is already gone.
 	ClearIsUpgradableForBFFSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBFFSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBFFSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -167,7 +167,7 @@ public void SetDefaultPackagePolicyForBFFSoftwareInstallationFileById(global::Sy
 	// Replaces all existing default package policies with the single childId. Use the Remove
 	// methods to unlink selectively.
 	ClearDefaultPackagePolicyForBFFSoftwareInstallationFileById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBFFSoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBFFSoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -201,7 +201,7 @@ public global::System.Guid SaveBundle(Bundle bundle, global::System.String nsNam
 
         // Guid.Empty marks a bundle that has never been saved. createdResource then forces every
         // non-null data class to be sent, whatever its dirty state.
-        if(bundle.Id.Equals(System.Guid.Empty))
+        if(bundle.Id.Equals(global::System.Guid.Empty))
         {
             createdResource = true;
             Bundle newBundle = (Bundle) ServiceHelper.CreateResource(bundle.Name, bundle.Description, Type.GetType("LorveTra.Bundle"), nsName, token, useHttps);
@@ -218,10 +218,10 @@ public global::System.Guid SaveBundle(Bundle bundle, global::System.String nsNam
         // fields rather than Guid.Empty.
         Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(bundle);
 
-        System.Collections.ArrayList classDatas = new System.Collections.ArrayList();
+        global::System.Collections.ArrayList classDatas = new global::System.Collections.ArrayList();
         // One row list is shared by the multi-row data classes. Each of them calls Clear before
         // filling it, so rows from one class never leak into the next.
-        System.Collections.ArrayList classDataRows = new System.Collections.ArrayList();
+        global::System.Collections.ArrayList classDataRows = new global::System.Collections.ArrayList();
 
         // A null array means "leave this data class alone". An empty array means "remove it from
         // the resource".
@@ -430,7 +430,7 @@ public void SetServiceDeskChangesAffectingResourceForBundleById(global::System.G
 	// Every linked change is unlinked before childId is linked, so the bundle ends with exactly
 	// one linked change.
 	ClearServiceDeskChangesAffectingResourceForBundleById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBundle"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBundle"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -498,7 +498,7 @@ public void SetServiceDeskProblemsForBundleById(global::System.Guid parentId, gl
 	// Replaces all linked problems with the single childId. Clear runs first, so a failed link
 	// leaves none.
 	ClearServiceDeskProblemsForBundleById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForBundle"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForBundle"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -512,7 +512,7 @@ public InventoryRule GetIsInstalledForBundleById(global::System.Guid bundleId, g
 {
              
                 // Single-valued link: returns the first rule, or null when none is linked.
-                System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsInstalledForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                global::System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsInstalledForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 if(results.Length > 0)
                 {
                     return (InventoryRule) results[0];
@@ -537,7 +537,7 @@ public void ClearIsInstalledForBundleById(global::System.Guid bundleId, global::
             InventoryRule currentAssociation = GetIsInstalledForBundleById(bundleId, nsName, token, useHttps);
             if(currentAssociation != null)
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForBundle"), bundleId,(new System.Guid[] { currentAssociation.Id }));
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForBundle"), bundleId,(new global::System.Guid[] { currentAssociation.Id }));
             }
          
 }
@@ -554,7 +554,7 @@ public void SetIsInstalledForBundleById(global::System.Guid parentId, global::Sy
              Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
 	// Clearing first keeps at most one IsInstalled rule on the bundle when set through here.
 	ClearIsInstalledForBundleById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForBundle"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForBundle"), parentId, new global::System.Guid[] { childId });
          
 }
 
@@ -568,7 +568,7 @@ public InventoryRule GetIsApplicableForBundleById(global::System.Guid bundleId, 
 {
              
                 // Single-valued link: returns the first rule, or null when none is linked.
-                System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsApplicableForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                global::System.Object[] results = ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsApplicableForBundle", Type.GetType("LorveTra.Bundle"), Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 if(results.Length > 0)
                 {
                     return (InventoryRule) results[0];
@@ -593,7 +593,7 @@ public void ClearIsApplicableForBundleById(global::System.Guid bundleId, global:
             InventoryRule currentAssociation = GetIsApplicableForBundleById(bundleId, nsName, token, useHttps);
             if(currentAssociation != null)
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId,(new System.Guid[] { currentAssociation.Id }));
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId,(new global::System.Guid[] { currentAssociation.Id }));
             }
          
 }
@@ -611,7 +611,7 @@ public void SetIsApplicableForBundleById(global::System.Guid parentId, global::S
 	// Clearing first keeps at most one IsApplicable rule on the bundle when set through here. If
 	// linking fails, the bundle has none.
 	ClearIsApplicableForBundleById(parentId, nsName, token, useHttps);
-             client.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), parentId, new System.Guid[] { childId });
+             client.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), parentId, new global::System.Guid[] { childId });
          
 }
 

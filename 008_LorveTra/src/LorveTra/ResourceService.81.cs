@@ -45,7 +45,7 @@ namespace LorveTra
 			
 			if (isUpgradable != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForMonitor"), monitorId, new System.Guid[] { isUpgradable.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForMonitor"), monitorId, new global::System.Guid[] { isUpgradable.Id });
 			}
 		}
 		
@@ -67,7 +67,7 @@ namespace LorveTra
 			// Runs the lookup and the break before the new link is formed.
 			ClearIsUpgradableForMonitorById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForMonitor"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForMonitor"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -144,7 +144,7 @@ namespace LorveTra
 
 			ClearDefaultPackagePolicyForMonitorById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForMonitor"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForMonitor"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -330,7 +330,7 @@ namespace LorveTra
 			
 			if (softwareInstallationType != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new System.Guid[] { softwareInstallationType.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new global::System.Guid[] { softwareInstallationType.Id });
 			}
 		}
 		
@@ -351,7 +351,7 @@ namespace LorveTra
 
 			ClearSoftwareInstallationTypeForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -422,7 +422,7 @@ namespace LorveTra
 
 			ClearServiceDeskChangesAffectingResourceForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -492,7 +492,7 @@ namespace LorveTra
 
 			ClearServiceDeskProblemsForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 		}
 
 
@@ -531,7 +531,7 @@ namespace LorveTra
 			
 			if (isInstalled != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new System.Guid[] { isInstalled.Id });
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new global::System.Guid[] { isInstalled.Id });
 			}
 		}
 		
@@ -552,7 +552,7 @@ namespace LorveTra
 
 			ClearIsInstalledForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
 			
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
 		}
 
 

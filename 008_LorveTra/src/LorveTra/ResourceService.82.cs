@@ -26,8 +26,8 @@ namespace LorveTra {
         {
             // Only the first associated rule is returned; if the association holds several, the
             // rest are ignored here, and clearing through this method breaks only that first one.
-            InventoryRule[] rules = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsApplicableForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
-				System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] rules = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsApplicableForMSISoftwareInstallationFile", global::System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
+				global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             // An empty result gives null rather than an exception; a null array from the helper is
             // not checked here and would throw.
             if (rules.Length > 0) 
@@ -65,7 +65,7 @@ namespace LorveTra {
 		//call break association if a result was found
 		if (toBreak != null) 
 		{
-		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("IsApplicableForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new System.Guid[] {	
+		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("IsApplicableForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new global::System.Guid[] {	
 		toBreak.Id	});
 		}
         }
@@ -97,7 +97,7 @@ namespace LorveTra {
 		// leave two children and the getter would return whichever came first. The clear and form
 		// are two separate remote calls, so a failure between them leaves the parent with no link.
 		ClearIsApplicableForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("IsApplicableForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("IsApplicableForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_IsApplicableForMSISoftwareInstallationFile methods
@@ -121,8 +121,8 @@ namespace LorveTra {
         /// <param name="useHttps">https yes or no</param>
         public  ServiceDeskIncident[] GetServiceDeskIncidentsForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
-		return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "ServiceDeskIncidentsForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
-				System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+		return (ServiceDeskIncident[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "ServiceDeskIncidentsForMSISoftwareInstallationFile", global::System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
+				global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
         }
 
         /// <summary>Service method to clear all Md_ServiceDeskIncidentsForMSISoftwareInstallationFile</summary>
@@ -212,7 +212,7 @@ namespace LorveTra {
 		// Set replaces every existing incident link with the single given child, even though this
 		// association can hold many; use Remove to drop specific ones instead.
 		ClearServiceDeskIncidentsForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_ServiceDeskIncidentsForMSISoftwareInstallationFile methods
@@ -238,8 +238,8 @@ namespace LorveTra {
         {
 		// Same single-valued read as the applicability rule: only the first associated rule is
 		// returned and null when there is none.
-		InventoryRule[] rules = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsUpgradableForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
-				System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+		InventoryRule[] rules = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsUpgradableForMSISoftwareInstallationFile", global::System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
+				global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
             if (rules.Length > 0) 
             {
                 return rules[0];
@@ -272,7 +272,7 @@ namespace LorveTra {
 		//call break association if a result was found
 		if (toBreak != null) 
 		{
-		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new System.Guid[] {	
+		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForMSISoftwareInstallationFile"), mSISoftwareInstallationFileId, new global::System.Guid[] {	
 		toBreak.Id	});
 		}
         }
@@ -301,7 +301,7 @@ namespace LorveTra {
 		// Clearing first keeps at most one upgrade rule linked; the clear and the form are
 		// separate remote calls with no rollback between them.
 		ClearIsUpgradableForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("IsUpgradableForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_IsUpgradableForMSISoftwareInstallationFile methods
@@ -325,8 +325,8 @@ namespace LorveTra {
         /// <param name="useHttps">https yes or no</param>
         public  InventoryRule[] GetDefaultPackagePolicyForMSISoftwareInstallationFileById(global::System.Guid mSISoftwareInstallationFileId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
-		return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "DefaultPackagePolicyForMSISoftwareInstallationFile", System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
-				System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+		return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "DefaultPackagePolicyForMSISoftwareInstallationFile", global::System.Type.GetType("LorveTra.MSISoftwareInstallationFile"), 
+				global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
         }
 
         /// <summary>Service method to clear all resources of Md_DefaultPackagePolicyForMSISoftwareInstallationFile</summary>
@@ -413,7 +413,7 @@ namespace LorveTra {
 		// Set drops every current policy link before linking the one child, so it can't be used to
 		// add a policy to an existing list.
 		ClearDefaultPackagePolicyForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("DefaultPackagePolicyForMSISoftwareInstallationFile"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("DefaultPackagePolicyForMSISoftwareInstallationFile"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_DefaultPackagePolicyForMSISoftwareInstallationFile methods
@@ -429,7 +429,7 @@ namespace LorveTra {
         {
 		// fetchDataWith selects which data sections are loaded with each NDA; sections not
 		// requested are not filled in on the returned objects.
-		return (NDA[]) ServiceHelper.GetResourcesById (ids, fetchDataWith, System.Type.GetType("LorveTra.NDA"), nsName, token, 		useHttps);
+		return (NDA[]) ServiceHelper.GetResourcesById (ids, fetchDataWith, global::System.Type.GetType("LorveTra.NDA"), nsName, token, 		useHttps);
         }
 
         /// <summary>Service method to query all Md_NDAs</summary>
@@ -441,7 +441,7 @@ namespace LorveTra {
         {
 		// Loads every NDA of this type in one call, with the same section selection as the lookup
 		// by Ids.
-		return (NDA[])  ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.NDA"), fetchDataWith, nsName, token, useHttps);
+		return (NDA[])  ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.NDA"), fetchDataWith, nsName, token, useHttps);
         }
 
 
@@ -458,10 +458,10 @@ namespace LorveTra {
 		CreateNew = false;
 		NDA retNDA;
 		//if no id, try to create a resource with the name and description given
-		if (nDA.Id.Equals(System.Guid.Empty))
+		if (nDA.Id.Equals(global::System.Guid.Empty))
 		{
 		   CreateNew = true;
-		   retNDA = (NDA) ServiceHelper.CreateResource(nDA.Name, nDA.Description, System.Type.GetType("LorveTra.NDA"), nsName, token, 	useHttps);
+		   retNDA = (NDA) ServiceHelper.CreateResource(nDA.Name, nDA.Description, global::System.Type.GetType("LorveTra.NDA"), nsName, token, 	useHttps);
 		   // A new NDA has an empty Id, so the server-assigned Id and creation metadata are copied
 		   // back onto the caller's object before serializing; without this,
 		   // CreateResourceDataFromResource would build data for an empty Id and the data classes
@@ -665,8 +665,8 @@ namespace LorveTra {
         {
 		// Single-valued read: the first associated location is returned, or null when there is
 		// none.
-		Location[] rules = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "LocationForNDA", System.Type.GetType("LorveTra.NDA"), 
-				System.Type.GetType("LorveTra.Location"), nsName, token, useHttps);
+		Location[] rules = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "LocationForNDA", global::System.Type.GetType("LorveTra.NDA"), 
+				global::System.Type.GetType("LorveTra.Location"), nsName, token, useHttps);
             if (rules.Length > 0) 
             {
                 return rules[0];
@@ -699,7 +699,7 @@ namespace LorveTra {
 		//call break association if a result was found
 		if (toBreak != null) 
 		{
-		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("LocationForNDA"), nDAId, new System.Guid[] {	
+		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("LocationForNDA"), nDAId, new global::System.Guid[] {	
 		toBreak.Id	});
 		}
         }
@@ -728,7 +728,7 @@ namespace LorveTra {
 		// Clearing first keeps one location per NDA; the clear and form are two remote calls, so a
 		// failure between them leaves no location linked.
 		ClearLocationForNDAById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("LocationForNDA"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("LocationForNDA"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_LocationForNDA methods
@@ -753,8 +753,8 @@ namespace LorveTra {
         public  User GetAssignedUserForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
 		// Single-valued read: the first assigned user is returned, or null when none is linked.
-		User[] rules = (User[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "AssignedUserForNDA", System.Type.GetType("LorveTra.NDA"), 
-				System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
+		User[] rules = (User[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "AssignedUserForNDA", global::System.Type.GetType("LorveTra.NDA"), 
+				global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
             if (rules.Length > 0) 
             {
                 return rules[0];
@@ -787,7 +787,7 @@ namespace LorveTra {
 		//call break association if a result was found
 		if (toBreak != null) 
 		{
-		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("AssignedUserForNDA"), nDAId, new System.Guid[] {	
+		   this1.BreakAssociation( EnumHelper.GetGuidForEnum("AssignedUserForNDA"), nDAId, new global::System.Guid[] {	
 		toBreak.Id	});
 		}
         }
@@ -816,7 +816,7 @@ namespace LorveTra {
 		// Clearing first keeps one assigned user per NDA; if the form call fails after the clear,
 		// the NDA is left unassigned.
 		ClearAssignedUserForNDAById(parentId, nsName, token, useHttps);
-		this1.FormAssociation( EnumHelper.GetGuidForEnum("AssignedUserForNDA"), parentId, new System.Guid[] { childId });
+		this1.FormAssociation( EnumHelper.GetGuidForEnum("AssignedUserForNDA"), parentId, new global::System.Guid[] { childId });
         }
 
         #endregion //Md_AssignedUserForNDA methods
@@ -840,8 +840,8 @@ namespace LorveTra {
         /// <param name="useHttps">https yes or no</param>
         public  ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForNDAById(global::System.Guid nDAId, String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) 
         {
-		return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "ServiceDeskChangesAffectingResourceForNDA", System.Type.GetType("LorveTra.NDA"), 
-				System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+		return (ServiceDeskChange[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId, "ServiceDeskChangesAffectingResourceForNDA", global::System.Type.GetType("LorveTra.NDA"), 
+				global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
         }
 
         /// <summary>Service method to clear all Md_ServiceDeskChangesAffectingResourceForNDA</summary>

@@ -28,7 +28,7 @@ namespace LorveTra
             // assembly and mscorlib, and returns null if the type is not found there. The cast to
             // InventoryRule[] throws InvalidCastException if the helper returns an array of
             // another runtime type.
-            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsInstalledForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsInstalledForNetworkAttachedStorage", global::System.Type.GetType("LorveTra.NetworkAttachedStorage"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             // No link gives an empty array here, and null is returned to the caller. Clear and Set
             // rely on that null to mean "nothing to break".
             if ((results.Length > 0))
@@ -58,7 +58,7 @@ namespace LorveTra
             {
                 // The association is named by the same enum string that the Get call used. If the
                 // two strings ever differ, the method would read one link type and break another.
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForNetworkAttachedStorage"), networkAttachedStorageId, new System.Guid[] {
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForNetworkAttachedStorage"), networkAttachedStorageId, new global::System.Guid[] {
                             potentialLink.Id});
             }
         }
@@ -83,7 +83,7 @@ namespace LorveTra
             // Clearing must happen before FormAssociation. If the order were reversed, the new
             // link would be found by the Get inside Clear and broken again at once.
             this.ClearIsInstalledForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForNetworkAttachedStorage"), parentId, new System.Guid[] {
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsInstalledForNetworkAttachedStorage"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -98,7 +98,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.InventoryRule GetIsApplicableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsApplicableForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsApplicableForNetworkAttachedStorage", global::System.Type.GetType("LorveTra.NetworkAttachedStorage"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0))
             {
                 return results[0];
@@ -120,7 +120,7 @@ namespace LorveTra
             LorveTra.InventoryRule potentialLink = this.GetIsApplicableForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
             if ((potentialLink != null))
             {
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForNetworkAttachedStorage"), networkAttachedStorageId, new System.Guid[] {
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForNetworkAttachedStorage"), networkAttachedStorageId, new global::System.Guid[] {
                             potentialLink.Id});
             }
         }
@@ -138,7 +138,7 @@ namespace LorveTra
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForNetworkAttachedStorage"), parentId, new System.Guid[] {
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsApplicableForNetworkAttachedStorage"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -157,7 +157,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((LorveTra.ServiceDeskIncident[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "ServiceDeskIncidentsForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
+            return ((LorveTra.ServiceDeskIncident[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "ServiceDeskIncidentsForNetworkAttachedStorage", global::System.Type.GetType("LorveTra.NetworkAttachedStorage"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps)));
         }
 
         public void ClearServiceDeskIncidentsForNetworkAttachedStorage(LorveTra.NetworkAttachedStorage networkAttachedStorage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -218,7 +218,7 @@ namespace LorveTra
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskIncidentsForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForNetworkAttachedStorage"), parentId, new System.Guid[] {
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForNetworkAttachedStorage"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -233,7 +233,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.InventoryRule GetIsUpgradableForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsUpgradableForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            LorveTra.InventoryRule[] results = ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "IsUpgradableForNetworkAttachedStorage", global::System.Type.GetType("LorveTra.NetworkAttachedStorage"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0))
             {
                 return results[0];
@@ -255,7 +255,7 @@ namespace LorveTra
             LorveTra.InventoryRule potentialLink = this.GetIsUpgradableForNetworkAttachedStorageById(networkAttachedStorageId, nsName, token, useHttps);
             if ((potentialLink != null))
             {
-                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForNetworkAttachedStorage"), networkAttachedStorageId, new System.Guid[] {
+                service.BreakAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForNetworkAttachedStorage"), networkAttachedStorageId, new global::System.Guid[] {
                             potentialLink.Id});
             }
         }
@@ -272,7 +272,7 @@ namespace LorveTra
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsUpgradableForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForNetworkAttachedStorage"), parentId, new System.Guid[] {
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("IsUpgradableForNetworkAttachedStorage"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -286,7 +286,7 @@ namespace LorveTra
 
         public LorveTra.InventoryRule[] GetDefaultPackagePolicyForNetworkAttachedStorageById(global::System.Guid networkAttachedStorageId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "DefaultPackagePolicyForNetworkAttachedStorage", System.Type.GetType("LorveTra.NetworkAttachedStorage"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
+            return ((LorveTra.InventoryRule[])(LorveTra.ServiceHelper.GetAssociatedResourcesForParent(networkAttachedStorageId, "DefaultPackagePolicyForNetworkAttachedStorage", global::System.Type.GetType("LorveTra.NetworkAttachedStorage"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps)));
         }
 
         public void ClearDefaultPackagePolicyForNetworkAttachedStorage(LorveTra.NetworkAttachedStorage networkAttachedStorage, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -342,7 +342,7 @@ namespace LorveTra
         {
             ResourceModelService service = LorveTra.ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackagePolicyForNetworkAttachedStorageById(parentId, nsName, token, useHttps);
-            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForNetworkAttachedStorage"), parentId, new System.Guid[] {
+            service.FormAssociation(LorveTra.EnumHelper.GetGuidForEnum("DefaultPackagePolicyForNetworkAttachedStorage"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -352,7 +352,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.NetworkBackupDevice[] GetNetworkBackupDeviceByIds(global::System.Guid[] ids, LorveTra.NetworkBackupDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((LorveTra.NetworkBackupDevice[])(LorveTra.ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.NetworkBackupDevice"), nsName, token, useHttps)));
+            return ((LorveTra.NetworkBackupDevice[])(LorveTra.ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.NetworkBackupDevice"), nsName, token, useHttps)));
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace LorveTra
         /// </summary>
         public LorveTra.NetworkBackupDevice[] GetAllNetworkBackupDevices(LorveTra.NetworkBackupDeviceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((LorveTra.NetworkBackupDevice[])(LorveTra.ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.NetworkBackupDevice"), fetchDataWith, nsName, token, useHttps)));
+            return ((LorveTra.NetworkBackupDevice[])(LorveTra.ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.NetworkBackupDevice"), fetchDataWith, nsName, token, useHttps)));
         }
     }
 }

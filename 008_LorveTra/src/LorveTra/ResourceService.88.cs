@@ -32,7 +32,7 @@ namespace LorveTra
             location = this.GetLocationForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if (location != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkPrinter"), networkPrinterId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkPrinter"), networkPrinterId, new global::System.Guid[] {
                         location.Id});
             }
         }
@@ -62,7 +62,7 @@ namespace LorveTra
             this.ClearLocationForNetworkPrinterById(parentId, nsName, token, useHttps);
             // The association is selected by its name string, which must match the name used by
             // the getter and by Clear. Otherwise reads and writes would touch different relations.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -146,7 +146,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearVirtualManagerManagesVirtualHostsForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -185,7 +185,7 @@ namespace LorveTra
             taxDepreciation = this.GetTaxDepreciationForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if (taxDepreciation != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkPrinter"), networkPrinterId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkPrinter"), networkPrinterId, new global::System.Guid[] {
                         taxDepreciation.Id});
             }
         }
@@ -203,7 +203,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -277,7 +277,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCostCenterForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -314,7 +314,7 @@ namespace LorveTra
             associatedCatalogItem = this.GetAssociatedCatalogItemForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if (associatedCatalogItem != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkPrinter"), networkPrinterId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkPrinter"), networkPrinterId, new global::System.Guid[] {
                         associatedCatalogItem.Id});
             }
         }
@@ -332,7 +332,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -369,7 +369,7 @@ namespace LorveTra
             status = this.GetStatusForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if (status != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkPrinter"), networkPrinterId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkPrinter"), networkPrinterId, new global::System.Guid[] {
                         status.Id});
             }
         }
@@ -387,7 +387,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearStatusForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -461,7 +461,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskChangesAffectingResourceForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -534,7 +534,7 @@ namespace LorveTra
         {
             ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearServiceDeskProblemsForNetworkPrinterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForNetworkPrinter"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForNetworkPrinter"), parentId, new global::System.Guid[] {
                             childId});
         }
 
@@ -572,7 +572,7 @@ namespace LorveTra
             isInstalled = this.GetIsInstalledForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if (isInstalled != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkPrinter"), networkPrinterId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkPrinter"), networkPrinterId, new global::System.Guid[] {
                         isInstalled.Id});
             }
         }

@@ -16,7 +16,7 @@ namespace LorveTra
      {      Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             //clear out the old associated user owners
             ClearUserOwnersForNetworkResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForNetworkResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForNetworkResource"), parentId, new global::System.Guid[]{childId});
      }
     public Asset[] GetAssociatedAssetsForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -27,7 +27,7 @@ namespace LorveTra
     
         public Asset[] GetAssociatedAssetsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
-	    	Resource[] resources;
+	    	BaseResource[] resources;
 	    	
     		// Type.GetType with a name that is not assembly-qualified searches only the calling
     		// assembly and mscorlib. Renaming the LorveTra namespace or moving these types to
@@ -94,7 +94,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated associated assets
             ClearAssociatedAssetsForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public DepreciationSchedule GetBookDepreciationForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -133,7 +133,7 @@ namespace LorveTra
             // Clearing an already empty association is therefore a no-op.
             if (associatedDepreciationSchedule != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForNetworkResource"), networkResourceId, new System.Guid[]{associatedDepreciationSchedule.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedDepreciationSchedule.Id});                  
             }    
         }
         
@@ -151,7 +151,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearBookDepreciationForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public Department GetDepartmentOwnersForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -186,7 +186,7 @@ namespace LorveTra
             // A null department means there is nothing to break, so the server is not called.
             if (associatedDepartment != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForNetworkResource"), networkResourceId, new System.Guid[]{associatedDepartment.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedDepartment.Id});                  
             }    
         }
         
@@ -203,7 +203,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearDepartmentOwnersForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public DepreciationSchedule GetCustomDepreciationForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -237,7 +237,7 @@ namespace LorveTra
             DepreciationSchedule associatedDepreciationSchedule = GetCustomDepreciationForNetworkResourceById(networkResourceId, nsName, token, useHttps);            
             if (associatedDepreciationSchedule != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForNetworkResource"), networkResourceId, new System.Guid[]{associatedDepreciationSchedule.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedDepreciationSchedule.Id});                  
             }    
         }
         
@@ -253,7 +253,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearCustomDepreciationForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public Location GetLocationForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -286,7 +286,7 @@ namespace LorveTra
             Location associatedLocation = GetLocationForNetworkResourceById(networkResourceId, nsName, token, useHttps);            
             if (associatedLocation != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkResource"), networkResourceId, new System.Guid[]{associatedLocation.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedLocation.Id});                  
             }    
         }
         
@@ -303,7 +303,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearLocationForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -312,7 +312,7 @@ namespace LorveTra
     
         public Computer[] GetVirtualManagerManagesVirtualHostsForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
-	    	Resource[] resources;
+	    	BaseResource[] resources;
 	    	
     		// Hosts are returned as Computer; the cast below throws if the runtime array is of
     		// another element type.
@@ -370,7 +370,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated virtual hosts
             ClearVirtualManagerManagesVirtualHostsForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public DepreciationSchedule GetTaxDepreciationForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -404,7 +404,7 @@ namespace LorveTra
             DepreciationSchedule associatedDepreciationSchedule = GetTaxDepreciationForNetworkResourceById(networkResourceId, nsName, token, useHttps);            
             if (associatedDepreciationSchedule != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource"), networkResourceId, new System.Guid[]{associatedDepreciationSchedule.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedDepreciationSchedule.Id});                  
             }    
         }
         
@@ -420,7 +420,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearTaxDepreciationForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public CostCenter[] GetCostCenterForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -429,7 +429,7 @@ namespace LorveTra
     
         public CostCenter[] GetCostCenterForNetworkResourceById(global::System.Guid networkResourceId, String nsName, ProxySecurityToken token, bool useHttps)
 	    {
-	    	Resource[] resources;
+	    	BaseResource[] resources;
 	    	
     		// Cost centres can be many, so the whole array is returned rather than its first
     		// element.
@@ -486,7 +486,7 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated costcenter
             ClearCostCenterForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 	    public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, bool useHttps)
     {
@@ -520,7 +520,7 @@ namespace LorveTra
             // A null item means there is nothing to break, so no call is made.
             if (associatedFixedAssetCatalogItem != null)
             {                                        
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), networkResourceId, new System.Guid[]{associatedFixedAssetCatalogItem.Id});                  
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), networkResourceId, new global::System.Guid[]{associatedFixedAssetCatalogItem.Id});                  
             }    
         }
         
@@ -537,6 +537,6 @@ namespace LorveTra
 			 Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			//clear out the old associated child
             ClearAssociatedCatalogItemForNetworkResourceById(parentId, nsName, token, useHttps);
-			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), parentId, new System.Guid[]{childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), parentId, new global::System.Guid[]{childId});
 		}
 }}

@@ -9,7 +9,7 @@ namespace LorveTra {
 		public ServiceDeskIncident[] GetServiceDeskIncidentsForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The association name and the type names are plain strings resolved at run time;
 			// renaming a type or the association breaks the lookup without a compile error.
-			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "ServiceDeskIncidentsForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+			return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "ServiceDeskIncidentsForBundle", global::System.Type.GetType("LorveTra.Bundle"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskIncidentsForBundle(Bundle bundle, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -59,7 +59,7 @@ namespace LorveTra {
 			// Clearing runs before FormAssociation; if forming then fails, the bundle is left with
 			// no incident link at all.
 			ClearServiceDeskIncidentsForBundleById(parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForBundle"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForBundle"), parentId, new global::System.Guid[1] { childId });
 		}
 
 		public InventoryRule GetIsUpgradableForBundle(Bundle bundle, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -71,7 +71,7 @@ namespace LorveTra {
 		/// returned.
 		/// </summary>
 		public InventoryRule GetIsUpgradableForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsUpgradableForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] results = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "IsUpgradableForBundle", global::System.Type.GetType("LorveTra.Bundle"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 			if (results.Length > 0) {
 				return results[0];
 			} else {
@@ -90,7 +90,7 @@ namespace LorveTra {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule oldIu = GetIsUpgradableForBundleById(bundleId, nsName, token, useHttps);
 			if (oldIu != null) {
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBundle"), bundleId, new System.Guid[1] { oldIu.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBundle"), bundleId, new global::System.Guid[1] { oldIu.Id });
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace LorveTra {
 		public void SetIsUpgradableForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsUpgradableForBundleById(parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBundle"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForBundle"), parentId, new global::System.Guid[1] { childId });
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForBundle(Bundle bundle, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -113,7 +113,7 @@ namespace LorveTra {
 		}
 
 		public InventoryRule[] GetDefaultPackagePolicyForBundleById(global::System.Guid bundleId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "DefaultPackagePolicyForBundle", System.Type.GetType("LorveTra.Bundle"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(bundleId, "DefaultPackagePolicyForBundle", global::System.Type.GetType("LorveTra.Bundle"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
 		}
 
 		public void ClearDefaultPackagePolicyForBundle(Bundle bundle, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -156,19 +156,19 @@ namespace LorveTra {
 		public void SetDefaultPackagePolicyForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackagePolicyForBundleById(parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBundle"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForBundle"), parentId, new global::System.Guid[1] { childId });
 		}
 
 		public BZ2BZOrBZIP2SoftwareInstallationFile[] GetBZ2BZOrBZIP2SoftwareInstallationFileByIds(global::System.Guid[] ids, BZ2BZOrBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Types are passed by name so ServiceHelper can build instances of this class from the
 			// returned data.
-			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), nsName, token, useHttps);
+			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), nsName, token, useHttps);
 		}
 
 		public BZ2BZOrBZIP2SoftwareInstallationFile[] GetAllBZ2BZOrBZIP2SoftwareInstallationFiles(BZ2BZOrBZIP2SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// Returns every file of this type on the server; fetchDataWith selects which data
 			// classes are loaded with each.
-			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
+			return (BZ2BZOrBZIP2SoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		public global::System.Guid SaveBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -176,8 +176,8 @@ namespace LorveTra {
 			// An empty Id marks a file never stored; the server creates the record first so that
 			// it assigns the id, owner and audit fields, which are then copied onto the caller's
 			// object before its data is saved.
-			if (bZ2BZOrBZIP2SoftwareInstallationFile.Id.Equals(System.Guid.Empty)) {
-				BZ2BZOrBZIP2SoftwareInstallationFile newBZ2BZOrBZIP2SoftwareInstallationFile = (BZ2BZOrBZIP2SoftwareInstallationFile)ServiceHelper.CreateResource(bZ2BZOrBZIP2SoftwareInstallationFile.Name, bZ2BZOrBZIP2SoftwareInstallationFile.Description, System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), nsName, token, useHttps);
+			if (bZ2BZOrBZIP2SoftwareInstallationFile.Id.Equals(global::System.Guid.Empty)) {
+				BZ2BZOrBZIP2SoftwareInstallationFile newBZ2BZOrBZIP2SoftwareInstallationFile = (BZ2BZOrBZIP2SoftwareInstallationFile)ServiceHelper.CreateResource(bZ2BZOrBZIP2SoftwareInstallationFile.Name, bZ2BZOrBZIP2SoftwareInstallationFile.Description, global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), nsName, token, useHttps);
 				// Id is set through SetProtectedInfo because it is written on the private "_id"
 				// field; later saves of this same object skip the create branch.
 				bZ2BZOrBZIP2SoftwareInstallationFile.SetProtectedInfo("_id", newBZ2BZOrBZIP2SoftwareInstallationFile.Id);
@@ -190,15 +190,15 @@ namespace LorveTra {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(bZ2BZOrBZIP2SoftwareInstallationFile);
 			// No data classes are added, so ClassData is always an empty array and only the base
 			// resource data is sent.
-			System.Collections.ArrayList classDatas = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDatas = new global::System.Collections.ArrayList();
 			resourceData.ClassData = (Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])classDatas.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData));
 			
 			// The wrapper names the resource type and id so the failing save can be identified;
 			// the server error stays as the inner exception.
 			try {
 				resourceService.SaveResource(resourceData);
-			} catch (System.Exception ex) {
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "BZ2BZOrBZIP2SoftwareInstallationFile", bZ2BZOrBZIP2SoftwareInstallationFile.Id), ex);
+			} catch (global::System.Exception ex) {
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "BZ2BZOrBZIP2SoftwareInstallationFile", bZ2BZOrBZIP2SoftwareInstallationFile.Id), ex);
 			}
 			// Dirty flags are cleared only after SaveResource returned, so a failed save leaves
 			// the object still marked as changed and a retry sends the same data.
@@ -230,7 +230,7 @@ namespace LorveTra {
 		public SoftwareInstallationType GetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			// The file is the parent in this association, so the file id is passed as the parent
 			// id.
-			SoftwareInstallationType[] results = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
+			SoftwareInstallationType[] results = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.SoftwareInstallationType"), nsName, token, useHttps);
 			if (results.Length > 0) {
 				return results[0];
 			} else {
@@ -249,7 +249,7 @@ namespace LorveTra {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwareInstallationType oldSit = GetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(bZ2BZOrBZIP2SoftwareInstallationFileId, nsName, token, useHttps);
 			if (oldSit != null) {
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile"), bZ2BZOrBZIP2SoftwareInstallationFileId, new System.Guid[1] { oldSit.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile"), bZ2BZOrBZIP2SoftwareInstallationFileId, new global::System.Guid[1] { oldSit.Id });
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace LorveTra {
 		public void SetSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearSoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFileById(parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareInstallationTypeForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[1] { childId });
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -272,7 +272,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
+			return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskChange"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -315,7 +315,7 @@ namespace LorveTra {
 		public void SetServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFileById(parentId, nsName, token, useHttps);
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForBZ2BZOrBZIP2SoftwareInstallationFile"), parentId, new global::System.Guid[1] { childId });
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -323,7 +323,7 @@ namespace LorveTra {
 		}
 
 		public ServiceDeskProblem[] GetServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFileById(global::System.Guid bZ2BZOrBZIP2SoftwareInstallationFileId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile", System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
+			return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(bZ2BZOrBZIP2SoftwareInstallationFileId, "ServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile", global::System.Type.GetType("LorveTra.BZ2BZOrBZIP2SoftwareInstallationFile"), global::System.Type.GetType("LorveTra.ServiceDeskProblem"), nsName, token, useHttps);
 		}
 
 		public void ClearServiceDeskProblemsForBZ2BZOrBZIP2SoftwareInstallationFile(BZ2BZOrBZIP2SoftwareInstallationFile bZ2BZOrBZIP2SoftwareInstallationFile, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {

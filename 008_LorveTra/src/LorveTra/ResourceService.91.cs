@@ -32,10 +32,10 @@ namespace LorveTra
            // class it holds, even those not marked dirty, because none of them exist on the server
            // yet.
            bool createResource = false;
-           if (officeEquipment.Id.Equals(System.Guid.Empty))
+           if (officeEquipment.Id.Equals(global::System.Guid.Empty))
            {
                createResource = true;
-               LorveTra.OfficeEquipment newResource = (LorveTra.OfficeEquipment)ServiceHelper.CreateResource(officeEquipment.Name, officeEquipment.Description, System.Type.GetType("LorveTra.OfficeEquipment"), nsName, token, useHttps);
+               LorveTra.OfficeEquipment newResource = (LorveTra.OfficeEquipment)ServiceHelper.CreateResource(officeEquipment.Name, officeEquipment.Description, global::System.Type.GetType("LorveTra.OfficeEquipment"), nsName, token, useHttps);
 
                // The Id is set through SetProtectedInfo, so the setter is not used. From here on
                // the object refers to the new server resource, and the save below updates that
@@ -51,8 +51,8 @@ namespace LorveTra
            // Built after the Id has been assigned, so resourceData carries the new resource's
            // GUID. That GUID is returned at the end.
            Alvovio.Workflow.Core.ResourceModelService7.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(officeEquipment);
-           System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
-           System.Collections.ArrayList rows = new System.Collections.ArrayList();
+           global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
+           global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
            Alvovio.Workflow.Core.ResourceModelService7.DataClassData dataClass;
 
 			if (officeEquipment.AccountingInformation != null)
@@ -236,9 +236,9 @@ namespace LorveTra
 			{
                rms.SaveResource(resourceData);
 			}
-			catch(System.Exception ex)
+			catch(global::System.Exception ex)
 			{
-				throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "OfficeEquipment", officeEquipment.Id), ex);
+				throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "OfficeEquipment", officeEquipment.Id), ex);
 			}
 			// Dirty flags are cleared only after a successful save. A later save then sends only
 			// the classes changed after this point.
@@ -275,7 +275,7 @@ namespace LorveTra
 		/// </summary>
 		public LorveTra.User GetUserOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			LorveTra.User[] userOwners = (LorveTra.User[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "UserOwnersForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
+			LorveTra.User[] userOwners = (LorveTra.User[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "UserOwnersForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
 			if (userOwners.Length > 0)
 			{
 				return userOwners[0];
@@ -298,7 +298,7 @@ namespace LorveTra
 			LorveTra.User userOwners = GetUserOwnersForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
 			if (userOwners != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForOfficeEquipment"), officeEquipmentId, new System.Guid[1]{userOwners.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForOfficeEquipment"), officeEquipmentId, new global::System.Guid[1]{userOwners.Id});
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearUserOwnersForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.Asset[] GetAssociatedAssetsForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -328,7 +328,7 @@ namespace LorveTra
 
 		public LorveTra.Asset[] GetAssociatedAssetsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (LorveTra.Asset[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "AssociatedAssetsForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps);
+			return (LorveTra.Asset[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "AssociatedAssetsForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.Asset"), nsName, token, useHttps);
 		}
 
 		public void ClearAssociatedAssetsForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -384,7 +384,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearAssociatedAssetsForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.DepreciationSchedule GetBookDepreciationForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -398,7 +398,7 @@ namespace LorveTra
 		/// </summary>
 		public LorveTra.DepreciationSchedule GetBookDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			LorveTra.DepreciationSchedule[] bookDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "BookDepreciationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
+			LorveTra.DepreciationSchedule[] bookDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "BookDepreciationForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
 			if (bookDepreciations.Length > 0)
 			{
 				return bookDepreciations[0];
@@ -417,7 +417,7 @@ namespace LorveTra
 			LorveTra.DepreciationSchedule bookDepreciations = GetBookDepreciationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
 			if (bookDepreciations != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForOfficeEquipment"), officeEquipmentId, new System.Guid[1]{bookDepreciations.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForOfficeEquipment"), officeEquipmentId, new global::System.Guid[1]{bookDepreciations.Id});
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearBookDepreciationForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.Department GetDepartmentOwnersForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -444,7 +444,7 @@ namespace LorveTra
 
 		public LorveTra.Department GetDepartmentOwnersForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			LorveTra.Department[] departmentOwners = (LorveTra.Department[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "DepartmentOwnersForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Department"), nsName, token, useHttps);
+			LorveTra.Department[] departmentOwners = (LorveTra.Department[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "DepartmentOwnersForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.Department"), nsName, token, useHttps);
 			if (departmentOwners.Length > 0)
 			{
 				return departmentOwners[0];
@@ -463,7 +463,7 @@ namespace LorveTra
 			LorveTra.Department departmentOwners = GetDepartmentOwnersForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
 			if (departmentOwners != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForOfficeEquipment"), officeEquipmentId, new System.Guid[1]{departmentOwners.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForOfficeEquipment"), officeEquipmentId, new global::System.Guid[1]{departmentOwners.Id});
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDepartmentOwnersForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.DepreciationSchedule GetCustomDepreciationForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -489,7 +489,7 @@ namespace LorveTra
 
 		public LorveTra.DepreciationSchedule GetCustomDepreciationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			LorveTra.DepreciationSchedule[] customDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "CustomDepreciationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
+			LorveTra.DepreciationSchedule[] customDepreciations = (LorveTra.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "CustomDepreciationForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.DepreciationSchedule"), nsName, token, useHttps);
 			if (customDepreciations.Length > 0)
 			{
 				return customDepreciations[0];
@@ -508,7 +508,7 @@ namespace LorveTra
 			LorveTra.DepreciationSchedule customDepreciations = GetCustomDepreciationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
 			if (customDepreciations != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForOfficeEquipment"), officeEquipmentId, new System.Guid[1]{customDepreciations.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForOfficeEquipment"), officeEquipmentId, new global::System.Guid[1]{customDepreciations.Id});
 			}
 		}
 
@@ -525,7 +525,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearCustomDepreciationForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.Location GetLocationForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -538,7 +538,7 @@ namespace LorveTra
 		/// </summary>
 		public LorveTra.Location GetLocationForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			LorveTra.Location[] locations = (LorveTra.Location[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "LocationForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Location"), nsName, token, useHttps);
+			LorveTra.Location[] locations = (LorveTra.Location[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "LocationForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.Location"), nsName, token, useHttps);
 			if (locations.Length > 0)
 			{
 				return locations[0];
@@ -557,7 +557,7 @@ namespace LorveTra
 			LorveTra.Location locations = GetLocationForOfficeEquipmentById(officeEquipmentId, nsName, token, useHttps);
 			if (locations != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForOfficeEquipment"), officeEquipmentId, new System.Guid[1]{locations.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForOfficeEquipment"), officeEquipmentId, new global::System.Guid[1]{locations.Id});
 			}
 		}
 
@@ -573,7 +573,7 @@ namespace LorveTra
 		{
 			Alvovio.Workflow.Core.ResourceModelService7.ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearLocationForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("LocationForOfficeEquipment"), parentId, new System.Guid[1] {childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("LocationForOfficeEquipment"), parentId, new global::System.Guid[1] {childId});
 		}
 
 		public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)
@@ -587,7 +587,7 @@ namespace LorveTra
 		/// </summary>
 		public LorveTra.Computer[] GetVirtualManagerManagesVirtualHostsForOfficeEquipmentById(global::System.Guid officeEquipmentId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (LorveTra.Computer[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "VirtualManagerManagesVirtualHostsForOfficeEquipment", System.Type.GetType("LorveTra.OfficeEquipment"), System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
+			return (LorveTra.Computer[])ServiceHelper.GetAssociatedResourcesForParent(officeEquipmentId, "VirtualManagerManagesVirtualHostsForOfficeEquipment", global::System.Type.GetType("LorveTra.OfficeEquipment"), global::System.Type.GetType("LorveTra.Computer"), nsName, token, useHttps);
 		}
 
 		public void ClearVirtualManagerManagesVirtualHostsForOfficeEquipment(OfficeEquipment officeEquipment, string nsName, ProxySecurityToken token, bool useHttps)

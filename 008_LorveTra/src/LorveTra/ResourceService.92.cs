@@ -95,7 +95,7 @@ namespace LorveTra
 			// The child id goes in as a one-element array because FormAssociation takes a list of
 			// children; the relationship is named by the Guid that EnumHelper maps from the
 			// relationship name string.
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("VirtualManagerManagesVirtualHostsForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace LorveTra
 			{
 				// Only the one child the getter returned is unlinked; if the service holds more
 				// than one, the rest stay linked.
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForOfficeEquipment"), officeEquipmentId, new System.Guid[]{taxDepreciation.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForOfficeEquipment"), officeEquipmentId, new global::System.Guid[]{taxDepreciation.Id});
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace LorveTra
 			// alone would add a second schedule. If the form call fails, the parent is left with
 			// none.
 			ClearTaxDepreciationForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -325,7 +325,7 @@ namespace LorveTra
 			// Set replaces every linked cost center with the single given one; to add one without
 			// dropping the others, FormAssociation has to be called directly.
 			ClearCostCenterForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace LorveTra
 
 			if(catalogItem != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForOfficeEquipment"), officeEquipmentId, new System.Guid[]{catalogItem.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForOfficeEquipment"), officeEquipmentId, new global::System.Guid[]{catalogItem.Id});
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace LorveTra
 			// Clearing before forming keeps one catalog item per office equipment; the two steps
 			// are not atomic.
 			ClearAssociatedCatalogItemForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -483,7 +483,7 @@ namespace LorveTra
 
 			if(status != null)
 			{
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForOfficeEquipment"), officeEquipmentId, new System.Guid[]{status.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForOfficeEquipment"), officeEquipmentId, new global::System.Guid[]{status.Id});
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace LorveTra
 			// The old status is broken before the new one is formed, so the equipment briefly has
 			// no status and keeps none if the form call fails.
 			ClearStatusForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("StatusForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("StatusForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -638,7 +638,7 @@ namespace LorveTra
 			// Set drops every linked change and leaves only childId, unlike Remove, which drops
 			// only the listed ones.
 			ClearServiceDeskChangesAffectingResourceForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -760,7 +760,7 @@ namespace LorveTra
 			ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
 			// All existing problem links are removed before the single new one is formed.
 			ClearServiceDeskProblemsForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -827,7 +827,7 @@ namespace LorveTra
 			{
 				// Breaks only the IsInstalled link; an IsApplicable link to the same rule is left
 				// as it is.
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOfficeEquipment"), officeEquipmentId, new System.Guid[]{isInstalled.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOfficeEquipment"), officeEquipmentId, new global::System.Guid[]{isInstalled.Id});
 			}
 		}
 
@@ -858,7 +858,7 @@ namespace LorveTra
 			// Clearing first keeps a single IsInstalled rule; a failure between the two calls
 			// leaves none.
 			ClearIsInstalledForOfficeEquipmentById(parentId, nsName, token, useHttps);
-			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOfficeEquipment"), parentId, new System.Guid[]{childId});
+			rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOfficeEquipment"), parentId, new global::System.Guid[]{childId});
 		}
 
 		/// <summary>
@@ -924,7 +924,7 @@ namespace LorveTra
 			if(isApplicable != null)
 			{
 				// Only the IsApplicable link is broken; IsInstalled is untouched.
-				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOfficeEquipment"), officeEquipmentId, new System.Guid[]{isApplicable.Id});
+				rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOfficeEquipment"), officeEquipmentId, new global::System.Guid[]{isApplicable.Id});
 			}
 		}
 

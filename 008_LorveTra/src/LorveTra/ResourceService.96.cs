@@ -107,7 +107,7 @@ namespace LorveTra
             // The relation name must match the one used by the Get and Clear methods. If they
             // differ, the clear step would read or break a different relation than the one formed
             // here.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentContainedInOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentContainedInOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -155,7 +155,7 @@ namespace LorveTra
             // A null here means no company is linked, so no BreakAssociation call is made.
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CompanyForOSFileResource"), oSFileResourceId, new System.Guid[]{associatedResource.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CompanyForOSFileResource"), oSFileResourceId, new global::System.Guid[]{associatedResource.Id});
             }
         }
         
@@ -178,7 +178,7 @@ namespace LorveTra
             // Keep this call ahead of FormAssociation. Reversed, the clear step could pick up the
             // company just linked and break it.
             ClearCompanyForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CompanyForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CompanyForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -260,7 +260,7 @@ namespace LorveTra
             // The clear must come first. Otherwise the change linked below would be read back and
             // broken along with the old ones.
             ClearServiceDeskChangesAffectingResourceForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -339,7 +339,7 @@ namespace LorveTra
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear runs before the link is formed, so the new problem is not caught by it.
             ClearServiceDeskProblemsForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskProblemsForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -387,7 +387,7 @@ namespace LorveTra
 
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOSFileResource"), oSFileResourceId, new System.Guid[]{associatedResource.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOSFileResource"), oSFileResourceId, new global::System.Guid[]{associatedResource.Id});
             }
         }
         
@@ -407,7 +407,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsInstalledForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -452,7 +452,7 @@ namespace LorveTra
 
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOSFileResource"), oSFileResourceId, new System.Guid[]{associatedResource.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOSFileResource"), oSFileResourceId, new global::System.Guid[]{associatedResource.Id});
             }
         }
         
@@ -471,7 +471,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsApplicableForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -551,7 +551,7 @@ namespace LorveTra
             // This order is required: clear, then form. Reversed, the new incident link would be
             // broken again.
             ClearServiceDeskIncidentsForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         
@@ -596,7 +596,7 @@ namespace LorveTra
 
             if (associatedResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOSFileResource"), oSFileResourceId, new System.Guid[]{associatedResource.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOSFileResource"), oSFileResourceId, new global::System.Guid[]{associatedResource.Id});
             }
         }
         
@@ -615,7 +615,7 @@ namespace LorveTra
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);            
             ClearIsUpgradableForOSFileResourceById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOSFileResource"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOSFileResource"), parentId, new global::System.Guid[]{childId});
         }
 
         

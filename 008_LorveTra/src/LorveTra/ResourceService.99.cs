@@ -74,8 +74,8 @@ namespace LorveTra
             // the resource type and Id. The original error stays available as the inner exception.
             try{ 
                 xServiceObj.SaveResource(tmpResource);
-            } catch (System.Exception ex){ 
-                throw new System.Exception(String.Format("Error saving resource: {0} - {1}", "PatchSoftwareInstallationFileResource", patchSoftwareInstallationFileResource.Id), ex);
+            } catch (global::System.Exception ex){ 
+                throw new global::System.Exception(String.Format("Error saving resource: {0} - {1}", "PatchSoftwareInstallationFileResource", patchSoftwareInstallationFileResource.Id), ex);
             }
             // Dirty flags are cleared only after SaveResource returns. When the save throws, this
             // line is not reached and the record keeps its pending changes, so the same object can

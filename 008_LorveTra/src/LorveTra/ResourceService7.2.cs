@@ -11,7 +11,7 @@ namespace LorveTra
                 // Any existing link is cleared first, so this relationship holds at most one
                 // printer link after the call.
                 ClearIsInstalledForNetworkPrinterById(parentId, nsName, token, useHttps);
-            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkPrinter"), parentId, new System.Guid[]{ childId });
+            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkPrinter"), parentId, new global::System.Guid[]{ childId });
         }
 
         public  InventoryRule GetIsApplicableForNetworkPrinter(NetworkPrinter networkPrinter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -22,7 +22,7 @@ namespace LorveTra
         public  InventoryRule GetIsApplicableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first linked rule is returned; null means no rule is linked.
-                InventoryRule[] isApplicable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsApplicableForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                InventoryRule[] isApplicable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsApplicableForNetworkPrinter", global::System.Type.GetType("LorveTra.NetworkPrinter"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 if(isApplicable.Length > 0)
                 {
                     return isApplicable[0];
@@ -44,7 +44,7 @@ namespace LorveTra
             InventoryRule isApplicable = GetIsApplicableForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if(isApplicable != null)
             {
-                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkPrinter"), networkPrinterId, new System.Guid[]{isApplicable.Id});
+                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkPrinter"), networkPrinterId, new global::System.Guid[]{isApplicable.Id});
             }
         }
 
@@ -60,7 +60,7 @@ namespace LorveTra
                 // The old rule is unlinked before the new one is linked, so the printer ends with
                 // exactly this one rule.
                 ClearIsApplicableForNetworkPrinterById(parentId, nsName, token, useHttps);
-            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkPrinter"), parentId, new System.Guid[]{ childId });
+            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkPrinter"), parentId, new global::System.Guid[]{ childId });
         }
 
         public  ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkPrinter(NetworkPrinter networkPrinter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -70,7 +70,7 @@ namespace LorveTra
 
         public  ServiceDeskIncident[] GetServiceDeskIncidentsForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-                ServiceDeskIncident[] serviceDeskIncidents = (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "ServiceDeskIncidentsForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
+                ServiceDeskIncident[] serviceDeskIncidents = (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "ServiceDeskIncidentsForNetworkPrinter", global::System.Type.GetType("LorveTra.NetworkPrinter"), global::System.Type.GetType("LorveTra.ServiceDeskIncident"), nsName, token, useHttps);
                 return serviceDeskIncidents;
 
         }
@@ -121,7 +121,7 @@ namespace LorveTra
                 // linked to this one incident only. Use no Set call to add an incident alongside
                 // the others.
                 ClearServiceDeskIncidentsForNetworkPrinterById(parentId, nsName, token, useHttps);
-            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForNetworkPrinter"), parentId, new System.Guid[]{ childId });
+            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForNetworkPrinter"), parentId, new global::System.Guid[]{ childId });
         }
 
         public  InventoryRule GetIsUpgradableForNetworkPrinter(NetworkPrinter networkPrinter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -132,7 +132,7 @@ namespace LorveTra
         public  InventoryRule GetIsUpgradableForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first linked rule is returned; null means none is linked.
-                InventoryRule[] isUpgradable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsUpgradableForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                InventoryRule[] isUpgradable = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "IsUpgradableForNetworkPrinter", global::System.Type.GetType("LorveTra.NetworkPrinter"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 if(isUpgradable.Length > 0)
                 {
                     return isUpgradable[0];
@@ -153,7 +153,7 @@ namespace LorveTra
             InventoryRule isUpgradable = GetIsUpgradableForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
             if(isUpgradable != null)
             {
-                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForNetworkPrinter"), networkPrinterId, new System.Guid[]{isUpgradable.Id});
+                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForNetworkPrinter"), networkPrinterId, new global::System.Guid[]{isUpgradable.Id});
             }
         }
 
@@ -168,7 +168,7 @@ namespace LorveTra
 
                 // The old rule is unlinked first, so only childId stays linked.
                 ClearIsUpgradableForNetworkPrinterById(parentId, nsName, token, useHttps);
-            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForNetworkPrinter"), parentId, new System.Guid[]{ childId });
+            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForNetworkPrinter"), parentId, new global::System.Guid[]{ childId });
         }
 
         public  InventoryRule[] GetDefaultPackagePolicyForNetworkPrinter(NetworkPrinter networkPrinter, string nsName, ProxySecurityToken token, bool useHttps)
@@ -178,7 +178,7 @@ namespace LorveTra
 
         public  InventoryRule[] GetDefaultPackagePolicyForNetworkPrinterById(global::System.Guid networkPrinterId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-                InventoryRule[] defaultPackagePolicy = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DefaultPackagePolicyForNetworkPrinter", System.Type.GetType("LorveTra.NetworkPrinter"), System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
+                InventoryRule[] defaultPackagePolicy = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DefaultPackagePolicyForNetworkPrinter", global::System.Type.GetType("LorveTra.NetworkPrinter"), global::System.Type.GetType("LorveTra.InventoryRule"), nsName, token, useHttps);
                 return defaultPackagePolicy;
 
         }
@@ -226,20 +226,20 @@ namespace LorveTra
                 // All existing default package policies are cleared first, so the printer ends
                 // with exactly this one policy.
                 ClearDefaultPackagePolicyForNetworkPrinterById(parentId, nsName, token, useHttps);
-            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForNetworkPrinter"), parentId, new System.Guid[]{ childId });
+            relationshipService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForNetworkPrinter"), parentId, new global::System.Guid[]{ childId });
         }
 
         public  NetworkResource[] GetNetworkResourceByIds(global::System.Guid[] ids, NetworkResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // fetchDataWith picks which data classes are loaded with each resource.
-                NetworkResource[] networkResource = (NetworkResource[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("LorveTra.NetworkResource"), nsName, token, useHttps);
+                NetworkResource[] networkResource = (NetworkResource[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("LorveTra.NetworkResource"), nsName, token, useHttps);
                 return networkResource;
 
         }
 
         public  NetworkResource[] GetAllNetworkResources(NetworkResourceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-                NetworkResource[] networkResource = (NetworkResource[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("LorveTra.NetworkResource"), fetchDataWith, nsName, token, useHttps);
+                NetworkResource[] networkResource = (NetworkResource[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("LorveTra.NetworkResource"), fetchDataWith, nsName, token, useHttps);
                 return networkResource;
 
         }
@@ -252,10 +252,10 @@ namespace LorveTra
                 // An empty Id marks a resource that does not exist yet, so it is created first and
                 // the server-assigned Id, owner and creation fields are copied back onto the
                 // caller's object before any data classes are built.
-                if(networkResource.Id.Equals(System.Guid.Empty))
+                if(networkResource.Id.Equals(global::System.Guid.Empty))
                 {
                     isNewResource = true;
-                    NetworkResource newResource = (NetworkResource)ServiceHelper.CreateResource(networkResource.Name, networkResource.Description, System.Type.GetType("LorveTra.NetworkResource"), nsName, token, useHttps);
+                    NetworkResource newResource = (NetworkResource)ServiceHelper.CreateResource(networkResource.Name, networkResource.Description, global::System.Type.GetType("LorveTra.NetworkResource"), nsName, token, useHttps);
                     // The Id is written through SetProtectedInfo with the "_id" key rather than a
                     // setter; the later save and the RemoveDataClassFromResource calls both depend
                     // on this new Id.
@@ -269,8 +269,8 @@ namespace LorveTra
                 // rather than Guid.Empty.
                 Alvovio.Workflow.Core.ResourceModelService7.ResourceData myResourceData = ServiceHelper.CreateResourceDataFromResource(networkResource);
 
-                System.Collections.ArrayList __dataClass = new System.Collections.ArrayList();
-                System.Collections.ArrayList __myRows = new System.Collections.ArrayList();
+                global::System.Collections.ArrayList __dataClass = new global::System.Collections.ArrayList();
+                global::System.Collections.ArrayList __myRows = new global::System.Collections.ArrayList();
                 Alvovio.Workflow.Core.ResourceModelService7.DataClassData MyDataClass;
                 if(networkResource.AccountingInformation != null)
                 {
@@ -498,12 +498,12 @@ namespace LorveTra
                 {
                     s.SaveResource(myResourceData);
                 }
-                catch(System.Exception ex)
+                catch(global::System.Exception ex)
                 {
                     // Any failure is rethrown with the type name and Id, and the original
                     // exception is kept as the inner exception. Because this throws, the dirty
                     // flags below stay set, so a retry sends the same classes again.
-                    throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "NetworkResource", networkResource.Id.ToString()), ex);
+                    throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "NetworkResource", networkResource.Id.ToString()), ex);
                 }
 
                 // Dirty flags are cleared only after a successful save, so the next save sends
@@ -535,7 +535,7 @@ namespace LorveTra
         public  User GetUserOwnersForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps)
         {
                 // Only the first owner is returned; null means no user owner is linked.
-                User[] userOwners = (User[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "UserOwnersForNetworkResource", System.Type.GetType("LorveTra.NetworkResource"), System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
+                User[] userOwners = (User[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "UserOwnersForNetworkResource", global::System.Type.GetType("LorveTra.NetworkResource"), global::System.Type.GetType("LorveTra.User"), nsName, token, useHttps);
                 if(userOwners.Length > 0)
                 {
                     return userOwners[0];
@@ -556,7 +556,7 @@ namespace LorveTra
             User userOwners = GetUserOwnersForNetworkResourceById(networkResourceId, nsName, token, useHttps);
             if(userOwners != null)
             {
-                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForNetworkResource"), networkResourceId, new System.Guid[]{userOwners.Id});
+                relationshipService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForNetworkResource"), networkResourceId, new global::System.Guid[]{userOwners.Id});
             }
         }
 

@@ -79,8 +79,8 @@ namespace LorveTra
             // The resource data is built after the Id is assigned, so it carries the server-issued
             // Id for new objects.
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData resData = ServiceHelper.CreateResourceDataFromResource(patchSoftwareInstallationTypeResource);
-            System.Collections.ArrayList keyClasses = new System.Collections.ArrayList();
-            System.Collections.ArrayList nonKeyClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList keyClasses = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList nonKeyClasses = new global::System.Collections.ArrayList();
             // ClassData is set from keyClasses, which nothing in this method fills, so the save
             // sends no data class entries.
             resData.ClassData = (Alvovio.Workflow.Core.ResourceModelService7.DataClassData[])keyClasses.ToArray(typeof(Alvovio.Workflow.Core.ResourceModelService7.DataClassData));
@@ -307,7 +307,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForPatchSoftwareInstallationTypeResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
         // Associations
@@ -467,7 +467,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("ServiceDeskProblemsForPatchSoftwareInstallationTypeResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
         // Associations
@@ -554,7 +554,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("IsInstalledForPatchSoftwareInstallationTypeResource"),
                     patchSoftwareInstallationTypeResourceId,
-                    new System.Guid[] { toBreak.Id } );
+                    new global::System.Guid[] { toBreak.Id } );
             }
             return;
         }
@@ -597,7 +597,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("IsInstalledForPatchSoftwareInstallationTypeResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
         // Associations
@@ -683,7 +683,7 @@ namespace LorveTra
                 service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("IsApplicableForPatchSoftwareInstallationTypeResource"),
                     patchSoftwareInstallationTypeResourceId,
-                    new System.Guid[] { toBreak.Id } );
+                    new global::System.Guid[] { toBreak.Id } );
             }
             return;
         }
@@ -725,7 +725,7 @@ namespace LorveTra
                 service.FormAssociation(
                     EnumHelper.GetGuidForEnum("IsApplicableForPatchSoftwareInstallationTypeResource"),
                     parentId,
-                    new System.Guid[] { childId } );
+                    new global::System.Guid[] { childId } );
             return;
         }
         // Associations

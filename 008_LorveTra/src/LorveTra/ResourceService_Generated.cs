@@ -63,7 +63,7 @@ namespace LorveTra
              // This runs after the Clear so that the single new link is not removed with the old
              // ones. The association name string must match the one used by the get and clear
              // methods for the same link.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOOBService"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("IsUpgradableForOOBService"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the associated objects of type InventoryRule from an OOBService.
@@ -286,7 +286,7 @@ namespace LorveTra
              ClearDefaultPackagePolicyForOOBServiceById(parentId, nsName, token, useHttps);
              // Clear then form leaves exactly one DefaultPackagePolicyForOOBService child. If the
              // order were reversed, the Clear would also remove the link just formed.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForOOBService"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackagePolicyForOOBService"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the resources of the specified Id.  The Ids must exist or an error is thrown.  
@@ -370,7 +370,7 @@ namespace LorveTra
 
             // Creation must run before CreateResourceDataFromResource below, so the ResourceData
             // is built with the new Id and not Guid.Empty.
-            if( oSFileResource.Id.Equals(System.Guid.Empty) )
+            if( oSFileResource.Id.Equals(global::System.Guid.Empty) )
             {
                 isNew = true;
                 OSFileResource newOSFileResource = (OSFileResource) ServiceHelper.CreateResource( oSFileResource.Name, oSFileResource.Description, typeof( LorveTra.OSFileResource ), nsName, token, useHttps );
@@ -389,8 +389,8 @@ namespace LorveTra
             Alvovio.Workflow.Core.ResourceModelService7.ResourceData R = ServiceHelper.CreateResourceDataFromResource( oSFileResource );
             // A data class is sent only when its property is non-null and, for an existing
             // resource, marked dirty. A data class that is left out is not touched on the server.
-            System.Collections.ArrayList classData = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classData = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
 
             // A null DataProvider property means "not loaded or not set", so the class is skipped.
@@ -481,9 +481,9 @@ namespace LorveTra
             try {
                 resSvc.SaveResource( R );
             }
-            catch(System.Exception err)
+            catch(global::System.Exception err)
             {
-                throw new System.Exception(string.Format("Error saving resource: {0} - {1}", "OSFileResource", oSFileResource.Id), err);
+                throw new global::System.Exception(string.Format("Error saving resource: {0} - {1}", "OSFileResource", oSFileResource.Id), err);
             }
 
             // This runs only after a successful save. If SaveResource throws, the dirty flags stay
@@ -755,7 +755,7 @@ namespace LorveTra
              //Make sure that all of the old associations are gone
              ClearApplicableLocaleForOSFileResourceById(parentId, nsName, token, useHttps);
              // This follows the Clear, so the resource ends with exactly this one Culture link.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForOSFileResource"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("ApplicableLocaleForOSFileResource"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the associated objects of type SoftwareComponent from an OSFileResource.
@@ -968,7 +968,7 @@ namespace LorveTra
              //Make sure that all of the old associations are gone
              ClearDependsonSoftwareComponentForOSFileResourceById(parentId, nsName, token, useHttps);
              // Formed after the Clear, so exactly one dependency link of this type remains.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForOSFileResource"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("DependsonSoftwareComponentForOSFileResource"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the associated objects of type File from an OSFileResource.
@@ -1181,7 +1181,7 @@ namespace LorveTra
              ClearFileContainedInOSFileResourceById(parentId, nsName, token, useHttps);
              // Formed after the Clear, so the resource ends with a single contained File through
              // this method.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInOSFileResource"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("FileContainedInOSFileResource"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the associated objects of type SoftwareComponent from an OSFileResource.
@@ -1396,7 +1396,7 @@ namespace LorveTra
              //Make sure that all of the old associations are gone
              ClearSupercededSoftwareComponentForOSFileResourceById(parentId, nsName, token, useHttps);
              // Formed after the Clear, so exactly one superseded component link remains.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForOSFileResource"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("SupercededSoftwareComponentForOSFileResource"), parentId, new global::System.Guid[]{childId}); 
         }
 		/// <summary>
 		/// Returns the associated objects of type SoftwareComponent from an OSFileResource.
@@ -1609,7 +1609,7 @@ namespace LorveTra
              //Make sure that all of the old associations are gone
              ClearConflictingSoftwareComponentForOSFileResourceById(parentId, nsName, token, useHttps);
              // Formed after the Clear, so exactly one conflicting component link remains.
-             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("ConflictingSoftwareComponentForOSFileResource"), parentId, new System.Guid[]{childId}); 
+             resSvc.FormAssociation(EnumHelper.GetGuidForEnum("ConflictingSoftwareComponentForOSFileResource"), parentId, new global::System.Guid[]{childId}); 
         }
     }
 }

@@ -351,7 +351,7 @@ namespace LorveTra
 
 			// The class-data list stays empty, so this save sends no data-class contents; only the
 			// fields copied by CreateResourceDataFromResource are written.
-			System.Collections.ArrayList classData = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classData = new global::System.Collections.ArrayList();
 
 			resourceData.ClassData = (DataClassData[])classData.ToArray(typeof(DataClassData));
 			

@@ -16,7 +16,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("CoveredSoftwareProductForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         /// <summary>
@@ -46,8 +46,8 @@ namespace LorveTra
                 (SoftwareLicense[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "NewSoftwareLicenseifrenewedupgradedForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
                     nsName,token,useHttps);
             // An empty result gives null rather than an exception, so callers must check for null
             // before using the licence.
@@ -85,7 +85,7 @@ namespace LorveTra
                 service.BreakAssociation(
                      EnumHelper.GetGuidForEnum("NewSoftwareLicenseifrenewedupgradedForSoftwareLicense"),
                     softwareLicenseId,
-                    new System.Guid[] {objectToDelete.Id});
+                    new global::System.Guid[] {objectToDelete.Id});
             }
         }
         public void SetNewSoftwareLicenseifrenewedupgradedForSoftwareLicense(
@@ -118,7 +118,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("NewSoftwareLicenseifrenewedupgradedForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public Location GetLocationForSoftwareLicense(
@@ -144,8 +144,8 @@ namespace LorveTra
                 (Location[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "LocationForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.Location"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.Location"),
                     nsName,token,useHttps);
             if (resources.Length > 0) { return resources[0]; }
             return null;
@@ -176,7 +176,7 @@ namespace LorveTra
                 service.BreakAssociation(
                      EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"),
                     softwareLicenseId,
-                    new System.Guid[] {objectToDelete.Id});
+                    new global::System.Guid[] {objectToDelete.Id});
             }
         }
         public void SetLocationForSoftwareLicense(
@@ -207,7 +207,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public User GetAssignedUserForSoftwareLicense(
@@ -232,8 +232,8 @@ namespace LorveTra
                 (User[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "AssignedUserForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.User"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.User"),
                     nsName,token,useHttps);
             if (resources.Length > 0) { return resources[0]; }
             return null;
@@ -264,7 +264,7 @@ namespace LorveTra
                 service.BreakAssociation(
                      EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"),
                     softwareLicenseId,
-                    new System.Guid[] {objectToDelete.Id});
+                    new global::System.Guid[] {objectToDelete.Id});
             }
         }
         public void SetAssignedUserForSoftwareLicense(
@@ -295,7 +295,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public ServiceDeskChange[] GetServiceDeskChangesAffectingResourceForSoftwareLicense(
@@ -320,8 +320,8 @@ namespace LorveTra
             return (ServiceDeskChange[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "ServiceDeskChangesAffectingResourceForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.ServiceDeskChange"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.ServiceDeskChange"),
                     nsName,token,useHttps);
         }
         public void ClearServiceDeskChangesAffectingResourceForSoftwareLicense(
@@ -416,7 +416,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("ServiceDeskChangesAffectingResourceForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public ServiceDeskProblem[] GetServiceDeskProblemsForSoftwareLicense(
@@ -440,8 +440,8 @@ namespace LorveTra
             return (ServiceDeskProblem[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "ServiceDeskProblemsForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.ServiceDeskProblem"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.ServiceDeskProblem"),
                     nsName,token,useHttps);
         }
         public void ClearServiceDeskProblemsForSoftwareLicense(
@@ -536,7 +536,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("ServiceDeskProblemsForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public InventoryRule GetIsInstalledForSoftwareLicense(
@@ -561,8 +561,8 @@ namespace LorveTra
                 (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "IsInstalledForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.InventoryRule"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.InventoryRule"),
                     nsName,token,useHttps);
             if (resources.Length > 0) { return resources[0]; }
             return null;
@@ -593,7 +593,7 @@ namespace LorveTra
                 service.BreakAssociation(
                      EnumHelper.GetGuidForEnum("IsInstalledForSoftwareLicense"),
                     softwareLicenseId,
-                    new System.Guid[] {objectToDelete.Id});
+                    new global::System.Guid[] {objectToDelete.Id});
             }
         }
         public void SetIsInstalledForSoftwareLicense(
@@ -623,7 +623,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("IsInstalledForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public InventoryRule GetIsApplicableForSoftwareLicense(
@@ -648,8 +648,8 @@ namespace LorveTra
                 (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "IsApplicableForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.InventoryRule"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.InventoryRule"),
                     nsName,token,useHttps);
             if (resources.Length > 0) { return resources[0]; }
             return null;
@@ -680,7 +680,7 @@ namespace LorveTra
                 service.BreakAssociation(
                      EnumHelper.GetGuidForEnum("IsApplicableForSoftwareLicense"),
                     softwareLicenseId,
-                    new System.Guid[] {objectToDelete.Id});
+                    new global::System.Guid[] {objectToDelete.Id});
             }
         }
         public void SetIsApplicableForSoftwareLicense(
@@ -710,7 +710,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("IsApplicableForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public ServiceDeskIncident[] GetServiceDeskIncidentsForSoftwareLicense(
@@ -734,8 +734,8 @@ namespace LorveTra
             return (ServiceDeskIncident[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "ServiceDeskIncidentsForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.ServiceDeskIncident"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.ServiceDeskIncident"),
                     nsName,token,useHttps);
         }
         public void ClearServiceDeskIncidentsForSoftwareLicense(
@@ -830,7 +830,7 @@ namespace LorveTra
             service.FormAssociation(
                     EnumHelper.GetGuidForEnum("ServiceDeskIncidentsForSoftwareLicense"),
                     parentId,
-                    new System.Guid[] {childId});
+                    new global::System.Guid[] {childId});
             
         }
         public InventoryRule GetIsUpgradableForSoftwareLicense(
@@ -856,8 +856,8 @@ namespace LorveTra
                 (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
                     softwareLicenseId,
                     "IsUpgradableForSoftwareLicense",
-                    System.Type.GetType("LorveTra.SoftwareLicense"),
-                    System.Type.GetType("LorveTra.InventoryRule"),
+                    global::System.Type.GetType("LorveTra.SoftwareLicense"),
+                    global::System.Type.GetType("LorveTra.InventoryRule"),
                     nsName,token,useHttps);
             if (resources.Length > 0) { return resources[0]; }
             return null;

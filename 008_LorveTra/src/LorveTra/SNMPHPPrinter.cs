@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public SNMPHPPrinter()
         {
-            _dataClassTypeGuid = new System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
+            _dataClassTypeGuid = new global::System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
         }
 
         public SNMPHPPrinter(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
+            _dataClassTypeGuid = new global::System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
         }
 
         public global::System.String AssetNumber

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public SNMPHostDevices()
 		{
-			_dataClassTypeGuid = new System.Guid("267ce893-1502-49c9-aa94-8fbed1d0c947");
+			_dataClassTypeGuid = new global::System.Guid("267ce893-1502-49c9-aa94-8fbed1d0c947");
 		}
 		/// <summary>
 		/// This wraps an existing row. The type GUID is set after the base constructor, so it
@@ -27,7 +27,7 @@ namespace LorveTra
 		public SNMPHostDevices(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("267ce893-1502-49c9-aa94-8fbed1d0c947");
+			_dataClassTypeGuid = new global::System.Guid("267ce893-1502-49c9-aa94-8fbed1d0c947");
 		}
 		
 		#region Public Properties 

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Memory Size");
+				return (global::System.Int32)GetValue("int","Memory Size");
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Number of Processes");
+				return (global::System.Int32)GetValue("int","Number of Processes");
 			}
 			set
 			{
@@ -52,7 +52,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Number of Users");
+				return (global::System.Int32)GetValue("int","Number of Users");
 			}
 			set
 			{
@@ -63,7 +63,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime","System Date");
+				return (global::System.DateTime)GetValue("DateTime","System Date");
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace LorveTra
 			get
 			{
 				// Uptime is returned as text, not a TimeSpan, so callers must parse it themselves.
-				return (System.String)GetValue("string","Up Time");
+				return (global::System.String)GetValue("string","Up Time");
 			}
 			set
 			{

@@ -31,7 +31,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Description");
+				return (global::System.String)GetValue("string","Description");
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Devices");
+				return (global::System.Int32)GetValue("int","Devices");
 			}
 			set
 			{
@@ -53,7 +53,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","DMA1");
+				return (global::System.Int32)GetValue("int","DMA1");
 			}
 			set
 			{
@@ -64,7 +64,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","DMA2");
+				return (global::System.Int32)GetValue("int","DMA2");
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Driver Description");
+				return (global::System.String)GetValue("string","Driver Description");
 			}
 			set
 			{
@@ -86,7 +86,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Driver Major Version");
+				return (global::System.Int32)GetValue("int","Driver Major Version");
 			}
 			set
 			{
@@ -97,7 +97,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Driver Minor Version");
+				return (global::System.Int32)GetValue("int","Driver Minor Version");
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace LorveTra
 			{
 				// Index is read as a string here, while the other numeric fields of this row are
 				// Int32.
-				return (System.String)GetValue("string","Index");
+				return (global::System.String)GetValue("string","Index");
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Interrupt1");
+				return (global::System.Int32)GetValue("int","Interrupt1");
 			}
 			set
 			{
@@ -132,7 +132,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Interrupt2");
+				return (global::System.Int32)GetValue("int","Interrupt2");
 			}
 			set
 			{
@@ -143,7 +143,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Mem1");
+				return (global::System.Int32)GetValue("int","Mem1");
 			}
 			set
 			{
@@ -156,7 +156,7 @@ namespace LorveTra
 			{
 				// The field name has a space, "Mem1 Len", while the paired start field "Mem1" has
 				// none.
-				return (System.Int32)GetValue("int","Mem1 Len");
+				return (global::System.Int32)GetValue("int","Mem1 Len");
 			}
 			set
 			{
@@ -167,7 +167,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Mem2");
+				return (global::System.Int32)GetValue("int","Mem2");
 			}
 			set
 			{
@@ -178,7 +178,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Mem2 Len");
+				return (global::System.Int32)GetValue("int","Mem2 Len");
 			}
 			set
 			{
@@ -189,7 +189,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Port1");
+				return (global::System.Int32)GetValue("int","Port1");
 			}
 			set
 			{
@@ -202,7 +202,7 @@ namespace LorveTra
 			{
 				// Port ranges read a start and a length. For example, Port1 0x300 with Port1Len 32
 				// spans 0x300 to 0x31F.
-				return (System.Int32)GetValue("int","Port1 Len");
+				return (global::System.Int32)GetValue("int","Port1 Len");
 			}
 			set
 			{
@@ -213,7 +213,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Port2");
+				return (global::System.Int32)GetValue("int","Port2");
 			}
 			set
 			{
@@ -224,7 +224,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Port2 Len");
+				return (global::System.Int32)GetValue("int","Port2 Len");
 			}
 			set
 			{
@@ -235,7 +235,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Int32)GetValue("int","Slot");
+				return (global::System.Int32)GetValue("int","Slot");
 			}
 			set
 			{

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public SNMPNWNLM()
 		{
-			_dataClassTypeGuid = new System.Guid("a47a761b-832e-49e5-96eb-1bd0bf5bc5b9");
+			_dataClassTypeGuid = new global::System.Guid("a47a761b-832e-49e5-96eb-1bd0bf5bc5b9");
 		}
 		/// <summary>
 		/// This wraps an existing row. The GUID assignment follows base(data), so it takes
@@ -27,7 +27,7 @@ namespace LorveTra
 		public SNMPNWNLM(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("a47a761b-832e-49e5-96eb-1bd0bf5bc5b9");
+			_dataClassTypeGuid = new global::System.Guid("a47a761b-832e-49e5-96eb-1bd0bf5bc5b9");
 		}
 		
 		#region Public Properties 

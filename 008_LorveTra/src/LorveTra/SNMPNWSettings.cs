@@ -9,11 +9,11 @@ namespace LorveTra
 		public SNMPNWSettings() : base()
 		{
 			// Both constructors must use the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("25dfa607-e09d-4d14-895c-641e9174d609");
+			this._dataClassTypeGuid = new global::System.Guid("25dfa607-e09d-4d14-895c-641e9174d609");
 		}
 		public SNMPNWSettings(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("25dfa607-e09d-4d14-895c-641e9174d609");
+			this._dataClassTypeGuid = new global::System.Guid("25dfa607-e09d-4d14-895c-641e9174d609");
 		}
 		public int CategoryIndex
 		{

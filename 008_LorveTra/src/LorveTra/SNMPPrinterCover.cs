@@ -9,11 +9,11 @@ namespace LorveTra
 		public SNMPPrinterCover() : base()
 		{
 			// Both constructors must use the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("8ddb196f-522d-4c8d-9302-d3f601f97fa3");
+			this._dataClassTypeGuid = new global::System.Guid("8ddb196f-522d-4c8d-9302-d3f601f97fa3");
 		}
 		public SNMPPrinterCover(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("8ddb196f-522d-4c8d-9302-d3f601f97fa3");
+			this._dataClassTypeGuid = new global::System.Guid("8ddb196f-522d-4c8d-9302-d3f601f97fa3");
 		}
 		public string Description
 		{

@@ -31,7 +31,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Description");
+				return (global::System.String)GetValue("string","Description");
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace LorveTra
 			get
 			{
 				// Field "Max Capacity" has a space. A null value throws on unboxing to Int32.
-				return (System.Int32)GetValue("int","Max Capacity");
+				return (global::System.Int32)GetValue("int","Max Capacity");
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Model");
+				return (global::System.String)GetValue("string","Model");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Name");
+				return (global::System.String)GetValue("string","Name");
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Vendor Name");
+				return (global::System.String)GetValue("string","Vendor Name");
 			}
 			set
 			{

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public SNMPPrinterSupply()
 		{
-			_dataClassTypeGuid = new System.Guid("cdb560f4-94fc-4bb8-bb91-2cd7d3768aef");
+			_dataClassTypeGuid = new global::System.Guid("cdb560f4-94fc-4bb8-bb91-2cd7d3768aef");
 		}
 
 		public SNMPPrinterSupply(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("cdb560f4-94fc-4bb8-bb91-2cd7d3768aef");
+			_dataClassTypeGuid = new global::System.Guid("cdb560f4-94fc-4bb8-bb91-2cd7d3768aef");
 		}
 
 

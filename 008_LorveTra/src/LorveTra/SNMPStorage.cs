@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public SNMPStorage()
         {
-            _dataClassTypeGuid = new System.Guid("22e551c9-283b-474a-b6ff-3e0862fc1cfe");
+            _dataClassTypeGuid = new global::System.Guid("22e551c9-283b-474a-b6ff-3e0862fc1cfe");
         }
 
         public SNMPStorage(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("22e551c9-283b-474a-b6ff-3e0862fc1cfe");
+            _dataClassTypeGuid = new global::System.Guid("22e551c9-283b-474a-b6ff-3e0862fc1cfe");
         }
 
         public global::System.Int32 AllocUnits

@@ -32,7 +32,7 @@ namespace LorveTra
 			get
 			{
 				// Returned as a string, so callers compare text, not a bool.
-				return (System.String)GetValue("string","Can Be Paused");
+				return (global::System.String)GetValue("string","Can Be Paused");
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Can Be Uninstalled");
+				return (global::System.String)GetValue("string","Can Be Uninstalled");
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Installed State");
+				return (global::System.String)GetValue("string","Installed State");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Operating State");
+				return (global::System.String)GetValue("string","Operating State");
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Service Name");
+				return (global::System.String)GetValue("string","Service Name");
 			}
 			set
 			{

@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public SUAExecution()
         {
-            _dataClassTypeGuid = new System.Guid("ab7e86db-c183-4bb6-b9d5-c9cebff85ee1");
+            _dataClassTypeGuid = new global::System.Guid("ab7e86db-c183-4bb6-b9d5-c9cebff85ee1");
         }
 
         public SUAExecution(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ab7e86db-c183-4bb6-b9d5-c9cebff85ee1");
+            _dataClassTypeGuid = new global::System.Guid("ab7e86db-c183-4bb6-b9d5-c9cebff85ee1");
         }
 
         public global::System.DateTime EndTime

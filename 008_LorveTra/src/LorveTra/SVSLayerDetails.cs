@@ -11,19 +11,19 @@ namespace LorveTra
     {
         public SVSLayerDetails()
         {
-            _dataClassTypeGuid = new System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
+            _dataClassTypeGuid = new global::System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
         }
 
         public SVSLayerDetails(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
+            _dataClassTypeGuid = new global::System.Guid("ce385cfa-2d3f-4671-967d-4fc9dec1cea6");
         }
 
         public global::System.Guid LayerGuid
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "LayerGuid");
+                return (global::System.Guid)GetValue("Guid", "LayerGuid");
             }
 
             set

@@ -16,13 +16,13 @@ namespace LorveTra
 	{
 		public SWBaselineAdded()
 		{
-			_dataClassTypeGuid = new System.Guid("bb3e9533-4cc0-4ef3-9c22-51766653f618");
+			_dataClassTypeGuid = new global::System.Guid("bb3e9533-4cc0-4ef3-9c22-51766653f618");
 		}
 
 		public SWBaselineAdded(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("bb3e9533-4cc0-4ef3-9c22-51766653f618");
+			_dataClassTypeGuid = new global::System.Guid("bb3e9533-4cc0-4ef3-9c22-51766653f618");
 		}
 
 
@@ -101,7 +101,7 @@ namespace LorveTra
 		public global::System.DateTime FileModifiedDate
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "File Modified Date");
+				return (global::System.DateTime)GetValue("DateTime", "File Modified Date");
 			}
 			set {
 				

@@ -9,11 +9,11 @@ namespace LorveTra
 		public SWBaselineDuplicate() : base()
 		{
 			// Keep this Guid in step with the data constructor.
-			this._dataClassTypeGuid = new System.Guid("206b9943-958f-4b34-934e-d5e1f3968e48");
+			this._dataClassTypeGuid = new global::System.Guid("206b9943-958f-4b34-934e-d5e1f3968e48");
 		}
 		public SWBaselineDuplicate(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("206b9943-958f-4b34-934e-d5e1f3968e48");
+			this._dataClassTypeGuid = new global::System.Guid("206b9943-958f-4b34-934e-d5e1f3968e48");
 		}
 		public string DirectoryLocations1
 		{

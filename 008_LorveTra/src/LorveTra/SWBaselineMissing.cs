@@ -113,7 +113,7 @@ namespace LorveTra
         /// </summary>
         public global::System.DateTime FileModifiedDate {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "File Modified Date")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "File Modified Date")));
             }
             set {
             }

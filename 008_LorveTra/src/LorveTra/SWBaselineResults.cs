@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public SWBaselineResults()
         {
-            _dataClassTypeGuid = new System.Guid("caf6d37e-25aa-4edb-84dd-9e8638c746da");
+            _dataClassTypeGuid = new global::System.Guid("caf6d37e-25aa-4edb-84dd-9e8638c746da");
         }
 
         public SWBaselineResults(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("caf6d37e-25aa-4edb-84dd-9e8638c746da");
+            _dataClassTypeGuid = new global::System.Guid("caf6d37e-25aa-4edb-84dd-9e8638c746da");
         }
 
         public global::System.String AgentVersion

@@ -39,7 +39,7 @@ namespace LorveTra {
 			_resourceTypeGUID = new Guid("d05fe2ce-4ff2-41cf-9112-ac5fc31d41f1");
 			// Local time of the machine running the workflow, taken when the object is
 			// constructed, not when it is saved.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -27,7 +27,7 @@ namespace LorveTra {
 			// whatever the base class sets.
 			_resourceTypeGUID = new Guid("bfde9864-ce6e-4967-ad65-74330ab925e5");
 			// Local time at construction, not at save.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -9,11 +9,11 @@ namespace LorveTra
 		public SerialNumber() : base()
 		{
 			// Both constructors must use the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("b33eb7e3-611f-406d-a7b5-897ec470048d");
+			this._dataClassTypeGuid = new global::System.Guid("b33eb7e3-611f-406d-a7b5-897ec470048d");
 		}
 		public SerialNumber(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("b33eb7e3-611f-406d-a7b5-897ec470048d");
+			this._dataClassTypeGuid = new global::System.Guid("b33eb7e3-611f-406d-a7b5-897ec470048d");
 		}
 		/// <summary>
 		/// The "_Value" suffix is needed because a member cannot share its enclosing class's name.

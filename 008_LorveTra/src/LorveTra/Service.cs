@@ -29,7 +29,7 @@ namespace LorveTra {
 			// Fixed resource type GUID for a new Service. It is set only in this constructor.
 			_resourceTypeGUID = new Guid("cacccabb-225a-4611-83ce-5c56bd8de562");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -27,7 +27,7 @@ namespace LorveTra {
 			// constructor.
 			_resourceTypeGUID = new Guid("89c329e3-e3a8-435b-950e-07cc562e8982");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -28,7 +28,7 @@ namespace LorveTra {
 			// constructor.
 			_resourceTypeGUID = new Guid("7704da8f-8410-4e33-b1bc-ee94155ff7f5");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

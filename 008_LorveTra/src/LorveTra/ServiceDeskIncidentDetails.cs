@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.DateTime IncidentCreatedDate {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "IncidentCreatedDate")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "IncidentCreatedDate")));
             }
             set {
             }

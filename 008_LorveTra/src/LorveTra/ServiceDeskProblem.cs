@@ -28,7 +28,7 @@ namespace LorveTra {
 			// constructor.
 			_resourceTypeGUID = new Guid("d549c495-17b9-47c5-992c-73d1222c0107");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public ServiceDeskProblemDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("9674d159-7dfe-4843-adf8-7c85ba175c25");
+			_dataClassTypeGuid = new global::System.Guid("9674d159-7dfe-4843-adf8-7c85ba175c25");
 		}
 
 		public ServiceDeskProblemDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("9674d159-7dfe-4843-adf8-7c85ba175c25");
+			_dataClassTypeGuid = new global::System.Guid("9674d159-7dfe-4843-adf8-7c85ba175c25");
 		}
 
 
@@ -37,7 +37,7 @@ namespace LorveTra
 		public global::System.DateTime ProblemCreatedDate
 		{
 			get {
-				return (System.DateTime)GetValue("DateTime", "ProblemCreatedDate");
+				return (global::System.DateTime)GetValue("DateTime", "ProblemCreatedDate");
 			}
 			set {
 				

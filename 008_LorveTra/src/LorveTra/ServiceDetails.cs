@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.DateTime InitialServiceDate {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "Initial Service Date")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Initial Service Date")));
             }
             set {
                 this.SetValue("DateTime", "Initial Service Date", value);

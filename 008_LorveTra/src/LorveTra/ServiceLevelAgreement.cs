@@ -36,7 +36,7 @@ namespace LorveTra {
 			// constructor.
 			_resourceTypeGUID = new Guid("7061aef8-dfe5-46e0-b1ab-9019ad8b8fd7");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

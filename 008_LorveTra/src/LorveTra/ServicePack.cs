@@ -35,7 +35,7 @@ namespace LorveTra {
 			// Fixed resource type GUID for a new ServicePack. It is set only in this constructor.
 			_resourceTypeGUID = new Guid("eb86dcf7-1e14-4862-87da-9b26ec931d75");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public ServiceWindows()
         {
-            _dataClassTypeGuid = new System.Guid("dbee9735-6460-4eca-8249-8ee6fa3636e2");
+            _dataClassTypeGuid = new global::System.Guid("dbee9735-6460-4eca-8249-8ee6fa3636e2");
         }
 
         public ServiceWindows(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("dbee9735-6460-4eca-8249-8ee6fa3636e2");
+            _dataClassTypeGuid = new global::System.Guid("dbee9735-6460-4eca-8249-8ee6fa3636e2");
         }
 
         public global::System.Boolean AcceptPause

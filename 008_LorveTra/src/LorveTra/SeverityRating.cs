@@ -29,7 +29,7 @@ namespace LorveTra {
 			// constructor.
 			_resourceTypeGUID = new Guid("52ac7198-13be-4b0a-bd6a-43006ff8ed0f");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

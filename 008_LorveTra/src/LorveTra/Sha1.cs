@@ -20,7 +20,7 @@ namespace LorveTra {
 			// Fixed resource type GUID for a new Sha1. The resource has no data class fields.
 			_resourceTypeGUID = new Guid("3bc0e8a0-caa1-40e0-b705-c8d990c0babf");
 			// Local time at construction.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 
 		}
 

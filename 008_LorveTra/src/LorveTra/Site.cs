@@ -21,9 +21,9 @@ namespace LorveTra {
         public Site() {
 			// This GUID tells the resource service which resource type a new Site is. Changing it
 			// makes saved records load as a different type.
-			_resourceTypeGUID = new System.Guid("28c3406a-8476-407d-8f99-81656e8890f8");
+			_resourceTypeGUID = new global::System.Guid("28c3406a-8476-407d-8f99-81656e8890f8");
             // CreateDate uses local time, not UTC, on a freshly built Site.
-            CreateDate = System.DateTime.Now;
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -31,9 +31,9 @@ namespace LorveTra {
         /// LorveTra type named beside it. Both strings must match exactly.
         /// </summary>
         public Site(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             // This runs last so that every PopulateDataClassArray call above still sees the
             // attached records before they are cleared.
             ServiceHelper.RemoveDataClassesByResource(this);

@@ -20,9 +20,9 @@ namespace LorveTra {
         public SiteService() {
 			// This GUID identifies the SiteService resource type to the resource service. It
 			// differs from the Site GUID, so the two classes cannot share records.
-			_resourceTypeGUID = new System.Guid("088a167b-313c-4b54-9d69-c282368b93b1");
+			_resourceTypeGUID = new global::System.Guid("088a167b-313c-4b54-9d69-c282368b93b1");
             // CreateDate is local time on a new instance.
-            CreateDate = System.DateTime.Now;
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -30,9 +30,9 @@ namespace LorveTra {
         /// leaves the field with whatever the helper returns for no match.
         /// </summary>
         public SiteService(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             // This must stay after the populate calls, since it clears the attached records they
             // read from.
             ServiceHelper.RemoveDataClassesByResource(this);

@@ -24,19 +24,19 @@ namespace LorveTra {
         private D_SoftwareBulletin _softwareBulletin;
         public SoftwareBulletin() {
 			// This GUID identifies the SoftwareBulletin resource type for new instances.
-			_resourceTypeGUID = new System.Guid("3063db82-7011-4a03-86ca-7be49fb749cc");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("3063db82-7011-4a03-86ca-7be49fb749cc");
+            CreateDate = global::System.DateTime.Now;
         }
 
         public SoftwareBulletin(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _pMSeverityRating = (PMSeverityRating[])ServiceHelper.PopulateDataClassArray(this, "PM Severity Rating", System.Type.GetType("LorveTra.PMSeverityRating"));
-            _providerReference = (ProviderReference[])ServiceHelper.PopulateDataClassArray(this, "Provider Reference", System.Type.GetType("LorveTra.ProviderReference"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _pMSeverityRating = (PMSeverityRating[])ServiceHelper.PopulateDataClassArray(this, "PM Severity Rating", global::System.Type.GetType("LorveTra.PMSeverityRating"));
+            _providerReference = (ProviderReference[])ServiceHelper.PopulateDataClassArray(this, "Provider Reference", global::System.Type.GetType("LorveTra.ProviderReference"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             // "Software Bulletin" loads into D_SoftwareBulletin, whose name carries a D_ prefix.
             // The property name therefore differs from the record name.
-            _softwareBulletin = (D_SoftwareBulletin)ServiceHelper.PopulateDataClass(this, "Software Bulletin", System.Type.GetType("LorveTra.D_SoftwareBulletin"));
+            _softwareBulletin = (D_SoftwareBulletin)ServiceHelper.PopulateDataClass(this, "Software Bulletin", global::System.Type.GetType("LorveTra.D_SoftwareBulletin"));
             // Attached records are cleared only after all six fields above have been filled from
             // them.
             ServiceHelper.RemoveDataClassesByResource(this);

@@ -26,8 +26,8 @@ namespace LorveTra {
         private ResourceMerge[] _resourceMerge;
         public SoftwareCatalogItem() {
 			// This GUID identifies the SoftwareCatalogItem resource type for new instances.
-			_resourceTypeGUID = new System.Guid("7e8a0dca-2e44-4123-a6d6-de8894a462df");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("7e8a0dca-2e44-4123-a6d6-de8894a462df");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -35,14 +35,14 @@ namespace LorveTra {
         /// below does not matter, but every call must come before RemoveDataClassesByResource.
         /// </summary>
         public SoftwareCatalogItem(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _associatedDocuments = (AssociatedDocuments[])ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("LorveTra.AssociatedDocuments"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _catalogItemInformation = (CatalogItemInformation)ServiceHelper.PopulateDataClass(this, "Catalog Item Information", System.Type.GetType("LorveTra.CatalogItemInformation"));
-            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("LorveTra.Comment"));
-            _creatableCatalogItemDetails = (CreatableCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Creatable Catalog Item Details", System.Type.GetType("LorveTra.CreatableCatalogItemDetails"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _receivingItemUpgradeEvent = (ReceivingItemUpgradeEvent[])ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", System.Type.GetType("LorveTra.ReceivingItemUpgradeEvent"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _associatedDocuments = (AssociatedDocuments[])ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("LorveTra.AssociatedDocuments"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _catalogItemInformation = (CatalogItemInformation)ServiceHelper.PopulateDataClass(this, "Catalog Item Information", global::System.Type.GetType("LorveTra.CatalogItemInformation"));
+            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("LorveTra.Comment"));
+            _creatableCatalogItemDetails = (CreatableCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Creatable Catalog Item Details", global::System.Type.GetType("LorveTra.CreatableCatalogItemDetails"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _receivingItemUpgradeEvent = (ReceivingItemUpgradeEvent[])ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", global::System.Type.GetType("LorveTra.ReceivingItemUpgradeEvent"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
 
@@ -63,7 +63,7 @@ namespace LorveTra {
         /// the add is marked dirty.
         /// </summary>
         public void AddAssociatedDocumentsItem( AssociatedDocuments associatedDocuments) {
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[])arrayList.ToArray(typeof(AssociatedDocuments));
         }
 
@@ -72,7 +72,7 @@ namespace LorveTra {
         /// one in place, so the removal is marked dirty.
         /// </summary>
         public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments) {
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[])arrayList.ToArray(typeof(AssociatedDocuments));
         }
 

@@ -30,8 +30,8 @@ namespace LorveTra {
         private VersionKnownAs[] _versionKnownAs;
         public SoftwareChannel() {
 			// This GUID identifies the SoftwareChannel resource type for new instances.
-			_resourceTypeGUID = new System.Guid("5c4ea74a-6b25-46a3-ae9d-0bcb68f8f6b6");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("5c4ea74a-6b25-46a3-ae9d-0bcb68f8f6b6");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -39,21 +39,21 @@ namespace LorveTra {
         /// record. Thirteen lookups run before the attached records are cleared.
         /// </summary>
         public SoftwareChannel(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _agentDiscoveryDetails = (AgentDiscoveryDetails)ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", System.Type.GetType("LorveTra.AgentDiscoveryDetails"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _dataProvider = (DataProvider[])ServiceHelper.PopulateDataClassArray(this, "Data Provider", System.Type.GetType("LorveTra.DataProvider"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
-            _softwareChannel = (D_SoftwareChannel)ServiceHelper.PopulateDataClass(this, "Software Channel", System.Type.GetType("LorveTra.D_SoftwareChannel"));
-            _softwareComponent = (D_SoftwareComponent)ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("LorveTra.D_SoftwareComponent"));
-            _softwareComponentState = (SoftwareComponentState)ServiceHelper.PopulateDataClass(this, "Software Component State", System.Type.GetType("LorveTra.SoftwareComponentState"));
-            _softwareDependency = (SoftwareDependency[])ServiceHelper.PopulateDataClassArray(this, "Software Dependency", System.Type.GetType("LorveTra.SoftwareDependency"));
-            _softwareImage = (SoftwareImage)ServiceHelper.PopulateDataClass(this, "Software Image", System.Type.GetType("LorveTra.SoftwareImage"));
-            _softwareRelease = (D_SoftwareRelease)ServiceHelper.PopulateDataClass(this, "Software Release", System.Type.GetType("LorveTra.D_SoftwareRelease"));
-            _softwareReleasePlatform = (SoftwareReleasePlatform)ServiceHelper.PopulateDataClass(this, "Software Release Platform", System.Type.GetType("LorveTra.SoftwareReleasePlatform"));
+            _agentDiscoveryDetails = (AgentDiscoveryDetails)ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", global::System.Type.GetType("LorveTra.AgentDiscoveryDetails"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _dataProvider = (DataProvider[])ServiceHelper.PopulateDataClassArray(this, "Data Provider", global::System.Type.GetType("LorveTra.DataProvider"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
+            _softwareChannel = (D_SoftwareChannel)ServiceHelper.PopulateDataClass(this, "Software Channel", global::System.Type.GetType("LorveTra.D_SoftwareChannel"));
+            _softwareComponent = (D_SoftwareComponent)ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("LorveTra.D_SoftwareComponent"));
+            _softwareComponentState = (SoftwareComponentState)ServiceHelper.PopulateDataClass(this, "Software Component State", global::System.Type.GetType("LorveTra.SoftwareComponentState"));
+            _softwareDependency = (SoftwareDependency[])ServiceHelper.PopulateDataClassArray(this, "Software Dependency", global::System.Type.GetType("LorveTra.SoftwareDependency"));
+            _softwareImage = (SoftwareImage)ServiceHelper.PopulateDataClass(this, "Software Image", global::System.Type.GetType("LorveTra.SoftwareImage"));
+            _softwareRelease = (D_SoftwareRelease)ServiceHelper.PopulateDataClass(this, "Software Release", global::System.Type.GetType("LorveTra.D_SoftwareRelease"));
+            _softwareReleasePlatform = (SoftwareReleasePlatform)ServiceHelper.PopulateDataClass(this, "Software Release Platform", global::System.Type.GetType("LorveTra.SoftwareReleasePlatform"));
             // "VersionKnownAs" is written without spaces, unlike the other record names. It must
             // stay exactly as the service names it.
-            _versionKnownAs = (VersionKnownAs[])ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", System.Type.GetType("LorveTra.VersionKnownAs"));
+            _versionKnownAs = (VersionKnownAs[])ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", global::System.Type.GetType("LorveTra.VersionKnownAs"));
             // This must remain the final step, after all thirteen populate calls.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -93,7 +93,7 @@ namespace LorveTra {
         /// setter so the change is tracked.
         /// </summary>
         public void AddDataProviderItem( DataProvider dataProvider) {
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])arrayList.ToArray(typeof(DataProvider));
         }
 
@@ -102,7 +102,7 @@ namespace LorveTra {
         /// removal is tracked.
         /// </summary>
         public void RemoveDataProviderItem(DataProvider dataProvider) {
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])arrayList.ToArray(typeof(DataProvider));
         }
 

@@ -19,8 +19,8 @@ namespace LorveTra {
         private ResourceMerge[] _resourceMerge;
         public SoftwareCommandLine() {
 			// This GUID identifies the SoftwareCommandLine resource type for new instances.
-			_resourceTypeGUID = new System.Guid("e42cae12-2cb6-41c1-b08c-ab5e8036ee5b");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("e42cae12-2cb6-41c1-b08c-ab5e8036ee5b");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -28,9 +28,9 @@ namespace LorveTra {
         /// order.
         /// </summary>
         public SoftwareCommandLine(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
 

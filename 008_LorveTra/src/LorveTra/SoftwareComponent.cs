@@ -27,8 +27,8 @@ namespace LorveTra {
         private VersionKnownAs[] _versionKnownAs;
         public SoftwareComponent() {
 			// This GUID identifies the SoftwareComponent resource type for new instances.
-			_resourceTypeGUID = new System.Guid("07849305-d41a-45c2-95f0-333fa79fb862");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("07849305-d41a-45c2-95f0-333fa79fb862");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -36,16 +36,16 @@ namespace LorveTra {
         /// "VersionKnownAs" has no spaces.
         /// </summary>
         public SoftwareComponent(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _agentDiscoveryDetails = (AgentDiscoveryDetails)ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", System.Type.GetType("LorveTra.AgentDiscoveryDetails"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _dataProvider = (DataProvider[])ServiceHelper.PopulateDataClassArray(this, "Data Provider", System.Type.GetType("LorveTra.DataProvider"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
-            _softwareComponent = (D_SoftwareComponent)ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("LorveTra.D_SoftwareComponent"));
-            _softwareComponentState = (SoftwareComponentState)ServiceHelper.PopulateDataClass(this, "Software Component State", System.Type.GetType("LorveTra.SoftwareComponentState"));
-            _softwareDependency = (SoftwareDependency[])ServiceHelper.PopulateDataClassArray(this, "Software Dependency", System.Type.GetType("LorveTra.SoftwareDependency"));
-            _softwareImage = (SoftwareImage)ServiceHelper.PopulateDataClass(this, "Software Image", System.Type.GetType("LorveTra.SoftwareImage"));
-            _versionKnownAs = (VersionKnownAs[])ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", System.Type.GetType("LorveTra.VersionKnownAs"));
+            _agentDiscoveryDetails = (AgentDiscoveryDetails)ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", global::System.Type.GetType("LorveTra.AgentDiscoveryDetails"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _dataProvider = (DataProvider[])ServiceHelper.PopulateDataClassArray(this, "Data Provider", global::System.Type.GetType("LorveTra.DataProvider"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
+            _softwareComponent = (D_SoftwareComponent)ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("LorveTra.D_SoftwareComponent"));
+            _softwareComponentState = (SoftwareComponentState)ServiceHelper.PopulateDataClass(this, "Software Component State", global::System.Type.GetType("LorveTra.SoftwareComponentState"));
+            _softwareDependency = (SoftwareDependency[])ServiceHelper.PopulateDataClassArray(this, "Software Dependency", global::System.Type.GetType("LorveTra.SoftwareDependency"));
+            _softwareImage = (SoftwareImage)ServiceHelper.PopulateDataClass(this, "Software Image", global::System.Type.GetType("LorveTra.SoftwareImage"));
+            _versionKnownAs = (VersionKnownAs[])ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", global::System.Type.GetType("LorveTra.VersionKnownAs"));
             // This runs after every populate call, since it removes the source records.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -84,7 +84,7 @@ namespace LorveTra {
         /// This merges into a new array and assigns it through the setter so the change is tracked.
         /// </summary>
         public void AddDataProviderItem( DataProvider dataProvider) {
-			System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.MergeItems(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])arrayList.ToArray(typeof(DataProvider));
         }
 
@@ -92,7 +92,7 @@ namespace LorveTra {
         /// This removes the item, then assigns through the setter so the removal is tracked.
         /// </summary>
         public void RemoveDataProviderItem(DataProvider dataProvider) {
-			System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList arrayList = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])arrayList.ToArray(typeof(DataProvider));
         }
 

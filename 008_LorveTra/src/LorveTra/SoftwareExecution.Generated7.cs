@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public SoftwareExecution()
 		{
-			_dataClassTypeGuid = new System.Guid("ff2eee59-eab7-4025-9e3e-9b430e3cb8eb");
+			_dataClassTypeGuid = new global::System.Guid("ff2eee59-eab7-4025-9e3e-9b430e3cb8eb");
 		}
 
 		public SoftwareExecution(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("ff2eee59-eab7-4025-9e3e-9b430e3cb8eb");
+			_dataClassTypeGuid = new global::System.Guid("ff2eee59-eab7-4025-9e3e-9b430e3cb8eb");
 		}
 
 

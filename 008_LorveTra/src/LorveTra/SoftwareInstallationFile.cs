@@ -19,8 +19,8 @@ namespace LorveTra {
         private ResourceMerge[] _resourceMerge;
         public SoftwareInstallationFile() {
 			// This GUID identifies the SoftwareInstallationFile resource type for new instances.
-			_resourceTypeGUID = new System.Guid("67101df3-1ba5-4e9b-8fa5-7d8eef1dfcc7");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("67101df3-1ba5-4e9b-8fa5-7d8eef1dfcc7");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -28,9 +28,9 @@ namespace LorveTra {
         /// by the last call.
         /// </summary>
         public SoftwareInstallationFile(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
 

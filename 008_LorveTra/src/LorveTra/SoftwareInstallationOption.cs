@@ -19,8 +19,8 @@ namespace LorveTra {
         private ResourceMerge[] _resourceMerge;
         public SoftwareInstallationOption() {
 			// This GUID identifies the SoftwareInstallationOption resource type for new instances.
-			_resourceTypeGUID = new System.Guid("fc1528ab-bb4d-4a4b-b4f5-c67278ee5a87");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("fc1528ab-bb4d-4a4b-b4f5-c67278ee5a87");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -28,9 +28,9 @@ namespace LorveTra {
         /// lookups.
         /// </summary>
         public SoftwareInstallationOption(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
 

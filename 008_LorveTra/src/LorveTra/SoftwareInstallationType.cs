@@ -21,8 +21,8 @@ namespace LorveTra {
         private SoftwareInstallationTypeOptions[] _softwareInstallationTypeOptions;
         public SoftwareInstallationType() {
 			// This GUID identifies the SoftwareInstallationType resource type for new instances.
-			_resourceTypeGUID = new System.Guid("db7cbac2-0bab-4ea5-aa02-2183847cd226");
-            CreateDate = System.DateTime.Now;
+			_resourceTypeGUID = new global::System.Guid("db7cbac2-0bab-4ea5-aa02-2183847cd226");
+            CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -30,12 +30,12 @@ namespace LorveTra {
         /// source records are cleared.
         /// </summary>
         public SoftwareInstallationType(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data) {
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"));
-            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
-            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"));
+            _inventoryRulePrerequisite = (InventoryRulePrerequisite[])ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"));
+            _resourceMerge = (ResourceMerge[])ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"));
             // A single record uses PopulateDataClass, cast to D_SoftwareInstallationType.
-            _softwareInstallationType = (D_SoftwareInstallationType)ServiceHelper.PopulateDataClass(this, "Software Installation Type", System.Type.GetType("LorveTra.D_SoftwareInstallationType"));
-            _softwareInstallationTypeOptions = (SoftwareInstallationTypeOptions[])ServiceHelper.PopulateDataClassArray(this, "Software Installation Type Options", System.Type.GetType("LorveTra.SoftwareInstallationTypeOptions"));
+            _softwareInstallationType = (D_SoftwareInstallationType)ServiceHelper.PopulateDataClass(this, "Software Installation Type", global::System.Type.GetType("LorveTra.D_SoftwareInstallationType"));
+            _softwareInstallationTypeOptions = (SoftwareInstallationTypeOptions[])ServiceHelper.PopulateDataClassArray(this, "Software Installation Type Options", global::System.Type.GetType("LorveTra.SoftwareInstallationTypeOptions"));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
 

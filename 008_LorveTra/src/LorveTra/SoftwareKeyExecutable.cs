@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public SoftwareKeyExecutable()
         {
-            _dataClassTypeGuid = new System.Guid("714d2100-8c0b-4e61-a197-1e2937bddfa8");
+            _dataClassTypeGuid = new global::System.Guid("714d2100-8c0b-4e61-a197-1e2937bddfa8");
         }
 
         public SoftwareKeyExecutable(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("714d2100-8c0b-4e61-a197-1e2937bddfa8");
+            _dataClassTypeGuid = new global::System.Guid("714d2100-8c0b-4e61-a197-1e2937bddfa8");
         }
 
         public global::System.String Hash

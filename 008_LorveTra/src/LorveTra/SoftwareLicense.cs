@@ -42,10 +42,10 @@ namespace LorveTra
         {
             // Fixed type identifier that tells the server which resource type this object is.
             // Changing it would make a new instance be saved as a different type.
-            _resourceTypeGUID = new System.Guid("92920d6e-adea-48a6-8e4f-20660088ab07");
+            _resourceTypeGUID = new global::System.Guid("92920d6e-adea-48a6-8e4f-20660088ab07");
             // Local time at construction. It is set only for new instances; the data constructor
             // leaves the value to the base class.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -57,18 +57,18 @@ namespace LorveTra
         {
             // The type name has to be namespace-qualified and live in this assembly. Otherwise
             // Type.GetType returns null.
-            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("LorveTra.AssociatedDocuments"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
-            _authorizedClients = ((AuthorizedClients[])(ServiceHelper.PopulateDataClassArray(this, "Authorized Clients", System.Type.GetType("LorveTra.AuthorizedClients"))));
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("LorveTra.Comment"))));
-            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", System.Type.GetType("LorveTra.ContractDetails"))));
-            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("LorveTra.InternalReference"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _nonInventoriedInstalls = ((NonInventoriedInstalls[])(ServiceHelper.PopulateDataClassArray(this, "Non Inventoried Installs", System.Type.GetType("LorveTra.NonInventoriedInstalls"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
-            _softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", System.Type.GetType("LorveTra.SoftwareLicenseDetails"))));
-            _softwareLicenseSharing = ((SoftwareLicenseSharing[])(ServiceHelper.PopulateDataClassArray(this, "Software License Sharing", System.Type.GetType("LorveTra.SoftwareLicenseSharing"))));
-            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", System.Type.GetType("LorveTra.StandardContractInformation"))));
+            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("LorveTra.AssociatedDocuments"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
+            _authorizedClients = ((AuthorizedClients[])(ServiceHelper.PopulateDataClassArray(this, "Authorized Clients", global::System.Type.GetType("LorveTra.AuthorizedClients"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("LorveTra.Comment"))));
+            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", global::System.Type.GetType("LorveTra.ContractDetails"))));
+            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("LorveTra.InternalReference"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _nonInventoriedInstalls = ((NonInventoriedInstalls[])(ServiceHelper.PopulateDataClassArray(this, "Non Inventoried Installs", global::System.Type.GetType("LorveTra.NonInventoriedInstalls"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
+            _softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", global::System.Type.GetType("LorveTra.SoftwareLicenseDetails"))));
+            _softwareLicenseSharing = ((SoftwareLicenseSharing[])(ServiceHelper.PopulateDataClassArray(this, "Software License Sharing", global::System.Type.GetType("LorveTra.SoftwareLicenseSharing"))));
+            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", global::System.Type.GetType("LorveTra.StandardContractInformation"))));
             // Runs only after every data class above has been read, so moving it earlier would
             // leave later lookups without their source records.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -99,7 +99,7 @@ namespace LorveTra
         /// </summary>
         public void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((AssociatedDocuments[])(localList.ToArray(typeof(AssociatedDocuments))));
         }
         
@@ -109,7 +109,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((AssociatedDocuments[])(localList.ToArray(typeof(AssociatedDocuments))));
         }
         
@@ -151,7 +151,7 @@ namespace LorveTra
         /// </summary>
         public void AddAuthorizedClientsItem(AuthorizedClients authorizedClients)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._authorizedClients, authorizedClients);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._authorizedClients, authorizedClients);
             this.AuthorizedClients = ((AuthorizedClients[])(localList.ToArray(typeof(AuthorizedClients))));
         }
         
@@ -160,7 +160,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveAuthorizedClientsItem(AuthorizedClients authorizedClients)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._authorizedClients, authorizedClients);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._authorizedClients, authorizedClients);
             this.AuthorizedClients = ((AuthorizedClients[])(localList.ToArray(typeof(AuthorizedClients))));
         }
         
@@ -253,7 +253,7 @@ namespace LorveTra
         /// </summary>
         public void AddNonInventoriedInstallsItem(NonInventoriedInstalls nonInventoriedInstalls)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._nonInventoriedInstalls, nonInventoriedInstalls);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._nonInventoriedInstalls, nonInventoriedInstalls);
             this.NonInventoriedInstalls = ((NonInventoriedInstalls[])(localList.ToArray(typeof(NonInventoriedInstalls))));
         }
         
@@ -262,7 +262,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveNonInventoriedInstallsItem(NonInventoriedInstalls nonInventoriedInstalls)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._nonInventoriedInstalls, nonInventoriedInstalls);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._nonInventoriedInstalls, nonInventoriedInstalls);
             this.NonInventoriedInstalls = ((NonInventoriedInstalls[])(localList.ToArray(typeof(NonInventoriedInstalls))));
         }
         
@@ -320,7 +320,7 @@ namespace LorveTra
         /// </summary>
         public void AddSoftwareLicenseSharingItem(SoftwareLicenseSharing softwareLicenseSharing)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwareLicenseSharing, softwareLicenseSharing);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwareLicenseSharing, softwareLicenseSharing);
             this.SoftwareLicenseSharing = ((SoftwareLicenseSharing[])(localList.ToArray(typeof(SoftwareLicenseSharing))));
         }
         
@@ -329,7 +329,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveSoftwareLicenseSharingItem(SoftwareLicenseSharing softwareLicenseSharing)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwareLicenseSharing, softwareLicenseSharing);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwareLicenseSharing, softwareLicenseSharing);
             this.SoftwareLicenseSharing = ((SoftwareLicenseSharing[])(localList.ToArray(typeof(SoftwareLicenseSharing))));
         }
         

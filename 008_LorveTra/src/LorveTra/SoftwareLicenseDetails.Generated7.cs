@@ -16,13 +16,13 @@ namespace LorveTra
 	{
 		public SoftwareLicenseDetails()
 		{
-			_dataClassTypeGuid = new System.Guid("613d15eb-a7cd-426d-ac57-db8d192c6f4d");
+			_dataClassTypeGuid = new global::System.Guid("613d15eb-a7cd-426d-ac57-db8d192c6f4d");
 		}
 
 		public SoftwareLicenseDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("613d15eb-a7cd-426d-ac57-db8d192c6f4d");
+			_dataClassTypeGuid = new global::System.Guid("613d15eb-a7cd-426d-ac57-db8d192c6f4d");
 		}
 
 

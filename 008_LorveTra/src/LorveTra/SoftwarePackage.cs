@@ -25,9 +25,9 @@ namespace LorveTra
         {
             // Fixed type identifier that tells the server which resource type this object is. It
             // must stay unique among the resource classes.
-            _resourceTypeGUID = new System.Guid("d109f74c-0d56-400d-b213-c62d71d1eefc");
+            _resourceTypeGUID = new global::System.Guid("d109f74c-0d56-400d-b213-c62d71d1eefc");
             // Local time, set only for newly created instances.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -37,10 +37,10 @@ namespace LorveTra
         public SoftwarePackage(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
-            _dataProvider = ((DataProvider[])(ServiceHelper.PopulateDataClassArray(this, "Data Provider", System.Type.GetType("LorveTra.DataProvider"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
+            _dataProvider = ((DataProvider[])(ServiceHelper.PopulateDataClassArray(this, "Data Provider", global::System.Type.GetType("LorveTra.DataProvider"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
             // Must stay last, after every data class has been read.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -83,7 +83,7 @@ namespace LorveTra
         /// </summary>
         public void AddDataProviderItem(DataProvider dataProvider)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._dataProvider, dataProvider);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._dataProvider, dataProvider);
             this.DataProvider = ((DataProvider[])(localList.ToArray(typeof(DataProvider))));
         }
         
@@ -92,7 +92,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveDataProviderItem(DataProvider dataProvider)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._dataProvider, dataProvider);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._dataProvider, dataProvider);
             this.DataProvider = ((DataProvider[])(localList.ToArray(typeof(DataProvider))));
         }
         

@@ -38,9 +38,9 @@ namespace LorveTra
         {
             // Fixed type identifier for this resource type. It differs from every other class
             // here.
-            _resourceTypeGUID = new System.Guid("7b314570-02d7-4111-ab39-adaa59047d2d");
+            _resourceTypeGUID = new global::System.Guid("7b314570-02d7-4111-ab39-adaa59047d2d");
             // Local time, set only for newly created instances.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -50,19 +50,19 @@ namespace LorveTra
         public SoftwareProduct(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
             // Single-valued data classes use PopulateDataClass. Array-valued ones use
             // PopulateDataClassArray, and the cast has to match the helper used.
-            _defaultSoftwareProductPackage = ((DefaultSoftwareProductPackage)(ServiceHelper.PopulateDataClass(this, "Default Software Product Package", System.Type.GetType("LorveTra.DefaultSoftwareProductPackage"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _productKnownAs = ((ProductKnownAs)(ServiceHelper.PopulateDataClass(this, "ProductKnownAs", System.Type.GetType("LorveTra.ProductKnownAs"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
-            _softwareImage = ((SoftwareImage)(ServiceHelper.PopulateDataClass(this, "Software Image", System.Type.GetType("LorveTra.SoftwareImage"))));
-            _softwareProductFilter = ((SoftwareProductFilter)(ServiceHelper.PopulateDataClass(this, "SoftwareProductFilter", System.Type.GetType("LorveTra.SoftwareProductFilter"))));
-            _softwareProductLicense = ((SoftwareProductLicense)(ServiceHelper.PopulateDataClass(this, "Software Product License", System.Type.GetType("LorveTra.SoftwareProductLicense"))));
-            _softwareProductState = ((SoftwareProductState)(ServiceHelper.PopulateDataClass(this, "Software Product State", System.Type.GetType("LorveTra.SoftwareProductState"))));
-            _softwareProductUsage = ((SoftwareProductUsage[])(ServiceHelper.PopulateDataClassArray(this, "Software Product Usage", System.Type.GetType("LorveTra.SoftwareProductUsage"))));
-            _softwareProductVersion = ((SoftwareProductVersion)(ServiceHelper.PopulateDataClass(this, "Software Product Version", System.Type.GetType("LorveTra.SoftwareProductVersion"))));
+            _defaultSoftwareProductPackage = ((DefaultSoftwareProductPackage)(ServiceHelper.PopulateDataClass(this, "Default Software Product Package", global::System.Type.GetType("LorveTra.DefaultSoftwareProductPackage"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _productKnownAs = ((ProductKnownAs)(ServiceHelper.PopulateDataClass(this, "ProductKnownAs", global::System.Type.GetType("LorveTra.ProductKnownAs"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
+            _softwareImage = ((SoftwareImage)(ServiceHelper.PopulateDataClass(this, "Software Image", global::System.Type.GetType("LorveTra.SoftwareImage"))));
+            _softwareProductFilter = ((SoftwareProductFilter)(ServiceHelper.PopulateDataClass(this, "SoftwareProductFilter", global::System.Type.GetType("LorveTra.SoftwareProductFilter"))));
+            _softwareProductLicense = ((SoftwareProductLicense)(ServiceHelper.PopulateDataClass(this, "Software Product License", global::System.Type.GetType("LorveTra.SoftwareProductLicense"))));
+            _softwareProductState = ((SoftwareProductState)(ServiceHelper.PopulateDataClass(this, "Software Product State", global::System.Type.GetType("LorveTra.SoftwareProductState"))));
+            _softwareProductUsage = ((SoftwareProductUsage[])(ServiceHelper.PopulateDataClassArray(this, "Software Product Usage", global::System.Type.GetType("LorveTra.SoftwareProductUsage"))));
+            _softwareProductVersion = ((SoftwareProductVersion)(ServiceHelper.PopulateDataClass(this, "Software Product Version", global::System.Type.GetType("LorveTra.SoftwareProductVersion"))));
             // Must run after all the populate calls above.
             ServiceHelper.RemoveDataClassesByResource(this);
         }

@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public SoftwareProductState()
         {
-            _dataClassTypeGuid = new System.Guid("598bf33a-1c51-428c-af7d-d7fa031c96f0");
+            _dataClassTypeGuid = new global::System.Guid("598bf33a-1c51-428c-af7d-d7fa031c96f0");
         }
 
         public SoftwareProductState(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("598bf33a-1c51-428c-af7d-d7fa031c96f0");
+            _dataClassTypeGuid = new global::System.Guid("598bf33a-1c51-428c-af7d-d7fa031c96f0");
         }
 
         public global::System.Int32 IsManaged

@@ -36,7 +36,7 @@ namespace LorveTra
 			{
 				// Unboxing to bool needs a stored bool. A null field value throws here instead of
 				// returning false.
-				return (System.Boolean)GetValue("bool","IsUsageTracked");
+				return (global::System.Boolean)GetValue("bool","IsUsageTracked");
 			}
 			set
 			{
@@ -47,7 +47,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.DateTime)GetValue("DateTime","TrackingStartDate");
+				return (global::System.DateTime)GetValue("DateTime","TrackingStartDate");
 			}
 			set
 			{
@@ -60,7 +60,7 @@ namespace LorveTra
 			{
 				// Unboxing needs a boxed Int32. A stored Int64 or null throws rather than
 				// converting.
-				return (System.Int32)GetValue("int","UsageCount");
+				return (global::System.Int32)GetValue("int","UsageCount");
 			}
 			set
 			{

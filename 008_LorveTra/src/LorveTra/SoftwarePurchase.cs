@@ -32,9 +32,9 @@ namespace LorveTra
         public SoftwarePurchase()
         {
             // Fixed type identifier that tells the server this is a software purchase.
-            _resourceTypeGUID = new System.Guid("a71f4a08-5e26-4bc7-9af9-a6e678606162");
+            _resourceTypeGUID = new global::System.Guid("a71f4a08-5e26-4bc7-9af9-a6e678606162");
             // Local time, set only for newly created instances.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -44,14 +44,14 @@ namespace LorveTra
         public SoftwarePurchase(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
-            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("LorveTra.CostItems"))));
-            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("LorveTra.InternalReference"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
-            _softwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Cost Center Ownership", System.Type.GetType("LorveTra.SoftwarePurchaseCostCenterOwnership"))));
-            _softwarePurchaseDetails = ((SoftwarePurchaseDetails)(ServiceHelper.PopulateDataClass(this, "Software Purchase Details", System.Type.GetType("LorveTra.SoftwarePurchaseDetails"))));
-            _softwarePurchaseOwners = ((SoftwarePurchaseOwners[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Owners", System.Type.GetType("LorveTra.SoftwarePurchaseOwners"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
+            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("LorveTra.CostItems"))));
+            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("LorveTra.InternalReference"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
+            _softwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Cost Center Ownership", global::System.Type.GetType("LorveTra.SoftwarePurchaseCostCenterOwnership"))));
+            _softwarePurchaseDetails = ((SoftwarePurchaseDetails)(ServiceHelper.PopulateDataClass(this, "Software Purchase Details", global::System.Type.GetType("LorveTra.SoftwarePurchaseDetails"))));
+            _softwarePurchaseOwners = ((SoftwarePurchaseOwners[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Owners", global::System.Type.GetType("LorveTra.SoftwarePurchaseOwners"))));
             // Must stay after every populate call.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -95,7 +95,7 @@ namespace LorveTra
         /// </summary>
         public void AddCostItemsItem(CostItems costItems)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = ((CostItems[])(localList.ToArray(typeof(CostItems))));
         }
         
@@ -104,7 +104,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveCostItemsItem(CostItems costItems)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = ((CostItems[])(localList.ToArray(typeof(CostItems))));
         }
         
@@ -179,7 +179,7 @@ namespace LorveTra
         /// </summary>
         public void AddSoftwarePurchaseCostCenterOwnershipItem(SoftwarePurchaseCostCenterOwnership softwarePurchaseCostCenterOwnership)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
             this.SoftwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(localList.ToArray(typeof(SoftwarePurchaseCostCenterOwnership))));
         }
         
@@ -188,7 +188,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveSoftwarePurchaseCostCenterOwnershipItem(SoftwarePurchaseCostCenterOwnership softwarePurchaseCostCenterOwnership)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
             this.SoftwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(localList.ToArray(typeof(SoftwarePurchaseCostCenterOwnership))));
         }
         
@@ -233,7 +233,7 @@ namespace LorveTra
         /// </summary>
         public void AddSoftwarePurchaseOwnersItem(SoftwarePurchaseOwners softwarePurchaseOwners)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwarePurchaseOwners, softwarePurchaseOwners);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._softwarePurchaseOwners, softwarePurchaseOwners);
             this.SoftwarePurchaseOwners = ((SoftwarePurchaseOwners[])(localList.ToArray(typeof(SoftwarePurchaseOwners))));
         }
         
@@ -242,7 +242,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveSoftwarePurchaseOwnersItem(SoftwarePurchaseOwners softwarePurchaseOwners)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwarePurchaseOwners, softwarePurchaseOwners);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._softwarePurchaseOwners, softwarePurchaseOwners);
             this.SoftwarePurchaseOwners = ((SoftwarePurchaseOwners[])(localList.ToArray(typeof(SoftwarePurchaseOwners))));
         }
     }

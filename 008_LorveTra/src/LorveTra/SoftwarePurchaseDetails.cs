@@ -55,7 +55,7 @@ namespace LorveTra
         /// </summary>
         public global::System.DateTime PurchaseDate {
             get {
-                return ((System.DateTime)(this.GetValue("DateTime", "Purchase Date")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Purchase Date")));
             }
             set {
                 this.SetValue("DateTime", "Purchase Date", value);

@@ -38,9 +38,9 @@ namespace LorveTra
         public SoftwareRelease()
         {
             // Fixed type identifier that tells the server this is a software release.
-            _resourceTypeGUID = new System.Guid("e52ae490-fa9c-45de-b22e-47b7e9fb34b7");
+            _resourceTypeGUID = new global::System.Guid("e52ae490-fa9c-45de-b22e-47b7e9fb34b7");
             // Local time, set only for newly created instances.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -50,21 +50,21 @@ namespace LorveTra
         public SoftwareRelease(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : 
                 base(data)
         {
-            _agentDiscoveryDetails = ((AgentDiscoveryDetails)(ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", System.Type.GetType("LorveTra.AgentDiscoveryDetails"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
-            _dataProvider = ((DataProvider[])(ServiceHelper.PopulateDataClassArray(this, "Data Provider", System.Type.GetType("LorveTra.DataProvider"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
+            _agentDiscoveryDetails = ((AgentDiscoveryDetails)(ServiceHelper.PopulateDataClass(this, "Agent Discovery Details", global::System.Type.GetType("LorveTra.AgentDiscoveryDetails"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
+            _dataProvider = ((DataProvider[])(ServiceHelper.PopulateDataClassArray(this, "Data Provider", global::System.Type.GetType("LorveTra.DataProvider"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
             // The field is named _softwareComponent, but its type and property are
             // D_SoftwareComponent. The name string stays the server's "Software Component".
-            _softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("LorveTra.D_SoftwareComponent"))));
-            _softwareComponentState = ((SoftwareComponentState)(ServiceHelper.PopulateDataClass(this, "Software Component State", System.Type.GetType("LorveTra.SoftwareComponentState"))));
-            _softwareDependency = ((SoftwareDependency[])(ServiceHelper.PopulateDataClassArray(this, "Software Dependency", System.Type.GetType("LorveTra.SoftwareDependency"))));
-            _softwareImage = ((SoftwareImage)(ServiceHelper.PopulateDataClass(this, "Software Image", System.Type.GetType("LorveTra.SoftwareImage"))));
-            _softwareRelease = ((D_SoftwareRelease)(ServiceHelper.PopulateDataClass(this, "Software Release", System.Type.GetType("LorveTra.D_SoftwareRelease"))));
-            _softwareReleasePlatform = ((SoftwareReleasePlatform)(ServiceHelper.PopulateDataClass(this, "Software Release Platform", System.Type.GetType("LorveTra.SoftwareReleasePlatform"))));
+            _softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("LorveTra.D_SoftwareComponent"))));
+            _softwareComponentState = ((SoftwareComponentState)(ServiceHelper.PopulateDataClass(this, "Software Component State", global::System.Type.GetType("LorveTra.SoftwareComponentState"))));
+            _softwareDependency = ((SoftwareDependency[])(ServiceHelper.PopulateDataClassArray(this, "Software Dependency", global::System.Type.GetType("LorveTra.SoftwareDependency"))));
+            _softwareImage = ((SoftwareImage)(ServiceHelper.PopulateDataClass(this, "Software Image", global::System.Type.GetType("LorveTra.SoftwareImage"))));
+            _softwareRelease = ((D_SoftwareRelease)(ServiceHelper.PopulateDataClass(this, "Software Release", global::System.Type.GetType("LorveTra.D_SoftwareRelease"))));
+            _softwareReleasePlatform = ((SoftwareReleasePlatform)(ServiceHelper.PopulateDataClass(this, "Software Release Platform", global::System.Type.GetType("LorveTra.SoftwareReleasePlatform"))));
             // "VersionKnownAs" has no spaces and must match the server's name as written.
-            _versionKnownAs = ((VersionKnownAs[])(ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", System.Type.GetType("LorveTra.VersionKnownAs"))));
+            _versionKnownAs = ((VersionKnownAs[])(ServiceHelper.PopulateDataClassArray(this, "VersionKnownAs", global::System.Type.GetType("LorveTra.VersionKnownAs"))));
             // Must run after all the populate calls above.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -122,7 +122,7 @@ namespace LorveTra
         /// </summary>
         public void AddDataProviderItem(DataProvider dataProvider)
         {
-            System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._dataProvider, dataProvider);
+            global::System.Collections.ArrayList localList = ServiceHelper.MergeItems(this._dataProvider, dataProvider);
             this.DataProvider = ((DataProvider[])(localList.ToArray(typeof(DataProvider))));
         }
         
@@ -131,7 +131,7 @@ namespace LorveTra
         /// </summary>
         public void RemoveDataProviderItem(DataProvider dataProvider)
         {
-            System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._dataProvider, dataProvider);
+            global::System.Collections.ArrayList localList = ServiceHelper.RemoveItem(this._dataProvider, dataProvider);
             this.DataProvider = ((DataProvider[])(localList.ToArray(typeof(DataProvider))));
         }
         

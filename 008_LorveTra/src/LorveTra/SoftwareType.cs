@@ -21,9 +21,9 @@ namespace LorveTra
         public SoftwareType()
         {
             // Fixed type identifier that tells the server this is a software type.
-            _resourceTypeGUID = new System.Guid("5acde8c3-a175-4718-9b61-ca94c0d0b2ba");
+            _resourceTypeGUID = new global::System.Guid("5acde8c3-a175-4718-9b61-ca94c0d0b2ba");
             // Local time, set only for newly created instances.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -33,9 +33,9 @@ namespace LorveTra
         public SoftwareType(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("LorveTra.Audit"))));
-            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
-            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", System.Type.GetType("LorveTra.ResourceMerge"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("LorveTra.Audit"))));
+            _inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("LorveTra.InventoryRulePrerequisite"))));
+            _resourceMerge = ((ResourceMerge[])(ServiceHelper.PopulateDataClassArray(this, "Resource Merge", global::System.Type.GetType("LorveTra.ResourceMerge"))));
             // Must stay after the populate calls.
             ServiceHelper.RemoveDataClassesByResource(this);
         }

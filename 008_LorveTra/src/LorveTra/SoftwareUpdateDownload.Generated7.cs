@@ -15,13 +15,13 @@ namespace LorveTra
 	{
 		public SoftwareUpdateDownload()
 		{
-			_dataClassTypeGuid = new System.Guid("ae1e5968-4b0e-4e08-b937-89ecee1fb804");
+			_dataClassTypeGuid = new global::System.Guid("ae1e5968-4b0e-4e08-b937-89ecee1fb804");
 		}
 
 		public SoftwareUpdateDownload(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
 			//Generic BaseDataClass constructor
-			_dataClassTypeGuid = new System.Guid("ae1e5968-4b0e-4e08-b937-89ecee1fb804");
+			_dataClassTypeGuid = new global::System.Guid("ae1e5968-4b0e-4e08-b937-89ecee1fb804");
 		}
 
 

@@ -31,7 +31,7 @@ namespace LorveTra
 			get
 			{
 				// A null flag throws on unboxing rather than reading as false.
-				return (System.Boolean)GetValue("bool","ProcessedRequest");
+				return (global::System.Boolean)GetValue("bool","ProcessedRequest");
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.Boolean)GetValue("bool","RequestDownload");
+				return (global::System.Boolean)GetValue("bool","RequestDownload");
 			}
 			set
 			{

@@ -12,12 +12,12 @@ namespace LorveTra
     {
         public SoftwareUpdateRecommendedCommandline()
         {
-            _dataClassTypeGuid = new System.Guid("5bdec82f-6ab3-49e2-a51d-5328fef94f87");
+            _dataClassTypeGuid = new global::System.Guid("5bdec82f-6ab3-49e2-a51d-5328fef94f87");
         }
 
         public SoftwareUpdateRecommendedCommandline(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("5bdec82f-6ab3-49e2-a51d-5328fef94f87");
+            _dataClassTypeGuid = new global::System.Guid("5bdec82f-6ab3-49e2-a51d-5328fef94f87");
         }
 
         public global::System.String Commandline

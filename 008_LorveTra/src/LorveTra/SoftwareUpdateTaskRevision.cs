@@ -9,21 +9,21 @@ namespace LorveTra
 		public SoftwareUpdateTaskRevision() : base()
 		{
 			// Both constructors must carry the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("48b33a2b-4433-40c7-aec0-593a4be1dcf1");
+			this._dataClassTypeGuid = new global::System.Guid("48b33a2b-4433-40c7-aec0-593a4be1dcf1");
 		}
 		public SoftwareUpdateTaskRevision(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("48b33a2b-4433-40c7-aec0-593a4be1dcf1");
+			this._dataClassTypeGuid = new global::System.Guid("48b33a2b-4433-40c7-aec0-593a4be1dcf1");
 		}
 		public global::System.Guid ClassGuid
 		{
 			// The Guid columns unbox and throw on null.
-			get { return (System.Guid)GetValue("Guid", "ClassGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "ClassGuid"); }
 			set { }
 		}
 		public global::System.Guid ItemGuid
 		{
-			get { return (System.Guid)GetValue("Guid", "ItemGuid"); }
+			get { return (global::System.Guid)GetValue("Guid", "ItemGuid"); }
 			set { }
 		}
 		public string ItemName

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public StorageToDiskPartition()
 		{
-			_dataClassTypeGuid = new System.Guid("47b4fa83-9a13-43fe-9142-786d8cb46348");
+			_dataClassTypeGuid = new global::System.Guid("47b4fa83-9a13-43fe-9142-786d8cb46348");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID assignment overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public StorageToDiskPartition(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("47b4fa83-9a13-43fe-9142-786d8cb46348");
+			_dataClassTypeGuid = new global::System.Guid("47b4fa83-9a13-43fe-9142-786d8cb46348");
 		}
 		
 		#region Public Properties 

@@ -14,7 +14,7 @@ public class TARBZ2SoftwareInstallationFile : BaseResource {
     private ResourceMerge[] _resourceMerge;
     
     public TARBZ2SoftwareInstallationFile(){
-        this._resourceTypeGUID = new System.Guid("e1528b5b-99d9-43b2-8c27-7396727611e8");
+        this._resourceTypeGUID = new global::System.Guid("e1528b5b-99d9-43b2-8c27-7396727611e8");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

@@ -40,7 +40,7 @@ public class TARBZ2SoftwareInstallationFileDataClassesDataHandler : AbstractSimp
     public override Type[] ConvertFromTypes()
     {
         Type[] supported_conversions = new Type[2];
-        supported_conversions[0] = typeof(System.String);
+        supported_conversions[0] = typeof(global::System.String);
         supported_conversions[1] = DataType;
         return supported_conversions;
     }

@@ -14,7 +14,7 @@ public class TARGZSoftwareInstallationFile : BaseResource {
     private ResourceMerge[] _resourceMerge;
     
     public TARGZSoftwareInstallationFile(){
-        this._resourceTypeGUID = new System.Guid("2449827e-2f84-4d6b-a744-cd2cce517b9b");
+        this._resourceTypeGUID = new global::System.Guid("2449827e-2f84-4d6b-a744-cd2cce517b9b");
         this.CreateDate = DateTime.Now;
     }
     /// <summary>

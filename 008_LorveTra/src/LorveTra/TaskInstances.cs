@@ -33,7 +33,7 @@ namespace LorveTra
             {
                 // The first argument names the value's type and the second the column; the
                 // unboxing cast needs a DateTime to be stored there.
-                return ((System.DateTime)(this.GetValue("DateTime", "EndTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "EndTime")));
             }
             set
             {
@@ -78,7 +78,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "JobNodeGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "JobNodeGuid")));
             }
             set
             {
@@ -90,7 +90,7 @@ namespace LorveTra
             get
             {
                 // This refers to another instance's TaskInstanceGuid.
-                return ((System.Guid)(this.GetValue("Guid", "ParentTaskInstanceGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ParentTaskInstanceGuid")));
             }
             set
             {
@@ -112,7 +112,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }
             set
             {
@@ -134,7 +134,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskInstanceGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskInstanceGuid")));
             }
             set
             {
@@ -156,7 +156,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskServerGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskServerGuid")));
             }
             set
             {
@@ -167,7 +167,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskVersionGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskVersionGuid")));
             }
             set
             {

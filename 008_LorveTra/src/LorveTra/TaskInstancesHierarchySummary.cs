@@ -32,7 +32,7 @@ namespace LorveTra
             {
                 // The first argument names the value's type and the second the column; the cast to
                 // DateTime needs a boxed DateTime to be stored there.
-                return ((System.DateTime)(this.GetValue("DateTime", "EndTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "EndTime")));
             }
             set
             {
@@ -77,7 +77,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "JobNodeGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "JobNodeGuid")));
             }
             set
             {
@@ -89,7 +89,7 @@ namespace LorveTra
             get
             {
                 // This links the row to the TaskInstanceGuid of another row in the same hierarchy.
-                return ((System.Guid)(this.GetValue("Guid", "ParentTaskInstanceGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ParentTaskInstanceGuid")));
             }
             set
             {
@@ -111,7 +111,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.DateTime)(this.GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "StartTime")));
             }
             set
             {
@@ -135,7 +135,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskInstanceGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskInstanceGuid")));
             }
             set
             {
@@ -157,7 +157,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskServerGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskServerGuid")));
             }
             set
             {
@@ -168,7 +168,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.Guid)(this.GetValue("Guid", "TaskVersionGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "TaskVersionGuid")));
             }
             set
             {

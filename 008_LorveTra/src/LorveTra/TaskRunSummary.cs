@@ -52,7 +52,7 @@ namespace LorveTra
             get
             {
                 // This identifies the latest run, whose time is given by LastTaskRunTime.
-                return ((System.Guid)(this.GetValue("Guid", "LastTaskRunGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "LastTaskRunGuid")));
             }
             set
             {
@@ -63,7 +63,7 @@ namespace LorveTra
         {
             get
             {
-                return ((System.DateTime)(this.GetValue("DateTime", "LastTaskRunTime")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "LastTaskRunTime")));
             }
             set
             {

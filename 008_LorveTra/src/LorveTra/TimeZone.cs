@@ -9,11 +9,11 @@ namespace LorveTra
 		public TimeZone() : base()
 		{
 			// Both constructors must carry the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("55c5f30e-b1e8-46ff-802a-1e3dcd9b0da9");
+			this._dataClassTypeGuid = new global::System.Guid("55c5f30e-b1e8-46ff-802a-1e3dcd9b0da9");
 		}
 		public TimeZone(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("55c5f30e-b1e8-46ff-802a-1e3dcd9b0da9");
+			this._dataClassTypeGuid = new global::System.Guid("55c5f30e-b1e8-46ff-802a-1e3dcd9b0da9");
 		}
 		public string DaylightCaption
 		{

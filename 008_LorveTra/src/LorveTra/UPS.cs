@@ -35,7 +35,7 @@ namespace LorveTra
 			_resourceTypeGUID = new Guid("0e750cd7-567c-4ed4-a582-dc6a8c8da39c");
 			// Uses local time, not UTC, so the stamp depends on the machine that creates the
 			// object.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

@@ -13,12 +13,12 @@ namespace LorveTra
     {
         public USBDevice()
         {
-            _dataClassTypeGuid = new System.Guid("2960eb68-449d-4dc4-9910-54a7a7ef7acc");
+            _dataClassTypeGuid = new global::System.Guid("2960eb68-449d-4dc4-9910-54a7a7ef7acc");
         }
 
         public USBDevice(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("2960eb68-449d-4dc4-9910-54a7a7ef7acc");
+            _dataClassTypeGuid = new global::System.Guid("2960eb68-449d-4dc4-9910-54a7a7ef7acc");
         }
 
         public global::System.String DeviceID

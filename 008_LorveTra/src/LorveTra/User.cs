@@ -29,7 +29,7 @@ namespace LorveTra
 			// another type.
 			_resourceTypeGUID = new Guid("fd864f19-4437-4a4f-8709-58eb5e3ae0a4");
 			// Local machine time is used for the creation stamp.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

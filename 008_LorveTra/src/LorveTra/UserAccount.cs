@@ -9,11 +9,11 @@ namespace LorveTra
 		public UserAccount() : base()
 		{
 			// Keep this Guid equal to the one in the data constructor.
-			this._dataClassTypeGuid = new System.Guid("58f06e50-1ca0-4720-a847-074428b35c17");
+			this._dataClassTypeGuid = new global::System.Guid("58f06e50-1ca0-4720-a847-074428b35c17");
 		}
 		public UserAccount(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("58f06e50-1ca0-4720-a847-074428b35c17");
+			this._dataClassTypeGuid = new global::System.Guid("58f06e50-1ca0-4720-a847-074428b35c17");
 		}
 		public string Description
 		{

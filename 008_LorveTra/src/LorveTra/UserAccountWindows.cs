@@ -9,16 +9,16 @@ namespace LorveTra
 		public UserAccountWindows() : base()
 		{
 			// Both constructors must set the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("05fb5d5b-4ede-4365-8c37-43a921bf74a8");
+			this._dataClassTypeGuid = new global::System.Guid("05fb5d5b-4ede-4365-8c37-43a921bf74a8");
 		}
 		public UserAccountWindows(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("05fb5d5b-4ede-4365-8c37-43a921bf74a8");
+			this._dataClassTypeGuid = new global::System.Guid("05fb5d5b-4ede-4365-8c37-43a921bf74a8");
 		}
 		public global::System.DateTime AccountExpires
 		{
 			// DateTime columns throw on null, so an account with no expiry value fails to read.
-			get { return (System.DateTime)GetValue("DateTime", "Account Expires"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Account Expires"); }
 			set { }
 		}
 		public int CodePage
@@ -44,7 +44,7 @@ namespace LorveTra
 		}
 		public global::System.DateTime LastLogin
 		{
-			get { return (System.DateTime)GetValue("DateTime", "Last Login"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Last Login"); }
 			set { }
 		}
 		public string LogonHours
@@ -72,7 +72,7 @@ namespace LorveTra
 		}
 		public global::System.DateTime PasswordExpires
 		{
-			get { return (System.DateTime)GetValue("DateTime", "Password Expires"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Password Expires"); }
 			set { }
 		}
 		public int Privileges

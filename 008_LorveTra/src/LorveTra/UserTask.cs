@@ -20,7 +20,7 @@ namespace LorveTra
 		{
 			// Fixed type identifier for user tasks. It must not be shared with another wrapper.
 			_resourceTypeGUID = new Guid("4c9008fb-e856-44a4-b90e-356beb0c6f6f");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

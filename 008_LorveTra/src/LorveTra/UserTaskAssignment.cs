@@ -21,7 +21,7 @@ namespace LorveTra
 			// Fixed type identifier for assignments. It must stay distinct from the task and
 			// delegation identifiers.
 			_resourceTypeGUID = new Guid("79194cc0-9380-4521-9d48-0d91c20d2134");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

@@ -21,7 +21,7 @@ namespace LorveTra
 			// Fixed type identifier for delegations. It must stay distinct from the task and
 			// assignment identifiers.
 			_resourceTypeGUID = new Guid("7f740b94-4d30-44a3-9fb8-91903583d0fa");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

@@ -22,7 +22,7 @@ namespace LorveTra
 			// Fixed type identifier for registry item types. Changing it would file records under
 			// another type.
 			_resourceTypeGUID = new Guid("64d339f5-c340-4ba8-aaa3-f3d94777ccc1");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

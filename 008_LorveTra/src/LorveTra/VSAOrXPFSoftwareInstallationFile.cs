@@ -16,8 +16,8 @@ namespace LorveTra
 		
         public VSAOrXPFSoftwareInstallationFile()
         {
-            _resourceTypeGUID = new System.Guid("b3a4da98-40a1-4c77-848b-ec03ccd7d75c");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("b3a4da98-40a1-4c77-848b-ec03ccd7d75c");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public VSAOrXPFSoftwareInstallationFile(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

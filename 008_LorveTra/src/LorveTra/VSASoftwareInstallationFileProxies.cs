@@ -46,7 +46,7 @@ public class VSASoftwareInstallationFileDataClassesDataHandler : AbstractSimpleD
     public override Type[] ConvertFromTypes()
     {
         Type[] supported_conversions = new Type[2];
-        supported_conversions[0] = typeof(System.String);
+        supported_conversions[0] = typeof(global::System.String);
         supported_conversions[1] = DataType;
         return supported_conversions;
     }

@@ -20,7 +20,7 @@ namespace LorveTra
 		{
 			// Fixed type identifier for version labels. It must not be reused by another wrapper.
 			_resourceTypeGUID = new Guid("7d5e312d-fb2c-4443-b564-4a6f61135fc5");
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

@@ -30,7 +30,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Device ID");
+				return (global::System.String)GetValue("string","Device ID");
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace LorveTra
 			get
 			{
 				// Installed drivers come back as a single string field.
-				return (System.String)GetValue("string","Installed Display Drivers");
+				return (global::System.String)GetValue("string","Installed Display Drivers");
 			}
 			set
 			{

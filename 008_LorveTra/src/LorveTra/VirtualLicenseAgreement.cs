@@ -28,7 +28,7 @@ namespace LorveTra
 			// another type.
 			_resourceTypeGUID = new Guid("ba8969f3-0cd7-4b5c-93f2-b5f97dabd476");
 			// The creation stamp uses local machine time.
-			CreateDate = System.DateTime.Now;
+			CreateDate = global::System.DateTime.Now;
 		}	
 		
 		/// <summary>

@@ -486,9 +486,9 @@ namespace LorveTra {
         public VirtualMachine() {
             // Fixes the resource type of a new instance. This value must stay the same as the one
             // the server uses for this type, or the new resource is filed under another type.
-            this._resourceTypeGUID = new System.Guid("2c3cb3bb-fee9-48df-804f-90856198b600");
+            this._resourceTypeGUID = new global::System.Guid("2c3cb3bb-fee9-48df-804f-90856198b600");
             // This is local time, because DateTime.Now is used and not UtcNow.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
 
         /// <summary>
@@ -1070,7 +1070,7 @@ namespace LorveTra {
         /// directly would leave the change unmarked.
         /// </summary>
         public void AddApplicableWindowsSoftwareUpdateItem(LorveTra.ApplicableWindowsSoftwareUpdate applicableWindowsSoftwareUpdate) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             // This reads the field directly, which may be null on an instance built with the empty
             // constructor. The result depends on how MergeItems treats a null array.
             tempArrayList = ServiceHelper.MergeItems(this._applicableWindowsSoftwareUpdate, applicableWindowsSoftwareUpdate);
@@ -1084,7 +1084,7 @@ namespace LorveTra {
         /// through the property, so the change is marked.
         /// </summary>
         public void RemoveApplicableWindowsSoftwareUpdateItem(LorveTra.ApplicableWindowsSoftwareUpdate applicableWindowsSoftwareUpdate) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._applicableWindowsSoftwareUpdate, applicableWindowsSoftwareUpdate);
             this.ApplicableWindowsSoftwareUpdate = ((LorveTra.ApplicableWindowsSoftwareUpdate[])(tempArrayList.ToArray(typeof(LorveTra.ApplicableWindowsSoftwareUpdate))));
         }
@@ -1271,7 +1271,7 @@ namespace LorveTra {
         /// if MergeItems returns the same items.
         /// </summary>
         public void AddCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(tempArrayList.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
@@ -1280,7 +1280,7 @@ namespace LorveTra {
         /// The property is marked dirty after every call, even when no item matched.
         /// </summary>
         public void RemoveCostCenterOwnershipItem(LorveTra.CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((LorveTra.CostCenterOwnership[])(tempArrayList.ToArray(typeof(LorveTra.CostCenterOwnership))));
         }
@@ -1303,7 +1303,7 @@ namespace LorveTra {
         /// see the added item.
         /// </summary>
         public void AddCostItemsItem(LorveTra.CostItems costItems) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(tempArrayList.ToArray(typeof(LorveTra.CostItems))));
         }
@@ -1312,7 +1312,7 @@ namespace LorveTra {
         /// The property is marked dirty after every call, whether or not an item was removed.
         /// </summary>
         public void RemoveCostItemsItem(LorveTra.CostItems costItems) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = ((LorveTra.CostItems[])(tempArrayList.ToArray(typeof(LorveTra.CostItems))));
         }
@@ -1568,7 +1568,7 @@ namespace LorveTra {
         /// through the property so that the change is marked.
         /// </summary>
         public void AddInstalledWindowsSoftwareUpdateItem(LorveTra.InstalledWindowsSoftwareUpdate installedWindowsSoftwareUpdate) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.MergeItems(this._installedWindowsSoftwareUpdate, installedWindowsSoftwareUpdate);
             this.InstalledWindowsSoftwareUpdate = ((LorveTra.InstalledWindowsSoftwareUpdate[])(tempArrayList.ToArray(typeof(LorveTra.InstalledWindowsSoftwareUpdate))));
         }
@@ -1577,7 +1577,7 @@ namespace LorveTra {
         /// The property is marked dirty after every call, even if nothing matched.
         /// </summary>
         public void RemoveInstalledWindowsSoftwareUpdateItem(LorveTra.InstalledWindowsSoftwareUpdate installedWindowsSoftwareUpdate) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._installedWindowsSoftwareUpdate, installedWindowsSoftwareUpdate);
             this.InstalledWindowsSoftwareUpdate = ((LorveTra.InstalledWindowsSoftwareUpdate[])(tempArrayList.ToArray(typeof(LorveTra.InstalledWindowsSoftwareUpdate))));
         }
@@ -2073,7 +2073,7 @@ namespace LorveTra {
         /// Assigns through the property so that "OwnershipDetails" is marked dirty.
         /// </summary>
         public void AddOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(tempArrayList.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
@@ -2082,7 +2082,7 @@ namespace LorveTra {
         /// The property is marked dirty even when no row was removed.
         /// </summary>
         public void RemoveOwnershipDetailsItem(LorveTra.OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((LorveTra.OwnershipDetails[])(tempArrayList.ToArray(typeof(LorveTra.OwnershipDetails))));
         }
@@ -2208,7 +2208,7 @@ namespace LorveTra {
         /// The call goes through the property so that the change is marked.
         /// </summary>
         public void AddPMHierarchyInstalledCultureItem(LorveTra.PMHierarchyInstalledCulture pMHierarchyInstalledCulture) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.MergeItems(this._pMHierarchyInstalledCulture, pMHierarchyInstalledCulture);
             this.PMHierarchyInstalledCulture = ((LorveTra.PMHierarchyInstalledCulture[])(tempArrayList.ToArray(typeof(LorveTra.PMHierarchyInstalledCulture))));
         }
@@ -2217,7 +2217,7 @@ namespace LorveTra {
         /// The property is marked dirty on every call.
         /// </summary>
         public void RemovePMHierarchyInstalledCultureItem(LorveTra.PMHierarchyInstalledCulture pMHierarchyInstalledCulture) {
-            System.Collections.ArrayList tempArrayList;
+            global::System.Collections.ArrayList tempArrayList;
             tempArrayList = ServiceHelper.RemoveItem(this._pMHierarchyInstalledCulture, pMHierarchyInstalledCulture);
             this.PMHierarchyInstalledCulture = ((LorveTra.PMHierarchyInstalledCulture[])(tempArrayList.ToArray(typeof(LorveTra.PMHierarchyInstalledCulture))));
         }

@@ -18,7 +18,7 @@ namespace LorveTra
 		/// </summary>
 		public VirtualManager()
 		{
-			_dataClassTypeGuid = new System.Guid("f7e0f4d1-494a-4a9b-b819-0f2619c6233e");
+			_dataClassTypeGuid = new global::System.Guid("f7e0f4d1-494a-4a9b-b819-0f2619c6233e");
 		}
 		/// <summary>
 		/// This wraps an existing row, and the GUID set here overrides the base value.
@@ -26,7 +26,7 @@ namespace LorveTra
 		public VirtualManager(DataClassRowData data)
 			: base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("f7e0f4d1-494a-4a9b-b819-0f2619c6233e");
+			_dataClassTypeGuid = new global::System.Guid("f7e0f4d1-494a-4a9b-b819-0f2619c6233e");
 		}
 		
 		#region Public Properties 

@@ -19,8 +19,8 @@ namespace LorveTra
         {
             // The type GUID tells the server which resource type this record is; changing it makes
             // saves target a different type.
-            _resourceTypeGUID = new System.Guid("f1c4efdb-c130-4906-943d-61ae940a28d0");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("f1c4efdb-c130-4906-943d-61ae940a28d0");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public VirtualSoftwareLayer(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

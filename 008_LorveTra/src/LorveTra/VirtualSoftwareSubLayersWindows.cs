@@ -32,7 +32,7 @@ namespace LorveTra
 			{
 				// Field names in this class contain spaces. The strings must match the stored
 				// names exactly, not the property names.
-				return (System.String)GetValue("string","File Redirect Path");
+				return (global::System.String)GetValue("string","File Redirect Path");
 			}
 			set
 			{
@@ -43,7 +43,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Layer Id");
+				return (global::System.String)GetValue("string","Layer Id");
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Package Id");
+				return (global::System.String)GetValue("string","Package Id");
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace LorveTra
 		{
 			get
 			{
-				return (System.String)GetValue("string","Registry Redirect Path");
+				return (global::System.String)GetValue("string","Registry Redirect Path");
 			}
 			set
 			{
@@ -77,7 +77,7 @@ namespace LorveTra
 			get
 			{
 				// Reads the integer "Type" field. A null or non-Int32 value throws on unboxing.
-				return (System.Int32)GetValue("int","Type");
+				return (global::System.Int32)GetValue("int","Type");
 			}
 			set
 			{

@@ -22,8 +22,8 @@ namespace LorveTra
 		
         public Warranty()
         {
-            _resourceTypeGUID = new System.Guid("2a2eeea1-55ee-45a1-8250-91c1ce9771b3");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("2a2eeea1-55ee-45a1-8250-91c1ce9771b3");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public Warranty(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)
@@ -64,7 +64,7 @@ namespace LorveTra
 		{
 			// A new array is built and assigned through the property, not mutated in place, so the
 			// setter runs and the section is flagged dirty.
-			System.Collections.ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[])list.ToArray(typeof(AssociatedDocuments));
 		}
 		
@@ -76,7 +76,7 @@ namespace LorveTra
 		{
 			// Removal also reassigns through the property so the shrunken array is marked for
 			// saving.
-			System.Collections.ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+			global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 			this.AssociatedDocuments = (AssociatedDocuments[])list.ToArray(typeof(AssociatedDocuments));
 		}
 		
@@ -123,7 +123,7 @@ namespace LorveTra
 		/// <param name="coveredHardware">Newly created CoveredHardware to add to the resource.</param>
 		public void AddCoveredHardwareItem(CoveredHardware coveredHardware)
 		{
-			System.Collections.ArrayList list = ServiceHelper.MergeItems(_coveredHardware, coveredHardware);
+			global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_coveredHardware, coveredHardware);
 			// Going through the CoveredHardware setter is what flags the change; writing the field
 			// directly would skip the save.
 			this.CoveredHardware = (CoveredHardware[])list.ToArray(typeof(CoveredHardware));
@@ -135,7 +135,7 @@ namespace LorveTra
 		/// <param name="coveredHardware">Specific instance of CoveredHardware to remove from the resource.</param>
 		public void RemoveCoveredHardwareItem(CoveredHardware coveredHardware)
 		{
-			System.Collections.ArrayList list = ServiceHelper.RemoveItem(_coveredHardware, coveredHardware);
+			global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_coveredHardware, coveredHardware);
 			this.CoveredHardware = (CoveredHardware[])list.ToArray(typeof(CoveredHardware));
 		}
 		

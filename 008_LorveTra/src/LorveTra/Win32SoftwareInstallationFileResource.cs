@@ -15,8 +15,8 @@ namespace LorveTra
 		
         public Win32SoftwareInstallationFileResource()
         {
-            _resourceTypeGUID = new System.Guid("d375f201-3246-4b22-8323-d72dc965f2dc");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("d375f201-3246-4b22-8323-d72dc965f2dc");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public Win32SoftwareInstallationFileResource(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

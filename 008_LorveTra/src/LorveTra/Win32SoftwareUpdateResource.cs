@@ -39,8 +39,8 @@ namespace LorveTra
 		
         public Win32SoftwareUpdateResource()
         {
-            _resourceTypeGUID = new System.Guid("77de6da2-5213-4647-aaaa-5728557dc549");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("77de6da2-5213-4647-aaaa-5728557dc549");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public Win32SoftwareUpdateResource(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)
@@ -105,7 +105,7 @@ namespace LorveTra
 		public void AddDataProviderItem(DataProvider dataProvider)
 		{
 			// Assigning the merged copy through the property is what marks DataProvider dirty.
-			System.Collections.ArrayList list = ServiceHelper.MergeItems(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])list.ToArray(typeof(DataProvider));
 		}
 		
@@ -116,7 +116,7 @@ namespace LorveTra
 		public void RemoveDataProviderItem(DataProvider dataProvider)
 		{
 			// Reassigning through the property flags the removal for saving.
-			System.Collections.ArrayList list = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
+			global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_dataProvider, dataProvider);
 			this.DataProvider = (DataProvider[])list.ToArray(typeof(DataProvider));
 		}
 		

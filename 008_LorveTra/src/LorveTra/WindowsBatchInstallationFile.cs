@@ -15,8 +15,8 @@ namespace LorveTra
 		
         public WindowsBatchInstallationFile()
         {
-            _resourceTypeGUID = new System.Guid("0378fcac-b7a9-47f6-ab0e-23bf4569e821");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("0378fcac-b7a9-47f6-ab0e-23bf4569e821");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WindowsBatchInstallationFile(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

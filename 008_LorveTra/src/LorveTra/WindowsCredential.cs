@@ -15,8 +15,8 @@ namespace LorveTra
 		
         public WindowsCredential()
         {
-            _resourceTypeGUID = new System.Guid("e3e8d360-e2bd-471a-8445-a7ae3f9d74e6");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("e3e8d360-e2bd-471a-8445-a7ae3f9d74e6");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WindowsCredential(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

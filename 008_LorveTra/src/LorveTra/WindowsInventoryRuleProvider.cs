@@ -45,7 +45,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid RuleEngineCLSID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "RuleEngineCLSID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "RuleEngineCLSID")));
             }
             set {
             }

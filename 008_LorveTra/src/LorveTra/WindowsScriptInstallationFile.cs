@@ -15,8 +15,8 @@ namespace LorveTra
 		
         public WindowsScriptInstallationFile()
         {
-            _resourceTypeGUID = new System.Guid("ff607dc9-3f7e-4d00-9325-d6e760714c55");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("ff607dc9-3f7e-4d00-9325-d6e760714c55");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WindowsScriptInstallationFile(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

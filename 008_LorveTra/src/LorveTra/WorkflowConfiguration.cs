@@ -16,8 +16,8 @@ namespace LorveTra
 		
         public WorkflowConfiguration()
         {
-            _resourceTypeGUID = new System.Guid("e977ce66-e995-4183-9405-6082089c703f");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("e977ce66-e995-4183-9405-6082089c703f");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WorkflowConfiguration(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)
@@ -69,7 +69,7 @@ namespace LorveTra
 		{
 			// Reassigning the merged copy through the property flags the section dirty; mutating
 			// the field would not.
-			System.Collections.ArrayList list = ServiceHelper.MergeItems(_workflowConfiguration, workflowConfiguration);
+			global::System.Collections.ArrayList list = ServiceHelper.MergeItems(_workflowConfiguration, workflowConfiguration);
 			this.D_WorkflowConfiguration = (D_WorkflowConfiguration[])list.ToArray(typeof(D_WorkflowConfiguration));
 		}
 		
@@ -80,7 +80,7 @@ namespace LorveTra
 		public void RemoveD_WorkflowConfigurationItem(D_WorkflowConfiguration workflowConfiguration)
 		{
 			// Removal reassigns through the property so the change is saved.
-			System.Collections.ArrayList list = ServiceHelper.RemoveItem(_workflowConfiguration, workflowConfiguration);
+			global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(_workflowConfiguration, workflowConfiguration);
 			this.D_WorkflowConfiguration = (D_WorkflowConfiguration[])list.ToArray(typeof(D_WorkflowConfiguration));
 		}
 		

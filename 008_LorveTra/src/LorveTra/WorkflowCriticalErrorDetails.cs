@@ -9,11 +9,11 @@ namespace LorveTra
 		public WorkflowCriticalErrorDetails() : base()
 		{
 			// Both constructors must set the same type Guid.
-			this._dataClassTypeGuid = new System.Guid("5e54cd08-f8f0-4b2e-97c0-64f4958b2d92");
+			this._dataClassTypeGuid = new global::System.Guid("5e54cd08-f8f0-4b2e-97c0-64f4958b2d92");
 		}
 		public WorkflowCriticalErrorDetails(Alvovio.Workflow.Core.ResourceModelService7.DataClassRowData data) : base(data)
 		{
-			this._dataClassTypeGuid = new System.Guid("5e54cd08-f8f0-4b2e-97c0-64f4958b2d92");
+			this._dataClassTypeGuid = new global::System.Guid("5e54cd08-f8f0-4b2e-97c0-64f4958b2d92");
 		}
 		public string AdditionalData
 		{
@@ -24,7 +24,7 @@ namespace LorveTra
 		{
 			// DatePosted is the only value-type column here, so it is the only getter that throws
 			// on null.
-			get { return (System.DateTime)GetValue("DateTime", "DatePosted"); }
+			get { return (global::System.DateTime)GetValue("DateTime", "DatePosted"); }
 			set { }
 		}
 		public string LastComponent

@@ -14,8 +14,8 @@ namespace LorveTra
 		
         public WorkflowDeployedProject()
         {
-            _resourceTypeGUID = new System.Guid("9f7315b2-9f5a-402f-b922-65ff6fdeef19");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("9f7315b2-9f5a-402f-b922-65ff6fdeef19");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WorkflowDeployedProject(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

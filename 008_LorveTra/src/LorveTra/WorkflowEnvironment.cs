@@ -14,8 +14,8 @@ namespace LorveTra
 		
         public WorkflowEnvironment()
         {
-            _resourceTypeGUID = new System.Guid("84a45a90-ed0a-4c21-92b6-5431198c4334");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("84a45a90-ed0a-4c21-92b6-5431198c4334");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public WorkflowEnvironment(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data)

@@ -48,7 +48,7 @@ namespace LorveTra
         /// </summary>
         public global::System.Guid GroupID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "GroupID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "GroupID")));
             }
             set {
                 this.SetValue("Guid", "GroupID", value);
@@ -79,7 +79,7 @@ namespace LorveTra
         
         public global::System.Guid ProductGuid {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "ProductGuid")));
+                return ((global::System.Guid)(this.GetValue("Guid", "ProductGuid")));
             }
             set {
                 this.SetValue("Guid", "ProductGuid", value);

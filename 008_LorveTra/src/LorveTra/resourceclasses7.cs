@@ -28,7 +28,7 @@ namespace LorveTra
 		public WorkflowFile() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("ec75ddc3-5413-4e95-8818-a095673fdd23");
+			_resourceTypeGUID = new global::System.Guid("ec75ddc3-5413-4e95-8818-a095673fdd23");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -126,7 +126,7 @@ namespace LorveTra
 		public WorkflowFolder() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("473dc538-07c5-40cc-bc37-7ec0b0ca3726");
+			_resourceTypeGUID = new global::System.Guid("473dc538-07c5-40cc-bc37-7ec0b0ca3726");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -211,7 +211,7 @@ namespace LorveTra
 		public WorkflowInstalledServer() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("ebe2889b-25cc-46e5-b0cc-12b1a6c49e70");
+			_resourceTypeGUID = new global::System.Guid("ebe2889b-25cc-46e5-b0cc-12b1a6c49e70");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -324,7 +324,7 @@ namespace LorveTra
 		public WorkflowLog() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("48df559f-9368-4872-8ed9-3d96cbf42e7e");
+			_resourceTypeGUID = new global::System.Guid("48df559f-9368-4872-8ed9-3d96cbf42e7e");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -431,7 +431,7 @@ namespace LorveTra
 		public WorkflowProject() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("ec512c23-319e-4262-9bba-dea4218ade47");
+			_resourceTypeGUID = new global::System.Guid("ec512c23-319e-4262-9bba-dea4218ade47");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -517,7 +517,7 @@ namespace LorveTra
 		public WorkflowProjectAssemblyDetails() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("d92f48ce-d800-478a-abe2-2976476d897e");
+			_resourceTypeGUID = new global::System.Guid("d92f48ce-d800-478a-abe2-2976476d897e");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -602,7 +602,7 @@ namespace LorveTra
 		public WorkflowProjectDetails() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("1d21fbba-14dd-4c74-816d-1482ae5e39d9");
+			_resourceTypeGUID = new global::System.Guid("1d21fbba-14dd-4c74-816d-1482ae5e39d9");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -688,7 +688,7 @@ namespace LorveTra
 		public WorkflowProjectVersion() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("5248f684-6c1b-4f8f-ab1a-1d231d16116b");
+			_resourceTypeGUID = new global::System.Guid("5248f684-6c1b-4f8f-ab1a-1d231d16116b");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -810,7 +810,7 @@ namespace LorveTra
 		public WorkflowServer() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("73a01b33-10e7-4354-9745-d066dad855bf");
+			_resourceTypeGUID = new global::System.Guid("73a01b33-10e7-4354-9745-d066dad855bf");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -905,7 +905,7 @@ namespace LorveTra
 		public WorkflowProcessContactResource() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("4f77e5d4-02d3-4a74-9c8c-9f20c2c65de3");
+			_resourceTypeGUID = new global::System.Guid("4f77e5d4-02d3-4a74-9c8c-9f20c2c65de3");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -978,7 +978,7 @@ namespace LorveTra
 		public WorkflowProcessReferenceResource() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("d98fa5c1-a18b-4e52-8d87-6bb89862dd66");
+			_resourceTypeGUID = new global::System.Guid("d98fa5c1-a18b-4e52-8d87-6bb89862dd66");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -1050,7 +1050,7 @@ namespace LorveTra
 		public WorkflowProcessResource() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("a7b02460-87d2-41f3-8ecb-94945f08d800");
+			_resourceTypeGUID = new global::System.Guid("a7b02460-87d2-41f3-8ecb-94945f08d800");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -1122,7 +1122,7 @@ namespace LorveTra
 		public ZSoftwareInstallationFile() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("0681eb75-3993-4889-9403-16a33a0eae9a");
+			_resourceTypeGUID = new global::System.Guid("0681eb75-3993-4889-9403-16a33a0eae9a");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;
@@ -1194,7 +1194,7 @@ namespace LorveTra
 		public ZIPSoftwareInstallationFile() : base()
 		{
 			// Set this Resource Type GUID in the base class
-			_resourceTypeGUID = new System.Guid("1a638644-005c-4b7f-8859-dbc8822ec207");
+			_resourceTypeGUID = new global::System.Guid("1a638644-005c-4b7f-8859-dbc8822ec207");
 				
 			// Create Date
 			this.CreateDate = DateTime.Now;

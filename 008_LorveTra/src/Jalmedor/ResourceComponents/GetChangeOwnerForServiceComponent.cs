@@ -31,7 +31,7 @@ namespace Jalmedor.ResourceComponents{
     [Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP71)]
     public class GetChangeOwnerForServiceComponent : JalteZa.Core.AbstractSinglePathProcessComponent, JalteZa.Framework.IStorable, JalteZa.Core.ISinglePathDataAdded {
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (System.String));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
         [Category("NS Config")]
         [PropertyIndex(1)]
         [DisplayName("Notification Server Address")]
@@ -44,7 +44,7 @@ namespace Jalmedor.ResourceComponents{
                 // rebuilt here.
                 if (notificationServerName == null)
                 {
-                    notificationServerName = new VariableOrValueDataType(typeof (System.String));
+                    notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
                 }
                 // An empty address binds to the global server variable. The binding is added to
                 // the field itself and stays on it.
@@ -60,7 +60,7 @@ namespace Jalmedor.ResourceComponents{
             }
         }
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (System.Boolean));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (global::System.Boolean));
         [Category("NS Config")]
         [PropertyIndex(2)]
         [DisplayName("Use HTTPS")]
@@ -71,7 +71,7 @@ namespace Jalmedor.ResourceComponents{
             {
                 if (useHttps == null)
                 {
-                    useHttps = new VariableOrValueDataType(typeof (System.Boolean));
+                    useHttps = new VariableOrValueDataType(typeof (global::System.Boolean));
                 }
                 // When no value is set, it binds to the global HTTPS flag so the bool cast in Run
                 // has a source.
@@ -258,7 +258,7 @@ namespace Jalmedor.ResourceComponents{
                     throw exception;
                 }
             }
-            catch (System.Exception exception)
+            catch (global::System.Exception exception)
             {
                 LogDebug(data, exception.Message);
                 throw;
@@ -270,7 +270,7 @@ namespace Jalmedor.ResourceComponents{
 
         public DataDefinition[] GetAddedData()
         {
-            var dataReturn = new System.Collections.Generic.List<DataDefinition>();
+            var dataReturn = new global::System.Collections.Generic.List<DataDefinition>();
 
             // The fourth argument marks the declared variable as nullable, matching
             // MethodCanReturnNull. Downstream steps see a nullable type only when null is allowed.

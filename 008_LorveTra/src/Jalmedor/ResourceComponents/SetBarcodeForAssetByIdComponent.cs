@@ -140,7 +140,7 @@ namespace Jalmedor.ResourceComponents
             }
         }
         
-        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(System.Guid));
+        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(global::System.Guid));
 
         
         [Category("Input"),        

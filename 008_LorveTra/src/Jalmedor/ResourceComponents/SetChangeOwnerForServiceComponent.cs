@@ -31,7 +31,7 @@ namespace Jalmedor.ResourceComponents{
     [Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP71)]
     public class SetChangeOwnerForServiceComponent : JalteZa.Core.AbstractSinglePathProcessComponent, JalteZa.Framework.IStorable, JalteZa.Core.ISinglePathDataAdded {
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (System.String));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
         [Category("NS Config")]
         [PropertyIndex(1)]
         [DisplayName("Notification Server Address")]
@@ -43,7 +43,7 @@ namespace Jalmedor.ResourceComponents{
                 // The field can be null after loading a stream without this key, so it is rebuilt.
                 if (notificationServerName == null)
                 {
-                    notificationServerName = new VariableOrValueDataType(typeof (System.String));
+                    notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
                 }
                 // An empty address binds to the global server variable on first read, and the
                 // binding is kept.
@@ -59,7 +59,7 @@ namespace Jalmedor.ResourceComponents{
             }
         }
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (System.Boolean));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (global::System.Boolean));
         [Category("NS Config")]
         [PropertyIndex(2)]
         [DisplayName("Use HTTPS")]
@@ -70,7 +70,7 @@ namespace Jalmedor.ResourceComponents{
             {
                 if (useHttps == null)
                 {
-                    useHttps = new VariableOrValueDataType(typeof (System.Boolean));
+                    useHttps = new VariableOrValueDataType(typeof (global::System.Boolean));
                 }
                 // An unset flag binds to the global HTTPS variable, so Run's bool cast has a
                 // value.
@@ -212,7 +212,7 @@ namespace Jalmedor.ResourceComponents{
                 var m = new ResourceService();
                 m.SetChangeOwnerForService(_service,_changeOwner,notificationService,securityToken,useHTTPS);
             }
-            catch (System.Exception exception)
+            catch (global::System.Exception exception)
             {
                 LogDebug(data, exception.Message);
                 throw;
@@ -224,7 +224,7 @@ namespace Jalmedor.ResourceComponents{
 
         public DataDefinition[] GetAddedData()
         {
-            var dataReturn = new System.Collections.Generic.List<DataDefinition>();
+            var dataReturn = new global::System.Collections.Generic.List<DataDefinition>();
             return dataReturn.ToArray();
         }
 

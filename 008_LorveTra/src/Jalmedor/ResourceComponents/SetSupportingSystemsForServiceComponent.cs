@@ -32,7 +32,7 @@ namespace Jalmedor.ResourceComponents{
     [Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP71)]
     public class SetSupportingSystemsForServiceComponent : JalteZa.Core.AbstractSinglePathProcessComponent, JalteZa.Framework.IStorable, JalteZa.Core.ISinglePathDataAdded {
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (System.String));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
         [Category("NS Config")]
         [PropertyIndex(1)]
         [DisplayName("Notification Server Address")]
@@ -45,7 +45,7 @@ namespace Jalmedor.ResourceComponents{
                 // it is recreated before use.
                 if (notificationServerName == null)
                 {
-                    notificationServerName = new VariableOrValueDataType(typeof (System.String));
+                    notificationServerName = new VariableOrValueDataType(typeof (global::System.String));
                 }
                 // When nothing was entered, the getter falls back to the global server variable.
                 // Because the getter adds it, the default is saved with the component once the
@@ -62,7 +62,7 @@ namespace Jalmedor.ResourceComponents{
             }
         }
 
-        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (System.Boolean));
+        private JalteZa.Core.Data.DataTypes.VariableOrValueDataType useHttps = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof (global::System.Boolean));
         [Category("NS Config")]
         [PropertyIndex(2)]
         [DisplayName("Use HTTPS")]
@@ -73,7 +73,7 @@ namespace Jalmedor.ResourceComponents{
             {
                 if (useHttps == null)
                 {
-                    useHttps = new VariableOrValueDataType(typeof (System.Boolean));
+                    useHttps = new VariableOrValueDataType(typeof (global::System.Boolean));
                 }
                 // An unset HTTPS choice binds to the global flag, so Run can cast the value to
                 // bool.
@@ -221,7 +221,7 @@ namespace Jalmedor.ResourceComponents{
                 var m = new ResourceService();
                 m.SetSupportingSystemsForService(_service,_supportingSystems,notificationService,securityToken,useHTTPS);
             }
-            catch (System.Exception exception)
+            catch (global::System.Exception exception)
             {
                 LogDebug(data, exception.Message);
                 throw;
@@ -233,7 +233,7 @@ namespace Jalmedor.ResourceComponents{
 
         public DataDefinition[] GetAddedData()
         {
-            var dataReturn = new System.Collections.Generic.List<DataDefinition>();
+            var dataReturn = new global::System.Collections.Generic.List<DataDefinition>();
             return dataReturn.ToArray();
         }
 

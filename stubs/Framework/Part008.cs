@@ -1,0 +1,30 @@
+// Stand-in of the host framework for part 008 (LorveTra): namespaces of the host that 008 only
+// imports (no type of theirs is used), declared so that the imports resolve; one empty type each.
+namespace Alvovio.CMDB { public static class HostNamespace { } }
+namespace Alvovio.CMDB.CustomIndex { public static class HostNamespace { } }
+namespace Alvovio.CMDB.DAMapping { public static class HostNamespace { } }
+namespace Alvovio.CMDB.FrameworkServices { public static class HostNamespace { } }
+namespace Alvovio.CMDB.ResourceDataFramework { public static class HostNamespace { } }
+namespace Alvovio.Components { public static class HostNamespace { } }
+namespace Alvovio.Components.GeneratedCore { public static class HostNamespace { } }
+namespace Alvovio.Itms.Enterprise { public static class HostNamespace { } }
+namespace Alvovio.Itms.Enterprise.Data { public static class HostNamespace { } }
+namespace Alvovio.Itms.InventorySubscriptions { public static class HostNamespace { } }
+namespace Alvovio.Notification { public static class HostNamespace { } }
+namespace Alvovio.Notification.Service { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.Executable { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.FileVersionInfo { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.Found { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.Identification { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.InventoryRules { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.LightcowboyExports { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.Manufacturer { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.RegistryRules { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.Title { public static class HostNamespace { } }
+namespace Alvovio.Scripting.Common.Software.VersionInventoryRules { public static class HostNamespace { } }
+namespace Alvovio.ServiceDesk.Core.Security { public static class HostNamespace { } }
+namespace Brareza.CMDB.TaskServices { public static class HostNamespace { } }
+namespace Brareza.CmdbServices { public static class HostNamespace { } }
+namespace Brareza.NS { public static class HostNamespace { } }
+namespace Brareza.NS.Collections { public static class HostNamespace { } }
+namespace Brareza.Resource { public static class HostNamespace { } }
