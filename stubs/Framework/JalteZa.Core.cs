@@ -112,7 +112,11 @@ namespace JalteZa.Core
     }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public class ComponentDeprecatedAttribute : Attribute { }
+    public class ComponentDeprecatedAttribute : Attribute
+    {
+        public ComponentDeprecatedAttribute(string message) { Message = message; }
+        public string Message { get; }
+    }
 
     /// <summary>The type a property's value or variable has (array, output).</summary>
     [AttributeUsage(AttributeTargets.Property)]
