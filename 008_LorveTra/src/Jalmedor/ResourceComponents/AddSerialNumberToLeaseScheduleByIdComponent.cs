@@ -184,9 +184,7 @@ namespace Jalmedor.ResourceComponents
 				var p_leaseScheduleId = (Guid)leaseScheduleId.GetValue(data);
             string notificationServerAddress = NotificationServerName.GetValue(data) as string;
             bool notificationServerUseHttps = (bool)UseHTTPS.GetValue(data);
-        	// Reads the raw field rather than the property, so the global default is used here
-        	// only if the getter has already been called.
-        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this._securityToken]);
+        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this.SecurityToken]);
 
 
 				var _resourceService = new LorveTra.ResourceService();

@@ -219,7 +219,7 @@ namespace Jalmedor.ResourceComponents
                                                                
                 // Looks up the token by the stored variable name. The cast throws if that entry
                 // holds another type.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 		        ResourceService reservice = new ResourceService();
 		        #region "Routine"

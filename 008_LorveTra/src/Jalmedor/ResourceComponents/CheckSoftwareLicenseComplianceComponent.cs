@@ -203,7 +203,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.SoftwareLicense _licenseValue =(LorveTra.SoftwareLicense)license.GetValue(data);
 				string notificationServerNameValue = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
 
 				LorveTra.ResourceService resourceService = new LorveTra.ResourceService();
 

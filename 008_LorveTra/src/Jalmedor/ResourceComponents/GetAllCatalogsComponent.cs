@@ -224,9 +224,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerName = this.NotificationServerName.GetValue(data) as String;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 
-				// Uses the raw field as the variable name; if it is still null here, the lookup
-				// depends on how the data indexer treats a null key.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService	 componentObject = new LorveTra.ResourceService();
 
 				string _resultName = this.ResultVariableName;

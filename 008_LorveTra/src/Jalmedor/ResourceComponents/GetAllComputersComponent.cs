@@ -79,9 +79,7 @@ namespace Jalmedor.ResourceComponents
 		        ComputerDataClasses[] fetchDataWith = (ComputerDataClasses[]) this.fetchDataWith.GetValue(data);
 				string proxyUrl = NotificationServerName.GetValue(data) as string;
         		bool useSSL = (bool) UseHTTPS.GetValue(data);
-        		// Reads the token by the stored variable name; the global default applies only
-        		// once the SecurityToken getter has run.
-        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				ResourceService resource = new ResourceService();
         		string propertyName = ResultVariableName;
 				// Storing before checking means a permitted null stays in the result variable for

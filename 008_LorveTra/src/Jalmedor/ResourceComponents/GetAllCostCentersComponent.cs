@@ -211,9 +211,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.CostCenterDataClasses[] _FetchDataWith = (LorveTra.CostCenterDataClasses[])fetchDataWith.GetValue(data);
                 string notificationServer = this.NotificationServerName.GetValue(data) as string;
                 bool notificationServerUseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // Reads the field, not the property, so the global default is used only if the
-                // getter has run before.
-                JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
                 string resultVariableName = ResultVariableName;

@@ -248,9 +248,7 @@ namespace Jalmedor.ResourceComponents
 				    string arg_NotificationServerName = NotificationServerName.GetValue(data) as string;
 
 				    bool arg_UseHTTPS = (Boolean) UseHTTPS.GetValue(data);
-                    // The token is looked up by the name held in the field, not through the
-                    // getter, so no default is applied at this point.
-                    ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                    ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				    LorveTra.ResourceService service = new LorveTra.ResourceService  ();
 
 				    string resultVariableName = ResultVariableName;

@@ -184,7 +184,7 @@ namespace Jalmedor.ResourceComponents {
                 bool UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
                 // The token is looked up in workflow data by the stored variable name and cast to
                 // ProxySecurityToken.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService AllFixedAssetCatalogItemsService = new LorveTra.ResourceService();
                 string resultName = this.ResultVariableName;
                 // The service result is written to workflow data before the null check, so a null

@@ -202,9 +202,7 @@ namespace Jalmedor.ResourceComponents
 				// Unboxing throws when the value is null or not a bool, and the catch below logs
 				// and rethrows.
 				bool NSUsesHTTPS = (bool)(object)this.UseHTTPS.GetValue(data);
-				// The raw field names the variable, and the cast requires that variable to be a
-				// ProxySecurityToken.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 

@@ -252,7 +252,7 @@ namespace Jalmedor.ResourceComponents
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
 
                 // The variable named by _securityToken must hold a ProxySecurityToken at run time.
-                ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
 

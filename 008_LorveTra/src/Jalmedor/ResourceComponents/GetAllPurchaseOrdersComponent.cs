@@ -197,7 +197,7 @@ namespace Jalmedor.ResourceComponents
                string notificationServerName_data  = NotificationServerName.GetValue(data) as string;
                // Unboxing to bool throws if the variable is null or of another type.
                bool useHTTPS_data  = (bool)UseHTTPS.GetValue(data);
-               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[_securityToken];
+               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[SecurityToken];
                LorveTra.ResourceService brareza_webservice_call = new LorveTra.ResourceService();data[this.ResultVariableName] = brareza_webservice_call.GetAllPurchaseOrders(fetchDataWith_data,notificationServerName_data,securityToken_data,useHTTPS_data);
 				// A null result is written to the data before it is checked.
 				if(data[this.ResultVariableName] == null && this.MethodCanReturnNull)

@@ -248,7 +248,7 @@ namespace Jalmedor.ResourceComponents
                 gen_valueVar3 = NotificationServerName.GetValue(data) as System.String;
 
                 // getting the value for variable:_securityToken2
-                gen_valueVar5 = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                gen_valueVar5 = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 // getting the value for variable:useHTTPS
                 gen_valueVar7 = (bool)UseHTTPS.GetValue(data);

@@ -242,9 +242,7 @@ namespace Jalmedor.ResourceComponents
 				
 				string notificationserver = NotificationServerName.GetValue( data ) as string;
 				bool usesHTTPS = ( bool )UseHTTPS.GetValue( data );
-				// This reads the field, not the SecurityToken property, so the global default
-				// applies only if the getter has run since loading.
-				ProxySecurityToken securityToken = ( ProxySecurityToken )data[_securityToken];
+				ProxySecurityToken securityToken = ( ProxySecurityToken )data[SecurityToken];
 				ResourceService rs = new ResourceService();
 
 				string varname = ResultVariableName;

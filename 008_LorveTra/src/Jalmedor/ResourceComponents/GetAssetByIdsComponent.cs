@@ -246,7 +246,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerName = this.NotificationServerName.GetValue(data) as String;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService	 componentObject = new LorveTra.ResourceService();
 
 				string _resultName = this.ResultVariableName;

@@ -228,7 +228,7 @@ namespace Jalmedor.ResourceComponents
                 System.Guid userIdResolved = (System.Guid)userId.GetValue(data);
                 string _NSName = NotificationServerName.GetValue(data) as string;
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //Create the Server Proxy
                 LorveTra.ResourceService serviceProxy = new global::LorveTra.ResourceService();

@@ -232,7 +232,7 @@ namespace Jalmedor.ResourceComponents
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The token is resolved by variable name from the data space and cast to the proxy
                 // token type.
-                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //Create the Server Proxy
                 LorveTra.ResourceService serviceProxy = new global::LorveTra.ResourceService();

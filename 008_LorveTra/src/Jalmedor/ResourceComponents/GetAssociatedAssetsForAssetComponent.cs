@@ -48,10 +48,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.Asset _iAsset = (LorveTra.Asset)asset.GetValue(data);
                 string nsName = NotificationServerName.GetValue(data) as string;
                 bool _NShttps = (Boolean)UseHTTPS.GetValue(data);
-                // The token is read by the variable name in _securityToken. The field is used
-                // directly, so the global default applies only if the SecurityToken getter has
-                // already run.
-                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.ResourceService newsObject = new LorveTra.ResourceService();
                 string strVariableName = ResultVariableName;
                 // The result is stored before the null check, so a null result leaves the output

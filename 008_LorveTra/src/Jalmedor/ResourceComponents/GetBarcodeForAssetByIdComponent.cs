@@ -225,9 +225,7 @@ namespace Jalmedor.ResourceComponents
 				Guid theAsset = (Guid)assetId.GetValue(data); 
 				string nsName = NotificationServerName.GetValue(data) as string;
 				bool nsUseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// This reads the raw field, not SecurityToken, so the global default applies only
-				// once the getter has been called.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 			    ResourceService ws = new ResourceService();
 			    string outputName = ResultVariableName;
                 // The result is stored before the null check, so a null reaches the variable even

@@ -226,9 +226,7 @@ namespace Jalmedor.ResourceComponents
 				Asset theAsset = (Asset)asset.GetValue(data); 
 				string nsName = NotificationServerName.GetValue(data) as string;
 				bool nsUseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// This reads the raw field, not SecurityToken, so a component whose token name was
-				// never set or loaded looks up a null key here.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 			    ResourceService ws = new ResourceService();
 			    string outputName = ResultVariableName;
                 // The result is written before the null check, so a null from the service is

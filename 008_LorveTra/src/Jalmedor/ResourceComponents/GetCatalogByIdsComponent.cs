@@ -257,9 +257,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.CatalogDataClasses[] fetchDataWithParameter = (LorveTra.CatalogDataClasses[])(fetchDataWith.GetValue(data));
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool notificationServerHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads through the field, so the global fallback applies only if the getter has
-				// already run.
-				ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 
 				string resultVariableName = this.ResultVariableName;

@@ -233,9 +233,7 @@ namespace Jalmedor.ResourceComponents{
 
                 var notificationService = NotificationServerName.GetValue(data) as string;
                 var useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the raw field, so an unset field gives a null key
-                // here.
-                var securityToken = (ProxySecurityToken) data[_securityToken];
+                var securityToken = (ProxySecurityToken) data[SecurityToken];
                 var m = new ResourceService();
                 var resultVariable = this.ResultVariableName;
                 // The result is written before the null check. A null result therefore still

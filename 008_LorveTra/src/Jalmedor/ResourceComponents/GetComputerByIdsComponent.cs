@@ -82,7 +82,7 @@ namespace Jalmedor.ResourceComponents
 		        ComputerDataClasses[] fetchDataWith = (ComputerDataClasses[]) this.fetchDataWith.GetValue(data);
 				string proxyUrl = NotificationServerName.GetValue(data) as string;
         		bool useSSL = (bool) UseHTTPS.GetValue(data);
-        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				ResourceService resource = new ResourceService();
         		string propertyName = ResultVariableName;
 				// The result is assigned before the null check, so with MethodCanReturnNull set a

@@ -231,9 +231,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.CostCenterDataClasses[] _FetchDataWith = (LorveTra.CostCenterDataClasses[])fetchDataWith.GetValue(data);
 				string notificationServer = this.NotificationServerName.GetValue(data) as string;
 				bool notificationServerUseHTTPS = (bool) this.UseHTTPS.GetValue(data);
-				// Reads the field directly, so the global default applies only if the property
-				// getter has run earlier.
-				JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 				string resultVariableName = ResultVariableName;

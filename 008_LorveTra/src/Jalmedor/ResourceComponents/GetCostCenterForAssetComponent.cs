@@ -225,9 +225,7 @@ namespace Jalmedor.ResourceComponents
                 ElroLia.Asset Asset = (ElroLia.Asset)this.asset.GetValue(data);
                 String notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 Boolean bUseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                // The token is read through the field, so the default name applies only after the
-                // getter has run.
-                ProxySecurityToken st = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken st = (ProxySecurityToken)data[SecurityToken];
                 ResourceService Service = new ResourceService();
                 string methodVariableName = this.ResultVariableName;
 

@@ -283,9 +283,7 @@ namespace Jalmedor.ResourceComponents
         // even when nothing was stored.
         bool localUseHttps = (bool)this.UseHTTPS.GetValue(data);
 
-        // The token is fetched from the process data by the stored variable name. This uses the
-        // field directly, so an empty name skips the getter's global default.
-        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
         //instantiate the webservice
         LorveTra.ResourceService webservice = new LorveTra.ResourceService();

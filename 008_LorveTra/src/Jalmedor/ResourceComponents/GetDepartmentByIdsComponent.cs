@@ -202,7 +202,7 @@ namespace Jalmedor.ResourceComponents {
                 bool UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
                 // The token is read from workflow data using the stored variable name and must be
                 // a ProxySecurityToken.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService DepartmentByIdsService = new LorveTra.ResourceService();
                 string resultName = this.ResultVariableName;
                 // The result is stored before the null check, so a rejected null still ends up in

@@ -217,8 +217,7 @@ namespace Jalmedor.ResourceComponents
                 string ns = NotificationServerName.GetValue(data) as string;
                 // The direct cast throws if the HTTPS flag does not resolve to a bool.
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Looks up the token by the raw field, not the defaulting property.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService rsrc7 = new LorveTra.ResourceService();
                 

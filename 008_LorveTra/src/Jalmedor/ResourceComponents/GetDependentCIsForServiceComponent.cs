@@ -217,10 +217,7 @@ namespace Jalmedor.ResourceComponents
                 // value.
                 bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
 
-                // Reads the raw field, not the SecurityToken property, so the global default
-                // applies only if the property has been read since load; a null field name here
-                // would fail the lookup.
-                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService webService = new LorveTra.ResourceService();
 

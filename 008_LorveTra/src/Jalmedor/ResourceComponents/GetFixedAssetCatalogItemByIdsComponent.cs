@@ -201,7 +201,7 @@ namespace Jalmedor.ResourceComponents {
                 bool UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
                 // The token is looked up by the stored variable name and cast to
                 // ProxySecurityToken.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService FixedAssetCatalogItemByIdsService = new LorveTra.ResourceService();
                 string resultName = this.ResultVariableName;
                 // The result is written into workflow data first, so the null checks read it back

@@ -211,9 +211,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				// Throws if the HTTPS value is null or not a bool.
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Reads the field directly, so a never-read, never-set token name gives a null
-				// key.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService rs = new LorveTra.ResourceService();
 
 				string resultVarName = ResultVariableName;

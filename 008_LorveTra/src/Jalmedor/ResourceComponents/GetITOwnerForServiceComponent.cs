@@ -211,9 +211,7 @@ namespace Jalmedor.ResourceComponents
                 // Unboxing throws if the HTTPS variable resolves to null or is not a bool.
                 bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
 
-                // Indexes by the field, not the property, so the default global name is used only
-                // if the property was read since load.
-                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService webService = new LorveTra.ResourceService();
 

@@ -235,9 +235,7 @@ namespace Jalmedor.ResourceComponents
 				// The double cast unboxes the value. It throws if the resolved value is null or
 				// not a bool, and the catch below logs and rethrows that.
 				bool NSUsesHTTPS = (bool)(object)this.UseHTTPS.GetValue(data);
-				// Looks up the variable named by the raw field, not the SecurityToken getter. The
-				// cast throws if that variable holds another type.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 

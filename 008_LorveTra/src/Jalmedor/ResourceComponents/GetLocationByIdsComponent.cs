@@ -274,9 +274,7 @@ namespace Jalmedor.ResourceComponents
 
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
 
-                // This uses the raw _securityToken field. It is non-null only after the
-                // SecurityToken getter or ReadFromStream has set it.
-                ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
 

@@ -233,9 +233,7 @@ namespace Jalmedor.ResourceComponents
                 ElroLia.Asset Asset = (ElroLia.Asset)this.asset.GetValue(data);
                 String notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 Boolean bUseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                // The token is read through the stored field, not the property, so a component
-                // never given a token and never read through the getter looks up a null name.
-                ProxySecurityToken st = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken st = (ProxySecurityToken)data[SecurityToken];
                 ResourceService Service = new ResourceService();
                 string methodVariableName = this.ResultVariableName;
 

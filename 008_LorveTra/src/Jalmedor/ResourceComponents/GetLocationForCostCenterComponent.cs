@@ -182,7 +182,7 @@ namespace Jalmedor.ResourceComponents
                 string notificationServer = this.NotificationServerName.GetValue(data) as string;
                 // A direct cast, so a null or unset flag throws here.
                 Boolean NSUsesHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService rs = new ResourceService();
                 string NamedOutputVariable = ResultVariableName;

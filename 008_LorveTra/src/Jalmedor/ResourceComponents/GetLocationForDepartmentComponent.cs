@@ -239,9 +239,7 @@ namespace Jalmedor.ResourceComponents
 				    string arg_NotificationServerName = NotificationServerName.GetValue(data) as string;
 
 				    bool arg_UseHTTPS = (Boolean) UseHTTPS.GetValue(data);
-                    // The token is looked up by the name in the field, not through the getter, so
-                    // no default is applied here.
-                    ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                    ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				    LorveTra.ResourceService service = new LorveTra.ResourceService  ();
 
 				    string resultVariableName = ResultVariableName;

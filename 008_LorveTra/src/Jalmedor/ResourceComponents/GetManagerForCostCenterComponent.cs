@@ -191,7 +191,7 @@ namespace Jalmedor.ResourceComponents
                 // A direct cast, so an unset or null flag throws here and not later inside the
                 // service.
                 Boolean NSUsesHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService rs = new ResourceService();
                 string NamedOutputVariable = ResultVariableName;

@@ -278,7 +278,7 @@ namespace Jalmedor.ResourceComponents
 
         // The token object is taken from the process data under the stored name, which must refer
         // to a ProxySecurityToken.
-        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
         //instantiate the webservice
         LorveTra.ResourceService webservice = new LorveTra.ResourceService();

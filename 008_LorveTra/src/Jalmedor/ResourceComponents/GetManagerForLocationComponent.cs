@@ -215,9 +215,7 @@ namespace Jalmedor.ResourceComponents
 				// The unboxing cast throws if the HTTPS variable resolves to null or to a non-bool
 				// value.
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Reads the field directly: if the token name was never read or set, the field is
-				// null and the lookup uses a null key.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService rs = new LorveTra.ResourceService();
 
 				string resultVarName = ResultVariableName;

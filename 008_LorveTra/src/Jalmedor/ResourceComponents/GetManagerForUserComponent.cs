@@ -197,7 +197,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.User _userValue =(LorveTra.User)user.GetValue(data);
 				string notificationServerNameValue = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
 
 				LorveTra.ResourceService resourceService = new LorveTra.ResourceService();
 

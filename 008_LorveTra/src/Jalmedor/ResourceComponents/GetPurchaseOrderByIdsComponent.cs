@@ -215,7 +215,7 @@ namespace Jalmedor.ResourceComponents
                string notificationServerName_data  = NotificationServerName.GetValue(data) as string;
                // A null or non-bool HTTPS value fails this unboxing cast before any service call.
                bool useHTTPS_data  = (bool)UseHTTPS.GetValue(data);
-               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[_securityToken];
+               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[SecurityToken];
                LorveTra.ResourceService brareza_webservice_call = new LorveTra.ResourceService();data[this.ResultVariableName] = brareza_webservice_call.GetPurchaseOrderByIds(ids_data,fetchDataWith_data,notificationServerName_data,securityToken_data,useHTTPS_data);
 				// The service result is assigned first, so a null stays in the result variable
 				// whether or not it is allowed.

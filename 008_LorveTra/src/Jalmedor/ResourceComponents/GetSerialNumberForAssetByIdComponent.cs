@@ -219,9 +219,7 @@ namespace Jalmedor.ResourceComponents
 				Guid assetId1 = (Guid)assetId.GetValue(data);
 				string NotificationServerName1 = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS1 = (bool)UseHTTPS.GetValue(data);
-				// The token is read from the raw field, not the property, so the global fallback
-				// applies here only after the getter has run at least once.
-				ProxySecurityToken SecurityToken1 = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken1 = (ProxySecurityToken)data[SecurityToken];
 				
 			 ResourceService o = new ResourceService();
   			 string retVarName = ResultVariableName;

@@ -268,9 +268,7 @@ namespace Jalmedor.ResourceComponents
 
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Uses the backing field directly, so the SecurityToken getter's default is
-                // applied only if that getter ran earlier.
-                JalteZa.Components.Default.Security.ProxySecurityToken tok = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken tok = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService resService = new ResourceService();

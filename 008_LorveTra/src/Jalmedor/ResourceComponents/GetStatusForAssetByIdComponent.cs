@@ -209,9 +209,7 @@ namespace Jalmedor.ResourceComponents
 				Guid id = (Guid)this.assetId.GetValue(data);
 				string text = this.NotificationServerName.GetValue(data) as string;
 				bool flag = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the field directly; the default token name applies only if the
-				// SecurityToken getter ran first.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 				string text2 = this.ResultVariableName;
 				// The variable is assigned before the null check, so a rejected null still leaves

@@ -207,9 +207,7 @@ namespace Jalmedor.ResourceComponents
 				Asset asset = (Asset)this.asset.GetValue(data);
 				string text = this.NotificationServerName.GetValue(data) as string;
 				bool flag = (bool)this.UseHTTPS.GetValue(data);
-				// Uses the field, not the getter, so the default token name is applied only if the
-				// getter ran earlier.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 				string text2 = this.ResultVariableName;
 				// The result is written before the null check, so even a rejected null leaves the

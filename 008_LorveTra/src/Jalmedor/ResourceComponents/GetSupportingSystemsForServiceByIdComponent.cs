@@ -200,9 +200,7 @@ namespace Jalmedor.ResourceComponents
                 Guid serviceGuid = ((Guid)serviceId.GetValue(data));
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool usesSSL = (bool) UseHTTPS.GetValue(data);
-                // The token lookup uses the field, which holds the default name only after the
-                // getter has set it.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService operations = new LorveTra.ResourceService();
                 string result = ResultVariableName;

@@ -196,9 +196,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.Service singleservice = ((LorveTra.Service)service.GetValue(data));
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool usesSSL = (bool) UseHTTPS.GetValue(data);
-                // The field is used rather than the property, so the default name is applied only
-                // if the getter has already run.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService operations = new LorveTra.ResourceService();
                 string result = ResultVariableName;

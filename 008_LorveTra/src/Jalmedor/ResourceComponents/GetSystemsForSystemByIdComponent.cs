@@ -192,7 +192,7 @@ namespace Jalmedor.ResourceComponents {
                 Guid local_systemId = ((Guid)(this.systemId.GetValue(data)));
                 string local_notificationServerName = (NotificationServerName.GetValue(data) as string);
                 bool local_useHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
                 string variableName = this.ResultVariableName;
                 // The result is stored before it is checked, so an allowed null remains in the

@@ -203,9 +203,7 @@ namespace Jalmedor.ResourceComponents {
                 LorveTra.System local_system = ((LorveTra.System)(this.system.GetValue(data)));
                 string local_notificationServerName = (NotificationServerName.GetValue(data) as string);
                 bool local_useHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up in the data by the stored variable name. If the name is
-                // null or unset here, the lookup is made with that value.
-                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
                 string variableName = this.ResultVariableName;
                 // The result is written before the null check, so with MethodCanReturnNull set a

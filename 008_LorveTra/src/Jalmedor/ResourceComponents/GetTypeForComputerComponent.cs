@@ -239,9 +239,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.Computer computerParameter = (LorveTra.Computer)(computer.GetValue(data));
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool notificationServerHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Looks up the token through the field, not the SecurityToken property, so the
-				// global fallback only applies once the getter has run.
-				ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 
 				string resultVariableName = this.ResultVariableName;

@@ -271,9 +271,7 @@ namespace Jalmedor.ResourceComponents
 				
 				string notificationserver = NotificationServerName.GetValue( data ) as string;
 				bool usesHTTPS = ( bool )UseHTTPS.GetValue( data );
-				// This reads the field, not the SecurityToken property, so the global default is
-				// used only if the getter has already run since the field was loaded.
-				ProxySecurityToken securityToken = ( ProxySecurityToken )data[_securityToken];
+				ProxySecurityToken securityToken = ( ProxySecurityToken )data[SecurityToken];
 				ResourceService rs = new ResourceService();
 
 				string varname = ResultVariableName;

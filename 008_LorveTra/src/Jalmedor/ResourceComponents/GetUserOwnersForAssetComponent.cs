@@ -48,10 +48,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.Asset _iAsset = (LorveTra.Asset)asset.GetValue(data);
                 string nsName = NotificationServerName.GetValue(data) as string;
                 bool _NShttps = (Boolean)UseHTTPS.GetValue(data);
-                // The token is read from the workflow data by the variable name held in
-                // _securityToken, not by the SecurityToken getter, so the global default is
-                // applied only if the getter ran before this point.
-                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.ResourceService newsObject = new LorveTra.ResourceService();
                 string strVariableName = ResultVariableName;
                 // The service result is written to the data before the null check, so a null

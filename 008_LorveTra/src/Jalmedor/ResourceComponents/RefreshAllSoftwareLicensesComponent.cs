@@ -140,9 +140,7 @@ namespace Jalmedor.ResourceComponents
 			{
             string notificationServerAddress = NotificationServerName.GetValue(data) as string;
             bool notificationServerUseHttps = (bool)UseHTTPS.GetValue(data);
-        	// Uses the field directly, so the global token name is only used here if the getter
-        	// has been read beforehand.
-        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this._securityToken]);
+        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this.SecurityToken]);
 
 
 				var _resourceService = new LorveTra.ResourceService();

@@ -180,9 +180,7 @@ namespace Jalmedor.ResourceComponents
 				var p_leaseScheduleId = (Guid)leaseScheduleId.GetValue(data);
             string notificationServerAddress = NotificationServerName.GetValue(data) as string;
             bool notificationServerUseHttps = (bool)UseHTTPS.GetValue(data);
-        	// Reads the raw field, so the global default applies here only if the getter has
-        	// already been read.
-        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this._securityToken]);
+        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this.SecurityToken]);
 
 
 				var _resourceService = new LorveTra.ResourceService();

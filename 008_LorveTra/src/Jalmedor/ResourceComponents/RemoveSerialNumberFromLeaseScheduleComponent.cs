@@ -182,9 +182,7 @@ namespace Jalmedor.ResourceComponents
 				var p_leaseSchedule = (LorveTra.LeaseSchedule)leaseSchedule.GetValue(data);
             string notificationServerAddress = NotificationServerName.GetValue(data) as string;
             bool notificationServerUseHttps = (bool)UseHTTPS.GetValue(data);
-        	// Uses the field directly, so a token name that was never set is only defaulted if the
-        	// getter has already run.
-        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this._securityToken]);
+        	var notificationServerSecurityInfo = (ProxySecurityToken) (data[this.SecurityToken]);
 
 
 				var _resourceService = new LorveTra.ResourceService();

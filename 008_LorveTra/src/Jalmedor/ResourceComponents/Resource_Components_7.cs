@@ -173,10 +173,7 @@ namespace Jalmedor.ResourceComponents
 				// A direct cast: a null or non-boolean value from the bound variable throws here
 				// before any request is made.
 				var useHTTPS = (bool) UseHTTPS.GetValue(data);
-				// _securityToken is read directly, not through SecurityToken, so the
-				// "[Global].NSAuthenticationToken" default applies only if the getter has run
-				// before Run; a null field makes the data lookup fail.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
                 string variableName = ResultVariableName;
                 data[variableName] = service.GetAllServices(serviceFetchData, nsName, sToken, useHTTPS);
@@ -381,10 +378,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.Service serviceInstance = (LorveTra.Service)this.service.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				var useHTTPS = (bool) UseHTTPS.GetValue(data);
-				// Reads the field, not the SecurityToken property, so the global token default is
-				// used only if the getter has already filled the field in; a null name fails the
-				// lookup.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
                 string variableName = ResultVariableName;
                 data[variableName] = service.GetBusinessOwnerForService(serviceInstance, nsName, sToken, useHTTPS);
@@ -566,10 +560,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.User businessOwnerInstance = (LorveTra.User)businessOwner.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				var useHTTPS = (bool) UseHTTPS.GetValue(data);
-				// The token is looked up by the stored variable name in _securityToken; the
-				// "[Global].NSAuthenticationToken" default exists only once the SecurityToken
-				// getter has run.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 				// The call's return value is not used, so this block adds no output data and
 				// GetAddedData returns an empty list.

@@ -206,7 +206,7 @@ namespace Jalmedor.ResourceComponents
 				// Throws on a null or non-bool value; the catch logs and rethrows.
 				bool NSUsesHTTPS = (bool)(object)this.UseHTTPS.GetValue(data);
 				// The cast requires the named variable to hold a ProxySecurityToken.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 

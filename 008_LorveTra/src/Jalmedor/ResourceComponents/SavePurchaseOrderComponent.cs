@@ -222,9 +222,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerNameLocal = NotificationServerName.GetValue(data) as string;
 				bool useHttpsLocal = (bool)UseHTTPS.GetValue(data);
 
-				// Reads the raw field, not the property, so a component whose token name was never
-				// read or set gives a null key here.
-				ProxySecurityToken securityTokenLocal = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityTokenLocal = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService service = new ResourceService();
 				string resultName = ResultVariableName;
 				data[resultName] = service.SavePurchaseOrder(poLocal, notificationServerNameLocal, securityTokenLocal, useHttpsLocal);

@@ -201,7 +201,7 @@ namespace Jalmedor.ResourceComponents
                // An unboxing cast: a null or non-bool value here throws before the service is
                // called.
                bool useHTTPS_data  = (bool)UseHTTPS.GetValue(data);
-               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[_securityToken];
+               ProxySecurityToken securityToken_data  =  (ProxySecurityToken) data[SecurityToken];
                LorveTra.ResourceService brareza_webservice_call = new LorveTra.ResourceService();data[this.ResultVariableName] = brareza_webservice_call.SavePurchaseRequest(purchaseRequest_data,notificationServerName_data,securityToken_data,useHTTPS_data);
 				// The result is stored before this check, so a null result is already in the data
 				// even when the exception below is thrown.

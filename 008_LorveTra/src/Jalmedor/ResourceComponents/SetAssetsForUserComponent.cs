@@ -224,9 +224,7 @@ namespace Jalmedor.ResourceComponents
 
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Reads the backing field, not the SecurityToken property. If no token name was
-                // ever set or loaded, the field is null and the getter's default is not applied.
-                JalteZa.Components.Default.Security.ProxySecurityToken tok = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken tok = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService resService = new ResourceService();

@@ -219,7 +219,7 @@ namespace Jalmedor.ResourceComponents
                 string nsName = this.NotificationServerName.GetValue(data) as string;
                 bool nsUsesHTTPS = (bool)this.UseHTTPS.GetValue(data);
                                                                
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 ResourceService reservice = new ResourceService();
                 #region "Routine"

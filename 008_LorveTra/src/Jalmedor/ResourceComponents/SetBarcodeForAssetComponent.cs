@@ -204,9 +204,7 @@ namespace Jalmedor.ResourceComponents
 				Asset theAsset = (Asset)asset.GetValue(data); 
 				string nsName = NotificationServerName.GetValue(data) as string;
 				bool nsUseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// This reads the raw field, not SecurityToken, so the global default applies only
-				// once the getter has been called.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 			    ResourceService ws = new ResourceService();
 			    ws.SetBarcodeForAsset(theBarcode, theAsset, nsName, sToken, nsUseHTTPS);
 			}

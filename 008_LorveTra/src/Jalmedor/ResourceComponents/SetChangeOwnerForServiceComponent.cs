@@ -207,8 +207,7 @@ namespace Jalmedor.ResourceComponents{
                 var notificationService = NotificationServerName.GetValue(data) as string;
                 // Unboxing throws NullReferenceException when the flag resolves to null.
                 var useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is read by the field's name directly, bypassing the getter's default.
-                var securityToken = (ProxySecurityToken) data[_securityToken];
+                var securityToken = (ProxySecurityToken) data[SecurityToken];
                 var m = new ResourceService();
                 m.SetChangeOwnerForService(_service,_changeOwner,notificationService,securityToken,useHTTPS);
             }

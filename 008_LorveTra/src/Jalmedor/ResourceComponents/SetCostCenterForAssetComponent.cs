@@ -200,9 +200,7 @@ namespace Jalmedor.ResourceComponents
 				// The properties are used here, not the fields, so the global-variable defaults
 				// apply at run time; an unresolved HTTPS value makes this unboxing throw.
 				bool flag = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the field directly, so if the SecurityToken getter has never run, the
-				// lookup uses whatever name was loaded, possibly null.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 				resourceService.SetCostCenterForAsset(asset, costCenter, text, proxySecurityToken, flag);
 			}

@@ -251,9 +251,7 @@ namespace Jalmedor.ResourceComponents
 
         bool localUseHttps = (bool)this.UseHTTPS.GetValue(data);
 
-        // The field is used here, not the getter, so the token name must already be set when Run
-        // executes.
-        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        JalteZa.Components.Default.Security.ProxySecurityToken localSecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
         //instantiate the webservice
         LorveTra.ResourceService webservice = new LorveTra.ResourceService();

@@ -207,9 +207,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerNameLocal = NotificationServerName.GetValue(data) as string;
 				bool useHttpsLocal = (bool)UseHTTPS.GetValue(data);
 
-				// Uses the raw field, which stays null until SecurityToken has been read or set at
-				// least once.
-				ProxySecurityToken securityTokenLocal = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityTokenLocal = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService service = new ResourceService();
 				// Whatever the service call returns is discarded; only an exception signals
 				// failure.

@@ -198,9 +198,7 @@ namespace Jalmedor.ResourceComponents
                 // Unboxing throws when the HTTPS variable resolves to null.
                 bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
 
-                // Uses the field rather than the property, so the global default name is only in
-                // effect if the property was read after loading.
-                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService webService = new LorveTra.ResourceService();
 

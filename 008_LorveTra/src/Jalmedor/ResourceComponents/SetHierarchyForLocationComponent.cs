@@ -233,7 +233,7 @@ namespace Jalmedor.ResourceComponents
 
                 // The variable named by the token must hold a ProxySecurityToken, or this cast
                 // throws and the error is logged and rethrown below.
-                ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
 

@@ -188,9 +188,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.User singleITOwner = ((LorveTra.User)iTOwner.GetValue(data));
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool usesSSL = (bool) UseHTTPS.GetValue(data);
-                // This reads the field directly, not the SecurityToken property. If the property
-                // getter never ran, the field is still null and the lookup uses a null name.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService operations = new LorveTra.ResourceService();
                 operations.SetITOwnerForService(singleservice, singleITOwner, notificationServer, token,usesSSL);

@@ -232,9 +232,7 @@ namespace Jalmedor.ResourceComponents
                 ElroLia.Location newLocation = (ElroLia.Location)this.location.GetValue(data);
                 String notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 Boolean bUseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                // The token is read through the field, not the SecurityToken property, so the
-                // default name is in place only if the getter has already run.
-                ProxySecurityToken st = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken st = (ProxySecurityToken)data[SecurityToken];
                 ResourceService Service = new ResourceService();
 
                 // The service's return value, if any, is not kept, so the only failure signal is

@@ -80,10 +80,7 @@ namespace Jalmedor.ResourceComponents
 				string proxyUrl = NotificationServerName.GetValue(data) as string;
         		// The unboxing cast throws if the variable holds null or a non-bool value.
         		bool useSSL = (bool) UseHTTPS.GetValue(data);
-        		// The token is looked up in the workflow data by the stored variable name, not
-        		// through the SecurityToken getter, so the global default is not applied here if
-        		// the name was never set.
-        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+        		JalteZa.Components.Default.Security.ProxySecurityToken accessToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				ResourceService resource = new ResourceService();
 				resource.SetLocationForCostCenter(costCenter, location, proxyUrl, accessToken, useSSL);
 				}

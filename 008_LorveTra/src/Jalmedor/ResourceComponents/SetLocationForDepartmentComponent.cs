@@ -219,9 +219,7 @@ namespace Jalmedor.ResourceComponents
 				    string arg_NotificationServerName = NotificationServerName.GetValue(data) as string;
 
 				    bool arg_UseHTTPS = (Boolean) UseHTTPS.GetValue(data);
-                    // The token is looked up by the name in the field, not through the getter, so
-                    // no default is applied here.
-                    ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                    ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				    LorveTra.ResourceService service = new LorveTra.ResourceService  ();
 
 					// The service call returns nothing to store. Any failure reaches the workflow

@@ -205,9 +205,7 @@ namespace Jalmedor.ResourceComponents
                 // The direct cast throws if the bound variable is missing or not a bool, so the
                 // HTTPS flag must always resolve to a value.
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Reads the raw field, not the SecurityToken property, so the global default
-                // applies only after the getter has run or after a load.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.ResourceService rsrc7 = new LorveTra.ResourceService();
                 

@@ -171,7 +171,7 @@ namespace Jalmedor.ResourceComponents
                 string notificationServer = this.NotificationServerName.GetValue(data) as string;
                 // A direct cast, so a null or unset flag throws before the service is called.
                 Boolean NSUsesHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSAuthenticationToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService rs = new ResourceService();
                 // Any service failure goes to the catch, which logs it at debug level and rethrows

@@ -199,10 +199,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.User _Manager = (LorveTra.User)manager.GetValue(data);
 				string notificationServer = this.NotificationServerName.GetValue(data) as string;
 				bool notificationServerUseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// This reads the field directly, not through the SecurityToken property, so the
-				// global default applies only if the getter has been read first. The cast requires
-				// the variable to hold a ProxySecurityToken.
-				JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken proxyToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 				LorveTra.ResourceService service = new LorveTra.ResourceService();
 				service.SetManagerForDepartment(_Department, _Manager, notificationServer, proxyToken, notificationServerUseHTTPS);

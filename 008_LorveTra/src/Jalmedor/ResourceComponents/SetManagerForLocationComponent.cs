@@ -193,9 +193,7 @@ namespace Jalmedor.ResourceComponents
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				// Throws if the HTTPS value is null or not a bool.
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Uses the field directly, so an unread and unset token name yields a null key
-				// here.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.ResourceService rs = new LorveTra.ResourceService();
 
 				// The service result, if any, is discarded; success is signalled only by the

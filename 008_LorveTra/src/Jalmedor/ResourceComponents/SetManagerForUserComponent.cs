@@ -183,7 +183,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.User _managerValue =(LorveTra.User)manager.GetValue(data);
 				string notificationServerNameValue = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSValue = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _securityTokenValue = (ProxySecurityToken)data[SecurityToken];
                 
 				LorveTra.ResourceService resourceService = new LorveTra.ResourceService();
 				// The call returns nothing, so no result variable or null check is needed.

@@ -196,9 +196,7 @@ namespace Jalmedor.ResourceComponents
 				Guid assetId1 = (Guid)assetId.GetValue(data);
 				string NotificationServerName1 = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS1 = (bool)UseHTTPS.GetValue(data);
-				// The token is read from the raw field, not the property, so the global fallback
-				// applies here only if the getter has already run.
-				ProxySecurityToken SecurityToken1 = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken1 = (ProxySecurityToken)data[SecurityToken];
 				
 			 ResourceService Resource1 = new ResourceService();
 			 Resource1.SetSerialNumberForAssetById(serialNumber1,assetId1, NotificationServerName1, SecurityToken1, UseHTTPS1);

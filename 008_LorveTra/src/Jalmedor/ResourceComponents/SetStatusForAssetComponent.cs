@@ -216,9 +216,7 @@ namespace Jalmedor.ResourceComponents
                 // Unboxing throws if the resolved value is null, so the HTTPS setting must resolve
                 // to a Boolean.
                 bool _UseHTTPS_comp = (bool)UseHTTPS.GetValue(data);
-                // Reads the token from workflow data by the variable name held in the field, not
-                // through the defaulting property.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
                 
                 LorveTra.ResourceService ws = new LorveTra.ResourceService();
                 ws.SetStatusForAsset(_asset_comp, _status_comp, _NotificationServerName_comp, token, _UseHTTPS_comp);

@@ -215,9 +215,7 @@ namespace Jalmedor.ResourceComponents{
                 // This unboxing cast throws if the value resolves to null, for example when the
                 // global flag is missing.
                 var useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is read from the data by the stored variable name, not through the
-                // SecurityToken getter. If the field was never set, the key is null.
-                var securityToken = (ProxySecurityToken) data[_securityToken];
+                var securityToken = (ProxySecurityToken) data[SecurityToken];
                 var m = new ResourceService();
                 m.SetSupportingSystemsForService(_service,_supportingSystems,notificationService,securityToken,useHTTPS);
             }

@@ -217,7 +217,7 @@ namespace Jalmedor.ResourceComponents
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The token is looked up by variable name in the data space. A missing or wrongly
                 // typed entry ends in an exception here.
-                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _NSSecurityToken = (ProxySecurityToken)data[SecurityToken];
     
                 //Create the Server Proxy
                 LorveTra.ResourceService serviceProxy = new global::LorveTra.ResourceService();

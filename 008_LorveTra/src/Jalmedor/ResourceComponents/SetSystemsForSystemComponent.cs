@@ -176,7 +176,7 @@ namespace Jalmedor.ResourceComponents {
                 LorveTra.System local_parentSystem = ((LorveTra.System)(this.parentSystem.GetValue(data)));
                 string local_notificationServerName = (NotificationServerName.GetValue(data) as string);
                 bool local_useHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken local_securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.ResourceService service = new LorveTra.ResourceService();
                 // The call's outcome is not inspected. Only a thrown exception marks failure, and
                 // it is logged at debug level and rethrown.

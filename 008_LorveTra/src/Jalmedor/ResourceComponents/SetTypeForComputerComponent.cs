@@ -212,9 +212,7 @@ namespace Jalmedor.ResourceComponents
 				LorveTra.ComputerType typeParameter = (LorveTra.ComputerType)(type.GetValue(data));
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool notificationServerHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads through the field, so the global fallback applies only if the getter has
-				// already run.
-				ProxySecurityToken token = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[this.SecurityToken];
 				ResourceService resourceService = new ResourceService();
 				resourceService.SetTypeForComputer(computerParameter,typeParameter,notificationServerName ,token,notificationServerHTTPS);
             }

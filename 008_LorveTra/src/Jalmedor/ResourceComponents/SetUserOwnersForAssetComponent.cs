@@ -49,10 +49,7 @@ namespace Jalmedor.ResourceComponents
                 LorveTra.User _iUser = (LorveTra.User)userOwners.GetValue(data);
                 string nsName = NotificationServerName.GetValue(data) as string;
                 bool _NShttps = (Boolean)UseHTTPS.GetValue(data);
-                // The token is looked up in the workflow data by the stored variable name. The
-                // field is used directly, so the global default only applies if the SecurityToken
-                // getter has already filled it in.
-                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.ResourceService newsObject = new LorveTra.ResourceService();
                 // The call's result is not kept. Success means only that the service call returned
                 // without throwing.
