@@ -398,11 +398,16 @@ namespace LorveTra
                   dataToSave[0].RemoveCoveredHardwareItem(ch);
                }
             }
-            // The emptied schedule is saved before the new entry is added, so the first write
-            // carries no covered hardware and the second write at 348 carries only the new serial
-            // number. For example, a schedule holding serials A and B, given C, is sent first with
-            // an empty list and then with C alone.
+            // The emptied schedule is saved first; the retained entries are then added back with
+            // the new one and saved again, as in the remove method.
             SaveLeaseSchedule(dataToSave[0], nsName, token, useHttps);
+            if (coveredHardwareCollection != null)
+            {
+               foreach (CoveredHardware ch in coveredHardwareCollection)
+               {
+                  dataToSave[0].AddCoveredHardwareItem(ch);
+               }
+            }
             CoveredHardware newCH = new CoveredHardware();
             newCH.SerialNumber = serialNumber;
             dataToSave[0].AddCoveredHardwareItem(newCH);
