@@ -1,12 +1,15 @@
-// Stand-in of the Notification Server: the in-memory store, loaded from the seed data file.
+// Stand-in of the Notification Server: the in-memory store, loaded from the seed data file (seed.xml).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Xml.Linq;
 
 namespace NsServer
 {
-    /// <summary>An NS item: folder, policy, task, report, collection, role, hierarchy rule, ...</summary>
+    /// <summary>An NS item: folder, policy, task, report, collection, role, organizational view/group,
+    /// resource target, hierarchy rule...</summary>
     public class Item
     {
         public Guid Guid;
@@ -15,23 +18,29 @@ namespace NsServer
         public Guid Parent;
         public string Description = "";
         public bool Enabled = true;
-        public bool ReadOnly;
         public string Owner = "";
         public bool InheritPermissions = true;
-        public DateTime Created = DateTime.UtcNow;
-        public DateTime Modified = DateTime.UtcNow;
         public string Schedule;
-        public readonly Dictionary<string, string> Attributes = new Dictionary<string, string>();
-        /// <summary>Things done to the item (runs of a schedule, actions...), in order.</summary>
+        public readonly List<string> Attributes = new List<string>();
+        /// <summary>Things done to the item (schedule runs, policy runs, updates, replications...), in order.</summary>
         public readonly List<string> Runs = new List<string>();
-        // collection
+        /// <summary>Collection: its SQL query (kept, never run); report: its query.</summary>
         public string Sql;
+        /// <summary>Collection: included items/resources; exclusions; resources added directly.
+        /// Organizational group: Resources are its direct members.</summary>
         public readonly List<Guid> Inclusions = new List<Guid>();
         public readonly List<Guid> Exclusions = new List<Guid>();
-        // role
+        public readonly List<Guid> Resources = new List<Guid>();
+        /// <summary>Policy: the collections and resource targets it applies to.</summary>
+        public readonly List<Guid> AppliedTo = new List<Guid>();
+        public readonly List<Guid> Targets = new List<Guid>();
+        /// <summary>Role: member names and privilege names.</summary>
         public readonly List<string> Members = new List<string>();
         public readonly List<string> Privileges = new List<string>();
-        /// <summary>Anything else a call stored on the item (by name).</summary>
+        /// <summary>Hierarchy: the editable properties of the item and those enabled.</summary>
+        public readonly List<string> EditableProperties = new List<string>();
+        public readonly List<string> EnabledEditableProperties = new List<string>();
+        /// <summary>Anything else a call stored on the item (by name): replication flags, rule settings, XML...</summary>
         public readonly Dictionary<string, string> Props = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
     }
 
@@ -48,7 +57,6 @@ namespace NsServer
         public Guid Guid;
         public string Name;
         public Guid TypeGuid;
-        public string TypeName;
         public string Description = "";
         public string Owner = "";
         public string Domain = "";
@@ -94,23 +102,52 @@ namespace NsServer
         public DateTime Ended = DateTime.UtcNow;
     }
 
+    public class Contact
+    {
+        public long Id;
+        public string Name, NtId, Email;
+    }
+
     public class Store
     {
         public readonly Dictionary<Guid, Item> Items = new Dictionary<Guid, Item>();
         public readonly Dictionary<Guid, Resource> Resources = new Dictionary<Guid, Resource>();
         public readonly List<Association> Associations = new List<Association>();
         public readonly List<WorkflowTask> WorkflowTasks = new List<WorkflowTask>();
-        /// <summary>NS task definitions (items of type Task) carry their outputs here, by task guid.</summary>
+        /// <summary>NS task items carry the outputs their runs report, by task guid.</summary>
         public readonly Dictionary<Guid, List<TaskParam>> TaskOutputs = new Dictionary<Guid, List<TaskParam>>();
         public readonly Dictionary<Guid, TaskRun> TaskRuns = new Dictionary<Guid, TaskRun>();
-        /// <summary>Resource type names by guid (seeded).</summary>
+        /// <summary>Resource types and item types: name by guid and guid by name.</summary>
         public readonly Dictionary<Guid, string> ResourceTypes = new Dictionary<Guid, string>();
-        public Guid RootFolder;
+        public readonly Dictionary<string, Guid> ItemTypes = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
+        public readonly HashSet<string> SchedulableTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Well-known folders (seeded): the root, the organizational views, the roles.</summary>
+        public Guid RootFolder, ViewsFolder, RolesFolder;
+        // help desk and contacts
+        public readonly List<Contact> Contacts = new List<Contact>();
+        public readonly Dictionary<string, long> ServiceWorkers = new Dictionary<string, long>(StringComparer.OrdinalIgnoreCase);
+        public readonly Dictionary<long, List<string>> WorkItemRatings = new Dictionary<long, List<string>>();
+        public string HelpDeskSecretKey = "";
+        public bool HelpDeskConfigured;
+        public long SessionWorker;
+        public long Pings;
+        // hierarchy
+        public bool HierarchyMember;
+        public bool HierarchyReplication;
+        /// <summary>Agent pushes requested (computer name and options), in order.</summary>
+        public readonly List<string> AgentPushes = new List<string>();
 
         public Item Item(Guid g)
         {
             Item i;
             if (!Items.TryGetValue(g, out i)) throw SoapFault.NotFound("Item", g);
+            return i;
+        }
+
+        public Item Item(Guid g, string type)
+        {
+            var i = Item(g);
+            if (!string.Equals(i.Type, type, StringComparison.OrdinalIgnoreCase)) throw SoapFault.Bad("Item " + g + " is a " + i.Type + ", not a " + type);
             return i;
         }
 
@@ -121,9 +158,78 @@ namespace NsServer
             return r;
         }
 
+        public string ResourceTypeName(Resource r)
+        {
+            string n;
+            return ResourceTypes.TryGetValue(r.TypeGuid, out n) ? n : "";
+        }
+
         public IEnumerable<Item> Children(Guid folder)
         {
             return Items.Values.Where(i => i.Parent == folder && i.Guid != folder);
+        }
+
+        /// <summary>Creates an item in an existing folder (or parent item).</summary>
+        public Item Add(string name, string type, Guid parent)
+        {
+            Item(parent);
+            var it = new Item { Guid = Guid.NewGuid(), Name = name, Type = type, Parent = parent };
+            Items[it.Guid] = it;
+            return it;
+        }
+
+        /// <summary>Deletes an item with everything under it, and drops references to them.</summary>
+        public void Delete(Guid g)
+        {
+            Item(g);
+            var gone = new HashSet<Guid>();
+            var todo = new Stack<Guid>();
+            todo.Push(g);
+            while (todo.Count > 0)
+            {
+                var x = todo.Pop();
+                if (!gone.Add(x)) continue;
+                foreach (var c in Children(x)) todo.Push(c.Guid);
+            }
+            foreach (var x in gone) Items.Remove(x);
+            foreach (var it in Items.Values)
+            {
+                it.Inclusions.RemoveAll(gone.Contains);
+                it.Exclusions.RemoveAll(gone.Contains);
+                it.AppliedTo.RemoveAll(gone.Contains);
+                it.Targets.RemoveAll(gone.Contains);
+            }
+        }
+
+        public Guid TypeGuid(string typeName)
+        {
+            Guid g;
+            if (ItemTypes.TryGetValue(typeName ?? "", out g)) return g;
+            return NameGuid(typeName ?? "");
+        }
+
+        /// <summary>A stable guid computed from a name (for types that carry none).</summary>
+        public static Guid NameGuid(string name)
+        {
+            using (var md5 = MD5.Create())
+                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(name.ToLowerInvariant())));
+        }
+
+        /// <summary>Members of a collection, organizational group, resource target (or a resource itself):
+        /// resources included or added, less those excluded; included collections and groups count with their members.</summary>
+        public HashSet<Guid> Members(Guid g) { return Members(g, new HashSet<Guid>()); }
+
+        HashSet<Guid> Members(Guid g, HashSet<Guid> seen)
+        {
+            var result = new HashSet<Guid>();
+            if (Resources.ContainsKey(g)) { result.Add(g); return result; }
+            Item it;
+            if (!seen.Add(g) || !Items.TryGetValue(g, out it)) return result;
+            foreach (var x in it.Inclusions.Concat(it.Resources)) result.UnionWith(Members(x, seen));
+            if (it.Type == "OrganizationalGroup")
+                foreach (var c in Children(g).Where(c => c.Type == "OrganizationalGroup")) result.UnionWith(Members(c.Guid, seen));
+            foreach (var x in it.Exclusions) result.ExceptWith(Members(x, new HashSet<Guid>(seen.Where(s => s != x))));
+            return result;
         }
 
         public void Load(XDocument seed)
@@ -131,7 +237,22 @@ namespace NsServer
             var root = seed.Root;
             foreach (var e in root.Elements("ResourceType"))
                 ResourceTypes[(Guid)e.Attribute("Guid")] = (string)e.Attribute("Name");
-            foreach (var e in root.Descendants().Where(x => x.Name == "Item" || x.Name == "Folder" || x.Name == "Collection" || x.Name == "Role" || x.Name == "Task"))
+            foreach (var e in root.Elements("ItemType"))
+            {
+                ItemTypes[(string)e.Attribute("Name")] = (Guid)e.Attribute("Guid");
+                if ((bool?)e.Attribute("Schedulable") == true) SchedulableTypes.Add((string)e.Attribute("Name"));
+            }
+            var hd = root.Element("HelpDesk");
+            if (hd != null)
+            {
+                HelpDeskSecretKey = (string)hd.Attribute("SecretKey") ?? "";
+                foreach (var w in hd.Elements("ServiceWorker")) ServiceWorkers[(string)w.Attribute("Guid")] = (long)w.Attribute("Id");
+                foreach (var w in hd.Elements("WorkItem")) WorkItemRatings[(long)w.Attribute("Number")] = new List<string>();
+            }
+            var h = root.Element("Hierarchy");
+            if (h != null) { HierarchyMember = (bool?)h.Attribute("Member") ?? false; HierarchyReplication = (bool?)h.Attribute("Replication") ?? false; }
+            var itemNames = new HashSet<string> { "Item", "Folder", "Collection", "Role", "Task", "Policy", "Report", "OrganizationalView", "OrganizationalGroup", "ResourceTarget", "HierarchyNode" };
+            foreach (var e in root.Descendants().Where(x => itemNames.Contains(x.Name.LocalName) && x.Attribute("Guid") != null && !x.Ancestors("Config").Any()))
             {
                 var it = new Item
                 {
@@ -146,14 +267,30 @@ namespace NsServer
                 };
                 var parent = e.Parent;
                 it.Parent = (Guid?)e.Attribute("Parent") ?? (parent != null && parent.Attribute("Guid") != null ? (Guid)parent.Attribute("Guid") : Guid.Empty);
-                if (parent == root && e.Name == "Folder" && RootFolder == Guid.Empty) RootFolder = it.Guid;
-                foreach (var a in e.Elements("Attribute")) it.Attributes[(string)a.Attribute("Name")] = (string)a.Attribute("Value");
+                var role = (string)e.Attribute("Role");
+                if (role == "Root") RootFolder = it.Guid;
+                if (role == "Views") ViewsFolder = it.Guid;
+                if (role == "Roles") RolesFolder = it.Guid;
+                foreach (var a in e.Elements("Attribute")) it.Attributes.Add((string)a.Attribute("Name"));
                 foreach (var x in e.Elements("Include")) it.Inclusions.Add((Guid)x.Attribute("Guid"));
                 foreach (var x in e.Elements("Exclude")) it.Exclusions.Add((Guid)x.Attribute("Guid"));
-                foreach (var x in e.Elements("Member")) it.Members.Add((string)x.Attribute("Name"));
+                foreach (var x in e.Elements("Member"))
+                {
+                    if (x.Attribute("Guid") != null) it.Resources.Add((Guid)x.Attribute("Guid"));
+                    else it.Members.Add((string)x.Attribute("Name"));
+                }
                 foreach (var x in e.Elements("Privilege")) it.Privileges.Add((string)x.Attribute("Name"));
-                if (e.Name == "Task")
-                    TaskOutputs[it.Guid] = e.Elements("Output").Select(Param).ToList();
+                foreach (var x in e.Elements("AppliedTo")) it.AppliedTo.Add((Guid)x.Attribute("Guid"));
+                foreach (var x in e.Elements("Target")) it.Targets.Add((Guid)x.Attribute("Guid"));
+                foreach (var x in e.Elements("EditableProperty"))
+                {
+                    it.EditableProperties.Add((string)x.Attribute("Name"));
+                    if ((bool?)x.Attribute("Enabled") == true) it.EnabledEditableProperties.Add((string)x.Attribute("Name"));
+                }
+                foreach (var p in e.Elements("Prop")) it.Props[(string)p.Attribute("Name")] = (string)p.Attribute("Value");
+                var cfg = e.Element("Config");
+                if (cfg != null) it.Props["ConfigXml"] = cfg.Elements().First().ToString(SaveOptions.DisableFormatting);
+                if (it.Type == "Task") TaskOutputs[it.Guid] = e.Elements("Output").Select(Param).ToList();
                 Items[it.Guid] = it;
             }
             foreach (var e in root.Elements("Resource"))
@@ -167,8 +304,6 @@ namespace NsServer
                     Owner = (string)e.Attribute("Owner") ?? "",
                     Domain = (string)e.Attribute("Domain") ?? "",
                 };
-                string tn;
-                r.TypeName = ResourceTypes.TryGetValue(r.TypeGuid, out tn) ? tn : "";
                 foreach (var d in e.Elements("DataClass"))
                 {
                     var dc = new DataClass { Guid = (Guid)d.Attribute("Guid"), Name = (string)d.Attribute("Name") };
