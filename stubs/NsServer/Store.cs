@@ -44,11 +44,19 @@ namespace NsServer
         public readonly Dictionary<string, string> Props = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
     }
 
+    /// <summary>A field of a data class row: its name, its value's xsi:type (null: none) and the value text.</summary>
+    public class Field
+    {
+        public string Name;
+        public XName Type;
+        public string Value;
+    }
+
     public class DataClass
     {
         public Guid Guid;
         public string Name;
-        public readonly List<Dictionary<string, string>> Rows = new List<Dictionary<string, string>>();
+        public readonly List<List<Field>> Rows = new List<List<Field>>();
     }
 
     /// <summary>A resource of the resource model (computer, user, asset, ...).</summary>
@@ -60,8 +68,13 @@ namespace NsServer
         public string Description = "";
         public string Owner = "";
         public string Domain = "";
+        public Guid ParentFolder;
+        public string CreatedBy = "";
+        public Guid OwnerNs;
         public DateTime Created = DateTime.UtcNow;
         public DateTime Modified = DateTime.UtcNow;
+        /// <summary>Actions and schedules run on the resource (item model), in order.</summary>
+        public readonly List<string> Runs = new List<string>();
         public readonly Dictionary<Guid, DataClass> DataClasses = new Dictionary<Guid, DataClass>();
         /// <summary>Anything else (keys, agent pushes...), by name.</summary>
         public readonly Dictionary<string, string> Props = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -134,6 +147,17 @@ namespace NsServer
         // hierarchy
         public bool HierarchyMember;
         public bool HierarchyReplication;
+        // resource model
+        /// <summary>Display names of data classes by guid (a saved data class takes the name its guid has here).</summary>
+        public readonly Dictionary<Guid, string> DataClassNames = new Dictionary<Guid, string>();
+        public DateTime StructureChanged = new DateTime(2007, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+        /// <summary>This server's NS guid (owner of created resources) and the user it records as creator.</summary>
+        public Guid NsGuid;
+        public string User = "";
+        /// <summary>The computer resource that stands for the server itself (where server-side tasks run).</summary>
+        public Guid ServerResource;
+        /// <summary>"http://127.0.0.1:PORT", set when the server starts.</summary>
+        public string BaseUrl = "";
         /// <summary>Agent pushes requested (computer name and options), in order.</summary>
         public readonly List<string> AgentPushes = new List<string>();
 
@@ -208,11 +232,26 @@ namespace NsServer
             return NameGuid(typeName ?? "");
         }
 
-        /// <summary>A stable guid computed from a name (for types that carry none).</summary>
+        /// <summary>A stable guid computed from a name (the MD5 of its UTF-8 bytes), as the parts compute the
+        /// guids of association names.</summary>
         public static Guid NameGuid(string name)
         {
             using (var md5 = MD5.Create())
-                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(name.ToLowerInvariant())));
+                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(name)));
+        }
+
+        /// <summary>Deletes a resource with its associations and memberships.</summary>
+        public void DeleteResource(Guid g)
+        {
+            Resource(g);
+            Resources.Remove(g);
+            Associations.RemoveAll(a => a.Parent == g || a.Child == g);
+            foreach (var it in Items.Values)
+            {
+                it.Inclusions.Remove(g);
+                it.Exclusions.Remove(g);
+                it.Resources.Remove(g);
+            }
         }
 
         /// <summary>Members of a collection, organizational group, resource target (or a resource itself):
@@ -249,6 +288,15 @@ namespace NsServer
                 foreach (var w in hd.Elements("ServiceWorker")) ServiceWorkers[(string)w.Attribute("Guid")] = (long)w.Attribute("Id");
                 foreach (var w in hd.Elements("WorkItem")) WorkItemRatings[(long)w.Attribute("Number")] = new List<string>();
             }
+            var rm = root.Element("ResourceModel");
+            if (rm != null)
+            {
+                StructureChanged = ((DateTime?)rm.Attribute("StructureChanged") ?? StructureChanged).ToUniversalTime();
+                NsGuid = (Guid?)rm.Attribute("NsGuid") ?? Guid.Empty;
+                User = (string)rm.Attribute("User") ?? "";
+            }
+            foreach (var e in root.Elements("DataClassType"))
+                DataClassNames[(Guid)e.Attribute("Guid")] = (string)e.Attribute("Name");
             var h = root.Element("Hierarchy");
             if (h != null) { HierarchyMember = (bool?)h.Attribute("Member") ?? false; HierarchyReplication = (bool?)h.Attribute("Replication") ?? false; }
             var itemNames = new HashSet<string> { "Item", "Folder", "Collection", "Role", "Task", "Policy", "Report", "OrganizationalView", "OrganizationalGroup", "ResourceTarget", "HierarchyNode" };
@@ -303,19 +351,29 @@ namespace NsServer
                     Description = (string)e.Attribute("Description") ?? "",
                     Owner = (string)e.Attribute("Owner") ?? "",
                     Domain = (string)e.Attribute("Domain") ?? "",
+                    CreatedBy = User,
+                    OwnerNs = NsGuid,
                 };
+                if ((bool?)e.Attribute("Server") == true) ServerResource = r.Guid;
                 foreach (var d in e.Elements("DataClass"))
                 {
-                    var dc = new DataClass { Guid = (Guid)d.Attribute("Guid"), Name = (string)d.Attribute("Name") };
+                    var dg = (Guid)d.Attribute("Guid");
+                    string dn;
+                    var dc = new DataClass { Guid = dg, Name = (string)d.Attribute("Name") ?? (DataClassNames.TryGetValue(dg, out dn) ? dn : "") };
                     foreach (var row in d.Elements("Row"))
-                        dc.Rows.Add(row.Attributes().ToDictionary(a => a.Name.LocalName, a => a.Value));
+                        dc.Rows.Add(row.Elements("Field").Select(f => new Field
+                        {
+                            Name = (string)f.Attribute("Name"),
+                            Type = XsdType((string)f.Attribute("Type") ?? "string"),
+                            Value = (string)f.Attribute("Value"),
+                        }).ToList());
                     r.DataClasses[dc.Guid] = dc;
                 }
                 foreach (var p in e.Elements("Prop")) r.Props[(string)p.Attribute("Name")] = (string)p.Attribute("Value");
                 Resources[r.Guid] = r;
             }
             foreach (var e in root.Elements("Association"))
-                Associations.Add(new Association { Type = (Guid)e.Attribute("Type"), Parent = (Guid)e.Attribute("Parent"), Child = (Guid)e.Attribute("Child") });
+                Associations.Add(new Association { Type = (Guid?)e.Attribute("Type") ?? NameGuid((string)e.Attribute("Name")), Parent = (Guid)e.Attribute("Parent"), Child = (Guid)e.Attribute("Child") });
             foreach (var e in root.Elements("WorkflowTask"))
             {
                 var t = new WorkflowTask { Guid = (string)e.Attribute("Guid"), Name = (string)e.Attribute("Name") };
@@ -323,6 +381,13 @@ namespace NsServer
                 t.Outputs.AddRange(e.Elements("Output").Select(Param));
                 WorkflowTasks.Add(t);
             }
+        }
+
+        /// <summary>The xsi:type of a seeded field: xsd types by their name; guid in the namespace the XmlSerializer uses.</summary>
+        static XName XsdType(string t)
+        {
+            if (t == "guid") return XName.Get("guid", "http://microsoft.com/wsdl/types/");
+            return XName.Get(t, "http://www.w3.org/2001/XMLSchema");
         }
 
         static TaskParam Param(XElement e)
