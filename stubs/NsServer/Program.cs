@@ -23,6 +23,7 @@ namespace NsServer
             var server = new Server(seed) { Verbose = verbose };
             server.Start(port);
             Console.WriteLine(server.Address);
+            Console.Out.Flush();
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }

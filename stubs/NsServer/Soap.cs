@@ -16,13 +16,6 @@ namespace NsServer
         public static SoapFault Bad(string message) { return new SoapFault(true, message); }
     }
 
-    /// <summary>Elements to put under the OpResponse element as they are (a Result plus out parameters).</summary>
-    public class Raw
-    {
-        public readonly List<object> Content = new List<object>();
-        public Raw(params object[] content) { Content.AddRange(content); }
-    }
-
     /// <summary>The operation element of a request, with readers of its parameters (by local name).</summary>
     public class Req
     {
@@ -52,12 +45,12 @@ namespace NsServer
             return e == null || IsNil(e) ? null : e.Value;
         }
 
-        /// <summary>A required string parameter (null allowed when nil) - fault when the element is missing.</summary>
+        /// <summary>A string parameter that must not be empty (a name to give): fault when it is missing or empty.</summary>
         public string Need(string name)
         {
-            var e = El(name);
-            if (e == null) throw SoapFault.Bad("Missing parameter " + name + " in " + Name);
-            return IsNil(e) ? null : e.Value;
+            var s = S(name);
+            if (string.IsNullOrEmpty(s)) throw SoapFault.Bad("Parameter " + name + " of " + Name + " is empty");
+            return s;
         }
 
         public Guid G(string name)

@@ -56,8 +56,9 @@ namespace NsServer.Services
             Both("CloneItem", r =>
             {
                 var src = Store.Item(r.G("itemGuid"));
+                var name = r.Need("newItemName");
                 var copy = Import(Export(src), Guid.NewGuid());
-                copy.Name = r.Need("newItemName");
+                copy.Name = name;
                 return Details(r, copy);
             });
             Both("DeleteItem", r => { Store.Delete(r.G("itemGuid")); return null; });
