@@ -886,7 +886,7 @@ namespace ElroLia
     #region Output Classes
 
     /// <summary>
-    /// Output of one computer's run of the task. The members are public fields named ScriptOutput
+    /// Output of one computer's run of the task. The members are public properties named ScriptOutput
     /// and ScriptErrorOutput.
     /// </summary>
     [Serializable]
@@ -895,11 +895,11 @@ namespace ElroLia
         /// <summary>
         /// Standard Output. The text written out to standard output by the script.
         /// </summary>
-        public string ScriptOutput;
+        public string ScriptOutput { get; set; }
         /// <summary>
         /// Standard Error Output. The text written out to the error stream by the script.
         /// </summary>
-        public string ScriptErrorOutput;
+        public string ScriptErrorOutput { get; set; }
     }
     [Serializable]
     public class FindFileOutput
@@ -907,11 +907,11 @@ namespace ElroLia
         /// <summary>
         /// Standard Output. The text written out to standard output by the script.
         /// </summary>
-        public string ScriptOutput;
+        public string ScriptOutput { get; set; }
         /// <summary>
         /// Standard Error Output. The text written out to the error stream by the script.
         /// </summary>
-        public string ScriptErrorOutput;
+        public string ScriptErrorOutput { get; set; }
     }
     [Serializable]
     public class HardwareInventoryOutput
@@ -919,11 +919,11 @@ namespace ElroLia
         /// <summary>
         /// Standard Output. The text written out to standard output by the script.
         /// </summary>
-        public string ScriptOutput;
+        public string ScriptOutput { get; set; }
         /// <summary>
         /// Standard Error Output. The text written out to the error stream by the script.
         /// </summary>
-        public string ScriptErrorOutput;
+        public string ScriptErrorOutput { get; set; }
     }
     [Serializable]
     public class ClientVBScriptTaskOutput
@@ -931,11 +931,11 @@ namespace ElroLia
         /// <summary>
         /// Standard Output. The text written out to standard output by the script.
         /// </summary>
-        public string ScriptOutput;
+        public string ScriptOutput { get; set; }
         /// <summary>
         /// Standard Error Output. The text written out to the error stream by the script.
         /// </summary>
-        public string ScriptErrorOutput;
+        public string ScriptErrorOutput { get; set; }
     }
 
     #endregion

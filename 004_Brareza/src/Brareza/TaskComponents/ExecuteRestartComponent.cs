@@ -17,10 +17,7 @@ using JalteZa.Components.Default.Security;
 using System.Security.Permissions;
 using JalteZa.Core.Localization;
 using System.Security.Principal;
-using SMPWS.SMPVariables;
 using System.Linq;
-using SMPWS.SMPArrayVariables;
-using Alvovio.SMP.Framework;
 namespace Brareza.TaskComponents
 {
 	/// <summary>
@@ -28,7 +25,7 @@ namespace Brareza.TaskComponents
 	/// and stores the returned Guid under ResultVariableName.
 	/// </summary>
 	[Serializable()]
-	[HideIfNSVersionNotRegistered(Version.All)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.All)]
 	[ShowMessageOnInitialCreate("This component currently works with collections only.")]
 	[ComponentCategory("Alvovio.SMP.Tasks")]
 	[ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]

@@ -24,7 +24,7 @@ namespace Brareza.TaskComponents
 	/// one resource, and stores the result under ResultVariableName.
 	/// </summary>
 	[Serializable()]
-	[HideIfNSVersionNotRegistered(Version.All)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.All)]
 	[ShowMessageOnInitialCreate("This component currently works with collections only.")]
     [ComponentCategory("Alvovio.SMP.Tasks")]
 	[ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
