@@ -194,7 +194,7 @@ namespace DraroLor
             this.toolTipTextWithBreaks = info.GetString("toolTipTextRaw");
         }
 
-        public System.Windows.Forms.Control CreateControl(WinFormsComponentContext context)
+        public override System.Windows.Forms.Control CreateControl(WinFormsComponentContext context)
         {
             // The base tooltip is replaced with an empty merge value before the control is
             // created. This keeps the base class from setting its own tooltip, which would compete

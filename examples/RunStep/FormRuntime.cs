@@ -1,7 +1,12 @@
-// The form runtime's part for a form-builder component (part 002): shows the control the component
-// builds in a window, as a form at run time would.
+// The form runtime's part for a form-builder component (part 002): builds the component's control as a
+// form does at run time and shows it in a window, beside the designer's preview of the same component.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using JalteZa.Components.FormBuilder;
+using JalteZa.Components.FormBuilder.Core;
+using JalteZa.Components.FormBuilder.Designer;
+using JalteZa.Components.FormBuilder.WinFormsComponents;
 
 namespace RunStep
 {
@@ -9,8 +14,23 @@ namespace RunStep
     {
         public static int Show(object component)
         {
-            Console.WriteLine("Form components are shown once part 002 is in the build.");
-            return 2;
+            Control control = ((ImageButtonComponent)component).CreateControl(new WinFormsComponentContext());
+            control.Location = new Point(20, 20);
+            Console.WriteLine("Control: " + control.GetType().Name + " \"" + control.Text + "\" " + control.Size.Width + "x" + control.Size.Height + (((ButtonBase)control).Image != null ? ", with image" : ""));
+
+            Form form = new Form { Text = component.GetType().Name, ClientSize = new Size(Math.Max(360, control.Width * 2 + 60), control.Height + 60) };
+            form.Controls.Add(control);
+            foreach (FormComponentAttribute attribute in component.GetType().GetCustomAttributes(typeof(FormComponentAttribute), true))
+            {
+                Control preview = (Control)Activator.CreateInstance(attribute.DesignerUIType, true);
+                preview.Size = control.Size;
+                preview.Location = new Point(control.Right + 20, 20);
+                ((IWinFormsComponentUIDesigner)preview).Component = (IWinFormsComponent)component;
+                form.Controls.Add(preview);
+                Console.WriteLine("Designer preview: " + attribute.DesignerUIType.Name + " \"" + preview.Text + "\"");
+            }
+            Application.Run(form);
+            return 0;
         }
     }
 }

@@ -4,7 +4,7 @@
 // A value is a constant of the property's type; "@Name" binds the property to the process variable
 // Name instead; "a,b,c" fills an array; a value of a part's own type is made through its data handler
 // with the given Id (or "Prop:value;Prop:value" for several members). "--data Name=value" puts a string
-// into the process data.
+// into the process data. A form-builder component (part 002) is shown in a window instead of run.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -155,6 +155,10 @@ namespace RunStep
             if (type == typeof(Guid)) return new Guid(text);
             if (type.IsEnum) return Enum.Parse(type, text, true);
             if (type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime)) return Convert.ChangeType(text, type);
+            if (type == typeof(AsciiMergeDataType)) return new AsciiMergeDataType { PreMergedData = text };
+            if (type == typeof(JalteZa.Core.Data.Basic.FileDataType)) return new JalteZa.Core.Data.Basic.FileDataType { Contents = System.IO.File.ReadAllBytes(text) };
+            System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(type);
+            if (converter.CanConvertFrom(typeof(string)) && !(converter is System.ComponentModel.ReferenceConverter)) return converter.ConvertFromInvariantString(text);
 
             IDataHandler handler = DataHandlerRegistry.Find(type);
             if (handler == null) throw new ArgumentException("No data handler for " + type.FullName);
