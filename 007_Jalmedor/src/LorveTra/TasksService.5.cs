@@ -21,7 +21,7 @@ namespace LorveTra
 		{
 			// A new service proxy is built on every call from the server name, token and transport
 			// flag. No connection state is kept between web method calls.
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			// The status applies to one computer in one task instance. Passing an instance id from
 			// another task type still returns that task's outputs, mapped onto this result type by
 			// name.
@@ -70,7 +70,7 @@ namespace LorveTra
 		[WebMethod]
 		public CheckAvailableUpdatesTaskOutput GetCheckAvailableUpdatesTaskResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -126,7 +126,7 @@ namespace LorveTra
 		[WebMethod]
 		public CheckSoftwareUpdatePackageIntegrityOutput GetCheckSoftwareUpdatePackageIntegrityResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -176,7 +176,7 @@ namespace LorveTra
 		[WebMethod]
 		public DownloadQChainOutput GetDownloadQChainResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -220,7 +220,7 @@ namespace LorveTra
 		[WebMethod]
 		public DownloadSoftwareUpdatePackageOutput GetDownloadSoftwareUpdatePackageResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -269,7 +269,7 @@ namespace LorveTra
 		[WebMethod]
 		public ImportPatchDataforAdobeOutput GetImportPatchDataforAdobeResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -313,7 +313,7 @@ namespace LorveTra
 		[WebMethod]
 		public ImportPatchDataforMicrosoftOutput GetImportPatchDataforMicrosoftResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -357,7 +357,7 @@ namespace LorveTra
 		[WebMethod]
 		public ImportPatchDataforNovellOutput GetImportPatchDataforNovellResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -407,7 +407,7 @@ namespace LorveTra
 		[WebMethod]
 		public ImportPatchDataforRedHatOutput GetImportPatchDataforRedHatResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -453,7 +453,7 @@ namespace LorveTra
 		[WebMethod]
 		public InstallAllAvailableUpdatesOutput GetInstallAllAvailableUpdatesResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -499,7 +499,7 @@ namespace LorveTra
 		[WebMethod]
 		public InstallAllRecommendedUpdatesOutput GetInstallAllRecommendedUpdatesResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -545,7 +545,7 @@ namespace LorveTra
 		[WebMethod]
 		public InstallAllUpdatesRequiringRestartOutput GetInstallAllUpdatesRequiringRestartResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -591,7 +591,7 @@ namespace LorveTra
 		[WebMethod]
 		public InstallAllUpdatesNotRequiringRestartOutput GetInstallAllUpdatesNotRequiringRestartResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -641,7 +641,7 @@ namespace LorveTra
 		[WebMethod]
 		public LinuxvulnerabilityanalysistaskOutput GetLinuxvulnerabilityanalysistaskResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))
@@ -691,7 +691,7 @@ namespace LorveTra
 		[WebMethod]
 		public PortableLaptopPowerSchemeOutput GetPortableLaptopPowerSchemeResults(Guid instanceGuid, Guid resourceGuid, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			Alvovio.Workflow.Core.TaskMgmtWS7.TaskMgmtWebService s = GetService(nsName, token, useHttps);
+			Alvovio.Workflow.Core.TaskMgmtWS7.TaskManagementService s = GetService(nsName, token, useHttps);
 			Alvovio.Workflow.Core.TaskMgmtWS7.TaskResourceStatusDetails objRes = s.GetTaskResourceStatus(instanceGuid, resourceGuid);
 
 			if (objRes == null || (objRes.OutputProperties == null || objRes.OutputProperties.Length == 0))

@@ -13,7 +13,7 @@ namespace LorveTra
 
 	using JalteZa.Components.Default.Security;
 
-	public class TasksService
+	public partial class TasksService
 	{
 		private const string TASKMODELSERVICE_HOSTNAME = "TASKMODELSERVICE_HOSTNAME";
 		
@@ -87,6 +87,16 @@ namespace LorveTra
 			}
 			else
 				return val.ToString();
+		}
+
+		private string BuildValue(System.Collections.Specialized.StringCollection val)
+		{
+			if (val == null)
+				return "";
+
+			string[] items = new string[val.Count];
+			val.CopyTo(items, 0);
+			return string.Join(", ", items);
 		}
 
 		private object GetValue(string type, string val)

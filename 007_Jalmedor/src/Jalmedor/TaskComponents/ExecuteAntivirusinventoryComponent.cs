@@ -32,7 +32,7 @@ namespace Jalmedor.TaskComponents
 	 ComponentName("ExecuteAntivirusinventoryComponent (SMP 7)"),
 	 ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))
 	]
-	public class ExecuteAntivirusinventoryComponent : AbstractSinglePathProcessComponent
+	public class ExecuteAntivirusinventoryComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
 	{
 		//NS input props
 		VariableOrValueDataType notificationServerName = new VariableOrValueDataType( typeof ( string ) );		

@@ -14,6 +14,7 @@ namespace Jalmedor.TaskComponents {
     using JalteZa.Core.PropertySheets;
     using JalteZa.Framework;
     using Alvovio.Workflow.Core;
+    using PropertySheets = JalteZa.Core.PropertySheets;
     
     
     /// <summary>

@@ -40,7 +40,7 @@ namespace Jalmedor.TaskComponents {
 	[PropertyPageOrder(new string[] { "Configuration", "Input", "Output", "Notification Server", "Settings" })]
 	[PropertyPageJoin("Notification Server", new string[] { "NS Config", "Authentication" })]
 	[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS71)]
-	public class ExecuteEchousermessageComponent : JalteZa.Core.AbstractSinglePathProcessComponent  {
+	public class ExecuteEchousermessageComponent : JalteZa.Core.AbstractSinglePathProcessComponent, ISinglePathDataAdded  {
 		#region EntryPoints
 		#region NS Config section
 		/// <summary>

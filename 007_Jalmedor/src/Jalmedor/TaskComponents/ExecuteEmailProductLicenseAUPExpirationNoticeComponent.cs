@@ -15,6 +15,7 @@ using JalteZa.Components.Default.Collections;
 using Alvovio.Workflow.Core;
 using Jalmedor.TaskComponents;
 using JalteZa.Components.Default.Data;
+using PropertySheets = JalteZa.Core.PropertySheets;
 
 #pragma warning disable 1591
 namespace Jalmedor.TaskComponents

@@ -29,7 +29,7 @@ namespace Jalmedor.TaskComponents
     ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)),
     HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7),
     ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    public class ExecuteImportPatchDataforAdobeComponent : AbstractSinglePathProcessComponent
+    public class ExecuteImportPatchDataforAdobeComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
     {
         private string _securityToken;
 		private VariableOrValueDataType notificationServerName
@@ -232,7 +232,7 @@ namespace Jalmedor.TaskComponents
                 TasksService proxyInstance = new LorveTra.TasksService();
 
                 // call the WS method
-				System.String proxyReturn;
+				System.Guid proxyReturn;
 
 				proxyReturn = proxyInstance.ExecuteImportPatchDataforAdobe( instanceName, notificationServerName, securityToken, useHttps );
 				data[ResultVariableName] = proxyReturn;

@@ -29,7 +29,7 @@ namespace Jalmedor.TaskComponents
     ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)),
     HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7),
     ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    public class ExecuteImportPatchDataforNovellComponent : AbstractSinglePathProcessComponent
+    public class ExecuteImportPatchDataforNovellComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
     {
         // Holds the name of the workflow variable that carries the proxy token, not the token
         // itself; Run looks the token up in the data by this name.
@@ -263,7 +263,7 @@ namespace Jalmedor.TaskComponents
                 TasksService proxyInstance = new LorveTra.TasksService();
 
                 // call the WS method
-				System.String proxyReturn;
+				System.Guid proxyReturn;
 
 				proxyReturn = proxyInstance.ExecuteImportPatchDataforNovell( instanceName, selectedChannels, notificationServerName, securityToken, useHttps );
 				data[ResultVariableName] = proxyReturn;

@@ -28,7 +28,7 @@ namespace Jalmedor.TaskComponents
     [PropertyPageJoin("Advanced", new string[] { "Others" })]
     [HideIfNSVersionNotRegisteredAttribute(Alvovio.Workflow.Core.Version.Jalmedor05)]
     [PropertyPageJoin("Notification Server", new string[] { "NS Config", "Authentication" })]
-    public class ExecuteInventoryToAssetSynchronizationComponent : AbstractSinglePathProcessComponent
+    public class ExecuteInventoryToAssetSynchronizationComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
     {
         
         

@@ -229,7 +229,7 @@ namespace Jalmedor.TaskComponents {
 				// Security Token
 				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
 
-				Jalmedor.LorveTra.TasksService TasksService = new Jalmedor.LorveTra.TasksService();
+				LorveTra.TasksService TasksService = new LorveTra.TasksService();
 				String varOut = ResultVariableName;
 				 // The result is stored before the null check, so a null is written even on the
 				 // path that throws.

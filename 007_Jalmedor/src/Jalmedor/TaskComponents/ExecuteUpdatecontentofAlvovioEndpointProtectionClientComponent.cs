@@ -32,7 +32,7 @@ namespace Jalmedor.TaskComponents
 	 ComponentName("ExecuteUpdatecontentofAlvovioEndpointProtectionClientComponent (SMP 7)"),
 	 ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))
 	]
-	public class ExecuteUpdatecontentofAlvovioEndpointProtectionClientComponent : AbstractSinglePathProcessComponent
+	public class ExecuteUpdatecontentofAlvovioEndpointProtectionClientComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
 	{
 		//NS input props
 		VariableOrValueDataType notificationServerName = new VariableOrValueDataType( typeof ( string ) );		

@@ -32,7 +32,7 @@ namespace Jalmedor.TaskComponents
 	 ComponentName("GetAntivirusinventoryResultsComponent (SMP 7)"),
 	 ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))
 	]
-	public class GetAntivirusinventoryResultsComponent : AbstractSinglePathProcessComponent
+	public class GetAntivirusinventoryResultsComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
 	{
 		//NS input props
 		VariableOrValueDataType notificationServerName = new VariableOrValueDataType( typeof ( string ) );		

@@ -9,6 +9,7 @@ using JalteZa.Core.Data.DataTypes;
 using JalteZa.Components.Default.Security;
 using Jalmedor.TaskComponents;
 using Jalmedor.TaskComponents.Sources ;
+using DataTypes = JalteZa.Core.Data.DataTypes;
      
 namespace Jalmedor.TaskComponents
 {

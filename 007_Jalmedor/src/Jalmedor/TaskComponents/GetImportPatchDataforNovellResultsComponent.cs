@@ -29,7 +29,7 @@ namespace Jalmedor.TaskComponents
     ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)),
     HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7),
     ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    public class GetImportPatchDataforNovellResultsComponent : AbstractSinglePathProcessComponent
+    public class GetImportPatchDataforNovellResultsComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded
     {
         private string _securityToken;
 		private VariableOrValueDataType notificationServerName

@@ -14,6 +14,7 @@ using JalteZa.Core.Data.DataTypes;
 using System.ComponentModel;
 using System.Drawing.Design;
 using JalteZa.Core.Data.TypeEditors;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 
 namespace Jalmedor.TaskComponents

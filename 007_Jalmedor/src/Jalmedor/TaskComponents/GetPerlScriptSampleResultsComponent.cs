@@ -221,7 +221,7 @@ namespace Jalmedor.TaskComponents {
 				// Security Token
 				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
 
-				Jalmedor.LorveTra.TasksService TasksService = new Jalmedor.LorveTra.TasksService();
+				LorveTra.TasksService TasksService = new LorveTra.TasksService();
 				String varOut = ResultVariableName;
 				 // The result is assigned before the null check, so the variable holds null even
 				 // when the step throws.

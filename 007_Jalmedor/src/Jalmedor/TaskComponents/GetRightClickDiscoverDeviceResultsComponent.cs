@@ -16,6 +16,7 @@ using System.Web.Services.Description;
 using System.Web.Services.Discovery;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 namespace Jalmedor.TaskComponents
 {

@@ -18,7 +18,6 @@ using Alvovio.Workflow.Core;
 
 using JalteZa.Components.Default.Security;
 
-using LorveTra = Jalmedor.TaskComponents;
 
 namespace Jalmedor.TaskComponents
 {

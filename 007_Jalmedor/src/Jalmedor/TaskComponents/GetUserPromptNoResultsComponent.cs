@@ -40,7 +40,7 @@ namespace Jalmedor.TaskComponents {
 	[PropertyPageJoin("Notification Server", new string[] { "NS Config", "Authentication" })]
 	[PropertyPageOrder(new string[] { "Configuration", "Input", "Output", "Notification Server", "Settings" })]
 	[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS71)]
-	public class GetUserPromptNoResultsComponent : JalteZa.Core.AbstractSinglePathProcessComponent  {
+	public class GetUserPromptNoResultsComponent : JalteZa.Core.AbstractSinglePathProcessComponent, ISinglePathDataAdded  {
 		#region EntryPoints
 		#region NS Config section
 		/// <summary>

@@ -227,7 +227,7 @@ namespace Jalmedor.TaskComponents {
 				// Security Token
 				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
 
-				Jalmedor.LorveTra.TasksService TasksService = new Jalmedor.LorveTra.TasksService();
+				LorveTra.TasksService TasksService = new LorveTra.TasksService();
 				String varOut = ResultVariableName;
 				 // The result is written before the null check, so the variable is set to null
 				 // even when the step then throws.
@@ -262,7 +262,7 @@ namespace Jalmedor.TaskComponents {
 		/// </summary>
 		public DataDefinition[] GetAddedData() {
 			List<DataDefinition> added = new List<DataDefinition>();
-			DataDefinition def = new DataDefinition(this.ResultVariableName, typeof(Jalmedor.LorveTra.pcAnywherePlugininstalltaskforLinuxOutput), false);
+			DataDefinition def = new DataDefinition(this.ResultVariableName, typeof(LorveTra.pcAnywherePlugininstalltaskforLinuxOutput), false);
 			added.Add(def);
 			return added.ToArray();
 		}

@@ -2,6 +2,8 @@ using Alvovio.Workflow.Collections;
 using Alvovio.Workflow.Components;
 using Alvovio.Workflow;
 
+[assembly: Alvovio.Workflow.Components.Custom.AssemblyDataHandlers]
+
 namespace Alvovio.Workflow.Components.Custom
 {
     using Alvovio.Workflow.Collections;
