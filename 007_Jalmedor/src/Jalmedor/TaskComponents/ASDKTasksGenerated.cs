@@ -40,7 +40,7 @@ using JalteZa.Components.Default.WMI;
 
 namespace Jalmedor.TaskComponents
 {
-    [HideIfNSVersionNotRegistered(Version.Version1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version1)]
     [ComponentName("GetUpdateTheAllComputersFilterResultsComponent (SMP 7)")]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Configuration", new string[]{"headers", "Input", "Output"})]
@@ -355,7 +355,7 @@ namespace Jalmedor.TaskComponents
     #endregion
     }
 
-    [HideIfNSVersionNotRegistered(Version.Version1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version1)]
     [ComponentName("ExecuteCollectHardwareSummaryComponent (SMP 7)")]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Configuration", new string[]{"headers", "Input", "Output"})]
@@ -665,7 +665,7 @@ namespace Jalmedor.TaskComponents
     #endregion
     }
 
-    [HideIfNSVersionNotRegistered(Version.Version1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version1)]
     [ComponentName("GetCollectHardwareSummaryResultsComponent (SMP 7)")]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Configuration", new string[]{"headers", "Input", "Output"})]

@@ -24,7 +24,7 @@ namespace Jalmedor.TaskComponents {
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
     
-    [HideIfNSVersionNotRegisteredAttribute(Version.Version_7)]
+    [HideIfNSVersionNotRegisteredAttribute(Alvovio.Workflow.Core.Version.Version_7)]
     [ComponentNameAttribute("ExecuteEmailSoftwareproductwithlicensewithin10ofcomplianceComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [PropertyPageOrderAttribute(new string[] {
@@ -318,7 +318,7 @@ namespace Jalmedor.TaskComponents {
         }
     }
     
-    [HideIfNSVersionNotRegisteredAttribute(Version.Version_7)]
+    [HideIfNSVersionNotRegisteredAttribute(Alvovio.Workflow.Core.Version.Version_7)]
     [ComponentNameAttribute("GetEmailSoftwareproductwithlicensewithin10ofcomplianceResultsComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [PropertyPageOrderAttribute(new string[] {

@@ -24,7 +24,7 @@ namespace Jalmedor.TaskComponents {
     /// </summary>
     [ComponentNameAttribute("ExecuteAssetsthathaveattacheddeviceswithdifferentownersComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
-    [HideIfNSVersionNotRegistered(Version.V1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V1)]
     [ComponentImageAttribute("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
     [PropertyPageJoinAttribute("Notification Server", new string[] {

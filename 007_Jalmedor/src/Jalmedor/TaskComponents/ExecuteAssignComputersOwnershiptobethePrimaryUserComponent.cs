@@ -1,5 +1,4 @@
 using LorveTra;
-using Jalmedor.Common;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Design;

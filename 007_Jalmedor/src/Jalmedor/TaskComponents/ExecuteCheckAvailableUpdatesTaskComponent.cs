@@ -20,7 +20,7 @@ using DataTypes = JalteZa.Core.Data.DataTypes;
 namespace Jalmedor.TaskComponents
 {
     // tasks.ExecuteCheckAvailableUpdatesTask
-	[HideIfNSVersionNotRegistered(Version.Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentName("ExecuteCheckAvailableUpdatesTaskComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]

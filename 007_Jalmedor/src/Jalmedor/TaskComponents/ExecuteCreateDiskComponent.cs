@@ -16,7 +16,6 @@ namespace Jalmedor.TaskComponents
     using Alvovio.Workflow.Core;
     using LorveTra;
     using System.Collections.Generic;
-    using Jalmedor.TaskConstructionHelpers;
 
 using JalteZa.Core.PropertySheets;
 
@@ -25,7 +24,7 @@ using JalteZa.Core.PropertySheets;
     /// returned value in the variable named by ResultVariableName.
     /// </summary>
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    [HideIfNSVersionNotRegistered(Version.SixPointFive)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SixPointFive)]
     
     [ComponentName("ExecuteCreateDiskComponent (SMP 7)")]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]

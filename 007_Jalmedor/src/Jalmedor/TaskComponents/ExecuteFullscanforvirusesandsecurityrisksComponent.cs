@@ -20,7 +20,7 @@ namespace Jalmedor.TaskComponents
 	/// or filters. The returned Guid identifies the run, and the result components take it as
 	/// input.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.NS_Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS_Version7)]
 	[ComponentImageAttribute("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentName("ExecuteFullscanforvirusesandsecurityrisksComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]

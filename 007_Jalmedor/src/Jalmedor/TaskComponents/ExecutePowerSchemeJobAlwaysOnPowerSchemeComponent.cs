@@ -21,7 +21,7 @@ namespace Jalmedor.TaskComponents {
     /// Workflow component that starts an always-on power scheme job for the chosen filters or
     /// targets under a run name, and stores the service's answer as a Guid.
     /// </summary>
-    [HideIfNSVersionNotRegistered(Version.v604)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v604)]
     [PropertyPageJoin("Configuration", new[] { "headers", "Input", "Output" })]
     [PropertyPageJoin("Notification Server", new[] { "NS Config", "Authentication" })]
     [PropertyPageJoin("Advanced", new[] { "Others" })]

@@ -17,6 +17,7 @@ namespace Jalmedor.TaskComponents
 	using JalteZa.Components.Default.Security;
 
 	using LorveTra;
+	using Alvovio.Workflow.Core;
 	using PropertySheets = JalteZa.Core.PropertySheets;
 
                         

@@ -20,7 +20,7 @@ namespace Jalmedor.TaskComponents
     [ComponentName("ExecuteStartW3SVCserviceComponent (SMP 7)")]
 	[PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
 	[ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-	[HideIfNSVersionNotRegistered(Version.v7_0)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v7_0)]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 

@@ -23,7 +23,7 @@ namespace Jalmedor.TaskComponents
     /// collections and returns the task run's Guid.
     /// </summary>
     [PropertyPageJoin("Advanced", new string[] { "Others" })]
-    [HideIfNSVersionNotRegistered(Version.SEVEN)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SEVEN)]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [ComponentName("ExecuteUpdateNetworkResourceLocationComponent (SMP 7)")]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]

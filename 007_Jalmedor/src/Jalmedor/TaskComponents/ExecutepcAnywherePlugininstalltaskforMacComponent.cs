@@ -21,7 +21,7 @@ namespace Jalmedor.TaskComponents
 	/// Workflow component that starts the Mac remote-access plugin install task for the assigned
 	/// filters/targets and stores the returned run ID in the result variable.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.V2007)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V2007)]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]
 	[ComponentName("ExecutepcAnywherePlugininstalltaskforMacComponent (SMP 7)")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]

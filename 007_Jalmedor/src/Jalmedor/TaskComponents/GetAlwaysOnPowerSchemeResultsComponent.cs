@@ -11,6 +11,7 @@ using Alvovio.Workflow.Core;
 using JalteZa.Components.Default.Security;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.PropertySheets;
+using JalteZa.Core.Data;
 
 namespace Jalmedor.TaskComponents
 {

@@ -29,7 +29,7 @@ namespace Jalmedor.TaskComponents
     [ComponentName("GetCertificateEnrollmentResultsComponent (SMP 7)")]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    [HideIfNSVersionNotRegistered(Version.Version1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version1)]
     public class GetCertificateEnrollmentResultsComponent: AbstractSinglePathProcessComponent, ISinglePathDataAdded
     {
             private string _securityToken = null;

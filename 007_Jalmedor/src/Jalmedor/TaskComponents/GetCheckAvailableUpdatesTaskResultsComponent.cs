@@ -22,7 +22,7 @@ namespace Jalmedor.TaskComponents
     // tasks.GetCheckAvailableUpdatesTaskResults
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentName("GetCheckAvailableUpdatesTaskResultsComponent (SMP 7)")]
-	[HideIfNSVersionNotRegistered(Version.Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]
 	[PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]

@@ -22,7 +22,7 @@ namespace Jalmedor.TaskComponents
     /// the task web service and stores them in the result variable.
     /// </summary>
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
-    [HideIfNSVersionNotRegistered(Version.SEVEN)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SEVEN)]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [ComponentName("GetCleanOwnershipResultsComponent (SMP 7)")]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]

@@ -8,7 +8,7 @@ using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;										
 using JalteZa.Components.Default.Security;
 using Jalmedor.TaskComponents;
-using Jalmedor.TaskComponents.Sources ;
+using JalteZa.Core.PropertySheets;
 using DataTypes = JalteZa.Core.Data.DataTypes;
      
 namespace Jalmedor.TaskComponents

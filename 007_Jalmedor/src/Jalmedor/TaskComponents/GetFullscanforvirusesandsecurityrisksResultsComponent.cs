@@ -19,7 +19,7 @@ namespace Jalmedor.TaskComponents
 	/// Workflow component that fetches the full scan results for one computer from one run, through
 	/// the task web service, and stores them in the result variable.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.NS_Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS_Version7)]
 	[ComponentImageAttribute("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentName("GetFullscanforvirusesandsecurityrisksResultsComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]

@@ -27,7 +27,7 @@ namespace Jalmedor.TaskComponents
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Configuration", "headers", "Input", "Output")]
     [PropertyPageJoin("Notification Server", "NS Config", "Authentication")]
-    [HideIfNSVersionNotRegistered(Version.Seven)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Seven)]
     [PropertyPageJoin("Advanced", "Others")]
     [PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]

@@ -21,7 +21,7 @@ namespace Jalmedor.TaskComponents
 {
     // tasks.GetInstallAllUpdatesRequiringRestartResults
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
-	[HideIfNSVersionNotRegistered(Version.Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]
 	[ComponentName("GetInstallAllUpdatesRequiringRestartResultsComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]

@@ -25,7 +25,7 @@ namespace Jalmedor.TaskComponents
     [PropertyPageJoin("Notification Server", "NS Config", "Authentication")]
     [PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
     [PropertyPageJoin("Advanced", "Others")]
-    [HideIfNSVersionNotRegistered(Version.V12)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V12)]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
     public class GetMinimalPowerManagementSchemeResultsComponent : AbstractSinglePathProcessComponent, ISinglePathDataAdded

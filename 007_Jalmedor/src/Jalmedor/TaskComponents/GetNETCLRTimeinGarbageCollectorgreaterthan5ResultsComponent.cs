@@ -22,7 +22,7 @@ namespace Jalmedor.TaskComponents
 	[PropertyPageOrder("Configuration", "Input", "Output", "Notification Server", "Settings")]
 	[ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
 	[PropertyPageJoin("Notification Server", "NS Config", "Authentication")]
-	[HideIfNSVersionNotRegistered(Version.v7_0)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v7_0)]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 

@@ -20,7 +20,7 @@ namespace Jalmedor.TaskComponents {
     /// Workflow component that fetches the results of one always-on power scheme job run for one
     /// resource and stores them in a workflow variable.
     /// </summary>
-    [HideIfNSVersionNotRegistered(Version.v604)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v604)]
     [PropertyPageJoin("Configuration", new[] { "headers", "Input", "Output" })]
     [PropertyPageJoin("Notification Server", new[] { "NS Config", "Authentication" })]
     [PropertyPageJoin("Advanced", new[] { "Others" })]

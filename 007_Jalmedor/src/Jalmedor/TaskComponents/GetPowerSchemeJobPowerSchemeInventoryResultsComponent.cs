@@ -22,7 +22,7 @@ namespace Jalmedor.TaskComponents {
     /// resource and stores them in a workflow variable. It adds no validation of its own beyond the
     /// attribute rules on its properties.
     /// </summary>
-    [HideIfNSVersionNotRegistered(Version.v604)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v604)]
     [PropertyPageJoin("Configuration", new[] { "headers", "Input", "Output" })]
     [PropertyPageJoin("Notification Server", new[] { "NS Config", "Authentication" })]
     [PropertyPageJoin("Advanced", new[] { "Others" })]

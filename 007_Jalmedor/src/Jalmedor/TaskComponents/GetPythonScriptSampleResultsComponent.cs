@@ -17,7 +17,6 @@ using Alvovio.Workflow.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using LorveTra;
-using LorveTra.Lib;
 
 namespace Jalmedor.TaskComponents
 {

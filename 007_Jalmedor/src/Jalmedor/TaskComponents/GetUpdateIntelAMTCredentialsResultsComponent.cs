@@ -14,6 +14,7 @@ using JalteZa.Components.Default.Security;
 using System.Drawing.Design;
 using System.Web.Services;
 using LorveTra;
+using JalteZa.Core.PropertySheets;
 using DataTypes = JalteZa.Core.Data.DataTypes;
 
 namespace Jalmedor.TaskComponents

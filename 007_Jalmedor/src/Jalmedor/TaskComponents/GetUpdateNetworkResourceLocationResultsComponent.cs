@@ -24,7 +24,7 @@ namespace Jalmedor.TaskComponents
     /// </summary>
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [ComponentName("GetUpdateNetworkResourceLocationResultsComponent (SMP 7)")]
-    [HideIfNSVersionNotRegistered(Version.SEVEN)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SEVEN)]
     [ShowMessageOnInitialCreate("This component currently works with filters/targets only.")]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]
     [PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]

@@ -21,7 +21,7 @@ namespace Jalmedor.TaskComponents
 	/// Workflow component that fetches the outcome of one Mac plugin install task run for one
 	/// resource and stores it as a pcAnywherePlugininstalltaskforMacOutput.
 	/// </summary>
-	[HideIfNSVersionNotRegistered(Version.V2007)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V2007)]
     [ComponentCategory("Alvovio.SMP 7.Tasks")]
 	[ComponentName("GetpcAnywherePlugininstalltaskforMacResultsComponent (SMP 7)")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
