@@ -29,7 +29,6 @@ using JalteZa.Framework.Ban.ComponentKernel;
 using Alvovio.Workflow.Core;
 using Jalmedor.TaskComponents;
 using LorveTra;
-using Dalsano.Brareza.Schemas.BrarezaSignal.Process.Core7;
 using JalteZa.Components.Default.Logging;
 using Alvovio.Workflow.Core.Licensing;
 

@@ -1,12 +1,6 @@
 namespace Jalmedor.TaskComponents {
     using System;
     using System.Linq;
-    using Brareza;
-    using Brareza.NS.Projects;
-    using Brareza.NS;
-    using Brareza.NS.ConsoleSettingsSecurityMode;
-    using Brareza.NS.Utilities;
-    using Brareza.Common.Filtering;
     using System.Text;
     using System.Collections.Generic;
     using System.ComponentModel;

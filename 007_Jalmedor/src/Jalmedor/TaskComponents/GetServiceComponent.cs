@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Text;
 using System.Windows.Forms;
-using Brareza;
 using JalteZa;
 using JalteZa.Core;
 using JalteZa.Core.Data;
