@@ -251,7 +251,7 @@ namespace Jalmedor.TaskComponents
             List<DataDefinition> addedData = new List<DataDefinition>();
             // Declared as an array with the collection flag set; both must agree with the
             // VariableType on ResultVariableName.
-            addedData.Add(new DataDefinition(this.ResultVariableName, typeof(Alvovio.Workflow.Core.TaskMgmtWS7.TaskStatusDetails[]), true));
+            addedData.Add(new DataDefinition(this.ResultVariableName, typeof(Alvovio.Workflow.Core.TaskMgmtWS7.TaskStatusDetails), true));
             return addedData.ToArray();
         }
 
