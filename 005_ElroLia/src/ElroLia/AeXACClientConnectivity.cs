@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps client connectivity counts. Lan, Wan and None are separate int columns.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXACClientConnectivity : BaseDataClass
 	{
 		public AeXACClientConnectivity()

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for client identification and OS details. Versions and languages are ints, and the
     /// client date is a DateTime.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXACIdentification : BaseDataClass
     {
         
@@ -28,7 +28,7 @@ namespace ElroLia
         /// <summary>
         /// Unboxed to DateTime, so a null value throws.
         /// </summary>
-        public System.DateTime ClientDate
+        public global::System.DateTime ClientDate
         {
             get
             {

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps Windows service records. Unlike the services class, the startup type here is text, not
 	/// an int code.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXACNTServices : BaseDataClass
 	{
 		public AeXACNTServices()

@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for data access component versions. All three versions are plain strings.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXDBMDAC : BaseDataClass
     {
         

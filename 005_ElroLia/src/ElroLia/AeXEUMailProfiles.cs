@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one mail profile entry. All three fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXEUMailProfiles : BaseDataClass
     {
         

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps disk usage where only IECacheMB is an int. The other sizes are strings, unlike the
 	/// matching columns in HWDiskSpaceUsage.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXHWDiskSpaceUsage : BaseDataClass
 	{
 		public AeXHWDiskSpaceUsage()

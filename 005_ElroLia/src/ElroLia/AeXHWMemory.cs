@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps memory figures. Both a raw total and a megabyte total are read, each from its own
 	/// column.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXHWMemory : BaseDataClass
 	{
 		public AeXHWMemory()

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps one row of the audit policy data class. The GUID must match the data class this type
 	/// stands for, or rows will be read against the wrong table.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXOSAuditPolicy : BaseDataClass
 	{
 		public AeXOSAuditPolicy()

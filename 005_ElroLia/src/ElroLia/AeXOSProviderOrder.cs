@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps the provider order data class. Its single column is read as text, and no parsing is
 	/// done here.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXOSProviderOrder : BaseDataClass
 	{
 		public AeXOSProviderOrder()

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for script engine and parser version results. Version fields stay as text, so
     /// compare them as strings, not numbers.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXOSResults : BaseDataClass
     {
         
@@ -62,7 +62,7 @@ namespace ElroLia
         /// The value is unboxed to DateTime. A null result throws rather than giving
         /// DateTime.MinValue.
         /// </summary>
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {

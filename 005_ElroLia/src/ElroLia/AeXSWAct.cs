@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a software file row. Its column set is the same as the other software file
@@ -20,7 +20,7 @@ namespace ElroLia {
         /// <summary>
         /// DirectoryFileTime
         /// </summary>
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing to DateTime throws if the stored value is null.
                 return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
@@ -61,7 +61,7 @@ namespace ElroLia {
         /// <summary>
         /// FileModificationTime
         /// </summary>
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null, as with Directory File Time.
                 return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));

@@ -27,7 +27,7 @@ namespace ElroLia
 	/// Wraps software delivery execution records. Each row covers one run, with its start, end,
 	/// next run and return code.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class AeXSWDExecution : BaseDataClass
 	{
 		public AeXSWDExecution()

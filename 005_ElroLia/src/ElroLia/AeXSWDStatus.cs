@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a distribution status row.
@@ -19,7 +19,7 @@ namespace ElroLia {
         /// <summary>
         /// AdvertisementId
         /// </summary>
-        public System.Guid AdvertisementId {
+        public global::System.Guid AdvertisementId {
             get {
                 // Unboxing to Guid throws if the value is unset.
                 return ((System.Guid)(this.GetValue("Guid", "AdvertisementId")));
@@ -50,7 +50,7 @@ namespace ElroLia {
         /// <summary>
         /// FirstRun
         /// </summary>
-        public System.DateTime FirstRun {
+        public global::System.DateTime FirstRun {
             get {
                 // Unboxing to DateTime throws if the value is null.
                 return ((System.DateTime)(this.GetValue("DateTime", "FirstRun")));
@@ -71,7 +71,7 @@ namespace ElroLia {
         /// <summary>
         /// PackageId
         /// </summary>
-        public System.Guid PackageId {
+        public global::System.Guid PackageId {
             get {
                 // Unboxing to Guid throws if the value is null.
                 return ((System.Guid)(this.GetValue("Guid", "PackageId")));
@@ -92,7 +92,7 @@ namespace ElroLia {
         /// <summary>
         /// Time
         /// </summary>
-        public System.DateTime Time {
+        public global::System.DateTime Time {
             get {
                 // Unboxing throws on null.
                 return ((System.DateTime)(this.GetValue("DateTime", "Time")));

@@ -19,7 +19,7 @@ namespace ElroLia
     {
         #region Accessors
     
-        public System.DateTime _eventTime
+        public global::System.DateTime _eventTime
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ElroLia
             }
         }
         
-        public System.Guid AdvertisementId
+        public global::System.Guid AdvertisementId
         {
             get
             {
@@ -46,7 +46,7 @@ namespace ElroLia
             }
         }
         
-        public System.String AdvertisementName
+        public global::System.String AdvertisementName
         {
             get
             {
@@ -57,7 +57,7 @@ namespace ElroLia
             }
         }
         
-        public System.String EventType
+        public global::System.String EventType
         {
             get
             {
@@ -68,7 +68,7 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime FirstRun
+        public global::System.DateTime FirstRun
         {
             get
             {
@@ -79,7 +79,7 @@ namespace ElroLia
             }
         }
         
-        public System.String Message
+        public global::System.String Message
         {
             get
             {
@@ -90,7 +90,7 @@ namespace ElroLia
             }
         }
         
-        public System.Guid PackageId
+        public global::System.Guid PackageId
         {
             get
             {
@@ -101,7 +101,7 @@ namespace ElroLia
             }
         }
         
-        public System.String Status
+        public global::System.String Status
         {
             get
             {
@@ -112,7 +112,7 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {
@@ -161,7 +161,7 @@ namespace ElroLia
                 return new AeXSWDStatusSummary();
         }
         
-        public override System.Type DataType
+        public override global::System.Type DataType
         {
             get 
             {
@@ -172,7 +172,7 @@ namespace ElroLia
         /// <summary>
         /// Always false, so this handler never converts from another type, whatever type is passed.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type )
+        protected override bool CanConvertFrom(global::System.Type type )
         {
             return false;
         }

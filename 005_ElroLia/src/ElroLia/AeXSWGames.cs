@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Software file row that uses the same columns as the other software file classes.
@@ -19,7 +19,7 @@ namespace ElroLia {
         /// <summary>
         /// DirectoryFileTime
         /// </summary>
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing throws if the value is null.
                 return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
@@ -60,7 +60,7 @@ namespace ElroLia {
         /// <summary>
         /// FileModificationTime
         /// </summary>
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null.
                 return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));

@@ -21,7 +21,7 @@ namespace ElroLia
         }
 
         
-	public System.DateTime DirectoryFileTime	
+	public global::System.DateTime DirectoryFileTime	
 	{
 		 get 
 		 {
@@ -66,7 +66,7 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime FileModificationTime	
+	public global::System.DateTime FileModificationTime	
 	{
 		 get 
 		 {

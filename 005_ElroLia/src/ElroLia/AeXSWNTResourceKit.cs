@@ -24,7 +24,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("fe992885-8307-4e31-8c0f-c88c04c156c1");
         }
 
-		public System.DateTime DirectoryFileTime
+		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
@@ -60,7 +60,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime FileModificationTime
+		public global::System.DateTime FileModificationTime
 		{
             get
             {

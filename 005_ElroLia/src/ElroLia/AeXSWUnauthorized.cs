@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one file entry in this record type. The two times and the size are typed; all
     /// other fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXSWUnauthorized : BaseDataClass
     {
         
@@ -25,7 +25,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
         }
         
-        public System.DateTime DirectoryFileTime
+        public global::System.DateTime DirectoryFileTime
         {
             get
             {
@@ -69,7 +69,7 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime FileModificationTime
+        public global::System.DateTime FileModificationTime
         {
             get
             {

@@ -25,7 +25,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
         }
 
-		public System.DateTime DirectoryFileTime
+		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
@@ -63,7 +63,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime FileModificationTime
+		public global::System.DateTime FileModificationTime
 		{
             get
             {

@@ -23,7 +23,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("59688d5f-7888-4337-bfb5-8e2b0f7dba6c");
         }
 
-		public System.DateTime DirectoryFileTime
+		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
@@ -59,7 +59,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime FileModificationTime
+		public global::System.DateTime FileModificationTime
 		{
             get
             {

@@ -51,7 +51,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileCreatedDate {
+        public global::System.DateTime FileCreatedDate {
             get {
                 // Unboxing to DateTime throws when the field is null. Callers must handle that, or
                 // check the row first, before reading dates that may be missing.
@@ -61,7 +61,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileModifiedDate {
+        public global::System.DateTime FileModifiedDate {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "File Modified Date")));
             }
@@ -259,7 +259,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime EndTime {
+        public global::System.DateTime EndTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "EndTime")));
             }
@@ -267,7 +267,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid PackageId {
+        public global::System.Guid PackageId {
             get {
                 // Unboxing to Guid throws when the field is null. A Guid.Empty value comes back
                 // unchanged and is not treated as missing.
@@ -301,7 +301,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "StartTime")));
             }
@@ -334,7 +334,7 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("db997c09-169e-4d6b-9d2d-96606b9db079");
         }
         
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
@@ -366,7 +366,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
@@ -568,7 +568,7 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("7f9e3bda-2d55-4079-9502-87b157eb90f9");
         }
         
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ItemGuid")));
             }
@@ -584,7 +584,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid RequestGuid {
+        public global::System.Guid RequestGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "RequestGuid")));
             }
@@ -592,7 +592,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid ResourceGuid {
+        public global::System.Guid ResourceGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ResourceGuid")));
             }
@@ -600,7 +600,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "StartTime")));
             }
@@ -804,7 +804,7 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("3bd6d767-1bce-4f2c-939a-f8f3e6822dd7");
         }
         
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
@@ -836,7 +836,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
@@ -1120,7 +1120,7 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("60b43197-35f3-45a3-a8a7-999370cbd1b9");
         }
         
-        public System.Guid _CurrencyGuid {
+        public global::System.Guid _CurrencyGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
@@ -1143,7 +1143,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid AccountingCode {
+        public global::System.Guid AccountingCode {
             get {
                 return ((System.Guid)(GetValue("Guid", "Accounting Code")));
             }
@@ -1165,7 +1165,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime Date {
+        public global::System.DateTime Date {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Date")));
             }
@@ -1185,7 +1185,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid PurchaseOrder {
+        public global::System.Guid PurchaseOrder {
             get {
                 return ((System.Guid)(GetValue("Guid", "Purchase Order")));
             }
@@ -1203,7 +1203,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid Type {
+        public global::System.Guid Type {
             get {
                 return ((System.Guid)(GetValue("Guid", "Type")));
             }
@@ -1340,7 +1340,7 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("535a457c-4ad8-4714-952b-0b7c8cf94726");
         }
         
-        public System.Guid AssociationTypeGuid {
+        public global::System.Guid AssociationTypeGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "AssociationTypeGuid")));
             }
@@ -1348,7 +1348,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid ProductGuid {
+        public global::System.Guid ProductGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ProductGuid")));
             }

@@ -7,7 +7,7 @@ namespace ElroLia {
         /// only its dirty attributes. The computer object is updated in place: its id, its creation
         /// details and its dirty flags.
         /// </summary>
-        public System.Guid SaveComputer(Computer computer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveComputer(Computer computer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             bool saveAll = false;
             ElroLia.Computer createdResource_Computer;
@@ -318,7 +318,7 @@ namespace ElroLia {
         /// <summary>
         /// Deletes the resource with the given id through the remote service.
         /// </summary>
-        public void DeleteComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             svc.DeleteResource(computerId);
         }
@@ -332,7 +332,7 @@ namespace ElroLia {
         /// The association can hold several users, but only the first one returned is given back.
         /// The method returns null when there are none.
         /// </summary>
-        public User GetUserOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public User GetUserOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.User[] resources = ((ElroLia.User[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "UserOwnersForComputer", typeof(ElroLia.Computer), typeof(ElroLia.User), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -348,7 +348,7 @@ namespace ElroLia {
         /// Only the user returned by the getter is unlinked. Any further users linked by other
         /// means stay associated.
         /// </summary>
-        public void ClearUserOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearUserOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.User childResource = this.GetUserOwnersForComputerById(computerId, nsName, token, useHttps);
             // Nothing is sent when no user is linked.
@@ -372,7 +372,7 @@ namespace ElroLia {
         /// rather than adding a second one. The two calls are separate, so a failure in
         /// FormAssociation leaves the computer with no owner.
         /// </summary>
-        public void SetUserOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetUserOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearUserOwnersForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), parentId, new System.Guid[] {
@@ -387,7 +387,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns every asset linked to the computer, not only the first.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Asset[] GetAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Asset[] resources = ((ElroLia.Asset[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedAssetsForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Asset), nsName, token, useHttps)));
             return resources;
         }
@@ -399,7 +399,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks every associated asset in one call. A null or empty result sends nothing.
         /// </summary>
-        public void ClearAssociatedAssetsForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Asset[] childResource = this.GetAssociatedAssetsForComputerById(computerId, nsName, token, useHttps);
             if ((((childResource == null) == false) 
@@ -416,7 +416,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks only the given asset ids. A null or empty array makes no service call.
         /// </summary>
-        public void RemoveAssociatedAssetsForComputerById(System.Guid[] associatedAssetsIds, System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForComputerById(global::System.Guid[] associatedAssetsIds, global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             if (((((associatedAssetsIds == null) == false) 
                         && (associatedAssetsIds.Length > 0)) 
@@ -437,7 +437,7 @@ namespace ElroLia {
         /// All existing assets are unlinked first, so afterwards the computer is linked to exactly
         /// this one asset. Use another call to add assets without dropping the others.
         /// </summary>
-        public void SetAssociatedAssetsForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForComputer"), parentId, new System.Guid[] {
@@ -452,7 +452,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first book depreciation schedule linked, or null when there is none.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetBookDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.DepreciationSchedule[] resources = ((ElroLia.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "BookDepreciationForComputer", typeof(ElroLia.Computer), typeof(ElroLia.DepreciationSchedule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -467,7 +467,7 @@ namespace ElroLia {
         /// <summary>
         /// Breaks only the link found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearBookDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule childResource = this.GetBookDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
@@ -485,7 +485,7 @@ namespace ElroLia {
         /// Clears any existing book schedule before linking the new one, which keeps at most one
         /// link through this path.
         /// </summary>
-        public void SetBookDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), parentId, new System.Guid[] {
@@ -500,7 +500,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first department owner, or null when there is none.
         /// </summary>
-        public Department GetDepartmentOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Department[] resources = ((ElroLia.Department[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentOwnersForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Department), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -515,7 +515,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks the department owner found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearDepartmentOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department childResource = this.GetDepartmentOwnersForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
@@ -532,7 +532,7 @@ namespace ElroLia {
         /// <summary>
         /// The old owner is unlinked before the new one is linked, so the owner is replaced.
         /// </summary>
-        public void SetDepartmentOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), parentId, new System.Guid[] {
@@ -548,7 +548,7 @@ namespace ElroLia {
         /// Custom depreciation uses its own association, separate from book depreciation. Returns
         /// the first schedule, or null.
         /// </summary>
-        public DepreciationSchedule GetCustomDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.DepreciationSchedule[] resources = ((ElroLia.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "CustomDepreciationForComputer", typeof(ElroLia.Computer), typeof(ElroLia.DepreciationSchedule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -563,7 +563,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks only the custom schedule. The book schedule is left untouched.
         /// </summary>
-        public void ClearCustomDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule childResource = this.GetCustomDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
@@ -580,7 +580,7 @@ namespace ElroLia {
         /// <summary>
         /// Clears any existing custom schedule before linking the new one.
         /// </summary>
-        public void SetCustomDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetCustomDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), parentId, new System.Guid[] {
@@ -596,7 +596,7 @@ namespace ElroLia {
         /// DepartmentForComputer is a separate association from DepartmentOwnersForComputer.
         /// Returns the first department, or null.
         /// </summary>
-        public Department GetDepartmentForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Department[] resources = ((ElroLia.Department[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Department), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -611,7 +611,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks the department found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearDepartmentForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department childResource = this.GetDepartmentForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
@@ -629,7 +629,7 @@ namespace ElroLia {
         /// The old department is unlinked before the new one is linked, so the department is
         /// replaced.
         /// </summary>
-        public void SetDepartmentForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentForComputerById(parentId, nsName, token, useHttps);
             svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), parentId, new System.Guid[] {

@@ -7,7 +7,7 @@ namespace ElroLia
         /// Deletes the location record itself through the service; links are not cleared here
         /// first.
         /// </summary>
-        public void DeleteLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every method opens its own service connection from the server name, token and HTTPS
             // flag, so calls share no state.
@@ -23,7 +23,7 @@ namespace ElroLia
             return this.GetIsInstalledForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The link is read from the location side with Location as parent type and
             // InventoryRule as child type; the array is read without a null check, so this assumes
@@ -48,7 +48,7 @@ namespace ElroLia
             this.ClearIsInstalledForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -70,7 +70,7 @@ namespace ElroLia
             this.SetIsInstalledForLocationById(location.Id, isInstalled.Id, nsName, token, useHttps);
         }
 
-        public void SetIsInstalledForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -87,7 +87,7 @@ namespace ElroLia
             return this.GetIsApplicableForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] isApplicableList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsApplicableForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((isApplicableList.Length > 0))
@@ -105,7 +105,7 @@ namespace ElroLia
             this.ClearIsApplicableForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -124,7 +124,7 @@ namespace ElroLia
             this.SetIsApplicableForLocationById(location.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -140,7 +140,7 @@ namespace ElroLia
             return this.GetDefaultPackageRuleForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-valued links, this returns every associated rule, so callers get
             // the whole list, possibly empty.
@@ -152,7 +152,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -175,7 +175,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForLocationById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), location.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForLocationById(System.Guid[] defaultPackageRuleIds, System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForLocationById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -191,7 +191,7 @@ namespace ElroLia
             this.SetDefaultPackageRuleForLocationById(location.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -208,7 +208,7 @@ namespace ElroLia
             return this.GetCostCenterForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public CostCenter GetCostCenterForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostCenter GetCostCenterForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first cost center is returned; the array is indexed without a null check.
             CostCenter[] costCenterList = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "CostCenterForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
@@ -227,7 +227,7 @@ namespace ElroLia
             this.ClearCostCenterForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearCostCenterForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -246,7 +246,7 @@ namespace ElroLia
             this.SetCostCenterForLocationById(location.Id, costCenter.Id, nsName, token, useHttps);
         }
 
-        public void SetCostCenterForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -262,7 +262,7 @@ namespace ElroLia
             return this.GetSubnetForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public Subnet[] GetSubnetForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Subnet[] GetSubnetForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Multi-valued link: every subnet tied to the location is returned.
             return ((Subnet[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "SubnetForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps)));
@@ -273,7 +273,7 @@ namespace ElroLia
             this.ClearSubnetForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearSubnetForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSubnetForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -293,7 +293,7 @@ namespace ElroLia
             this.RemoveSubnetForLocationById(ServiceHelper.BuildGuidsFromResources(subnet), location.Id, nsName, token, useHttps);
         }
 
-        public void RemoveSubnetForLocationById(System.Guid[] subnetIds, System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSubnetForLocationById(global::System.Guid[] subnetIds, global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -309,7 +309,7 @@ namespace ElroLia
             this.SetSubnetForLocationById(location.Id, subnet.Id, nsName, token, useHttps);
         }
 
-        public void SetSubnetForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSubnetForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -326,7 +326,7 @@ namespace ElroLia
             return this.GetManagerForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public User GetManagerForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Managers are fetched as User records; only the first is returned when several are
             // linked.
@@ -346,7 +346,7 @@ namespace ElroLia
             this.ClearManagerForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearManagerForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -365,7 +365,7 @@ namespace ElroLia
             this.SetManagerForLocationById(location.Id, manager.Id, nsName, token, useHttps);
         }
 
-        public void SetManagerForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -381,7 +381,7 @@ namespace ElroLia
             return this.GetHierarchyForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public Location GetHierarchyForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetHierarchyForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Both parent and child types are Location here, since this link joins one location to
             // another.
@@ -401,7 +401,7 @@ namespace ElroLia
             this.ClearHierarchyForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearHierarchyForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearHierarchyForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -419,7 +419,7 @@ namespace ElroLia
             this.SetHierarchyForLocationById(location.Id, hierarchy.Id, nsName, token, useHttps);
         }
 
-        public void SetHierarchyForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetHierarchyForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -434,7 +434,7 @@ namespace ElroLia
         /// Returns license records for the given ids, loading only the data classes listed in
         /// fetchDataWith.
         /// </summary>
-        public MacLicense[] GetMacLicenseByIds(System.Guid[] ids, MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public MacLicense[] GetMacLicenseByIds(global::System.Guid[] ids, MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((MacLicense[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.MacLicense"), nsName, token, useHttps)));
         }

@@ -1,5 +1,5 @@
 namespace ElroLia {
-    using System;
+    using global::System;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
     

@@ -1,11 +1,11 @@
 namespace ElroLia {
-    using System;
+    using global::System;
     using JalteZa.Core;
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Xml.Serialization;
-    using System.Runtime.CompilerServices;
+    using global::System.Xml.Serialization;
+    using global::System.Runtime.CompilerServices;
     
     
     #pragma warning disable 1591
@@ -18,7 +18,7 @@ namespace ElroLia {
         /// string passed to EnumHelper, and that string has to match the name used by the clear
         /// method.
         /// </summary>
-        public void SetUserOwnersForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetUserOwnersForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearUserOwnersForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForRack"), parentId, new System.Guid[] {
@@ -38,7 +38,7 @@ namespace ElroLia {
         /// ElroLia types. If Type.GetType cannot resolve a name, it returns null, and the helper
         /// receives null for that type.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Asset[] GetAssociatedAssetsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedAssetsForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Asset"), nsName, token,useHttps)));
         }
 
@@ -51,7 +51,7 @@ namespace ElroLia {
         /// That makes it two round trips, and links added between the read and the break survive.
         /// When nothing is linked, no break call is sent.
         /// </summary>
-        public void ClearAssociatedAssetsForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Asset[] associatedResources = this.GetAssociatedAssetsForRackById(rackId, nsName, token, useHttps);
             // An empty or null result means there is nothing to break. Skipping the call avoids
@@ -75,7 +75,7 @@ namespace ElroLia {
         /// linked are passed to the service unchanged. A null or empty array sends no request at
         /// all.
         /// </summary>
-        public void RemoveAssociatedAssetsForRackById(System.Guid[] associatedAssetsIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForRackById(global::System.Guid[] associatedAssetsIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((associatedAssetsIds != null) 
                         && (associatedAssetsIds.Length > 0))) {
@@ -96,7 +96,7 @@ namespace ElroLia {
         /// before are dropped, even though this relation can hold many assets. To add an asset
         /// without losing the others, a caller needs a path that only calls FormAssociation.
         /// </summary>
-        public void SetAssociatedAssetsForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             // The clear has to run before the new link is formed. If the order were swapped, the
             // clear would read back the new child too and break it along with the old ones. If
@@ -115,7 +115,7 @@ namespace ElroLia {
         /// first one the service returns is used and the rest are ignored. When none is linked, the
         /// method returns null.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetBookDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             // The result array is used without a null check, so this relies on the helper
             // returning an empty array rather than null when nothing is linked.
             DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "BookDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
@@ -133,7 +133,7 @@ namespace ElroLia {
         /// Breaks only the one schedule that the getter reports. If the service holds more than one
         /// link under this relation, the others stay in place.
         /// </summary>
-        public void ClearBookDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule associatedResource = this.GetBookDepreciationForRackById(rackId, nsName, token, useHttps);
             // A null result means nothing is linked, so no break call is made and clearing an
@@ -159,7 +159,7 @@ namespace ElroLia {
         /// are not atomic. A failure after the clear leaves the rack with no book depreciation
         /// link.
         /// </summary>
-        public void SetBookDepreciationForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearBookDepreciationForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForRack"), parentId, new System.Guid[] {
@@ -174,7 +174,7 @@ namespace ElroLia {
         /// Department owners and department are separate relations over the same Department type.
         /// Each of them keeps its own single link.
         /// </summary>
-        public Department GetDepartmentOwnersForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentOwnersForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentOwnersForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -186,7 +186,7 @@ namespace ElroLia {
             this.ClearDepartmentOwnersForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearDepartmentOwnersForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Department associatedResource = this.GetDepartmentOwnersForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -199,7 +199,7 @@ namespace ElroLia {
             this.SetDepartmentOwnersForRackById(rack.Id, departmentOwners.Id, nsName, token, useHttps);
         }
 
-        public void SetDepartmentOwnersForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearDepartmentOwnersForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForRack"), parentId, new System.Guid[] {
@@ -214,7 +214,7 @@ namespace ElroLia {
         /// Uses the same first-result-or-null rule as the book schedule, but under the custom
         /// depreciation relation.
         /// </summary>
-        public DepreciationSchedule GetCustomDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetCustomDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CustomDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -226,7 +226,7 @@ namespace ElroLia {
             this.ClearCustomDepreciationForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearCustomDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCustomDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule associatedResource = this.GetCustomDepreciationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -243,7 +243,7 @@ namespace ElroLia {
         /// The clear runs before the link is formed, so the rack ends with exactly one custom
         /// schedule. The exception is a failure between the two calls, which leaves it with none.
         /// </summary>
-        public void SetCustomDepreciationForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCustomDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForRack"), parentId, new System.Guid[] {
@@ -257,7 +257,7 @@ namespace ElroLia {
         /// <summary>
         /// Only the first linked department is returned. An empty result gives null.
         /// </summary>
-        public Department GetDepartmentForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -269,7 +269,7 @@ namespace ElroLia {
             this.ClearDepartmentForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearDepartmentForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Department associatedResource = this.GetDepartmentForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -286,7 +286,7 @@ namespace ElroLia {
         /// Replaces any existing department link with the given child. The clear has to stay first
         /// so the new link survives.
         /// </summary>
-        public void SetDepartmentForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearDepartmentForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForRack"), parentId, new System.Guid[] {
@@ -301,7 +301,7 @@ namespace ElroLia {
         /// Returns the first linked location or null. Callers must handle null for a rack that has
         /// no location.
         /// </summary>
-        public Location GetLocationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Location GetLocationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             Location[] results = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "LocationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -313,7 +313,7 @@ namespace ElroLia {
             this.ClearLocationForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearLocationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearLocationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Location associatedResource = this.GetLocationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -330,7 +330,7 @@ namespace ElroLia {
         /// Moves the rack to the given location by breaking the old link before forming the new
         /// one.
         /// </summary>
-        public void SetLocationForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetLocationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearLocationForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForRack"), parentId, new System.Guid[] {
@@ -344,7 +344,7 @@ namespace ElroLia {
         /// <summary>
         /// Uses the same first-result-or-null rule, applied to the tax depreciation relation.
         /// </summary>
-        public DepreciationSchedule GetTaxDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetTaxDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "TaxDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -356,7 +356,7 @@ namespace ElroLia {
             this.ClearTaxDepreciationForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearTaxDepreciationForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearTaxDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule associatedResource = this.GetTaxDepreciationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -373,7 +373,7 @@ namespace ElroLia {
         /// Replaces the tax schedule. Any failure after the clear leaves the rack with no tax
         /// schedule.
         /// </summary>
-        public void SetTaxDepreciationForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetTaxDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForRack"), parentId, new System.Guid[] {
@@ -388,7 +388,7 @@ namespace ElroLia {
         /// Returns every linked cost centre, because this relation is many-valued. The array comes
         /// back exactly as the helper built it.
         /// </summary>
-        public CostCenter[] GetCostCenterForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public CostCenter[] GetCostCenterForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CostCenterForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
         }
 
@@ -400,7 +400,7 @@ namespace ElroLia {
         /// Reads the current cost centres and then breaks them all in one call. When nothing is
         /// linked, no break request is sent.
         /// </summary>
-        public void ClearCostCenterForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCostCenterForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             CostCenter[] associatedResources = this.GetCostCenterForRackById(rackId, nsName, token, useHttps);
             if (((associatedResources != null) 
@@ -421,7 +421,7 @@ namespace ElroLia {
         /// Removes only the listed cost centres and keeps the rest. Null or empty input does
         /// nothing.
         /// </summary>
-        public void RemoveCostCenterForRackById(System.Guid[] costCenterIds, System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveCostCenterForRackById(global::System.Guid[] costCenterIds, global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (((costCenterIds != null) 
                         && (costCenterIds.Length > 0))) {
@@ -441,7 +441,7 @@ namespace ElroLia {
         /// Replaces every cost centre link with the single given cost centre, just as the asset
         /// setter does. A rack that had several cost centres ends up with exactly one.
         /// </summary>
-        public void SetCostCenterForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCostCenterForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             // The clear runs first so the new link is not swept up by it. If the later
             // FormAssociation call fails, the rack keeps no cost centre link.
@@ -458,7 +458,7 @@ namespace ElroLia {
         /// The catalog item is treated as single-valued, so only the first match is returned. When
         /// nothing is linked, the method returns null.
         /// </summary>
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             FixedAssetCatalogItem[] results = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedCatalogItemForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -470,7 +470,7 @@ namespace ElroLia {
             this.ClearAssociatedCatalogItemForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearAssociatedCatalogItemForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedCatalogItemForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetCatalogItem associatedResource = this.GetAssociatedCatalogItemForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -487,7 +487,7 @@ namespace ElroLia {
         /// Replaces the catalog item link. The clear must come first so that only the new item
         /// remains.
         /// </summary>
-        public void SetAssociatedCatalogItemForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedCatalogItemForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForRack"), parentId, new System.Guid[] {
@@ -501,7 +501,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first linked status, or null when the rack has none.
         /// </summary>
-        public FixedAssetStatusResourceType GetStatusForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public FixedAssetStatusResourceType GetStatusForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             FixedAssetStatusResourceType[] results = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "StatusForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
@@ -513,7 +513,7 @@ namespace ElroLia {
             this.ClearStatusForRackById(rack.Id, nsName, token, useHttps);
         }
 
-        public void ClearStatusForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearStatusForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetStatusResourceType associatedResource = this.GetStatusForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
@@ -530,7 +530,7 @@ namespace ElroLia {
         /// Moves the rack to a new status by clearing the old link first. If FormAssociation fails,
         /// the rack has no status.
         /// </summary>
-        public void SetStatusForRackById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetStatusForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearStatusForRackById(parentId, nsName, token, useHttps);
             service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), parentId, new System.Guid[] {
@@ -545,7 +545,7 @@ namespace ElroLia {
         /// Returns the first linked rule under the IsInstalled relation. An empty result gives
         /// null.
         /// </summary>
-        public InventoryRule GetIsInstalledForRackById(System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] results = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];

@@ -4,7 +4,7 @@ namespace ElroLia {
     /// A software installation file record. Use the parameterless constructor for a new record, or
     /// the data constructor to fill it from stored resource data.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareInstallationFile : BaseResource {
         
         private Audit[] _audit;
@@ -79,7 +79,7 @@ namespace ElroLia {
     /// A software installation option record. It has the same two-constructor pattern, and Audit is
     /// its only section.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareInstallationOption : BaseResource {
         
         private Audit[] _audit;
@@ -137,7 +137,7 @@ namespace ElroLia {
     /// <summary>
     /// A software installation type record. It has Audit plus two read-only detail sections.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareInstallationType : BaseResource {
         
         private Audit[] _audit;
@@ -228,7 +228,7 @@ namespace ElroLia {
     /// A software license record with twelve detail sections. Single sections are plain objects and
     /// repeating ones are arrays.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareLicense : BaseResource {
         
         private AssociatedDocuments[] _associatedDocuments;
@@ -567,7 +567,7 @@ namespace ElroLia {
     /// <summary>
     /// A software package record with an Audit section only.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwarePackage : BaseResource {
         
         private Audit[] _audit;
@@ -625,7 +625,7 @@ namespace ElroLia {
     /// <summary>
     /// A software product record with an Audit section only.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareProduct : BaseResource {
         
         private Audit[] _audit;
@@ -683,7 +683,7 @@ namespace ElroLia {
     /// <summary>
     /// A software purchase record with six sections. Four of them are repeating arrays.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwarePurchase : BaseResource {
         
         private Audit[] _audit;
@@ -871,7 +871,7 @@ namespace ElroLia {
     /// <summary>
     /// A software release record with Audit and a read-only component section.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareRelease : BaseResource {
         
         private Audit[] _audit;
@@ -944,7 +944,7 @@ namespace ElroLia {
     /// A software suite release record with the same sections as SoftwareRelease but its own type
     /// GUID.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareSuiteRelease : BaseResource {
         
         private Audit[] _audit;
@@ -1016,7 +1016,7 @@ namespace ElroLia {
     /// <summary>
     /// A software type record with an Audit section only.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareType : BaseResource {
         
         private Audit[] _audit;
@@ -1075,7 +1075,7 @@ namespace ElroLia {
     /// A software update record. It has Audit plus two read-only sections, prerequisites and
     /// component.
     /// </summary>
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class SoftwareUpdate : BaseResource {
         
         private Audit[] _audit;

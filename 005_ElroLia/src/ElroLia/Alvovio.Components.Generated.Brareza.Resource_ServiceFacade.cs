@@ -17,7 +17,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsInstalledForCPUById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsInstalledForCPUById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Setting replaces the link: any rule linked now is unlinked first, so at most one
@@ -41,7 +41,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsApplicableForCPU(ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsApplicableForCPU(ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetIsApplicableForCPUById(cPU.Id, nsName, token, useHttps);
 		}
@@ -55,7 +55,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsApplicableForCPUById(System.Guid cPUId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsApplicableForCPUById(global::System.Guid cPUId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The service can return several associated rules, but this getter gives back only the
 			// first. It assumes the resources array is never null, since Length is read without a
@@ -80,7 +80,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsApplicableForCPU(ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsApplicableForCPU(ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearIsApplicableForCPUById(cPU.Id, nsName, token, useHttps);
 		}
@@ -93,7 +93,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsApplicableForCPUById(System.Guid cPUId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsApplicableForCPUById(global::System.Guid cPUId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// This reads the current link first so that only an existing association is broken.
@@ -113,7 +113,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsApplicableForCPU(ElroLia.CPU cPU, ElroLia.InventoryRule isApplicable, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsApplicableForCPU(ElroLia.CPU cPU, ElroLia.InventoryRule isApplicable, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetIsApplicableForCPUById(cPU.Id, isApplicable.Id, nsName, token, useHttps);
 		}
@@ -127,7 +127,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsApplicableForCPUById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsApplicableForCPUById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// This clears the old applicable rule before forming the new one, so the relation
@@ -151,7 +151,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPU(ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPU(ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetDefaultPackageRuleForCPUById(cPU.Id, nsName, token, useHttps);
 		}
@@ -165,7 +165,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUById(System.Guid cPUId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUById(global::System.Guid cPUId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// This returns every linked rule. Unlike the single-rule getters, it returns the array
 			// as the helper gives it, with no first-element pick.
@@ -180,7 +180,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearDefaultPackageRuleForCPU(ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackageRuleForCPU(ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearDefaultPackageRuleForCPUById(cPU.Id, nsName, token, useHttps);
 		}
@@ -193,7 +193,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearDefaultPackageRuleForCPUById(System.Guid cPUId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackageRuleForCPUById(global::System.Guid cPUId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule[] inventoryRules = this.GetDefaultPackageRuleForCPUById(cPUId, nsName, token, useHttps);
@@ -211,7 +211,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveDefaultPackageRuleForCPU(ElroLia.InventoryRule[] defaultPackageRule, ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackageRuleForCPU(ElroLia.InventoryRule[] defaultPackageRule, ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// This converts the objects to Guids before delegating. Only the given rules are
 			// unlinked; other links on the CPU stay.
@@ -227,7 +227,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveDefaultPackageRuleForCPUById(System.Guid[] defaultPackageRuleIds, System.Guid cPUId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackageRuleForCPUById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid cPUId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list makes this call do nothing rather than reach the service.
@@ -244,7 +244,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetDefaultPackageRuleForCPU(ElroLia.CPU cPU, ElroLia.InventoryRule defaultPackageRule, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackageRuleForCPU(ElroLia.CPU cPU, ElroLia.InventoryRule defaultPackageRule, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetDefaultPackageRuleForCPUById(cPU.Id, defaultPackageRule.Id, nsName, token, useHttps);
 		}
@@ -258,7 +258,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetDefaultPackageRuleForCPUById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackageRuleForCPUById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Although the getter returns many rules, Set clears all of them first. After it runs,
@@ -282,7 +282,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An array of CPUFamily resource objects.</returns>
-		public ElroLia.CPUFamily[] GetCPUFamilyByIds(System.Guid[] ids, CPUFamilyDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CPUFamily[] GetCPUFamilyByIds(global::System.Guid[] ids, CPUFamilyDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// The fetchDataWith list limits which data classes are filled in on the returned
 			// objects.
@@ -298,7 +298,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An array of CPUFamily resource objects.</returns>
-		public ElroLia.CPUFamily[] GetAllCPUFamilies(CPUFamilyDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CPUFamily[] GetAllCPUFamilies(CPUFamilyDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Every CPUFamily is fetched; fetchDataWith bounds how much data comes with each one.
 			return (ElroLia.CPUFamily[])ServiceHelper.GetAllResourcesOfType(Type.GetType("ElroLia.CPUFamily"), fetchDataWith, nsName, token, useHttps);
@@ -313,7 +313,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>Guid of the resource saved.</returns>
-		public System.Guid SaveCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public global::System.Guid SaveCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			System.Boolean created = false;
@@ -391,7 +391,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void DeleteCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.DeleteCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -404,7 +404,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void DeleteCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void DeleteCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// This deletes by Id only and does nothing to clear links held by the family first.
@@ -422,7 +422,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetIsInstalledForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -436,7 +436,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsInstalledForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsInstalledForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Only the first associated rule is returned; null means none is linked.
 			ElroLia.InventoryRule[] resources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(cPUFamilyId, "IsInstalledForCPUFamily", Type.GetType("ElroLia.CPUFamily"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -458,7 +458,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearIsInstalledForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -471,7 +471,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsInstalledForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsInstalledForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// The rule is looked up first so that a family with no installed rule causes no
@@ -491,7 +491,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule isInstalled, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsInstalledForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule isInstalled, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetIsInstalledForCPUFamilyById(cPUFamily.Id, isInstalled.Id, nsName, token, useHttps);
 		}
@@ -505,7 +505,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsInstalledForCPUFamilyById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsInstalledForCPUFamilyById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// This replaces the family's installed rule: the old link is cleared, then the new one
@@ -528,7 +528,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetIsApplicableForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -542,7 +542,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule GetIsApplicableForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule GetIsApplicableForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// This returns the first applicable rule, or null when none is linked.
 			ElroLia.InventoryRule[] resources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(cPUFamilyId, "IsApplicableForCPUFamily", Type.GetType("ElroLia.CPUFamily"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -564,7 +564,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearIsApplicableForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -577,7 +577,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearIsApplicableForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearIsApplicableForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// The association is broken only when a rule is currently linked.
@@ -596,7 +596,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule isApplicable, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsApplicableForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule isApplicable, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetIsApplicableForCPUFamilyById(cPUFamily.Id, isApplicable.Id, nsName, token, useHttps);
 		}
@@ -610,7 +610,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetIsApplicableForCPUFamilyById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetIsApplicableForCPUFamilyById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// The old applicable rule is cleared before the new one is linked, keeping one rule
@@ -633,7 +633,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetDefaultPackageRuleForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -647,7 +647,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of InventoryRule business object.</returns>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(cPUFamilyId, "DefaultPackageRuleForCPUFamily", Type.GetType("ElroLia.CPUFamily"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
@@ -660,7 +660,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearDefaultPackageRuleForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -673,7 +673,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearDefaultPackageRuleForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearDefaultPackageRuleForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule[] inventoryRules = this.GetDefaultPackageRuleForCPUFamilyById(cPUFamilyId, nsName, token, useHttps);
@@ -691,7 +691,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveDefaultPackageRuleForCPUFamily(ElroLia.InventoryRule[] defaultPackageRule, ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackageRuleForCPUFamily(ElroLia.InventoryRule[] defaultPackageRule, ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.RemoveDefaultPackageRuleForCPUFamilyById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -705,7 +705,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveDefaultPackageRuleForCPUFamilyById(System.Guid[] defaultPackageRuleIds, System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveDefaultPackageRuleForCPUFamilyById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list is ignored without contacting the service.
@@ -721,7 +721,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule defaultPackageRule, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackageRuleForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.InventoryRule defaultPackageRule, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetDefaultPackageRuleForCPUFamilyById(cPUFamily.Id, defaultPackageRule.Id, nsName, token, useHttps);
 		}
@@ -735,7 +735,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetDefaultPackageRuleForCPUFamilyById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetDefaultPackageRuleForCPUFamilyById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first means the family ends with only this one default-package rule, even
@@ -758,7 +758,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of CPU business object.</returns>
-		public ElroLia.CPU[] GetCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CPU[] GetCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return this.GetCPUForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -772,7 +772,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An instance of CPU business object.</returns>
-		public ElroLia.CPU[] GetCPUForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CPU[] GetCPUForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// A family can hold many CPUs; the array is returned as the helper gives it.
 			return (ElroLia.CPU[])ServiceHelper.GetAssociatedResourcesForParent(cPUFamilyId, "CPUForCPUFamily", Type.GetType("ElroLia.CPUFamily"), Type.GetType("ElroLia.CPU"), nsName, token, useHttps);
@@ -786,7 +786,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.ClearCPUForCPUFamilyById(cPUFamily.Id, nsName, token, useHttps);
 		}
@@ -799,7 +799,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void ClearCPUForCPUFamilyById(System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void ClearCPUForCPUFamilyById(global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.CPU[] cPUs = this.GetCPUForCPUFamilyById(cPUFamilyId, nsName, token, useHttps);
@@ -816,7 +816,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveCPUForCPUFamily(ElroLia.CPU[] cPU, ElroLia.CPUFamily cPUFamily, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveCPUForCPUFamily(ElroLia.CPU[] cPU, ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			// Only the listed CPUs are unlinked; other CPUs stay in the family.
 			this.RemoveCPUForCPUFamilyById(ServiceHelper.BuildGuidsFromResources(cPU), cPUFamily.Id, nsName, token, useHttps);
@@ -831,7 +831,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void RemoveCPUForCPUFamilyById(System.Guid[] cPUIds, System.Guid cPUFamilyId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void RemoveCPUForCPUFamilyById(global::System.Guid[] cPUIds, global::System.Guid cPUFamilyId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty list skips the service call.
@@ -847,7 +847,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.CPU cPU, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetCPUForCPUFamily(ElroLia.CPUFamily cPUFamily, ElroLia.CPU cPU, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			this.SetCPUForCPUFamilyById(cPUFamily.Id, cPU.Id, nsName, token, useHttps);
 		}
@@ -861,7 +861,7 @@ namespace ElroLia
 		/// <param name="nsName">Name of namespace hosting the service.</param>
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
-		public void SetCPUForCPUFamilyById(System.Guid parentId, System.Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public void SetCPUForCPUFamilyById(global::System.Guid parentId, global::System.Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set clears all CPUs from the family before linking the given one. Afterwards the
@@ -886,7 +886,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An array of CreatableCatalogItem resource objects.</returns>
-		public ElroLia.CreatableCatalogItem[] GetCreatableCatalogItemByIds(System.Guid[] ids, CreatableCatalogItemDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CreatableCatalogItem[] GetCreatableCatalogItemByIds(global::System.Guid[] ids, CreatableCatalogItemDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (ElroLia.CreatableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.CreatableCatalogItem"), nsName, token, useHttps);
 		}
@@ -900,7 +900,7 @@ namespace ElroLia
 		/// <param name="token">ProxySecurityToken for a user with permissions to this service.</param>
 		/// <param name="useHttps">Determines whether Http or Https should be used to communicate with the service.</param>
 		/// <returns>An array of CreatableCatalogItem resource objects.</returns>
-		public ElroLia.CreatableCatalogItem[] GetAllCreatableCatalogItems(CreatableCatalogItemDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, System.Boolean useHttps)
+		public ElroLia.CreatableCatalogItem[] GetAllCreatableCatalogItems(CreatableCatalogItemDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			return (ElroLia.CreatableCatalogItem[])ServiceHelper.GetAllResourcesOfType(Type.GetType("ElroLia.CreatableCatalogItem"), fetchDataWith, nsName, token, useHttps);
 		}

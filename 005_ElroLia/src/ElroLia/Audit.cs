@@ -20,7 +20,7 @@ namespace ElroLia
         }
 
         
-	public System.DateTime InventoryDate	
+	public global::System.DateTime InventoryDate	
 	{
 		 get 
 		 {

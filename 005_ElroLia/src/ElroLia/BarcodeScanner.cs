@@ -32,7 +32,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime LoadDate
+		public global::System.DateTime LoadDate
 		{
             get
             {

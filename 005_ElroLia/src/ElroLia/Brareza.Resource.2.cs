@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
     using JalteZa.Components.Default;
@@ -8,7 +8,7 @@ namespace ElroLia
     
     public partial class ResourceService
     {
-        public ElroLia.Location GetLocationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.Location GetLocationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The relation name must be the same string used by the Clear and Set methods for this
             // link, or they act on different relations. Type.GetType with a bare name looks only
@@ -36,7 +36,7 @@ namespace ElroLia
             ClearLocationForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearLocationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The service handle is fetched before the lookup. The lookup then opens its own
             // through the helper, so one clear costs two GetService calls plus the read.
@@ -66,7 +66,7 @@ namespace ElroLia
         /// fails after the clear, the computer has no location. Passing the current location's id
         /// breaks the link and then forms it again.
         /// </summary>
-        public void SetLocationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // This handle is used only for FormAssociation. The clear called next fetches its own.
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
@@ -80,7 +80,7 @@ namespace ElroLia
             return GetTaxDepreciationForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.DepreciationSchedule GetTaxDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.DepreciationSchedule GetTaxDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.DepreciationSchedule[] items = ((ElroLia.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "TaxDepreciationForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -98,7 +98,7 @@ namespace ElroLia
             ClearTaxDepreciationForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearTaxDepreciationForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearTaxDepreciationForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The current schedule is needed for its id. When none is linked, the break call is
@@ -120,7 +120,7 @@ namespace ElroLia
         /// Clear then form keeps the computer on one tax depreciation schedule. A failed form after
         /// the clear leaves it with none.
         /// </summary>
-        public void SetTaxDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetTaxDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearTaxDepreciationForComputerById(parentId, nsName, token, useHttps);
@@ -137,7 +137,7 @@ namespace ElroLia
         /// Multi-valued link. The array is returned as the helper gives it, without picking a first
         /// item.
         /// </summary>
-        public ElroLia.CostCenter[] GetCostCenterForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.CostCenter[] GetCostCenterForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "CostCenterForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
         }
@@ -147,7 +147,7 @@ namespace ElroLia
             ClearCostCenterForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearCostCenterForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.CostCenter[] associatedCostCenter = GetCostCenterForComputerById(computerId, nsName, token, useHttps);
@@ -174,7 +174,7 @@ namespace ElroLia
         /// Breaks only the listed links and leaves other cost centers in place. A null or empty id
         /// array makes no service call.
         /// </summary>
-        public void RemoveCostCenterForComputerById(System.Guid[] costCenterIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterForComputerById(global::System.Guid[] costCenterIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (((costCenterIds != null) 
@@ -199,7 +199,7 @@ namespace ElroLia
         /// two steps are separate service calls. If FormAssociation throws after the clear
         /// succeeded, the computer is left with no cost center at all.
         /// </summary>
-        public void SetCostCenterForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearCostCenterForComputerById(parentId, nsName, token, useHttps);
@@ -212,7 +212,7 @@ namespace ElroLia
             return GetAssociatedCatalogItemForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.FixedAssetCatalogItem GetAssociatedCatalogItemForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.FixedAssetCatalogItem GetAssociatedCatalogItemForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.FixedAssetCatalogItem[] items = ((ElroLia.FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedCatalogItemForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -230,7 +230,7 @@ namespace ElroLia
             ClearAssociatedCatalogItemForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearAssociatedCatalogItemForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The current catalog item is looked up to get its id. Nothing is linked means no
@@ -252,7 +252,7 @@ namespace ElroLia
         /// The old catalog item link is broken before the new one is formed, so only one remains.
         /// The steps are not atomic.
         /// </summary>
-        public void SetAssociatedCatalogItemForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedCatalogItemForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearAssociatedCatalogItemForComputerById(parentId, nsName, token, useHttps);
@@ -265,7 +265,7 @@ namespace ElroLia
             return GetStatusForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.FixedAssetStatusResourceType GetStatusForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.FixedAssetStatusResourceType GetStatusForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.FixedAssetStatusResourceType[] items = ((ElroLia.FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "StatusForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -283,7 +283,7 @@ namespace ElroLia
             ClearStatusForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearStatusForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearStatusForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The break needs the linked status id, so the status is read first. No status means
@@ -305,7 +305,7 @@ namespace ElroLia
         /// Status is single-valued here: the clear keeps at most one linked, and a failed form
         /// leaves the computer without a status.
         /// </summary>
-        public void SetStatusForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetStatusForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearStatusForComputerById(parentId, nsName, token, useHttps);
@@ -318,7 +318,7 @@ namespace ElroLia
             return GetTypeForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.ComputerType GetTypeForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.ComputerType GetTypeForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.ComputerType[] items = ((ElroLia.ComputerType[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "TypeForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.ComputerType"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -336,7 +336,7 @@ namespace ElroLia
             ClearTypeForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearTypeForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearTypeForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The type is looked up first because the break needs its id. Clearing an untyped
@@ -358,7 +358,7 @@ namespace ElroLia
         /// Clear before form keeps one type per computer. A failure between the two calls leaves
         /// the computer with no type.
         /// </summary>
-        public void SetTypeForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetTypeForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearTypeForComputerById(parentId, nsName, token, useHttps);
@@ -371,7 +371,7 @@ namespace ElroLia
             return GetPrintQueuesForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.PrintQueue[] GetPrintQueuesForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.PrintQueue[] GetPrintQueuesForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.PrintQueue[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "PrintQueuesForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.PrintQueue"), nsName, token, useHttps)));
         }
@@ -381,7 +381,7 @@ namespace ElroLia
             ClearPrintQueuesForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearPrintQueuesForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearPrintQueuesForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.PrintQueue[] associatedPrintQueue = GetPrintQueuesForComputerById(computerId, nsName, token, useHttps);
@@ -402,7 +402,7 @@ namespace ElroLia
         /// Removes only the given print queue ids and keeps the others. Nothing is sent for a null
         /// or empty array.
         /// </summary>
-        public void RemovePrintQueuesForComputerById(System.Guid[] printQueuesIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemovePrintQueuesForComputerById(global::System.Guid[] printQueuesIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (((printQueuesIds != null) 
@@ -426,7 +426,7 @@ namespace ElroLia
         /// The clear runs before the form. If FormAssociation fails after that, the computer keeps
         /// no print queues, because the earlier links are already broken.
         /// </summary>
-        public void SetPrintQueuesForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetPrintQueuesForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearPrintQueuesForComputerById(parentId, nsName, token, useHttps);
@@ -444,7 +444,7 @@ namespace ElroLia
             return GetIsInstalledForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.InventoryRule GetIsInstalledForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsInstalledForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] items = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "IsInstalledForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -462,7 +462,7 @@ namespace ElroLia
             ClearIsInstalledForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Looks up the linked rule first, since the break needs its id. Nothing linked means
@@ -484,7 +484,7 @@ namespace ElroLia
         /// Clear before form, so at most one rule stays on this relation. The form step is a
         /// separate call and can fail after the clear.
         /// </summary>
-        public void SetIsInstalledForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForComputerById(parentId, nsName, token, useHttps);
@@ -502,7 +502,7 @@ namespace ElroLia
             return GetIsApplicableForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.InventoryRule GetIsApplicableForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsApplicableForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] items = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "IsApplicableForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((items.Length > 0))
@@ -520,7 +520,7 @@ namespace ElroLia
             ClearIsApplicableForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Clears only the IsApplicable link. The IsInstalled link is untouched even when it
@@ -542,7 +542,7 @@ namespace ElroLia
         /// Leaves one rule on the IsApplicable relation. The old link is broken before the new one
         /// is formed.
         /// </summary>
-        public void SetIsApplicableForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForComputerById(parentId, nsName, token, useHttps);
@@ -555,7 +555,7 @@ namespace ElroLia
             return GetDefaultPackageRuleForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public ElroLia.InventoryRule[] GetDefaultPackageRuleForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule[] GetDefaultPackageRuleForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "DefaultPackageRuleForComputer", Type.GetType("ElroLia.Computer"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
@@ -565,7 +565,7 @@ namespace ElroLia
             ClearDefaultPackageRuleForComputerById(computer.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForComputerById(System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForComputerById(global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule[] associatedInventoryRule = GetDefaultPackageRuleForComputerById(computerId, nsName, token, useHttps);
@@ -585,7 +585,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the listed rule links. A null or empty array sends no request.
         /// </summary>
-        public void RemoveDefaultPackageRuleForComputerById(System.Guid[] defaultPackageRuleIds, System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForComputerById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid computerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (((defaultPackageRuleIds != null) 
@@ -608,7 +608,7 @@ namespace ElroLia
         /// Clear before form, as separate service calls. A failure in FormAssociation leaves the
         /// computer with no default package rule.
         /// </summary>
-        public void SetDefaultPackageRuleForComputerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackageRuleForComputerById(parentId, nsName, token, useHttps);
@@ -621,7 +621,7 @@ namespace ElroLia
         /// with each device. The result can only be cast if the helper returns a ComputerDevice
         /// array.
         /// </summary>
-        public ElroLia.ComputerDevice[] GetComputerDeviceByIds(System.Guid[] ids, ElroLia.ComputerDeviceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public ElroLia.ComputerDevice[] GetComputerDeviceByIds(global::System.Guid[] ids, ElroLia.ComputerDeviceDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.ComputerDevice[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.ComputerDevice"), nsName, token, useHttps)));
         }

@@ -1,8 +1,8 @@
 namespace ElroLia
 {
-	using System;
-	using System.Collections;
-	using System.Xml.Serialization;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Xml.Serialization;
 	using Alvovio.Workflow.Core.ResourceModelService;
 	
 	

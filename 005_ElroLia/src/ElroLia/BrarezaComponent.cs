@@ -1,5 +1,5 @@
 namespace ElroLia {
-    using System.Web.Services;
+    using global::System.Web.Services;
     
     
     #region comptype ::ElroLia

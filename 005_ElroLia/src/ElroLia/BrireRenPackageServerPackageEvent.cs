@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps package server download events. Each row records one package transfer and its status.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class BrireRenPackageServerPackageEvent : BaseDataClass
 	{
 		public BrireRenPackageServerPackageEvent()

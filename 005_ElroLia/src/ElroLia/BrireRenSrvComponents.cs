@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps server component status. Each row pairs a component name with its status text.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class BrireRenSrvComponents : BaseDataClass
 	{
 		public BrireRenSrvComponents()

@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one DNS zone record. Its flags are returned as text, not as bool.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class BrireRenSrvDNSZone : BaseDataClass
     {
         

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one mail store record. The type identifier below ties it to its record type, so
     /// it must stay the same in both constructors.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class BrireRenSrvExchangeMailboxStore : BaseDataClass
     {
         

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps SQL Server instance settings. Most values, including yes/no flags and counts, are
 	/// stored as strings. Only the memory sizes are ints.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class BrireRenSrvMSSQLServer : BaseDataClass
 	{
 		public BrireRenSrvMSSQLServer()

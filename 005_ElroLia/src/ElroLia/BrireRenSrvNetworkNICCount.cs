@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps network adapter counts. Each of the three counts is read from its own column and none
 	/// is derived from the others.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class BrireRenSrvNetworkNICCount : BaseDataClass
 	{
 		public BrireRenSrvNetworkNICCount()

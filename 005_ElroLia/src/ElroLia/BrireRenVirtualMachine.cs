@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps virtual machine inventory. Manufacturer, product and version are kept as plain
 	/// strings.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class BrireRenVirtualMachine : BaseDataClass
 	{
 		public BrireRenVirtualMachine()

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps client ownership and contact details. Every column is read as a string, including the
 	/// serial number and asset tag.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class ClientDetails : BaseDataClass
 	{
 		public ClientDetails()

@@ -1,6 +1,6 @@
 namespace ElroLia {
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 	
 	
 	/// <summary>

@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps stock levels of catalog items. The catalog item, count and owner can all be written.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class ConsumablesInStock : BaseDataClass
 	{
 		public ConsumablesInStock()

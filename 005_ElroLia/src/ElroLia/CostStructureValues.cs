@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for cost and time figures. Every figure is stored and written as a string, so
     /// callers must parse it before doing any arithmetic.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class CostStructureValues : BaseDataClass
     {
         

@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps daily scheduled script entries. Each row holds only a script name.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class CronDaily : BaseDataClass
 	{
 		public CronDaily()

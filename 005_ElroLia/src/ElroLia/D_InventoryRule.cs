@@ -39,7 +39,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets ResultsDataClassGuid.
 		/// </summary>
-		public System.Guid ResultsDataClassGuid {
+		public global::System.Guid ResultsDataClassGuid {
 			// The cast throws if SafeValue does not return a Guid for this field.
 			get { return (System.Guid)GetValue("Guid", "ResultsDataClassGuid" ); }
 			set { }
@@ -48,7 +48,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets RuleEngineCLSID.
 		/// </summary>
-		public System.Guid RuleEngineCLSID {
+		public global::System.Guid RuleEngineCLSID {
 			get { return (System.Guid)GetValue("Guid", "RuleEngineCLSID" ); }
 			set { }
 		}
@@ -56,7 +56,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets RuleProviderGuid.
 		/// </summary>
-		public System.Guid RuleProviderGuid {
+		public global::System.Guid RuleProviderGuid {
 			get { return (System.Guid)GetValue("Guid", "RuleProviderGuid" ); }
 			set { }
 		}

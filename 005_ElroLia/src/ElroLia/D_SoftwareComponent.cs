@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for a software component rule. Most of its fields are ints, which are unboxed
     /// directly.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class D_SoftwareComponent : BaseDataClass
     {
         

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps installation type details. The reboot codes are ints, while SuccessCodes stays a
 	/// single string.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class D_SoftwareInstallationType : BaseDataClass
 	{
 		public D_SoftwareInstallationType()

@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for a subnet record. Both of its fields can be written back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class D_Subnet : BaseDataClass
     {
         

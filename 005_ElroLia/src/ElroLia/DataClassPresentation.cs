@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper linking a record type identifier to its presentation state.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class DataClassPresentation : BaseDataClass
     {
         
@@ -27,7 +27,7 @@ namespace ElroLia
         /// <summary>
         /// Unboxed to Guid, so a null value throws instead of giving Guid.Empty.
         /// </summary>
-        public System.Guid DataClassGuid
+        public global::System.Guid DataClassGuid
         {
             get
             {

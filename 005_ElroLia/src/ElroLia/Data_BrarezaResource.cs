@@ -1,7 +1,7 @@
 namespace ElroLia
 {
-using System;
-using System.Collections;
+using global::System;
+using global::System.Collections;
 using JalteZa.Core;
 using JalteZa.Framework;
 

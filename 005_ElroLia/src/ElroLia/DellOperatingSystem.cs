@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps operating system records. The version is split into separate major, minor and service
 	/// pack integers.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class DellOperatingSystem : BaseDataClass
 	{
 		public DellOperatingSystem()

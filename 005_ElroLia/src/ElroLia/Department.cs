@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Brareza_MS_ResourceTypes.Department Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class Department : BaseResource
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Brareza_MS_ResourceTypes.DepreciationSchedule Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class DepreciationSchedule : BaseResource
     {
         /// <summary>

@@ -31,7 +31,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime LastLogon
+		public global::System.DateTime LastLogon
 		{
             get
             {

@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Brareza_MS_ResourceTypes.FurnitureAndFixtures Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class FurnitureAndFixtures : BaseResource
     {
         /// <summary>

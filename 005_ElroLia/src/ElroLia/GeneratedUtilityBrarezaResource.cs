@@ -1,5 +1,5 @@
 namespace ElroLia {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService;
     /// <summary>
     /// Each class below binds one inventory data class to typed properties. The class is identified
@@ -50,7 +50,7 @@ namespace ElroLia {
         /// InvalidCastException if it returns any other boxed type. Callers reading rows that may
         /// lack this column must allow for that.
         /// </summary>
-        public System.DateTime ActionDate {
+        public global::System.DateTime ActionDate {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "ActionDate")));
             }
@@ -62,7 +62,7 @@ namespace ElroLia {
         /// The same unboxing rule applies to System.Guid: a null or differently typed value throws
         /// instead of yielding Guid.Empty.
         /// </summary>
-        public System.Guid ProductGuid {
+        public global::System.Guid ProductGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ProductGuid")));
             }
@@ -130,7 +130,7 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid NetworkResource {
+        public global::System.Guid NetworkResource {
             get {
                 return ((System.Guid)(GetValue("Guid", "Network Resource")));
             }
@@ -237,7 +237,7 @@ namespace ElroLia {
         /// Directory File Time and File Modification Time are separate DateTime columns. Both unbox
         /// and throw on null.
         /// </summary>
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
@@ -265,7 +265,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
@@ -396,7 +396,7 @@ namespace ElroLia {
         /// <summary>
         /// The property keeps the column's own name, "RIP_GUID", unchanged.
         /// </summary>
-        public System.Guid RIP_GUID {
+        public global::System.Guid RIP_GUID {
             get {
                 return ((System.Guid)(GetValue("Guid", "RIP_GUID")));
             }
@@ -412,7 +412,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime Time {
+        public global::System.DateTime Time {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Time")));
             }
@@ -506,7 +506,7 @@ namespace ElroLia {
         /// The scan time and the barcode are written separately. Setting Barcode does not update
         /// LastBarcodeScan, so the caller must set both.
         /// </summary>
-        public System.DateTime LastBarcodeScan {
+        public global::System.DateTime LastBarcodeScan {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Last Barcode Scan")));
             }
@@ -801,7 +801,7 @@ namespace ElroLia {
         /// <summary>
         /// ReleaseDate unboxes and throws on a null column.
         /// </summary>
-        public System.DateTime ReleaseDate {
+        public global::System.DateTime ReleaseDate {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "ReleaseDate")));
             }
@@ -998,7 +998,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime LastModified {
+        public global::System.DateTime LastModified {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Last Modified")));
             }
@@ -1164,7 +1164,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime LastEvaluationDate {
+        public global::System.DateTime LastEvaluationDate {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
             }
@@ -1226,7 +1226,7 @@ namespace ElroLia {
         /// <summary>
         /// Scope Collection unboxes as Guid and throws on null.
         /// </summary>
-        public System.Guid ScopeCollection {
+        public global::System.Guid ScopeCollection {
             get {
                 return ((System.Guid)(GetValue("Guid", "Scope Collection")));
             }
@@ -1560,7 +1560,7 @@ namespace ElroLia {
              _dataClassTypeGuid = new Guid("3605a133-1c49-4178-9b06-731f1fd80740");
         }
         
-        public System.Guid DiscoveryEventGuid {
+        public global::System.Guid DiscoveryEventGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "DiscoveryEventGuid")));
             }
@@ -1604,7 +1604,7 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "StartTime")));
             }

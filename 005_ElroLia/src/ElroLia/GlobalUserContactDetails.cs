@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for user contact details. Every field is text and can be written back through
     /// SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class GlobalUserContactDetails : BaseDataClass
     {
         

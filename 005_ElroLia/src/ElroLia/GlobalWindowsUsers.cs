@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps Windows user identities. The domain and user id can both be written back.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class GlobalWindowsUsers : BaseDataClass
 	{
 		public GlobalWindowsUsers()

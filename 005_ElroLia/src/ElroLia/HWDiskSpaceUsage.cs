@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps disk space usage with all sizes as int megabytes. The similar AeXHWDiskSpaceUsage
 	/// reads most of the same columns as strings.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class HWDiskSpaceUsage : BaseDataClass
 	{
 		public HWDiskSpaceUsage()

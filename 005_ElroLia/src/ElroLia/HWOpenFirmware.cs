@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps firmware details. All four columns are strings, including the build date.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class HWOpenFirmware : BaseDataClass
 	{
 		public HWOpenFirmware()

@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Inventory.InventoryRule Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class InventoryRule : BaseResource
     {
 

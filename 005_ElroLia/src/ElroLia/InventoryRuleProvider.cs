@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Inventory.InventoryRuleProvider Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class InventoryRuleProvider : BaseResource
     {
 

@@ -22,7 +22,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("17461862-85ba-46c7-b963-9a3f990101f2");
         }
 
-		public System.DateTime CollectionTime
+		public global::System.DateTime CollectionTime
 		{
             get
             {

@@ -48,7 +48,7 @@ namespace ElroLia
             }
 		}
 
-		public System.DateTime InvoiceDate
+		public global::System.DateTime InvoiceDate
 		{
 			get
 			{

@@ -22,7 +22,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("f33f25be-09dd-4d37-a5a6-6dfd08722a88");
         }
 
-		public System.Guid CatalogItem
+		public global::System.Guid CatalogItem
 		{
 			get
 			{

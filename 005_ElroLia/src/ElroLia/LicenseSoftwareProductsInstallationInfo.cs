@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for licence use per installed product. Its only writable part is the row itself;
     /// every field is read-only through this type.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class LicenseSoftwareProductsInstallationInfo : BaseDataClass
     {
         
@@ -25,7 +25,7 @@ namespace ElroLia
         /// <summary>
         /// The leading underscore is part of the stored key, so it must be kept as is.
         /// </summary>
-        public System.Guid _ComputerResourceGuid
+        public global::System.Guid _ComputerResourceGuid
         {
             get
             {
@@ -51,7 +51,7 @@ namespace ElroLia
         /// This key has no spaces, unlike most keys here. Keys are matched exactly, so spacing must
         /// follow the stored name.
         /// </summary>
-        public System.DateTime LastEvaluationDate
+        public global::System.DateTime LastEvaluationDate
         {
             get
             {

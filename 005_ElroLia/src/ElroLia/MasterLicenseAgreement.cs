@@ -1,15 +1,15 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Web.Services;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core;
     using Alvovio.Workflow.Core.ResourceModelService;
     
     
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class MasterLicenseAgreement : BaseResource
     {
         

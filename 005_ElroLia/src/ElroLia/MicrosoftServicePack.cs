@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps the service pack data class. Its only column is the rule GUID that produced the row.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class MicrosoftServicePack : BaseDataClass
 	{
 		public MicrosoftServicePack()

@@ -22,7 +22,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("cc6f3303-77d3-4f98-a2c7-3018949a23f1");
         }
 
-		public System.Guid InventoryRuleGuid
+		public global::System.Guid InventoryRuleGuid
 		{
             get
             {

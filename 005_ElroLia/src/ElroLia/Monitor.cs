@@ -1,14 +1,14 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core;
     using Alvovio.Workflow.Core.ResourceModelService;
     
     
-    [System.SerializableAttribute()]
+    [global::System.SerializableAttribute()]
     public class Monitor : BaseResource
     {
         

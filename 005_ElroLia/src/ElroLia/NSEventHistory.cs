@@ -88,7 +88,7 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime StartTime	
+	public global::System.DateTime StartTime	
 	{
 		 get 
 		 {

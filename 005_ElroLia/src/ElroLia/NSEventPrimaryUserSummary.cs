@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps a summary of a primary user update run, holding its error text, computer count and
 	/// duration.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class NSEventPrimaryUserSummary : BaseDataClass
 	{
 		public NSEventPrimaryUserSummary()

@@ -175,7 +175,7 @@ namespace ElroLia
 		/// Named after its column, this property hides the System.DateTime type inside the class,
 		/// which is why the type is written fully qualified.
 		/// </summary>
-		public System.DateTime DateTime
+		public global::System.DateTime DateTime
 		{
             get
             {

@@ -30,7 +30,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets EventGuid.
 		/// </summary>
-		public System.Guid EventGuid {
+		public global::System.Guid EventGuid {
 			// The cast throws if SafeValue returns something other than a Guid, including null
 			// when the field is missing.
 			get { return (System.Guid)GetValue("Guid", "EventGuid" ); }
@@ -41,7 +41,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets InheritedFromGuid.
 		/// </summary>
-		public System.Guid InheritedFromGuid {
+		public global::System.Guid InheritedFromGuid {
 			get { return (System.Guid)GetValue("Guid", "InheritedFromGuid" ); }
 			set { }
 		}
@@ -49,7 +49,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets ItemGuid.
 		/// </summary>
-		public System.Guid ItemGuid {
+		public global::System.Guid ItemGuid {
 			get { return (System.Guid)GetValue("Guid", "ItemGuid" ); }
 			set { }
 		}
@@ -73,7 +73,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets PermissionGuid.
 		/// </summary>
-		public System.Guid PermissionGuid {
+		public global::System.Guid PermissionGuid {
 			get { return (System.Guid)GetValue("Guid", "PermissionGuid" ); }
 			set { }
 		}
@@ -89,7 +89,7 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets Time.
 		/// </summary>
-		public System.DateTime Time {
+		public global::System.DateTime Time {
 			// The cast to DateTime throws if SafeValue does not return a DateTime for this field.
 			get { return (System.DateTime)GetValue("DateTime", "Time" ); }
 			set { }

@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps installs not found by inventory. Every column here can be written back.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class NonInventoriedInstalls : BaseDataClass
 	{
 		public NonInventoriedInstalls()

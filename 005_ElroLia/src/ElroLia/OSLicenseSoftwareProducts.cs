@@ -15,7 +15,7 @@ namespace ElroLia
     {
         #region Accessors
     
-        public System.Int32 Installations
+        public global::System.Int32 Installations
         {
             get
             {
@@ -28,7 +28,7 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime LastEvaluationDate
+        public global::System.DateTime LastEvaluationDate
         {
             get
             {
@@ -41,7 +41,7 @@ namespace ElroLia
             }
         }
         
-        public System.String OSVersion
+        public global::System.String OSVersion
         {
             get
             {
@@ -54,7 +54,7 @@ namespace ElroLia
             }
         }
         
-        public System.String ProductName
+        public global::System.String ProductName
         {
             get
             {
@@ -65,7 +65,7 @@ namespace ElroLia
             }
         }
         
-        public System.String ProductRule
+        public global::System.String ProductRule
         {
             get
             {
@@ -76,7 +76,7 @@ namespace ElroLia
             }
         }
         
-        public System.Int32 ProductRuleId
+        public global::System.Int32 ProductRuleId
         {
             get
             {
@@ -87,7 +87,7 @@ namespace ElroLia
             }
         }
         
-        public System.String ProductVersion
+        public global::System.String ProductVersion
         {
             get
             {
@@ -98,7 +98,7 @@ namespace ElroLia
             }
         }
         
-        public System.Guid ScopeCollection
+        public global::System.Guid ScopeCollection
         {
             get
             {
@@ -147,7 +147,7 @@ namespace ElroLia
                 return new OSLicenseSoftwareProducts();
         }
         
-        public override System.Type DataType
+        public override global::System.Type DataType
         {
             get 
             {
@@ -159,7 +159,7 @@ namespace ElroLia
         /// Returning false means no source type is ever accepted for conversion into this record
         /// type.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type )
+        protected override bool CanConvertFrom(global::System.Type type )
         {
             return false;
         }

@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-	using System;
+	using global::System;
 	using Alvovio.Workflow.Core.ResourceModelService;
 
 
@@ -48,7 +48,7 @@ namespace ElroLia
 		/// The setter ignores the value, so assigning Action never changes the record; this class
 		/// is read-only in practice.
 		/// </summary>
-		public  System.String Action 
+		public  global::System.String Action 
 		{
 			get
 			{
@@ -63,7 +63,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace ElroLia
 		/// The unboxing cast to Int32 throws if GetValue returns null or a boxed value of another
 		/// type, so an empty field surfaces as an exception here, not as zero.
 		/// </summary>
-		public  System.Int32 ItemAttributes 
+		public  global::System.Int32 ItemAttributes 
 		{
 			get
 			{
@@ -97,7 +97,7 @@ namespace ElroLia
 		/// The casts to Guid and DateTime in this file are unboxing conversions too; a missing
 		/// value throws rather than giving Guid.Empty or DateTime.MinValue.
 		/// </summary>
-		public  System.Guid ItemClassGuid 
+		public  global::System.Guid ItemClassGuid 
 		{
 			get
 			{
@@ -110,7 +110,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ItemGuid 
+		public  global::System.Guid ItemGuid 
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ItemName 
+		public  global::System.String ItemName 
 		{
 			get
 			{
@@ -136,7 +136,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ResourceTypeGuid 
+		public  global::System.Guid ResourceTypeGuid 
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String LicenseType 
+		public  global::System.String LicenseType 
 		{
 			get
 			{
@@ -219,7 +219,7 @@ namespace ElroLia
 		/// Cost values are carried as strings, so any arithmetic needs explicit parsing by the
 		/// caller, and formats are whatever the record stores.
 		/// </summary>
-		public  System.String MaintenanceRenewalCost 
+		public  global::System.String MaintenanceRenewalCost 
 		{
 			get
 			{
@@ -234,7 +234,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SupportRenewalCost 
+		public  global::System.String SupportRenewalCost 
 		{
 			get
 			{
@@ -284,7 +284,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Account 
+		public  global::System.String Account 
 		{
 			get
 			{
@@ -297,7 +297,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String AddressType 
+		public  global::System.String AddressType 
 		{
 			get
 			{
@@ -310,7 +310,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String City 
+		public  global::System.String City 
 		{
 			get
 			{
@@ -323,7 +323,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Company 
+		public  global::System.String Company 
 		{
 			get
 			{
@@ -336,7 +336,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Country 
+		public  global::System.String Country 
 		{
 			get
 			{
@@ -353,7 +353,7 @@ namespace ElroLia
 		/// The custom attributes are declared in string order (1, 10, 2, 3, ...), not numeric
 		/// order; each key still names its own field, so the order has no effect.
 		/// </summary>
-		public  System.String CustomAttribute1 
+		public  global::System.String CustomAttribute1 
 		{
 			get
 			{
@@ -366,7 +366,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute10 
+		public  global::System.String CustomAttribute10 
 		{
 			get
 			{
@@ -379,7 +379,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute2 
+		public  global::System.String CustomAttribute2 
 		{
 			get
 			{
@@ -392,7 +392,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute3 
+		public  global::System.String CustomAttribute3 
 		{
 			get
 			{
@@ -405,7 +405,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute4 
+		public  global::System.String CustomAttribute4 
 		{
 			get
 			{
@@ -418,7 +418,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute5 
+		public  global::System.String CustomAttribute5 
 		{
 			get
 			{
@@ -431,7 +431,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute6 
+		public  global::System.String CustomAttribute6 
 		{
 			get
 			{
@@ -444,7 +444,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute7 
+		public  global::System.String CustomAttribute7 
 		{
 			get
 			{
@@ -457,7 +457,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute8 
+		public  global::System.String CustomAttribute8 
 		{
 			get
 			{
@@ -470,7 +470,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute9 
+		public  global::System.String CustomAttribute9 
 		{
 			get
 			{
@@ -483,7 +483,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String DefaultProfile 
+		public  global::System.String DefaultProfile 
 		{
 			get
 			{
@@ -496,7 +496,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Department 
+		public  global::System.String Department 
 		{
 			get
 			{
@@ -509,7 +509,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeCommonUserName 
+		public  global::System.String ExchangeCommonUserName 
 		{
 			get
 			{
@@ -522,7 +522,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeDisplayName 
+		public  global::System.String ExchangeDisplayName 
 		{
 			get
 			{
@@ -535,7 +535,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeEmailAddress 
+		public  global::System.String ExchangeEmailAddress 
 		{
 			get
 			{
@@ -548,7 +548,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Generation 
+		public  global::System.String Generation 
 		{
 			get
 			{
@@ -561,7 +561,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String GivenName 
+		public  global::System.String GivenName 
 		{
 			get
 			{
@@ -574,7 +574,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String HomeTelephone 
+		public  global::System.String HomeTelephone 
 		{
 			get
 			{
@@ -587,7 +587,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Initials 
+		public  global::System.String Initials 
 		{
 			get
 			{
@@ -600,7 +600,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Location 
+		public  global::System.String Location 
 		{
 			get
 			{
@@ -613,7 +613,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ManagerName 
+		public  global::System.String ManagerName 
 		{
 			get
 			{
@@ -626,7 +626,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeAssistant 
+		public  global::System.String OfficeAssistant 
 		{
 			get
 			{
@@ -639,7 +639,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeLocation 
+		public  global::System.String OfficeLocation 
 		{
 			get
 			{
@@ -652,7 +652,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeTelephone 
+		public  global::System.String OfficeTelephone 
 		{
 			get
 			{
@@ -665,7 +665,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String PostalAddress 
+		public  global::System.String PostalAddress 
 		{
 			get
 			{
@@ -678,7 +678,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Profile 
+		public  global::System.String Profile 
 		{
 			get
 			{
@@ -691,7 +691,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProfileName 
+		public  global::System.String ProfileName 
 		{
 			get
 			{
@@ -704,7 +704,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SMTPAddress 
+		public  global::System.String SMTPAddress 
 		{
 			get
 			{
@@ -717,7 +717,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String State 
+		public  global::System.String State 
 		{
 			get
 			{
@@ -730,7 +730,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String StreetAddress 
+		public  global::System.String StreetAddress 
 		{
 			get
 			{
@@ -743,7 +743,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Surname 
+		public  global::System.String Surname 
 		{
 			get
 			{
@@ -756,7 +756,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Title 
+		public  global::System.String Title 
 		{
 			get
 			{
@@ -769,7 +769,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ZipCode 
+		public  global::System.String ZipCode 
 		{
 			get
 			{
@@ -822,7 +822,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Version 
+		public  global::System.String Version 
 		{
 			get
 			{
@@ -873,7 +873,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Browser 
+		public  global::System.String Browser 
 		{
 			get
 			{
@@ -886,7 +886,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Error 
+		public  global::System.String Error 
 		{
 			get
 			{
@@ -899,7 +899,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ItemGuid 
+		public  global::System.Guid ItemGuid 
 		{
 			get
 			{
@@ -912,7 +912,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ItemName 
+		public  global::System.String ItemName 
 		{
 			get
 			{
@@ -929,7 +929,7 @@ namespace ElroLia
 		/// NumRowsReturned and NumRowsTotal are separate int fields, and nothing here enforces that
 		/// one is no larger than the other.
 		/// </summary>
-		public  System.Int32 NumRowsReturned 
+		public  global::System.Int32 NumRowsReturned 
 		{
 			get
 			{
@@ -942,7 +942,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumRowsTotal 
+		public  global::System.Int32 NumRowsTotal 
 		{
 			get
 			{
@@ -955,7 +955,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ReportParams 
+		public  global::System.String ReportParams 
 		{
 			get
 			{
@@ -972,7 +972,7 @@ namespace ElroLia
 		/// StartTime is cast from a boxed DateTime; the value's time zone kind is whatever the
 		/// record stores.
 		/// </summary>
-		public  System.DateTime StartTime 
+		public  global::System.DateTime StartTime 
 		{
 			get
 			{
@@ -988,7 +988,7 @@ namespace ElroLia
 		/// <summary>
 		/// The duration is an int count of seconds, e.g. 90 means one and a half minutes.
 		/// </summary>
-		public  System.Int32 TimeTakenSecs 
+		public  global::System.Int32 TimeTakenSecs 
 		{
 			get
 			{
@@ -1001,7 +1001,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
@@ -1053,7 +1053,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 Quantity 
+		public  global::System.Int32 Quantity 
 		{
 			get
 			{
@@ -1066,7 +1066,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Type 
+		public  global::System.String Type 
 		{
 			get
 			{
@@ -1117,7 +1117,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Color 
+		public  global::System.String Color 
 		{
 			get
 			{
@@ -1134,7 +1134,7 @@ namespace ElroLia
 		/// DoubleSided, Speed and MaxResolution are strings, not bool or numbers, so callers must
 		/// agree on the text format.
 		/// </summary>
-		public  System.String DoubleSided 
+		public  global::System.String DoubleSided 
 		{
 			get
 			{
@@ -1147,7 +1147,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String MaxResolution 
+		public  global::System.String MaxResolution 
 		{
 			get
 			{
@@ -1160,7 +1160,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Name 
+		public  global::System.String Name 
 		{
 			get
 			{
@@ -1173,7 +1173,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ServerName 
+		public  global::System.String ServerName 
 		{
 			get
 			{
@@ -1186,7 +1186,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Speed 
+		public  global::System.String Speed 
 		{
 			get
 			{
@@ -1241,7 +1241,7 @@ namespace ElroLia
 		/// Memory Size is an int, so it can hold values up to Int32.MaxValue, 2147483647, in
 		/// whatever unit the record uses.
 		/// </summary>
-		public  System.Int32 MemorySize 
+		public  global::System.Int32 MemorySize 
 		{
 			get
 			{
@@ -1254,7 +1254,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumberOfProcesses 
+		public  global::System.Int32 NumberOfProcesses 
 		{
 			get
 			{
@@ -1267,7 +1267,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumberOfUsers 
+		public  global::System.Int32 NumberOfUsers 
 		{
 			get
 			{
@@ -1280,7 +1280,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime SystemDate 
+		public  global::System.DateTime SystemDate 
 		{
 			get
 			{
@@ -1296,7 +1296,7 @@ namespace ElroLia
 		/// <summary>
 		/// Up Time is a string, not a TimeSpan, so it is returned without conversion.
 		/// </summary>
-		public  System.String UpTime 
+		public  global::System.String UpTime 
 		{
 			get
 			{
@@ -1347,7 +1347,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Incompatibles 
+		public  global::System.String Incompatibles 
 		{
 			get
 			{
@@ -1360,7 +1360,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Obsoletes 
+		public  global::System.String Obsoletes 
 		{
 			get
 			{
@@ -1373,7 +1373,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Packages 
+		public  global::System.String Packages 
 		{
 			get
 			{
@@ -1386,7 +1386,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Patch 
+		public  global::System.String Patch 
 		{
 			get
 			{
@@ -1399,7 +1399,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Requires 
+		public  global::System.String Requires 
 		{
 			get
 			{
@@ -1454,7 +1454,7 @@ namespace ElroLia
 		/// SetValue is given the key type "Guid" to match the getter; the type tag and the cast
 		/// must change together or reads will fail.
 		/// </summary>
-		public  System.Guid AppliesTo 
+		public  global::System.Guid AppliesTo 
 		{
 			get
 			{
@@ -1467,7 +1467,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Confidential 
+		public  global::System.String Confidential 
 		{
 			get
 			{
@@ -1480,7 +1480,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Contact 
+		public  global::System.String Contact 
 		{
 			get
 			{
@@ -1493,7 +1493,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String EarlyTermFee 
+		public  global::System.String EarlyTermFee 
 		{
 			get
 			{
@@ -1506,7 +1506,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Insurance 
+		public  global::System.String Insurance 
 		{
 			get
 			{
@@ -1519,7 +1519,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Renewable 
+		public  global::System.String Renewable 
 		{
 			get
 			{
@@ -1536,7 +1536,7 @@ namespace ElroLia
 		/// Terminate is stored as an int, not a date or bool, and is written with the "int" type
 		/// tag.
 		/// </summary>
-		public  System.Int32 Terminate 
+		public  global::System.Int32 Terminate 
 		{
 			get
 			{
@@ -1587,7 +1587,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Domain 
+		public  global::System.String Domain 
 		{
 			get
 			{
@@ -1600,7 +1600,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime LastLogon 
+		public  global::System.DateTime LastLogon 
 		{
 			get
 			{
@@ -1616,7 +1616,7 @@ namespace ElroLia
 		/// <summary>
 		/// Logon Count is an int; a missing value throws on unboxing instead of reading as zero.
 		/// </summary>
-		public  System.Int32 LogonCount 
+		public  global::System.Int32 LogonCount 
 		{
 			get
 			{
@@ -1629,7 +1629,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
@@ -1684,7 +1684,7 @@ namespace ElroLia
 		/// Geometry fields such as Bytes per Sector are strings even though they hold counts, so no
 		/// numeric conversion happens here.
 		/// </summary>
-		public  System.String BytesPerSector 
+		public  global::System.String BytesPerSector 
 		{
 			get
 			{
@@ -1697,7 +1697,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
@@ -1710,7 +1710,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String DriveLetters 
+		public  global::System.String DriveLetters 
 		{
 			get
 			{
@@ -1723,7 +1723,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExtendedPartitionDrives 
+		public  global::System.String ExtendedPartitionDrives 
 		{
 			get
 			{
@@ -1736,7 +1736,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExtendedPartitionSizeMB 
+		public  global::System.String ExtendedPartitionSizeMB 
 		{
 			get
 			{
@@ -1751,7 +1751,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Name 
+		public  global::System.String Name 
 		{
 			get
 			{
@@ -1764,7 +1764,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String NumberOfCylinders 
+		public  global::System.String NumberOfCylinders 
 		{
 			get
 			{
@@ -1777,7 +1777,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SectorsPerTrack 
+		public  global::System.String SectorsPerTrack 
 		{
 			get
 			{
@@ -1794,7 +1794,7 @@ namespace ElroLia
 		/// Size (MB) is the only int among the disk sizes; Extended Partition Size (MB) is a
 		/// string.
 		/// </summary>
-		public  System.Int32 SizeMB 
+		public  global::System.Int32 SizeMB 
 		{
 			get
 			{
@@ -1807,7 +1807,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SystemDrive 
+		public  global::System.String SystemDrive 
 		{
 			get
 			{
@@ -1820,7 +1820,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String TracksPerCylinder 
+		public  global::System.String TracksPerCylinder 
 		{
 			get
 			{
@@ -1875,7 +1875,7 @@ namespace ElroLia
 		/// The property cannot be named EmployeeID because C# forbids a member with the same name
 		/// as its enclosing type, hence the suffix; the field key is still "Employee ID".
 		/// </summary>
-		public  System.String EmployeeID_Value 
+		public  global::System.String EmployeeID_Value 
 		{
 			get
 			{
@@ -1926,7 +1926,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String DomainName 
+		public  global::System.String DomainName 
 		{
 			get
 			{
@@ -1941,7 +1941,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String HostName 
+		public  global::System.String HostName 
 		{
 			get
 			{
@@ -1954,7 +1954,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Role 
+		public  global::System.String Role 
 		{
 			get
 			{
@@ -1967,7 +1967,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Status 
+		public  global::System.String Status 
 		{
 			get
 			{
@@ -2018,7 +2018,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String ComputerModel 
+		public  global::System.String ComputerModel 
 		{
 			get
 			{
@@ -2031,7 +2031,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SerialNumber 
+		public  global::System.String SerialNumber 
 		{
 			get
 			{
@@ -2082,7 +2082,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 Number 
+		public  global::System.Int32 Number 
 		{
 			get
 			{
@@ -2095,7 +2095,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Type 
+		public  global::System.String Type 
 		{
 			get
 			{
@@ -2146,7 +2146,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid LineItemID 
+		public  global::System.Guid LineItemID 
 		{
 			get
 			{
@@ -2162,7 +2162,7 @@ namespace ElroLia
 		/// <summary>
 		/// Quantity is written as a plain int; nothing here rejects zero or negative values.
 		/// </summary>
-		public  System.Int32 Quantity 
+		public  global::System.Int32 Quantity 
 		{
 			get
 			{
@@ -2178,7 +2178,7 @@ namespace ElroLia
 		/// <summary>
 		/// Stockroom and Line Item ID are Guids; the getters throw if the stored value is missing.
 		/// </summary>
-		public  System.Guid Stockroom 
+		public  global::System.Guid Stockroom 
 		{
 			get
 			{
@@ -2229,7 +2229,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid InventoryRuleGuid 
+		public  global::System.Guid InventoryRuleGuid 
 		{
 			get
 			{
@@ -2280,7 +2280,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 ExecutionCode 
+		public  global::System.Int32 ExecutionCode 
 		{
 			get
 			{
@@ -2332,7 +2332,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String LocalAddress 
+		public  global::System.String LocalAddress 
 		{
 			get
 			{
@@ -2345,7 +2345,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String LocalPort 
+		public  global::System.String LocalPort 
 		{
 			get
 			{
@@ -2358,7 +2358,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProcessName 
+		public  global::System.String ProcessName 
 		{
 			get
 			{
@@ -2371,7 +2371,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Protocol 
+		public  global::System.String Protocol 
 		{
 			get
 			{
@@ -2384,7 +2384,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String RemoteAddress 
+		public  global::System.String RemoteAddress 
 		{
 			get
 			{
@@ -2397,7 +2397,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String RemotePort 
+		public  global::System.String RemotePort 
 		{
 			get
 			{
@@ -2410,7 +2410,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String State 
+		public  global::System.String State 
 		{
 			get
 			{
@@ -2461,7 +2461,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
@@ -2474,7 +2474,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String File 
+		public  global::System.String File 
 		{
 			get
 			{
@@ -2525,7 +2525,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid DataClassGuid 
+		public  global::System.Guid DataClassGuid 
 		{
 			get
 			{
@@ -2538,7 +2538,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ErrorMessage 
+		public  global::System.String ErrorMessage 
 		{
 			get
 			{
@@ -2555,7 +2555,7 @@ namespace ElroLia
 		/// HResult is an Int32, so codes with the high bit set, which mark failures, read as
 		/// negative numbers.
 		/// </summary>
-		public  System.Int32 HResult 
+		public  global::System.Int32 HResult 
 		{
 			get
 			{
@@ -2568,7 +2568,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid RuleGuid 
+		public  global::System.Guid RuleGuid 
 		{
 			get
 			{
@@ -2620,7 +2620,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.DateTime BIOSReleaseDate 
+		public  global::System.DateTime BIOSReleaseDate 
 		{
 			get
 			{
@@ -2633,7 +2633,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BIOSVendor 
+		public  global::System.String BIOSVendor 
 		{
 			get
 			{
@@ -2646,7 +2646,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BIOSVersion 
+		public  global::System.String BIOSVersion 
 		{
 			get
 			{
@@ -2697,7 +2697,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid BatchDemandGuid 
+		public  global::System.Guid BatchDemandGuid 
 		{
 			get
 			{
@@ -2710,7 +2710,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BatchDemandResult 
+		public  global::System.String BatchDemandResult 
 		{
 			get
 			{
@@ -2723,7 +2723,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid PrivilegeGuid 
+		public  global::System.Guid PrivilegeGuid 
 		{
 			get
 			{
@@ -2736,7 +2736,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String PrivilegeName 
+		public  global::System.String PrivilegeName 
 		{
 			get
 			{
@@ -2749,7 +2749,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime Time 
+		public  global::System.DateTime Time 
 		{
 			get
 			{
@@ -2762,7 +2762,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String UserName 
+		public  global::System.String UserName 
 		{
 			get
 			{
@@ -2775,7 +2775,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String UserSid 
+		public  global::System.String UserSid 
 		{
 			get
 			{
@@ -2826,7 +2826,7 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.DateTime DirectoryFileTime 
+		public  global::System.DateTime DirectoryFileTime 
 		{
 			get
 			{
@@ -2839,7 +2839,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExecutableType 
+		public  global::System.String ExecutableType 
 		{
 			get
 			{
@@ -2852,7 +2852,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileDescription 
+		public  global::System.String FileDescription 
 		{
 			get
 			{
@@ -2865,7 +2865,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileExtension 
+		public  global::System.String FileExtension 
 		{
 			get
 			{
@@ -2878,7 +2878,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime FileModificationTime 
+		public  global::System.DateTime FileModificationTime 
 		{
 			get
 			{
@@ -2891,7 +2891,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileName 
+		public  global::System.String FileName 
 		{
 			get
 			{
@@ -2904,7 +2904,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FilePath 
+		public  global::System.String FilePath 
 		{
 			get
 			{
@@ -2921,7 +2921,7 @@ namespace ElroLia
 		/// File Size is an Int32, so it holds at most 2147483647; it is read as stored, with no
 		/// conversion.
 		/// </summary>
-		public  System.Int32 FileSize 
+		public  global::System.Int32 FileSize 
 		{
 			get
 			{
@@ -2934,7 +2934,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String InternalName 
+		public  global::System.String InternalName 
 		{
 			get
 			{
@@ -2947,7 +2947,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String KnownAs 
+		public  global::System.String KnownAs 
 		{
 			get
 			{
@@ -2960,7 +2960,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Language 
+		public  global::System.String Language 
 		{
 			get
 			{
@@ -2973,7 +2973,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Manufacturer 
+		public  global::System.String Manufacturer 
 		{
 			get
 			{
@@ -2986,7 +2986,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProductName 
+		public  global::System.String ProductName 
 		{
 			get
 			{
@@ -2999,7 +2999,7 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProductVersion 
+		public  global::System.String ProductVersion 
 		{
 			get
 			{

@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Ownership row. Unlike most classes here, its setters write back through SetValue.
@@ -19,7 +19,7 @@ namespace ElroLia {
         /// <summary>
         /// The Owner is represented as a GUID that will be that of a valid resource.
         /// </summary>
-        public System.Guid Owner {
+        public global::System.Guid Owner {
             get {
                 // Unboxing to Guid throws if no owner is stored.
                 return ((System.Guid)(this.GetValue("Guid", "Owner")));

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for an installed program entry. Both fields come back as strings, or null when
     /// GetValue yields null.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PPCOSAddRemovePrograms : BaseDataClass
     {
         

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps service records. Several column names contain spaces, so the property names differ
 	/// from the column names.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class PPCSWServices : BaseDataClass
 	{
 		public PPCSWServices()

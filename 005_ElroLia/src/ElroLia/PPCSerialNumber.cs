@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for device identity fields. The UUID is kept as a string here, not as System.Guid.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PPCSerialNumber : BaseDataClass
     {
         

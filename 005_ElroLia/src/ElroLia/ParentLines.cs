@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Link row between two line items. Both IDs can be written.
@@ -19,7 +19,7 @@ namespace ElroLia {
         /// <summary>
         /// ID of the child line item
         /// </summary>
-        public System.Guid ChildLineItemID {
+        public global::System.Guid ChildLineItemID {
             get {
                 // Unboxing to Guid throws if the ID is unset.
                 return ((System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
@@ -32,7 +32,7 @@ namespace ElroLia {
         /// <summary>
         /// ID of the parent line item
         /// </summary>
-        public System.Guid ParentLineItemID {
+        public global::System.Guid ParentLineItemID {
             get {
                 return ((System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
             }

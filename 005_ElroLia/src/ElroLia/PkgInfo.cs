@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one installed package record. Counts are ints and the install date is a
     /// DateTime; the remaining fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PkgInfo : BaseDataClass
     {
         
@@ -142,7 +142,7 @@ namespace ElroLia
         /// <summary>
         /// A null value throws on the DateTime unboxing cast.
         /// </summary>
-        public System.DateTime InstallDate
+        public global::System.DateTime InstallDate
         {
             get
             {

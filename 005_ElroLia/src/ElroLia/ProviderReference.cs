@@ -22,7 +22,7 @@ namespace ElroLia
             _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
         }
 
-		public System.Guid ArticleTypeGuid
+		public global::System.Guid ArticleTypeGuid
 		{
             get
             {
@@ -31,7 +31,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.Guid CultureGuid
+		public global::System.Guid CultureGuid
 		{
             get
             {
@@ -40,7 +40,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.Guid ProviderGuid
+		public global::System.Guid ProviderGuid
 		{
             get
             {
@@ -60,7 +60,7 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime ReleaseDate
+		public global::System.DateTime ReleaseDate
 		{
             get
             {

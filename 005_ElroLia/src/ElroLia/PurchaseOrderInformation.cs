@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Purchase order row. Both properties can be written back.
@@ -19,7 +19,7 @@ namespace ElroLia {
         /// <summary>
         /// The date on which the asset was delivered.
         /// </summary>
-        public System.DateTime DeliveryDate {
+        public global::System.DateTime DeliveryDate {
             get {
                 // Unboxing to DateTime throws when no delivery date is stored.
                 return ((System.DateTime)(this.GetValue("DateTime", "Delivery Date")));

@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for a record whose single field is also named Reboot.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Reboot : BaseDataClass
     {
         

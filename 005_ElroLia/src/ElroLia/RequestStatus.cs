@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps request status rows. This is one of the few classes here whose column can be written
 	/// back.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class RequestStatus : BaseDataClass
 	{
 		public RequestStatus()

@@ -18,13 +18,13 @@ namespace ElroLia
      /// <summary>
      /// The element type the handler reports; it must match the type CreateNew builds.
      /// </summary>
-     public override System.Type DataType { get { return typeof(AeXOSTimeZone);}}
+     public override global::System.Type DataType { get { return typeof(AeXOSTimeZone);}}
     
      /// <summary>
      /// Returns false for every source type, so no value of another type is converted into this
      /// one.
      /// </summary>
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -43,12 +43,12 @@ namespace ElroLia
         return new AssetMergeEvent();
      }
     
-     public override System.Type DataType { get { return typeof(AssetMergeEvent);}}
+     public override global::System.Type DataType { get { return typeof(AssetMergeEvent);}}
     
      /// <summary>
      /// No source type is accepted for conversion.
      /// </summary>
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -67,9 +67,9 @@ namespace ElroLia
         return new Video();
      }
     
-     public override System.Type DataType { get { return typeof(Video);}}
+     public override global::System.Type DataType { get { return typeof(Video);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -88,9 +88,9 @@ namespace ElroLia
         return new SNMPWin32Shares();
      }
     
-     public override System.Type DataType { get { return typeof(SNMPWin32Shares);}}
+     public override global::System.Type DataType { get { return typeof(SNMPWin32Shares);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -109,9 +109,9 @@ namespace ElroLia
         return new AeXHWPrinter();
      }
     
-     public override System.Type DataType { get { return typeof(AeXHWPrinter);}}
+     public override global::System.Type DataType { get { return typeof(AeXHWPrinter);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -130,9 +130,9 @@ namespace ElroLia
         return new HWDiskVolumes();
      }
     
-     public override System.Type DataType { get { return typeof(HWDiskVolumes);}}
+     public override global::System.Type DataType { get { return typeof(HWDiskVolumes);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -151,9 +151,9 @@ namespace ElroLia
         return new NDADetails();
      }
     
-     public override System.Type DataType { get { return typeof(NDADetails);}}
+     public override global::System.Type DataType { get { return typeof(NDADetails);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -172,9 +172,9 @@ namespace ElroLia
         return new HWKeyboard();
      }
     
-     public override System.Type DataType { get { return typeof(HWKeyboard);}}
+     public override global::System.Type DataType { get { return typeof(HWKeyboard);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -193,9 +193,9 @@ namespace ElroLia
         return new AeXOSUserProfiles();
      }
     
-     public override System.Type DataType { get { return typeof(AeXOSUserProfiles);}}
+     public override global::System.Type DataType { get { return typeof(AeXOSUserProfiles);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -214,9 +214,9 @@ namespace ElroLia
         return new SoftwarePurchaseTied();
      }
     
-     public override System.Type DataType { get { return typeof(SoftwarePurchaseTied);}}
+     public override global::System.Type DataType { get { return typeof(SoftwarePurchaseTied);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -235,9 +235,9 @@ namespace ElroLia
         return new RPMInfo();
      }
     
-     public override System.Type DataType { get { return typeof(RPMInfo);}}
+     public override global::System.Type DataType { get { return typeof(RPMInfo);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -256,9 +256,9 @@ namespace ElroLia
         return new SNMPStorage();
      }
     
-     public override System.Type DataType { get { return typeof(SNMPStorage);}}
+     public override global::System.Type DataType { get { return typeof(SNMPStorage);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -277,9 +277,9 @@ namespace ElroLia
         return new SoftwarePurchaseDetails();
      }
     
-     public override System.Type DataType { get { return typeof(SoftwarePurchaseDetails);}}
+     public override global::System.Type DataType { get { return typeof(SoftwarePurchaseDetails);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -298,9 +298,9 @@ namespace ElroLia
         return new PowerConsumption();
      }
     
-     public override System.Type DataType { get { return typeof(PowerConsumption);}}
+     public override global::System.Type DataType { get { return typeof(PowerConsumption);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -319,9 +319,9 @@ namespace ElroLia
         return new DellScanResults();
      }
     
-     public override System.Type DataType { get { return typeof(DellScanResults);}}
+     public override global::System.Type DataType { get { return typeof(DellScanResults);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -340,9 +340,9 @@ namespace ElroLia
         return new CatalogDetails();
      }
     
-     public override System.Type DataType { get { return typeof(CatalogDetails);}}
+     public override global::System.Type DataType { get { return typeof(CatalogDetails);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -361,9 +361,9 @@ namespace ElroLia
         return new NSCollectionUpdateDuration();
      }
     
-     public override System.Type DataType { get { return typeof(NSCollectionUpdateDuration);}}
+     public override global::System.Type DataType { get { return typeof(NSCollectionUpdateDuration);}}
     
-     protected override bool CanConvertFrom(System.Type type){
+     protected override bool CanConvertFrom(global::System.Type type){
       return false;
      }
     }
@@ -371,22 +371,22 @@ namespace ElroLia
     /// <summary>
     ///Base Resource.
     /// </summary>
-    [System.Serializable]public class BaseResource {
+    [global::System.Serializable]public class BaseResource {
         private string _createdBy;
         private string _name;
-        protected System.Guid _resourceTypeGUID;
-        private System.Guid _ownerNSGUID;
-        private System.Guid _parentFolderGUID;
-        private System.DateTime _createDate;
+        protected global::System.Guid _resourceTypeGUID;
+        private global::System.Guid _ownerNSGUID;
+        private global::System.Guid _parentFolderGUID;
+        private global::System.DateTime _createDate;
         private string _description;
         /// <summary>
         /// Holds property names that were set since the last clear, each mapped to true.
         /// </summary>
-        System.Collections.Hashtable dirtyAttributes = new System.Collections.Hashtable();
+        global::System.Collections.Hashtable dirtyAttributes = new System.Collections.Hashtable();
         /// <summary>
         /// Internal name/value store for protected values such as "_id" and "_ownerNSGUID".
         /// </summary>
-        System.Collections.Hashtable pairs = new System.Collections.Hashtable();
+        global::System.Collections.Hashtable pairs = new System.Collections.Hashtable();
         private readonly bool _saved = false;
 
         public BaseResource(){
@@ -429,7 +429,7 @@ namespace ElroLia
           dirtyAttributes[attributeName] = true;
         }
 
-        [System.ComponentModel.Browsable(false)] 
+        [global::System.ComponentModel.Browsable(false)] 
         public bool IsDirty(string attributeName){
           return true;
         }
@@ -459,7 +459,7 @@ namespace ElroLia
         ///The unique numeric identifier assigned to the resource. Uniquely identifies
         /// the resource in the Resource Manager. No two resources may have the same Id value.
         /// </summary>
-        public System.Guid Id { 
+        public global::System.Guid Id { 
             // The cast assumes "_id" is always present. Both constructors store it, Guid.Empty for
             // a new resource and the loaded ResourceGUID otherwise, so the unboxing never sees
             // null.
@@ -504,7 +504,7 @@ namespace ElroLia
         /// <summary>
         ///The resource type identifier.
         /// </summary>
-        public System.Guid ResourceTypeGUID { 
+        public global::System.Guid ResourceTypeGUID { 
             get {
                 return _resourceTypeGUID; 
             }
@@ -513,7 +513,7 @@ namespace ElroLia
         /// <summary>
         ///The identifier of the namespace that is the owner of this resource.
         /// </summary>
-        public System.Guid OwnerNSGUID { 
+        public global::System.Guid OwnerNSGUID { 
             get {
                 return _ownerNSGUID; 
             }
@@ -525,7 +525,7 @@ namespace ElroLia
         /// <summary>
         ///The folder for this resource in the ResourceManager Inventory hierarchy.
         /// </summary>
-        public System.Guid ParentFolderGUID { 
+        public global::System.Guid ParentFolderGUID { 
             get {
                 return _parentFolderGUID; 
             }
@@ -537,7 +537,7 @@ namespace ElroLia
         /// <summary>
         ///The date that this resource was first saved to the database.
         /// </summary>
-        public System.DateTime CreateDate { 
+        public global::System.DateTime CreateDate { 
             get {
                 return _createDate; 
             }
@@ -563,7 +563,7 @@ namespace ElroLia
     ///An item displayed in a dropdown box or picklist for the Accounting Code Combo
     /// data types.
     /// </summary>
-    [System.Serializable]public class AccountingCode: BaseResource {
+    [global::System.Serializable]public class AccountingCode: BaseResource {
             private AccountingCodeDetails _accountingCodeDetails;
             private Audit[] _audit;
 
@@ -632,7 +632,7 @@ namespace ElroLia
         }
     }
 
-    [System.Serializable]public class ArticleType: BaseResource {
+    [global::System.Serializable]public class ArticleType: BaseResource {
             private Audit[] _audit;
 
         public ArticleType() {
@@ -678,7 +678,7 @@ namespace ElroLia
     /// <summary>
     ///An asset in an organization's asset inventory
     /// </summary>
-    [System.Serializable]public class Asset: BaseResource {
+    [global::System.Serializable]public class Asset: BaseResource {
             private AccountingInformation _accountingInformation;
             private AssetMergeEvent[] _assetMergeEvent;
             private Audit[] _audit;
@@ -929,7 +929,7 @@ namespace ElroLia
     /// <summary>
     ///Bundle of items
     /// </summary>
-    [System.Serializable]public class Bundle: BaseResource {
+    [global::System.Serializable]public class Bundle: BaseResource {
             private AssociatedDocuments[] _associatedDocuments;
             private Audit[] _audit;
             private CatalogBundleDetails _catalogBundleDetails;
@@ -1071,7 +1071,7 @@ namespace ElroLia
     /// <summary>
     ///Catalog of items
     /// </summary>
-    [System.Serializable]public class Catalog: BaseResource {
+    [global::System.Serializable]public class Catalog: BaseResource {
             private AssociatedDocuments[] _associatedDocuments;
             private Audit[] _audit;
             private CatalogDetails _catalogDetails;

@@ -1,10 +1,10 @@
 namespace ElroLia {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using Alvovio.Workflow.Core.ResourceModelService;
     using JalteZa.Components.Default.Security;
     public partial class ResourceService {
-        public void RemoveDefaultPackageRuleForConsumableCatalogItemById(System.Guid[] defaultPackageRuleIds, System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForConsumableCatalogItemById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array makes no service call at all.
             if ((defaultPackageRuleIds != null)
@@ -24,7 +24,7 @@ namespace ElroLia {
         /// formed. These are separate service calls, so a failure between them leaves no link at
         /// all.
         /// </summary>
-        public void SetDefaultPackageRuleForConsumableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForConsumableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one default package rule linked to the item.
             this.ClearDefaultPackageRuleForConsumableCatalogItemById(parentId, nsName, token, useHttps);
@@ -38,7 +38,7 @@ namespace ElroLia {
         /// Returns the first associated catalog, or null when there is none. This code assumes the
         /// helper returns an array, never null.
         /// </summary>
-        public Catalog GetCatalogforCatalogItemForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Catalog GetCatalogforCatalogItemForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Type names are resolved by string, so they must match the ElroLia namespace and
             // class names exactly.
             Catalog[] retList = ((Catalog[])(ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "CatalogforCatalogItemForConsumableCatalogItem", Type.GetType("ElroLia.ConsumableCatalogItem"), Type.GetType("ElroLia.Catalog"), nsName, token, useHttps)));
@@ -52,7 +52,7 @@ namespace ElroLia {
         public void ClearCatalogforCatalogItemForConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearCatalogforCatalogItemForConsumableCatalogItemById(consumableCatalogItem.Id, nsName, token, useHttps);
         }
-        public void ClearCatalogforCatalogItemForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearCatalogforCatalogItemForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // A null result means nothing is linked, so no BreakAssociation call is made.
             Catalog current = this.GetCatalogforCatalogItemForConsumableCatalogItemById(consumableCatalogItemId, nsName, token, useHttps);
@@ -68,7 +68,7 @@ namespace ElroLia {
         /// The catalog link is single-valued. The current catalog is cleared before the new one is
         /// linked.
         /// </summary>
-        public void SetCatalogforCatalogItemForConsumableCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetCatalogforCatalogItemForConsumableCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear reads the current catalog and breaks only that link, so this step costs an
             // extra read.
@@ -76,7 +76,7 @@ namespace ElroLia {
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("CatalogforCatalogItemForConsumableCatalogItem"), parentId, new Guid[] {
                         childId});
         }
-        public Contract[] GetContractByIds(System.Guid[] ids, ContractDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Contract[] GetContractByIds(global::System.Guid[] ids, ContractDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             // fetchDataWith selects which data sections are loaded for each contract.
             return ((Contract[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.Contract"), nsName, token, useHttps)));
         }
@@ -88,7 +88,7 @@ namespace ElroLia {
         /// Saves a contract and returns its resource id. An empty Id means the contract is new: it
         /// is created first, and then its data sections are written in a second call.
         /// </summary>
-        public System.Guid SaveContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             // The server must create the record before any data section can refer to its id. After
@@ -222,7 +222,7 @@ namespace ElroLia {
         /// <summary>
         /// Deletes by id with one service call. Nothing is read or checked first.
         /// </summary>
-        public void DeleteContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             proxy.DeleteResource(contractId);
         }
@@ -232,7 +232,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first linked location, or null when none is linked.
         /// </summary>
-        public Location GetLocationForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Location GetLocationForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             Location[] retList = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(contractId, "LocationForContract", Type.GetType("ElroLia.Contract"), Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if (retList.Length > 0) {
                 return retList[0];
@@ -244,7 +244,7 @@ namespace ElroLia {
         public void ClearLocationForContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearLocationForContractById(contract.Id, nsName, token, useHttps);
         }
-        public void ClearLocationForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearLocationForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             Location current = this.GetLocationForContractById(contractId, nsName, token, useHttps);
             if (current != null) {
@@ -259,7 +259,7 @@ namespace ElroLia {
         /// The location link is single-valued. Any current location is cleared before the new one
         /// is formed.
         /// </summary>
-        public void SetLocationForContractById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetLocationForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearLocationForContractById(parentId, nsName, token, useHttps);
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("LocationForContract"), parentId, new Guid[] {
@@ -271,7 +271,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first assigned user, or null when none is assigned.
         /// </summary>
-        public User GetAssignedUserForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public User GetAssignedUserForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             User[] retList = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(contractId, "AssignedUserForContract", Type.GetType("ElroLia.Contract"), Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if (retList.Length > 0) {
                 return retList[0];
@@ -283,7 +283,7 @@ namespace ElroLia {
         public void ClearAssignedUserForContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearAssignedUserForContractById(contract.Id, nsName, token, useHttps);
         }
-        public void ClearAssignedUserForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearAssignedUserForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             User current = this.GetAssignedUserForContractById(contractId, nsName, token, useHttps);
             if (current != null) {
@@ -297,7 +297,7 @@ namespace ElroLia {
         /// <summary>
         /// Assigning a user replaces the previous assignment, through a clear and then a form call.
         /// </summary>
-        public void SetAssignedUserForContractById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetAssignedUserForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssignedUserForContractById(parentId, nsName, token, useHttps);
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForContract"), parentId, new Guid[] {
@@ -309,7 +309,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first linked IsInstalled rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] retList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(contractId, "IsInstalledForContract", Type.GetType("ElroLia.Contract"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if (retList.Length > 0) {
                 return retList[0];
@@ -321,7 +321,7 @@ namespace ElroLia {
         public void ClearIsInstalledForContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearIsInstalledForContractById(contract.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule current = this.GetIsInstalledForContractById(contractId, nsName, token, useHttps);
             if (current != null) {
@@ -335,7 +335,7 @@ namespace ElroLia {
         /// <summary>
         /// IsInstalled holds one rule. The existing one is cleared before the new rule is linked.
         /// </summary>
-        public void SetIsInstalledForContractById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForContractById(parentId, nsName, token, useHttps);
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForContract"), parentId, new Guid[] {
@@ -347,7 +347,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first linked IsApplicable rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] retList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(contractId, "IsApplicableForContract", Type.GetType("ElroLia.Contract"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if (retList.Length > 0) {
                 return retList[0];
@@ -359,7 +359,7 @@ namespace ElroLia {
         public void ClearIsApplicableForContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearIsApplicableForContractById(contract.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule current = this.GetIsApplicableForContractById(contractId, nsName, token, useHttps);
             if (current != null) {
@@ -373,7 +373,7 @@ namespace ElroLia {
         /// <summary>
         /// IsApplicable holds one rule. The existing one is cleared before the new rule is linked.
         /// </summary>
-        public void SetIsApplicableForContractById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForContractById(parentId, nsName, token, useHttps);
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForContract"), parentId, new Guid[] {
@@ -385,13 +385,13 @@ namespace ElroLia {
         /// <summary>
         /// Unlike the single-valued getters, this returns every linked rule.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(contractId, "DefaultPackageRuleForContract", Type.GetType("ElroLia.Contract"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         public void ClearDefaultPackageRuleForContract(Contract contract, string nsName, ProxySecurityToken token, bool useHttps) {
             this.ClearDefaultPackageRuleForContractById(contract.Id, nsName, token, useHttps);
         }
-        public void ClearDefaultPackageRuleForContractById(System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForContractById(global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] currentList = this.GetDefaultPackageRuleForContractById(contractId, nsName, token, useHttps);
             // With no linked rules, no BreakAssociation call is made.
@@ -405,7 +405,7 @@ namespace ElroLia {
             // BuildGuidsFromResources returns for the given array.
             this.RemoveDefaultPackageRuleForContractById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), contract.Id, nsName, token, useHttps);
         }
-        public void RemoveDefaultPackageRuleForContractById(System.Guid[] defaultPackageRuleIds, System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForContractById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid contractId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id array is ignored, and no service call is made.
             if ((defaultPackageRuleIds != null)
@@ -420,14 +420,14 @@ namespace ElroLia {
         /// Although the contract's default package rules are read as a list, Set clears all of them
         /// first. After this call exactly one rule is linked.
         /// </summary>
-        public void SetDefaultPackageRuleForContractById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForContractById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService proxy = ServiceHelper.GetService(nsName, token, useHttps);
             // Clear breaks every currently linked rule in one BreakAssociation call.
             this.ClearDefaultPackageRuleForContractById(parentId, nsName, token, useHttps);
             proxy.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForContract"), parentId, new Guid[] {
                         childId});
         }
-        public CostCenter[] GetCostCenterByIds(System.Guid[] ids, CostCenterDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public CostCenter[] GetCostCenterByIds(global::System.Guid[] ids, CostCenterDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             // fetchDataWith selects which cost center data sections are loaded.
             return ((CostCenter[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
         }

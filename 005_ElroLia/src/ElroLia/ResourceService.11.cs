@@ -20,7 +20,7 @@ namespace ElroLia
         /// <param name='token'>The security token to use when saving.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
         /// <returns>The GUID of the newly created resource.</returns>
-        public System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
@@ -188,7 +188,7 @@ namespace ElroLia
         /// <param name='nsName'>The name of the security namespace to use when deleting.</param>
         /// <param name='token'>The security token to use when deleting.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
-        public void DeleteCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The delete acts on the GUID alone. Links and data sections are not cleared here
@@ -223,7 +223,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public CostCenter GetHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostCenter GetHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The association is read from the cost center's side as parent. Only the first result
             // is treated as the linked record.
@@ -263,7 +263,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is read first because BreakAssociation needs the child GUID to
@@ -304,7 +304,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetHierarchyForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetHierarchyForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is removed before the new one is formed, which keeps at most one link
@@ -340,7 +340,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public User GetManagerForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The manager link is read from the cost center side. Only the first user found is
             // returned, and null is returned when there is none.
@@ -378,7 +378,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearManagerForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current manager is looked up to get the GUID that BreakAssociation needs.
@@ -416,7 +416,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetManagerForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps one manager per cost center. If FormAssociation fails
@@ -450,7 +450,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public Location GetLocationForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first linked location is returned, and null is returned when none is
             // linked.
@@ -488,7 +488,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearLocationForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current location is looked up first because BreakAssociation needs its GUID.
@@ -526,7 +526,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetLocationForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetLocationForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps a single location link. A failure in FormAssociation
@@ -560,7 +560,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsInstalledForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first inventory rule under this link type is returned, and null is returned
             // when there is none.
@@ -598,7 +598,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsInstalledForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's GUID is needed to break the link.
@@ -635,7 +635,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetIsInstalledForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is cleared first so that one rule stays linked. The clear and the form
@@ -669,7 +669,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsApplicableForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first inventory rule under this link type is returned, or null when none is
             // linked.
@@ -707,7 +707,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsApplicableForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule is looked up because BreakAssociation needs its GUID.
@@ -744,7 +744,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetIsApplicableForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing link is cleared before the new one is formed, so one rule stays linked.
@@ -778,7 +778,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule[] GetDefaultPackageRuleForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This link type can hold many rules, so the full array is returned rather than the
             // first entry. The result may be empty.
@@ -808,7 +808,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearDefaultPackageRuleForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] currentDefaultPackageRuleForCostCenter = GetDefaultPackageRuleForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -848,7 +848,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void RemoveDefaultPackageRuleForCostCenterById(System.Guid[] defaultPackageRuleIds, System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCostCenterById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id list makes no service call. Only the listed links are removed,
@@ -885,7 +885,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetDefaultPackageRuleForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing rules of this kind are unlinked first, so after the call exactly the
@@ -911,7 +911,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public CostStructure[] GetCostStructureByIds(System.Guid[] ids, CostStructureDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostStructure[] GetCostStructureByIds(global::System.Guid[] ids, CostStructureDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // A thin pass-through. The fetchDataWith list controls which data sections come back
             // with each structure.
@@ -946,7 +946,7 @@ namespace ElroLia
         /// <param name='token'>The security token to use when saving.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
         /// <returns>The GUID of the newly created resource.</returns>
-        public System.Guid SaveCostStructure(CostStructure costStructure, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCostStructure(CostStructure costStructure, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
@@ -1057,7 +1057,7 @@ namespace ElroLia
         /// <param name='nsName'>The name of the security namespace to use when deleting.</param>
         /// <param name='token'>The security token to use when deleting.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
-        public void DeleteCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The delete acts on the GUID alone, and no links are cleared first.
@@ -1091,7 +1091,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsInstalledForCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Read from the cost structure side. Only the first rule found is returned, or null
             // when none is linked.
@@ -1129,7 +1129,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsInstalledForCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's GUID is needed for BreakAssociation.

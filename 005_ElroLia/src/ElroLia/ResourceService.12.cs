@@ -2,13 +2,13 @@ namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     
     
     public partial class ResourceService {
         
-        public void SetIsInstalledForCostStructureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForCostStructureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps this link single-valued, because the Get methods return only
             // the first match. The two calls are separate, so if FormAssociation fails, the old
@@ -21,7 +21,7 @@ namespace ElroLia {
             return this.GetIsApplicableForCostStructureById(costStructure.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForCostStructureById(System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Type.GetType gets a bare type name, so it resolves only within this assembly.
             // Renaming or moving CostStructure or InventoryRule makes it return null.
             InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "IsApplicableForCostStructure", System.Type.GetType("ElroLia.CostStructure"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
@@ -39,7 +39,7 @@ namespace ElroLia {
             this.ClearIsApplicableForCostStructureById(costStructure.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForCostStructureById(System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the rule that the Get method returns. With two links present, one
             // survives a single Clear.
@@ -53,7 +53,7 @@ namespace ElroLia {
             this.SetIsApplicableForCostStructureById(costStructure.Id, isApplicable.Id, nsName, token, useHttps);
         }
         
-        public void SetIsApplicableForCostStructureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForCostStructureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Clears any existing applicable rule before linking the new one, so that at most one
             // stays linked. A failure between the two calls leaves no link at all.
@@ -65,7 +65,7 @@ namespace ElroLia {
             return this.GetDefaultPackageRuleForCostStructureById(costStructure.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackageRuleForCostStructureById(System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "DefaultPackageRuleForCostStructure", System.Type.GetType("ElroLia.CostStructure"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         
@@ -73,7 +73,7 @@ namespace ElroLia {
             this.ClearDefaultPackageRuleForCostStructureById(costStructure.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackageRuleForCostStructureById(System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current set, then breaks all of it in one call. An empty or null result
             // makes no server call.
@@ -90,7 +90,7 @@ namespace ElroLia {
             this.RemoveDefaultPackageRuleForCostStructureById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), costStructure.Id, nsName, token, useHttps);
         }
         
-        public void RemoveDefaultPackageRuleForCostStructureById(System.Guid[] defaultPackageRuleIds, System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForCostStructureById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty ids make no server call, although a service is still fetched.
             if (((defaultPackageRuleIds != null) 
@@ -108,13 +108,13 @@ namespace ElroLia {
         /// with this one rule. Use RemoveDefaultPackageRuleForCostStructureById to drop chosen
         /// rules and keep the rest.
         /// </summary>
-        public void SetDefaultPackageRuleForCostStructureById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForCostStructureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackageRuleForCostStructureById(parentId, nsName, token, useHttps);
             rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostStructure"), parentId, new System.Guid [1] {childId});
         }
         
-        public CostType[] GetCostTypeByIds(System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public CostType[] GetCostTypeByIds(global::System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((CostType[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.CostType"), nsName, token, useHttps)));
         }
         
@@ -128,7 +128,7 @@ namespace ElroLia {
         /// object. The data classes go out in a second call, so if SaveResource fails, the record
         /// already exists without its data.
         /// </summary>
-        public System.Guid SaveCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             bool needCreateResource = false;
             if ((System.Guid.Empty.Equals(costType.Id) == true)) {
@@ -192,7 +192,7 @@ namespace ElroLia {
             this.DeleteCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public void DeleteCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes by id only. Links and data classes are left to the server.
             rms.DeleteResource(costTypeId);
@@ -202,7 +202,7 @@ namespace ElroLia {
             return this.GetIsInstalledForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns the first installed rule or null. A single-valued link is assumed, as in the
             // Set method below.
             InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
@@ -218,7 +218,7 @@ namespace ElroLia {
             this.ClearIsInstalledForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule ird = this.GetIsInstalledForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((ird != null)) {
@@ -234,7 +234,7 @@ namespace ElroLia {
         /// Clears the installed rule, then links childId, so at most one rule remains. If
         /// FormAssociation fails, the cost type is left with no installed rule.
         /// </summary>
-        public void SetIsInstalledForCostTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForCostTypeById(parentId, nsName, token, useHttps);
             rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), parentId, new System.Guid [1] {childId});
@@ -244,7 +244,7 @@ namespace ElroLia {
             return this.GetIsApplicableForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsApplicableForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
                 return assocs[0];
@@ -258,7 +258,7 @@ namespace ElroLia {
             this.ClearIsApplicableForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsApplicableForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule ird = this.GetIsApplicableForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((ird != null)) {
@@ -274,7 +274,7 @@ namespace ElroLia {
         /// Replaces the applicable rule. The clear and the link are two separate server calls and
         /// are not atomic.
         /// </summary>
-        public void SetIsApplicableForCostTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForCostTypeById(parentId, nsName, token, useHttps);
             rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), parentId, new System.Guid [1] {childId});
@@ -284,7 +284,7 @@ namespace ElroLia {
             return this.GetDefaultPackageRuleForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule[] GetDefaultPackageRuleForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackageRuleForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         
@@ -292,7 +292,7 @@ namespace ElroLia {
             this.ClearDefaultPackageRuleForCostTypeById(costType.Id, nsName, token, useHttps);
         }
         
-        public void ClearDefaultPackageRuleForCostTypeById(System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // All current default package rules are collected and broken together. Nothing happens
             // when the set is empty.
@@ -307,7 +307,7 @@ namespace ElroLia {
             this.RemoveDefaultPackageRuleForCostTypeById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), costType.Id, nsName, token, useHttps);
         }
         
-        public void RemoveDefaultPackageRuleForCostTypeById(System.Guid[] defaultPackageRuleIds, System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForCostTypeById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // An empty or null id list is a no-op, which avoids a BreakAssociation call with no
             // children.
@@ -325,13 +325,13 @@ namespace ElroLia {
         /// Clears every default package rule before adding childId, so the set ends with exactly
         /// one member. For example, rules {A, B} followed by Set C leaves {C}.
         /// </summary>
-        public void SetDefaultPackageRuleForCostTypeById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackageRuleForCostTypeById(parentId, nsName, token, useHttps);
             rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostType"), parentId, new System.Guid [1] {childId});
         }
         
-        public CPU[] GetCPUByIds(System.Guid[] ids, CPUDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public CPU[] GetCPUByIds(global::System.Guid[] ids, CPUDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return ((CPU[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.CPU"), nsName, token, useHttps)));
         }
         
@@ -345,7 +345,7 @@ namespace ElroLia {
         /// the caller's object. Later saves then take the update path, and
         /// RemoveDataClassFromResource below gets a real id.
         /// </summary>
-        public System.Guid SaveCPU(CPU cPU, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveCPU(CPU cPU, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             bool needCreateResource = false;
             if ((System.Guid.Empty.Equals(cPU.Id) == true)) {
@@ -394,7 +394,7 @@ namespace ElroLia {
             this.DeleteCPUById(cPU.Id, nsName, token, useHttps);
         }
         
-        public void DeleteCPUById(System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes by id only. No links are cleared here first.
             rms.DeleteResource(cPUId);
@@ -404,7 +404,7 @@ namespace ElroLia {
             return this.GetManufacturerForCPUById(cPU.Id, nsName, token, useHttps);
         }
         
-        public Company GetManufacturerForCPUById(System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public Company GetManufacturerForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns the first linked company or null. A CPU is treated as having one
             // manufacturer.
             Company[] assocs = ((Company[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "ManufacturerForCPU", System.Type.GetType("ElroLia.CPU"), System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
@@ -420,7 +420,7 @@ namespace ElroLia {
             this.ClearManufacturerForCPUById(cPU.Id, nsName, token, useHttps);
         }
         
-        public void ClearManufacturerForCPUById(System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearManufacturerForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the company that the Get method returns is unlinked.
             Company rd = this.GetManufacturerForCPUById(cPUId, nsName, token, useHttps);
@@ -433,7 +433,7 @@ namespace ElroLia {
             this.SetManufacturerForCPUById(cPU.Id, manufacturer.Id, nsName, token, useHttps);
         }
         
-        public void SetManufacturerForCPUById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetManufacturerForCPUById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Clears the old manufacturer so that only childId stays linked. A failure after the
             // clear leaves the CPU with none.
@@ -445,7 +445,7 @@ namespace ElroLia {
             return this.GetIsInstalledForCPUById(cPU.Id, nsName, token, useHttps);
         }
         
-        public InventoryRule GetIsInstalledForCPUById(System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             // First installed rule or null, matching the single-valued Set pattern.
             InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "IsInstalledForCPU", System.Type.GetType("ElroLia.CPU"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
@@ -460,7 +460,7 @@ namespace ElroLia {
             this.ClearIsInstalledForCPUById(cPU.Id, nsName, token, useHttps);
         }
         
-        public void ClearIsInstalledForCPUById(System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // Breaks only the first installed rule that is found.
             InventoryRule ird = this.GetIsInstalledForCPUById(cPUId, nsName, token, useHttps);

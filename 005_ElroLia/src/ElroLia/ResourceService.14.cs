@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.ComponentModel;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Collections;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
     using Alvovio.Workflow.Core.ResourceModelService;
     
     public partial class ResourceService

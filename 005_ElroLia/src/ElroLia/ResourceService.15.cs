@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService;
 
     public partial class ResourceService
@@ -22,7 +22,7 @@ namespace ElroLia
         /// Creates the phone when its Id is empty and updates it otherwise. Returns the server id
         /// and leaves the object with no dirty attributes.
         /// </summary>
-        public System.Guid SaveDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);bool isNew = false;
             // An empty Guid marks a phone that does not exist on the server yet. It is created
@@ -268,7 +268,7 @@ namespace ElroLia
         /// <summary>
         /// Removes the whole resource. Associations are not broken here first.
         /// </summary>
-        public void DeleteDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceService.DeleteResource(deskPhoneId);
@@ -283,7 +283,7 @@ namespace ElroLia
         /// The association is treated as single-valued. If the server returns several users, only
         /// the first is returned; if it returns none, the result is null.
         /// </summary>
-        public ElroLia.User GetUserOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.User GetUserOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             User[] retVal = ((User[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "UserOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
@@ -305,7 +305,7 @@ namespace ElroLia
         /// A lookup is needed first because BreakAssociation takes the child ids to unlink. When no
         /// owner is linked, no break call is made.
         /// </summary>
-        public void ClearUserOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.User retVal = this.GetUserOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -325,7 +325,7 @@ namespace ElroLia
         /// Clearing before forming keeps at most one owner linked. Without it, a second call would
         /// leave two users linked, and the getter would return only one of them.
         /// </summary>
-        public void SetUserOwnersForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
@@ -342,7 +342,7 @@ namespace ElroLia
         /// <summary>
         /// Returns every linked asset. The association is multi-valued, unlike the owner links.
         /// </summary>
-        public ElroLia.Asset[] GetAssociatedAssetsForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Asset[] GetAssociatedAssetsForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((Asset[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "AssociatedAssetsForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps)));
         }
@@ -356,7 +356,7 @@ namespace ElroLia
         /// Breaks all current asset links in one call, using ids built from the fetched resources.
         /// Nothing is sent when none exist.
         /// </summary>
-        public void ClearAssociatedAssetsForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Asset[] retVals = this.GetAssociatedAssetsForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -375,7 +375,7 @@ namespace ElroLia
         /// <summary>
         /// Only the given asset ids are unlinked. A null or empty array makes no server call.
         /// </summary>
-        public void RemoveAssociatedAssetsForDeskPhoneById(System.Guid[] associatedAssetsIds, System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForDeskPhoneById(global::System.Guid[] associatedAssetsIds, global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((associatedAssetsIds != null) 
@@ -394,7 +394,7 @@ namespace ElroLia
         /// The existing asset links are cleared first, so after this call the phone is linked to
         /// exactly childId. Use RemoveAssociatedAssets to drop specific links instead.
         /// </summary>
-        public void SetAssociatedAssetsForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForDeskPhoneById(parentId, nsName, token, useHttps);
@@ -410,7 +410,7 @@ namespace ElroLia
         /// <summary>
         /// Single-valued like the owner links: returns the first schedule found, or null.
         /// </summary>
-        public ElroLia.DepreciationSchedule GetBookDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.DepreciationSchedule GetBookDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "BookDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
@@ -431,7 +431,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the schedule currently found. No call is made when none is linked.
         /// </summary>
-        public void ClearBookDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule retVal = this.GetBookDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -451,7 +451,7 @@ namespace ElroLia
         /// Clear-then-form keeps the book schedule unique. The custom depreciation association is
         /// separate and is not affected.
         /// </summary>
-        public void SetBookDepreciationForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
@@ -469,7 +469,7 @@ namespace ElroLia
         /// Returns the first department owner, or null. This is a different association from
         /// DepartmentForDeskPhone.
         /// </summary>
-        public ElroLia.Department GetDepartmentOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Department GetDepartmentOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
@@ -487,7 +487,7 @@ namespace ElroLia
             this.ClearDepartmentOwnersForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearDepartmentOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department retVal = this.GetDepartmentOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -506,7 +506,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces any existing department owner so that exactly one stays linked.
         /// </summary>
-        public void SetDepartmentOwnersForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
@@ -523,7 +523,7 @@ namespace ElroLia
         /// <summary>
         /// Same single-result rule as the book schedule, under its own association name.
         /// </summary>
-        public ElroLia.DepreciationSchedule GetCustomDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.DepreciationSchedule GetCustomDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "CustomDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
@@ -541,7 +541,7 @@ namespace ElroLia
             this.ClearCustomDepreciationForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearCustomDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule retVal = this.GetCustomDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -560,7 +560,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the custom schedule only. Any book schedule link remains.
         /// </summary>
-        public void SetCustomDepreciationForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
@@ -577,7 +577,7 @@ namespace ElroLia
         /// <summary>
         /// Returns the first linked department, or null.
         /// </summary>
-        public ElroLia.Department GetDepartmentForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Department GetDepartmentForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
@@ -595,7 +595,7 @@ namespace ElroLia
             this.ClearDepartmentForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearDepartmentForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department retVal = this.GetDepartmentForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -614,7 +614,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the linked department. The department owner link is not changed.
         /// </summary>
-        public void SetDepartmentForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
@@ -631,7 +631,7 @@ namespace ElroLia
         /// <summary>
         /// Returns the first linked location, or null when the phone has none.
         /// </summary>
-        public ElroLia.Location GetLocationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Location GetLocationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Location[] retVal = ((Location[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "LocationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((retVal.Length > 0))

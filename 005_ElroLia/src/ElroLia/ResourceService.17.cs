@@ -1,8 +1,8 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using MWServerSideWebService = Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
+    using global::System.Collections;
 
     public partial class ResourceService
     {

@@ -1,11 +1,11 @@
 namespace ElroLia {
     #region Namespaces
 
-    using System;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Web.Services;
 
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
+    using global::System.Collections;
 
     #endregion
 

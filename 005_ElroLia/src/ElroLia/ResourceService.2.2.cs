@@ -34,7 +34,7 @@ namespace ElroLia
 		/// <summary>
 		/// Save Method
 		/// </summary>
-		public System.Guid SaveConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveConsumableCatalogItem(ConsumableCatalogItem consumableCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Each public method opens its own service connection from the server name, token and
 			// HTTPS flag.
@@ -179,7 +179,7 @@ namespace ElroLia
 		/// <summary>
 		/// Deletes Resource by Id
 		/// </summary>
-		public void DeleteConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceService.DeleteResource(consumableCatalogItemId);
@@ -199,7 +199,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsInstalledForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when none is linked.
 			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -220,7 +220,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsInstalledForConsumableCatalogItemById
 		/// </summary>
-		public void ClearIsInstalledForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -266,7 +266,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsApplicableForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when none is linked.
 			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -287,7 +287,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsApplicableForConsumableCatalogItemById
 		/// </summary>
-		public void ClearIsApplicableForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -333,7 +333,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule[] GetDefaultPackageRuleForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link may hold several rules, so the full array is returned.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "DefaultPackageRuleForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -350,7 +350,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearDefaultPackageRuleForConsumableCatalogItemById
 		/// </summary>
-		public void ClearDefaultPackageRuleForConsumableCatalogItemById(System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 

@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-	using System;  
+	using global::System;  
 
 	public partial class ResourceService
 	{
@@ -12,7 +12,7 @@ namespace ElroLia
 		/// <param name="useHttps">Whether to use https or not.</param>
 		/// <return>An array of resources</return>
 		public ElroLia.VirtualLicenseAgreement[] GetVirtualLicenseAgreementByIds(
-			System.Guid[] ids,
+			global::System.Guid[] ids,
 			ElroLia.VirtualLicenseAgreementDataClasses[] fetchDataWith,
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
@@ -45,7 +45,7 @@ namespace ElroLia
 		/// <param name="nsName">The name of the Namespace to get the ResourceModelService from.</param>
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
-		public System.Guid SaveVirtualLicenseAgreement(
+		public global::System.Guid SaveVirtualLicenseAgreement(
 			ElroLia.VirtualLicenseAgreement virtualLicenseAgreement, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
@@ -186,7 +186,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void DeleteVirtualLicenseAgreementById(
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -219,7 +219,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public ElroLia.SoftwareLicense[] GetSoftwareLicensesForVirtualLicenseAgreementById(
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -248,7 +248,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void ClearSoftwareLicensesForVirtualLicenseAgreementById(
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -289,8 +289,8 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void RemoveSoftwareLicensesForVirtualLicenseAgreementById(
-			System.Guid[] softwareLicensesIds, 
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid[] softwareLicensesIds, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -328,8 +328,8 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void SetSoftwareLicensesForVirtualLicenseAgreementById(
-			System.Guid parentId, 
-			System.Guid childId, 
+			global::System.Guid parentId, 
+			global::System.Guid childId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -363,7 +363,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public ElroLia.Location GetLocationForVirtualLicenseAgreementById(
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -399,7 +399,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void ClearLocationForVirtualLicenseAgreementById(
-			System.Guid virtualLicenseAgreementId, 
+			global::System.Guid virtualLicenseAgreementId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -438,8 +438,8 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void SetLocationForVirtualLicenseAgreementById(
-			System.Guid parentId, 
-			System.Guid childId, 
+			global::System.Guid parentId, 
+			global::System.Guid childId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)

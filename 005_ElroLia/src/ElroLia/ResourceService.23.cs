@@ -1,22 +1,22 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     using JalteZa.Framework.Attributes;
     using JalteZa.Framework.Extensions;
     using JalteZa.Framework.Basic;
     using JalteZa.Framework.Exceptions;
     using JalteZa.Framework;
-	using System.Web.Services;
-	using System.Web.Services.Protocols;
+	using global::System.Web.Services;
+	using global::System.Web.Services.Protocols;
 	using Alvovio.Workflow.Core.ResourceModelService;
 	using Alvovio.Workflow.Core.ResourceModelService.EventSpecificArgs;
-	using System.SecurityTokenService;
+	using global::System.SecurityTokenService;
 	using Microsoft.XmlDiffPatch;
 	using JalteZa.Core.Utils;
 	
 	public partial class ResourceService {
-	public ElroLia.InventoryRule[] GetDefaultPackageRuleForMacLicenseById(System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.InventoryRule[] GetDefaultPackageRuleForMacLicenseById(global::System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(macLicenseId, "DefaultPackageRuleForMacLicense", typeof(ElroLia.MacLicense), typeof(ElroLia.InventoryRule), nsName, token, useHttps);
         }
@@ -24,7 +24,7 @@ namespace ElroLia
         {
             ClearDefaultPackageRuleForMacLicenseById(macLicense.Id, nsName, token, useHttps); 
         }
-	public void ClearDefaultPackageRuleForMacLicenseById(System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearDefaultPackageRuleForMacLicenseById(global::System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The service handle is taken before the lookup, but only used if there is something
             // to break.
@@ -44,7 +44,7 @@ namespace ElroLia
 	/// <summary>
 	/// Removes only the given rule links. A null or empty id array makes no service call.
 	/// </summary>
-	public void RemoveDefaultPackageRuleForMacLicenseById(System.Guid[] defaultPackageRuleIds, System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void RemoveDefaultPackageRuleForMacLicenseById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid macLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -60,7 +60,7 @@ namespace ElroLia
 	/// This replaces rather than adds. Every existing DefaultPackageRule link is broken first, so
 	/// the parent ends up with exactly childId, even though the Get method returns an array.
 	/// </summary>
-	public void SetDefaultPackageRuleForMacLicenseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetDefaultPackageRuleForMacLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear must run before FormAssociation. In the other order the new link would be
@@ -68,7 +68,7 @@ namespace ElroLia
             ClearDefaultPackageRuleForMacLicenseById(parentId, nsName, token, useHttps);
             rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMacLicense"), parentId, new System.Guid[] { childId });
         }
-	public ElroLia.MasterLease[] GetMasterLeaseByIds(System.Guid[] ids, ElroLia.MasterLeaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.MasterLease[] GetMasterLeaseByIds(global::System.Guid[] ids, ElroLia.MasterLeaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ElroLia.MasterLease[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(ElroLia.MasterLease), nsName, token, useHttps);
         }
@@ -82,7 +82,7 @@ namespace ElroLia
 	/// For an existing record only data classes flagged dirty are written, so unchanged attached
 	/// data is not resent.
 	/// </summary>
-	public System.Guid SaveMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public global::System.Guid SaveMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNew = false;
@@ -248,7 +248,7 @@ namespace ElroLia
 	/// Deletes the master lease resource by Id. Unlike SaveMasterLease, there is no check for
 	/// Guid.Empty.
 	/// </summary>
-	public void DeleteMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void DeleteMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             rms.DeleteResource(masterLeaseId);
@@ -261,7 +261,7 @@ namespace ElroLia
 	/// Returns the first linked location, or null when there is none. If several are linked, the
 	/// ones after the first are ignored.
 	/// </summary>
-	public ElroLia.Location GetLocationForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.Location GetLocationForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.Location[] relatedResource = (ElroLia.Location[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "LocationForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.Location), nsName, token, useHttps);
             // The result is assumed non-null here. Only the length is checked.
@@ -282,7 +282,7 @@ namespace ElroLia
 	/// Breaks only the link returned by the Get method, meaning the first one. Any further linked
 	/// locations stay.
 	/// </summary>
-	public void ClearLocationForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearLocationForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             Location location = GetLocationForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -299,7 +299,7 @@ namespace ElroLia
 	/// Single-valued set: the current location link is cleared first, so the master lease keeps one
 	/// location.
 	/// </summary>
-	public void SetLocationForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetLocationForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearLocationForMasterLeaseById(parentId, nsName, token, useHttps);
@@ -312,7 +312,7 @@ namespace ElroLia
 	/// <summary>
 	/// Returns the first linked user, or null. Extra links are not reported.
 	/// </summary>
-	public ElroLia.User GetAssignedUserForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.User GetAssignedUserForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.User[] relatedResource = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "AssignedUserForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.User), nsName, token, useHttps);
             if(relatedResource.Length > 0)
@@ -328,7 +328,7 @@ namespace ElroLia
         {
             ClearAssignedUserForMasterLeaseById(masterLease.Id, nsName, token, useHttps); 
         }
-	public void ClearAssignedUserForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearAssignedUserForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             User assignedUser = GetAssignedUserForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -345,7 +345,7 @@ namespace ElroLia
 	/// The previous assigned user is unlinked before the new one is linked, so the link stays
 	/// single-valued.
 	/// </summary>
-	public void SetAssignedUserForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetAssignedUserForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearAssignedUserForMasterLeaseById(parentId, nsName, token, useHttps);
@@ -358,7 +358,7 @@ namespace ElroLia
 	/// <summary>
 	/// Returns the first IsInstalled rule, or null when none is linked.
 	/// </summary>
-	public ElroLia.InventoryRule GetIsInstalledForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.InventoryRule GetIsInstalledForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] relatedResource = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsInstalledForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.InventoryRule), nsName, token, useHttps);
             if(relatedResource.Length > 0)
@@ -374,7 +374,7 @@ namespace ElroLia
         {
             ClearIsInstalledForMasterLeaseById(masterLease.Id, nsName, token, useHttps); 
         }
-	public void ClearIsInstalledForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearIsInstalledForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule IsInstalled = GetIsInstalledForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -390,7 +390,7 @@ namespace ElroLia
 	/// <summary>
 	/// The old IsInstalled rule is cleared first, so only childId remains linked.
 	/// </summary>
-	public void SetIsInstalledForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetIsInstalledForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForMasterLeaseById(parentId, nsName, token, useHttps);
@@ -403,7 +403,7 @@ namespace ElroLia
 	/// <summary>
 	/// Returns the first IsApplicable rule, or null when none is linked.
 	/// </summary>
-	public ElroLia.InventoryRule GetIsApplicableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.InventoryRule GetIsApplicableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] relatedResource = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "IsApplicableForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.InventoryRule), nsName, token, useHttps);
             if(relatedResource.Length > 0)
@@ -419,7 +419,7 @@ namespace ElroLia
         {
             ClearIsApplicableForMasterLeaseById(masterLease.Id, nsName, token, useHttps); 
         }
-	public void ClearIsApplicableForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearIsApplicableForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule isApplicable = GetIsApplicableForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -435,7 +435,7 @@ namespace ElroLia
 	/// <summary>
 	/// The old IsApplicable rule is cleared first, so only childId remains linked.
 	/// </summary>
-	public void SetIsApplicableForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetIsApplicableForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForMasterLeaseById(parentId, nsName, token, useHttps);
@@ -445,7 +445,7 @@ namespace ElroLia
         {
             return GetDefaultPackageRuleForMasterLeaseById(masterLease.Id, nsName, token, useHttps);
         }
-	public ElroLia.InventoryRule[] GetDefaultPackageRuleForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.InventoryRule[] GetDefaultPackageRuleForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "DefaultPackageRuleForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.InventoryRule), nsName, token, useHttps);
         }
@@ -456,7 +456,7 @@ namespace ElroLia
 	/// <summary>
 	/// Breaks all default package rule links at once. With none linked, no call is made.
 	/// </summary>
-	public void ClearDefaultPackageRuleForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearDefaultPackageRuleForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] defaultPackageRule = GetDefaultPackageRuleForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -473,7 +473,7 @@ namespace ElroLia
 	/// Removes only the listed rule links and leaves the others in place. A null or empty array
 	/// does nothing.
 	/// </summary>
-	public void RemoveDefaultPackageRuleForMasterLeaseById(System.Guid[] defaultPackageRuleIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void RemoveDefaultPackageRuleForMasterLeaseById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -489,7 +489,7 @@ namespace ElroLia
 	/// Clearing all existing rules first means this leaves exactly one default package rule, even
 	/// though the association can hold many.
 	/// </summary>
-	public void SetDefaultPackageRuleForMasterLeaseById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void SetDefaultPackageRuleForMasterLeaseById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackageRuleForMasterLeaseById(parentId, nsName, token, useHttps);
@@ -499,7 +499,7 @@ namespace ElroLia
         {
             return GetLeaseSchedulesForMasterLeaseById(masterLease.Id, nsName, token, useHttps);
         }
-	public ElroLia.LeaseSchedule[] GetLeaseSchedulesForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public ElroLia.LeaseSchedule[] GetLeaseSchedulesForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (ElroLia.LeaseSchedule[])ServiceHelper.GetAssociatedResourcesForParent(masterLeaseId, "LeaseSchedulesForMasterLease", typeof(ElroLia.MasterLease), typeof(ElroLia.LeaseSchedule), nsName, token, useHttps);
         }
@@ -511,7 +511,7 @@ namespace ElroLia
 	/// Unlinks every lease schedule from the master lease. The schedules themselves are not
 	/// deleted.
 	/// </summary>
-	public void ClearLeaseSchedulesForMasterLeaseById(System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void ClearLeaseSchedulesForMasterLeaseById(global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             LeaseSchedule[] leaseSchedules = GetLeaseSchedulesForMasterLeaseById(masterLeaseId, nsName, token, useHttps);
@@ -527,7 +527,7 @@ namespace ElroLia
 	/// <summary>
 	/// Unlinks only the given schedules. A null or empty id array makes no service call.
 	/// </summary>
-	public void RemoveLeaseSchedulesForMasterLeaseById(System.Guid[] leaseSchedulesIds, System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+	public void RemoveLeaseSchedulesForMasterLeaseById(global::System.Guid[] leaseSchedulesIds, global::System.Guid masterLeaseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             if (leaseSchedulesIds != null && leaseSchedulesIds.Length > 0)

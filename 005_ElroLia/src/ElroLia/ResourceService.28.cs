@@ -15,7 +15,7 @@ namespace ElroLia
     /// Saves a network device, creating it first when its Id is empty, and sends only the data
     /// classes that are new or marked dirty. Returns the device's resource Id.
     /// </summary>
-    public System.Guid SaveNetworkDevice(NetworkDevice networkDevice, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+    public global::System.Guid SaveNetworkDevice(NetworkDevice networkDevice, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
     {
     ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
     bool isNew = false; 

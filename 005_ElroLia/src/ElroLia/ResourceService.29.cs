@@ -18,7 +18,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id, and the id of the department resource.
 		/// </summary>
-		public void SetDepartmentForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDepartmentForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service is fetched here before the clear, which fetches its own, so each set
 			// uses separate service handles for the clear and the form steps.
@@ -44,7 +44,7 @@ namespace ElroLia
 		/// The get{0}ById method returns a location resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public Location GetLocationForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public Location GetLocationForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The type names are looked up by string, so they must match the namespace and class
 			// names exactly. Type.GetType returns null for a name it cannot find. The association
@@ -73,7 +73,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and a location resource.
 		/// </summary>
-		public void ClearLocationForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearLocationForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The service is fetched before the lookup, and the getter does its own lookup as
 			// well, so a clear makes at least two round trips.
@@ -102,7 +102,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and a location resource.
 		/// </summary>
-		public void SetLocationForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetLocationForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearLocationForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -124,7 +124,7 @@ namespace ElroLia
 		/// The get{0}ById method returns a depreciation schedule resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public DepreciationSchedule GetTaxDepreciationForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public DepreciationSchedule GetTaxDepreciationForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			DepreciationSchedule[] taxSchedules = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "TaxDepreciationForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
 
@@ -149,7 +149,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and a depreciation schedule resource.
 		/// </summary>
-		public void ClearTaxDepreciationForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearTaxDepreciationForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			DepreciationSchedule taxSchedule = GetTaxDepreciationForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -175,7 +175,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and a depreciation schedule resource.
 		/// </summary>
-		public void SetTaxDepreciationForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetTaxDepreciationForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearTaxDepreciationForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -198,7 +198,7 @@ namespace ElroLia
 		/// The get{0}ById method returns an array of cost center resources with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public CostCenter[] GetCostCenterForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public CostCenter[] GetCostCenterForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Unlike the single-valued getters, this returns the whole array as the helper gives
 			// it, with no first-only narrowing.
@@ -218,7 +218,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and cost center resources.
 		/// </summary>
-		public void ClearCostCenterForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearCostCenterForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			CostCenter[] costcenters = GetCostCenterForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -245,7 +245,7 @@ namespace ElroLia
 		/// The remove{0}ById method breaks the association between the supplied resource
 		/// and the array of cost center resources.
 		/// </summary>
-		public void RemoveCostCenterForNetworkDeviceById(System.Guid[] costCenterIds, System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveCostCenterForNetworkDeviceById(global::System.Guid[] costCenterIds, global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list makes this a no-op rather than a service call with nothing
@@ -271,7 +271,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and a cost center resource.
 		/// </summary>
-		public void SetCostCenterForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetCostCenterForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearCostCenterForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -294,7 +294,7 @@ namespace ElroLia
 		/// The get{0}ById method returns a catalog item resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			FixedAssetCatalogItem[] associatedCatalogItems = (FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "AssociatedCatalogItemForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps);
 
@@ -318,7 +318,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and a catalog item resource.
 		/// </summary>
-		public void ClearAssociatedCatalogItemForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearAssociatedCatalogItemForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			FixedAssetCatalogItem associatedCatalogItem = GetAssociatedCatalogItemForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -341,7 +341,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and a catalog item resource.
 		/// </summary>
-		public void SetAssociatedCatalogItemForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetAssociatedCatalogItemForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearAssociatedCatalogItemForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -363,7 +363,7 @@ namespace ElroLia
 		/// The get{0}ById method returns a status resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public FixedAssetStatusResourceType GetStatusForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public FixedAssetStatusResourceType GetStatusForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			FixedAssetStatusResourceType[] fixedAssetStatusResourceTypes = (FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "StatusForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps);
 
@@ -387,7 +387,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and a status resource.
 		/// </summary>
-		public void ClearStatusForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearStatusForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			FixedAssetStatusResourceType fixedAssetStatusResourceType = GetStatusForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -410,7 +410,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and a status resource.
 		/// </summary>
-		public void SetStatusForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetStatusForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearStatusForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -432,7 +432,7 @@ namespace ElroLia
 		/// The get{0}ById method returns an inventory rule resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public InventoryRule GetIsInstalledForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsInstalledForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
@@ -456,7 +456,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and an inventory rule resource.
 		/// </summary>
-		public void ClearIsInstalledForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule softwareResourceRule = GetIsInstalledForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -479,7 +479,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and an inventory rule resource.
 		/// </summary>
-		public void SetIsInstalledForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -501,7 +501,7 @@ namespace ElroLia
 		/// The get{0}ById method returns an inventory rule resource with an association
 		/// to the resource with the supplied id.
 		/// </summary>
-		public InventoryRule GetIsApplicableForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsApplicableForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
@@ -525,7 +525,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and an inventory rule resource.
 		/// </summary>
-		public void ClearIsApplicableForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule softwareResourceRule = GetIsApplicableForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -548,7 +548,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and an inventory rule resource.
 		/// </summary>
-		public void SetIsApplicableForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -570,7 +570,7 @@ namespace ElroLia
 		/// The get{0}ById method returns an array of inventory rule resources with an 
 		/// association to the resource with the supplied id.
 		/// </summary>
-		public InventoryRule[] GetDefaultPackageRuleForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns the full array of default package rules, not just the first.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "DefaultPackageRuleForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -589,7 +589,7 @@ namespace ElroLia
 		/// The clear{0}ById method breaks any association that exists between the
 		/// resource with the supplied id and inventory rule resources.
 		/// </summary>
-		public void ClearDefaultPackageRuleForNetworkDeviceById(System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] softwareResourceRules = GetDefaultPackageRuleForNetworkDeviceById(networkDeviceId, nsName, token, useHttps);
@@ -616,7 +616,7 @@ namespace ElroLia
 		/// The remove{0}ById method breaks the association between the supplied resource
 		/// and the array of inventory rule resources.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForNetworkDeviceById(System.Guid[] defaultPackageRuleIds, System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForNetworkDeviceById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list skips the call. Ids not currently linked are passed to the
@@ -640,7 +640,7 @@ namespace ElroLia
 		/// The set{0}ById method forms an association between the resource with the 
 		/// supplied id and an inventory rule resource.
 		/// </summary>
-		public void SetDefaultPackageRuleForNetworkDeviceById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForNetworkDeviceById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackageRuleForNetworkDeviceById(parentId, nsName, token, useHttps);
@@ -652,7 +652,7 @@ namespace ElroLia
 		/// <summary>
 		/// The GetByIds method returns an array of the networkprinter resources with the supplied ids.
 		/// </summary>
-		public NetworkPrinter[] GetNetworkPrinterByIds(System.Guid[] ids, NetworkPrinterDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+		public NetworkPrinter[] GetNetworkPrinterByIds(global::System.Guid[] ids, NetworkPrinterDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The fetchDataWith list picks which data classes are filled in on each returned
 			// printer. The type name string must stay in step with the NetworkPrinter class.

@@ -1,7 +1,7 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections;
     
     /// <summary>
     /// Service methods for resources in the Resource Manager.
@@ -17,7 +17,7 @@ namespace ElroLia
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="System.Guid"/> representing resource guid.</returns>
-        public Guid SaveNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Guid SaveNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool isNew = false;
@@ -301,7 +301,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void DeleteNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The printer must not be null. An unsaved printer passes Guid.Empty as its id.
             DeleteNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
@@ -315,7 +315,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void DeleteNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -333,7 +333,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="User"/> representing the 0..1 UserOwnersForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public User GetUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetUserOwnersForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -348,7 +348,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="User"/> representing the 0..1 UserOwnersForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public User GetUserOwnersForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetUserOwnersForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The result is treated as an array that may be empty but is not null, since Length is
             // read without a null check.
@@ -373,7 +373,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ClearUserOwnersForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -386,7 +386,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearUserOwnersForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current owner is looked up first, because BreakAssociation needs the child id.
@@ -410,7 +410,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, User userOwners, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForNetworkPrinter(NetworkPrinter networkPrinter, User userOwners, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Both the printer and the user must not be null, since their Id is read directly.
             SetUserOwnersForNetworkPrinterById(networkPrinter.Id, userOwners.Id, nsName, token, useHttps);
@@ -425,7 +425,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetUserOwnersForNetworkPrinterById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForNetworkPrinterById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing link is cleared before the new one is formed, so that at most one owner
@@ -447,7 +447,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A Collection of <see cref="Asset"/> representing the 0..N AssociatedAssetsForNetworkPrinter associated with the specified NetworkPrinter or null if no associations
         /// exist.</returns>
-        public Asset[] GetAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Asset[] GetAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetAssociatedAssetsForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -462,7 +462,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A Collection of <see cref="Asset"/> representing the 0..N AssociatedAssetsForNetworkPrinter associated with the specified NetworkPrinter or null if no associations
         /// exist.</returns>
-        public Asset[] GetAssociatedAssetsForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Asset[] GetAssociatedAssetsForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-valued getters, this returns the helper's array as it is, so
             // callers may get null or an empty array.
@@ -477,7 +477,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ClearAssociatedAssetsForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -490,7 +490,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearAssociatedAssetsForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Asset[] childResources = GetAssociatedAssetsForNetworkPrinterById(networkPrinterId, nsName, token, useHttps);
@@ -512,7 +512,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void RemoveAssociatedAssetsForNetworkPrinter(Asset[] associatedAssets, NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForNetworkPrinter(Asset[] associatedAssets, NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // associatedAssets and networkPrinter must not be null, since they are read before any
             // check.
@@ -527,7 +527,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void RemoveAssociatedAssetsForNetworkPrinterById(Guid[] associatedAssetsIds, Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForNetworkPrinterById(Guid[] associatedAssetsIds, Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list sends nothing. The service object is still obtained first.
@@ -548,7 +548,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, Asset associatedAssets, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForNetworkPrinter(NetworkPrinter networkPrinter, Asset associatedAssets, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             SetAssociatedAssetsForNetworkPrinterById(networkPrinter.Id, associatedAssets.Id, nsName, token, useHttps);
         }
@@ -562,7 +562,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetAssociatedAssetsForNetworkPrinterById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForNetworkPrinterById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This is a one-to-many association, but Set first removes every linked asset. After
@@ -583,7 +583,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="DepreciationSchedule"/> representing the 0..1 BookDepreciationForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public DepreciationSchedule GetBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetBookDepreciationForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -598,7 +598,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="DepreciationSchedule"/> representing the 0..1 BookDepreciationForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public DepreciationSchedule GetBookDepreciationForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetBookDepreciationForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is read as a 0..1 association. Only the first schedule returned is used, and
             // the array is assumed not to be null.
@@ -621,7 +621,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ClearBookDepreciationForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -634,7 +634,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearBookDepreciationForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The linked schedule is looked up so its id can be passed to BreakAssociation.
@@ -655,7 +655,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, DepreciationSchedule bookDepreciation, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, DepreciationSchedule bookDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             SetBookDepreciationForNetworkPrinterById(networkPrinter.Id, bookDepreciation.Id, nsName, token, useHttps);
         }
@@ -669,7 +669,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetBookDepreciationForNetworkPrinterById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForNetworkPrinterById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The clear and the link are two separate server calls. A failure between them leaves
@@ -688,7 +688,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="Department"/> representing the 0..1 DepartmentOwnersForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public Department GetDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetDepartmentOwnersForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -703,7 +703,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="Department"/> representing the 0..1 DepartmentOwnersForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public Department GetDepartmentOwnersForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentOwnersForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first department is returned. An empty result gives null.
             Department[] resources = (Department[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DepartmentOwnersForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps);
@@ -725,7 +725,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ClearDepartmentOwnersForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -738,7 +738,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearDepartmentOwnersForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current owning department is looked up. Nothing is sent when none is linked.
@@ -758,7 +758,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, Department departmentOwners, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForNetworkPrinter(NetworkPrinter networkPrinter, Department departmentOwners, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             SetDepartmentOwnersForNetworkPrinterById(networkPrinter.Id, departmentOwners.Id, nsName, token, useHttps);
         }
@@ -772,7 +772,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetDepartmentOwnersForNetworkPrinterById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForNetworkPrinterById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before linking keeps at most one owning department. A failure in
@@ -791,7 +791,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="DepreciationSchedule"/> representing the 0..1 CustomDepreciationForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public DepreciationSchedule GetCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetCustomDepreciationForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -806,7 +806,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="DepreciationSchedule"/> representing the 0..1 CustomDepreciationForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public DepreciationSchedule GetCustomDepreciationForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetCustomDepreciationForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The first schedule wins. An empty array gives null. This relation is looked up
             // separately from the book depreciation one, even though both return
@@ -830,7 +830,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ClearCustomDepreciationForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -843,7 +843,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearCustomDepreciationForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // This clears only the custom depreciation link. A book depreciation link to the same
@@ -864,7 +864,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, DepreciationSchedule customDepreciation, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForNetworkPrinter(NetworkPrinter networkPrinter, DepreciationSchedule customDepreciation, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             SetCustomDepreciationForNetworkPrinterById(networkPrinter.Id, customDepreciation.Id, nsName, token, useHttps);
         }
@@ -878,7 +878,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void SetCustomDepreciationForNetworkPrinterById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForNetworkPrinterById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before linking keeps at most one custom schedule. The two steps are not
@@ -897,7 +897,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="Department"/> representing the 0..1 DepartmentForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public Department GetDepartmentForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return GetDepartmentForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);
         }
@@ -912,7 +912,7 @@ namespace ElroLia
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
         /// <returns>A <see cref="Department"/> representing the 0..1 DepartmentForNetworkPrinter associated with the specified NetworkPrinter or null if no association
         /// exists.</returns>
-        public Department GetDepartmentForNetworkPrinterById(Guid networkPrinterId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This is a separate relation from DepartmentOwnersForNetworkPrinter. The two can
             // point at different departments.
@@ -935,7 +935,7 @@ namespace ElroLia
         /// <param name="token">A <see cref="Tokens">token</see> used to
         /// authenticate the client.</param>
         /// <param name="useHttps">A boolean representing if this should use HTTPS.</param>
-        public void ClearDepartmentForNetworkPrinter(NetworkPrinter networkPrinter, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentForNetworkPrinter(NetworkPrinter networkPrinter, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The printer must not be null. Only the DepartmentForNetworkPrinter link is cleared.
             ClearDepartmentForNetworkPrinterById(networkPrinter.Id, nsName, token, useHttps);

@@ -1,12 +1,12 @@
 namespace ElroLia {
-using System.Web.Services;
+using global::System.Web.Services;
 using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core.ResourceModelService;
-using System;
-using System.Xml.Serialization;
-using System.Collections;
+using global::System;
+using global::System.Xml.Serialization;
+using global::System.Collections;
 public partial class ResourceService{
-public ElroLia.Location GetLocationForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.Location GetLocationForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 // This is a single-valued link. Only the first associated resource is returned, and null means no
 // location is linked.
 ElroLia.Location[] associatedResources = (ElroLia.Location[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "LocationForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.Location"), nsName, token, useHttps);
@@ -20,7 +20,7 @@ return null;}  }
 /// </summary>
 public ElroLia.Location GetLocationForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetLocationForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearLocationForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearLocationForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearLocationForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearLocationForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 // Clearing first looks up the current link, because BreakAssociation needs the child id. With no
 // link, no break call is made.
 ElroLia.Location associatedResource = GetLocationForNetworkResourceById(networkResourceId, nsName, token, useHttps);
@@ -37,7 +37,7 @@ public void SetLocationForNetworkResourceById(Guid parentId, Guid childId, strin
 // link is already gone.
 ClearLocationForNetworkResourceById(parentId, nsName, token, useHttps);
 s.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkResource"), parentId, new Guid[]{ childId});}
-public ElroLia.DepreciationSchedule GetTaxDepreciationForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.DepreciationSchedule GetTaxDepreciationForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.DepreciationSchedule[] associatedResources = (ElroLia.DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "TaxDepreciationForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];
@@ -45,7 +45,7 @@ return associatedResources[0];
 return null;}  }
 public ElroLia.DepreciationSchedule GetTaxDepreciationForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetTaxDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearTaxDepreciationForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearTaxDepreciationForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearTaxDepreciationForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearTaxDepreciationForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.DepreciationSchedule associatedResource = GetTaxDepreciationForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 if (associatedResource != null) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource"), networkResourceId, new Guid[]{ associatedResource.Id});}}
@@ -58,12 +58,12 @@ s.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkResource")
 /// <summary>
 /// This is many-valued: all linked cost centers are returned as an array rather than the first one.
 /// </summary>
-public ElroLia.CostCenter[] GetCostCenterForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.CostCenter[] GetCostCenterForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.CostCenter[] associatedResources = (ElroLia.CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "CostCenterForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps);
 return associatedResources;}
 public ElroLia.CostCenter[] GetCostCenterForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetCostCenterForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearCostCenterForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearCostCenterForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearCostCenterForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearCostCenterForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.CostCenter[] associatedResource = GetCostCenterForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 // With no linked cost centers, BreakAssociation is not called. Otherwise every current link is
 // broken in one call.
@@ -75,7 +75,7 @@ s.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkResource"), ne
 /// null or empty check.
 /// </summary>
 public void RemoveCostCenterForNetworkResource(ElroLia.CostCenter[] costCenter,ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { RemoveCostCenterForNetworkResourceById(ServiceHelper.BuildGuidsFromResources(costCenter),networkResource.Id, nsName, token, useHttps); }
-public void RemoveCostCenterForNetworkResourceById(System.Guid[] costCenterIds, System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void RemoveCostCenterForNetworkResourceById(global::System.Guid[] costCenterIds, global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 // A null or empty id list sends nothing to the server. Only the listed links are broken, and other
 // cost centers stay linked.
 if (costCenterIds != null && costCenterIds.Length > 0) {
@@ -87,7 +87,7 @@ public void SetCostCenterForNetworkResourceById(Guid parentId, Guid childId, str
 // RemoveCostCenterForNetworkResourceById.
 ClearCostCenterForNetworkResourceById(parentId, nsName, token, useHttps);
 s.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkResource"), parentId, new Guid[]{ childId});}
-public ElroLia.FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.FixedAssetCatalogItem[] associatedResources = (ElroLia.FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "AssociatedCatalogItemForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];
@@ -95,7 +95,7 @@ return associatedResources[0];
 return null;}  }
 public ElroLia.FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetAssociatedCatalogItemForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearAssociatedCatalogItemForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearAssociatedCatalogItemForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearAssociatedCatalogItemForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearAssociatedCatalogItemForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.FixedAssetCatalogItem associatedResource = GetAssociatedCatalogItemForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 if (associatedResource != null) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), networkResourceId, new Guid[]{ associatedResource.Id});}}
@@ -105,7 +105,7 @@ public void SetAssociatedCatalogItemForNetworkResourceById(Guid parentId, Guid c
 // Clearing first keeps a single catalog item per network resource.
 ClearAssociatedCatalogItemForNetworkResourceById(parentId, nsName, token, useHttps);
 s.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkResource"), parentId, new Guid[]{ childId});}
-public ElroLia.FixedAssetStatusResourceType GetStatusForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.FixedAssetStatusResourceType GetStatusForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.FixedAssetStatusResourceType[] associatedResources = (ElroLia.FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "StatusForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];
@@ -113,7 +113,7 @@ return associatedResources[0];
 return null;}  }
 public ElroLia.FixedAssetStatusResourceType GetStatusForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetStatusForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearStatusForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearStatusForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearStatusForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearStatusForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.FixedAssetStatusResourceType associatedResource = GetStatusForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 if (associatedResource != null) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkResource"), networkResourceId, new Guid[]{ associatedResource.Id});}}
@@ -126,7 +126,7 @@ s.FormAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkResource"), parentI
 /// <summary>
 /// Single-valued: the first linked inventory rule is returned, or null when none is linked.
 /// </summary>
-public ElroLia.InventoryRule GetIsInstalledForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.InventoryRule GetIsInstalledForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.InventoryRule[] associatedResources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "IsInstalledForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];
@@ -134,7 +134,7 @@ return associatedResources[0];
 return null;}  }
 public ElroLia.InventoryRule GetIsInstalledForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetIsInstalledForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearIsInstalledForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearIsInstalledForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearIsInstalledForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearIsInstalledForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.InventoryRule associatedResource = GetIsInstalledForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 if (associatedResource != null) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkResource"), networkResourceId, new Guid[]{ associatedResource.Id});}}
@@ -149,7 +149,7 @@ s.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkResource"), pa
 /// Uses the IsApplicable association, distinct from IsInstalled, although both return
 /// InventoryRule.
 /// </summary>
-public ElroLia.InventoryRule GetIsApplicableForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.InventoryRule GetIsApplicableForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.InventoryRule[] associatedResources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "IsApplicableForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];
@@ -157,7 +157,7 @@ return associatedResources[0];
 return null;}  }
 public ElroLia.InventoryRule GetIsApplicableForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetIsApplicableForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearIsApplicableForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearIsApplicableForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearIsApplicableForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearIsApplicableForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.InventoryRule associatedResource = GetIsApplicableForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 if (associatedResource != null) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkResource"), networkResourceId, new Guid[]{ associatedResource.Id});}}
@@ -171,12 +171,12 @@ s.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkResource"), p
 /// <summary>
 /// Many-valued: the full array of linked default package rules is returned.
 /// </summary>
-public ElroLia.InventoryRule[] GetDefaultPackageRuleForNetworkResourceById (System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.InventoryRule[] GetDefaultPackageRuleForNetworkResourceById (global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.InventoryRule[] associatedResources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkResourceId, "DefaultPackageRuleForNetworkResource", Type.GetType("ElroLia.NetworkResource"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 return associatedResources;}
 public ElroLia.InventoryRule[] GetDefaultPackageRuleForNetworkResource (ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { return GetDefaultPackageRuleForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
 public void ClearDefaultPackageRuleForNetworkResource(ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps){ ClearDefaultPackageRuleForNetworkResourceById(networkResource.Id, nsName, token, useHttps); }
-public void ClearDefaultPackageRuleForNetworkResourceById(System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void ClearDefaultPackageRuleForNetworkResourceById(global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 ElroLia.InventoryRule[] associatedResource = GetDefaultPackageRuleForNetworkResourceById(networkResourceId, nsName, token, useHttps);
 // All current default package rules are broken in one call, and none is called when the list is
 // empty.
@@ -184,7 +184,7 @@ if (associatedResource != null && associatedResource.Length > 0) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNetworkResource"), networkResourceId, ServiceHelper.BuildGuidsFromResources(associatedResource));}}
 
 public void RemoveDefaultPackageRuleForNetworkResource(ElroLia.InventoryRule[] defaultPackageRule,ElroLia.NetworkResource networkResource, string nsName, ProxySecurityToken token, bool useHttps) { RemoveDefaultPackageRuleForNetworkResourceById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule),networkResource.Id, nsName, token, useHttps); }
-public void RemoveDefaultPackageRuleForNetworkResourceById(System.Guid[] defaultPackageRuleIds, System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void RemoveDefaultPackageRuleForNetworkResourceById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid networkResourceId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 // A null or empty id list makes no server call. Rules not listed stay linked.
 if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0) {
 s.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNetworkResource"), networkResourceId, defaultPackageRuleIds);}}
@@ -206,7 +206,7 @@ public ElroLia.NewResourceType[] GetAllNewResourceTypes(NewResourceTypeDataClass
 /// Creates the resource when its Id is empty, otherwise updates it, and then writes any qualifying
 /// data classes. Returns the resource GUID.
 /// </summary>
-public System.Guid SaveNewResourceType(ElroLia.NewResourceType newResourceType, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public global::System.Guid SaveNewResourceType(ElroLia.NewResourceType newResourceType, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 bool newResource = false;
 // An empty Id marks an unsaved object. The server record is created first so the data-class save
 // below has a real ResourceGUID to write against.
@@ -259,14 +259,14 @@ DataClassData relData = new DataClassData();}
 return data.ResourceGUID;
     }
 public void DeleteNewResourceType(ElroLia.NewResourceType newResourceType, string nsName, ProxySecurityToken token, bool useHttps) { DeleteNewResourceTypeById(newResourceType.Id, nsName, token, useHttps); }
-public void DeleteNewResourceTypeById(System.Guid newResourceTypeId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
+public void DeleteNewResourceTypeById(global::System.Guid newResourceTypeId, string nsName, ProxySecurityToken token, bool useHttps) { ResourceModelService s = ServiceHelper.GetService(nsName, token, useHttps);
 // Deletes by id alone. No associations are cleared here first.
 s.DeleteResource(newResourceTypeId);}
 /// <summary>
 /// Same first-or-null rule as the network resource getters, but keyed on the NewResourceType
 /// association.
 /// </summary>
-public ElroLia.InventoryRule GetIsInstalledForNewResourceTypeById (System.Guid newResourceTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
+public ElroLia.InventoryRule GetIsInstalledForNewResourceTypeById (global::System.Guid newResourceTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
 ElroLia.InventoryRule[] associatedResources = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(newResourceTypeId, "IsInstalledForNewResourceType", Type.GetType("ElroLia.NewResourceType"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 if (associatedResources.Length > 0) {
 return associatedResources[0];

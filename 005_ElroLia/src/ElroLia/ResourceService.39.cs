@@ -1,7 +1,7 @@
 namespace ElroLia
 {
-    using System;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
     using ElroLia;
@@ -15,7 +15,7 @@ namespace ElroLia
         /// cast expects the helper to return an array built as Department[]; a plain object[] would
         /// fail the cast at run time.
         /// </summary>
-        public Department GetDepartmentForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Department[] _returnResult = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "DepartmentForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
                     // An empty result means no link; a null result is not checked here and would
@@ -42,7 +42,7 @@ namespace ElroLia
         /// Breaks only the one link that the getter reports. If several departments are linked, the
         /// others stay in place, because the getter returns only the first.
         /// </summary>
-        public void ClearDepartmentForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The service is fetched before the lookup even though it is used only when a link
             // exists, so a failure to reach the server shows up here first.
@@ -67,7 +67,7 @@ namespace ElroLia
         /// the peripheral ends with a single department. The clear and the form are separate server
         /// calls, so a failure in FormAssociation leaves the peripheral with no department at all.
         /// </summary>
-        public void SetDepartmentForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             // This must run before FormAssociation; run after, it would find and break the link
@@ -87,7 +87,7 @@ namespace ElroLia
         /// <summary>
         /// Same single-link read as the department getter: first location or null.
         /// </summary>
-        public Location GetLocationForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Location[] _returnResult = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "LocationForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -109,7 +109,7 @@ namespace ElroLia
         /// Breaks only the location the getter returns, and makes no write call when none is
         /// linked.
         /// </summary>
-        public void ClearLocationForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     Location _currentlyAssociated = this.GetLocationForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -129,7 +129,7 @@ namespace ElroLia
         /// Clear then form, so the location is replaced, not added. A failure between the two calls
         /// leaves no location linked.
         /// </summary>
-        public void SetLocationForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetLocationForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearLocationForPeripheralById(parentId, nsName, token, useHttps);
@@ -145,7 +145,7 @@ namespace ElroLia
         /// <summary>
         /// First depreciation schedule linked as tax depreciation, or null.
         /// </summary>
-        public DepreciationSchedule GetTaxDepreciationForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetTaxDepreciationForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] _returnResult = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "TaxDepreciationForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -166,7 +166,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the one schedule the getter returns; no call when nothing is linked.
         /// </summary>
-        public void ClearTaxDepreciationForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearTaxDepreciationForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     DepreciationSchedule _currentlyAssociated = this.GetTaxDepreciationForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -186,7 +186,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the tax depreciation link: clear first, then form with childId.
         /// </summary>
-        public void SetTaxDepreciationForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetTaxDepreciationForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForPeripheralById(parentId, nsName, token, useHttps);
@@ -203,7 +203,7 @@ namespace ElroLia
         /// Unlike the single-valued getters, this returns every linked cost center; the array may
         /// be empty, and whatever the helper returns is passed through as is.
         /// </summary>
-        public CostCenter[] GetCostCenterForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public CostCenter[] GetCostCenterForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "CostCenterForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
         }
@@ -217,7 +217,7 @@ namespace ElroLia
         /// Breaks all linked cost centers in one call. The null and empty guard keeps
         /// BreakAssociation from being called with no ids.
         /// </summary>
-        public void ClearCostCenterForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     CostCenter[] _currentlyAssociated = this.GetCostCenterForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -241,7 +241,7 @@ namespace ElroLia
         /// Breaks only the listed links and leaves any other cost centers in place. A null or empty
         /// list makes no server call.
         /// </summary>
-        public void RemoveCostCenterForPeripheralById(System.Guid[] costCenterIds, System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterForPeripheralById(global::System.Guid[] costCenterIds, global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     if (((costCenterIds != null) 
@@ -261,7 +261,7 @@ namespace ElroLia
         /// peripheral ends with exactly childId. To add a cost center without losing the others,
         /// this method does not fit.
         /// </summary>
-        public void SetCostCenterForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCostCenterForPeripheralById(parentId, nsName, token, useHttps);
@@ -277,7 +277,7 @@ namespace ElroLia
         /// <summary>
         /// First linked catalog item, or null.
         /// </summary>
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             FixedAssetCatalogItem[] _returnResult = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "AssociatedCatalogItemForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -298,7 +298,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the catalog item link the getter reports; no call when none exists.
         /// </summary>
-        public void ClearAssociatedCatalogItemForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     FixedAssetCatalogItem _currentlyAssociated = this.GetAssociatedCatalogItemForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -317,7 +317,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the catalog item link: clear first, then form with childId.
         /// </summary>
-        public void SetAssociatedCatalogItemForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedCatalogItemForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForPeripheralById(parentId, nsName, token, useHttps);
@@ -333,7 +333,7 @@ namespace ElroLia
         /// <summary>
         /// First linked status, or null.
         /// </summary>
-        public FixedAssetStatusResourceType GetStatusForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public FixedAssetStatusResourceType GetStatusForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             FixedAssetStatusResourceType[] _returnResult = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "StatusForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -354,7 +354,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the status link the getter reports; no call when none exists.
         /// </summary>
-        public void ClearStatusForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearStatusForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     FixedAssetStatusResourceType _currentlyAssociated = this.GetStatusForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -374,7 +374,7 @@ namespace ElroLia
         /// Replaces the status: clear first, then form. A failure in the second call leaves the
         /// peripheral with no status.
         /// </summary>
-        public void SetStatusForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetStatusForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearStatusForPeripheralById(parentId, nsName, token, useHttps);
@@ -391,7 +391,7 @@ namespace ElroLia
         /// IsInstalled and IsApplicable both point to InventoryRule but use different association
         /// names, so each is read, cleared and set on its own.
         /// </summary>
-        public InventoryRule GetIsInstalledForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] _returnResult = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "IsInstalledForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -412,7 +412,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the IsInstalled link; the IsApplicable link to a rule is left alone.
         /// </summary>
-        public void ClearIsInstalledForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     InventoryRule _currentlyAssociated = this.GetIsInstalledForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -431,7 +431,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the IsInstalled rule: clear first, then form with childId.
         /// </summary>
-        public void SetIsInstalledForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForPeripheralById(parentId, nsName, token, useHttps);
@@ -447,7 +447,7 @@ namespace ElroLia
         /// <summary>
         /// First rule linked as IsApplicable, or null.
         /// </summary>
-        public InventoryRule GetIsApplicableForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] _returnResult = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "IsApplicableForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
                     if ((_returnResult.Length > 0))
@@ -468,7 +468,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the IsApplicable link; no call when none exists.
         /// </summary>
-        public void ClearIsApplicableForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     InventoryRule _currentlyAssociated = this.GetIsApplicableForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -487,7 +487,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the IsApplicable rule: clear first, then form with childId.
         /// </summary>
-        public void SetIsApplicableForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForPeripheralById(parentId, nsName, token, useHttps);
@@ -503,7 +503,7 @@ namespace ElroLia
         /// <summary>
         /// Returns every default package rule linked to the peripheral, not only the first.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(peripheralId, "DefaultPackageRuleForPeripheral", Type.GetType("ElroLia.Peripheral"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
@@ -517,7 +517,7 @@ namespace ElroLia
         /// Breaks all default package rule links in one call, and skips the call when there are
         /// none.
         /// </summary>
-        public void ClearDefaultPackageRuleForPeripheralById(System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForPeripheralById(global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     InventoryRule[] _currentlyAssociated = this.GetDefaultPackageRuleForPeripheralById(peripheralId, nsName, token, useHttps);
@@ -539,7 +539,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the listed rule links; a null or empty list makes no server call.
         /// </summary>
-        public void RemoveDefaultPackageRuleForPeripheralById(System.Guid[] defaultPackageRuleIds, System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForPeripheralById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid peripheralId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
                     if (((defaultPackageRuleIds != null) 
@@ -558,7 +558,7 @@ namespace ElroLia
         /// Setting one default package rule clears every existing one first, so only childId
         /// remains linked afterwards.
         /// </summary>
-        public void SetDefaultPackageRuleForPeripheralById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForPeripheralById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService _service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackageRuleForPeripheralById(parentId, nsName, token, useHttps);
@@ -570,7 +570,7 @@ namespace ElroLia
         /// fetchDataWith chooses which data classes come back with each package; ids and
         /// fetchDataWith are passed to the helper unchecked.
         /// </summary>
-        public PocketPCInventoryPackage[] GetPocketPCInventoryPackageByIds(System.Guid[] ids, PocketPCInventoryPackageDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public PocketPCInventoryPackage[] GetPocketPCInventoryPackageByIds(global::System.Guid[] ids, PocketPCInventoryPackageDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return ((PocketPCInventoryPackage[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.PocketPCInventoryPackage"), nsName, token, useHttps)));
         }

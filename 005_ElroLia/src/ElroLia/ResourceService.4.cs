@@ -3,7 +3,7 @@ namespace ElroLia
    using Alvovio.Workflow.Core;
    using Alvovio.Workflow.Core.ResourceModelService;
    using JalteZa.Components.Default.Security;
-   using System.Collections;
+   using global::System.Collections;
 
    public partial class ResourceService
    {
@@ -16,7 +16,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Bundle or null if not found.</returns>	
-      public InventoryRule GetIsApplicableForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsApplicableForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // The association is read as single-valued. If the server returns several rules, only
  		   // the first in returned order is used and the rest are ignored here.
@@ -52,7 +52,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsApplicableForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsApplicableForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // resourceModelService is obtained before the lookup, but the lookup opens its own
  		   // service through GetAssociatedResourcesForParent.
@@ -88,7 +88,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsApplicableForBundleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsApplicableForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing before forming keeps at most one IsApplicableForBundle rule per bundle, as
@@ -122,7 +122,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>One or more InventoryRules associated with this Bundle.</returns>	
-      public InventoryRule[] GetDefaultPackageRuleForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule[] GetDefaultPackageRuleForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Unlike the single-value getters, this returns the whole array, possibly empty,
  		   // without picking an element.
@@ -148,7 +148,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearDefaultPackageRuleForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearDefaultPackageRuleForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   InventoryRule[] children = this.GetDefaultPackageRuleForBundleById(bundleId, nsName, token, useHttps);
@@ -183,7 +183,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void RemoveDefaultPackageRuleForBundleById(System.Guid[] defaultPackageRuleIds, System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void RemoveDefaultPackageRuleForBundleById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
          // A null or empty Id list is a no-op and no request is sent.
@@ -214,7 +214,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetDefaultPackageRuleForBundleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetDefaultPackageRuleForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Set replaces the whole list: every existing default rule is unlinked first, so after
@@ -231,7 +231,7 @@ namespace ElroLia
       /// fetchDataWith chooses which data classes are loaded onto each returned Catalog. Classes
       /// not requested stay null on the objects, and SaveCatalog treats null as leave untouched.
       /// </summary>
-      public Catalog[] GetCatalogByIds(System.Guid[] ids, ElroLia.CatalogDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+      public Catalog[] GetCatalogByIds(global::System.Guid[] ids, ElroLia.CatalogDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
       {
          return (Catalog[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(Catalog), nsName, token, useHttps );
       }
@@ -247,7 +247,7 @@ namespace ElroLia
       }
       #endregion
       #region SaveCatalog
-      public System.Guid SaveCatalog(Catalog catalog, string nsName, ProxySecurityToken token, bool useHttps)
+      public global::System.Guid SaveCatalog(Catalog catalog, string nsName, ProxySecurityToken token, bool useHttps)
       {
          // The service is obtained up front because the removal and save calls below both use it.
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -380,7 +380,7 @@ namespace ElroLia
          this.DeleteCatalogById(catalog.Id, nsName, token, useHttps);
       }
       #region DeleteCatalogById
-      public void DeleteCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void DeleteCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
          // The delete is sent immediately, with no check here that the Id exists.
@@ -410,7 +410,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The Company associated with this Catalog or null if not found.</returns>	
-      public Company GetSupplierForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public Company GetSupplierForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Supplier is read as single-valued: only the first returned company is used.
  		   ElroLia.Company[] resources = (ElroLia.Company[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "SupplierForCatalog", typeof(Catalog), typeof(ElroLia.Company), nsName, token, useHttps);
@@ -444,7 +444,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearSupplierForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearSupplierForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -477,7 +477,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetSupplierForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetSupplierForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing first keeps one supplier per catalog, so setting a new supplier replaces the
@@ -510,7 +510,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Catalog or null if not found.</returns>	
-      public InventoryRule GetIsInstalledForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Only the first returned rule is used. Any others of this type are ignored by the
  		   // getter.
@@ -544,7 +544,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsInstalledForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -577,7 +577,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsInstalledForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsInstalledForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clear-then-form makes this a replace, so the catalog keeps a single
@@ -610,7 +610,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Catalog or null if not found.</returns>	
-      public InventoryRule GetIsApplicableForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Single-valued read: the first returned rule or null.
  		   InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "IsApplicableForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps);
@@ -643,7 +643,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsApplicableForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -676,7 +676,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsApplicableForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsApplicableForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing first replaces any existing rule instead of adding another.
@@ -708,7 +708,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>One or more InventoryRules associated with this Catalog.</returns>	
-      public InventoryRule[] GetDefaultPackageRuleForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule[] GetDefaultPackageRuleForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Returns all linked default rules, possibly an empty array.
  		   return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "DefaultPackageRuleForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps);
@@ -733,7 +733,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearDefaultPackageRuleForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearDefaultPackageRuleForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   InventoryRule[] children = this.GetDefaultPackageRuleForCatalogById(catalogId, nsName, token, useHttps);
@@ -766,7 +766,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void RemoveDefaultPackageRuleForCatalogById(System.Guid[] defaultPackageRuleIds, System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void RemoveDefaultPackageRuleForCatalogById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
          // A null or empty Id list sends no request.
@@ -797,7 +797,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetDefaultPackageRuleForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetDefaultPackageRuleForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Every existing default rule is removed first, so the catalog ends up with only
@@ -813,7 +813,7 @@ namespace ElroLia
       /// Data classes not named in fetchDataWith are left null on the returned items, and saving
       /// such an item leaves those classes unchanged on the server.
       /// </summary>
-      public CatalogItem[] GetCatalogItemByIds(System.Guid[] ids, ElroLia.CatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+      public CatalogItem[] GetCatalogItemByIds(global::System.Guid[] ids, ElroLia.CatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
       {
          return (CatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(CatalogItem), nsName, token, useHttps );
       }
@@ -828,7 +828,7 @@ namespace ElroLia
       }
       #endregion
       #region SaveCatalogItem
-      public System.Guid SaveCatalogItem(CatalogItem catalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+      public global::System.Guid SaveCatalogItem(CatalogItem catalogItem, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -961,7 +961,7 @@ namespace ElroLia
       /// <summary>
       /// Sends the delete at once for the given Id.
       /// </summary>
-      public void DeleteCatalogItemById(System.Guid catalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void DeleteCatalogItemById(global::System.Guid catalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
          resourceModelService.DeleteResource(catalogItemId);

@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
-    using System.Web.Services;
-    using System.Xml.Serialization;
-	using System.Collections;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
+	using global::System.Collections;
 	using JalteZa.Components.Default.Security;
 	using Alvovio.Workflow.Core.ResourceModelService;
 
@@ -13,7 +13,7 @@ namespace ElroLia
         /// Creates the package if its Id is Guid.Empty, then saves its changed data classes.
         /// Returns the package's resource Id.
         /// </summary>
-        public System.Guid SavePocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SavePocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool NewResource = false;
@@ -82,7 +82,7 @@ namespace ElroLia
 			DeletePocketPCInventoryPackageById(pocketPCInventoryPackage.Id, nsName, token, useHttps);
 		}
 
-		public void DeletePocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeletePocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Removes the record by Id on the server chosen by nsName.
@@ -94,7 +94,7 @@ namespace ElroLia
 			return GetIsInstalledForPocketPCInventoryPackageById (pocketPCInventoryPackage.Id, nsName, token, useHttps);
         }
         
-		public InventoryRule GetIsInstalledForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// Only the first associated rule is returned. The "Set" methods keep at most one link
 			// by clearing before they form a new one. Returns null when there is no link.
@@ -109,7 +109,7 @@ namespace ElroLia
 			ClearIsInstalledForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsInstalledForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -127,7 +127,7 @@ namespace ElroLia
 			SetIsInstalledForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, isInstalled.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsInstalledForPocketPCInventoryPackageById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForPocketPCInventoryPackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -142,7 +142,7 @@ namespace ElroLia
 			return GetIsApplicableForPocketPCInventoryPackageById (pocketPCInventoryPackage.Id, nsName, token, useHttps);
         }
         
-		public InventoryRule GetIsApplicableForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// Single-valued like the install rule: the first match or null.
 			InventoryRule[] tempArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(pocketPCInventoryPackageId, "IsApplicableForPocketPCInventoryPackage", typeof(PocketPCInventoryPackage), typeof(InventoryRule), nsName, token, useHttps);
@@ -156,7 +156,7 @@ namespace ElroLia
 			ClearIsApplicableForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsApplicableForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -170,7 +170,7 @@ namespace ElroLia
 			SetIsApplicableForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, isApplicable.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsApplicableForPocketPCInventoryPackageById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForPocketPCInventoryPackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -185,7 +185,7 @@ namespace ElroLia
 			return GetDefaultPackageRuleForPocketPCInventoryPackageById (pocketPCInventoryPackage.Id, nsName, token, useHttps);
         }
         
-		public InventoryRule[] GetDefaultPackageRuleForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// This is multi-valued: every linked rule is returned, not only the first.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(pocketPCInventoryPackageId, "DefaultPackageRuleForPocketPCInventoryPackage", typeof(PocketPCInventoryPackage), typeof(InventoryRule), nsName, token, useHttps);
@@ -196,7 +196,7 @@ namespace ElroLia
 			ClearDefaultPackageRuleForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, nsName, token, useHttps);
 		}
 
-		public void ClearDefaultPackageRuleForPocketPCInventoryPackageById(System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForPocketPCInventoryPackageById(global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] tempResources = GetDefaultPackageRuleForPocketPCInventoryPackageById(pocketPCInventoryPackageId, nsName, token, useHttps);
@@ -212,7 +212,7 @@ namespace ElroLia
 			RemoveDefaultPackageRuleForPocketPCInventoryPackageById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), pocketPCInventoryPackage.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveDefaultPackageRuleForPocketPCInventoryPackageById(System.Guid[] defaultPackageRuleIds, System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForPocketPCInventoryPackageById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid pocketPCInventoryPackageId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -227,7 +227,7 @@ namespace ElroLia
 			SetDefaultPackageRuleForPocketPCInventoryPackageById(pocketPCInventoryPackage.Id, defaultPackageRule.Id, nsName, token, useHttps);
 		}
 
-		public void SetDefaultPackageRuleForPocketPCInventoryPackageById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForPocketPCInventoryPackageById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -242,7 +242,7 @@ namespace ElroLia
         /// <summary>
         /// fetchDataWith chooses which data classes are loaded with each record.
         /// </summary>
-        public Power[] GetPowerByIds(System.Guid[] ids, PowerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Power[] GetPowerByIds(global::System.Guid[] ids, PowerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			return (Power[])ServiceHelper.GetResourcesById (ids, fetchDataWith, typeof(Power), nsName, token, useHttps);
         }
@@ -259,7 +259,7 @@ namespace ElroLia
         /// Same flow as the package save, with a second data class, PowerDetails. Returns the power
         /// record's resource Id.
         /// </summary>
-        public System.Guid SavePower(Power power, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SavePower(Power power, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool NewResource = false;
@@ -323,7 +323,7 @@ namespace ElroLia
 			DeletePowerById(power.Id, nsName, token, useHttps);
 		}
 
-		public void DeletePowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeletePowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceModelService.DeleteResource(powerId);
@@ -334,7 +334,7 @@ namespace ElroLia
 			return GetNetworkResourceForPowerById (power.Id, nsName, token, useHttps);
         }
         
-		public NetworkResource[] GetNetworkResourceForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public NetworkResource[] GetNetworkResourceForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// Returns all linked network resources, not just one.
 			return (NetworkResource[])ServiceHelper.GetAssociatedResourcesForParent(powerId, "NetworkResourceForPower", typeof(Power), typeof(NetworkResource), nsName, token, useHttps);
@@ -345,7 +345,7 @@ namespace ElroLia
 			ClearNetworkResourceForPowerById(power.Id, nsName, token, useHttps);
 		}
 
-		public void ClearNetworkResourceForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearNetworkResourceForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			NetworkResource[] tempResources = GetNetworkResourceForPowerById(powerId, nsName, token, useHttps);
@@ -360,7 +360,7 @@ namespace ElroLia
 			RemoveNetworkResourceForPowerById(ServiceHelper.BuildGuidsFromResources(networkResource), power.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveNetworkResourceForPowerById(System.Guid[] networkResourceIds, System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveNetworkResourceForPowerById(global::System.Guid[] networkResourceIds, global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -374,7 +374,7 @@ namespace ElroLia
 			SetNetworkResourceForPowerById(power.Id, networkResource.Id, nsName, token, useHttps);
 		}
 
-		public void SetNetworkResourceForPowerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetNetworkResourceForPowerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -391,7 +391,7 @@ namespace ElroLia
 			return GetUPSForPowerById (power.Id, nsName, token, useHttps);
         }
         
-		public UPS[] GetUPSForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public UPS[] GetUPSForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// Returns all linked UPS units for the power record.
 			return (UPS[])ServiceHelper.GetAssociatedResourcesForParent(powerId, "UPSForPower", typeof(Power), typeof(UPS), nsName, token, useHttps);
@@ -402,7 +402,7 @@ namespace ElroLia
 			ClearUPSForPowerById(power.Id, nsName, token, useHttps);
 		}
 
-		public void ClearUPSForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearUPSForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			UPS[] tempResources = GetUPSForPowerById(powerId, nsName, token, useHttps);
@@ -416,7 +416,7 @@ namespace ElroLia
 			RemoveUPSForPowerById(ServiceHelper.BuildGuidsFromResources(uPS), power.Id, nsName, token, useHttps);
 		}
 
-		public void RemoveUPSForPowerById(System.Guid[] uPSIds, System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveUPSForPowerById(global::System.Guid[] uPSIds, global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -431,7 +431,7 @@ namespace ElroLia
 			SetUPSForPowerById(power.Id, uPS.Id, nsName, token, useHttps);
 		}
 
-		public void SetUPSForPowerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetUPSForPowerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -448,7 +448,7 @@ namespace ElroLia
 			return GetIsInstalledForPowerById (power.Id, nsName, token, useHttps);
         }
         
-		public InventoryRule GetIsInstalledForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// The first associated rule, or null when there is none.
 			InventoryRule[] tempArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(powerId, "IsInstalledForPower", typeof(Power), typeof(InventoryRule), nsName, token, useHttps);
@@ -462,7 +462,7 @@ namespace ElroLia
 			ClearIsInstalledForPowerById(power.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsInstalledForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		
@@ -478,7 +478,7 @@ namespace ElroLia
 			SetIsInstalledForPowerById(power.Id, isInstalled.Id, nsName, token, useHttps);
 		}
 
-		public void SetIsInstalledForPowerById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForPowerById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
         
@@ -492,7 +492,7 @@ namespace ElroLia
 			return GetIsApplicableForPowerById (power.Id, nsName, token, useHttps);
         }
         
-		public InventoryRule GetIsApplicableForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
         {
 			// The first associated rule, or null when there is none.
 			InventoryRule[] tempArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(powerId, "IsApplicableForPower", typeof(Power), typeof(InventoryRule), nsName, token, useHttps);
@@ -506,7 +506,7 @@ namespace ElroLia
 			ClearIsApplicableForPowerById(power.Id, nsName, token, useHttps);
 		}
 
-		public void ClearIsApplicableForPowerById(System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForPowerById(global::System.Guid powerId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 		

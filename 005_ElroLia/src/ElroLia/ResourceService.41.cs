@@ -15,7 +15,7 @@ namespace ElroLia
 		// 
 		//---------------------------------------------------------------------
 
-		public void ClearIsInstalledForProjectById(System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForProjectById(global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			// Looks up the current link first, so the unlink uses the linked rule's id. When
@@ -37,7 +37,7 @@ namespace ElroLia
 		/// linked to the project. If FormAssociation fails after the clear, the project is left
 		/// with no rule.
 		/// </summary>
-		public void SetIsInstalledForProjectById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForProjectById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			// Must run before FormAssociation. Otherwise the old link would remain next to the new
@@ -61,7 +61,7 @@ namespace ElroLia
 		/// Treats the association as single valued and returns the first linked rule, or null when
 		/// none is linked. If several are linked, every one after the first is ignored.
 		/// </summary>
-		public InventoryRule GetIsApplicableForProjectById(System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForProjectById(global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// The type names are looked up by full name. They must match the ElroLia namespace,
 			// or Type.GetType returns null.
@@ -86,7 +86,7 @@ namespace ElroLia
 			ClearIsApplicableForProjectById(project.Id, nsName, token, useHttps);				
 		}
 
-		public void ClearIsApplicableForProjectById(System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForProjectById(global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			InventoryRule associatedResource = GetIsApplicableForProjectById(projectId, nsName, token, useHttps);
@@ -105,7 +105,7 @@ namespace ElroLia
 		/// Same clear-then-form replacement as IsInstalledForProject. Afterwards only childId is
 		/// linked.
 		/// </summary>
-		public void SetIsApplicableForProjectById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForProjectById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearIsApplicableForProjectById(parentId, nsName, token, useHttps);
@@ -123,7 +123,7 @@ namespace ElroLia
 			return GetDefaultPackageRuleForProjectById(project.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule[] GetDefaultPackageRuleForProjectById(System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForProjectById(global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(
 				projectId, 
@@ -138,7 +138,7 @@ namespace ElroLia
 			ClearDefaultPackageRuleForProjectById(project.Id, nsName, token, useHttps);				
 		}
 
-		public void ClearDefaultPackageRuleForProjectById(System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForProjectById(global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			InventoryRule[] associatedResources = GetDefaultPackageRuleForProjectById(projectId, nsName, token, useHttps);
@@ -159,7 +159,7 @@ namespace ElroLia
 		/// A null or empty id array does nothing. The call to the server is made only when there is
 		/// at least one id to unlink.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForProjectById(System.Guid[] defaultPackageRuleIds, System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForProjectById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid projectId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			if ((defaultPackageRuleIds != null) && (defaultPackageRuleIds.Length > 0))
@@ -178,7 +178,7 @@ namespace ElroLia
 		/// Afterwards childId is the only rule linked. Use Remove to drop specific rules without
 		/// replacing the rest.
 		/// </summary>
-		public void SetDefaultPackageRuleForProjectById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForProjectById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearDefaultPackageRuleForProjectById(parentId, nsName, token, useHttps);
@@ -464,7 +464,7 @@ namespace ElroLia
 		/// Returns the first linked stockroom, or null when none is linked. Set keeps this to a
 		/// single link by clearing before forming.
 		/// </summary>
-		public StockRoom GetReceiveToStockroomForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public StockRoom GetReceiveToStockroomForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			StockRoom[] resources = 
 				(StockRoom[]) ServiceHelper.GetAssociatedResourcesForParent(
@@ -485,7 +485,7 @@ namespace ElroLia
 			ClearReceiveToStockroomForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);				
 		}
 
-		public void ClearReceiveToStockroomForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearReceiveToStockroomForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			StockRoom associatedResource = GetReceiveToStockroomForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -504,7 +504,7 @@ namespace ElroLia
 		/// Clear then form, so the order points at exactly one stockroom afterwards. A failure
 		/// between the two calls leaves it with none.
 		/// </summary>
-		public void SetReceiveToStockroomForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetReceiveToStockroomForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearReceiveToStockroomForPurchaseOrderById(parentId, nsName, token, useHttps);
@@ -525,7 +525,7 @@ namespace ElroLia
 		/// <summary>
 		/// Single valued: the first linked rule is returned, or null when none is linked.
 		/// </summary>
-		public InventoryRule GetIsInstalledForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] resources = 
 				(InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(
@@ -546,7 +546,7 @@ namespace ElroLia
 			ClearIsInstalledForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);				
 		}
 
-		public void ClearIsInstalledForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			InventoryRule associatedResource = GetIsInstalledForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -564,7 +564,7 @@ namespace ElroLia
 		/// <summary>
 		/// Clear then form keeps at most one IsInstalled rule on the order.
 		/// </summary>
-		public void SetIsInstalledForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearIsInstalledForPurchaseOrderById(parentId, nsName, token, useHttps);
@@ -582,7 +582,7 @@ namespace ElroLia
 			return GetIsApplicableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule GetIsApplicableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			InventoryRule[] resources = 
 				(InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(
@@ -603,7 +603,7 @@ namespace ElroLia
 			ClearIsApplicableForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);				
 		}
 
-		public void ClearIsApplicableForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			InventoryRule associatedResource = GetIsApplicableForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -621,7 +621,7 @@ namespace ElroLia
 		/// <summary>
 		/// Clear then form keeps at most one IsApplicable rule on the order.
 		/// </summary>
-		public void SetIsApplicableForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearIsApplicableForPurchaseOrderById(parentId, nsName, token, useHttps);
@@ -639,7 +639,7 @@ namespace ElroLia
 			return GetDefaultPackageRuleForPurchaseOrderById(purchaseOrder.Id, nsName, token, useHttps);
 		}
 		
-		public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(
 				purchaseOrderId, 
@@ -658,7 +658,7 @@ namespace ElroLia
 		/// A null or empty lookup result skips the server call. Otherwise every linked rule is
 		/// unlinked in one call.
 		/// </summary>
-		public void ClearDefaultPackageRuleForPurchaseOrderById(System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForPurchaseOrderById(global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			InventoryRule[] associatedResources = GetDefaultPackageRuleForPurchaseOrderById(purchaseOrderId, nsName, token, useHttps);
@@ -677,7 +677,7 @@ namespace ElroLia
 		/// A null or empty id array does nothing. Only the listed ids are unlinked; other rules
 		/// stay linked.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForPurchaseOrderById(System.Guid[] defaultPackageRuleIds, System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForPurchaseOrderById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid purchaseOrderId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			if ((defaultPackageRuleIds != null) && (defaultPackageRuleIds.Length > 0))
@@ -695,7 +695,7 @@ namespace ElroLia
 		/// Replaces the whole set of default package rules with the single childId. Existing links
 		/// are not kept.
 		/// </summary>
-		public void SetDefaultPackageRuleForPurchaseOrderById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForPurchaseOrderById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);				
 			ClearDefaultPackageRuleForPurchaseOrderById(parentId, nsName, token, useHttps);

@@ -1,9 +1,9 @@
 namespace ElroLia {
-    using System;
-    using System.Web.Services;
-    using System.ComponentModel;
-    using System.Web.Services.Protocols;
-    using System.Collections;
+    using global::System;
+    using global::System.Web.Services;
+    using global::System.ComponentModel;
+    using global::System.Web.Services.Protocols;
+    using global::System.Collections;
     
     public partial class ResourceService {
         
@@ -11,11 +11,11 @@ namespace ElroLia {
         /// Loads orders by Id. fetchDataWith selects which data classes are filled, and the cast
         /// relies on the helper returning a PurchaseOrderBase array.
         /// </summary>
-        public PurchaseOrderBase[] GetPurchaseOrderBaseByIds(Guid[] ids, PurchaseOrderBaseDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public PurchaseOrderBase[] GetPurchaseOrderBaseByIds(Guid[] ids, PurchaseOrderBaseDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return (PurchaseOrderBase[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.PurchaseOrderBase"), nsName, token, useHttps);
         }
 
-        public PurchaseOrderBase[] GetAllPurchaseOrderBases(PurchaseOrderBaseDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public PurchaseOrderBase[] GetAllPurchaseOrderBases(PurchaseOrderBaseDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Loads every order of this type, filling only the data classes named in
             // fetchDataWith.
             return (PurchaseOrderBase[])ServiceHelper.GetAllResourcesOfType(Type.GetType("ElroLia.PurchaseOrderBase"), fetchDataWith, nsName, token, useHttps);
@@ -25,7 +25,7 @@ namespace ElroLia {
         /// This method saves an order and returns its Id. For an existing order, only changed data
         /// classes are sent.
         /// </summary>
-        public Guid SavePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Guid SavePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             PurchaseOrderBase resource;
@@ -131,12 +131,12 @@ namespace ElroLia {
             return resourceData.ResourceGUID;
         }
 
-        public void DeletePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeletePurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Only the Id is used. The in-memory object is not changed or marked as deleted.
             this.DeletePurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
-        public void DeletePurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeletePurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // The resource is deleted by Id through a freshly obtained service for the given
             // server and token.
@@ -146,11 +146,11 @@ namespace ElroLia {
         /// <summary>
         /// Returns a single linked rule or null. See the lookup below.
         /// </summary>
-        public InventoryRule GetIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return this.GetIsInstalledForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsInstalledForPurchaseOrderBase", Type.GetType("ElroLia.PurchaseOrderBase"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             // Only the first associated rule is returned. Any further associations are ignored,
             // and null is returned when there are none.
@@ -162,14 +162,14 @@ namespace ElroLia {
             }
         }
 
-        public void ClearIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.ClearIsInstalledForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
         /// <summary>
         /// Does nothing when no rule is linked.
         /// </summary>
-        public void ClearIsInstalledForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the rule returned by the getter is unlinked. If several rules are associated,
             // the others stay linked.
@@ -180,7 +180,7 @@ namespace ElroLia {
             }
         }
 
-        public void SetIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule isInstalled, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule isInstalled, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // Both objects must be non-null, because their Ids are read directly.
             this.SetIsInstalledForPurchaseOrderBaseById(purchaseOrderBase.Id, isInstalled.Id, nsName, token, useHttps);
         }
@@ -189,7 +189,7 @@ namespace ElroLia {
         /// The Clear call runs as a separate service request before FormAssociation. If the second
         /// call fails, the order is left with no link.
         /// </summary>
-        public void SetIsInstalledForPurchaseOrderBaseById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForPurchaseOrderBaseById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing link is cleared before a new one is formed, so this relationship is
             // kept to one rule per order.
@@ -198,11 +198,11 @@ namespace ElroLia {
                         childId});
         }
 
-        public InventoryRule GetIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return this.GetIsApplicableForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "IsApplicableForPurchaseOrderBase", Type.GetType("ElroLia.PurchaseOrderBase"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             // Only the first linked rule is returned, or null when there are none.
             if (resources.Length > 0) {
@@ -213,14 +213,14 @@ namespace ElroLia {
             }
         }
 
-        public void ClearIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.ClearIsApplicableForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
         /// <summary>
         /// Does nothing when no IsApplicable rule is linked.
         /// </summary>
-        public void ClearIsApplicableForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule resource = this.GetIsApplicableForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
             if (resource != null) {
@@ -229,7 +229,7 @@ namespace ElroLia {
             }
         }
 
-        public void SetIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule isApplicable, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule isApplicable, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.SetIsApplicableForPurchaseOrderBaseById(purchaseOrderBase.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
@@ -237,7 +237,7 @@ namespace ElroLia {
         /// Clear and form are two separate calls, so a failure between them leaves the order
         /// unlinked.
         /// </summary>
-        public void SetIsApplicableForPurchaseOrderBaseById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForPurchaseOrderBaseById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one IsApplicable rule linked through this method.
             this.ClearIsApplicableForPurchaseOrderBaseById(parentId, nsName, token, useHttps);
@@ -245,24 +245,24 @@ namespace ElroLia {
                         childId});
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return this.GetDefaultPackageRuleForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             // This relationship can hold many rules, so the whole array is returned and may be
             // empty.
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(purchaseOrderBaseId, "DefaultPackageRuleForPurchaseOrderBase", Type.GetType("ElroLia.PurchaseOrderBase"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.ClearDefaultPackageRuleForPurchaseOrderBaseById(purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
         /// <summary>
         /// Unlinks every default package rule currently associated with the order.
         /// </summary>
-        public void ClearDefaultPackageRuleForPurchaseOrderBaseById(Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForPurchaseOrderBaseById(Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] resources = this.GetDefaultPackageRuleForPurchaseOrderBaseById(purchaseOrderBaseId, nsName, token, useHttps);
             // A null or empty result means nothing is linked, so no BreakAssociation call is made.
@@ -275,11 +275,11 @@ namespace ElroLia {
         /// The rules are turned into their Ids first. Passing a null array goes to
         /// BuildGuidsFromResources unchecked.
         /// </summary>
-        public void RemoveDefaultPackageRuleForPurchaseOrderBase(InventoryRule[] defaultPackageRule, PurchaseOrderBase purchaseOrderBase, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForPurchaseOrderBase(InventoryRule[] defaultPackageRule, PurchaseOrderBase purchaseOrderBase, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.RemoveDefaultPackageRuleForPurchaseOrderBaseById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), purchaseOrderBase.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForPurchaseOrderBaseById(Guid[] defaultPackageRuleIds, Guid purchaseOrderBaseId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForPurchaseOrderBaseById(Guid[] defaultPackageRuleIds, Guid purchaseOrderBaseId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op. Only the listed rules are unlinked, and any
             // others stay associated.
@@ -288,14 +288,14 @@ namespace ElroLia {
             }
         }
 
-        public void SetDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule defaultPackageRule, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForPurchaseOrderBase(PurchaseOrderBase purchaseOrderBase, InventoryRule defaultPackageRule, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             this.SetDefaultPackageRuleForPurchaseOrderBaseById(purchaseOrderBase.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
         /// <summary>
         /// A failure after the Clear call leaves the order without any default package rule.
         /// </summary>
-        public void SetDefaultPackageRuleForPurchaseOrderBaseById(Guid parentId, Guid childId, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForPurchaseOrderBaseById(Guid parentId, Guid childId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces every existing default package rule with the single given child. Use
             // this only when exactly one rule should remain.
@@ -307,11 +307,11 @@ namespace ElroLia {
         /// <summary>
         /// The cast assumes the helper builds a PurchaseRequest array for this type name.
         /// </summary>
-        public PurchaseRequest[] GetPurchaseRequestByIds(Guid[] ids, PurchaseRequestDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public PurchaseRequest[] GetPurchaseRequestByIds(Guid[] ids, PurchaseRequestDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return (PurchaseRequest[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.PurchaseRequest"), nsName, token, useHttps);
         }
 
-        public PurchaseRequest[] GetAllPurchaseRequests(PurchaseRequestDataClasses[] fetchDataWith, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public PurchaseRequest[] GetAllPurchaseRequests(PurchaseRequestDataClasses[] fetchDataWith, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return (PurchaseRequest[])ServiceHelper.GetAllResourcesOfType(Type.GetType("ElroLia.PurchaseRequest"), fetchDataWith, nsName, token, useHttps);
         }
 
@@ -319,7 +319,7 @@ namespace ElroLia {
         /// This method saves a request and returns its Id. Details and status are always written,
         /// either from the object or from the default rows below.
         /// </summary>
-        public Guid SavePurchaseRequest(PurchaseRequest purchaseRequest, System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Guid SavePurchaseRequest(PurchaseRequest purchaseRequest, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceServices = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             PurchaseRequest resource;

@@ -12,14 +12,14 @@ namespace ElroLia {
         /// Any existing location link is removed first, so the parameters end up linked to exactly
         /// one location. If FormAssociation then fails, no location remains linked.
         /// </summary>
-        public void SetReceivedAssetsLocationForReceiveItemsPageParametersById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetReceivedAssetsLocationForReceiveItemsPageParametersById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             //clear existing assoc
             ClearReceivedAssetsLocationForReceiveItemsPageParametersById(parentId, nsName, token, useHttps);
             resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ReceivedAssetsLocationForReceiveItemsPageParameters"), parentId, new System.Guid[] {childId});
         }
-        public ReceivingItem[] GetReceivingItemByIds(System.Guid[] ids, ReceivingItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ReceivingItem[] GetReceivingItemByIds(global::System.Guid[] ids, ReceivingItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (ReceivingItem[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.ReceivingItem"), nsName, token, useHttps);
         }
         public ReceivingItem[] GetAllReceivingItems(ReceivingItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -30,7 +30,7 @@ namespace ElroLia {
         /// on the server first, and every non-null data class is then written. For an existing
         /// item, only data classes marked dirty are sent.
         /// </summary>
-        public System.Guid SaveReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             bool isDirty = false;
             ReceivingItem tempObj;
@@ -128,7 +128,7 @@ namespace ElroLia {
         public void DeleteReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             DeleteReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void DeleteReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceService.DeleteResource(receivingItemId);
         }
@@ -139,7 +139,7 @@ namespace ElroLia {
         /// This association is treated as single-valued. If the server returns several linked
         /// rules, only the first is returned; if it returns none, null is returned.
         /// </summary>
-        public InventoryRule GetIsInstalledForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "IsInstalledForReceivingItem", Type.GetType("ElroLia.ReceivingItem"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -153,7 +153,7 @@ namespace ElroLia {
         /// Only the rule returned by the getter is unlinked. Any further rules linked under this
         /// association would remain.
         /// </summary>
-        public void ClearIsInstalledForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule existingLink = GetIsInstalledForReceivingItemById(receivingItemId, nsName, token, useHttps);
 
@@ -169,7 +169,7 @@ namespace ElroLia {
         /// the rule set here. The clear and the form are separate calls: if FormAssociation fails,
         /// the item is left with no link.
         /// </summary>
-        public void SetIsInstalledForReceivingItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForReceivingItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             //clear existing assoc
@@ -179,7 +179,7 @@ namespace ElroLia {
         public InventoryRule GetIsApplicableForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             return GetIsApplicableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule GetIsApplicableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsApplicableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "IsApplicableForReceivingItem", Type.GetType("ElroLia.ReceivingItem"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -189,7 +189,7 @@ namespace ElroLia {
         public void ClearIsApplicableForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearIsApplicableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsApplicableForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule existingLink = GetIsApplicableForReceivingItemById(receivingItemId, nsName, token, useHttps);
 
@@ -200,7 +200,7 @@ namespace ElroLia {
         public void SetIsApplicableForReceivingItem(ReceivingItem receivingItem, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps) {
             SetIsApplicableForReceivingItemById(receivingItem.Id, isApplicable.Id, nsName, token, useHttps);
         }
-        public void SetIsApplicableForReceivingItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsApplicableForReceivingItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             //clear existing assoc
@@ -210,7 +210,7 @@ namespace ElroLia {
         public InventoryRule[] GetDefaultPackageRuleForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             return GetDefaultPackageRuleForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
         }
-        public InventoryRule[] GetDefaultPackageRuleForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule[] GetDefaultPackageRuleForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingItemId, "DefaultPackageRuleForReceivingItem", Type.GetType("ElroLia.ReceivingItem"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
         public void ClearDefaultPackageRuleForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -220,7 +220,7 @@ namespace ElroLia {
         /// This association is multi-valued. Every currently linked rule is unlinked in a single
         /// BreakAssociation call, and nothing is called when none are linked.
         /// </summary>
-        public void ClearDefaultPackageRuleForReceivingItemById(System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearDefaultPackageRuleForReceivingItemById(global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] existingLink = GetDefaultPackageRuleForReceivingItemById(receivingItemId, nsName, token, useHttps);
 
@@ -235,7 +235,7 @@ namespace ElroLia {
         /// Only the given rule ids are unlinked; other linked rules stay. A null or empty id array
         /// makes no server call.
         /// </summary>
-        public void RemoveDefaultPackageRuleForReceivingItemById(System.Guid[] defaultPackageRuleIds, System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void RemoveDefaultPackageRuleForReceivingItemById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid receivingItemId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0) {
@@ -249,14 +249,14 @@ namespace ElroLia {
         /// All existing default package rules are cleared before the new one is linked. Calling
         /// this therefore replaces the whole set with a single rule; it does not add one.
         /// </summary>
-        public void SetDefaultPackageRuleForReceivingItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetDefaultPackageRuleForReceivingItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             //clear existing assoc
             ClearDefaultPackageRuleForReceivingItemById(parentId, nsName, token, useHttps);
             resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingItem"), parentId, new System.Guid[] {childId});
         }
-        public ReceivingSlip[] GetReceivingSlipByIds(System.Guid[] ids, ReceivingSlipDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
+        public ReceivingSlip[] GetReceivingSlipByIds(global::System.Guid[] ids, ReceivingSlipDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (ReceivingSlip[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.ReceivingSlip"), nsName, token, useHttps);
         }
         public ReceivingSlip[] GetAllReceivingSlips(ReceivingSlipDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -266,7 +266,7 @@ namespace ElroLia {
         /// Follows the same save rules as SaveReceivingItem, plus the ReceivedLineItems collection
         /// and the single-row ReceivingSlipDetails.
         /// </summary>
-        public System.Guid SaveReceivingSlip(ReceivingSlip receivingSlip, string nsName, ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveReceivingSlip(ReceivingSlip receivingSlip, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             bool isDirty = false;
             ReceivingSlip tempObj;
@@ -373,7 +373,7 @@ namespace ElroLia {
         public void DeleteReceivingSlip(ReceivingSlip receivingSlip, string nsName, ProxySecurityToken token, bool useHttps) {
             DeleteReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
-        public void DeleteReceivingSlipById(System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void DeleteReceivingSlipById(global::System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceService.DeleteResource(receivingSlipId);
         }
@@ -383,7 +383,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first linked rule, or null when none is linked. Any other links are ignored.
         /// </summary>
-        public InventoryRule GetIsInstalledForReceivingSlipById(System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public InventoryRule GetIsInstalledForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "IsInstalledForReceivingSlip", Type.GetType("ElroLia.ReceivingSlip"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -393,7 +393,7 @@ namespace ElroLia {
         public void ClearIsInstalledForReceivingSlip(ReceivingSlip receivingSlip, string nsName, ProxySecurityToken token, bool useHttps) {
             ClearIsInstalledForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForReceivingSlipById(System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void ClearIsInstalledForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule existingLink = GetIsInstalledForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
 
@@ -408,7 +408,7 @@ namespace ElroLia {
         /// Clears the existing link before forming the new one, which keeps at most one rule
         /// linked. A failure between the two calls leaves no link at all.
         /// </summary>
-        public void SetIsInstalledForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
+        public void SetIsInstalledForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
             //clear existing assoc

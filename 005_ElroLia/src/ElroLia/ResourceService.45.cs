@@ -16,7 +16,7 @@ namespace ElroLia
 		#region public InventoryRule GetIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsApplicableForReceivingSlip (InventoryRule) associated with a ReceivingSlip</summary>
-		public InventoryRule GetIsApplicableForReceivingSlipById(System.Guid receivingSlipId,
+		public InventoryRule GetIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns the first associated rule only. If the server holds more than one, the rest
@@ -51,7 +51,7 @@ namespace ElroLia
 		#region public void ClearIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsApplicableForReceivingSlip (InventoryRule) and sets to null</summary>
-		public void ClearIsApplicableForReceivingSlipById(System.Guid receivingSlipId, 
+		public void ClearIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -86,8 +86,8 @@ namespace ElroLia
 		#region  public void SetIsApplicableForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsApplicableForReceivingSlip (InventoryRule) associated with a  ReceivingSlip</summary>
-		public void SetIsApplicableForReceivingSlipById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForReceivingSlipById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			// The service is obtained before the clear, but the clear fetches its own service
@@ -118,7 +118,7 @@ namespace ElroLia
 		#region public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the DefaultPackageRuleForReceivingSlip (InventoryRule) associated with a ReceivingSlip</summary>
-		public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Unlike the IsApplicable link, this association can hold many rules, so the whole
 			// array is returned.
@@ -142,7 +142,7 @@ namespace ElroLia
 		#region public void ClearDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value DefaultPackageRuleForReceivingSlip (InventoryRule) of a ReceivingSlip</summary>
-		public void ClearDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -175,7 +175,7 @@ namespace ElroLia
 		#region public void RemoveDefaultPackageRuleForReceivingSlipById(System.Guid[] defaultPackageRuleIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Removes from the existing list the passed DefaultPackageRuleForReceivingSlip (InventoryRule) of a ReceivingSlip</summary>
-		public void RemoveDefaultPackageRuleForReceivingSlipById(System.Guid [] defaultPackageRuleIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForReceivingSlipById(global::System.Guid [] defaultPackageRuleIds, global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -206,7 +206,7 @@ namespace ElroLia
 		#region public void SetDefaultPackageRuleForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the DefaultPackageRuleForReceivingSlip (InventoryRule) value of a ReceivingSlip</summary>
-		public void SetDefaultPackageRuleForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set replaces the list: every existing rule is unlinked first, so after this call
@@ -229,7 +229,7 @@ namespace ElroLia
 		#region public Resource[] GetResourceByIds(System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets one or more Resource resources by using one or more keys</summary>
-		public Resource[] GetResourceByIds(System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Resource[] GetResourceByIds(global::System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
@@ -261,7 +261,7 @@ namespace ElroLia
 		/// default, you must first save the resource and then use the ResourceService to put it 
 		/// into the correct folder. Updated resources will not be moved to a different folder
 		/// by this method.</summary>
-		public System.Guid SaveResource(Resource resource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveResource(Resource resource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Forces every non-null data class to be sent when the resource is new, whatever its
@@ -361,7 +361,7 @@ namespace ElroLia
 		#region public void DeleteResourceById(System.Guid ResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Deletes the Resource resource and all of its child resources</summary>
-		public void DeleteResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The summary says child resources are deleted too; that is left to the server's
@@ -377,7 +377,7 @@ namespace ElroLia
 		#region public InventoryRule GetIsInstalledForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsInstalledForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule GetIsInstalledForResourceById(System.Guid resourceId,
+		public InventoryRule GetIsInstalledForResourceById(global::System.Guid resourceId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
@@ -421,7 +421,7 @@ namespace ElroLia
 		#region public void ClearIsInstalledForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsInstalledForResource (InventoryRule) and sets to null</summary>
-		public void ClearIsInstalledForResourceById(System.Guid resourceId, 
+		public void ClearIsInstalledForResourceById(global::System.Guid resourceId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -453,8 +453,8 @@ namespace ElroLia
 		#region  public void SetIsInstalledForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsInstalledForResource (InventoryRule) associated with a  Resource</summary>
-		public void SetIsInstalledForResourceById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForResourceById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -471,7 +471,7 @@ namespace ElroLia
 		#region public InventoryRule GetIsApplicableForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsApplicableForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule GetIsApplicableForResourceById(System.Guid resourceId,
+		public InventoryRule GetIsApplicableForResourceById(global::System.Guid resourceId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
@@ -515,7 +515,7 @@ namespace ElroLia
 		#region public void ClearIsApplicableForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsApplicableForResource (InventoryRule) and sets to null</summary>
-		public void ClearIsApplicableForResourceById(System.Guid resourceId, 
+		public void ClearIsApplicableForResourceById(global::System.Guid resourceId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -547,8 +547,8 @@ namespace ElroLia
 		#region  public void SetIsApplicableForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsApplicableForResource (InventoryRule) associated with a  Resource</summary>
-		public void SetIsApplicableForResourceById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForResourceById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -576,7 +576,7 @@ namespace ElroLia
 		#region public InventoryRule[] GetDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the DefaultPackageRuleForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule[] GetDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This association allows many rules, so the whole array is returned.
 			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(resourceId, "DefaultPackageRuleForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -599,7 +599,7 @@ namespace ElroLia
 		#region public void ClearDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value DefaultPackageRuleForResource (InventoryRule) of a Resource</summary>
-		public void ClearDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -630,7 +630,7 @@ namespace ElroLia
 		#region public void RemoveDefaultPackageRuleForResourceById(System.Guid[] defaultPackageRuleIds, System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Removes from the existing list the passed DefaultPackageRuleForResource (InventoryRule) of a Resource</summary>
-		public void RemoveDefaultPackageRuleForResourceById(System.Guid [] defaultPackageRuleIds, System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForResourceById(global::System.Guid [] defaultPackageRuleIds, global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -660,7 +660,7 @@ namespace ElroLia
 		#region public void SetDefaultPackageRuleForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the DefaultPackageRuleForResource (InventoryRule) value of a Resource</summary>
-		public void SetDefaultPackageRuleForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set replaces the list: after this call only childId is linked.
@@ -684,7 +684,7 @@ namespace ElroLia
 		#region public Scanner[] GetScannerByIds(System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets one or more Scanner resources by using one or more keys</summary>
-		public Scanner[] GetScannerByIds(System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Scanner[] GetScannerByIds(global::System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
@@ -715,7 +715,7 @@ namespace ElroLia
 		/// default, you must first save the resource and then use the ResourceService to put it 
 		/// into the correct folder. Updated resources will not be moved to a different folder
 		/// by this method.</summary>
-		public System.Guid SaveScanner(Scanner scanner, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveScanner(Scanner scanner, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool insertResource = false;
@@ -955,7 +955,7 @@ namespace ElroLia
 		#region public void DeleteScannerById(System.Guid ScannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Deletes the Scanner resource and all of its child resources</summary>
-		public void DeleteScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The summary says child resources are deleted too; that is left to the server's

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService;
     
     // class ResourceService
     public partial class ResourceService
     {
         // Get User for Scanner.UserOwnersForScanner
-        public User GetUserOwnersForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetUserOwnersForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Reads every resource linked to the scanner under this association name and casts the
             // result to a User array. The name passed here must match the one passed to
@@ -43,7 +43,7 @@ namespace ElroLia
         /// between them is not broken. Only the single user returned by the Get method is unlinked;
         /// any further users linked under this association stay.
         /// </summary>
-        public void ClearUserOwnersForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The client is created before the read, even though the read builds its own client
             // through ServiceHelper.
@@ -69,7 +69,7 @@ namespace ElroLia
         /// Get method could have found as first. Skipping the clear would add a second owner, and
         /// Get would then return whichever one the service lists first.
         /// </summary>
-        public void SetUserOwnersForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // This must run before FormAssociation. If the order were reversed, the new link could
@@ -91,7 +91,7 @@ namespace ElroLia
         /// This association is multi-valued. All linked assets are returned, with no reduction to a
         /// single item.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Asset[] GetAssociatedAssetsForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "AssociatedAssetsForScanner", typeof(Scanner), typeof(Asset), nsName, token, useHttps)));
         }
@@ -105,7 +105,7 @@ namespace ElroLia
         /// <summary>
         /// Clears every linked asset in one BreakAssociation call rather than one call per asset.
         /// </summary>
-        public void ClearAssociatedAssetsForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             Asset[] oldassociatedAssets = this.GetAssociatedAssetsForScannerById(scannerId, nsName, token, useHttps);
@@ -130,7 +130,7 @@ namespace ElroLia
         /// Unlinks only the listed ids and leaves any other linked assets in place. The list is not
         /// checked against the current links before it is sent.
         /// </summary>
-        public void RemoveAssociatedAssetsForScannerById(System.Guid[] associatedAssetsIds, System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForScannerById(global::System.Guid[] associatedAssetsIds, global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list makes no remote call.
@@ -154,7 +154,7 @@ namespace ElroLia
         /// assets linked, setting a fourth leaves one link, not four. To unlink only some assets,
         /// use the Remove methods.
         /// </summary>
-        public void SetAssociatedAssetsForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // Must precede FormAssociation, or the new link would be broken along with the old
@@ -173,7 +173,7 @@ namespace ElroLia
         /// Book depreciation is read as single-valued. Only the first linked schedule is returned,
         /// and null is returned when none is linked.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetBookDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The Book, Custom and Tax depreciation links all resolve to DepreciationSchedule.
             // Only the association name passed here tells them apart, so swapping names would read
@@ -199,7 +199,7 @@ namespace ElroLia
         /// The read and the break are separate service calls. Only the first schedule found is
         /// unlinked.
         /// </summary>
-        public void ClearBookDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule oldbookDepreciation = this.GetBookDepreciationForScannerById(scannerId, nsName, token, useHttps);
@@ -219,7 +219,7 @@ namespace ElroLia
         /// Replaces the book schedule. The clear must run before the form so the old link, not the
         /// new one, is broken.
         /// </summary>
-        public void SetBookDepreciationForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForScannerById(parentId, nsName, token, useHttps);
@@ -236,7 +236,7 @@ namespace ElroLia
         /// Department owners and the plain department both resolve to Department. They are kept
         /// apart only by the association name.
         /// </summary>
-        public Department GetDepartmentOwnersForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentOwnersForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Department[] associatedResources = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "DepartmentOwnersForScanner", typeof(Scanner), typeof(Department), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -258,7 +258,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the first owning department found. Nothing is sent when there is none.
         /// </summary>
-        public void ClearDepartmentOwnersForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             Department olddepartmentOwners = this.GetDepartmentOwnersForScannerById(scannerId, nsName, token, useHttps);
@@ -278,7 +278,7 @@ namespace ElroLia
         /// Replaces the owning department. The clear comes first so that at most the new link
         /// remains from this call.
         /// </summary>
-        public void SetDepartmentOwnersForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForScannerById(parentId, nsName, token, useHttps);
@@ -295,7 +295,7 @@ namespace ElroLia
         /// Custom depreciation shares its result type with the book and tax links. Only the
         /// association name keeps them apart.
         /// </summary>
-        public DepreciationSchedule GetCustomDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetCustomDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] associatedResources = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "CustomDepreciationForScanner", typeof(Scanner), typeof(DepreciationSchedule), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -317,7 +317,7 @@ namespace ElroLia
         /// <summary>
         /// Separate read and break calls. Only the first linked schedule is unlinked.
         /// </summary>
-        public void ClearCustomDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule oldcustomDepreciation = this.GetCustomDepreciationForScannerById(scannerId, nsName, token, useHttps);
@@ -336,7 +336,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the custom schedule. Clear first, then form.
         /// </summary>
-        public void SetCustomDepreciationForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForScannerById(parentId, nsName, token, useHttps);
@@ -353,7 +353,7 @@ namespace ElroLia
         /// The plain department association. It is distinct from DepartmentOwnersForScanner even
         /// though both return Department.
         /// </summary>
-        public Department GetDepartmentForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Department GetDepartmentForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Department[] associatedResources = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "DepartmentForScanner", typeof(Scanner), typeof(Department), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -375,7 +375,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the first department returned for this association.
         /// </summary>
-        public void ClearDepartmentForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             Department olddepartment = this.GetDepartmentForScannerById(scannerId, nsName, token, useHttps);
@@ -395,7 +395,7 @@ namespace ElroLia
         /// Replaces the department. The clear must come before the form, or the new link could be
         /// the one broken.
         /// </summary>
-        public void SetDepartmentForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentForScannerById(parentId, nsName, token, useHttps);
@@ -411,7 +411,7 @@ namespace ElroLia
         /// <summary>
         /// Location is read as single-valued. The first link is returned, or null when none exists.
         /// </summary>
-        public Location GetLocationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Location[] associatedResources = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "LocationForScanner", typeof(Scanner), typeof(Location), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -433,7 +433,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the first linked location. When nothing is linked, no write is made.
         /// </summary>
-        public void ClearLocationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             Location oldlocation = this.GetLocationForScannerById(scannerId, nsName, token, useHttps);
@@ -452,7 +452,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the location. Clear first, then form.
         /// </summary>
-        public void SetLocationForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetLocationForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearLocationForScannerById(parentId, nsName, token, useHttps);
@@ -469,7 +469,7 @@ namespace ElroLia
         /// Tax depreciation uses the same result type as the book and custom links. Only the
         /// association name keeps them apart.
         /// </summary>
-        public DepreciationSchedule GetTaxDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public DepreciationSchedule GetTaxDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             DepreciationSchedule[] associatedResources = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "TaxDepreciationForScanner", typeof(Scanner), typeof(DepreciationSchedule), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -491,7 +491,7 @@ namespace ElroLia
         /// <summary>
         /// Separate read and break calls. Only the first linked schedule is unlinked.
         /// </summary>
-        public void ClearTaxDepreciationForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearTaxDepreciationForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule oldtaxDepreciation = this.GetTaxDepreciationForScannerById(scannerId, nsName, token, useHttps);
@@ -510,7 +510,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the tax schedule. Clear first, then form.
         /// </summary>
-        public void SetTaxDepreciationForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetTaxDepreciationForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForScannerById(parentId, nsName, token, useHttps);
@@ -526,7 +526,7 @@ namespace ElroLia
         /// <summary>
         /// Cost centers are multi-valued. The full array is returned as given by the helper.
         /// </summary>
-        public CostCenter[] GetCostCenterForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostCenter[] GetCostCenterForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "CostCenterForScanner", typeof(Scanner), typeof(CostCenter), nsName, token, useHttps)));
         }
@@ -540,7 +540,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks all cost center links in one call. A null or empty result makes no write.
         /// </summary>
-        public void ClearCostCenterForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             CostCenter[] oldcostCenter = this.GetCostCenterForScannerById(scannerId, nsName, token, useHttps);
@@ -562,7 +562,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the listed cost centers. A null or empty list makes no remote call.
         /// </summary>
-        public void RemoveCostCenterForScannerById(System.Guid[] costCenterIds, System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveCostCenterForScannerById(global::System.Guid[] costCenterIds, global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             if (((costCenterIds != null) 
@@ -582,7 +582,7 @@ namespace ElroLia
         /// Clears all cost centers before linking one. After the call, exactly this cost center is
         /// linked from this call, whatever count was linked before. Use Remove to drop only some.
         /// </summary>
-        public void SetCostCenterForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             // Must run before FormAssociation so the new cost center is not broken with the old
@@ -601,7 +601,7 @@ namespace ElroLia
         /// The catalog item is read as single-valued. The first link is returned, or null when none
         /// exists.
         /// </summary>
-        public FixedAssetCatalogItem GetAssociatedCatalogItemForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public FixedAssetCatalogItem GetAssociatedCatalogItemForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             FixedAssetCatalogItem[] associatedResources = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "AssociatedCatalogItemForScanner", typeof(Scanner), typeof(FixedAssetCatalogItem), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))
@@ -623,7 +623,7 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the first catalog item found. Nothing is sent when none is linked.
         /// </summary>
-        public void ClearAssociatedCatalogItemForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedCatalogItemForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetCatalogItem oldassociatedCatalogItem = this.GetAssociatedCatalogItemForScannerById(scannerId, nsName, token, useHttps);
@@ -642,7 +642,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the catalog item. Clear first, then form.
         /// </summary>
-        public void SetAssociatedCatalogItemForScannerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedCatalogItemForScannerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForScannerById(parentId, nsName, token, useHttps);
@@ -659,7 +659,7 @@ namespace ElroLia
         /// Status is read as single-valued. The first linked status is returned, or null when none
         /// is linked.
         /// </summary>
-        public FixedAssetStatusResourceType GetStatusForScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public FixedAssetStatusResourceType GetStatusForScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             FixedAssetStatusResourceType[] associatedResources = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(scannerId, "StatusForScanner", typeof(Scanner), typeof(FixedAssetStatusResourceType), nsName, token, useHttps)));
             if ((associatedResources.Length > 0))

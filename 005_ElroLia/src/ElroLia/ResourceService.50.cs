@@ -1,7 +1,7 @@
 namespace ElroLia
 {
-	using System;
-	using System.Collections;
+	using global::System;
+	using global::System.Collections;
 	using JalteZa.Framework.Plugins.DataAccess;
 	using Alvovio.Workflow.Core.ResourceModelService;
 	using JalteZa.Framework.DataUtility.Versioning;
@@ -10,7 +10,7 @@ namespace ElroLia
 	//BEGIN methodImports
 	using Alvovio.Itanium.JalteZa.Engine.DataAccess;
 	using Alvovio.Itanium.JalteZa.Engine;
-	using System.Web.Services.Protocols;
+	using global::System.Web.Services.Protocols;
 	//END methodImports
 
 

@@ -2,8 +2,8 @@
 namespace ElroLia
 {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
-    using System.Web.Services.Protocols;
+    using global::System.Collections;
+    using global::System.Web.Services.Protocols;
     /// <summary>
     /// Data-access wrapper over the resource-model web service. Every call takes the server name,
     /// security token and HTTPS flag and opens its own service proxy through ServiceHelper, so no
@@ -18,7 +18,7 @@ namespace ElroLia
         {
             return this.GetDefaultPackageRuleForSiteById(site.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSiteById(System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSiteById(global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The association is looked up by its name string, with the parent and child types
             // resolved from their type names. A rename of the type or the association name breaks
@@ -31,7 +31,7 @@ namespace ElroLia
         {
             this.ClearDefaultPackageRuleForSiteById(site.Id, nsName, token, useHttps);
         }
-        public void ClearDefaultPackageRuleForSiteById(System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSiteById(global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule[] breakTheseResources = this.GetDefaultPackageRuleForSiteById(siteId, nsName, token, useHttps);
@@ -48,7 +48,7 @@ namespace ElroLia
         {
             this.RemoveDefaultPackageRuleForSiteById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), site.Id, nsName, token, useHttps);
         }
-        public void RemoveDefaultPackageRuleForSiteById(System.Guid[] defaultPackageRuleIds, System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSiteById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op rather than an error, so callers can pass an
@@ -71,7 +71,7 @@ namespace ElroLia
         /// the second one. The clear and the form are separate calls with no transaction, so a
         /// failure between them leaves the parent with no link.
         /// </summary>
-        public void SetDefaultPackageRuleForSiteById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSiteById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This must run before FormAssociation. In the other order the new child would be
@@ -85,7 +85,7 @@ namespace ElroLia
         /// <summary>
         /// This fetches bulletins by id, filling in only the data classes listed in fetchDataWith.
         /// </summary>
-        public ElroLia.SoftwareBulletin[] GetSoftwareBulletinByIds(System.Guid[] ids, ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.SoftwareBulletin[] GetSoftwareBulletinByIds(global::System.Guid[] ids, ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
         }
@@ -95,7 +95,7 @@ namespace ElroLia
             // the catalog.
             return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareBulletin"), fetchDataWith, nsName, token, useHttps)));
         }
-        public System.Guid SaveSoftwareBulletin(ElroLia.SoftwareBulletin softwareBulletin, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareBulletin(ElroLia.SoftwareBulletin softwareBulletin, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             bool createResource = false;
@@ -176,7 +176,7 @@ namespace ElroLia
         {
             this.DeleteSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void DeleteSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletion goes straight to the service by id. No associations are cleared here first.
@@ -188,7 +188,7 @@ namespace ElroLia
         {
             return this.GetSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.PatchSoftwareUpdate[] GetSoftwareUpdateForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.PatchSoftwareUpdate[] GetSoftwareUpdateForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.PatchSoftwareUpdate[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "SoftwareUpdateForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.PatchSoftwareUpdate"), nsName, token, useHttps)));
         }
@@ -198,7 +198,7 @@ namespace ElroLia
         {
             this.ClearSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearSoftwareUpdateForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareUpdateForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // The whole linked set is fetched and broken in one call, and nothing is called when
@@ -214,7 +214,7 @@ namespace ElroLia
         {
             this.RemoveSoftwareUpdateForSoftwareBulletinById(ServiceHelper.BuildGuidsFromResources(softwareUpdate), softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void RemoveSoftwareUpdateForSoftwareBulletinById(System.Guid[] softwareUpdateIds, System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSoftwareUpdateForSoftwareBulletinById(global::System.Guid[] softwareUpdateIds, global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input skips the service call.
@@ -230,7 +230,7 @@ namespace ElroLia
         {
             this.SetSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, softwareUpdate.Id, nsName, token, useHttps);
         }
-        public void SetSoftwareUpdateForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareUpdateForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Every software update linked to the bulletin is removed before the given update is
@@ -245,7 +245,7 @@ namespace ElroLia
         {
             return this.GetVendorForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.Company GetVendorForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Company GetVendorForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.Company[] results = ((ElroLia.Company[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "VendorForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
             // The vendor association is treated as single-valued. If several companies are linked,
@@ -266,7 +266,7 @@ namespace ElroLia
         {
             this.ClearVendorForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearVendorForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearVendorForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Company breakTheseResources = this.GetVendorForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -284,7 +284,7 @@ namespace ElroLia
         {
             this.SetVendorForSoftwareBulletinById(softwareBulletin.Id, vendor.Id, nsName, token, useHttps);
         }
-        public void SetVendorForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetVendorForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one vendor linked as long as links are only made
@@ -299,7 +299,7 @@ namespace ElroLia
         {
             return this.GetIsInstalledForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule GetIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // As with the vendor, only the first linked rule is used as the installed-detection
@@ -319,7 +319,7 @@ namespace ElroLia
         {
             this.ClearIsInstalledForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule breakTheseResources = this.GetIsInstalledForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -337,7 +337,7 @@ namespace ElroLia
         {
             this.SetIsInstalledForSoftwareBulletinById(softwareBulletin.Id, isInstalled.Id, nsName, token, useHttps);
         }
-        public void SetIsInstalledForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This clears the previous installed rule first, so the bulletin ends with exactly the
@@ -352,7 +352,7 @@ namespace ElroLia
         {
             return this.GetIsApplicableForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule GetIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // The same first-match rule applies to the applicability rule.
@@ -371,7 +371,7 @@ namespace ElroLia
         {
             this.ClearIsApplicableForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule breakTheseResources = this.GetIsApplicableForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -387,7 +387,7 @@ namespace ElroLia
         {
             this.SetIsApplicableForSoftwareBulletinById(softwareBulletin.Id, isApplicable.Id, nsName, token, useHttps);
         }
-        public void SetIsApplicableForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This replaces any existing applicability rule with the given one.
@@ -401,7 +401,7 @@ namespace ElroLia
         {
             return this.GetDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackageRuleForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
@@ -411,7 +411,7 @@ namespace ElroLia
         {
             this.ClearDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearDefaultPackageRuleForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule[] breakTheseResources = this.GetDefaultPackageRuleForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -427,7 +427,7 @@ namespace ElroLia
         {
             this.RemoveDefaultPackageRuleForSoftwareBulletinById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void RemoveDefaultPackageRuleForSoftwareBulletinById(System.Guid[] defaultPackageRuleIds, System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareBulletinById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input skips the service call.
@@ -443,7 +443,7 @@ namespace ElroLia
         {
             this.SetDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
-        public void SetDefaultPackageRuleForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Although the association can hold many rules, this setter drops all of them and
@@ -455,7 +455,7 @@ namespace ElroLia
         }
         #endregion
         #region Generated services methods
-        public ElroLia.SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(System.Guid[] ids, ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(global::System.Guid[] ids, ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This fetches catalog items by id, filling in only the requested data classes.
             return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareCatalogItem"), nsName, token, useHttps)));

@@ -1,11 +1,11 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.Resources;
-    using System.ComponentModel;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Resources;
+    using global::System.ComponentModel;
+    using global::System.Web.Services;
+    using global::System.Web.Services.Protocols;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
 
@@ -15,7 +15,7 @@ namespace ElroLia
         /// Saves a software catalog item, creating it on the server first when its id is empty, and
         /// sends only the data groups that changed.
         /// </summary>
-        public System.Guid SaveSoftwareCatalogItem(SoftwareCatalogItem softwareCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareCatalogItem(SoftwareCatalogItem softwareCatalogItem, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool initial = false;
@@ -163,7 +163,7 @@ namespace ElroLia
         /// <summary>
         /// Deletes on the server by id; the local object is not changed.
         /// </summary>
-        public void DeleteSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(softwareCatalogItemId);
@@ -174,7 +174,7 @@ namespace ElroLia
             return GetIsInstalledForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // The link is treated as single-valued: when the server returns several rules, only
             // the first is returned and the rest are ignored.
@@ -196,7 +196,7 @@ namespace ElroLia
             ClearIsInstalledForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Reads the current link first because BreakAssociation needs the child id; when
@@ -220,7 +220,7 @@ namespace ElroLia
         /// so at most one child is linked after it returns, but the two steps are separate calls
         /// and a failure between them leaves no link at all.
         /// </summary>
-        public void SetIsInstalledForSoftwareCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwareCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForSoftwareCatalogItemById(parentId, nsName, token, useHttps);
@@ -232,7 +232,7 @@ namespace ElroLia
             return GetIsApplicableForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] records = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareCatalogItemId, "IsApplicableForSoftwareCatalogItem", typeof(SoftwareCatalogItem), typeof(InventoryRule), nsName, token, useHttps);
             if(records.Length > 0)
@@ -250,7 +250,7 @@ namespace ElroLia
             ClearIsApplicableForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule oldChild = GetIsApplicableForSoftwareCatalogItemById(softwareCatalogItemId, nsName, token, useHttps);
@@ -265,7 +265,7 @@ namespace ElroLia
             SetIsApplicableForSoftwareCatalogItemById(softwareCatalogItem.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForSoftwareCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwareCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForSoftwareCatalogItemById(parentId, nsName, token, useHttps);
@@ -281,7 +281,7 @@ namespace ElroLia
         /// This link may hold many rules, so the full array is returned as the server gives it,
         /// possibly empty.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareCatalogItemId, "DefaultPackageRuleForSoftwareCatalogItem", typeof(SoftwareCatalogItem), typeof(InventoryRule), nsName, token, useHttps);
         }
@@ -291,7 +291,7 @@ namespace ElroLia
             ClearDefaultPackageRuleForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] oldChildren = GetDefaultPackageRuleForSoftwareCatalogItemById(softwareCatalogItemId, nsName, token, useHttps);
@@ -312,7 +312,7 @@ namespace ElroLia
         /// Unlinks only the given rules and leaves any others; a null or empty id list sends
         /// nothing to the server.
         /// </summary>
-        public void RemoveDefaultPackageRuleForSoftwareCatalogItemById(System.Guid[] defaultPackageRuleIds, System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareCatalogItemById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if((defaultPackageRuleIds != null) && (defaultPackageRuleIds.Length > 0))
@@ -330,7 +330,7 @@ namespace ElroLia
         /// Although the link is many-valued, Set clears all existing rules first, so exactly one
         /// rule is linked afterwards; use the Remove methods to drop single rules.
         /// </summary>
-        public void SetDefaultPackageRuleForSoftwareCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackageRuleForSoftwareCatalogItemById(parentId, nsName, token, useHttps);
@@ -342,7 +342,7 @@ namespace ElroLia
             return GetCatalogforCatalogItemForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public Catalog GetCatalogforCatalogItemForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Catalog GetCatalogforCatalogItemForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // A catalog item is read as belonging to one catalog; extra links beyond the first are
             // not seen.
@@ -362,7 +362,7 @@ namespace ElroLia
             ClearCatalogforCatalogItemForSoftwareCatalogItemById(softwareCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public void ClearCatalogforCatalogItemForSoftwareCatalogItemById(System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearCatalogforCatalogItemForSoftwareCatalogItemById(global::System.Guid softwareCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Catalog oldChild = GetCatalogforCatalogItemForSoftwareCatalogItemById(softwareCatalogItemId, nsName, token, useHttps);
@@ -377,7 +377,7 @@ namespace ElroLia
             SetCatalogforCatalogItemForSoftwareCatalogItemById(softwareCatalogItem.Id, catalogforCatalogItem.Id, nsName, token, useHttps);
         }
 
-        public void SetCatalogforCatalogItemForSoftwareCatalogItemById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetCatalogforCatalogItemForSoftwareCatalogItemById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearCatalogforCatalogItemForSoftwareCatalogItemById(parentId, nsName, token, useHttps);
@@ -388,7 +388,7 @@ namespace ElroLia
         /// fetchDataWith picks which data groups are loaded with each component; groups not named
         /// are not filled in.
         /// </summary>
-        public SoftwareComponent[] GetSoftwareComponentByIds(System.Guid[] ids, SoftwareComponentDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public SoftwareComponent[] GetSoftwareComponentByIds(global::System.Guid[] ids, SoftwareComponentDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (SoftwareComponent[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(SoftwareComponent), nsName, token, useHttps);
         }
@@ -402,7 +402,7 @@ namespace ElroLia
         /// Works like SaveSoftwareCatalogItem, with Audit as the only data group; the same create,
         /// dirty-flag and removal rules apply.
         /// </summary>
-        public System.Guid SaveSoftwareComponent(SoftwareComponent softwareComponent, string nsName, ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareComponent(SoftwareComponent softwareComponent, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool initial = false;
@@ -464,7 +464,7 @@ namespace ElroLia
             DeleteSoftwareComponentById(softwareComponent.Id, nsName, token, useHttps);
         }
 
-        public void DeleteSoftwareComponentById(System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(softwareComponentId);
@@ -475,7 +475,7 @@ namespace ElroLia
             return GetApplicableLocaleForSoftwareComponentById(softwareComponent.Id, nsName, token, useHttps);
         }
 
-        public Culture[] GetApplicableLocaleForSoftwareComponentById(System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
+        public Culture[] GetApplicableLocaleForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             // Locales form a many-valued link; every linked culture is returned.
             return (Culture[])ServiceHelper.GetAssociatedResourcesForParent(softwareComponentId, "ApplicableLocaleForSoftwareComponent", typeof(SoftwareComponent), typeof(Culture), nsName, token, useHttps);
@@ -486,7 +486,7 @@ namespace ElroLia
             ClearApplicableLocaleForSoftwareComponentById(softwareComponent.Id, nsName, token, useHttps);
         }
 
-        public void ClearApplicableLocaleForSoftwareComponentById(System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearApplicableLocaleForSoftwareComponentById(global::System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All currently linked locales are gathered so they can be unlinked in a single call.
@@ -502,7 +502,7 @@ namespace ElroLia
             RemoveApplicableLocaleForSoftwareComponentById(ServiceHelper.BuildGuidsFromResources(applicableLocale), softwareComponent.Id, nsName, token, useHttps);
         }
 
-        public void RemoveApplicableLocaleForSoftwareComponentById(System.Guid[] applicableLocaleIds, System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveApplicableLocaleForSoftwareComponentById(global::System.Guid[] applicableLocaleIds, global::System.Guid softwareComponentId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty list is a no-op, so callers may pass an empty selection safely
@@ -522,7 +522,7 @@ namespace ElroLia
         /// Replaces all linked locales with this single one; to add a locale while keeping the
         /// others, form the link without calling this method.
         /// </summary>
-        public void SetApplicableLocaleForSoftwareComponentById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void SetApplicableLocaleForSoftwareComponentById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             ClearApplicableLocaleForSoftwareComponentById(parentId, nsName, token, useHttps);

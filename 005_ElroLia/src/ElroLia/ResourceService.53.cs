@@ -1,10 +1,10 @@
 namespace ElroLia{
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
-    using System.Web.Services;
-    using System.ComponentModel;
-    using System;
-    using System.Collections;
+    using global::System.CodeDom.Compiler;
+    using global::System.Xml.Serialization;
+    using global::System.Web.Services;
+    using global::System.ComponentModel;
+    using global::System;
+    using global::System.Collections;
 
     using JalteZa.Components.Default.Security;
 
@@ -23,7 +23,7 @@ namespace ElroLia{
         /// Returns the first associated vendor, or null when there is none. Any further vendors the
         /// server returns are ignored.
         /// </summary>
-        public Company GetVendorForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public Company GetVendorForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
             Company[] resources = (Company[])ServiceHelper.GetAssociatedResourcesForParent( softwareComponentId,  "VendorForSoftwareComponent",  typeof(ElroLia.SoftwareComponent),  typeof(ElroLia.Company), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -39,7 +39,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearVendorForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public void ClearVendorForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
 				// note that this does not delete the child resource, it only breaks the association
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            // The current child is looked up first because BreakAssociation needs the child's
@@ -61,7 +61,7 @@ namespace ElroLia{
         /// one vendor. The clear and the form are separate calls, so a failure between them leaves
         /// the component with no vendor.
         /// </summary>
-        public void SetVendorForSoftwareComponentById(  System.Guid parentId,   System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
+        public void SetVendorForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearVendorForSoftwareComponentById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "VendorForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
@@ -84,7 +84,7 @@ namespace ElroLia{
         /// Single-valued link: only the first rule is returned, and null is returned when none is
         /// linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public InventoryRule GetIsInstalledForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent( softwareComponentId,  "IsInstalledForSoftwareComponent",  typeof(ElroLia.SoftwareComponent),  typeof(ElroLia.InventoryRule), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -100,7 +100,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearIsInstalledForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public void ClearIsInstalledForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
 				// note that this does not delete the child resource, it only breaks the association
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            ElroLia.InventoryRule child = GetIsInstalledForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
@@ -119,7 +119,7 @@ namespace ElroLia{
         /// Clears any existing rule before linking the new one, so the component keeps at most one
         /// installed rule. If FormAssociation fails, the old link is already gone.
         /// </summary>
-        public void SetIsInstalledForSoftwareComponentById(  System.Guid parentId,   System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
+        public void SetIsInstalledForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsInstalledForSoftwareComponentById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
@@ -141,7 +141,7 @@ namespace ElroLia{
         /// <summary>
         /// Only the first applicable rule is returned; null means no rule is linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public InventoryRule GetIsApplicableForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent( softwareComponentId,  "IsApplicableForSoftwareComponent",  typeof(ElroLia.SoftwareComponent),  typeof(ElroLia.InventoryRule), nsName, token, useHttps);
             if (resources.Length > 0) {
                 return resources[0];
@@ -157,7 +157,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearIsApplicableForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public void ClearIsApplicableForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
 				// note that this does not delete the child resource, it only breaks the association
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            ElroLia.InventoryRule child = GetIsApplicableForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
@@ -176,7 +176,7 @@ namespace ElroLia{
         /// Clear-then-form keeps at most one applicable rule per component; this is not atomic
         /// across the two calls.
         /// </summary>
-        public void SetIsApplicableForSoftwareComponentById(  System.Guid parentId,   System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
+        public void SetIsApplicableForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsApplicableForSoftwareComponentById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
@@ -198,7 +198,7 @@ namespace ElroLia{
         /// <summary>
         /// This is a multi-valued link, so every associated rule is returned, not just the first.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public InventoryRule[] GetDefaultPackageRuleForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent( softwareComponentId,  "DefaultPackageRuleForSoftwareComponent",  typeof(ElroLia.SoftwareComponent),  typeof(ElroLia.InventoryRule), nsName, token, useHttps);
         }
 
@@ -208,7 +208,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearDefaultPackageRuleForSoftwareComponentById(  System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public void ClearDefaultPackageRuleForSoftwareComponentById(  global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
 				// note that this does not delete the child resources, it only breaks the association
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            ElroLia.InventoryRule[] children = GetDefaultPackageRuleForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
@@ -229,7 +229,7 @@ namespace ElroLia{
         /// Breaks only the given rule links and leaves the others in place. A null or empty id
         /// array is a no-op.
         /// </summary>
-        public void RemoveDefaultPackageRuleForSoftwareComponentById(  System.Guid[] defaultPackageRuleIds,   System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
+        public void RemoveDefaultPackageRuleForSoftwareComponentById(  global::System.Guid[] defaultPackageRuleIds,   global::System.Guid softwareComponentId,   string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 			   
 			   if ( defaultPackageRuleIds != null &&  defaultPackageRuleIds.Length > 0 ) {
@@ -249,7 +249,7 @@ namespace ElroLia{
         /// exactly one default package rule remains; use FormAssociation through another path to
         /// add rules without dropping the rest.
         /// </summary>
-        public void SetDefaultPackageRuleForSoftwareComponentById(  System.Guid parentId,   System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
+        public void SetDefaultPackageRuleForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearDefaultPackageRuleForSoftwareComponentById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "DefaultPackageRuleForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
@@ -270,7 +270,7 @@ namespace ElroLia{
         /// <summary>
         /// The fetchDataWith list selects which data classes are loaded along with each file.
         /// </summary>
-        public SoftwareInstallationFile[] GetSoftwareInstallationFileByIds( System.Guid[] ids, SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public SoftwareInstallationFile[] GetSoftwareInstallationFileByIds( global::System.Guid[] ids, SoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             return (SoftwareInstallationFile[])ServiceHelper.GetResourcesById( ids, fetchDataWith, typeof(ElroLia.SoftwareInstallationFile), nsName, token, useHttps);
         }
 
@@ -293,7 +293,7 @@ namespace ElroLia{
         /// server-assigned Id, owner, create date and creator are copied back onto the caller's
         /// object before the data is saved.
         /// </summary>
-        public System.Guid SaveSoftwareInstallationFile ( SoftwareInstallationFile softwareInstallationFile , string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps  ) {
+        public global::System.Guid SaveSoftwareInstallationFile ( SoftwareInstallationFile softwareInstallationFile , string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps  ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             bool IsNewResource = false;
             if ( softwareInstallationFile.Id.Equals (System.Guid.Empty)) {
@@ -363,7 +363,7 @@ namespace ElroLia{
         /// <summary>
         /// Deletes the file resource itself, unlike the Clear methods, which only break links.
         /// </summary>
-        public void DeleteSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void DeleteSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             wrapper.DeleteResource( softwareInstallationFileId );
         }
@@ -382,7 +382,7 @@ namespace ElroLia{
         /// <summary>
         /// Single-valued: returns the first linked installation type, or null when none is linked.
         /// </summary>
-        public SoftwareInstallationType GetSoftwareInstallationTypeForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public SoftwareInstallationType GetSoftwareInstallationTypeForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             SoftwareInstallationType[] resources = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent( softwareInstallationFileId , "SoftwareInstallationTypeForSoftwareInstallationFile", typeof(ElroLia.SoftwareInstallationFile), typeof(ElroLia.SoftwareInstallationType), nsName, token, useHttps );
             if ( resources.Length > 0 ) {
                 return resources[0];
@@ -397,7 +397,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearSoftwareInstallationTypeForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void ClearSoftwareInstallationTypeForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             // note that this does not delete the child resource, it only breaks the association
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ElroLia.SoftwareInstallationType child = GetSoftwareInstallationTypeForSoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
@@ -416,7 +416,7 @@ namespace ElroLia{
         /// Clearing first keeps at most one installation type per file; the old link is lost if the
         /// form step fails.
         /// </summary>
-        public void SetSoftwareInstallationTypeForSoftwareInstallationFileById( System.Guid parentId,  System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
+        public void SetSoftwareInstallationTypeForSoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearSoftwareInstallationTypeForSoftwareInstallationFileById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareInstallationTypeForSoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
@@ -436,7 +436,7 @@ namespace ElroLia{
         /// <summary>
         /// Multi-valued: returns every component the file installs.
         /// </summary>
-        public SoftwareComponent[] GetSoftwareComponentInstalledBySoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public SoftwareComponent[] GetSoftwareComponentInstalledBySoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             return (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent( softwareInstallationFileId , "SoftwareComponentInstalledBySoftwareInstallationFile", typeof(ElroLia.SoftwareInstallationFile), typeof(ElroLia.SoftwareComponent), nsName, token, useHttps );
         }
 
@@ -446,7 +446,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearSoftwareComponentInstalledBySoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void ClearSoftwareComponentInstalledBySoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             // note that this does not delete the child resources, it only breaks the association
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ElroLia.SoftwareComponent[] children = GetSoftwareComponentInstalledBySoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
@@ -465,7 +465,7 @@ namespace ElroLia{
         /// <summary>
         /// Removes only the listed component links; null or empty input does nothing.
         /// </summary>
-        public void RemoveSoftwareComponentInstalledBySoftwareInstallationFileById( System.Guid[] softwareComponentIds, System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void RemoveSoftwareComponentInstalledBySoftwareInstallationFileById( global::System.Guid[] softwareComponentIds, global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             if ((softwareComponentIds != null) && ( softwareComponentIds.Length > 0)) {
                 wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "SoftwareComponentInstalledBySoftwareInstallationFile" ), softwareInstallationFileId , softwareComponentIds);
@@ -482,7 +482,7 @@ namespace ElroLia{
         /// Set drops every existing component link before forming the new one, so the file ends up
         /// linked to exactly this one component.
         /// </summary>
-        public void SetSoftwareComponentInstalledBySoftwareInstallationFileById( System.Guid parentId,  System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
+        public void SetSoftwareComponentInstalledBySoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearSoftwareComponentInstalledBySoftwareInstallationFileById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareComponentInstalledBySoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
@@ -502,7 +502,7 @@ namespace ElroLia{
         /// <summary>
         /// Returns the first linked installed rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsInstalledForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public InventoryRule GetIsInstalledForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent( softwareInstallationFileId , "IsInstalledForSoftwareInstallationFile", typeof(ElroLia.SoftwareInstallationFile), typeof(ElroLia.InventoryRule), nsName, token, useHttps );
             if ( resources.Length > 0 ) {
                 return resources[0];
@@ -517,7 +517,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearIsInstalledForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void ClearIsInstalledForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             // note that this does not delete the child resource, it only breaks the association
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ElroLia.InventoryRule child = GetIsInstalledForSoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
@@ -535,7 +535,7 @@ namespace ElroLia{
         /// <summary>
         /// Clear-then-form keeps at most one installed rule per file.
         /// </summary>
-        public void SetIsInstalledForSoftwareInstallationFileById( System.Guid parentId,  System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
+        public void SetIsInstalledForSoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsInstalledForSoftwareInstallationFileById( parentId, nsName, token, useHttps );
             wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
@@ -555,7 +555,7 @@ namespace ElroLia{
         /// <summary>
         /// Returns the first linked applicable rule, or null when none is linked.
         /// </summary>
-        public InventoryRule GetIsApplicableForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public InventoryRule GetIsApplicableForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent( softwareInstallationFileId , "IsApplicableForSoftwareInstallationFile", typeof(ElroLia.SoftwareInstallationFile), typeof(ElroLia.InventoryRule), nsName, token, useHttps );
             if ( resources.Length > 0 ) {
                 return resources[0];
@@ -570,7 +570,7 @@ namespace ElroLia{
         }
 
 
-        public void ClearIsApplicableForSoftwareInstallationFileById( System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
+        public void ClearIsApplicableForSoftwareInstallationFileById( global::System.Guid softwareInstallationFileId,  string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps ) {
             // note that this does not delete the child resource, it only breaks the association
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             // Nothing is sent when no rule is linked, so clearing an unlinked file is a no-op.

@@ -5,7 +5,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for IsApplicableForSoftwareInstallationType
 		///</summary>
-        public void ClearIsApplicableForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The lookup runs before the break so that only an existing link is broken. When
@@ -30,7 +30,7 @@ namespace ElroLia
 		///Set association with IsApplicableForSoftwareInstallationType
 		///</summary>
 		
-		public void SetIsApplicableForSoftwareInstallationTypeById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForSoftwareInstallationTypeById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first keeps at most one applicable rule per installation type. Without it
@@ -51,7 +51,7 @@ namespace ElroLia
 		///Return all objects associated for DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public InventoryRule[] GetDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// The relation name and both type names must match the server model. A misspelt type
 			// name makes Type.GetType return null.
@@ -69,7 +69,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
-        public void ClearDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] masterData = GetDefaultPackageRuleForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
@@ -95,7 +95,7 @@ namespace ElroLia
 		///Remove given objects from relationship DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public void RemoveDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid[] defaultPackageRuleIds, System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list means nothing to remove, and no call reaches the server.
@@ -117,7 +117,7 @@ namespace ElroLia
 		///Set association with DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public void SetDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The existing default package rules are all removed before the new one is linked, so
@@ -130,7 +130,7 @@ namespace ElroLia
 		///Gets all SoftwareLicense resources based on id array
 		///</summary>
 		
-		public SoftwareLicense[] GetSoftwareLicenseByIds(System.Guid[] ids, SoftwareLicenseDataClasses[] fetchDataWith,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public SoftwareLicense[] GetSoftwareLicenseByIds(global::System.Guid[] ids, SoftwareLicenseDataClasses[] fetchDataWith,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// fetchDataWith picks which detail sections are loaded with each license. Sections not
 			// asked for stay null and are then skipped by SaveSoftwareLicense.
@@ -150,7 +150,7 @@ namespace ElroLia
 		///<summary>
 		///Saves the specified SoftwareLicense
 		///</summary>
-        public System.Guid SaveSoftwareLicense(SoftwareLicense softwareLicense, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareLicense(SoftwareLicense softwareLicense, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool isNewInstance = false;
@@ -434,7 +434,7 @@ namespace ElroLia
 		///<summary>
 		///Deletes the specified SoftwareLicense
 		///</summary>
-        public void DeleteSoftwareLicenseById(System.Guid softwareLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareLicenseById(global::System.Guid softwareLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the resource id is sent. What happens to its associations is decided by the
@@ -454,7 +454,7 @@ namespace ElroLia
 		///Return all objects associated for SoftwarePurchaseForSoftwareLicense
 		///</summary>
 		
-		public SoftwarePurchase[] GetSoftwarePurchasesForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public SoftwarePurchase[] GetSoftwarePurchasesForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// The relation string here is "SoftwarePurchasesForSoftwareLicense", plural, and the
 			// same name is used to break and form links below.
@@ -472,7 +472,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for SoftwarePurchaseForSoftwareLicense
 		///</summary>
-        public void ClearSoftwarePurchasesForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwarePurchasesForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwarePurchase[] masterData = GetSoftwarePurchasesForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
@@ -497,7 +497,7 @@ namespace ElroLia
 		///Remove given objects from relationship SoftwarePurchaseForSoftwareLicense
 		///</summary>
 		
-		public void RemoveSoftwarePurchasesForSoftwareLicenseById(System.Guid[] softwarePurchasesIds, System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveSoftwarePurchasesForSoftwareLicenseById(global::System.Guid[] softwarePurchasesIds, global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (softwarePurchasesIds != null && softwarePurchasesIds.Length > 0)
@@ -518,7 +518,7 @@ namespace ElroLia
 		///Set association with SoftwarePurchasesForSoftwareLicense
 		///</summary>
 		
-		public void SetSoftwarePurchasesForSoftwareLicenseById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetSoftwarePurchasesForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// This clears every purchase linked to the license and then links just the one given.
@@ -540,7 +540,7 @@ namespace ElroLia
 		///Return all objects associated for LocationForSoftwareLicense
 		///</summary>
 		
-		public Location GetLocationForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Location GetLocationForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Location[] retValue = (Location[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "LocationForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
             // Only the first associated location is returned, and null is returned when there is
@@ -566,7 +566,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for LocationForSoftwareLicense
 		///</summary>
-        public void ClearLocationForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing reads the current location through the getter, so it breaks only that first
@@ -590,7 +590,7 @@ namespace ElroLia
 		///Set association with LocationForSoftwareLicense
 		///</summary>
 		
-		public void SetLocationForSoftwareLicenseById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetLocationForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A license keeps one location. The old link is broken first, so a failure in
@@ -611,7 +611,7 @@ namespace ElroLia
 		///Return all objects associated for AssignedUserForSoftwareLicense
 		///</summary>
 		
-		public User GetAssignedUserForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public User GetAssignedUserForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			User[] retValue = (User[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "AssignedUserForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // Only the first associated user is returned, and null is returned when none is
@@ -637,7 +637,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for AssignedUserForSoftwareLicense
 		///</summary>
-        public void ClearAssignedUserForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssignedUserForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing reads the current user through the getter, so only that one link is broken.

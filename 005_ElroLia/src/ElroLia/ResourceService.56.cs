@@ -1,7 +1,7 @@
 namespace ElroLia {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
     using Alvovio.Workflow.Core.ResourceModelService;
     using JalteZa.Components.Default.Security;
 

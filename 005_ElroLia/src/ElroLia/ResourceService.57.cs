@@ -13,7 +13,7 @@ namespace ElroLia
         /// is Guid.Empty is created first, so the caller's object gets its new Id and creation
         /// fields filled in.
         /// </summary>
-        public System.Guid SaveSoftwareProduct(SoftwareProduct softwareProduct, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareProduct(SoftwareProduct softwareProduct, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             bool wasNew = false;
@@ -102,7 +102,7 @@ namespace ElroLia
         {
             DeleteSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
         }
-        public void DeleteSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             Service.DeleteResource(softwareProductId);
@@ -113,7 +113,7 @@ namespace ElroLia
         {
             return GetSoftwareComponentForSoftwareProductById(softwareProduct.Id, nsName, token, useHttps);
         }
-        public SoftwareComponent[] GetSoftwareComponentForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwareComponent[] GetSoftwareComponentForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns every linked component. The cast needs the helper to return an array of
             // SoftwareComponent.
@@ -127,7 +127,7 @@ namespace ElroLia
         /// Reads the current links first and breaks them all in one call. When there are none, the
         /// service is not called.
         /// </summary>
-        public void ClearSoftwareComponentForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareComponentForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -146,7 +146,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the listed links. A null or empty list does nothing.
         /// </summary>
-        public void RemoveSoftwareComponentForSoftwareProductById(System.Guid[] softwareComponentIds, System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSoftwareComponentForSoftwareProductById(global::System.Guid[] softwareComponentIds, global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             if (!(softwareComponentIds == null || softwareComponentIds.Length <= 0))
@@ -164,7 +164,7 @@ namespace ElroLia
         /// up linked to childId alone, so it cannot be used to add a component. The two calls are
         /// separate, so if FormAssociation fails, the product is left with no components.
         /// </summary>
-        public void SetSoftwareComponentForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareComponentForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -183,7 +183,7 @@ namespace ElroLia
         /// The vendor link holds one company. If several are linked, only the first is returned,
         /// and null is returned when none is. A null array from the helper would throw on Length.
         /// </summary>
-        public Company GetVendorForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Company GetVendorForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Company[] returnValues = (Company[])ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "VendorForSoftwareProduct", Type.GetType("ElroLia.SoftwareProduct"), Type.GetType("ElroLia.Company"), nsName, token, useHttps);
 
@@ -204,7 +204,7 @@ namespace ElroLia
         /// Breaks only the link to the company found by the read above. If more than one company is
         /// linked, the others stay.
         /// </summary>
-        public void ClearVendorForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearVendorForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -224,7 +224,7 @@ namespace ElroLia
         /// Clear then form keeps a single vendor. The steps are not atomic: if FormAssociation
         /// fails, the old vendor is already gone.
         /// </summary>
-        public void SetVendorForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetVendorForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -242,7 +242,7 @@ namespace ElroLia
         /// <summary>
         /// Returns the first linked software type or null, by the same rule as the vendor lookup.
         /// </summary>
-        public SoftwareType GetSoftwareTypeForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwareType GetSoftwareTypeForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             SoftwareType[] returnValues = (SoftwareType[])ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "SoftwareTypeForSoftwareProduct", Type.GetType("ElroLia.SoftwareProduct"), Type.GetType("ElroLia.SoftwareType"), nsName, token, useHttps);
 
@@ -262,7 +262,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the first linked type, because the lookup returns at most one.
         /// </summary>
-        public void ClearSoftwareTypeForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareTypeForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -281,7 +281,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the software type. If the second call fails, the product has no type.
         /// </summary>
-        public void SetSoftwareTypeForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareTypeForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -300,7 +300,7 @@ namespace ElroLia
         /// Reads the IsInstalled rule link, which shares the InventoryRule type with IsApplicable
         /// and default package rules. Only the association name tells them apart.
         /// </summary>
-        public InventoryRule GetIsInstalledForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] returnValues = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "IsInstalledForSoftwareProduct", Type.GetType("ElroLia.SoftwareProduct"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
@@ -320,7 +320,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the first rule that the lookup found.
         /// </summary>
-        public void ClearIsInstalledForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -339,7 +339,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the IsInstalled rule. A failed FormAssociation leaves the product without one.
         /// </summary>
-        public void SetIsInstalledForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -358,7 +358,7 @@ namespace ElroLia
         /// Returns the first IsApplicable rule or null. The association name here must not be mixed
         /// up with IsInstalled, because both return InventoryRule.
         /// </summary>
-        public InventoryRule GetIsApplicableForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] returnValues = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "IsApplicableForSoftwareProduct", Type.GetType("ElroLia.SoftwareProduct"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
@@ -378,7 +378,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the first IsApplicable rule found.
         /// </summary>
-        public void ClearIsApplicableForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -397,7 +397,7 @@ namespace ElroLia
         /// <summary>
         /// Replaces the IsApplicable rule, with the same non-atomic clear then form order.
         /// </summary>
-        public void SetIsApplicableForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -415,7 +415,7 @@ namespace ElroLia
         /// <summary>
         /// Default package rules can be many, and the whole array is returned.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareProductId, "DefaultPackageRuleForSoftwareProduct", Type.GetType("ElroLia.SoftwareProduct"), Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
@@ -427,7 +427,7 @@ namespace ElroLia
         /// Breaks every default package rule link in one call. When there are none, the service is
         /// not called.
         /// </summary>
-        public void ClearDefaultPackageRuleForSoftwareProductById(System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareProductById(global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -446,7 +446,7 @@ namespace ElroLia
         /// <summary>
         /// A null or empty id list returns without calling the service.
         /// </summary>
-        public void RemoveDefaultPackageRuleForSoftwareProductById(System.Guid[] defaultPackageRuleIds, System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareProductById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareProductId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
             if (!(defaultPackageRuleIds == null || defaultPackageRuleIds.Length <= 0))
@@ -463,7 +463,7 @@ namespace ElroLia
         /// Removes every default package rule and links childId alone, so it cannot add a rule next
         /// to existing ones. If FormAssociation fails, no rules remain.
         /// </summary>
-        public void SetDefaultPackageRuleForSoftwareProductById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareProductById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService Service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -478,7 +478,7 @@ namespace ElroLia
         /// <summary>
         /// fetchDataWith chooses which data classes are loaded with each purchase.
         /// </summary>
-        public SoftwarePurchase[] GetSoftwarePurchaseByIds(System.Guid[] ids, SoftwarePurchaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public SoftwarePurchase[] GetSoftwarePurchaseByIds(global::System.Guid[] ids, SoftwarePurchaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return (SoftwarePurchase[])ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.SoftwarePurchase"), nsName, token, useHttps);
         }

@@ -24,7 +24,7 @@ namespace ElroLia
         /// Returns the first linked rule, or null when none is linked. If several are linked, only
         /// the first one returned by the service is used.
         /// </summary>
-        public InventoryRule GetIsApplicableForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "IsApplicableForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
@@ -46,7 +46,7 @@ namespace ElroLia
         /// Breaks only the link to the rule that the getter returns, so with several links only
         /// that first one is removed. Nothing is sent when no rule is linked.
         /// </summary>
-        public void ClearIsApplicableForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsApplicableForCellPhoneById(cellPhoneId, nsName, token, useHttps);
@@ -80,7 +80,7 @@ namespace ElroLia
         /// <summary>
         /// This link can hold several rules, so all of them are returned as an array.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "DefaultPackageRuleForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
@@ -94,7 +94,7 @@ namespace ElroLia
         /// Removes every linked default package rule in one call; nothing is sent when there are
         /// none.
         /// </summary>
-        public void ClearDefaultPackageRuleForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] objs = GetDefaultPackageRuleForCellPhoneById(cellPhoneId, nsName, token, useHttps);
@@ -115,7 +115,7 @@ namespace ElroLia
         /// <summary>
         /// A null or empty id array is a no-op, so no call is made with an empty list.
         /// </summary>
-        public void RemoveDefaultPackageRuleForCellPhoneById(System.Guid[] defaultPackageRuleIds, System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCellPhoneById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -144,7 +144,7 @@ namespace ElroLia
         /// fetchDataWith picks which data sections are loaded with each company; sections not asked
         /// for are not filled.
         /// </summary>
-        public Company[] GetCompanyByIds(System.Guid[] ids, CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Company[] GetCompanyByIds(global::System.Guid[] ids, CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Company[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
         }
@@ -249,7 +249,7 @@ namespace ElroLia
         /// <summary>
         /// Deletes by id alone, with no check that the id belongs to a company.
         /// </summary>
-        public void DeleteCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(companyId);
@@ -263,7 +263,7 @@ namespace ElroLia
         /// <summary>
         /// Same single-rule pattern as for cell phones: first match or null.
         /// </summary>
-        public InventoryRule GetIsInstalledForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsInstalledForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
@@ -284,7 +284,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the link to the rule the getter returns; no call when none is linked.
         /// </summary>
-        public void ClearIsInstalledForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsInstalledForCompanyById(companyId, nsName, token, useHttps);
@@ -315,7 +315,7 @@ namespace ElroLia
             return GetIsApplicableForCompanyById(company.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsApplicableForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
@@ -336,7 +336,7 @@ namespace ElroLia
         /// <summary>
         /// No call is made when no rule is linked.
         /// </summary>
-        public void ClearIsApplicableForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsApplicableForCompanyById(companyId, nsName, token, useHttps);
@@ -366,7 +366,7 @@ namespace ElroLia
             return GetDefaultPackageRuleForCompanyById(company.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackageRuleForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
@@ -379,7 +379,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks every linked default package rule in one call, or none when the list is empty.
         /// </summary>
-        public void ClearDefaultPackageRuleForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] objs = GetDefaultPackageRuleForCompanyById(companyId, nsName, token, useHttps);
@@ -400,7 +400,7 @@ namespace ElroLia
         /// <summary>
         /// Null or empty input makes no service call.
         /// </summary>
-        public void RemoveDefaultPackageRuleForCompanyById(System.Guid[] defaultPackageRuleIds, System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCompanyById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -427,7 +427,7 @@ namespace ElroLia
         /// <summary>
         /// As for companies, only the requested data sections are filled on each computer.
         /// </summary>
-        public Computer[] GetComputerByIds(System.Guid[] ids, ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Computer[] GetComputerByIds(global::System.Guid[] ids, ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
             return (Computer[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Computer"), nsName, token, useHttps);
         }

@@ -18,7 +18,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(softwareUpdateExecutionCode.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current rules are read first because BreakAssociation needs their ids. A null or
@@ -36,7 +36,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), softwareUpdateExecutionCode.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid[] defaultPackageRuleIds, System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list makes no server call. Only the given ids are unlinked, and
@@ -52,7 +52,7 @@ namespace ElroLia
             this.SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(softwareUpdateExecutionCode.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces every existing default package rule with the single given one. Clear
@@ -62,7 +62,7 @@ namespace ElroLia
             service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] { childId });
         }
 
-        public StockRoom[] GetStockRoomByIds(System.Guid[] ids, StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public StockRoom[] GetStockRoomByIds(global::System.Guid[] ids, StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Type.GetType with a namespace-qualified name and no assembly name resolves only in
             // the calling assembly or mscorlib. Renaming the class or namespace without updating
@@ -77,7 +77,7 @@ namespace ElroLia
             return (StockRoom[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.StockRoom"), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -221,7 +221,7 @@ namespace ElroLia
             this.DeleteStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void DeleteStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the resource is deleted here. Its links are not broken first by this code.
@@ -233,7 +233,7 @@ namespace ElroLia
             return this.GetManagerForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public User GetManagerForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             User[] assocResources = (User[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "ManagerForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // The result is read without a null check, so this relies on the helper returning an
@@ -254,7 +254,7 @@ namespace ElroLia
             this.ClearManagerForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearManagerForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the single manager returned by the getter is unlinked. If more than one were
@@ -273,7 +273,7 @@ namespace ElroLia
             this.SetManagerForStockRoomById(stockRoom.Id, manager.Id, nsName, token, useHttps);
         }
 
-        public void SetManagerForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most the new manager linked through this path. The clear and
@@ -287,7 +287,7 @@ namespace ElroLia
             return this.GetLocationForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public Location GetLocationForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked location, or null when none is linked.
             Location[] assocResources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "LocationForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
@@ -306,7 +306,7 @@ namespace ElroLia
             this.ClearLocationForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearLocationForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Location assocResource = this.GetLocationForStockRoomById(stockRoomId, nsName, token, useHttps);
@@ -321,7 +321,7 @@ namespace ElroLia
             this.SetLocationForStockRoomById(stockRoom.Id, location.Id, nsName, token, useHttps);
         }
 
-        public void SetLocationForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetLocationForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing then linking keeps one location. This is not atomic: a failed
@@ -335,7 +335,7 @@ namespace ElroLia
             return this.GetIsInstalledForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
             InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsInstalledForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -354,7 +354,7 @@ namespace ElroLia
             this.ClearIsInstalledForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsInstalledForStockRoomById(stockRoomId, nsName, token, useHttps);
@@ -369,7 +369,7 @@ namespace ElroLia
             this.SetIsInstalledForStockRoomById(stockRoom.Id, isInstalled.Id, nsName, token, useHttps);
         }
 
-        public void SetIsInstalledForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
@@ -382,7 +382,7 @@ namespace ElroLia
             return this.GetIsApplicableForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
             InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsApplicableForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -401,7 +401,7 @@ namespace ElroLia
             this.ClearIsApplicableForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsApplicableForStockRoomById(stockRoomId, nsName, token, useHttps);
@@ -416,7 +416,7 @@ namespace ElroLia
             this.SetIsApplicableForStockRoomById(stockRoom.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
@@ -429,7 +429,7 @@ namespace ElroLia
             return this.GetDefaultPackageRuleForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-link getters, this returns the whole array of linked rules,
             // possibly empty.
@@ -441,7 +441,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] assocResources = GetDefaultPackageRuleForStockRoomById(stockRoomId, nsName, token, useHttps);
@@ -458,7 +458,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForStockRoomById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForStockRoomById(System.Guid[] defaultPackageRuleIds, System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForStockRoomById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op. Only the listed ids are unlinked.
@@ -473,7 +473,7 @@ namespace ElroLia
             this.SetDefaultPackageRuleForStockRoomById(stockRoom.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing default package rules are removed before the one new rule is linked. To
@@ -482,7 +482,7 @@ namespace ElroLia
             service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForStockRoom"), parentId, new System.Guid[] { childId });
         }
 
-        public Subnet[] GetSubnetByIds(System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Subnet[] GetSubnetByIds(global::System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The type is resolved by name, as for stock rooms. fetchDataWith selects the data
             // classes loaded with each subnet.
@@ -494,7 +494,7 @@ namespace ElroLia
             return (Subnet[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Subnet"), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveSubnet(Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSubnet(Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -584,7 +584,7 @@ namespace ElroLia
             this.DeleteSubnetById(subnet.Id, nsName, token, useHttps);
         }
 
-        public void DeleteSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes the subnet resource only. Its links are not touched here.
@@ -596,7 +596,7 @@ namespace ElroLia
             return this.GetIsInstalledForSubnetById(subnet.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked. The array is used
             // without a null check.

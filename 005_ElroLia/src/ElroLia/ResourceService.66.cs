@@ -18,7 +18,7 @@ namespace ElroLia
 		/// is broken before the single child is linked. The two calls are separate service
 		/// requests, so a failure between them leaves the parent with no link.
 		/// </summary>
-		public void SetIsApplicableForUnixLicenseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForUnixLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -35,7 +35,7 @@ namespace ElroLia
 		}
 
 
-		public InventoryRule[] GetDefaultPackageRuleForUnixLicenseById(System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public InventoryRule[] GetDefaultPackageRuleForUnixLicenseById(global::System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			// Returns every rule linked under this association. The Set method below keeps the
 			// count at one or zero, but Remove and direct service writes do not enforce that.
@@ -53,7 +53,7 @@ namespace ElroLia
 		/// Looks the links up first and sends BreakAssociation only when there is something to
 		/// break. An empty or null result therefore makes no service write.
 		/// </summary>
-		public void ClearDefaultPackageRuleForUnixLicenseById(System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearDefaultPackageRuleForUnixLicenseById(global::System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -72,7 +72,7 @@ namespace ElroLia
 		/// <summary>
 		/// Breaks only the given links. A null or empty id array is a no-op, not an error.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForUnixLicenseById(System.Guid[] defaultPackageRuleIds, System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void RemoveDefaultPackageRuleForUnixLicenseById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid unixLicenseId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -90,7 +90,7 @@ namespace ElroLia
 		/// Clear-then-form gives replace semantics, so the license ends up with exactly this one
 		/// default rule. The two calls are not atomic.
 		/// </summary>
-		public void SetDefaultPackageRuleForUnixLicenseById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetDefaultPackageRuleForUnixLicenseById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -103,7 +103,7 @@ namespace ElroLia
 		/// fetchDataWith picks which data classes are loaded with each UPS. Classes not requested
 		/// stay null on the returned objects, so SaveUPS will not write them.
 		/// </summary>
-		public UPS[] GetUPSByIds(System.Guid[] ids, UPSDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) 
+		public UPS[] GetUPSByIds(global::System.Guid[] ids, UPSDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			return (UPS[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(UPS), nsName, token, useHttps);
 		}
@@ -364,7 +364,7 @@ namespace ElroLia
 		}
 
 
-		public void DeleteUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void DeleteUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -378,7 +378,7 @@ namespace ElroLia
 		}
 
 
-		public User GetUserOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public User GetUserOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			// A UPS can hold several owner links, but only the first returned is exposed. Which
 			// one comes first depends on the order of the service result.
@@ -402,7 +402,7 @@ namespace ElroLia
 		/// Breaks only the link returned by the getter, which is the first one. If several owners
 		/// are linked, the rest stay linked.
 		/// </summary>
-		public void ClearUserOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearUserOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			User userOwner = GetUserOwnersForUPSById(uPSId, nsName, token, useHttps);
@@ -424,7 +424,7 @@ namespace ElroLia
 		/// Clear-then-form makes this link the only one, except for extra links that Clear leaves
 		/// in place as described above. The two calls are not atomic.
 		/// </summary>
-		public void SetUserOwnersForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetUserOwnersForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -439,7 +439,7 @@ namespace ElroLia
 		}
 
 
-		public Asset[] GetAssociatedAssetsForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public Asset[] GetAssociatedAssetsForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			return (Asset[])ServiceHelper.GetAssociatedResourcesForParent(uPSId , "AssociatedAssetsForUPS", typeof(UPS), typeof(Asset), nsName, token, useHttps);
 		}
@@ -454,7 +454,7 @@ namespace ElroLia
 		/// <summary>
 		/// Removes every associated asset, not just one. Nothing is written when none are linked.
 		/// </summary>
-		public void ClearAssociatedAssetsForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearAssociatedAssetsForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -474,7 +474,7 @@ namespace ElroLia
 		/// Null or empty input is ignored. Ids that are not linked are passed to the service as
 		/// they are.
 		/// </summary>
-		public void RemoveAssociatedAssetsForUPSById(System.Guid[] associatedAssetsIds, System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void RemoveAssociatedAssetsForUPSById(global::System.Guid[] associatedAssetsIds, global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -492,7 +492,7 @@ namespace ElroLia
 		/// Despite the collection-style name, this drops all current asset links and leaves exactly
 		/// one. Use a separate Form call elsewhere to add assets without removing others.
 		/// </summary>
-		public void SetAssociatedAssetsForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetAssociatedAssetsForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -511,7 +511,7 @@ namespace ElroLia
 		/// Book and custom depreciation use separate associations to the same DepreciationSchedule
 		/// type. Setting one never clears the other.
 		/// </summary>
-		public DepreciationSchedule GetBookDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public DepreciationSchedule GetBookDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			DepreciationSchedule[] bookDepreciationArr = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(uPSId , "BookDepreciationForUPS", typeof(UPS), typeof(DepreciationSchedule), nsName, token, useHttps);
 			if (bookDepreciationArr.Length > 0) 
@@ -531,7 +531,7 @@ namespace ElroLia
 		/// <summary>
 		/// Like the owner clears, this breaks only the first returned schedule.
 		/// </summary>
-		public void ClearBookDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearBookDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			DepreciationSchedule bookDepreciation = GetBookDepreciationForUPSById(uPSId, nsName, token, useHttps);
@@ -552,7 +552,7 @@ namespace ElroLia
 		/// <summary>
 		/// Replace semantics: any current book schedule is unlinked before childId is linked.
 		/// </summary>
-		public void SetBookDepreciationForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetBookDepreciationForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -570,7 +570,7 @@ namespace ElroLia
 		/// <summary>
 		/// This association is separate from the one read by GetDepartmentForUPS.
 		/// </summary>
-		public Department GetDepartmentOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public Department GetDepartmentOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			Department[] departmentOwnersArr = (Department[])ServiceHelper.GetAssociatedResourcesForParent(uPSId , "DepartmentOwnersForUPS", typeof(UPS), typeof(Department), nsName, token, useHttps);
 			if (departmentOwnersArr.Length > 0) 
@@ -587,7 +587,7 @@ namespace ElroLia
 		}
 
 
-		public void ClearDepartmentOwnersForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearDepartmentOwnersForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			Department departmentOwner = GetDepartmentOwnersForUPSById(uPSId, nsName, token, useHttps);
@@ -609,7 +609,7 @@ namespace ElroLia
 		/// Replace semantics apply here too. If the clear succeeds and FormAssociation fails, the
 		/// UPS is left with no department owner.
 		/// </summary>
-		public void SetDepartmentOwnersForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetDepartmentOwnersForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -624,7 +624,7 @@ namespace ElroLia
 		}
 
 
-		public DepreciationSchedule GetCustomDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public DepreciationSchedule GetCustomDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			DepreciationSchedule[] customDepreciationArr = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(uPSId , "CustomDepreciationForUPS", typeof(UPS), typeof(DepreciationSchedule), nsName, token, useHttps);
 			if (customDepreciationArr.Length > 0) 
@@ -641,7 +641,7 @@ namespace ElroLia
 		}
 
 
-		public void ClearCustomDepreciationForUPSById(System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void ClearCustomDepreciationForUPSById(global::System.Guid uPSId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			DepreciationSchedule customDepreciation = GetCustomDepreciationForUPSById(uPSId, nsName, token, useHttps);
@@ -663,7 +663,7 @@ namespace ElroLia
 		/// Replace semantics: any current custom schedule is unlinked first, and the two calls are
 		/// not atomic.
 		/// </summary>
-		public void SetCustomDepreciationForUPSById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
+		public void SetCustomDepreciationForUPSById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) 
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 

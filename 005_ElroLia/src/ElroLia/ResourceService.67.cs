@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
 
 
     public partial class ResourceService

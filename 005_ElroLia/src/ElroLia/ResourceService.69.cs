@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-	using System;  
+	using global::System;  
 
 	public partial class ResourceService
 	{
@@ -9,7 +9,7 @@ namespace ElroLia
 		/// <param name="nsName">The name of the Namespace to get the ResourceModelService from.</param>
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
-		public System.Guid SaveVARegistryItemType(
+		public global::System.Guid SaveVARegistryItemType(
 			ElroLia.VARegistryItemType vARegistryItemType, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
@@ -100,7 +100,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void DeleteVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -132,7 +132,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public ElroLia.InventoryRule GetIsInstalledForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -172,7 +172,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void ClearIsInstalledForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -215,8 +215,8 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void SetIsInstalledForVARegistryItemTypeById(
-			System.Guid parentId, 
-			System.Guid childId, 
+			global::System.Guid parentId, 
+			global::System.Guid childId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -252,7 +252,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public ElroLia.InventoryRule GetIsApplicableForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -289,7 +289,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void ClearIsApplicableForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -328,8 +328,8 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void SetIsApplicableForVARegistryItemTypeById(
-			System.Guid parentId, 
-			System.Guid childId, 
+			global::System.Guid parentId, 
+			global::System.Guid childId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -362,7 +362,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public ElroLia.InventoryRule[] GetDefaultPackageRuleForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName, 
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -392,7 +392,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void ClearDefaultPackageRuleForVARegistryItemTypeById(
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -434,8 +434,8 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void RemoveDefaultPackageRuleForVARegistryItemTypeById(
-			System.Guid[] defaultPackageRuleIds, 
-			System.Guid vARegistryItemTypeId, 
+			global::System.Guid[] defaultPackageRuleIds, 
+			global::System.Guid vARegistryItemTypeId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)
@@ -471,8 +471,8 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 		/// <param name="token">The security token for the session.</param>
 		/// <param name="useHttps">Whether to use https or not.</param>
 		public void SetDefaultPackageRuleForVARegistryItemTypeById(
-			System.Guid parentId, 
-			System.Guid childId, 
+			global::System.Guid parentId, 
+			global::System.Guid childId, 
 			string nsName,
 			JalteZa.Components.Default.Security.ProxySecurityToken token,
 			bool useHttps)

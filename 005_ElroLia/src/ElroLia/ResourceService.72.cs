@@ -15,7 +15,7 @@ namespace ElroLia
 		/// Returns the first associated user, or null when there is none. If more than one user is
 		/// linked, all but the first are ignored here.
 		/// </summary>
-		public ElroLia.User GetAssignedUserForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ElroLia.User GetAssignedUserForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ElroLia.User[] returnValue = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "AssignedUserForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
@@ -30,7 +30,7 @@ namespace ElroLia
 		/// Breaks only the single association that the Get method returns. Any further children
 		/// linked under this association are left in place.
 		/// </summary>
-		public void ClearAssignedUserForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearAssignedUserForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.User child = GetAssignedUserForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
@@ -45,7 +45,7 @@ namespace ElroLia
 		/// through these methods. Passing the already linked child breaks the link and then
 		/// re-forms it.
 		/// </summary>
-		public void SetAssignedUserForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetAssignedUserForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			// This call fetches the service again and does its own lookup. Together that makes
 			// several round trips per Set.
@@ -58,7 +58,7 @@ namespace ElroLia
 		/// <summary>
 		/// Same first-or-null rule as the assigned user lookup: extra associated rules are ignored.
 		/// </summary>
-		public ElroLia.InventoryRule GetIsInstalledForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ElroLia.InventoryRule GetIsInstalledForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsInstalledForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
@@ -72,7 +72,7 @@ namespace ElroLia
 		/// <summary>
 		/// Removes at most one association, namely the child returned by the Get method.
 		/// </summary>
-		public void ClearIsInstalledForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsInstalledForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsInstalledForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
@@ -86,7 +86,7 @@ namespace ElroLia
 		/// Replaces any existing installed rule with the given child. The clear must run first, or
 		/// a second rule would be linked.
 		/// </summary>
-		public void SetIsInstalledForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsInstalledForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForWarrantyById(parentId, nsName, token, useHttps);
 			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), parentId, new System.Guid[1] {childId});
@@ -97,7 +97,7 @@ namespace ElroLia
 		/// <summary>
 		/// First-or-null over the associated rules, like the other single-valued lookups.
 		/// </summary>
-		public ElroLia.InventoryRule GetIsApplicableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ElroLia.InventoryRule GetIsApplicableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsApplicableForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
@@ -112,7 +112,7 @@ namespace ElroLia
 		/// Breaks only the first associated rule when one exists. Nothing is done when there is
 		/// none.
 		/// </summary>
-		public void ClearIsApplicableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsApplicableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsApplicableForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
@@ -126,7 +126,7 @@ namespace ElroLia
 		/// Clear then form, so this warranty ends up with only the given applicable rule through
 		/// this path.
 		/// </summary>
-		public void SetIsApplicableForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsApplicableForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForWarrantyById(parentId, nsName, token, useHttps);
 			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), parentId, new System.Guid[1] {childId});
@@ -138,7 +138,7 @@ namespace ElroLia
 		/// This association is many-valued. The whole array is returned, and the callers below
 		/// check it for null.
 		/// </summary>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackageRuleForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 		public void ClearDefaultPackageRuleForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -148,7 +148,7 @@ namespace ElroLia
 		/// Breaks every default package rule link in a single call. The call is skipped when there
 		/// are no links, so a warranty without rules costs no BreakAssociation request.
 		/// </summary>
-		public void ClearDefaultPackageRuleForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackageRuleForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule[] children = GetDefaultPackageRuleForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (children != null && children.Length > 0) {
@@ -162,7 +162,7 @@ namespace ElroLia
 		/// Breaks only the listed links and leaves other default package rules linked. A null or
 		/// empty list does nothing.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForWarrantyById(System.Guid[] defaultPackageRuleIds, System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackageRuleForWarrantyById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0) {
 				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), warrantyId, defaultPackageRuleIds);
@@ -175,7 +175,7 @@ namespace ElroLia
 		/// Despite the array-valued association, Set removes all existing default package rules and
 		/// leaves exactly one linked.
 		/// </summary>
-		public void SetDefaultPackageRuleForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackageRuleForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackageRuleForWarrantyById(parentId, nsName, token, useHttps);
 			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), parentId, new System.Guid[1] {childId});
@@ -185,7 +185,7 @@ namespace ElroLia
 		/// stay null on the returned objects, and a later save then skips them instead of removing
 		/// them.
 		/// </summary>
-		public ElroLia.Win32License[] GetWin32LicenseByIds(System.Guid[] ids, ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public ElroLia.Win32License[] GetWin32LicenseByIds(global::System.Guid[] ids, ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return (ElroLia.Win32License[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
 		}
 		/// <summary>
@@ -201,7 +201,7 @@ namespace ElroLia
 		/// RemoveDataClassFromResource calls happen before SaveResource, so a failure midway can
 		/// leave a created resource or removed classes behind.
 		/// </summary>
-		public System.Guid SaveWin32License(ElroLia.Win32License win32License, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public global::System.Guid SaveWin32License(ElroLia.Win32License win32License, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool newResource = false;
 			// An empty Id marks a license that has never been saved. The resource is created on
@@ -481,7 +481,7 @@ namespace ElroLia
 		/// <summary>
 		/// Deletes the resource by Id through the resource model service.
 		/// </summary>
-		public void DeleteWin32LicenseById(System.Guid win32LicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void DeleteWin32LicenseById(global::System.Guid win32LicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceModelService.DeleteResource(win32LicenseId);
 		}

@@ -12,7 +12,7 @@ namespace ElroLia
 		/// <summary>
 		/// Save Method
 		/// </summary>
-		public System.Guid SaveComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Each public method opens its own service connection from the server name, token and
 			// HTTPS flag, so a session is never shared between calls.
@@ -115,7 +115,7 @@ namespace ElroLia
 		/// <summary>
 		/// Deletes Resource by Id
 		/// </summary>
-		public void DeleteComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceService.DeleteResource(computerTypeId);
@@ -135,7 +135,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsInstalledForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when there is none; this link is
 			// treated as holding at most one rule.
@@ -157,7 +157,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsInstalledForComputerTypeById
 		/// </summary>
-		public void ClearIsInstalledForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -205,7 +205,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsApplicableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// As with IsInstalledForComputerType, only the first linked rule is returned, or null.
 			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsApplicableForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -226,7 +226,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsApplicableForComputerTypeById
 		/// </summary>
-		public void ClearIsApplicableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -269,7 +269,7 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule[] GetDefaultPackageRuleForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link can hold several rules, so the whole array is returned.
 			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackageRuleForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
@@ -286,7 +286,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearDefaultPackageRuleForComputerTypeById
 		/// </summary>
-		public void ClearDefaultPackageRuleForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 

@@ -1,8 +1,8 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Runtime.InteropServices;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core.ResourceModelService;
     

@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-	using System;
+	using global::System;
 	using JalteZa.Components.Default.Security;
 	public partial class ResourceService
 	{

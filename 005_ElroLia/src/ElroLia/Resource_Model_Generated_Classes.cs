@@ -27,7 +27,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid LocationGuid {
+        public global::System.Guid LocationGuid {
             get {
                 // The (System.Guid) cast unboxes the returned object. If the stored value is not a
                 // boxed Guid, it throws InvalidCastException rather than converting.
@@ -36,7 +36,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime ScanDate {
+        public global::System.DateTime ScanDate {
             get {
                 // The column name "Scan Date" contains a space, while the property name does not.
                 // The lookup uses the exact string, so renaming the property must not touch this
@@ -148,7 +148,7 @@ namespace ElroLia {
         public InstalledMicrosoftSoftwareUpdate(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("9d326bb4-75d4-4db9-9946-59141bd1d44e");
         }
-        public System.Guid InventoryRuleGuid {
+        public global::System.Guid InventoryRuleGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "InventoryRuleGuid")));
             }
@@ -209,7 +209,7 @@ namespace ElroLia {
         public NSScheduledEvent(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("db3ea90a-f2f7-4763-90fa-fe8705bf2f31");
         }
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ItemGuid")));
             }
@@ -223,7 +223,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "StartTime")));
             }
@@ -252,7 +252,7 @@ namespace ElroLia {
         public AeXACResourceInventorySummary(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("1143249f-c128-4572-9804-42fd8407affa");
         }
-        public System.Guid DataClassGuid {
+        public global::System.Guid DataClassGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "DataClassGuid")));
             }
@@ -266,21 +266,21 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime FirstCreated {
+        public global::System.DateTime FirstCreated {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "FirstCreated")));
             }
             set {
             }
         }
-        public System.DateTime LastUpdated {
+        public global::System.DateTime LastUpdated {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "LastUpdated")));
             }
             set {
             }
         }
-        public System.Guid LocalServerGuid {
+        public global::System.Guid LocalServerGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "LocalServerGuid")));
             }
@@ -301,7 +301,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid ResourceTypeGuid {
+        public global::System.Guid ResourceTypeGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ResourceTypeGuid")));
             }
@@ -315,7 +315,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid ServerGuid {
+        public global::System.Guid ServerGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "ServerGuid")));
             }
@@ -347,7 +347,7 @@ namespace ElroLia {
         public SoftwarePurchaseOwners(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("04cb9894-fbeb-49d5-990d-93b347631572");
         }
-        public System.Guid Owner {
+        public global::System.Guid Owner {
             get {
                 return ((System.Guid)(GetValue("Guid", "Owner")));
             }
@@ -437,7 +437,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime ReleaseDate {
+        public global::System.DateTime ReleaseDate {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "ReleaseDate")));
             }
@@ -532,7 +532,7 @@ namespace ElroLia {
         public AeXSWMicrosoftOffice(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("98cd7bac-905b-41c6-b77b-7125f64ce5f2");
         }
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
@@ -560,7 +560,7 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
@@ -893,21 +893,21 @@ namespace ElroLia {
         /// The leading underscore is part of the server column name, "_CategoryGuid", and the
         /// property keeps it to match.
         /// </summary>
-        public System.Guid _CategoryGuid {
+        public global::System.Guid _CategoryGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "_CategoryGuid")));
             }
             set {
             }
         }
-        public System.Guid _MonitorPackGuid {
+        public global::System.Guid _MonitorPackGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "_MonitorPackGuid")));
             }
             set {
             }
         }
-        public System.Guid _SolutionGuid {
+        public global::System.Guid _SolutionGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "_SolutionGuid")));
             }
@@ -1017,7 +1017,7 @@ namespace ElroLia {
         /// UUID is unboxed as a Guid. The stored value must already be a Guid, not a string form of
         /// one.
         /// </summary>
-        public System.Guid UUID {
+        public global::System.Guid UUID {
             get {
                 return ((System.Guid)(GetValue("Guid", "UUID")));
             }
@@ -1035,7 +1035,7 @@ namespace ElroLia {
         public AeXACInventoryResults(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
         }
-        public System.DateTime CollectionTime {
+        public global::System.DateTime CollectionTime {
             get {
                 return ((System.DateTime)(GetValue("DateTime", "Collection Time")));
             }
@@ -1143,7 +1143,7 @@ namespace ElroLia {
         /// The underscore prefix belongs to the column name "_CurrencyGuid", and it must be kept in
         /// both the getter and the setter.
         /// </summary>
-        public System.Guid _CurrencyGuid {
+        public global::System.Guid _CurrencyGuid {
             get {
                 return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
@@ -1162,7 +1162,7 @@ namespace ElroLia {
                 SetValue("string", "_ExchangeRate", value);
             }
         }
-        public System.Guid CatalogItem {
+        public global::System.Guid CatalogItem {
             get {
                 return ((System.Guid)(GetValue("Guid", "Catalog Item")));
             }
@@ -1186,7 +1186,7 @@ namespace ElroLia {
                 SetValue("string", "Display Name", value);
             }
         }
-        public System.Guid LineItemID {
+        public global::System.Guid LineItemID {
             get {
                 return ((System.Guid)(GetValue("Guid", "Line Item ID")));
             }
@@ -1194,7 +1194,7 @@ namespace ElroLia {
                 SetValue("Guid", "Line Item ID", value);
             }
         }
-        public System.Guid Owner {
+        public global::System.Guid Owner {
             get {
                 return ((System.Guid)(GetValue("Guid", "Owner")));
             }

@@ -32,7 +32,7 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime EndTime	
+	public global::System.DateTime EndTime	
 	{
 		 get 
 		 {
@@ -101,7 +101,7 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime StartTime	
+	public global::System.DateTime StartTime	
 	{
 		 get 
 		 {

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one service record. Every field is read as text, including the yes/no style
     /// fields.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SNMPWin32Services : BaseDataClass
     {
         

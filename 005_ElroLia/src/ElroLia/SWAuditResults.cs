@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for the summary of one software audit scan.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SWAuditResults : BaseDataClass
     {
         
@@ -75,7 +75,7 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime ScanTime
+        public global::System.DateTime ScanTime
         {
             get
             {

@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Wrappers;
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
+    using global::System.Collections;
     
     
     

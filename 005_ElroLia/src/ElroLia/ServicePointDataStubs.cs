@@ -1,12 +1,12 @@
 namespace ElroLia
 {
-	using System;
-	using System.Collections;
-	using System.Data;
-	using System.Xml.Serialization;
-	using System.Web.Services;
-	using System.Web.Services.Protocols;
-	using System.Web.Services.Description;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Data;
+	using global::System.Xml.Serialization;
+	using global::System.Web.Services;
+	using global::System.Web.Services.Protocols;
+	using global::System.Web.Services.Description;
 	using __System = System;
     using Alvovio.Workflow.Core.ResourceModelService;
 

@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for licence sharing. Both fields can be written, and each value is boxed before
     /// SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SoftwareLicenseSharing : BaseDataClass
     {
         
@@ -29,7 +29,7 @@ namespace ElroLia
         /// The Guid is boxed explicitly for SetValue. The getter unboxes it, and that cast throws
         /// if the stored value is null.
         /// </summary>
-        public System.Guid LicenseDonator
+        public global::System.Guid LicenseDonator
         {
             get
             {

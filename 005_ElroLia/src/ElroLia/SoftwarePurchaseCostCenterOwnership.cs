@@ -25,7 +25,7 @@ namespace ElroLia
 	/// <summary>
 	/// Wraps cost center ownership of a software purchase. Both columns can be written.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class SoftwarePurchaseCostCenterOwnership : BaseDataClass
 	{
 		public SoftwarePurchaseCostCenterOwnership()

@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps one software update task revision row. ClassGuid and ItemGuid identify the item, and
 	/// RevisionCode identifies its revision.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class SoftwareUpdateTaskRevision : BaseDataClass
 	{
 		public SoftwareUpdateTaskRevision()

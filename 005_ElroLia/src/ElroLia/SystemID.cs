@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps system identification data. The serial number is held both as stored text and as a hex
 	/// string.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class SystemID : BaseDataClass
 	{
 		public SystemID()

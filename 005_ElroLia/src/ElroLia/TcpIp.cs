@@ -1,13 +1,13 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one adapter's TCP/IP settings. Addresses and masks are kept as strings, not
     /// parsed.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class TcpIp : BaseDataClass
     {
         

@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Core.ResourceModelService;
     using JalteZa.Core;
-    using System.Collections;
+    using global::System.Collections;
     /// <summary>
     /// Resource record for one virtual machine. Each data section is held as a single object or as
     /// an array, matching how it is loaded in the data constructor. Only the sections whose setters

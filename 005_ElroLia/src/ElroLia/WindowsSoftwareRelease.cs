@@ -26,7 +26,7 @@ namespace ElroLia
 	/// Wraps the software release data class. Its only column is the inventory rule GUID, the same
 	/// shape as the service pack class with a different type GUID.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public class WindowsSoftwareRelease : BaseDataClass
 	{
 		public WindowsSoftwareRelease()

@@ -90,7 +90,7 @@ namespace Brareza.ResourceComponents
 		}
 		VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
 		[Category("Authentication")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[VariableType(typeof(ProxySecurityToken))]
 		[PropertyIndex(1)]
 		public string SecurityToken
@@ -143,7 +143,7 @@ namespace Brareza.ResourceComponents
 		string _resultName = "CreateInvoiceFromPurchaseOrder_Result";
 		[VariableType(typeof(Invoice), false, true)]
 		[Category("Output")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[StringNotEmptyRule("'Result Variable Name' must be supplied")]
 		public string ResultVariableName
 		{

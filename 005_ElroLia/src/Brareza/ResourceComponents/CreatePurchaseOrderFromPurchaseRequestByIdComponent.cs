@@ -92,7 +92,7 @@ namespace Brareza.ResourceComponents
 		VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
 		[PropertyIndex(1)]
 		[Category("Authentication")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[VariableType(typeof(ProxySecurityToken))]
 		public string SecurityToken
 		{
@@ -144,7 +144,7 @@ namespace Brareza.ResourceComponents
 		string _resultName = "CreatePurchaseOrderFromPurchaseRequestById_Result";
 		[VariableType(typeof(PurchaseOrder), false, true)]
 		[Category("Output")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[StringNotEmptyRule("'Result Variable Name' must be supplied")]
 		public string ResultVariableName
 		{

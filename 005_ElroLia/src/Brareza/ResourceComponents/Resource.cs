@@ -89,7 +89,7 @@ namespace Brareza.ResourceComponents
         [PropertyIndex(1)]
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             // An empty or null name falls back to the global token variable. The getter writes
@@ -139,7 +139,7 @@ namespace Brareza.ResourceComponents
         [VariableType(typeof(Location), false, true)]
         [StringNotEmptyRule("'Result Variable Name' must be supplied")]
         [Category("Output")]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string ResultVariableName
         {
             get { return _resultName; }
@@ -342,7 +342,7 @@ namespace Brareza.ResourceComponents
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
         [PropertyIndex(1)]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             // An empty name falls back to the global token variable, and the getter stores that
@@ -556,7 +556,7 @@ namespace Brareza.ResourceComponents
         [PropertyIndex(1)]
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             get
@@ -619,7 +619,7 @@ namespace Brareza.ResourceComponents
         [VariableType(typeof(FixedAssetCatalogItem), true, true)]
         [StringNotEmptyRule("'Result Variable Name' must be supplied")]
         [Category("Output")]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string ResultVariableName
         {
             get { return _resultName; }

@@ -144,7 +144,7 @@ namespace Brareza.ResourceComponents
         
         private VariableOrValueDataType _barcode = new VariableOrValueDataType(typeof(System.String));
 
-        [VariableType(typeof(System.String))]
+        [VariableType(typeof(global::System.String))]
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
         [Category(@"Input")]
         public VariableOrValueDataType barcode
@@ -163,7 +163,7 @@ namespace Brareza.ResourceComponents
         private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(System.Guid));
 
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
-        [VariableType(typeof(System.Guid))]
+        [VariableType(typeof(global::System.Guid))]
         [Category(@"Input")]
         public VariableOrValueDataType assetId
         {
