@@ -101,7 +101,7 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 
 				// ArrayList.ToArray(Type) throws InvalidCastException if the merged list holds any
 				// element that is not an AssociatedDocuments.
@@ -114,7 +114,7 @@ using JalteZa.Framework;
 			/// </summary>
 			public void RemoveAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 	public ElroLia.Audit[] Audit
@@ -136,7 +136,7 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_audit, audit);
+				ArrayList list = ServiceHelper.MergeItems(_audit, audit);
 
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
@@ -146,7 +146,7 @@ using JalteZa.Framework;
 			/// </summary>
 			public void RemoveAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_audit, audit);
+				ArrayList list = ServiceHelper.RemoveItem(_audit, audit);
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 	/// <summary>
@@ -195,14 +195,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddLineItemsItem(ElroLia.LineItems lineItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_lineItems, lineItems);
+				ArrayList list = ServiceHelper.MergeItems(_lineItems, lineItems);
 
 				this.LineItems = (ElroLia.LineItems[])list.ToArray(typeof(ElroLia.LineItems));
 			}
 
 			public void RemoveLineItemsItem(ElroLia.LineItems lineItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_lineItems, lineItems);
+				ArrayList list = ServiceHelper.RemoveItem(_lineItems, lineItems);
 				this.LineItems = (ElroLia.LineItems[])list.ToArray(typeof(ElroLia.LineItems));
 			}
 	public ElroLia.ParentLines[] ParentLines
@@ -223,14 +223,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddParentLinesItem(ElroLia.ParentLines parentLines)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_parentLines, parentLines);
+				ArrayList list = ServiceHelper.MergeItems(_parentLines, parentLines);
 
 				this.ParentLines = (ElroLia.ParentLines[])list.ToArray(typeof(ElroLia.ParentLines));
 			}
 
 			public void RemoveParentLinesItem(ElroLia.ParentLines parentLines)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_parentLines, parentLines);
+				ArrayList list = ServiceHelper.RemoveItem(_parentLines, parentLines);
 				this.ParentLines = (ElroLia.ParentLines[])list.ToArray(typeof(ElroLia.ParentLines));
 			}
 	/// <summary>
@@ -368,14 +368,14 @@ using JalteZa.Framework;
 
 			public void AddAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 
 			public void RemoveAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 	public ElroLia.Audit[] Audit
@@ -393,14 +393,14 @@ using JalteZa.Framework;
 
 			public void AddAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_audit, audit);
+				ArrayList list = ServiceHelper.MergeItems(_audit, audit);
 
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 
 			public void RemoveAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_audit, audit);
+				ArrayList list = ServiceHelper.RemoveItem(_audit, audit);
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 	public ElroLia.Comment Comment
@@ -445,14 +445,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddCostItemsItem(ElroLia.CostItems costItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_costItems, costItems);
+				ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
 
 				this.CostItems = (ElroLia.CostItems[])list.ToArray(typeof(ElroLia.CostItems));
 			}
 
 			public void RemoveCostItemsItem(ElroLia.CostItems costItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_costItems, costItems);
+				ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
 				this.CostItems = (ElroLia.CostItems[])list.ToArray(typeof(ElroLia.CostItems));
 			}
 	public ElroLia.CoveredHardware[] CoveredHardware
@@ -473,14 +473,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddCoveredHardwareItem(ElroLia.CoveredHardware coveredHardware)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_coveredHardware, coveredHardware);
+				ArrayList list = ServiceHelper.MergeItems(_coveredHardware, coveredHardware);
 
 				this.CoveredHardware = (ElroLia.CoveredHardware[])list.ToArray(typeof(ElroLia.CoveredHardware));
 			}
 
 			public void RemoveCoveredHardwareItem(ElroLia.CoveredHardware coveredHardware)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_coveredHardware, coveredHardware);
+				ArrayList list = ServiceHelper.RemoveItem(_coveredHardware, coveredHardware);
 				this.CoveredHardware = (ElroLia.CoveredHardware[])list.ToArray(typeof(ElroLia.CoveredHardware));
 			}
 	public ElroLia.InternalReference InternalReference
@@ -577,14 +577,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_audit, audit);
+				ArrayList list = ServiceHelper.MergeItems(_audit, audit);
 
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 
 			public void RemoveAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_audit, audit);
+				ArrayList list = ServiceHelper.RemoveItem(_audit, audit);
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 	public ElroLia.Identity Identity
@@ -709,14 +709,14 @@ using JalteZa.Framework;
 
 			public void AddAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 
 			public void RemoveAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 	public ElroLia.Audit[] Audit
@@ -734,14 +734,14 @@ using JalteZa.Framework;
 
 			public void AddAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_audit, audit);
+				ArrayList list = ServiceHelper.MergeItems(_audit, audit);
 
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 
 			public void RemoveAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_audit, audit);
+				ArrayList list = ServiceHelper.RemoveItem(_audit, audit);
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 	public ElroLia.AuthorizedCollections[] AuthorizedCollections
@@ -762,14 +762,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddAuthorizedCollectionsItem(ElroLia.AuthorizedCollections authorizedCollections)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_authorizedCollections, authorizedCollections);
+				ArrayList list = ServiceHelper.MergeItems(_authorizedCollections, authorizedCollections);
 
 				this.AuthorizedCollections = (ElroLia.AuthorizedCollections[])list.ToArray(typeof(ElroLia.AuthorizedCollections));
 			}
 
 			public void RemoveAuthorizedCollectionsItem(ElroLia.AuthorizedCollections authorizedCollections)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_authorizedCollections, authorizedCollections);
+				ArrayList list = ServiceHelper.RemoveItem(_authorizedCollections, authorizedCollections);
 				this.AuthorizedCollections = (ElroLia.AuthorizedCollections[])list.ToArray(typeof(ElroLia.AuthorizedCollections));
 			}
 	public ElroLia.Comment Comment
@@ -826,14 +826,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddNonInventoriedInstallsItem(ElroLia.NonInventoriedInstalls nonInventoriedInstalls)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_nonInventoriedInstalls, nonInventoriedInstalls);
+				ArrayList list = ServiceHelper.MergeItems(_nonInventoriedInstalls, nonInventoriedInstalls);
 
 				this.NonInventoriedInstalls = (ElroLia.NonInventoriedInstalls[])list.ToArray(typeof(ElroLia.NonInventoriedInstalls));
 			}
 
 			public void RemoveNonInventoriedInstallsItem(ElroLia.NonInventoriedInstalls nonInventoriedInstalls)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_nonInventoriedInstalls, nonInventoriedInstalls);
+				ArrayList list = ServiceHelper.RemoveItem(_nonInventoriedInstalls, nonInventoriedInstalls);
 				this.NonInventoriedInstalls = (ElroLia.NonInventoriedInstalls[])list.ToArray(typeof(ElroLia.NonInventoriedInstalls));
 			}
 	public ElroLia.SoftwareLicenseDetails SoftwareLicenseDetails
@@ -866,14 +866,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddSoftwareLicenseSharingItem(ElroLia.SoftwareLicenseSharing softwareLicenseSharing)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_softwareLicenseSharing, softwareLicenseSharing);
+				ArrayList list = ServiceHelper.MergeItems(_softwareLicenseSharing, softwareLicenseSharing);
 
 				this.SoftwareLicenseSharing = (ElroLia.SoftwareLicenseSharing[])list.ToArray(typeof(ElroLia.SoftwareLicenseSharing));
 			}
 
 			public void RemoveSoftwareLicenseSharingItem(ElroLia.SoftwareLicenseSharing softwareLicenseSharing)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_softwareLicenseSharing, softwareLicenseSharing);
+				ArrayList list = ServiceHelper.RemoveItem(_softwareLicenseSharing, softwareLicenseSharing);
 				this.SoftwareLicenseSharing = (ElroLia.SoftwareLicenseSharing[])list.ToArray(typeof(ElroLia.SoftwareLicenseSharing));
 			}
 	public ElroLia.SoftwareProducts[] SoftwareProducts
@@ -894,14 +894,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddSoftwareProductsItem(ElroLia.SoftwareProducts softwareProducts)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_softwareProducts, softwareProducts);
+				ArrayList list = ServiceHelper.MergeItems(_softwareProducts, softwareProducts);
 
 				this.SoftwareProducts = (ElroLia.SoftwareProducts[])list.ToArray(typeof(ElroLia.SoftwareProducts));
 			}
 
 			public void RemoveSoftwareProductsItem(ElroLia.SoftwareProducts softwareProducts)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_softwareProducts, softwareProducts);
+				ArrayList list = ServiceHelper.RemoveItem(_softwareProducts, softwareProducts);
 				this.SoftwareProducts = (ElroLia.SoftwareProducts[])list.ToArray(typeof(ElroLia.SoftwareProducts));
 			}
 	public ElroLia.SoftwarePurchaseSearchRule[] SoftwarePurchaseSearchRule
@@ -922,14 +922,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddSoftwarePurchaseSearchRuleItem(ElroLia.SoftwarePurchaseSearchRule softwarePurchaseSearchRule)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
+				ArrayList list = ServiceHelper.MergeItems(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
 
 				this.SoftwarePurchaseSearchRule = (ElroLia.SoftwarePurchaseSearchRule[])list.ToArray(typeof(ElroLia.SoftwarePurchaseSearchRule));
 			}
 
 			public void RemoveSoftwarePurchaseSearchRuleItem(ElroLia.SoftwarePurchaseSearchRule softwarePurchaseSearchRule)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
+				ArrayList list = ServiceHelper.RemoveItem(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
 				this.SoftwarePurchaseSearchRule = (ElroLia.SoftwarePurchaseSearchRule[])list.ToArray(typeof(ElroLia.SoftwarePurchaseSearchRule));
 			}
 	public ElroLia.SoftwarePurchaseTied[] SoftwarePurchaseTied
@@ -950,14 +950,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddSoftwarePurchaseTiedItem(ElroLia.SoftwarePurchaseTied softwarePurchaseTied)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_softwarePurchaseTied, softwarePurchaseTied);
+				ArrayList list = ServiceHelper.MergeItems(_softwarePurchaseTied, softwarePurchaseTied);
 
 				this.SoftwarePurchaseTied = (ElroLia.SoftwarePurchaseTied[])list.ToArray(typeof(ElroLia.SoftwarePurchaseTied));
 			}
 
 			public void RemoveSoftwarePurchaseTiedItem(ElroLia.SoftwarePurchaseTied softwarePurchaseTied)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_softwarePurchaseTied, softwarePurchaseTied);
+				ArrayList list = ServiceHelper.RemoveItem(_softwarePurchaseTied, softwarePurchaseTied);
 				this.SoftwarePurchaseTied = (ElroLia.SoftwarePurchaseTied[])list.ToArray(typeof(ElroLia.SoftwarePurchaseTied));
 			}
 	public ElroLia.StandardContractInformation StandardContractInformation
@@ -1052,14 +1052,14 @@ using JalteZa.Framework;
 
 			public void AddAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
 
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 
 			public void RemoveAssociatedDocumentsItem(ElroLia.AssociatedDocuments associatedDocuments)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+				ArrayList list = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
 				this.AssociatedDocuments = (ElroLia.AssociatedDocuments[])list.ToArray(typeof(ElroLia.AssociatedDocuments));
 			}
 	public ElroLia.Audit[] Audit
@@ -1077,14 +1077,14 @@ using JalteZa.Framework;
 
 			public void AddAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_audit, audit);
+				ArrayList list = ServiceHelper.MergeItems(_audit, audit);
 
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 
 			public void RemoveAuditItem(ElroLia.Audit audit)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_audit, audit);
+				ArrayList list = ServiceHelper.RemoveItem(_audit, audit);
 				this.Audit = (ElroLia.Audit[])list.ToArray(typeof(ElroLia.Audit));
 			}
 	public ElroLia.Comment Comment
@@ -1129,14 +1129,14 @@ using JalteZa.Framework;
 			/// </summary>
 			public void AddCostItemsItem(ElroLia.CostItems costItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.MergeItems(_costItems, costItems);
+				ArrayList list = ServiceHelper.MergeItems(_costItems, costItems);
 
 				this.CostItems = (ElroLia.CostItems[])list.ToArray(typeof(ElroLia.CostItems));
 			}
 
 			public void RemoveCostItemsItem(ElroLia.CostItems costItems)
 			{
-				ArrayList list = JalteZa.Core.ServiceHelper.RemoveItem(_costItems, costItems);
+				ArrayList list = ServiceHelper.RemoveItem(_costItems, costItems);
 				this.CostItems = (ElroLia.CostItems[])list.ToArray(typeof(ElroLia.CostItems));
 			}
 	public ElroLia.InternalReference InternalReference

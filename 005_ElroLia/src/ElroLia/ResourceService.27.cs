@@ -15,7 +15,7 @@ namespace ElroLia
     /// <summary>
     /// Provides methods for ResourceService resources.
     /// </summary>
-    public class ResourceService
+    public partial class ResourceService
     {
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearDefaultPackageRuleForMSISoftwareInstallationFileById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.DefaultPackageRuleForMSISoftwareInstallationFile), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMSISoftwareInstallationFile"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the NDA resources with the given ids. For data classes, fetchDataWith Data parameter can be null/empty/used to 
@@ -106,7 +106,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "AssociatedDocuments";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.AssociatedDocuments);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("AssociatedDocuments");
 
                 // The buffer may still hold rows from an earlier data class, so it is cleared
                 // before it is filled.
@@ -139,7 +139,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "Audit";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.Audit);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("Audit");
 
                 // The buffer is cleared so rows from AssociatedDocuments are not sent as Audit
                 // rows.
@@ -168,7 +168,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "Comment";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.Comment);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("Comment");
 
                 // The whole row is sent, not only the fields that changed.
                 dataClassData.DataRows = new DataClassRowData[] { comment.MyDataRow };
@@ -184,7 +184,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "ContractDetails";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.ContractDetails);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("ContractDetails");
 
                 dataClassData.DataRows = new DataClassRowData[] { contractDetails.MyDataRow };
                     
@@ -199,7 +199,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "InternalReference";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.InternalReference);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("InternalReference");
 
                 dataClassData.DataRows = new DataClassRowData[] { internalReference.MyDataRow };
                     
@@ -214,7 +214,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "NDADetails";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.NDADetails);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("NDADetails");
 
                 dataClassData.DataRows = new DataClassRowData[] { nDADetails.MyDataRow };
                     
@@ -230,7 +230,7 @@ namespace ElroLia
 
                 DataClassData dataClassData = new DataClassData();
                 dataClassData.DataClassName = "StandardContractInformation";
-                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum(DataClassEnums.StandardContractInformation);
+                dataClassData.DataClassGUID = EnumHelper.GetGuidForEnum("StandardContractInformation");
 
                 dataClassData.DataRows = new DataClassRowData[] { standardContractInformation.MyDataRow };
                     
@@ -296,7 +296,7 @@ namespace ElroLia
 		{
             // The association is read from the server on every call. Nothing is cached.
             Location[] list = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId,
-                AssocEnums.LocationForNDA,
+                "LocationForNDA",
                 typeof(NDA),
                 typeof(Location),
                 nsName,
@@ -333,7 +333,7 @@ namespace ElroLia
             if (location != null)
             {
                 // Only the one location returned by the lookup is unlinked.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.LocationForNDA), nDAId, new Guid[] { location.Id });
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForNDA"), nDAId, new Guid[] { location.Id });
             }
 		}
         /// <summary>
@@ -356,7 +356,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearLocationForNDAById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.LocationForNDA), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNDA"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the assignedUser for the given NDA
@@ -377,7 +377,7 @@ namespace ElroLia
 		{
             // The association is read from the server on every call.
             User[] list = (User[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId,
-                AssocEnums.AssignedUserForNDA,
+                "AssignedUserForNDA",
                 typeof(NDA),
                 typeof(User),
                 nsName,
@@ -412,7 +412,7 @@ namespace ElroLia
             if (user != null)
             {
                 // Only the single user that was found is unlinked.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.AssignedUserForNDA), nDAId, new Guid[] { user.Id });
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForNDA"), nDAId, new Guid[] { user.Id });
             }
 		}
         /// <summary>
@@ -435,7 +435,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearAssignedUserForNDAById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.AssignedUserForNDA), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForNDA"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the isInstalled for the given NDA
@@ -456,7 +456,7 @@ namespace ElroLia
 		{
             // The association is read from the server on every call.
             InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId,
-                AssocEnums.IsInstalledForNDA,
+                "IsInstalledForNDA",
                 typeof(NDA),
                 typeof(InventoryRule),
                 nsName,
@@ -491,7 +491,7 @@ namespace ElroLia
             if (isInstalled != null)
             {
                 // Only the rule found by the lookup is unlinked.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.IsInstalledForNDA), nDAId, new Guid[] { isInstalled.Id });
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNDA"), nDAId, new Guid[] { isInstalled.Id });
             }
 		}
         /// <summary>
@@ -514,7 +514,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearIsInstalledForNDAById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.IsInstalledForNDA), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNDA"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the isApplicable for the given NDA
@@ -535,7 +535,7 @@ namespace ElroLia
 		{
             // The association is read from the server on every call.
             InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId,
-                AssocEnums.IsApplicableForNDA,
+                "IsApplicableForNDA",
                 typeof(NDA),
                 typeof(InventoryRule),
                 nsName,
@@ -570,7 +570,7 @@ namespace ElroLia
             if (isApplicable != null)
             {
                 // Only the rule found by the lookup is unlinked.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.IsApplicableForNDA), nDAId, new Guid[] { isApplicable.Id });
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNDA"), nDAId, new Guid[] { isApplicable.Id });
             }
 		}
         /// <summary>
@@ -593,7 +593,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearIsApplicableForNDAById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.IsApplicableForNDA), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNDA"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the defaultPackageRule for the given NDA
@@ -615,7 +615,7 @@ namespace ElroLia
             // Unlike the single-valued links, every linked rule is returned, and an empty array
             // may come back rather than null.
             return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(nDAId,
-                AssocEnums.DefaultPackageRuleForNDA,
+                "DefaultPackageRuleForNDA",
                 typeof(NDA),
                 typeof(InventoryRule),
                 nsName,
@@ -646,7 +646,7 @@ namespace ElroLia
             {
                 // All linked rules are unlinked together. With three rules linked, three ids are
                 // passed.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.DefaultPackageRuleForNDA), nDAId, ServiceHelper.BuildGuidsFromResources(defaultPackageRule));
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNDA"), nDAId, ServiceHelper.BuildGuidsFromResources(defaultPackageRule));
             }
 		}
         /// <summary>
@@ -669,7 +669,7 @@ namespace ElroLia
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
             {
                 // Only the given rules are unlinked, and any other linked rules stay.
-                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum(AssocEnums.DefaultPackageRuleForNDA), nDAId, defaultPackageRuleIds);
+                proxyService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNDA"), nDAId, defaultPackageRuleIds);
             }
 		}
         /// <summary>
@@ -692,7 +692,7 @@ namespace ElroLia
             // Clear related resource of same type.
             this.ClearDefaultPackageRuleForNDAById(parentId, nsName, token, useHttps);
             // Add this one as sole selected.
-            proxyService.FormAssociation(EnumHelper.GetGuidForEnum(AssocEnums.DefaultPackageRuleForNDA), parentId, new Guid[] { childId });
+            proxyService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNDA"), parentId, new Guid[] { childId });
 		}
         /// <summary>
         /// Returns the NetworkDevice resources with the given ids. For data classes, fetchDataWith Data parameter can be null/empty/used to 

@@ -486,11 +486,5 @@ namespace ElroLia{
             resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForNetworkResource"), parentId, new Guid[] {childId});
         }
         #endregion
-        /// <summary>
-        /// Reads the location by the record's id.
-        /// </summary>
-        public Location GetLocationForNetworkResource(NetworkResource networkResource, String nsName, ProxySecurityToken token, Boolean useHttps)  {
-            return GetLocationForNetworkResourceById(networkResource.Id, nsName, token, useHttps);
-        }
     }
 }

@@ -14,7 +14,7 @@ namespace ElroLia
 	/// service instance is kept between calls, so the class holds no state and one instance can be
 	/// shared.
 	/// </summary>
-	public class ResourceService
+	public partial class ResourceService
 	{
 
   /// <summary>

@@ -7,7 +7,7 @@ using JalteZa.Components.Default.Security;
 
 namespace ElroLia
 {
-	public partial class ResourceService: BaseService
+	public partial class ResourceService
 	{
 		//---------------------------------------------------------------------
 		// 

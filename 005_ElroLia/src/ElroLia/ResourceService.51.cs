@@ -11,7 +11,7 @@ namespace ElroLia
     /// resource objects and once taking bare ids, and the object form only reads the Id off its
     /// argument and delegates, so a null argument throws before any service call is made.
     /// </summary>
-    public class ResourceService
+    public partial class ResourceService
     {
         #region DefaultPackageRuleForSite forward navigation
         public ElroLia.InventoryRule[] GetDefaultPackageRuleForSite(ElroLia.Site site, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)

@@ -3,6 +3,7 @@ using Alvovio.Workflow.Core.ResourceModelService;
 using System.Collections;
 using ElroLia;
 using JalteZa.Components.Default;
+using Security = JalteZa.Components.Default.Security;
 using JalteZa.Framework;
 
 #pragma warning disable 1591

@@ -3,7 +3,7 @@ namespace ElroLia
 	using global::System;
 	using JalteZa.Components.Default.Security;
 	
-	public class ResourceService
+	public partial class ResourceService
 	{
 		/// <summary>
 		/// Get a set of AccountingCode resources by ids

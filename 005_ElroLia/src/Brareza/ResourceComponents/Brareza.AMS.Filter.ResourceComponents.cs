@@ -10,7 +10,7 @@ using System.Drawing.Design;
 using JalteZa.Components.Default.Security;
 using JalteZa.Components.Default.Security.Components;
 using Alvovio.Workflow.Core;
-
+using PropertySheets = JalteZa.Core.PropertySheets;
 
 namespace Brareza.ResourceComponents
 {

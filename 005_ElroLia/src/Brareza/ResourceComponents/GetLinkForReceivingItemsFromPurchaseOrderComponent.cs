@@ -4,6 +4,7 @@ using Alvovio.Workflow.Core;
 using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Core.Data.TypeEditors;

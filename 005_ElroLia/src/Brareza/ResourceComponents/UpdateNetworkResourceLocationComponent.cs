@@ -1,5 +1,4 @@
 using Brareza.ResourceComponents;
-using ElroLia = com.brareza.platform.resourcemanagementservice.v7_5;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
