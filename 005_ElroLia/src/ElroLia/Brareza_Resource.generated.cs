@@ -13,7 +13,7 @@ namespace ElroLia
     /// Resource Data Class
     /// </summary>
     [Serializable()]
-        public class Resource : Alvovio.Workflow.Wrappers.BaseResource
+        public class Resource : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

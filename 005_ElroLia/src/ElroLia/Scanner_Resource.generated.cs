@@ -13,7 +13,7 @@ namespace ElroLia
     /// Scanner Data Class
     /// </summary>
     [Serializable()]
-        public class Scanner : Alvovio.Workflow.Wrappers.BaseResource
+        public class Scanner : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

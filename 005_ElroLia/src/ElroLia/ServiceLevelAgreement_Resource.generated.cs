@@ -13,7 +13,7 @@ namespace ElroLia
     /// ServiceLevelAgreement Data Class
     /// </summary>
     [Serializable()]
-        public class ServiceLevelAgreement : Alvovio.Workflow.Wrappers.BaseResource
+        public class ServiceLevelAgreement : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

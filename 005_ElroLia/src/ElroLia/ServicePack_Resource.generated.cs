@@ -13,7 +13,7 @@ namespace ElroLia
     /// ServicePack Data Class
     /// </summary>
     [Serializable()]
-        public class ServicePack : Alvovio.Workflow.Wrappers.BaseResource
+        public class ServicePack : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		private global::ElroLia.Audit[] _audit;

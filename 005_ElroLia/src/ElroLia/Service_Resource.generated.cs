@@ -13,7 +13,7 @@ namespace ElroLia
     /// Service Data Class
     /// </summary>
     [Serializable()]
-        public class Service : Alvovio.Workflow.Wrappers.BaseResource
+        public class Service : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

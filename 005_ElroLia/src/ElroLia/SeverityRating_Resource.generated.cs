@@ -13,7 +13,7 @@ namespace ElroLia
     /// SeverityRating Data Class
     /// </summary>
     [Serializable()]
-        public class SeverityRating : Alvovio.Workflow.Wrappers.BaseResource
+        public class SeverityRating : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		private global::ElroLia.Audit[] _audit;

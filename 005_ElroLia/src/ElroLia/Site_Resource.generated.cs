@@ -13,7 +13,7 @@ namespace ElroLia
     /// Site Data Class
     /// </summary>
     [Serializable()]
-        public class Site : Alvovio.Workflow.Wrappers.BaseResource
+        public class Site : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

@@ -13,7 +13,7 @@ namespace ElroLia
     /// SoftwareBulletin Data Class
     /// </summary>
     [Serializable()]
-        public class SoftwareBulletin : Alvovio.Workflow.Wrappers.BaseResource
+        public class SoftwareBulletin : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

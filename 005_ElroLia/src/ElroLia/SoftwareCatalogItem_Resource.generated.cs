@@ -13,7 +13,7 @@ namespace ElroLia
     /// SoftwareCatalogItem Data Class
     /// </summary>
     [Serializable()]
-        public class SoftwareCatalogItem : Alvovio.Workflow.Wrappers.BaseResource
+        public class SoftwareCatalogItem : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		/// <summary>

@@ -13,7 +13,7 @@ namespace ElroLia
     /// SoftwareComponent Data Class
     /// </summary>
     [Serializable()]
-        public class SoftwareComponent : Alvovio.Workflow.Wrappers.BaseResource
+        public class SoftwareComponent : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		private global::ElroLia.Audit[] _audit;
