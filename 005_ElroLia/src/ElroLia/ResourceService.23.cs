@@ -11,8 +11,6 @@ namespace ElroLia
 	using global::System.Web.Services.Protocols;
 	using Alvovio.Workflow.Core.ResourceModelService;
 	using Alvovio.Workflow.Core.ResourceModelService.EventSpecificArgs;
-	using global::System.SecurityTokenService;
-	using Microsoft.XmlDiffPatch;
 	using JalteZa.Core.Utils;
 	
 	public partial class ResourceService {
