@@ -13,7 +13,7 @@ namespace ElroLia
         
         public AeXACIdentification()
         {
-            _dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+            _dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public AeXACIdentification(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+            _dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
         }
         
         /// <summary>
@@ -32,7 +32,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Client Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Client Date")));
             }
             set
             {

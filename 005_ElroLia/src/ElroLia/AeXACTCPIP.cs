@@ -12,12 +12,12 @@ namespace ElroLia {
         public AeXACTCPIP() {
             // This must stay identical to the GUID in the data-row constructor. A mismatch would
             // bind the two kinds of instance to different data classes.
-            _dataClassTypeGuid = new System.Guid("37974fb9-e60e-4027-b72d-19e3f088a6a5");
+            _dataClassTypeGuid = new global::System.Guid("37974fb9-e60e-4027-b72d-19e3f088a6a5");
         }
 
         public AeXACTCPIP(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("37974fb9-e60e-4027-b72d-19e3f088a6a5");
+            _dataClassTypeGuid = new global::System.Guid("37974fb9-e60e-4027-b72d-19e3f088a6a5");
         }
         /// <summary>
         /// Remote machine's default gateway's IP address.

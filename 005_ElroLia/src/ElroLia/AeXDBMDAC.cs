@@ -12,7 +12,7 @@ namespace ElroLia
         
         public AeXDBMDAC()
         {
-            _dataClassTypeGuid = new System.Guid("09d82339-a8ed-497f-a252-82aad71a53c8");
+            _dataClassTypeGuid = new global::System.Guid("09d82339-a8ed-497f-a252-82aad71a53c8");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public AeXDBMDAC(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("09d82339-a8ed-497f-a252-82aad71a53c8");
+            _dataClassTypeGuid = new global::System.Guid("09d82339-a8ed-497f-a252-82aad71a53c8");
         }
         
         public string FullInstallVer

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXDBSQLServer : BaseDataClass {
 
         public AeXDBSQLServer() {
-            _dataClassTypeGuid = new System.Guid("034f755a-68eb-4cba-97a4-593673324e3c");
+            _dataClassTypeGuid = new global::System.Guid("034f755a-68eb-4cba-97a4-593673324e3c");
         }
 
         public AeXDBSQLServer(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("034f755a-68eb-4cba-97a4-593673324e3c");
+            _dataClassTypeGuid = new global::System.Guid("034f755a-68eb-4cba-97a4-593673324e3c");
         }
         /// <summary>
         /// AutoANSIToOEM

@@ -12,7 +12,7 @@ namespace ElroLia
         
         public AeXEUMailProfiles()
         {
-            _dataClassTypeGuid = new System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
+            _dataClassTypeGuid = new global::System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public AeXEUMailProfiles(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
+            _dataClassTypeGuid = new global::System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
         }
         
         public string DefaultProfile

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public AeXHWCPU() : base()
         {
-            _dataClassTypeGuid = new System.Guid("7b232dde-398c-459b-9aa8-ab41a92b2726");
+            _dataClassTypeGuid = new global::System.Guid("7b232dde-398c-459b-9aa8-ab41a92b2726");
         }
 
         public AeXHWCPU(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("7b232dde-398c-459b-9aa8-ab41a92b2726");
+            _dataClassTypeGuid = new global::System.Guid("7b232dde-398c-459b-9aa8-ab41a92b2726");
         }
 
 		public int Cores

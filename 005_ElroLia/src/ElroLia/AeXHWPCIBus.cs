@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXHWPCIBus : BaseDataClass {
 
         public AeXHWPCIBus() {
-            _dataClassTypeGuid = new System.Guid("2446009e-e4e6-411c-978c-2d05a4f2b69e");
+            _dataClassTypeGuid = new global::System.Guid("2446009e-e4e6-411c-978c-2d05a4f2b69e");
         }
 
         public AeXHWPCIBus(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("2446009e-e4e6-411c-978c-2d05a4f2b69e");
+            _dataClassTypeGuid = new global::System.Guid("2446009e-e4e6-411c-978c-2d05a4f2b69e");
         }
         /// <summary>
         /// Class

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public AeXHWSMBIOS() : base()
         {
-            _dataClassTypeGuid = new System.Guid("8cc79cd9-e545-4c93-8992-8470fc961df6");
+            _dataClassTypeGuid = new global::System.Guid("8cc79cd9-e545-4c93-8992-8470fc961df6");
         }
 
         public AeXHWSMBIOS(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("8cc79cd9-e545-4c93-8992-8470fc961df6");
+            _dataClassTypeGuid = new global::System.Guid("8cc79cd9-e545-4c93-8992-8470fc961df6");
         }
 
 		public string DMIEnabled

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public AeXHWUSBBus() : base()
         {
-            _dataClassTypeGuid = new System.Guid("065750fc-8d0e-4cd8-aae8-e5bc58f351be");
+            _dataClassTypeGuid = new global::System.Guid("065750fc-8d0e-4cd8-aae8-e5bc58f351be");
         }
 
         public AeXHWUSBBus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("065750fc-8d0e-4cd8-aae8-e5bc58f351be");
+            _dataClassTypeGuid = new global::System.Guid("065750fc-8d0e-4cd8-aae8-e5bc58f351be");
         }
 
 		public string Class

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXOSNetworkProvider : BaseDataClass {
 
         public AeXOSNetworkProvider() {
-            _dataClassTypeGuid = new System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
+            _dataClassTypeGuid = new global::System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
         }
 
         public AeXOSNetworkProvider(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
+            _dataClassTypeGuid = new global::System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
         }
         /// <summary>
         /// Name

@@ -13,7 +13,7 @@ namespace ElroLia
         
         public AeXOSResults()
         {
-            _dataClassTypeGuid = new System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
+            _dataClassTypeGuid = new global::System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public AeXOSResults(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
+            _dataClassTypeGuid = new global::System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
         }
         
         public string JScriptEngineVersion
@@ -66,7 +66,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Time")));
             }
             set
             {

@@ -10,12 +10,12 @@ namespace ElroLia {
     public class AeXSWAct : BaseDataClass {
 
         public AeXSWAct() {
-            _dataClassTypeGuid = new System.Guid("f47bda2c-2127-4e24-84e6-c529e6abe4c2");
+            _dataClassTypeGuid = new global::System.Guid("f47bda2c-2127-4e24-84e6-c529e6abe4c2");
         }
 
         public AeXSWAct(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f47bda2c-2127-4e24-84e6-c529e6abe4c2");
+            _dataClassTypeGuid = new global::System.Guid("f47bda2c-2127-4e24-84e6-c529e6abe4c2");
         }
         /// <summary>
         /// DirectoryFileTime
@@ -23,7 +23,7 @@ namespace ElroLia {
         public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing to DateTime throws if the stored value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -64,7 +64,7 @@ namespace ElroLia {
         public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null, as with Directory File Time.
-                return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
             }
             set {
             }

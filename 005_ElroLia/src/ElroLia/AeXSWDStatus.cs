@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXSWDStatus : BaseDataClass {
 
         public AeXSWDStatus() {
-            _dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+            _dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
         }
 
         public AeXSWDStatus(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+            _dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
         }
         /// <summary>
         /// AdvertisementId
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.Guid AdvertisementId {
             get {
                 // Unboxing to Guid throws if the value is unset.
-                return ((System.Guid)(this.GetValue("Guid", "AdvertisementId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "AdvertisementId")));
             }
             set {
             }
@@ -53,7 +53,7 @@ namespace ElroLia {
         public global::System.DateTime FirstRun {
             get {
                 // Unboxing to DateTime throws if the value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "FirstRun")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "FirstRun")));
             }
             set {
             }
@@ -74,7 +74,7 @@ namespace ElroLia {
         public global::System.Guid PackageId {
             get {
                 // Unboxing to Guid throws if the value is null.
-                return ((System.Guid)(this.GetValue("Guid", "PackageId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "PackageId")));
             }
             set {
             }
@@ -95,7 +95,7 @@ namespace ElroLia {
         public global::System.DateTime Time {
             get {
                 // Unboxing throws on null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Time")));
             }
             set {
             }

@@ -26,7 +26,7 @@ namespace ElroLia
                 // Both the type tag and the key must match the column exactly; the result is
                 // unboxed directly, so a missing or differently typed value throws rather than
                 // defaulting.
-                return (System.DateTime)GetValue("DateTime", "_eventTime");
+                return (global::System.DateTime)GetValue("DateTime", "_eventTime");
             }
             // The setter is empty, so any assignment is silently discarded and the property stays
             // read-only in effect.
@@ -39,7 +39,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "AdvertisementId");
+                return (global::System.Guid)GetValue("Guid", "AdvertisementId");
             }
             set
             {
@@ -50,7 +50,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "AdvertisementName");
+                return (global::System.String)GetValue("string", "AdvertisementName");
             }
             set
             {
@@ -61,7 +61,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "EventType");
+                return (global::System.String)GetValue("string", "EventType");
             }
             set
             {
@@ -72,7 +72,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "FirstRun");
+                return (global::System.DateTime)GetValue("DateTime", "FirstRun");
             }
             set
             {
@@ -83,7 +83,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "Message");
+                return (global::System.String)GetValue("string", "Message");
             }
             set
             {
@@ -94,7 +94,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "PackageId");
+                return (global::System.Guid)GetValue("Guid", "PackageId");
             }
             set
             {
@@ -105,7 +105,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "Status");
+                return (global::System.String)GetValue("string", "Status");
             }
             set
             {
@@ -116,7 +116,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Time");
+                return (global::System.DateTime)GetValue("DateTime", "Time");
             }
             set
             {
@@ -129,7 +129,7 @@ namespace ElroLia
     
         public AeXSWDStatusSummary() : base()
         {
-            _dataClassTypeGuid = new System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
+            _dataClassTypeGuid = new global::System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
         }
         /// <summary>
         /// Both constructors set the same type GUID; keep them identical, since the GUID identifies
@@ -137,7 +137,7 @@ namespace ElroLia
         /// </summary>
         public AeXSWDStatusSummary( Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data ) : base( data )
         {
-            _dataClassTypeGuid =  new System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
+            _dataClassTypeGuid =  new global::System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
         }
         
         #endregion

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXSWGames : BaseDataClass {
 
         public AeXSWGames() {
-            _dataClassTypeGuid = new System.Guid("f87a6e92-7129-4aeb-8dee-704ff6fe2811");
+            _dataClassTypeGuid = new global::System.Guid("f87a6e92-7129-4aeb-8dee-704ff6fe2811");
         }
 
         public AeXSWGames(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f87a6e92-7129-4aeb-8dee-704ff6fe2811");
+            _dataClassTypeGuid = new global::System.Guid("f87a6e92-7129-4aeb-8dee-704ff6fe2811");
         }
         /// <summary>
         /// DirectoryFileTime
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing throws if the value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -63,7 +63,7 @@ namespace ElroLia {
         public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null.
-                return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
             }
             set {
             }

@@ -26,7 +26,7 @@ namespace ElroLia
 		 get 
 		 {
 			// DateTime is a value type, so a null stored value makes this cast throw.
-			return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
 		 }
 		 set
 		 {
@@ -70,7 +70,7 @@ namespace ElroLia
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
 		 }
 		 set
 		 {

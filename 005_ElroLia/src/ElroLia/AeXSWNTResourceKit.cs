@@ -16,19 +16,19 @@ namespace ElroLia
         public AeXSWNTResourceKit() : base()
         {
             // Changing this value would point the wrapper at a different record type.
-            _dataClassTypeGuid = new System.Guid("fe992885-8307-4e31-8c0f-c88c04c156c1");
+            _dataClassTypeGuid = new global::System.Guid("fe992885-8307-4e31-8c0f-c88c04c156c1");
         }
 
         public AeXSWNTResourceKit(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("fe992885-8307-4e31-8c0f-c88c04c156c1");
+            _dataClassTypeGuid = new global::System.Guid("fe992885-8307-4e31-8c0f-c88c04c156c1");
         }
 
 		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","Directory File Time"));
+                return ((global::System.DateTime)GetValue("DateTime","Directory File Time"));
             }
             set {}
 		}
@@ -64,7 +64,7 @@ namespace ElroLia
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","File Modification Time"));
+                return ((global::System.DateTime)GetValue("DateTime","File Modification Time"));
             }
             set {}
 		}

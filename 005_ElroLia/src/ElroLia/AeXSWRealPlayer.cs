@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXSWRealPlayer : BaseDataClass {
 
         public AeXSWRealPlayer() {
-            _dataClassTypeGuid = new System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
+            _dataClassTypeGuid = new global::System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
         }
 
         public AeXSWRealPlayer(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
+            _dataClassTypeGuid = new global::System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
         }
         /// <summary>
         /// DirectoryFileTime
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing throws if the value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -63,7 +63,7 @@ namespace ElroLia {
         public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null.
-                return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
             }
             set {
             }

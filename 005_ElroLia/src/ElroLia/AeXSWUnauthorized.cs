@@ -13,7 +13,7 @@ namespace ElroLia
         
         public AeXSWUnauthorized()
         {
-            _dataClassTypeGuid = new System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
+            _dataClassTypeGuid = new global::System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
         }
         
         /// <summary>
@@ -22,14 +22,14 @@ namespace ElroLia
         public AeXSWUnauthorized(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
+            _dataClassTypeGuid = new global::System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
         }
         
         public global::System.DateTime DirectoryFileTime
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set
             {
@@ -73,7 +73,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set
             {

@@ -17,12 +17,12 @@ namespace ElroLia
         {
             // This identifier ties the wrapper to its record type. Other classes with the same
             // column layout differ only in this value.
-            _dataClassTypeGuid = new System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
+            _dataClassTypeGuid = new global::System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
         }
 
         public AeXSWVisio(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
+            _dataClassTypeGuid = new global::System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
         }
 
 		public global::System.DateTime DirectoryFileTime
@@ -31,7 +31,7 @@ namespace ElroLia
             {
                 // The column is "Directory File Time" with spaces, while the property name has
                 // none.
-                return ((System.DateTime)GetValue("DateTime","Directory File Time"));
+                return ((global::System.DateTime)GetValue("DateTime","Directory File Time"));
             }
             set {}
 		}
@@ -67,7 +67,7 @@ namespace ElroLia
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","File Modification Time"));
+                return ((global::System.DateTime)GetValue("DateTime","File Modification Time"));
             }
             set {}
 		}

@@ -15,19 +15,19 @@ namespace ElroLia
         public AeXSWWinzip() : base()
         {
             // The identifier selects the record type; both constructors must use the same one.
-            _dataClassTypeGuid = new System.Guid("59688d5f-7888-4337-bfb5-8e2b0f7dba6c");
+            _dataClassTypeGuid = new global::System.Guid("59688d5f-7888-4337-bfb5-8e2b0f7dba6c");
         }
 
         public AeXSWWinzip(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("59688d5f-7888-4337-bfb5-8e2b0f7dba6c");
+            _dataClassTypeGuid = new global::System.Guid("59688d5f-7888-4337-bfb5-8e2b0f7dba6c");
         }
 
 		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","Directory File Time"));
+                return ((global::System.DateTime)GetValue("DateTime","Directory File Time"));
             }
             set {}
 		}
@@ -63,7 +63,7 @@ namespace ElroLia
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","File Modification Time"));
+                return ((global::System.DateTime)GetValue("DateTime","File Modification Time"));
             }
             set {}
 		}

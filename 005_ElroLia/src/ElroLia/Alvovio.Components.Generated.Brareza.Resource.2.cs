@@ -55,7 +55,7 @@ namespace ElroLia {
             get {
                 // Unboxing to DateTime throws when the field is null. Callers must handle that, or
                 // check the row first, before reading dates that may be missing.
-                return ((System.DateTime)(GetValue("DateTime", "File Created Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Created Date")));
             }
             set {
             }
@@ -63,7 +63,7 @@ namespace ElroLia {
         
         public global::System.DateTime FileModifiedDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modified Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modified Date")));
             }
             set {
             }
@@ -261,7 +261,7 @@ namespace ElroLia {
         
         public global::System.DateTime EndTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "EndTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "EndTime")));
             }
             set {
             }
@@ -271,7 +271,7 @@ namespace ElroLia {
             get {
                 // Unboxing to Guid throws when the field is null. A Guid.Empty value comes back
                 // unchanged and is not treated as missing.
-                return ((System.Guid)(GetValue("Guid", "PackageId")));
+                return ((global::System.Guid)(GetValue("Guid", "PackageId")));
             }
             set {
             }
@@ -303,7 +303,7 @@ namespace ElroLia {
         
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -336,7 +336,7 @@ namespace ElroLia {
         
         public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -368,7 +368,7 @@ namespace ElroLia {
         
         public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -570,7 +570,7 @@ namespace ElroLia {
         
         public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -586,7 +586,7 @@ namespace ElroLia {
         
         public global::System.Guid RequestGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "RequestGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "RequestGuid")));
             }
             set {
             }
@@ -594,7 +594,7 @@ namespace ElroLia {
         
         public global::System.Guid ResourceGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ResourceGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ResourceGuid")));
             }
             set {
             }
@@ -602,7 +602,7 @@ namespace ElroLia {
         
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -806,7 +806,7 @@ namespace ElroLia {
         
         public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -838,7 +838,7 @@ namespace ElroLia {
         
         public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -1122,7 +1122,7 @@ namespace ElroLia {
         
         public global::System.Guid _CurrencyGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
             set {
               // The setter writes through to the row under the same key the getter reads.
@@ -1145,7 +1145,7 @@ namespace ElroLia {
         
         public global::System.Guid AccountingCode {
             get {
-                return ((System.Guid)(GetValue("Guid", "Accounting Code")));
+                return ((global::System.Guid)(GetValue("Guid", "Accounting Code")));
             }
             set {
               SetValue("Guid", "Accounting Code", value);
@@ -1167,7 +1167,7 @@ namespace ElroLia {
         
         public global::System.DateTime Date {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Date")));
             }
             set {
               // A DateTime is passed as given. Its Kind and any time zone handling are not changed
@@ -1187,7 +1187,7 @@ namespace ElroLia {
         
         public global::System.Guid PurchaseOrder {
             get {
-                return ((System.Guid)(GetValue("Guid", "Purchase Order")));
+                return ((global::System.Guid)(GetValue("Guid", "Purchase Order")));
             }
             set {
               SetValue("Guid", "Purchase Order", value);
@@ -1205,7 +1205,7 @@ namespace ElroLia {
         
         public global::System.Guid Type {
             get {
-                return ((System.Guid)(GetValue("Guid", "Type")));
+                return ((global::System.Guid)(GetValue("Guid", "Type")));
             }
             set {
               SetValue("Guid", "Type", value);
@@ -1342,7 +1342,7 @@ namespace ElroLia {
         
         public global::System.Guid AssociationTypeGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "AssociationTypeGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "AssociationTypeGuid")));
             }
             set {
             }
@@ -1350,7 +1350,7 @@ namespace ElroLia {
         
         public global::System.Guid ProductGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ProductGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ProductGuid")));
             }
             set {
             }

@@ -12,8 +12,8 @@ namespace ElroLia {
             bool saveAll = false;
             ElroLia.Computer createdResource_Computer;
             Alvovio.Workflow.Core.ResourceModelService.ResourceData obj = default(Alvovio.Workflow.Core.ResourceModelService.ResourceData);
-            System.Collections.ArrayList classDataList_Computer = default(System.Collections.ArrayList);
-            System.Collections.ArrayList classRowDataList_Computer = default(System.Collections.ArrayList);
+            global::System.Collections.ArrayList classDataList_Computer = default(global::System.Collections.ArrayList);
+            global::System.Collections.ArrayList classRowDataList_Computer = default(global::System.Collections.ArrayList);
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dcData_Computer = default(Alvovio.Workflow.Core.ResourceModelService.DataClassData);
             ElroLia.AccountingInformation attr_AccountingInformation = default(ElroLia.AccountingInformation);
             ElroLia.Audit[] attrList_Audit = default(ElroLia.Audit[]);
@@ -31,8 +31,8 @@ namespace ElroLia {
             // An empty Id marks a computer that does not exist on the server yet. In that case the
             // resource is created first, and every non-null attribute is sent below, not just the
             // dirty ones.
-            System.Guid result = computer.Id;
-            if ((result.Equals(System.Guid.Empty) == true)) {
+            global::System.Guid result = computer.Id;
+            if ((result.Equals(global::System.Guid.Empty) == true)) {
                 saveAll = true;
                 createdResource_Computer = ((ElroLia.Computer)(ServiceHelper.CreateResource(computer.Name, computer.Description, computer.ParentFolderGUID, typeof(ElroLia.Computer), nsName, token, useHttps)));
                 // Id is written through SetProtectedInfo under "_id". It must be set before line
@@ -48,8 +48,8 @@ namespace ElroLia {
             // This is built only after the new Id has been assigned. Building it earlier would
             // capture the empty Id.
             obj = ServiceHelper.CreateResourceDataFromResource(computer);
-            classDataList_Computer = new System.Collections.ArrayList();
-            classRowDataList_Computer = new System.Collections.ArrayList();
+            classDataList_Computer = new global::System.Collections.ArrayList();
+            classRowDataList_Computer = new global::System.Collections.ArrayList();
             // Each attribute follows the same rule. A null attribute is never sent. A non-null one
             // is sent when the resource is new (saveAll) or when its IsDirty flag is set.
             if ((((computer.AccountingInformation == null) 
@@ -354,7 +354,7 @@ namespace ElroLia {
             // Nothing is sent when no user is linked.
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -375,7 +375,7 @@ namespace ElroLia {
         public void SetUserOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearUserOwnersForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -440,7 +440,7 @@ namespace ElroLia {
         public void SetAssociatedAssetsForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -472,7 +472,7 @@ namespace ElroLia {
             ElroLia.DepreciationSchedule childResource = this.GetBookDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -488,7 +488,7 @@ namespace ElroLia {
         public void SetBookDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -520,7 +520,7 @@ namespace ElroLia {
             ElroLia.Department childResource = this.GetDepartmentOwnersForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -535,7 +535,7 @@ namespace ElroLia {
         public void SetDepartmentOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -568,7 +568,7 @@ namespace ElroLia {
             ElroLia.DepreciationSchedule childResource = this.GetCustomDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -583,7 +583,7 @@ namespace ElroLia {
         public void SetCustomDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -616,7 +616,7 @@ namespace ElroLia {
             ElroLia.Department childResource = this.GetDepartmentForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -632,7 +632,7 @@ namespace ElroLia {
         public void SetDepartmentForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 

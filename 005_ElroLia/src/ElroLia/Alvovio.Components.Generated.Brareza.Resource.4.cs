@@ -28,7 +28,7 @@ namespace ElroLia
             // The link is read from the location side with Location as parent type and
             // InventoryRule as child type; the array is read without a null check, so this assumes
             // the helper returns an empty array rather than null when nothing is linked.
-            InventoryRule[] isInstalledList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsInstalledForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] isInstalledList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsInstalledForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // Only the first associated rule is returned; if several exist, the rest are ignored
             // here and are also left in place by the clear method.
             if ((isInstalledList.Length > 0))
@@ -59,7 +59,7 @@ namespace ElroLia
             {
                 // Only the first linked rule is broken, so any extra rules on this link survive a
                 // clear.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), locationId, new global::System.Guid[] {
                             isInstalled.Id});
             }
         }
@@ -78,7 +78,7 @@ namespace ElroLia
             // element zero, so a second association would be invisible to callers and to the next
             // clear.
             this.ClearIsInstalledForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -89,7 +89,7 @@ namespace ElroLia
 
         public InventoryRule GetIsApplicableForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] isApplicableList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsApplicableForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] isApplicableList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsApplicableForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((isApplicableList.Length > 0))
             {
                 return isApplicableList[0];
@@ -114,7 +114,7 @@ namespace ElroLia
             InventoryRule isApplicable = this.GetIsApplicableForLocationById(locationId, nsName, token, useHttps);
             if ((isApplicable != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), locationId, new global::System.Guid[] {
                             isApplicable.Id});
             }
         }
@@ -131,7 +131,7 @@ namespace ElroLia
             // Clearing before forming keeps a single applicable rule per location, matching the
             // getter that returns only the first entry.
             this.ClearIsApplicableForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -144,7 +144,7 @@ namespace ElroLia
         {
             // Unlike the single-valued links, this returns every associated rule, so callers get
             // the whole list, possibly empty.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "DefaultPackageRuleForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "DefaultPackageRuleForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
 
         public void ClearDefaultPackageRuleForLocation(Location location, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -199,7 +199,7 @@ namespace ElroLia
             // replaces the whole list with the single child; use the Remove methods to drop chosen
             // entries instead.
             this.ClearDefaultPackageRuleForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -211,7 +211,7 @@ namespace ElroLia
         public CostCenter GetCostCenterForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first cost center is returned; the array is indexed without a null check.
-            CostCenter[] costCenterList = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "CostCenterForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
+            CostCenter[] costCenterList = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "CostCenterForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
             if ((costCenterList.Length > 0))
             {
                 return costCenterList[0];
@@ -236,7 +236,7 @@ namespace ElroLia
             CostCenter costCenter = this.GetCostCenterForLocationById(locationId, nsName, token, useHttps);
             if ((costCenter != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), locationId, new global::System.Guid[] {
                             costCenter.Id});
             }
         }
@@ -253,7 +253,7 @@ namespace ElroLia
             // Clearing before forming keeps the location tied to a single cost center, which is
             // what the getter assumes when it returns only the first entry.
             this.ClearCostCenterForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -265,7 +265,7 @@ namespace ElroLia
         public Subnet[] GetSubnetForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Multi-valued link: every subnet tied to the location is returned.
-            return ((Subnet[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "SubnetForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps)));
+            return ((Subnet[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "SubnetForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps)));
         }
 
         public void ClearSubnetForLocation(Location location, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -317,7 +317,7 @@ namespace ElroLia
             // every existing subnet link; adding a subnet while keeping others is not what this
             // method does.
             this.ClearSubnetForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SubnetForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SubnetForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -330,7 +330,7 @@ namespace ElroLia
         {
             // Managers are fetched as User records; only the first is returned when several are
             // linked.
-            User[] managerList = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "ManagerForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
+            User[] managerList = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "ManagerForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((managerList.Length > 0))
             {
                 return managerList[0];
@@ -355,7 +355,7 @@ namespace ElroLia
             User manager = this.GetManagerForLocationById(locationId, nsName, token, useHttps);
             if ((manager != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), locationId, new global::System.Guid[] {
                             manager.Id});
             }
         }
@@ -372,7 +372,7 @@ namespace ElroLia
             // Clearing before forming keeps one manager per location; without it a later Get could
             // return the older manager, since only element zero is read.
             this.ClearManagerForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -385,7 +385,7 @@ namespace ElroLia
         {
             // Both parent and child types are Location here, since this link joins one location to
             // another.
-            Location[] hierarchyList = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "HierarchyForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] hierarchyList = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "HierarchyForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((hierarchyList.Length > 0))
             {
                 return hierarchyList[0];
@@ -409,7 +409,7 @@ namespace ElroLia
             Location hierarchy = this.GetHierarchyForLocationById(locationId, nsName, token, useHttps);
             if ((hierarchy != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), locationId, new global::System.Guid[] {
                             hierarchy.Id});
             }
         }
@@ -426,7 +426,7 @@ namespace ElroLia
             // The clear step keeps one hierarchy link per location, so the getter's first entry is
             // the only one.
             this.ClearHierarchyForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -436,7 +436,7 @@ namespace ElroLia
         /// </summary>
         public MacLicense[] GetMacLicenseByIds(global::System.Guid[] ids, MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((MacLicense[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.MacLicense"), nsName, token, useHttps)));
+            return ((MacLicense[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.MacLicense"), nsName, token, useHttps)));
         }
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace ElroLia
         /// </summary>
         public MacLicense[] GetAllMacLicenses(MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((MacLicense[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.MacLicense"), fetchDataWith, nsName, token, useHttps)));
+            return ((MacLicense[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.MacLicense"), fetchDataWith, nsName, token, useHttps)));
         }
     }
 }

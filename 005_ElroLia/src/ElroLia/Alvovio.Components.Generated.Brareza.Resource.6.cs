@@ -21,7 +21,7 @@ namespace ElroLia {
         public void SetUserOwnersForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearUserOwnersForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -39,7 +39,7 @@ namespace ElroLia {
         /// receives null for that type.
         /// </summary>
         public Asset[] GetAssociatedAssetsForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedAssetsForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Asset"), nsName, token,useHttps)));
+            return ((Asset[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedAssetsForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.Asset"), nsName, token,useHttps)));
         }
 
         public void ClearAssociatedAssetsForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -102,7 +102,7 @@ namespace ElroLia {
             // clear would read back the new child too and break it along with the old ones. If
             // FormAssociation then throws, the rack is left with no asset links at all.
             this.ClearAssociatedAssetsForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -118,7 +118,7 @@ namespace ElroLia {
         public DepreciationSchedule GetBookDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
             // The result array is used without a null check, so this relies on the helper
             // returning an empty array rather than null when nothing is linked.
-            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "BookDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "BookDepreciationForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -139,7 +139,7 @@ namespace ElroLia {
             // A null result means nothing is linked, so no break call is made and clearing an
             // empty slot costs only the read.
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -162,7 +162,7 @@ namespace ElroLia {
         public void SetBookDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearBookDepreciationForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -175,7 +175,7 @@ namespace ElroLia {
         /// Each of them keeps its own single link.
         /// </summary>
         public Department GetDepartmentOwnersForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentOwnersForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentOwnersForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -190,7 +190,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Department associatedResource = this.GetDepartmentOwnersForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -202,7 +202,7 @@ namespace ElroLia {
         public void SetDepartmentOwnersForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearDepartmentOwnersForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -215,7 +215,7 @@ namespace ElroLia {
         /// depreciation relation.
         /// </summary>
         public DepreciationSchedule GetCustomDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CustomDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CustomDepreciationForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -230,7 +230,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule associatedResource = this.GetCustomDepreciationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -246,7 +246,7 @@ namespace ElroLia {
         public void SetCustomDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -258,7 +258,7 @@ namespace ElroLia {
         /// Only the first linked department is returned. An empty result gives null.
         /// </summary>
         public Department GetDepartmentForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] results = ((Department[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "DepartmentForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -273,7 +273,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Department associatedResource = this.GetDepartmentForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -289,7 +289,7 @@ namespace ElroLia {
         public void SetDepartmentForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearDepartmentForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -302,7 +302,7 @@ namespace ElroLia {
         /// no location.
         /// </summary>
         public Location GetLocationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            Location[] results = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "LocationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] results = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "LocationForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -317,7 +317,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Location associatedResource = this.GetLocationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -333,7 +333,7 @@ namespace ElroLia {
         public void SetLocationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearLocationForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -345,7 +345,7 @@ namespace ElroLia {
         /// Uses the same first-result-or-null rule, applied to the tax depreciation relation.
         /// </summary>
         public DepreciationSchedule GetTaxDepreciationForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "TaxDepreciationForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] results = ((DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "TaxDepreciationForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -360,7 +360,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             DepreciationSchedule associatedResource = this.GetTaxDepreciationForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -376,7 +376,7 @@ namespace ElroLia {
         public void SetTaxDepreciationForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -389,7 +389,7 @@ namespace ElroLia {
         /// back exactly as the helper built it.
         /// </summary>
         public CostCenter[] GetCostCenterForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CostCenterForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
+            return ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "CostCenterForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
         }
 
         public void ClearCostCenterForRack(Rack rack, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -446,7 +446,7 @@ namespace ElroLia {
             // The clear runs first so the new link is not swept up by it. If the later
             // FormAssociation call fails, the rack keeps no cost centre link.
             this.ClearCostCenterForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -459,7 +459,7 @@ namespace ElroLia {
         /// nothing is linked, the method returns null.
         /// </summary>
         public FixedAssetCatalogItem GetAssociatedCatalogItemForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            FixedAssetCatalogItem[] results = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedCatalogItemForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps)));
+            FixedAssetCatalogItem[] results = ((FixedAssetCatalogItem[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "AssociatedCatalogItemForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -474,7 +474,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetCatalogItem associatedResource = this.GetAssociatedCatalogItemForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -490,7 +490,7 @@ namespace ElroLia {
         public void SetAssociatedCatalogItemForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -502,7 +502,7 @@ namespace ElroLia {
         /// Returns the first linked status, or null when the rack has none.
         /// </summary>
         public FixedAssetStatusResourceType GetStatusForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            FixedAssetStatusResourceType[] results = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "StatusForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps)));
+            FixedAssetStatusResourceType[] results = ((FixedAssetStatusResourceType[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "StatusForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }
@@ -517,7 +517,7 @@ namespace ElroLia {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             FixedAssetStatusResourceType associatedResource = this.GetStatusForRackById(rackId, nsName, token, useHttps);
             if ((associatedResource != null)) {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), rackId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), rackId, new global::System.Guid[] {
                             associatedResource.Id});
             }
         }
@@ -533,7 +533,7 @@ namespace ElroLia {
         public void SetStatusForRackById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService service = ServiceHelper.GetService(nsName,token, useHttps);
             this.ClearStatusForRackById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForRack"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -546,7 +546,7 @@ namespace ElroLia {
         /// null.
         /// </summary>
         public InventoryRule GetIsInstalledForRackById(global::System.Guid rackId, string nsName, ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] results = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", System.Type.GetType("ElroLia.Rack"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] results = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(rackId, "IsInstalledForRack", global::System.Type.GetType("ElroLia.Rack"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((results.Length > 0)) {
                 return results[0];
             }

@@ -214,10 +214,10 @@ namespace ElroLia
 			}
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData;
 			resourceData = ServiceHelper.CreateResourceDataFromResource(receiveItemsPageParameters);
-			System.Collections.ArrayList dataClassList;
-			dataClassList = new System.Collections.ArrayList();
-			System.Collections.ArrayList dataRowList;
-			dataRowList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassList;
+			dataClassList = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRowList;
+			dataRowList = new global::System.Collections.ArrayList();
 			// A new record always sends its non-null Audit. An existing record sends it only when
 			// Audit is dirty, so unchanged data classes are left out of the save.
 			if (((receiveItemsPageParameters.Audit != null) 

@@ -17,9 +17,9 @@ namespace ElroLia {
                 base() {
             // This fixed GUID is different in every class in this file. Copying a class to make a
             // new record type without changing it gives two types the same value.
-            this._resourceTypeGUID = new System.Guid("67101df3-1ba5-4e9b-8fa5-7d8eef1dfcc7");
+            this._resourceTypeGUID = new global::System.Guid("67101df3-1ba5-4e9b-8fa5-7d8eef1dfcc7");
             // DateTime.Now is local time, not UTC, so the stamp depends on the host's time zone.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -32,7 +32,7 @@ namespace ElroLia {
             // Type". The type name is namespace-qualified with no assembly. Type.GetType then
             // looks only in the calling assembly and mscorlib, and returns null if the class is
             // renamed or moved.
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             // This always runs last in the data constructor, after all sections are populated.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -58,7 +58,7 @@ namespace ElroLia {
         /// _audit. That way setDirty("Audit") runs.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             // ArrayList.ToArray(Type) throws InvalidCastException if any merged element is not an
             // Audit.
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
@@ -69,7 +69,7 @@ namespace ElroLia {
         /// nothing matched.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -90,8 +90,8 @@ namespace ElroLia {
         public SoftwareInstallationOption() : 
                 base() {
             // This is the type GUID for this class alone. Don't reuse it elsewhere.
-            this._resourceTypeGUID = new System.Guid("fc1528ab-bb4d-4a4b-b4f5-c67278ee5a87");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("fc1528ab-bb4d-4a4b-b4f5-c67278ee5a87");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace ElroLia {
         /// </summary>
         public SoftwareInstallationOption(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -120,7 +120,7 @@ namespace ElroLia {
         /// Going through the property setter is what records the change.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -128,7 +128,7 @@ namespace ElroLia {
         /// Removal is assigned back through the setter so setDirty runs.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -151,8 +151,8 @@ namespace ElroLia {
         /// </summary>
         public SoftwareInstallationType() : 
                 base() {
-            this._resourceTypeGUID = new System.Guid("db7cbac2-0bab-4ea5-aa02-2183847cd226");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("db7cbac2-0bab-4ea5-aa02-2183847cd226");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -161,12 +161,12 @@ namespace ElroLia {
         /// </summary>
         public SoftwareInstallationType(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             // This is a single section. PopulateDataClass returns one object, not an array, so the
             // cast is to D_SoftwareInstallationType.
-            this._softwareInstallationType = ((D_SoftwareInstallationType)(ServiceHelper.PopulateDataClass(this, "Software Installation Type", System.Type.GetType("ElroLia.D_SoftwareInstallationType"))));
+            this._softwareInstallationType = ((D_SoftwareInstallationType)(ServiceHelper.PopulateDataClass(this, "Software Installation Type", global::System.Type.GetType("ElroLia.D_SoftwareInstallationType"))));
             // This section name must match the stored name exactly, spaces included.
-            this._softwareInstallationTypeOptions = ((SoftwareInstallationTypeOptions[])(ServiceHelper.PopulateDataClassArray(this, "Software Installation Type Options", System.Type.GetType("ElroLia.SoftwareInstallationTypeOptions"))));
+            this._softwareInstallationTypeOptions = ((SoftwareInstallationTypeOptions[])(ServiceHelper.PopulateDataClassArray(this, "Software Installation Type Options", global::System.Type.GetType("ElroLia.SoftwareInstallationTypeOptions"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -187,7 +187,7 @@ namespace ElroLia {
         /// Merges and then assigns through the property so the change is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -195,7 +195,7 @@ namespace ElroLia {
         /// Removes and then assigns through the property so the change is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -261,8 +261,8 @@ namespace ElroLia {
         public SoftwareLicense() : 
                 base() {
             // The type GUID for licenses. Every class here has its own.
-            this._resourceTypeGUID = new System.Guid("2f85d54d-d405-49a9-81e4-66ed63265d67");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("2f85d54d-d405-49a9-81e4-66ed63265d67");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -274,19 +274,19 @@ namespace ElroLia {
                 base(data) {
             // PopulateDataClassArray is used for repeating sections and PopulateDataClass for
             // single ones. Using the wrong one for a section makes the cast fail.
-            this._associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"))));
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            this._authorizedCollections = ((AuthorizedCollections[])(ServiceHelper.PopulateDataClassArray(this, "Authorized Collections", System.Type.GetType("ElroLia.AuthorizedCollections"))));
+            this._associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            this._authorizedCollections = ((AuthorizedCollections[])(ServiceHelper.PopulateDataClassArray(this, "Authorized Collections", global::System.Type.GetType("ElroLia.AuthorizedCollections"))));
             // Comment is a single section, so it is cast to one object.
-            this._comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            this._contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", System.Type.GetType("ElroLia.ContractDetails"))));
-            this._internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("ElroLia.InternalReference"))));
-            this._nonInventoriedInstalls = ((NonInventoriedInstalls[])(ServiceHelper.PopulateDataClassArray(this, "Non Inventoried Installs", System.Type.GetType("ElroLia.NonInventoriedInstalls"))));
-            this._softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", System.Type.GetType("ElroLia.SoftwareLicenseDetails"))));
-            this._softwareLicenseSharing = ((SoftwareLicenseSharing[])(ServiceHelper.PopulateDataClassArray(this, "Software License Sharing", System.Type.GetType("ElroLia.SoftwareLicenseSharing"))));
-            this._softwarePurchaseSearchRule = ((SoftwarePurchaseSearchRule[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Search Rule", System.Type.GetType("ElroLia.SoftwarePurchaseSearchRule"))));
-            this._softwarePurchaseTied = ((SoftwarePurchaseTied[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Tied", System.Type.GetType("ElroLia.SoftwarePurchaseTied"))));
-            this._standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", System.Type.GetType("ElroLia.StandardContractInformation"))));
+            this._comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            this._contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", global::System.Type.GetType("ElroLia.ContractDetails"))));
+            this._internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("ElroLia.InternalReference"))));
+            this._nonInventoriedInstalls = ((NonInventoriedInstalls[])(ServiceHelper.PopulateDataClassArray(this, "Non Inventoried Installs", global::System.Type.GetType("ElroLia.NonInventoriedInstalls"))));
+            this._softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", global::System.Type.GetType("ElroLia.SoftwareLicenseDetails"))));
+            this._softwareLicenseSharing = ((SoftwareLicenseSharing[])(ServiceHelper.PopulateDataClassArray(this, "Software License Sharing", global::System.Type.GetType("ElroLia.SoftwareLicenseSharing"))));
+            this._softwarePurchaseSearchRule = ((SoftwarePurchaseSearchRule[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Search Rule", global::System.Type.GetType("ElroLia.SoftwarePurchaseSearchRule"))));
+            this._softwarePurchaseTied = ((SoftwarePurchaseTied[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Tied", global::System.Type.GetType("ElroLia.SoftwarePurchaseTied"))));
+            this._standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", global::System.Type.GetType("ElroLia.StandardContractInformation"))));
             // This runs after all twelve sections are read.
             ServiceHelper.RemoveDataClassesByResource(this);
         }
@@ -309,7 +309,7 @@ namespace ElroLia {
         /// Assigns the merged array through the property so the change is tracked.
         /// </summary>
         public void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((AssociatedDocuments[])(_collectionToReturn.ToArray(typeof(AssociatedDocuments))));
         }
 
@@ -317,7 +317,7 @@ namespace ElroLia {
         /// The removal result goes back through the setter, which always marks the field dirty.
         /// </summary>
         public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((AssociatedDocuments[])(_collectionToReturn.ToArray(typeof(AssociatedDocuments))));
         }
         
@@ -338,7 +338,7 @@ namespace ElroLia {
         /// Merges through ServiceHelper, then assigns so setDirty runs.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -346,7 +346,7 @@ namespace ElroLia {
         /// Assigns the reduced array through the setter.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -368,7 +368,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuthorizedCollectionsItem(AuthorizedCollections authorizedCollections) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_authorizedCollections, authorizedCollections);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_authorizedCollections, authorizedCollections);
             this.AuthorizedCollections = ((AuthorizedCollections[])(_collectionToReturn.ToArray(typeof(AuthorizedCollections))));
         }
 
@@ -376,7 +376,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuthorizedCollectionsItem(AuthorizedCollections authorizedCollections) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_authorizedCollections, authorizedCollections);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_authorizedCollections, authorizedCollections);
             this.AuthorizedCollections = ((AuthorizedCollections[])(_collectionToReturn.ToArray(typeof(AuthorizedCollections))));
         }
         
@@ -437,7 +437,7 @@ namespace ElroLia {
         /// Assigns the merged result through the property.
         /// </summary>
         public void AddNonInventoriedInstallsItem(NonInventoriedInstalls nonInventoriedInstalls) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_nonInventoriedInstalls, nonInventoriedInstalls);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_nonInventoriedInstalls, nonInventoriedInstalls);
             this.NonInventoriedInstalls = ((NonInventoriedInstalls[])(_collectionToReturn.ToArray(typeof(NonInventoriedInstalls))));
         }
 
@@ -445,7 +445,7 @@ namespace ElroLia {
         /// Assigns the reduced result through the property.
         /// </summary>
         public void RemoveNonInventoriedInstallsItem(NonInventoriedInstalls nonInventoriedInstalls) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_nonInventoriedInstalls, nonInventoriedInstalls);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_nonInventoriedInstalls, nonInventoriedInstalls);
             this.NonInventoriedInstalls = ((NonInventoriedInstalls[])(_collectionToReturn.ToArray(typeof(NonInventoriedInstalls))));
         }
         
@@ -479,7 +479,7 @@ namespace ElroLia {
         /// Goes through the setter so setDirty runs.
         /// </summary>
         public void AddSoftwareLicenseSharingItem(SoftwareLicenseSharing softwareLicenseSharing) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwareLicenseSharing, softwareLicenseSharing);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwareLicenseSharing, softwareLicenseSharing);
             this.SoftwareLicenseSharing = ((SoftwareLicenseSharing[])(_collectionToReturn.ToArray(typeof(SoftwareLicenseSharing))));
         }
 
@@ -487,7 +487,7 @@ namespace ElroLia {
         /// Goes through the setter so setDirty runs.
         /// </summary>
         public void RemoveSoftwareLicenseSharingItem(SoftwareLicenseSharing softwareLicenseSharing) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwareLicenseSharing, softwareLicenseSharing);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwareLicenseSharing, softwareLicenseSharing);
             this.SoftwareLicenseSharing = ((SoftwareLicenseSharing[])(_collectionToReturn.ToArray(typeof(SoftwareLicenseSharing))));
         }
         
@@ -508,7 +508,7 @@ namespace ElroLia {
         /// Assigns the merged array so the change is recorded.
         /// </summary>
         public void AddSoftwarePurchaseSearchRuleItem(SoftwarePurchaseSearchRule softwarePurchaseSearchRule) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
             this.SoftwarePurchaseSearchRule = ((SoftwarePurchaseSearchRule[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseSearchRule))));
         }
 
@@ -516,7 +516,7 @@ namespace ElroLia {
         /// Assigns the reduced array so the change is recorded.
         /// </summary>
         public void RemoveSoftwarePurchaseSearchRuleItem(SoftwarePurchaseSearchRule softwarePurchaseSearchRule) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseSearchRule, softwarePurchaseSearchRule);
             this.SoftwarePurchaseSearchRule = ((SoftwarePurchaseSearchRule[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseSearchRule))));
         }
         
@@ -537,7 +537,7 @@ namespace ElroLia {
         /// The merge result goes through the setter.
         /// </summary>
         public void AddSoftwarePurchaseTiedItem(SoftwarePurchaseTied softwarePurchaseTied) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseTied, softwarePurchaseTied);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseTied, softwarePurchaseTied);
             this.SoftwarePurchaseTied = ((SoftwarePurchaseTied[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseTied))));
         }
 
@@ -545,7 +545,7 @@ namespace ElroLia {
         /// The removal result goes through the setter.
         /// </summary>
         public void RemoveSoftwarePurchaseTiedItem(SoftwarePurchaseTied softwarePurchaseTied) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseTied, softwarePurchaseTied);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseTied, softwarePurchaseTied);
             this.SoftwarePurchaseTied = ((SoftwarePurchaseTied[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseTied))));
         }
         
@@ -578,8 +578,8 @@ namespace ElroLia {
         public SoftwarePackage() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("d109f74c-0d56-400d-b213-c62d71d1eefc");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("d109f74c-0d56-400d-b213-c62d71d1eefc");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -587,7 +587,7 @@ namespace ElroLia {
         /// </summary>
         public SoftwarePackage(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -608,7 +608,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -616,7 +616,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -636,8 +636,8 @@ namespace ElroLia {
         public SoftwareProduct() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("7b314570-02d7-4111-ab39-adaa59047d2d");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("7b314570-02d7-4111-ab39-adaa59047d2d");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -645,7 +645,7 @@ namespace ElroLia {
         /// </summary>
         public SoftwareProduct(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -666,7 +666,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -674,7 +674,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -704,8 +704,8 @@ namespace ElroLia {
         public SoftwarePurchase() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("a71f4a08-5e26-4bc7-9af9-a6e678606162");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("a71f4a08-5e26-4bc7-9af9-a6e678606162");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -713,14 +713,14 @@ namespace ElroLia {
         /// </summary>
         public SoftwarePurchase(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            this._costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-            this._internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("ElroLia.InternalReference"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            this._costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+            this._internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("ElroLia.InternalReference"))));
             // The section name has spaces, while the class name and dirty key don't. Both forms
             // have to be kept in step when renaming.
-            this._softwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Cost Center Ownership", System.Type.GetType("ElroLia.SoftwarePurchaseCostCenterOwnership"))));
-            this._softwarePurchaseDetails = ((SoftwarePurchaseDetails)(ServiceHelper.PopulateDataClass(this, "Software Purchase Details", System.Type.GetType("ElroLia.SoftwarePurchaseDetails"))));
-            this._softwarePurchaseOwners = ((SoftwarePurchaseOwners[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Owners", System.Type.GetType("ElroLia.SoftwarePurchaseOwners"))));
+            this._softwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Cost Center Ownership", global::System.Type.GetType("ElroLia.SoftwarePurchaseCostCenterOwnership"))));
+            this._softwarePurchaseDetails = ((SoftwarePurchaseDetails)(ServiceHelper.PopulateDataClass(this, "Software Purchase Details", global::System.Type.GetType("ElroLia.SoftwarePurchaseDetails"))));
+            this._softwarePurchaseOwners = ((SoftwarePurchaseOwners[])(ServiceHelper.PopulateDataClassArray(this, "Software Purchase Owners", global::System.Type.GetType("ElroLia.SoftwarePurchaseOwners"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -741,7 +741,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -749,7 +749,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -770,7 +770,7 @@ namespace ElroLia {
         /// Assigns the merged array through the property.
         /// </summary>
         public void AddCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_costItems, costItems);
             this.CostItems = ((CostItems[])(_collectionToReturn.ToArray(typeof(CostItems))));
         }
 
@@ -778,7 +778,7 @@ namespace ElroLia {
         /// Assigns the reduced array through the property.
         /// </summary>
         public void RemoveCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_costItems, costItems);
             this.CostItems = ((CostItems[])(_collectionToReturn.ToArray(typeof(CostItems))));
         }
         
@@ -812,7 +812,7 @@ namespace ElroLia {
         /// Goes through the setter so setDirty runs.
         /// </summary>
         public void AddSoftwarePurchaseCostCenterOwnershipItem(SoftwarePurchaseCostCenterOwnership softwarePurchaseCostCenterOwnership) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
             this.SoftwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseCostCenterOwnership))));
         }
 
@@ -820,7 +820,7 @@ namespace ElroLia {
         /// Goes through the setter so setDirty runs.
         /// </summary>
         public void RemoveSoftwarePurchaseCostCenterOwnershipItem(SoftwarePurchaseCostCenterOwnership softwarePurchaseCostCenterOwnership) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseCostCenterOwnership, softwarePurchaseCostCenterOwnership);
             this.SoftwarePurchaseCostCenterOwnership = ((SoftwarePurchaseCostCenterOwnership[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseCostCenterOwnership))));
         }
         
@@ -854,7 +854,7 @@ namespace ElroLia {
         /// Assigns the merged result through the property.
         /// </summary>
         public void AddSoftwarePurchaseOwnersItem(SoftwarePurchaseOwners softwarePurchaseOwners) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseOwners, softwarePurchaseOwners);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_softwarePurchaseOwners, softwarePurchaseOwners);
             this.SoftwarePurchaseOwners = ((SoftwarePurchaseOwners[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseOwners))));
         }
 
@@ -862,7 +862,7 @@ namespace ElroLia {
         /// Assigns the reduced result through the property.
         /// </summary>
         public void RemoveSoftwarePurchaseOwnersItem(SoftwarePurchaseOwners softwarePurchaseOwners) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseOwners, softwarePurchaseOwners);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_softwarePurchaseOwners, softwarePurchaseOwners);
             this.SoftwarePurchaseOwners = ((SoftwarePurchaseOwners[])(_collectionToReturn.ToArray(typeof(SoftwarePurchaseOwners))));
         }
         
@@ -884,8 +884,8 @@ namespace ElroLia {
         public SoftwareRelease() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("e52ae490-fa9c-45de-b22e-47b7e9fb34b7");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("e52ae490-fa9c-45de-b22e-47b7e9fb34b7");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -893,8 +893,8 @@ namespace ElroLia {
         /// </summary>
         public SoftwareRelease(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("ElroLia.D_SoftwareComponent"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("ElroLia.D_SoftwareComponent"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -915,7 +915,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -923,7 +923,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -957,8 +957,8 @@ namespace ElroLia {
         public SoftwareSuiteRelease() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("46d5ffab-7c5e-40a7-90b9-dc802e4c2174");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("46d5ffab-7c5e-40a7-90b9-dc802e4c2174");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -966,8 +966,8 @@ namespace ElroLia {
         /// </summary>
         public SoftwareSuiteRelease(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("ElroLia.D_SoftwareComponent"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("ElroLia.D_SoftwareComponent"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -988,7 +988,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -996,7 +996,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -1027,8 +1027,8 @@ namespace ElroLia {
         public SoftwareType() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("5acde8c3-a175-4718-9b61-ca94c0d0b2ba");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("5acde8c3-a175-4718-9b61-ca94c0d0b2ba");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -1036,7 +1036,7 @@ namespace ElroLia {
         /// </summary>
         public SoftwareType(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -1057,7 +1057,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -1065,7 +1065,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         
@@ -1090,8 +1090,8 @@ namespace ElroLia {
         public SoftwareUpdate() : 
                 base() {
             // The type GUID for this class alone.
-            this._resourceTypeGUID = new System.Guid("386e25c7-f12a-4d42-96b5-4e086d2ee850");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("386e25c7-f12a-4d42-96b5-4e086d2ee850");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -1099,9 +1099,9 @@ namespace ElroLia {
         /// </summary>
         public SoftwareUpdate(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : 
                 base(data) {
-            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            this._inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", System.Type.GetType("ElroLia.InventoryRulePrerequisite"))));
-            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", System.Type.GetType("ElroLia.D_SoftwareComponent"))));
+            this._audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            this._inventoryRulePrerequisite = ((InventoryRulePrerequisite[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Prerequisite", global::System.Type.GetType("ElroLia.InventoryRulePrerequisite"))));
+            this._softwareComponent = ((D_SoftwareComponent)(ServiceHelper.PopulateDataClass(this, "Software Component", global::System.Type.GetType("ElroLia.D_SoftwareComponent"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         
@@ -1122,7 +1122,7 @@ namespace ElroLia {
         /// Goes through the setter so the addition is tracked.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.MergeItems(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
 
@@ -1130,7 +1130,7 @@ namespace ElroLia {
         /// Goes through the setter so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList _collectionToReturn = ServiceHelper.RemoveItem(_audit, audit);
             this.Audit = ((Audit[])(_collectionToReturn.ToArray(typeof(Audit))));
         }
         

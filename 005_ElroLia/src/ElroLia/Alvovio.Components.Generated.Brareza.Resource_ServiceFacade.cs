@@ -25,7 +25,7 @@ namespace ElroLia
 			// calls. If FormAssociation fails, the parent is left with no link at all.
 			this.ClearIsInstalledForCPUById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPU"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPU"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -99,7 +99,7 @@ namespace ElroLia
 			// This reads the current link first so that only an existing association is broken.
 			// When nothing is linked, no service call is made.
 			ElroLia.InventoryRule inventoryRule = this.GetIsApplicableForCPUById(cPUId, nsName, token, useHttps);
-			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPU"), cPUId, new System.Guid[] {
+			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPU"), cPUId, new global::System.Guid[] {
 				inventoryRule.Id
 			});
 		}
@@ -135,7 +135,7 @@ namespace ElroLia
 			// applicable rule.
 			this.ClearIsApplicableForCPUById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPU"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPU"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -265,7 +265,7 @@ namespace ElroLia
 			// exactly the one given rule is linked.
 			this.ClearDefaultPackageRuleForCPUById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCPU"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCPU"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -316,11 +316,11 @@ namespace ElroLia
 		public global::System.Guid SaveCPUFamily(ElroLia.CPUFamily cPUFamily, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, global::System.Boolean useHttps)
 		{
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
-			System.Boolean created = false;
+			global::System.Boolean created = false;
 			// An empty Id marks an object never stored. The resource is created first so the save
 			// below has a real Id to write data classes against; created then forces the Audit
 			// rows to be sent even though nothing marked them dirty.
-			if((cPUFamily.Id.Equals(System.Guid.Empty)))
+			if((cPUFamily.Id.Equals(global::System.Guid.Empty)))
 			{
 				created = true;
 				// Only name, description and parent folder are used to create the resource;
@@ -337,8 +337,8 @@ namespace ElroLia
 				cPUFamily.CreatedBy = newCPUFamily.CreatedBy;
 			}
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData myResourceData = ServiceHelper.CreateResourceDataFromResource(cPUFamily);
-			System.Collections.ArrayList udclasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList udclassRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList udclasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList udclassRows = new global::System.Collections.ArrayList();
 			Alvovio.Workflow.Core.ResourceModelService.DataClassData myDataClass;
 			// Audit is sent only when it is present and is new or changed. A null Audit is left
 			// out of ClassData entirely, so a null does not clear anything on the server.
@@ -477,7 +477,7 @@ namespace ElroLia
 			// The rule is looked up first so that a family with no installed rule causes no
 			// BreakAssociation call.
 			ElroLia.InventoryRule inventoryRule = this.GetIsInstalledForCPUFamilyById(cPUFamilyId, nsName, token, useHttps);
-			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPUFamily"), cPUFamilyId, new System.Guid[] {
+			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPUFamily"), cPUFamilyId, new global::System.Guid[] {
 				inventoryRule.Id
 			});
 		}
@@ -512,7 +512,7 @@ namespace ElroLia
 			// is formed, in two calls.
 			this.ClearIsInstalledForCPUFamilyById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPUFamily"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPUFamily"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -582,7 +582,7 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			// The association is broken only when a rule is currently linked.
 			ElroLia.InventoryRule inventoryRule = this.GetIsApplicableForCPUFamilyById(cPUFamilyId, nsName, token, useHttps);
-			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPUFamily"), cPUFamilyId, new System.Guid[] {
+			if(inventoryRule != null) service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPUFamily"), cPUFamilyId, new global::System.Guid[] {
 				inventoryRule.Id
 			});
 		}
@@ -617,7 +617,7 @@ namespace ElroLia
 			// per family.
 			this.ClearIsApplicableForCPUFamilyById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPUFamily"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCPUFamily"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -742,7 +742,7 @@ namespace ElroLia
 			// if several were linked.
 			this.ClearDefaultPackageRuleForCPUFamilyById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCPUFamily"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCPUFamily"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}
@@ -869,7 +869,7 @@ namespace ElroLia
 			// does not fit.
 			this.ClearCPUForCPUFamilyById(parentId, nsName, token, useHttps);
 
-			service.FormAssociation(EnumHelper.GetGuidForEnum("CPUForCPUFamily"), parentId, new System.Guid[] {
+			service.FormAssociation(EnumHelper.GetGuidForEnum("CPUForCPUFamily"), parentId, new global::System.Guid[] {
 				childId
 			});
 		}

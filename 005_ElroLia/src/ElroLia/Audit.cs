@@ -24,7 +24,7 @@ namespace ElroLia
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "InventoryDate")));
+			return ((global::System.DateTime)(GetValue("DateTime", "InventoryDate")));
 		 }
 		 set
 		 {

@@ -15,12 +15,12 @@ namespace ElroLia
         public BarcodeScanner() : base()
         {
             // Identifier shared by both constructors for this record type.
-            _dataClassTypeGuid = new System.Guid("dfe794f7-e622-42f6-963a-bb8c2ee89e81");
+            _dataClassTypeGuid = new global::System.Guid("dfe794f7-e622-42f6-963a-bb8c2ee89e81");
         }
 
         public BarcodeScanner(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("dfe794f7-e622-42f6-963a-bb8c2ee89e81");
+            _dataClassTypeGuid = new global::System.Guid("dfe794f7-e622-42f6-963a-bb8c2ee89e81");
         }
 
 		public string LastScannedBy
@@ -38,7 +38,7 @@ namespace ElroLia
             {
                 // "LoadDate" has no space while "Last Scanned By" does; each name must match its
                 // column.
-                return ((System.DateTime)GetValue("DateTime","LoadDate"));
+                return ((global::System.DateTime)GetValue("DateTime","LoadDate"));
             }
             set {}
 		}

@@ -25,7 +25,7 @@ namespace ElroLia
 		}
 		public InventoryRule GetIsApplicableForMSIProductById(Guid mSIProductId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSIProductId, "IsApplicableForMSIProduct", System.Type.GetType("ElroLia.MSIProduct"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSIProductId, "IsApplicableForMSIProduct", global::System.Type.GetType("ElroLia.MSIProduct"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			// The association is treated as single-valued. If the server returns several rules,
 			// only the first is used and the others are ignored.
 			if (inventoryRuleArray.Length > 0)
@@ -72,7 +72,7 @@ namespace ElroLia
 		}
 		public InventoryRule[] GetDefaultPackageRuleForMSIProductById(Guid mSIProductId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSIProductId, "DefaultPackageRuleForMSIProduct", System.Type.GetType("ElroLia.MSIProduct"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSIProductId, "DefaultPackageRuleForMSIProduct", global::System.Type.GetType("ElroLia.MSIProduct"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			return inventoryRuleArray;
 		}
 		public void ClearDefaultPackageRuleForMSIProduct(MSIProduct mSIProduct, string nsName, ProxySecurityToken token, bool useHttps)
@@ -123,11 +123,11 @@ namespace ElroLia
 			// The data classes listed in fetchDataWith are loaded along with each resource.
 			// Resources returned without a class cannot be told apart from ones that have no data
 			// for it.
-			return (MSISoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), nsName, token, useHttps);
+			return (MSISoftwareInstallationFile[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), nsName, token, useHttps);
 		}
 		public MSISoftwareInstallationFile[] GetAllMSISoftwareInstallationFiles(MSISoftwareInstallationFileDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			return (MSISoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
+			return (MSISoftwareInstallationFile[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), fetchDataWith, nsName, token, useHttps);
 		}
 		public Guid SaveMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps)
 		{
@@ -139,7 +139,7 @@ namespace ElroLia
 			if (mSISoftwareInstallationFile.Id.Equals(Guid.Empty))
 			{
 				createdNewResource = true;
-				MSISoftwareInstallationFile tempResource = (MSISoftwareInstallationFile)ServiceHelper.CreateResource(mSISoftwareInstallationFile.Name, mSISoftwareInstallationFile.Description, mSISoftwareInstallationFile.ParentFolderGUID, System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), nsName, token, useHttps);
+				MSISoftwareInstallationFile tempResource = (MSISoftwareInstallationFile)ServiceHelper.CreateResource(mSISoftwareInstallationFile.Name, mSISoftwareInstallationFile.Description, mSISoftwareInstallationFile.ParentFolderGUID, global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), nsName, token, useHttps);
 				// The Id is written through SetProtectedInfo, so the new server Id is stored on
 				// the caller's object and any later save updates this resource instead of creating
 				// another one.
@@ -220,7 +220,7 @@ namespace ElroLia
 		}
 		public SoftwareInstallationType GetSoftwareInstallationTypeForMSISoftwareInstallationFileById(Guid mSISoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			SoftwareInstallationType[] softwareInstallationTypeArray = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "SoftwareInstallationTypeForMSISoftwareInstallationFile", System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), System.Type.GetType("ElroLia.SoftwareInstallationType"), nsName, token, useHttps);
+			SoftwareInstallationType[] softwareInstallationTypeArray = (SoftwareInstallationType[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "SoftwareInstallationTypeForMSISoftwareInstallationFile", global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), global::System.Type.GetType("ElroLia.SoftwareInstallationType"), nsName, token, useHttps);
 			// As with the other single-valued links, only the first installation type is returned
 			// and null means none.
 			if (softwareInstallationTypeArray.Length > 0)
@@ -260,7 +260,7 @@ namespace ElroLia
 		}
 		public SoftwareComponent[] GetSoftwareComponentInstalledByMSISoftwareInstallationFileById(Guid mSISoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			SoftwareComponent[] softwareComponentArray = (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "SoftwareComponentInstalledByMSISoftwareInstallationFile", System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), System.Type.GetType("ElroLia.SoftwareComponent"), nsName, token, useHttps);
+			SoftwareComponent[] softwareComponentArray = (SoftwareComponent[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "SoftwareComponentInstalledByMSISoftwareInstallationFile", global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), global::System.Type.GetType("ElroLia.SoftwareComponent"), nsName, token, useHttps);
 			return softwareComponentArray;
 		}
 		public void ClearSoftwareComponentInstalledByMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps)
@@ -308,7 +308,7 @@ namespace ElroLia
 		}
 		public InventoryRule GetIsInstalledForMSISoftwareInstallationFileById(Guid mSISoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsInstalledForMSISoftwareInstallationFile", System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsInstalledForMSISoftwareInstallationFile", global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			// Only the first IsInstalled rule is returned.
 			if (inventoryRuleArray.Length > 0)
 			{
@@ -347,7 +347,7 @@ namespace ElroLia
 		}
 		public InventoryRule GetIsApplicableForMSISoftwareInstallationFileById(Guid mSISoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsApplicableForMSISoftwareInstallationFile", System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "IsApplicableForMSISoftwareInstallationFile", global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			// Only the first IsApplicable rule is returned.
 			if (inventoryRuleArray.Length > 0)
 			{
@@ -386,7 +386,7 @@ namespace ElroLia
 		}
 		public InventoryRule[] GetDefaultPackageRuleForMSISoftwareInstallationFileById(Guid mSISoftwareInstallationFileId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "DefaultPackageRuleForMSISoftwareInstallationFile", System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] inventoryRuleArray = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(mSISoftwareInstallationFileId, "DefaultPackageRuleForMSISoftwareInstallationFile", global::System.Type.GetType("ElroLia.MSISoftwareInstallationFile"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			return inventoryRuleArray;
 		}
 		public void ClearDefaultPackageRuleForMSISoftwareInstallationFile(MSISoftwareInstallationFile mSISoftwareInstallationFile, string nsName, ProxySecurityToken token, bool useHttps)

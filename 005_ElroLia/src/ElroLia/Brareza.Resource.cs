@@ -65,10 +65,10 @@ namespace ElroLia
 		{
 			// Fixed type id for this resource type. The data-loading constructor does not set it,
 			// so that path relies on whatever the base constructor takes from the resource data.
-			_resourceTypeGUID = new System.Guid("d8693313-6eb9-4daf-91fc-9fb352faf30b");
+			_resourceTypeGUID = new global::System.Guid("d8693313-6eb9-4daf-91fc-9fb352faf30b");
 			// Only resources built in memory get a creation date here. Loaded resources keep
 			// whatever the base constructor reads from the data.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		/// <summary>
@@ -82,48 +82,48 @@ namespace ElroLia
 			// via System.Type.GetType. The name string must match the service's data class name
 			// exactly, and the type name must include the ElroLia namespace. If the type name is
 			// misspelled, GetType returns null and the lookup gets no type.
-			_accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"))));
-			_aMTNetworkInfo = ((AMTNetworkInfo)(ServiceHelper.PopulateDataClass(this, "AMT Network Info", System.Type.GetType("ElroLia.AMTNetworkInfo"))));
+			_accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"))));
+			_aMTNetworkInfo = ((AMTNetworkInfo)(ServiceHelper.PopulateDataClass(this, "AMT Network Info", global::System.Type.GetType("ElroLia.AMTNetworkInfo"))));
 			// List-type details are read with the array variant, and the result is cast to the
 			// matching array type. Swapping PopulateDataClass and PopulateDataClassArray for a
 			// given class breaks the cast.
-			_assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"))));
-			_audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-			_barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"))));
-			_barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"))));
-			_comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-			_costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"))));
-			_costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-			_identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"))));
-			_iDNetworkDevice = ((IDNetworkDevice)(ServiceHelper.PopulateDataClass(this, "ID Network Device", System.Type.GetType("ElroLia.IDNetworkDevice"))));
-			_manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"))));
-			_networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", System.Type.GetType("ElroLia.NetworkResourceDetails"))));
-			_ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"))));
-			_powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", System.Type.GetType("ElroLia.PowerConsumption"))));
-			_rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", System.Type.GetType("ElroLia.RackUnits"))));
-			_serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"))));
-			_sNMPChassis = ((SNMPChassis[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Chassis", System.Type.GetType("ElroLia.SNMPChassis"))));
-			_sNMPHostDevices = ((SNMPHostDevices[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Host Devices", System.Type.GetType("ElroLia.SNMPHostDevices"))));
-			_sNMPHostResources = ((SNMPHostResources[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Host Resources", System.Type.GetType("ElroLia.SNMPHostResources"))));
-			_sNMPIdentification = ((SNMPIdentification)(ServiceHelper.PopulateDataClass(this, "SNMP Identification", System.Type.GetType("ElroLia.SNMPIdentification"))));
-			_sNMPInterfaces = ((SNMPInterfaces[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Interfaces", System.Type.GetType("ElroLia.SNMPInterfaces"))));
-			_sNMPNWAdapters = ((SNMPNWAdapters[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Adapters", System.Type.GetType("ElroLia.SNMPNWAdapters"))));
-			_sNMPNWDiskStorage = ((SNMPNWDiskStorage[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Disk Storage", System.Type.GetType("ElroLia.SNMPNWDiskStorage"))));
-			_sNMPNWNLM = ((SNMPNWNLM[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW NLM", System.Type.GetType("ElroLia.SNMPNWNLM"))));
-			_sNMPNWPartitions = ((SNMPNWPartitions[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Partitions", System.Type.GetType("ElroLia.SNMPNWPartitions"))));
-			_sNMPNWPrinters = ((SNMPNWPrinters[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Printers", System.Type.GetType("ElroLia.SNMPNWPrinters"))));
-			_sNMPNWServer = ((SNMPNWServer[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Server", System.Type.GetType("ElroLia.SNMPNWServer"))));
-			_sNMPNWSettings = ((SNMPNWSettings[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Settings", System.Type.GetType("ElroLia.SNMPNWSettings"))));
-			_sNMPNWSettingsDescriptions = ((SNMPNWSettingsDescriptions[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Settings Descriptions", System.Type.GetType("ElroLia.SNMPNWSettingsDescriptions"))));
-			_sNMPNWVolume = ((SNMPNWVolume[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Volume", System.Type.GetType("ElroLia.SNMPNWVolume"))));
-			_sNMPPhysicalEntities = ((SNMPPhysicalEntities[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Physical Entities", System.Type.GetType("ElroLia.SNMPPhysicalEntities"))));
-			_sNMPPrinter = ((SNMPPrinter[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Printer", System.Type.GetType("ElroLia.SNMPPrinter"))));
-			_sNMPSoftware = ((SNMPSoftware[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Software", System.Type.GetType("ElroLia.SNMPSoftware"))));
-			_sNMPStorage = ((SNMPStorage[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Storage", System.Type.GetType("ElroLia.SNMPStorage"))));
-			_sNMPTCPIP = ((SNMPTCPIP[])(ServiceHelper.PopulateDataClassArray(this, "SNMP TCPIP", System.Type.GetType("ElroLia.SNMPTCPIP"))));
-			_sNMPWin32PrintQueues = ((SNMPWin32PrintQueues[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Print Queues", System.Type.GetType("ElroLia.SNMPWin32PrintQueues"))));
-			_sNMPWin32Services = ((SNMPWin32Services[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Services", System.Type.GetType("ElroLia.SNMPWin32Services"))));
-			_sNMPWin32Shares = ((SNMPWin32Shares[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Shares", System.Type.GetType("ElroLia.SNMPWin32Shares"))));
+			_assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"))));
+			_audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+			_barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"))));
+			_barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"))));
+			_comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+			_costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"))));
+			_costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+			_identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"))));
+			_iDNetworkDevice = ((IDNetworkDevice)(ServiceHelper.PopulateDataClass(this, "ID Network Device", global::System.Type.GetType("ElroLia.IDNetworkDevice"))));
+			_manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"))));
+			_networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", global::System.Type.GetType("ElroLia.NetworkResourceDetails"))));
+			_ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"))));
+			_powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", global::System.Type.GetType("ElroLia.PowerConsumption"))));
+			_rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", global::System.Type.GetType("ElroLia.RackUnits"))));
+			_serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"))));
+			_sNMPChassis = ((SNMPChassis[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Chassis", global::System.Type.GetType("ElroLia.SNMPChassis"))));
+			_sNMPHostDevices = ((SNMPHostDevices[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Host Devices", global::System.Type.GetType("ElroLia.SNMPHostDevices"))));
+			_sNMPHostResources = ((SNMPHostResources[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Host Resources", global::System.Type.GetType("ElroLia.SNMPHostResources"))));
+			_sNMPIdentification = ((SNMPIdentification)(ServiceHelper.PopulateDataClass(this, "SNMP Identification", global::System.Type.GetType("ElroLia.SNMPIdentification"))));
+			_sNMPInterfaces = ((SNMPInterfaces[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Interfaces", global::System.Type.GetType("ElroLia.SNMPInterfaces"))));
+			_sNMPNWAdapters = ((SNMPNWAdapters[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Adapters", global::System.Type.GetType("ElroLia.SNMPNWAdapters"))));
+			_sNMPNWDiskStorage = ((SNMPNWDiskStorage[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Disk Storage", global::System.Type.GetType("ElroLia.SNMPNWDiskStorage"))));
+			_sNMPNWNLM = ((SNMPNWNLM[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW NLM", global::System.Type.GetType("ElroLia.SNMPNWNLM"))));
+			_sNMPNWPartitions = ((SNMPNWPartitions[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Partitions", global::System.Type.GetType("ElroLia.SNMPNWPartitions"))));
+			_sNMPNWPrinters = ((SNMPNWPrinters[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Printers", global::System.Type.GetType("ElroLia.SNMPNWPrinters"))));
+			_sNMPNWServer = ((SNMPNWServer[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Server", global::System.Type.GetType("ElroLia.SNMPNWServer"))));
+			_sNMPNWSettings = ((SNMPNWSettings[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Settings", global::System.Type.GetType("ElroLia.SNMPNWSettings"))));
+			_sNMPNWSettingsDescriptions = ((SNMPNWSettingsDescriptions[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Settings Descriptions", global::System.Type.GetType("ElroLia.SNMPNWSettingsDescriptions"))));
+			_sNMPNWVolume = ((SNMPNWVolume[])(ServiceHelper.PopulateDataClassArray(this, "SNMP NW Volume", global::System.Type.GetType("ElroLia.SNMPNWVolume"))));
+			_sNMPPhysicalEntities = ((SNMPPhysicalEntities[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Physical Entities", global::System.Type.GetType("ElroLia.SNMPPhysicalEntities"))));
+			_sNMPPrinter = ((SNMPPrinter[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Printer", global::System.Type.GetType("ElroLia.SNMPPrinter"))));
+			_sNMPSoftware = ((SNMPSoftware[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Software", global::System.Type.GetType("ElroLia.SNMPSoftware"))));
+			_sNMPStorage = ((SNMPStorage[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Storage", global::System.Type.GetType("ElroLia.SNMPStorage"))));
+			_sNMPTCPIP = ((SNMPTCPIP[])(ServiceHelper.PopulateDataClassArray(this, "SNMP TCPIP", global::System.Type.GetType("ElroLia.SNMPTCPIP"))));
+			_sNMPWin32PrintQueues = ((SNMPWin32PrintQueues[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Print Queues", global::System.Type.GetType("ElroLia.SNMPWin32PrintQueues"))));
+			_sNMPWin32Services = ((SNMPWin32Services[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Services", global::System.Type.GetType("ElroLia.SNMPWin32Services"))));
+			_sNMPWin32Shares = ((SNMPWin32Shares[])(ServiceHelper.PopulateDataClassArray(this, "SNMP Win32 Shares", global::System.Type.GetType("ElroLia.SNMPWin32Shares"))));
 			// This runs after every detail set has been copied into its field. Any
 			// PopulateDataClass call placed after this line would read from data that has already
 			// been removed for this resource.
@@ -751,9 +751,9 @@ namespace ElroLia
 		{
 			// Fixed type id for network printers. As with NetworkDevice, the data-loading
 			// constructor does not assign it.
-			_resourceTypeGUID = new System.Guid("8e4f62f4-948c-4071-87a0-f39edffa9795");
+			_resourceTypeGUID = new global::System.Guid("8e4f62f4-948c-4071-87a0-f39edffa9795");
 			// Creation date is set only for resources built in memory.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		/// <summary>
@@ -765,22 +765,22 @@ namespace ElroLia
 		{
 			// The detail class names and type names must match the service data exactly. These are
 			// the same names NetworkDevice uses, except for "ID Network Printer".
-			_accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"))));
-			_assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"))));
-			_audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-			_barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"))));
-			_barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"))));
-			_comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-			_costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"))));
-			_costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-			_identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"))));
-			_iDNetworkPrinter = ((IDNetworkPrinter)(ServiceHelper.PopulateDataClass(this, "ID Network Printer", System.Type.GetType("ElroLia.IDNetworkPrinter"))));
-			_manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"))));
-			_networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", System.Type.GetType("ElroLia.NetworkResourceDetails"))));
-			_ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"))));
-			_powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", System.Type.GetType("ElroLia.PowerConsumption"))));
-			_rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", System.Type.GetType("ElroLia.RackUnits"))));
-			_serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"))));
+			_accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"))));
+			_assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"))));
+			_audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+			_barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"))));
+			_barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"))));
+			_comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+			_costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"))));
+			_costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+			_identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"))));
+			_iDNetworkPrinter = ((IDNetworkPrinter)(ServiceHelper.PopulateDataClass(this, "ID Network Printer", global::System.Type.GetType("ElroLia.IDNetworkPrinter"))));
+			_manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"))));
+			_networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", global::System.Type.GetType("ElroLia.NetworkResourceDetails"))));
+			_ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"))));
+			_powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", global::System.Type.GetType("ElroLia.PowerConsumption"))));
+			_rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", global::System.Type.GetType("ElroLia.RackUnits"))));
+			_serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"))));
 			// This must stay last, after all detail sets have been copied into fields.
 			ServiceHelper.RemoveDataClassesByResource(this);
 		}

@@ -28,8 +28,8 @@ namespace ElroLia
         {
             // Fixed type identifier for this resource kind; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("4e638fc6-0de4-4ea1-aeb9-d5d1e14a124f");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("4e638fc6-0de4-4ea1-aeb9-d5d1e14a124f");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace ElroLia
         {
             // Builds a new list from the current array plus the item, then assigns through the
             // property so the change is marked dirty rather than only stored in the field.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
@@ -77,7 +77,7 @@ namespace ElroLia
         {
             // Result is written back through the setter, so even a removal that finds nothing
             // still marks Audit as changed.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class BrireRenSrvDHCPScopes : BaseDataClass {
 
         public BrireRenSrvDHCPScopes() {
-            _dataClassTypeGuid = new System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
+            _dataClassTypeGuid = new global::System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
         }
 
         public BrireRenSrvDHCPScopes(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
+            _dataClassTypeGuid = new global::System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
         }
         /// <summary>
         /// BOOTPLeaseSeconds

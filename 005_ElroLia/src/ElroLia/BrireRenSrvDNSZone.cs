@@ -12,7 +12,7 @@ namespace ElroLia
         
         public BrireRenSrvDNSZone()
         {
-            _dataClassTypeGuid = new System.Guid("76eb6568-34df-4154-bd38-1d094c683a70");
+            _dataClassTypeGuid = new global::System.Guid("76eb6568-34df-4154-bd38-1d094c683a70");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public BrireRenSrvDNSZone(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("76eb6568-34df-4154-bd38-1d094c683a70");
+            _dataClassTypeGuid = new global::System.Guid("76eb6568-34df-4154-bd38-1d094c683a70");
         }
         
         public string ActiveDirectoryIntegrated

@@ -13,7 +13,7 @@ namespace ElroLia
         
         public BrireRenSrvExchangeMailboxStore()
         {
-            _dataClassTypeGuid = new System.Guid("f90bb277-5966-4372-ad67-06be353852f1");
+            _dataClassTypeGuid = new global::System.Guid("f90bb277-5966-4372-ad67-06be353852f1");
         }
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace ElroLia
         public BrireRenSrvExchangeMailboxStore(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("f90bb277-5966-4372-ad67-06be353852f1");
+            _dataClassTypeGuid = new global::System.Guid("f90bb277-5966-4372-ad67-06be353852f1");
         }
         
         public string IssueWarningAtKB

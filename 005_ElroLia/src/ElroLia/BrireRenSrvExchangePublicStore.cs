@@ -10,12 +10,12 @@ namespace ElroLia {
     public class BrireRenSrvExchangePublicStore : BaseDataClass {
 
         public BrireRenSrvExchangePublicStore() {
-            _dataClassTypeGuid = new System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
+            _dataClassTypeGuid = new global::System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
         }
 
         public BrireRenSrvExchangePublicStore(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
+            _dataClassTypeGuid = new global::System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
         }
         /// <summary>
         /// AgeLimitForFoldersDays

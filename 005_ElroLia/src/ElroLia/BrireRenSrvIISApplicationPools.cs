@@ -9,12 +9,12 @@ namespace ElroLia {
     public class BrireRenSrvIISApplicationPools : BaseDataClass {
 
         public BrireRenSrvIISApplicationPools() {
-            _dataClassTypeGuid = new System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
+            _dataClassTypeGuid = new global::System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
         }
 
         public BrireRenSrvIISApplicationPools(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
+            _dataClassTypeGuid = new global::System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
         }
         /// <summary>
         /// ApplicationPoolIdentity

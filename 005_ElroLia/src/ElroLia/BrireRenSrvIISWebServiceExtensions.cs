@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public BrireRenSrvIISWebServiceExtensions() : base()
         {
-            _dataClassTypeGuid = new System.Guid("21d9c551-9c9f-4e7d-aa75-5e2fd11c9e07");
+            _dataClassTypeGuid = new global::System.Guid("21d9c551-9c9f-4e7d-aa75-5e2fd11c9e07");
         }
 
         public BrireRenSrvIISWebServiceExtensions(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("21d9c551-9c9f-4e7d-aa75-5e2fd11c9e07");
+            _dataClassTypeGuid = new global::System.Guid("21d9c551-9c9f-4e7d-aa75-5e2fd11c9e07");
         }
 
 		public string ExtensionName

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public BrireRenSrvMSSQLServerLogins() : base()
         {
-            _dataClassTypeGuid = new System.Guid("bb3fd5b5-7f43-48a3-99c0-33cc2c6b6ccb");
+            _dataClassTypeGuid = new global::System.Guid("bb3fd5b5-7f43-48a3-99c0-33cc2c6b6ccb");
         }
 
         public BrireRenSrvMSSQLServerLogins(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("bb3fd5b5-7f43-48a3-99c0-33cc2c6b6ccb");
+            _dataClassTypeGuid = new global::System.Guid("bb3fd5b5-7f43-48a3-99c0-33cc2c6b6ccb");
         }
 
 		public string InstanceName

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class BrireRenSrvMSSQLServerTransactionLogs : BaseDataClass {
 
         public BrireRenSrvMSSQLServerTransactionLogs() {
-            _dataClassTypeGuid = new System.Guid("cf5d866a-383d-4f5d-a79f-8dc2e3f4bb2d");
+            _dataClassTypeGuid = new global::System.Guid("cf5d866a-383d-4f5d-a79f-8dc2e3f4bb2d");
         }
 
         public BrireRenSrvMSSQLServerTransactionLogs(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("cf5d866a-383d-4f5d-a79f-8dc2e3f4bb2d");
+            _dataClassTypeGuid = new global::System.Guid("cf5d866a-383d-4f5d-a79f-8dc2e3f4bb2d");
         }
         /// <summary>
         /// DatabaseName

@@ -17,9 +17,9 @@ namespace ElroLia
 		public CPU() 
 		{
 			// Fixed identifier of this resource type.
-			this._resourceTypeGUID = new System.Guid("1afefa6b-7c65-4d9d-ae9b-6e3f91cec401");
+			this._resourceTypeGUID = new global::System.Guid("1afefa6b-7c65-4d9d-ae9b-6e3f91cec401");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CPU(ResourceData data) : 

@@ -17,9 +17,9 @@ namespace ElroLia
 		public CPUFamily() 
 		{
 			// Fixed identifier of this resource type.
-			this._resourceTypeGUID = new System.Guid("567e1197-d910-4441-8630-dec41360dd8c");
+			this._resourceTypeGUID = new global::System.Guid("567e1197-d910-4441-8630-dec41360dd8c");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CPUFamily(ResourceData data) : 

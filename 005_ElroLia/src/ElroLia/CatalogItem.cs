@@ -19,8 +19,8 @@ namespace ElroLia {
         public CatalogItem() {
             // Fixed resource type id that ties a new instance to the catalog item type; changing
             // it makes the record a different resource type.
-            _resourceTypeGUID = new System.Guid("af985708-d70e-4553-9c69-db3afc506de6");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("af985708-d70e-4553-9c69-db3afc506de6");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public CatalogItem(ResourceData data) : 
@@ -53,7 +53,7 @@ namespace ElroLia {
         /// dirty.
         /// </summary>
         public void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[])(t.ToArray(typeof(AssociatedDocuments))));
         }
         
@@ -62,7 +62,7 @@ namespace ElroLia {
         /// is a new array, possibly empty.
         /// </summary>
         public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[])(t.ToArray(typeof(AssociatedDocuments))));
         }
         
@@ -80,12 +80,12 @@ namespace ElroLia {
         /// Assigns through Audit rather than _audit so "Audit" is recorded as changed.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         

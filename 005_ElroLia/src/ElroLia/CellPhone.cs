@@ -27,8 +27,8 @@ namespace ElroLia {
         public CellPhone() {
             // Fixed resource type id for phones; must stay constant for new records to be stored
             // as this type.
-            _resourceTypeGUID = new System.Guid("2d8676dc-5686-4c7a-a93c-2e2b5916155f");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("2d8676dc-5686-4c7a-a93c-2e2b5916155f");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public CellPhone(ResourceData data) : 
@@ -88,7 +88,7 @@ namespace ElroLia {
         /// is merged into the existing entries.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         
@@ -96,7 +96,7 @@ namespace ElroLia {
         /// Also goes through the property, so a removal is tracked like any other change.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         
@@ -145,12 +145,12 @@ namespace ElroLia {
         /// tracked under "CostCenterOwnership".
         /// </summary>
         public void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[])(t.ToArray(typeof(CostCenterOwnership))));
         }
         
         public void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[])(t.ToArray(typeof(CostCenterOwnership))));
         }
         
@@ -169,7 +169,7 @@ namespace ElroLia {
         /// one entry.
         /// </summary>
         public void AddCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_costItems, costItems);
             CostItems = ((CostItems[])(t.ToArray(typeof(CostItems))));
         }
         
@@ -178,7 +178,7 @@ namespace ElroLia {
         /// ends up empty.
         /// </summary>
         public void RemoveCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_costItems, costItems);
             CostItems = ((CostItems[])(t.ToArray(typeof(CostItems))));
         }
         
@@ -217,7 +217,7 @@ namespace ElroLia {
         /// the change is tracked.
         /// </summary>
         public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(t.ToArray(typeof(OwnershipDetails))));
         }
         
@@ -225,7 +225,7 @@ namespace ElroLia {
         /// Goes through the property so the shrunk array is recorded as changed.
         /// </summary>
         public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(t.ToArray(typeof(OwnershipDetails))));
         }
         

@@ -14,8 +14,8 @@ namespace ElroLia {
 
         public Company() {
             // Fixed resource type id for companies; new records are stored as this type.
-            _resourceTypeGUID = new System.Guid("d2cfa253-5266-4e77-adf4-026d997ef7a2");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("d2cfa253-5266-4e77-adf4-026d997ef7a2");
+            CreateDate = global::System.DateTime.Now;
         }
         
         public Company(ResourceData data) : 
@@ -42,7 +42,7 @@ namespace ElroLia {
         /// Assigns the merged array through Audit so the change is marked dirty.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.MergeItems(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         
@@ -50,7 +50,7 @@ namespace ElroLia {
         /// Assigns through the property so the removal is tracked.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList t = ServiceHelper.RemoveItem(_audit, audit);
             Audit = ((Audit[])(t.ToArray(typeof(Audit))));
         }
         

@@ -19,9 +19,9 @@ namespace ElroLia
 		{
 			// This identifier ties new instances to their resource type, so it must stay equal to
 			// the type's identifier in the model.
-			this._resourceTypeGUID = new System.Guid("82145175-8747-4630-822c-1083a64ccbb3");
+			this._resourceTypeGUID = new global::System.Guid("82145175-8747-4630-822c-1083a64ccbb3");
 			// Local time, taken once when the object is built, not when it is saved.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public ComputerDevice(ResourceData data) : 

@@ -19,9 +19,9 @@ namespace ElroLia
 		{
 			// Fixed type identifier. Changing it makes new instances belong to another resource
 			// type.
-			this._resourceTypeGUID = new System.Guid("3146e4f9-07aa-421f-857d-a993d122166f");
+			this._resourceTypeGUID = new global::System.Guid("3146e4f9-07aa-421f-857d-a993d122166f");
 			// Stamped with local time when the object is built.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public ComputerFamily(ResourceData data) : 

@@ -18,9 +18,9 @@ namespace ElroLia
 		{
 			// Fixed type identifier for this resource type. New instances rely on it to be saved
 			// under the right type.
-			this._resourceTypeGUID = new System.Guid("c6ee9b59-0a77-4fc1-91f4-f8a13fb67a05");
+			this._resourceTypeGUID = new global::System.Guid("c6ee9b59-0a77-4fc1-91f4-f8a13fb67a05");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public ComputerModel(ResourceData data) : 

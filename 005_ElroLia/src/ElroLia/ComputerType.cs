@@ -50,14 +50,14 @@ namespace ElroLia
         public void AddAuditItem(ElroLia.Audit audit)
         {
             // Goes through the property so "Audit" is marked dirty.
-            System.Collections.ArrayList returnArray = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList returnArray = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((ElroLia.Audit[])(returnArray.ToArray(typeof(ElroLia.Audit))));
         }
 
         public void RemoveAuditItem(ElroLia.Audit audit)
         {
             // Reassigning the property flags the section even if nothing was removed.
-            System.Collections.ArrayList returnArray = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList returnArray = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((ElroLia.Audit[])(returnArray.ToArray(typeof(ElroLia.Audit))));
         }
 

@@ -23,9 +23,9 @@ namespace ElroLia
 		public ConsumableCatalogItem() 
 		{
 			// Fixed identifier of this resource type.
-			this._resourceTypeGUID = new System.Guid("0ee7c0d2-1939-46a9-8167-04452a8e0d2f");
+			this._resourceTypeGUID = new global::System.Guid("0ee7c0d2-1939-46a9-8167-04452a8e0d2f");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public ConsumableCatalogItem(ResourceData data) : 

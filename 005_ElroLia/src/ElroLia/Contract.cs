@@ -22,9 +22,9 @@ namespace ElroLia
 		public Contract() 
 		{
 			// Fixed identifier of the contract resource type.
-			this._resourceTypeGUID = new System.Guid("b8fb6e16-3d38-41f7-8b41-bc7a6eef0fee");
+			this._resourceTypeGUID = new global::System.Guid("b8fb6e16-3d38-41f7-8b41-bc7a6eef0fee");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public Contract(ResourceData data) : 

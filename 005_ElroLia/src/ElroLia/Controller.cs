@@ -17,7 +17,7 @@ namespace ElroLia {
 		/// </summary>
 		public Controller() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("face9b69-bc8f-4d3f-8c88-a19946a6413a");
+			_dataClassTypeGuid=new global::System.Guid("face9b69-bc8f-4d3f-8c88-a19946a6413a");
 		}
 	   
 		/// <summary>
@@ -25,7 +25,7 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public Controller(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("face9b69-bc8f-4d3f-8c88-a19946a6413a");
+			_dataClassTypeGuid=new global::System.Guid("face9b69-bc8f-4d3f-8c88-a19946a6413a");
 		}
 	   
 		/// <summary>

@@ -21,9 +21,9 @@ namespace ElroLia
 		public CostCenter() 
 		{
 			// Fixed identifier of the cost center type.
-			this._resourceTypeGUID = new System.Guid("03e525d8-43b1-4ae3-8592-9a9e5ae9c8c0");
+			this._resourceTypeGUID = new global::System.Guid("03e525d8-43b1-4ae3-8592-9a9e5ae9c8c0");
 			// Local time when built.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CostCenter(ResourceData data) : 

@@ -18,9 +18,9 @@ namespace ElroLia
 		public CostStructure() 
 		{
 			// Fixed identifier of the cost structure type.
-			this._resourceTypeGUID = new System.Guid("4ec93d87-0ebb-4df5-bb55-f66b56e611c5");
+			this._resourceTypeGUID = new global::System.Guid("4ec93d87-0ebb-4df5-bb55-f66b56e611c5");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CostStructure(ResourceData data) : 

@@ -13,7 +13,7 @@ namespace ElroLia
         
         public CostStructureValues()
         {
-            _dataClassTypeGuid = new System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
+            _dataClassTypeGuid = new global::System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public CostStructureValues(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
+            _dataClassTypeGuid = new global::System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
         }
         
         /// <summary>

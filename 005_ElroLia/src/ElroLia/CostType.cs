@@ -18,9 +18,9 @@ namespace ElroLia
 		public CostType() 
 		{
 			// Fixed identifier of the cost type.
-			this._resourceTypeGUID = new System.Guid("904555b5-0eec-451b-b402-e0d07b83ca2e");
+			this._resourceTypeGUID = new global::System.Guid("904555b5-0eec-451b-b402-e0d07b83ca2e");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CostType(ResourceData data) : 

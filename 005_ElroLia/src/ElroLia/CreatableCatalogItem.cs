@@ -23,9 +23,9 @@ namespace ElroLia
 		public CreatableCatalogItem() 
 		{
 			// Fixed identifier of this resource type.
-			this._resourceTypeGUID = new System.Guid("efb1820b-1ab8-4b1b-acad-bf829faf5a4e");
+			this._resourceTypeGUID = new global::System.Guid("efb1820b-1ab8-4b1b-acad-bf829faf5a4e");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public CreatableCatalogItem(ResourceData data) : 

@@ -18,9 +18,9 @@ namespace ElroLia
 		public Culture() 
 		{
 			// Fixed identifier of the culture type.
-			this._resourceTypeGUID = new System.Guid("8c85cf6d-9fea-4b2a-b11f-a7c4df558d17");
+			this._resourceTypeGUID = new global::System.Guid("8c85cf6d-9fea-4b2a-b11f-a7c4df558d17");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public Culture(ResourceData data) : 

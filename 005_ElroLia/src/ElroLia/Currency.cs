@@ -19,9 +19,9 @@ namespace ElroLia
 		public Currency() 
 		{
 			// Fixed identifier of the currency type.
-			this._resourceTypeGUID = new System.Guid("53c541ee-a276-45af-b477-ac5226838e77");
+			this._resourceTypeGUID = new global::System.Guid("53c541ee-a276-45af-b477-ac5226838e77");
 			// Local time at construction.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 		
 		public Currency(ResourceData data) : 

@@ -17,7 +17,7 @@ namespace ElroLia {
 		/// </summary>
 		public D_InventoryRule() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
+			_dataClassTypeGuid=new global::System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
 		}
 	   
 		/// <summary>
@@ -25,7 +25,7 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public D_InventoryRule(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
+			_dataClassTypeGuid=new global::System.Guid("5cf58f60-2e31-4170-aab9-e053adfd6862");
 		}
 	   
 		/// <summary>
@@ -41,7 +41,7 @@ namespace ElroLia {
 		/// </summary>
 		public global::System.Guid ResultsDataClassGuid {
 			// The cast throws if SafeValue does not return a Guid for this field.
-			get { return (System.Guid)GetValue("Guid", "ResultsDataClassGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "ResultsDataClassGuid" ); }
 			set { }
 		}
 		
@@ -49,7 +49,7 @@ namespace ElroLia {
 		/// Gets RuleEngineCLSID.
 		/// </summary>
 		public global::System.Guid RuleEngineCLSID {
-			get { return (System.Guid)GetValue("Guid", "RuleEngineCLSID" ); }
+			get { return (global::System.Guid)GetValue("Guid", "RuleEngineCLSID" ); }
 			set { }
 		}
 		
@@ -57,7 +57,7 @@ namespace ElroLia {
 		/// Gets RuleProviderGuid.
 		/// </summary>
 		public global::System.Guid RuleProviderGuid {
-			get { return (System.Guid)GetValue("Guid", "RuleProviderGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "RuleProviderGuid" ); }
 			set { }
 		}
 		

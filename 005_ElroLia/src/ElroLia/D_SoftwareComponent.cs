@@ -13,7 +13,7 @@ namespace ElroLia
         
         public D_SoftwareComponent()
         {
-            _dataClassTypeGuid = new System.Guid("61219b84-11d7-4002-8bc0-cd2e0202eb55");
+            _dataClassTypeGuid = new global::System.Guid("61219b84-11d7-4002-8bc0-cd2e0202eb55");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public D_SoftwareComponent(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("61219b84-11d7-4002-8bc0-cd2e0202eb55");
+            _dataClassTypeGuid = new global::System.Guid("61219b84-11d7-4002-8bc0-cd2e0202eb55");
         }
         
         public int MajorVersion

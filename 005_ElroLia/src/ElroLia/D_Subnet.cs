@@ -12,13 +12,13 @@ namespace ElroLia
         
         public D_Subnet()
         {
-            _dataClassTypeGuid = new System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
+            _dataClassTypeGuid = new global::System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
         }
         
         public D_Subnet(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
+            _dataClassTypeGuid = new global::System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
         }
         
         /// <summary>

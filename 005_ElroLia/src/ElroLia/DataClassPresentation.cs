@@ -12,7 +12,7 @@ namespace ElroLia
         
         public DataClassPresentation()
         {
-            _dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+            _dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public DataClassPresentation(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+            _dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
         }
         
         /// <summary>
@@ -31,7 +31,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "DataClassGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "DataClassGuid")));
             }
             set
             {

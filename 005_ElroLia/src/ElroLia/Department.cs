@@ -23,8 +23,8 @@ namespace ElroLia
         /// </summary>
         public Department()
         {
-            _resourceTypeGUID = new System.Guid("857b18cd-2603-4ac5-b8cc-b116bae5bbbe");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("857b18cd-2603-4ac5-b8cc-b116bae5bbbe");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -36,13 +36,13 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
             // The attribute is looked up by its display name with spaces, "Cost Items". setDirty
             // below uses the property name "CostItems" instead, so the two strings are not
             // interchangeable.
-            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"));
-            _departmentDetails = (DepartmentDetails)ServiceHelper.PopulateDataClass(this, "Department Details", System.Type.GetType("ElroLia.DepartmentDetails"));
-            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"));
+            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"));
+            _departmentDetails = (DepartmentDetails)ServiceHelper.PopulateDataClass(this, "Department Details", global::System.Type.GetType("ElroLia.DepartmentDetails"));
+            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -74,7 +74,7 @@ namespace ElroLia
             // Builds a new array from the merged list and assigns it through the property, not the
             // field, so the attribute gets marked dirty. Adding to the array in place would never
             // call setDirty.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace ElroLia
         {
             // Goes through the property setter, like the add method, so the removal is marked for
             // saving.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace ElroLia
         /// <param name="costItems">CostItems value to be added to the collection</param>
         public void AddCostItemsItem(CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
             // Assigns through the property so "CostItems" is marked dirty. The result is always a
             // new array, never the one held before.
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
@@ -122,7 +122,7 @@ namespace ElroLia
         /// <param name="costItems">Value to remove from the collection.</param>
         public void RemoveCostItemsItem(CostItems costItems)
         {
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
         }
         /// <summary>

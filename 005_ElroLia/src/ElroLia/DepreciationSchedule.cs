@@ -19,8 +19,8 @@ namespace ElroLia
         /// </summary>
         public DepreciationSchedule()
         {
-            _resourceTypeGUID = new System.Guid("852f0185-f716-4ddc-be47-bb71d66388a6");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("852f0185-f716-4ddc-be47-bb71d66388a6");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -31,10 +31,10 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
             // "Depreciation Details" is the stored attribute name. The dirty key in the setter is
             // "DepreciationDetails".
-            _depreciationDetails = (DepreciationDetails)ServiceHelper.PopulateDataClass(this, "Depreciation Details", System.Type.GetType("ElroLia.DepreciationDetails"));
+            _depreciationDetails = (DepreciationDetails)ServiceHelper.PopulateDataClass(this, "Depreciation Details", global::System.Type.GetType("ElroLia.DepreciationDetails"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -63,7 +63,7 @@ namespace ElroLia
         public void AddAuditItem(Audit audit)
         {
             // Assigns through the property so the merged array is marked for saving.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -73,7 +73,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Uses the property setter so the shortened array is marked dirty.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>

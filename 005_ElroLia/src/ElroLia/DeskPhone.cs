@@ -31,8 +31,8 @@ namespace ElroLia
         /// </summary>
         public DeskPhone()
         {
-            _resourceTypeGUID = new System.Guid("8b1c0241-7953-4047-84ed-c1c460090f77");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("8b1c0241-7953-4047-84ed-c1c460090f77");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -43,24 +43,24 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _accountingInformation = (AccountingInformation)ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"));
+            _accountingInformation = (AccountingInformation)ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"));
             // Read-only after loading. Its setter ignores assignments, so only this constructor
             // sets the field.
-            _assetMergeEvent = (AssetMergeEvent[])ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
+            _assetMergeEvent = (AssetMergeEvent[])ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
             // Read-only attribute. It is only ever filled here.
-            _barcodeAudit = (BarcodeAudit[])ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"));
+            _barcodeAudit = (BarcodeAudit[])ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"));
             // Read-only single record. The setter does nothing.
-            _barcodeScanner = (BarcodeScanner)ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"));
-            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"));
-            _costCenterOwnership = (CostCenterOwnership[])ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"));
-            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"));
-            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"));
-            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"));
+            _barcodeScanner = (BarcodeScanner)ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"));
+            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"));
+            _costCenterOwnership = (CostCenterOwnership[])ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"));
+            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"));
+            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"));
+            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"));
             // Multi-valued, with add and remove helpers below.
-            _ownershipDetails = (OwnershipDetails[])ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"));
-            _phoneDetails = (PhoneDetails)ServiceHelper.PopulateDataClass(this, "Phone Details", System.Type.GetType("ElroLia.PhoneDetails"));
-            _serialNumber = (SerialNumber)ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"));
+            _ownershipDetails = (OwnershipDetails[])ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"));
+            _phoneDetails = (PhoneDetails)ServiceHelper.PopulateDataClass(this, "Phone Details", global::System.Type.GetType("ElroLia.PhoneDetails"));
+            _serialNumber = (SerialNumber)ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -122,7 +122,7 @@ namespace ElroLia
         {
             // Assigns through the property so the change is marked for saving. No in-place edit is
             // made to the old array.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -132,7 +132,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace ElroLia
         public void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
         {
             // Assigns through the property so the attribute is marked dirty.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = (CostCenterOwnership[])list.ToArray(typeof(CostCenterOwnership));
         }
         /// <summary>
@@ -213,7 +213,7 @@ namespace ElroLia
         public void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
         {
             // Goes through the setter so the removal is recorded for saving.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = (CostCenterOwnership[])list.ToArray(typeof(CostCenterOwnership));
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace ElroLia
         public void AddCostItemsItem(CostItems costItems)
         {
             // Assigns through the property, not the field, so the change is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
         }
         /// <summary>
@@ -249,7 +249,7 @@ namespace ElroLia
         public void RemoveCostItemsItem(CostItems costItems)
         {
             // Goes through the setter so the change is marked dirty.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace ElroLia
         public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails)
         {
             // Assigns through the property so the merged array is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = (OwnershipDetails[])list.ToArray(typeof(OwnershipDetails));
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace ElroLia
         public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = (OwnershipDetails[])list.ToArray(typeof(OwnershipDetails));
         }
         /// <summary>

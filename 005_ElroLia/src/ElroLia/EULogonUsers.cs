@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public EULogonUsers() : base()
         {
-            _dataClassTypeGuid = new System.Guid("a67e2e44-e1a4-cef7-afee-60711fc73bc6");
+            _dataClassTypeGuid = new global::System.Guid("a67e2e44-e1a4-cef7-afee-60711fc73bc6");
         }
 
         public EULogonUsers(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("a67e2e44-e1a4-cef7-afee-60711fc73bc6");
+            _dataClassTypeGuid = new global::System.Guid("a67e2e44-e1a4-cef7-afee-60711fc73bc6");
         }
 
 		public string Domain
@@ -36,7 +36,7 @@ namespace ElroLia
             get
             {
                 // The cast to DateTime throws when no logon time is stored.
-                return ((System.DateTime)GetValue("DateTime","Last Logon"));
+                return ((global::System.DateTime)GetValue("DateTime","Last Logon"));
             }
             set {}
 		}

@@ -25,8 +25,8 @@ namespace ElroLia
         /// </summary>
         public FixedAssetCatalogItem()
         {
-            _resourceTypeGUID = new System.Guid("45b601cb-eaa1-4bb6-ad9a-fbbe65049d9e");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("45b601cb-eaa1-4bb6-ad9a-fbbe65049d9e");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -37,15 +37,15 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _associatedDocuments = (AssociatedDocuments[])ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
-            _catalogItemInformation = (CatalogItemInformation)ServiceHelper.PopulateDataClass(this, "Catalog Item Information", System.Type.GetType("ElroLia.CatalogItemInformation"));
-            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"));
-            _creatableCatalogItemDetails = (CreatableCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Creatable Catalog Item Details", System.Type.GetType("ElroLia.CreatableCatalogItemDetails"));
-            _fixedAssetCatalogItemDetails = (FixedAssetCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Fixed Asset Catalog Item Details", System.Type.GetType("ElroLia.FixedAssetCatalogItemDetails"));
-            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"));
+            _associatedDocuments = (AssociatedDocuments[])ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
+            _catalogItemInformation = (CatalogItemInformation)ServiceHelper.PopulateDataClass(this, "Catalog Item Information", global::System.Type.GetType("ElroLia.CatalogItemInformation"));
+            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"));
+            _creatableCatalogItemDetails = (CreatableCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Creatable Catalog Item Details", global::System.Type.GetType("ElroLia.CreatableCatalogItemDetails"));
+            _fixedAssetCatalogItemDetails = (FixedAssetCatalogItemDetails)ServiceHelper.PopulateDataClass(this, "Fixed Asset Catalog Item Details", global::System.Type.GetType("ElroLia.FixedAssetCatalogItemDetails"));
+            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"));
             // Read-only after this load. The setter ignores assignments.
-            _receivingItemUpgradeEvent = (ReceivingItemUpgradeEvent[])ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", System.Type.GetType("ElroLia.ReceivingItemUpgradeEvent"));
+            _receivingItemUpgradeEvent = (ReceivingItemUpgradeEvent[])ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", global::System.Type.GetType("ElroLia.ReceivingItemUpgradeEvent"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -75,7 +75,7 @@ namespace ElroLia
         public void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
         {
             // Assigns through the property so the merged array is marked dirty.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = (AssociatedDocuments[])list.ToArray(typeof(AssociatedDocuments));
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace ElroLia
         public void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = (AssociatedDocuments[])list.ToArray(typeof(AssociatedDocuments));
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace ElroLia
         public void AddAuditItem(Audit audit)
         {
             // Assigns through the property so the addition is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>

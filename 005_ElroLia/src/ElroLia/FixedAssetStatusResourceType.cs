@@ -19,8 +19,8 @@ namespace ElroLia
         /// </summary>
         public FixedAssetStatusResourceType()
         {
-            _resourceTypeGUID = new System.Guid("a095c52e-f701-4378-919f-de5dab95e03c");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("a095c52e-f701-4378-919f-de5dab95e03c");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -31,8 +31,8 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
-            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
+            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -61,7 +61,7 @@ namespace ElroLia
         public void AddAuditItem(Audit audit)
         {
             // Assigns through the property so the addition is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>

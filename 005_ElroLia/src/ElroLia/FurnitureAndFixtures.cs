@@ -29,8 +29,8 @@ namespace ElroLia
         /// </summary>
         public FurnitureAndFixtures()
         {
-            _resourceTypeGUID = new System.Guid("93515242-13cf-491d-a239-5208d9b13b65");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("93515242-13cf-491d-a239-5208d9b13b65");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -41,21 +41,21 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _accountingInformation = (AccountingInformation)ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"));
+            _accountingInformation = (AccountingInformation)ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"));
             // Read-only. Only this constructor sets it.
-            _assetMergeEvent = (AssetMergeEvent[])ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"));
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
+            _assetMergeEvent = (AssetMergeEvent[])ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
             // Read-only. The setter ignores assignments.
-            _barcodeAudit = (BarcodeAudit[])ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"));
+            _barcodeAudit = (BarcodeAudit[])ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"));
             // Read-only single record.
-            _barcodeScanner = (BarcodeScanner)ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"));
-            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"));
-            _costCenterOwnership = (CostCenterOwnership[])ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"));
-            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"));
-            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"));
-            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"));
-            _ownershipDetails = (OwnershipDetails[])ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"));
-            _serialNumber = (SerialNumber)ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"));
+            _barcodeScanner = (BarcodeScanner)ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"));
+            _comment = (Comment)ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"));
+            _costCenterOwnership = (CostCenterOwnership[])ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"));
+            _costItems = (CostItems[])ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"));
+            _identity = (Identity)ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"));
+            _manufacturer = (Manufacturer)ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"));
+            _ownershipDetails = (OwnershipDetails[])ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"));
+            _serialNumber = (SerialNumber)ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -114,7 +114,7 @@ namespace ElroLia
         public void AddAuditItem(Audit audit)
         {
             // Assigns through the property so the merge is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace ElroLia
         public void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
         {
             // Assigns through the property so the change is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = (CostCenterOwnership[])list.ToArray(typeof(CostCenterOwnership));
         }
         /// <summary>
@@ -205,7 +205,7 @@ namespace ElroLia
         public void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = (CostCenterOwnership[])list.ToArray(typeof(CostCenterOwnership));
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace ElroLia
         public void AddCostItemsItem(CostItems costItems)
         {
             // Assigns through the property so the merge is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace ElroLia
         public void RemoveCostItemsItem(CostItems costItems)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = (CostItems[])list.ToArray(typeof(CostItems));
         }
         /// <summary>
@@ -299,7 +299,7 @@ namespace ElroLia
         public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails)
         {
             // Assigns through the property so the merge is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = (OwnershipDetails[])list.ToArray(typeof(OwnershipDetails));
         }
         /// <summary>
@@ -309,7 +309,7 @@ namespace ElroLia
         public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = (OwnershipDetails[])list.ToArray(typeof(OwnershipDetails));
         }
         /// <summary>

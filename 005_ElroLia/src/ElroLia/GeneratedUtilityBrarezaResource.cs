@@ -52,7 +52,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.DateTime ActionDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "ActionDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "ActionDate")));
             }
             set {
             }
@@ -64,7 +64,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid ProductGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ProductGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ProductGuid")));
             }
             set {
             }
@@ -132,7 +132,7 @@ namespace ElroLia {
         
         public global::System.Guid NetworkResource {
             get {
-                return ((System.Guid)(GetValue("Guid", "Network Resource")));
+                return ((global::System.Guid)(GetValue("Guid", "Network Resource")));
             }
             set {
                 // This stores a Guid under the tag "Guid". Guid.Empty is passed through as an
@@ -239,7 +239,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -267,7 +267,7 @@ namespace ElroLia {
         }
         public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -398,7 +398,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid RIP_GUID {
             get {
-                return ((System.Guid)(GetValue("Guid", "RIP_GUID")));
+                return ((global::System.Guid)(GetValue("Guid", "RIP_GUID")));
             }
             set {
             }
@@ -414,7 +414,7 @@ namespace ElroLia {
         
         public global::System.DateTime Time {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Time")));
             }
             set {
             }
@@ -508,7 +508,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.DateTime LastBarcodeScan {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Last Barcode Scan")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Last Barcode Scan")));
             }
             set {
                 // Stored under the tag "DateTime". The DateTime's Kind is passed along unchanged.
@@ -803,7 +803,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.DateTime ReleaseDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "ReleaseDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "ReleaseDate")));
             }
             set {
             }
@@ -1000,7 +1000,7 @@ namespace ElroLia {
         
         public global::System.DateTime LastModified {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Last Modified")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Last Modified")));
             }
             set {
             }
@@ -1166,7 +1166,7 @@ namespace ElroLia {
         
         public global::System.DateTime LastEvaluationDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
             }
             set {
             }
@@ -1228,7 +1228,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid ScopeCollection {
             get {
-                return ((System.Guid)(GetValue("Guid", "Scope Collection")));
+                return ((global::System.Guid)(GetValue("Guid", "Scope Collection")));
             }
             set {
             }
@@ -1562,7 +1562,7 @@ namespace ElroLia {
         
         public global::System.Guid DiscoveryEventGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "DiscoveryEventGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "DiscoveryEventGuid")));
             }
             set {
             }
@@ -1606,7 +1606,7 @@ namespace ElroLia {
         
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }

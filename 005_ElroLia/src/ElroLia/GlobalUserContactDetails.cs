@@ -13,7 +13,7 @@ namespace ElroLia
         
         public GlobalUserContactDetails()
         {
-            _dataClassTypeGuid = new System.Guid("b819440f-ddac-4f72-a94d-0eb27aaf888f");
+            _dataClassTypeGuid = new global::System.Guid("b819440f-ddac-4f72-a94d-0eb27aaf888f");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public GlobalUserContactDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("b819440f-ddac-4f72-a94d-0eb27aaf888f");
+            _dataClassTypeGuid = new global::System.Guid("b819440f-ddac-4f72-a94d-0eb27aaf888f");
         }
         
         public string City

@@ -12,8 +12,8 @@ namespace ElroLia
         /// </summary>
         public HashedResource()
         {
-            _resourceTypeGUID = new System.Guid("26f5f64c-89fb-4780-ab03-09a9bc85ee6e");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("26f5f64c-89fb-4780-ab03-09a9bc85ee6e");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public Host() : base()
         {
-            _dataClassTypeGuid = new System.Guid("d07b7eec-9967-409f-bd38-bdf36d020f25");
+            _dataClassTypeGuid = new global::System.Guid("d07b7eec-9967-409f-bd38-bdf36d020f25");
         }
 
         public Host(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("d07b7eec-9967-409f-bd38-bdf36d020f25");
+            _dataClassTypeGuid = new global::System.Guid("d07b7eec-9967-409f-bd38-bdf36d020f25");
         }
 
 		public string Aliases

@@ -17,8 +17,8 @@ namespace ElroLia
         /// </summary>
         public Incident()
         {
-            _resourceTypeGUID = new System.Guid("35a697ce-46c5-4ce9-a03a-560665ec8b43");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("35a697ce-46c5-4ce9-a03a-560665ec8b43");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -28,7 +28,7 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"));
+            _audit = (Audit[])ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -57,7 +57,7 @@ namespace ElroLia
         public void AddAuditItem(Audit audit)
         {
             // Assigns through the property so the addition is saved.
-            System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace ElroLia
         public void RemoveAuditItem(Audit audit)
         {
             // Goes through the setter so the removal is saved.
-            System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList list = ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = (Audit[])list.ToArray(typeof(Audit));
         }
     }

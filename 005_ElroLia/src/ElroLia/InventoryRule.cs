@@ -19,8 +19,8 @@ namespace ElroLia
         /// </summary>
         public InventoryRule()
         {
-            _resourceTypeGUID = new System.Guid("94a2bcc3-8f8b-499f-a135-378c00c9c533");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("94a2bcc3-8f8b-499f-a135-378c00c9c533");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _inventoryRule = (D_InventoryRule)ServiceHelper.PopulateDataClass(this, "Inventory Rule", System.Type.GetType("ElroLia.D_InventoryRule"));
+            _inventoryRule = (D_InventoryRule)ServiceHelper.PopulateDataClass(this, "Inventory Rule", global::System.Type.GetType("ElroLia.D_InventoryRule"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);

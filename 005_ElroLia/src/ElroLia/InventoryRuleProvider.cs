@@ -18,8 +18,8 @@ namespace ElroLia
         /// </summary>
         public InventoryRuleProvider()
         {
-            _resourceTypeGUID = new System.Guid("75a6e3ca-c227-42da-8764-66ec92d74dd3");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("75a6e3ca-c227-42da-8764-66ec92d74dd3");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace ElroLia
         {
             
             //Populated Attributes
-            _windowsInventoryRuleProvider = (WindowsInventoryRuleProvider)ServiceHelper.PopulateDataClass(this, "Windows Inventory Rule Provider", System.Type.GetType("ElroLia.WindowsInventoryRuleProvider"));
+            _windowsInventoryRuleProvider = (WindowsInventoryRuleProvider)ServiceHelper.PopulateDataClass(this, "Windows Inventory Rule Provider", global::System.Type.GetType("ElroLia.WindowsInventoryRuleProvider"));
             
             //Remove from Cache
             ServiceHelper.RemoveDataClassesByResource(this);

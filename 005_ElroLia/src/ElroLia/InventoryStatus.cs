@@ -14,19 +14,19 @@ namespace ElroLia
     {
         public InventoryStatus() : base()
         {
-            _dataClassTypeGuid = new System.Guid("17461862-85ba-46c7-b963-9a3f990101f2");
+            _dataClassTypeGuid = new global::System.Guid("17461862-85ba-46c7-b963-9a3f990101f2");
         }
 
         public InventoryStatus(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("17461862-85ba-46c7-b963-9a3f990101f2");
+            _dataClassTypeGuid = new global::System.Guid("17461862-85ba-46c7-b963-9a3f990101f2");
         }
 
 		public global::System.DateTime CollectionTime
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","Collection Time"));
+                return ((global::System.DateTime)GetValue("DateTime","Collection Time"));
             }
             set {}
 		}

@@ -15,12 +15,12 @@ namespace ElroLia
     {
         public InvoiceInformation() : base()
         {
-            _dataClassTypeGuid = new System.Guid("a0f51fcb-9203-4b74-bf8b-721d0829f959");
+            _dataClassTypeGuid = new global::System.Guid("a0f51fcb-9203-4b74-bf8b-721d0829f959");
         }
 
         public InvoiceInformation(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("a0f51fcb-9203-4b74-bf8b-721d0829f959");
+            _dataClassTypeGuid = new global::System.Guid("a0f51fcb-9203-4b74-bf8b-721d0829f959");
         }
 
 		public string Attention
@@ -52,7 +52,7 @@ namespace ElroLia
 		{
 			get
 			{
-                return ((System.DateTime)GetValue("DateTime","Invoice Date"));
+                return ((global::System.DateTime)GetValue("DateTime","Invoice Date"));
             }
             set
             {

@@ -14,19 +14,19 @@ namespace ElroLia
     {
         public ItemQuantity() : base()
         {
-            _dataClassTypeGuid = new System.Guid("f33f25be-09dd-4d37-a5a6-6dfd08722a88");
+            _dataClassTypeGuid = new global::System.Guid("f33f25be-09dd-4d37-a5a6-6dfd08722a88");
         }
 
         public ItemQuantity(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("f33f25be-09dd-4d37-a5a6-6dfd08722a88");
+            _dataClassTypeGuid = new global::System.Guid("f33f25be-09dd-4d37-a5a6-6dfd08722a88");
         }
 
 		public global::System.Guid CatalogItem
 		{
 			get
 			{
-                return ((System.Guid)GetValue("Guid","Catalog Item"));
+                return ((global::System.Guid)GetValue("Guid","Catalog Item"));
             }
             set
             {

@@ -13,13 +13,13 @@ namespace ElroLia
         
         public LicenseSoftwareProductsInstallationInfo()
         {
-            _dataClassTypeGuid = new System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
+            _dataClassTypeGuid = new global::System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
         }
         
         public LicenseSoftwareProductsInstallationInfo(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
+            _dataClassTypeGuid = new global::System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
         }
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "_ComputerResourceGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_ComputerResourceGuid")));
             }
             set
             {
@@ -55,7 +55,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
             }
             set
             {

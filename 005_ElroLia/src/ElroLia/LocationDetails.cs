@@ -15,12 +15,12 @@ namespace ElroLia
     {
         public LocationDetails() : base()
         {
-            _dataClassTypeGuid = new System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
+            _dataClassTypeGuid = new global::System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
         }
 
         public LocationDetails(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
+            _dataClassTypeGuid = new global::System.Guid("0fc60c9f-cd3b-4320-ad93-8e46f3cd772c");
         }
 
 		public string Address

@@ -10,12 +10,12 @@ namespace ElroLia {
     public class LoggedInUsers : BaseDataClass {
 
         public LoggedInUsers() {
-            _dataClassTypeGuid = new System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
+            _dataClassTypeGuid = new global::System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
         }
 
         public LoggedInUsers(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
+            _dataClassTypeGuid = new global::System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
         }
         /// <summary>
         /// FROM

@@ -18,7 +18,7 @@ namespace ElroLia
         {
             // Fixed type identifier for MSIProduct records. CreateDate is set in local time, only
             // for records created new.
-            _resourceTypeGUID = new System.Guid("fa42a504-fe0c-4127-8999-5993ffdc1561");
+            _resourceTypeGUID = new global::System.Guid("fa42a504-fe0c-4127-8999-5993ffdc1561");
             this.CreateDate = DateTime.Now;
         }
         
@@ -29,7 +29,7 @@ namespace ElroLia
         public MSIProduct(ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         

@@ -18,7 +18,7 @@ namespace ElroLia
         {
             // Fixed type identifier for MSISoftwareInstallationFile records. CreateDate is local
             // time and is set only for new records.
-            _resourceTypeGUID = new System.Guid("1875ce55-25aa-41ef-a7bb-e1c3e74e723e");
+            _resourceTypeGUID = new global::System.Guid("1875ce55-25aa-41ef-a7bb-e1c3e74e723e");
             this.CreateDate = DateTime.Now;
         }
         
@@ -29,7 +29,7 @@ namespace ElroLia
         public MSISoftwareInstallationFile(ResourceData data) : 
                 base(data)
         {
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             ServiceHelper.RemoveDataClassesByResource(this);
         }
         

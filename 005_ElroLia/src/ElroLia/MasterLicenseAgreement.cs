@@ -31,7 +31,7 @@ namespace ElroLia
         {
             // Identifies this record's resource type; every MasterLicenseAgreement created here
             // carries this same fixed value.
-            _resourceTypeGUID = new System.Guid("6dce56c2-31d5-47ce-9e0e-4241ec7c117a");
+            _resourceTypeGUID = new global::System.Guid("6dce56c2-31d5-47ce-9e0e-4241ec7c117a");
             // Uses local time rather than UTC. This constructor is for new records; loaded records
             // use the constructor below.
             this.CreateDate = DateTime.Now;
@@ -47,15 +47,15 @@ namespace ElroLia
         {
             // Type.GetType with a namespace-qualified name, and no assembly, finds only types in
             // the calling assembly or mscorlib. The section classes must live in this assembly.
-            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
             // Single sections use PopulateDataClass; list sections use PopulateDataClassArray.
             // Swapping one for the other would break the cast.
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", System.Type.GetType("ElroLia.ContractDetails"))));
-            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("ElroLia.InternalReference"))));
-            _softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", System.Type.GetType("ElroLia.SoftwareLicenseDetails"))));
-            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", System.Type.GetType("ElroLia.StandardContractInformation"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", global::System.Type.GetType("ElroLia.ContractDetails"))));
+            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("ElroLia.InternalReference"))));
+            _softwareLicenseDetails = ((SoftwareLicenseDetails)(ServiceHelper.PopulateDataClass(this, "Software License Details", global::System.Type.GetType("ElroLia.SoftwareLicenseDetails"))));
+            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", global::System.Type.GetType("ElroLia.StandardContractInformation"))));
             // Runs only after every section above has been read from this resource. Keep it last
             // so no Populate call comes after it.
             ServiceHelper.RemoveDataClassesByResource(this);

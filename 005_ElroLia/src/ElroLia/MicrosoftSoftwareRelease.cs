@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public MicrosoftSoftwareRelease() : base()
         {
-            _dataClassTypeGuid = new System.Guid("cc6f3303-77d3-4f98-a2c7-3018949a23f1");
+            _dataClassTypeGuid = new global::System.Guid("cc6f3303-77d3-4f98-a2c7-3018949a23f1");
         }
 
         public MicrosoftSoftwareRelease(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("cc6f3303-77d3-4f98-a2c7-3018949a23f1");
+            _dataClassTypeGuid = new global::System.Guid("cc6f3303-77d3-4f98-a2c7-3018949a23f1");
         }
 
 		public global::System.Guid InventoryRuleGuid
@@ -27,7 +27,7 @@ namespace ElroLia
             get
             {
                 // Unboxing to Guid throws if the column is null, because Guid is a value type.
-                return ((System.Guid)GetValue("Guid","InventoryRuleGuid"));
+                return ((global::System.Guid)GetValue("Guid","InventoryRuleGuid"));
             }
             set {}
 		}

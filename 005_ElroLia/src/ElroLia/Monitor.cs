@@ -40,7 +40,7 @@ namespace ElroLia
         {
             // Fixed type identifier shared by every Monitor. CreateDate is stamped in local time,
             // and only for newly created records.
-            _resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
+            _resourceTypeGUID = new global::System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
             this.CreateDate = DateTime.Now;
         }
         
@@ -52,21 +52,21 @@ namespace ElroLia
         public Monitor(ResourceData data) : 
                 base(data)
         {
-            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"))));
+            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"))));
             // Asset Merge Event, Barcode Audit and Barcode Scanner are loaded here like the other
             // sections, but their properties below have no Add or Remove methods and no setDirty
             // call.
-            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"))));
-            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"))));
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"))));
-            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"))));
-            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"))));
-            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"))));
-            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"))));
+            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"))));
+            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"))));
+            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"))));
+            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"))));
+            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"))));
+            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"))));
             // Stays after all twelve Populate calls so each section is read before this runs.
             ServiceHelper.RemoveDataClassesByResource(this);
         }

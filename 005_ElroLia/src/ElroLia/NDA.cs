@@ -30,7 +30,7 @@ namespace ElroLia
         {
             // Fixed type identifier for NDA records. CreateDate is local time and is set only for
             // new records.
-            _resourceTypeGUID = new System.Guid("3724b3f8-6eff-48e3-8b94-8ab47dbae7f6");
+            _resourceTypeGUID = new global::System.Guid("3724b3f8-6eff-48e3-8b94-8ab47dbae7f6");
             this.CreateDate = DateTime.Now;
         }
         
@@ -41,14 +41,14 @@ namespace ElroLia
         public NDA(ResourceData data) : 
                 base(data)
         {
-            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", System.Type.GetType("ElroLia.ContractDetails"))));
-            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", System.Type.GetType("ElroLia.InternalReference"))));
+            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _contractDetails = ((ContractDetails)(ServiceHelper.PopulateDataClass(this, "Contract Details", global::System.Type.GetType("ElroLia.ContractDetails"))));
+            _internalReference = ((InternalReference)(ServiceHelper.PopulateDataClass(this, "Internal Reference", global::System.Type.GetType("ElroLia.InternalReference"))));
             // The field is named _nDADetails, but the dirty key used below is "NDADetails".
-            _nDADetails = ((NDADetails)(ServiceHelper.PopulateDataClass(this, "NDA Details", System.Type.GetType("ElroLia.NDADetails"))));
-            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", System.Type.GetType("ElroLia.StandardContractInformation"))));
+            _nDADetails = ((NDADetails)(ServiceHelper.PopulateDataClass(this, "NDA Details", global::System.Type.GetType("ElroLia.NDADetails"))));
+            _standardContractInformation = ((StandardContractInformation)(ServiceHelper.PopulateDataClass(this, "Standard Contract Information", global::System.Type.GetType("ElroLia.StandardContractInformation"))));
             // Kept after all seven Populate calls so every section is read first.
             ServiceHelper.RemoveDataClassesByResource(this);
         }

@@ -93,7 +93,7 @@ namespace ElroLia
 		 get 
 		 {
 			// StartTime is a DateTime, while TickCount is a separate int field.
-			return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+			return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
 		 }
 		 set
 		 {

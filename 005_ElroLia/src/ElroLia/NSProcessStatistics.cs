@@ -18,7 +18,7 @@ namespace ElroLia
         {
             // Both constructors must set the same type identifier, so a row built empty and a row
             // wrapped from existing data are treated as the same record type.
-            _dataClassTypeGuid = new System.Guid("61700978-8472-44a4-9948-8343df973b2b");
+            _dataClassTypeGuid = new global::System.Guid("61700978-8472-44a4-9948-8343df973b2b");
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ElroLia
         /// </summary>
         public NSProcessStatistics(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("61700978-8472-44a4-9948-8343df973b2b");
+            _dataClassTypeGuid = new global::System.Guid("61700978-8472-44a4-9948-8343df973b2b");
         }
 
 		public int BrireRenMailQueue_HandleCount
@@ -181,7 +181,7 @@ namespace ElroLia
             {
                 // Casting to the DateTime value type throws if the column is null, because a value
                 // type cannot be unboxed from null.
-                return ((System.DateTime)GetValue("DateTime","DateTime"));
+                return ((global::System.DateTime)GetValue("DateTime","DateTime"));
             }
             set {}
 		}

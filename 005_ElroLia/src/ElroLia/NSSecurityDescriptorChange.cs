@@ -16,7 +16,7 @@ namespace ElroLia {
 		/// </summary>
 		public NSSecurityDescriptorChange() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid=new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 	   
 		/// <summary>
@@ -24,7 +24,7 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public NSSecurityDescriptorChange(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid=new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 	   
 		/// <summary>
@@ -33,7 +33,7 @@ namespace ElroLia {
 		public global::System.Guid EventGuid {
 			// The cast throws if SafeValue returns something other than a Guid, including null
 			// when the field is missing.
-			get { return (System.Guid)GetValue("Guid", "EventGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "EventGuid" ); }
 			// Every setter in this class is empty: values come only from the row data.
 			set { }
 		}
@@ -42,7 +42,7 @@ namespace ElroLia {
 		/// Gets InheritedFromGuid.
 		/// </summary>
 		public global::System.Guid InheritedFromGuid {
-			get { return (System.Guid)GetValue("Guid", "InheritedFromGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "InheritedFromGuid" ); }
 			set { }
 		}
 		
@@ -50,7 +50,7 @@ namespace ElroLia {
 		/// Gets ItemGuid.
 		/// </summary>
 		public global::System.Guid ItemGuid {
-			get { return (System.Guid)GetValue("Guid", "ItemGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "ItemGuid" ); }
 			set { }
 		}
 		
@@ -74,7 +74,7 @@ namespace ElroLia {
 		/// Gets PermissionGuid.
 		/// </summary>
 		public global::System.Guid PermissionGuid {
-			get { return (System.Guid)GetValue("Guid", "PermissionGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "PermissionGuid" ); }
 			set { }
 		}
 		
@@ -91,7 +91,7 @@ namespace ElroLia {
 		/// </summary>
 		public global::System.DateTime Time {
 			// The cast to DateTime throws if SafeValue does not return a DateTime for this field.
-			get { return (System.DateTime)GetValue("DateTime", "Time" ); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Time" ); }
 			set { }
 		}
 		

@@ -21,7 +21,7 @@ namespace ElroLia
             {
                 // Keys here contain spaces, as in "OS Version", and differ from the property
                 // names, so renaming a property must leave its key string unchanged.
-                return (System.Int32)GetValue("int", "Installations");
+                return (global::System.Int32)GetValue("int", "Installations");
             }
             set
             {
@@ -32,7 +32,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "LastEvaluationDate");
+                return (global::System.DateTime)GetValue("DateTime", "LastEvaluationDate");
             }
             // Every setter in this class is empty, so assigned values are dropped and the record
             // stays read-only.
@@ -47,7 +47,7 @@ namespace ElroLia
             {
                 // The key "OS Version" holds a space while the property does not; the getter must
                 // use the key exactly as written.
-                return (System.String)GetValue("string", "OS Version");
+                return (global::System.String)GetValue("string", "OS Version");
             }
             set
             {
@@ -58,7 +58,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "Product Name");
+                return (global::System.String)GetValue("string", "Product Name");
             }
             set
             {
@@ -69,7 +69,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "Product Rule");
+                return (global::System.String)GetValue("string", "Product Rule");
             }
             set
             {
@@ -80,7 +80,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.Int32)GetValue("int", "ProductRuleId");
+                return (global::System.Int32)GetValue("int", "ProductRuleId");
             }
             set
             {
@@ -91,7 +91,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.String)GetValue("string", "Product Version");
+                return (global::System.String)GetValue("string", "Product Version");
             }
             set
             {
@@ -102,7 +102,7 @@ namespace ElroLia
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "Scope Collection");
+                return (global::System.Guid)GetValue("Guid", "Scope Collection");
             }
             set
             {
@@ -115,7 +115,7 @@ namespace ElroLia
     
         public OSLicenseSoftwareProducts() : base()
         {
-            _dataClassTypeGuid = new System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
+            _dataClassTypeGuid = new global::System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
         }
         /// <summary>
         /// This GUID must match the one in the parameterless constructor so that records built
@@ -123,7 +123,7 @@ namespace ElroLia
         /// </summary>
         public OSLicenseSoftwareProducts( Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data ) : base( data )
         {
-            _dataClassTypeGuid =  new System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
+            _dataClassTypeGuid =  new global::System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
         }
         
         #endregion

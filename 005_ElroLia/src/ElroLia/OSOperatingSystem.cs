@@ -16,7 +16,7 @@ namespace ElroLia {
 		/// </summary>
 		public OSOperatingSystem() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("59727265-e02d-936d-d5fc-1accf4836477");
+			_dataClassTypeGuid=new global::System.Guid("59727265-e02d-936d-d5fc-1accf4836477");
 		}
 	   
 		/// <summary>
@@ -24,7 +24,7 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public OSOperatingSystem(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("59727265-e02d-936d-d5fc-1accf4836477");
+			_dataClassTypeGuid=new global::System.Guid("59727265-e02d-936d-d5fc-1accf4836477");
 		}
 	   
 		/// <summary>

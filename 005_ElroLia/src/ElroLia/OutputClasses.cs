@@ -22,7 +22,7 @@ namespace ElroLia
 		{
 			// This GUID must stay identical in both constructors, because it is the only thing
 			// here that ties instances to one record type.
-			_dataClassTypeGuid = new System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
+			_dataClassTypeGuid = new global::System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
 			
 			
 		}
@@ -34,7 +34,7 @@ namespace ElroLia
 		/// </summary>
 		public NSItemManagement(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
+			_dataClassTypeGuid = new global::System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
 			
 		}
 		
@@ -54,7 +54,7 @@ namespace ElroLia
 			{
 				// The field key passed to GetValue must match the stored field name exactly, case
 				// and spaces included.
-				return ((System.String)GetValue("string", "Action"));
+				return ((global::System.String)GetValue("string", "Action"));
 			}
 
 			set
@@ -67,7 +67,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -84,7 +84,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "ItemAttributes"));
+				return ((global::System.Int32)GetValue("int", "ItemAttributes"));
 			}
 
 			set
@@ -101,7 +101,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemClassGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemClassGuid"));
 			}
 
 			set
@@ -114,7 +114,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemGuid"));
 			}
 
 			set
@@ -127,7 +127,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ItemName"));
+				return ((global::System.String)GetValue("string", "ItemName"));
 			}
 
 			set
@@ -140,7 +140,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ResourceTypeGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ResourceTypeGuid"));
 			}
 
 			set
@@ -153,7 +153,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -182,7 +182,7 @@ namespace ElroLia
 		public SoftwareLicenseDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
+			_dataClassTypeGuid = new global::System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
 			
 			
 		}
@@ -190,7 +190,7 @@ namespace ElroLia
 
 		public SoftwareLicenseDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
+			_dataClassTypeGuid = new global::System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
 			
 		}
 		
@@ -206,7 +206,7 @@ namespace ElroLia
 			{
 				// The key "License Type" contains a space while the property name does not;
 				// renaming the property is harmless, but changing the key breaks the lookup.
-				return ((System.String)GetValue("string", "License Type"));
+				return ((global::System.String)GetValue("string", "License Type"));
 			}
 
 			set
@@ -225,7 +225,7 @@ namespace ElroLia
 			{
 				// GetValue and SetValue use the same key, so a value written here is read back
 				// through the same field.
-				return ((System.String)GetValue("string", "Maintenance Renewal Cost"));
+				return ((global::System.String)GetValue("string", "Maintenance Renewal Cost"));
 			}
 
 			set
@@ -238,7 +238,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Support Renewal Cost"));
+				return ((global::System.String)GetValue("string", "Support Renewal Cost"));
 			}
 
 			set
@@ -267,7 +267,7 @@ namespace ElroLia
 		public AeXEUContactDetail() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
+			_dataClassTypeGuid = new global::System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
 			
 			
 		}
@@ -275,7 +275,7 @@ namespace ElroLia
 
 		public AeXEUContactDetail(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
+			_dataClassTypeGuid = new global::System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
 			
 		}
 		
@@ -288,7 +288,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Account"));
+				return ((global::System.String)GetValue("string", "Account"));
 			}
 
 			set
@@ -301,7 +301,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Address Type"));
+				return ((global::System.String)GetValue("string", "Address Type"));
 			}
 
 			set
@@ -314,7 +314,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "City"));
+				return ((global::System.String)GetValue("string", "City"));
 			}
 
 			set
@@ -327,7 +327,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Company"));
+				return ((global::System.String)GetValue("string", "Company"));
 			}
 
 			set
@@ -340,7 +340,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Country"));
+				return ((global::System.String)GetValue("string", "Country"));
 			}
 
 			set
@@ -357,7 +357,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 1"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 1"));
 			}
 
 			set
@@ -370,7 +370,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 10"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 10"));
 			}
 
 			set
@@ -383,7 +383,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 2"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 2"));
 			}
 
 			set
@@ -396,7 +396,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 3"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 3"));
 			}
 
 			set
@@ -409,7 +409,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 4"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 4"));
 			}
 
 			set
@@ -422,7 +422,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 5"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 5"));
 			}
 
 			set
@@ -435,7 +435,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 6"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 6"));
 			}
 
 			set
@@ -448,7 +448,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 7"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 7"));
 			}
 
 			set
@@ -461,7 +461,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 8"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 8"));
 			}
 
 			set
@@ -474,7 +474,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 9"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 9"));
 			}
 
 			set
@@ -487,7 +487,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Default Profile"));
+				return ((global::System.String)GetValue("string", "Default Profile"));
 			}
 
 			set
@@ -500,7 +500,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Department"));
+				return ((global::System.String)GetValue("string", "Department"));
 			}
 
 			set
@@ -513,7 +513,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Common User Name"));
+				return ((global::System.String)GetValue("string", "Exchange Common User Name"));
 			}
 
 			set
@@ -526,7 +526,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Display Name"));
+				return ((global::System.String)GetValue("string", "Exchange Display Name"));
 			}
 
 			set
@@ -539,7 +539,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Email Address"));
+				return ((global::System.String)GetValue("string", "Exchange Email Address"));
 			}
 
 			set
@@ -552,7 +552,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Generation"));
+				return ((global::System.String)GetValue("string", "Generation"));
 			}
 
 			set
@@ -565,7 +565,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Given Name"));
+				return ((global::System.String)GetValue("string", "Given Name"));
 			}
 
 			set
@@ -578,7 +578,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Home Telephone"));
+				return ((global::System.String)GetValue("string", "Home Telephone"));
 			}
 
 			set
@@ -591,7 +591,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Initials"));
+				return ((global::System.String)GetValue("string", "Initials"));
 			}
 
 			set
@@ -604,7 +604,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Location"));
+				return ((global::System.String)GetValue("string", "Location"));
 			}
 
 			set
@@ -617,7 +617,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Manager Name"));
+				return ((global::System.String)GetValue("string", "Manager Name"));
 			}
 
 			set
@@ -630,7 +630,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Assistant"));
+				return ((global::System.String)GetValue("string", "Office Assistant"));
 			}
 
 			set
@@ -643,7 +643,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Location"));
+				return ((global::System.String)GetValue("string", "Office Location"));
 			}
 
 			set
@@ -656,7 +656,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Telephone"));
+				return ((global::System.String)GetValue("string", "Office Telephone"));
 			}
 
 			set
@@ -669,7 +669,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Postal Address"));
+				return ((global::System.String)GetValue("string", "Postal Address"));
 			}
 
 			set
@@ -682,7 +682,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Profile"));
+				return ((global::System.String)GetValue("string", "Profile"));
 			}
 
 			set
@@ -695,7 +695,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Profile Name"));
+				return ((global::System.String)GetValue("string", "Profile Name"));
 			}
 
 			set
@@ -708,7 +708,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "SMTP Address"));
+				return ((global::System.String)GetValue("string", "SMTP Address"));
 			}
 
 			set
@@ -721,7 +721,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "State"));
+				return ((global::System.String)GetValue("string", "State"));
 			}
 
 			set
@@ -734,7 +734,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Street Address"));
+				return ((global::System.String)GetValue("string", "Street Address"));
 			}
 
 			set
@@ -747,7 +747,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Surname"));
+				return ((global::System.String)GetValue("string", "Surname"));
 			}
 
 			set
@@ -760,7 +760,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Title"));
+				return ((global::System.String)GetValue("string", "Title"));
 			}
 
 			set
@@ -775,7 +775,7 @@ namespace ElroLia
 			{
 				// The key is "Zip code" with a lower-case c, unlike the capitalised keys around
 				// it; it must be kept as written.
-				return ((System.String)GetValue("string", "Zip code"));
+				return ((global::System.String)GetValue("string", "Zip code"));
 			}
 
 			set
@@ -804,7 +804,7 @@ namespace ElroLia
 		public SoftwarePurchaseCatalogItemDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
+			_dataClassTypeGuid = new global::System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
 			
 			
 		}
@@ -812,7 +812,7 @@ namespace ElroLia
 
 		public SoftwarePurchaseCatalogItemDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
+			_dataClassTypeGuid = new global::System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
 			
 		}
 		
@@ -826,7 +826,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Version"));
+				return ((global::System.String)GetValue("string", "Version"));
 			}
 
 			set
@@ -855,7 +855,7 @@ namespace ElroLia
 		public NSReportRun() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+			_dataClassTypeGuid = new global::System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
 			
 			
 		}
@@ -863,7 +863,7 @@ namespace ElroLia
 
 		public NSReportRun(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+			_dataClassTypeGuid = new global::System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
 			
 		}
 		
@@ -877,7 +877,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Browser"));
+				return ((global::System.String)GetValue("string", "Browser"));
 			}
 
 			set
@@ -890,7 +890,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Error"));
+				return ((global::System.String)GetValue("string", "Error"));
 			}
 
 			set
@@ -903,7 +903,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemGuid"));
 			}
 
 			set
@@ -916,7 +916,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ItemName"));
+				return ((global::System.String)GetValue("string", "ItemName"));
 			}
 
 			set
@@ -933,7 +933,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "NumRowsReturned"));
+				return ((global::System.Int32)GetValue("int", "NumRowsReturned"));
 			}
 
 			set
@@ -946,7 +946,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "NumRowsTotal"));
+				return ((global::System.Int32)GetValue("int", "NumRowsTotal"));
 			}
 
 			set
@@ -959,7 +959,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ReportParams"));
+				return ((global::System.String)GetValue("string", "ReportParams"));
 			}
 
 			set
@@ -976,7 +976,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "StartTime"));
+				return ((global::System.DateTime)GetValue("DateTime", "StartTime"));
 			}
 
 			set
@@ -992,7 +992,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "TimeTakenSecs"));
+				return ((global::System.Int32)GetValue("int", "TimeTakenSecs"));
 			}
 
 			set
@@ -1005,7 +1005,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -1035,7 +1035,7 @@ namespace ElroLia
 		public Serial() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
+			_dataClassTypeGuid = new global::System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
 			
 			
 		}
@@ -1043,7 +1043,7 @@ namespace ElroLia
 
 		public Serial(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
+			_dataClassTypeGuid = new global::System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
 			
 		}
 		
@@ -1057,7 +1057,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Quantity"));
+				return ((global::System.Int32)GetValue("int", "Quantity"));
 			}
 
 			set
@@ -1070,7 +1070,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Type"));
+				return ((global::System.String)GetValue("string", "Type"));
 			}
 
 			set
@@ -1099,7 +1099,7 @@ namespace ElroLia
 		public IDNetworkPrinter() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
+			_dataClassTypeGuid = new global::System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
 			
 			
 		}
@@ -1107,7 +1107,7 @@ namespace ElroLia
 
 		public IDNetworkPrinter(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
+			_dataClassTypeGuid = new global::System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
 			
 		}
 		
@@ -1121,7 +1121,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Color"));
+				return ((global::System.String)GetValue("string", "Color"));
 			}
 
 			set
@@ -1138,7 +1138,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "DoubleSided"));
+				return ((global::System.String)GetValue("string", "DoubleSided"));
 			}
 
 			set
@@ -1151,7 +1151,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "MaxResolution"));
+				return ((global::System.String)GetValue("string", "MaxResolution"));
 			}
 
 			set
@@ -1164,7 +1164,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Name"));
+				return ((global::System.String)GetValue("string", "Name"));
 			}
 
 			set
@@ -1177,7 +1177,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ServerName"));
+				return ((global::System.String)GetValue("string", "ServerName"));
 			}
 
 			set
@@ -1190,7 +1190,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Speed"));
+				return ((global::System.String)GetValue("string", "Speed"));
 			}
 
 			set
@@ -1219,7 +1219,7 @@ namespace ElroLia
 		public SNMPHostResources() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
+			_dataClassTypeGuid = new global::System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
 			
 			
 		}
@@ -1227,7 +1227,7 @@ namespace ElroLia
 
 		public SNMPHostResources(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
+			_dataClassTypeGuid = new global::System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
 			
 		}
 		
@@ -1245,7 +1245,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Memory Size"));
+				return ((global::System.Int32)GetValue("int", "Memory Size"));
 			}
 
 			set
@@ -1258,7 +1258,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number of Processes"));
+				return ((global::System.Int32)GetValue("int", "Number of Processes"));
 			}
 
 			set
@@ -1271,7 +1271,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number of Users"));
+				return ((global::System.Int32)GetValue("int", "Number of Users"));
 			}
 
 			set
@@ -1284,7 +1284,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "System Date"));
+				return ((global::System.DateTime)GetValue("DateTime", "System Date"));
 			}
 
 			set
@@ -1300,7 +1300,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Up Time"));
+				return ((global::System.String)GetValue("string", "Up Time"));
 			}
 
 			set
@@ -1330,7 +1330,7 @@ namespace ElroLia
 		public Patches() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
+			_dataClassTypeGuid = new global::System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
 			
 			
 		}
@@ -1338,7 +1338,7 @@ namespace ElroLia
 
 		public Patches(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
+			_dataClassTypeGuid = new global::System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
 			
 		}
 		
@@ -1351,7 +1351,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Incompatibles"));
+				return ((global::System.String)GetValue("string", "Incompatibles"));
 			}
 
 			set
@@ -1364,7 +1364,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Obsoletes"));
+				return ((global::System.String)GetValue("string", "Obsoletes"));
 			}
 
 			set
@@ -1377,7 +1377,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Packages"));
+				return ((global::System.String)GetValue("string", "Packages"));
 			}
 
 			set
@@ -1390,7 +1390,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Patch"));
+				return ((global::System.String)GetValue("string", "Patch"));
 			}
 
 			set
@@ -1403,7 +1403,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Requires"));
+				return ((global::System.String)GetValue("string", "Requires"));
 			}
 
 			set
@@ -1432,7 +1432,7 @@ namespace ElroLia
 		public ContractDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
+			_dataClassTypeGuid = new global::System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
 			
 			
 		}
@@ -1440,7 +1440,7 @@ namespace ElroLia
 
 		public ContractDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
+			_dataClassTypeGuid = new global::System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
 			
 		}
 		
@@ -1458,7 +1458,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Applies To"));
+				return ((global::System.Guid)GetValue("Guid", "Applies To"));
 			}
 
 			set
@@ -1471,7 +1471,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Confidential"));
+				return ((global::System.String)GetValue("string", "Confidential"));
 			}
 
 			set
@@ -1484,7 +1484,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Contact"));
+				return ((global::System.String)GetValue("string", "Contact"));
 			}
 
 			set
@@ -1497,7 +1497,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Early Term Fee"));
+				return ((global::System.String)GetValue("string", "Early Term Fee"));
 			}
 
 			set
@@ -1510,7 +1510,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Insurance"));
+				return ((global::System.String)GetValue("string", "Insurance"));
 			}
 
 			set
@@ -1523,7 +1523,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Renewable"));
+				return ((global::System.String)GetValue("string", "Renewable"));
 			}
 
 			set
@@ -1540,7 +1540,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Terminate"));
+				return ((global::System.Int32)GetValue("int", "Terminate"));
 			}
 
 			set
@@ -1569,7 +1569,7 @@ namespace ElroLia
 		public AeXEULogonUsers() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
+			_dataClassTypeGuid = new global::System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
 			
 			
 		}
@@ -1577,7 +1577,7 @@ namespace ElroLia
 
 		public AeXEULogonUsers(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
+			_dataClassTypeGuid = new global::System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
 			
 		}
 		
@@ -1591,7 +1591,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Domain"));
+				return ((global::System.String)GetValue("string", "Domain"));
 			}
 
 			set
@@ -1604,7 +1604,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Last Logon"));
+				return ((global::System.DateTime)GetValue("DateTime", "Last Logon"));
 			}
 
 			set
@@ -1620,7 +1620,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Logon Count"));
+				return ((global::System.Int32)GetValue("int", "Logon Count"));
 			}
 
 			set
@@ -1633,7 +1633,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -1662,7 +1662,7 @@ namespace ElroLia
 		public AeXHWPhysicalDisk() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
+			_dataClassTypeGuid = new global::System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
 			
 			
 		}
@@ -1670,7 +1670,7 @@ namespace ElroLia
 
 		public AeXHWPhysicalDisk(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
+			_dataClassTypeGuid = new global::System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
 			
 		}
 		
@@ -1688,7 +1688,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Bytes per Sector"));
+				return ((global::System.String)GetValue("string", "Bytes per Sector"));
 			}
 
 			set
@@ -1701,7 +1701,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -1714,7 +1714,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Drive Letters"));
+				return ((global::System.String)GetValue("string", "Drive Letters"));
 			}
 
 			set
@@ -1727,7 +1727,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Extended Partition Drives"));
+				return ((global::System.String)GetValue("string", "Extended Partition Drives"));
 			}
 
 			set
@@ -1742,7 +1742,7 @@ namespace ElroLia
 			{
 				// The key includes the text "(MB)"; it must be kept exactly, parentheses and space
 				// included.
-				return ((System.String)GetValue("string", "Extended Partition Size (MB)"));
+				return ((global::System.String)GetValue("string", "Extended Partition Size (MB)"));
 			}
 
 			set
@@ -1755,7 +1755,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Name"));
+				return ((global::System.String)GetValue("string", "Name"));
 			}
 
 			set
@@ -1768,7 +1768,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Number Of Cylinders"));
+				return ((global::System.String)GetValue("string", "Number Of Cylinders"));
 			}
 
 			set
@@ -1781,7 +1781,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Sectors per Track"));
+				return ((global::System.String)GetValue("string", "Sectors per Track"));
 			}
 
 			set
@@ -1798,7 +1798,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Size (MB)"));
+				return ((global::System.Int32)GetValue("int", "Size (MB)"));
 			}
 
 			set
@@ -1811,7 +1811,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "System Drive"));
+				return ((global::System.String)GetValue("string", "System Drive"));
 			}
 
 			set
@@ -1824,7 +1824,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Tracks per Cylinder"));
+				return ((global::System.String)GetValue("string", "Tracks per Cylinder"));
 			}
 
 			set
@@ -1853,7 +1853,7 @@ namespace ElroLia
 		public EmployeeID() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
+			_dataClassTypeGuid = new global::System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
 			
 			
 		}
@@ -1861,7 +1861,7 @@ namespace ElroLia
 
 		public EmployeeID(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
+			_dataClassTypeGuid = new global::System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
 			
 		}
 		
@@ -1879,7 +1879,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Employee ID"));
+				return ((global::System.String)GetValue("string", "Employee ID"));
 			}
 
 			set
@@ -1908,7 +1908,7 @@ namespace ElroLia
 		public NISDomains() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
+			_dataClassTypeGuid = new global::System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
 			
 			
 		}
@@ -1916,7 +1916,7 @@ namespace ElroLia
 
 		public NISDomains(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
+			_dataClassTypeGuid = new global::System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
 			
 		}
 		
@@ -1932,7 +1932,7 @@ namespace ElroLia
 			{
 				// Keys here are lower case ("domain name", "host name", "role", "status");
 				// capitalising them would no longer match the stored names.
-				return ((System.String)GetValue("string", "domain name"));
+				return ((global::System.String)GetValue("string", "domain name"));
 			}
 
 			set
@@ -1945,7 +1945,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "host name"));
+				return ((global::System.String)GetValue("string", "host name"));
 			}
 
 			set
@@ -1958,7 +1958,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "role"));
+				return ((global::System.String)GetValue("string", "role"));
 			}
 
 			set
@@ -1971,7 +1971,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "status"));
+				return ((global::System.String)GetValue("string", "status"));
 			}
 
 			set
@@ -2000,7 +2000,7 @@ namespace ElroLia
 		public HWSerialNumber() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
+			_dataClassTypeGuid = new global::System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
 			
 			
 		}
@@ -2008,7 +2008,7 @@ namespace ElroLia
 
 		public HWSerialNumber(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
+			_dataClassTypeGuid = new global::System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
 			
 		}
 		
@@ -2022,7 +2022,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Computer Model"));
+				return ((global::System.String)GetValue("string", "Computer Model"));
 			}
 
 			set
@@ -2035,7 +2035,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Serial Number"));
+				return ((global::System.String)GetValue("string", "Serial Number"));
 			}
 
 			set
@@ -2064,7 +2064,7 @@ namespace ElroLia
 		public PPCHWCPU() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
+			_dataClassTypeGuid = new global::System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
 			
 			
 		}
@@ -2072,7 +2072,7 @@ namespace ElroLia
 
 		public PPCHWCPU(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
+			_dataClassTypeGuid = new global::System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
 			
 		}
 		
@@ -2086,7 +2086,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number"));
+				return ((global::System.Int32)GetValue("int", "Number"));
 			}
 
 			set
@@ -2099,7 +2099,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Type"));
+				return ((global::System.String)GetValue("string", "Type"));
 			}
 
 			set
@@ -2128,7 +2128,7 @@ namespace ElroLia
 		public LineItemsAllocatedFromStock() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+			_dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
 			
 			
 		}
@@ -2136,7 +2136,7 @@ namespace ElroLia
 
 		public LineItemsAllocatedFromStock(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+			_dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
 			
 		}
 		
@@ -2150,7 +2150,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Line Item ID"));
+				return ((global::System.Guid)GetValue("Guid", "Line Item ID"));
 			}
 
 			set
@@ -2166,7 +2166,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Quantity"));
+				return ((global::System.Int32)GetValue("int", "Quantity"));
 			}
 
 			set
@@ -2182,7 +2182,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Stockroom"));
+				return ((global::System.Guid)GetValue("Guid", "Stockroom"));
 			}
 
 			set
@@ -2211,7 +2211,7 @@ namespace ElroLia
 		public ApplicableMicrosoftSoftwareUpdate() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
+			_dataClassTypeGuid = new global::System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
 			
 			
 		}
@@ -2219,7 +2219,7 @@ namespace ElroLia
 
 		public ApplicableMicrosoftSoftwareUpdate(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
+			_dataClassTypeGuid = new global::System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
 			
 		}
 		
@@ -2233,7 +2233,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "InventoryRuleGuid"));
+				return ((global::System.Guid)GetValue("Guid", "InventoryRuleGuid"));
 			}
 
 			set
@@ -2262,7 +2262,7 @@ namespace ElroLia
 		public D_SoftwareUpdateExecutionCode() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+			_dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
 			
 			
 		}
@@ -2270,7 +2270,7 @@ namespace ElroLia
 
 		public D_SoftwareUpdateExecutionCode(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+			_dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
 			
 		}
 		
@@ -2284,7 +2284,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "ExecutionCode"));
+				return ((global::System.Int32)GetValue("int", "ExecutionCode"));
 			}
 
 			set
@@ -2314,7 +2314,7 @@ namespace ElroLia
 		public AeXHWActiveTcpUdpPorts() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
+			_dataClassTypeGuid = new global::System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
 			
 			
 		}
@@ -2322,7 +2322,7 @@ namespace ElroLia
 
 		public AeXHWActiveTcpUdpPorts(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
+			_dataClassTypeGuid = new global::System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
 			
 		}
 		
@@ -2336,7 +2336,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Local Address"));
+				return ((global::System.String)GetValue("string", "Local Address"));
 			}
 
 			set
@@ -2349,7 +2349,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Local Port"));
+				return ((global::System.String)GetValue("string", "Local Port"));
 			}
 
 			set
@@ -2362,7 +2362,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProcessName"));
+				return ((global::System.String)GetValue("string", "ProcessName"));
 			}
 
 			set
@@ -2375,7 +2375,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Protocol"));
+				return ((global::System.String)GetValue("string", "Protocol"));
 			}
 
 			set
@@ -2388,7 +2388,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Remote Address"));
+				return ((global::System.String)GetValue("string", "Remote Address"));
 			}
 
 			set
@@ -2401,7 +2401,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Remote Port"));
+				return ((global::System.String)GetValue("string", "Remote Port"));
 			}
 
 			set
@@ -2414,7 +2414,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "State"));
+				return ((global::System.String)GetValue("string", "State"));
 			}
 
 			set
@@ -2443,7 +2443,7 @@ namespace ElroLia
 		public AssociatedDocuments() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 			
 			
 		}
@@ -2451,7 +2451,7 @@ namespace ElroLia
 
 		public AssociatedDocuments(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 			
 		}
 		
@@ -2465,7 +2465,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -2478,7 +2478,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File"));
+				return ((global::System.String)GetValue("string", "File"));
 			}
 
 			set
@@ -2507,7 +2507,7 @@ namespace ElroLia
 		public InventoryRuleExecutionError() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 			
 			
 		}
@@ -2515,7 +2515,7 @@ namespace ElroLia
 
 		public InventoryRuleExecutionError(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 			
 		}
 		
@@ -2529,7 +2529,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "DataClassGuid"));
+				return ((global::System.Guid)GetValue("Guid", "DataClassGuid"));
 			}
 
 			set
@@ -2542,7 +2542,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ErrorMessage"));
+				return ((global::System.String)GetValue("string", "ErrorMessage"));
 			}
 
 			set
@@ -2559,7 +2559,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "HResult"));
+				return ((global::System.Int32)GetValue("int", "HResult"));
 			}
 
 			set
@@ -2572,7 +2572,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "RuleGuid"));
+				return ((global::System.Guid)GetValue("Guid", "RuleGuid"));
 			}
 
 			set
@@ -2602,7 +2602,7 @@ namespace ElroLia
 		public AeXHWBIOS() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
+			_dataClassTypeGuid = new global::System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
 			
 			
 		}
@@ -2610,7 +2610,7 @@ namespace ElroLia
 
 		public AeXHWBIOS(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
+			_dataClassTypeGuid = new global::System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
 			
 		}
 		
@@ -2624,7 +2624,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "BIOS Release Date"));
+				return ((global::System.DateTime)GetValue("DateTime", "BIOS Release Date"));
 			}
 
 			set
@@ -2637,7 +2637,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BIOS Vendor"));
+				return ((global::System.String)GetValue("string", "BIOS Vendor"));
 			}
 
 			set
@@ -2650,7 +2650,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BIOS Version"));
+				return ((global::System.String)GetValue("string", "BIOS Version"));
 			}
 
 			set
@@ -2679,7 +2679,7 @@ namespace ElroLia
 		public NSSecurityPrivilegeDemand() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
+			_dataClassTypeGuid = new global::System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
 			
 			
 		}
@@ -2687,7 +2687,7 @@ namespace ElroLia
 
 		public NSSecurityPrivilegeDemand(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
+			_dataClassTypeGuid = new global::System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
 			
 		}
 		
@@ -2701,7 +2701,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "BatchDemandGuid"));
+				return ((global::System.Guid)GetValue("Guid", "BatchDemandGuid"));
 			}
 
 			set
@@ -2714,7 +2714,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BatchDemandResult"));
+				return ((global::System.String)GetValue("string", "BatchDemandResult"));
 			}
 
 			set
@@ -2727,7 +2727,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "PrivilegeGuid"));
+				return ((global::System.Guid)GetValue("Guid", "PrivilegeGuid"));
 			}
 
 			set
@@ -2740,7 +2740,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "PrivilegeName"));
+				return ((global::System.String)GetValue("string", "PrivilegeName"));
 			}
 
 			set
@@ -2753,7 +2753,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "Time"));
 			}
 
 			set
@@ -2766,7 +2766,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "UserName"));
+				return ((global::System.String)GetValue("string", "UserName"));
 			}
 
 			set
@@ -2779,7 +2779,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "UserSid"));
+				return ((global::System.String)GetValue("string", "UserSid"));
 			}
 
 			set
@@ -2808,7 +2808,7 @@ namespace ElroLia
 		public AeXSWMSEmailDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
+			_dataClassTypeGuid = new global::System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
 			
 			
 		}
@@ -2816,7 +2816,7 @@ namespace ElroLia
 
 		public AeXSWMSEmailDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
+			_dataClassTypeGuid = new global::System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
 			
 		}
 		
@@ -2830,7 +2830,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Directory File Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "Directory File Time"));
 			}
 
 			set
@@ -2843,7 +2843,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Executable Type"));
+				return ((global::System.String)GetValue("string", "Executable Type"));
 			}
 
 			set
@@ -2856,7 +2856,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Description"));
+				return ((global::System.String)GetValue("string", "File Description"));
 			}
 
 			set
@@ -2869,7 +2869,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Extension"));
+				return ((global::System.String)GetValue("string", "File Extension"));
 			}
 
 			set
@@ -2882,7 +2882,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "File Modification Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "File Modification Time"));
 			}
 
 			set
@@ -2895,7 +2895,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Name"));
+				return ((global::System.String)GetValue("string", "File Name"));
 			}
 
 			set
@@ -2908,7 +2908,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Path"));
+				return ((global::System.String)GetValue("string", "File Path"));
 			}
 
 			set
@@ -2925,7 +2925,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "File Size"));
+				return ((global::System.Int32)GetValue("int", "File Size"));
 			}
 
 			set
@@ -2938,7 +2938,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "InternalName"));
+				return ((global::System.String)GetValue("string", "InternalName"));
 			}
 
 			set
@@ -2951,7 +2951,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "KnownAs"));
+				return ((global::System.String)GetValue("string", "KnownAs"));
 			}
 
 			set
@@ -2964,7 +2964,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Language"));
+				return ((global::System.String)GetValue("string", "Language"));
 			}
 
 			set
@@ -2977,7 +2977,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Manufacturer"));
+				return ((global::System.String)GetValue("string", "Manufacturer"));
 			}
 
 			set
@@ -2990,7 +2990,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProductName"));
+				return ((global::System.String)GetValue("string", "ProductName"));
 			}
 
 			set
@@ -3003,7 +3003,7 @@ namespace ElroLia
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProductVersion"));
+				return ((global::System.String)GetValue("string", "ProductVersion"));
 			}
 
 			set

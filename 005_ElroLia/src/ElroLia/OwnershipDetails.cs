@@ -9,12 +9,12 @@ namespace ElroLia {
     public class OwnershipDetails : BaseDataClass {
 
         public OwnershipDetails() {
-            _dataClassTypeGuid = new System.Guid("0cd0318b-ad51-4d38-8ea3-2612d12189de");
+            _dataClassTypeGuid = new global::System.Guid("0cd0318b-ad51-4d38-8ea3-2612d12189de");
         }
 
         public OwnershipDetails(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("0cd0318b-ad51-4d38-8ea3-2612d12189de");
+            _dataClassTypeGuid = new global::System.Guid("0cd0318b-ad51-4d38-8ea3-2612d12189de");
         }
         /// <summary>
         /// The Owner is represented as a GUID that will be that of a valid resource.
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.Guid Owner {
             get {
                 // Unboxing to Guid throws if no owner is stored.
-                return ((System.Guid)(this.GetValue("Guid", "Owner")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Owner")));
             }
             set {
                 // The type tag and column name must match the getter's, or reads and writes would

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public PPCHWMemory() : base()
         {
-            _dataClassTypeGuid = new System.Guid("de6c1d9a-1e7c-ae0f-76b0-6813f9b1b84f");
+            _dataClassTypeGuid = new global::System.Guid("de6c1d9a-1e7c-ae0f-76b0-6813f9b1b84f");
         }
 
         public PPCHWMemory(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("de6c1d9a-1e7c-ae0f-76b0-6813f9b1b84f");
+            _dataClassTypeGuid = new global::System.Guid("de6c1d9a-1e7c-ae0f-76b0-6813f9b1b84f");
         }
 
 		public int Total

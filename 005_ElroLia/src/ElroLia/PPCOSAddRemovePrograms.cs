@@ -13,7 +13,7 @@ namespace ElroLia
         
         public PPCOSAddRemovePrograms()
         {
-            _dataClassTypeGuid = new System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
+            _dataClassTypeGuid = new global::System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public PPCOSAddRemovePrograms(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
+            _dataClassTypeGuid = new global::System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
         }
         
         public string Name

@@ -15,12 +15,12 @@ namespace ElroLia
     {
         public PPCOSSystemDevices() : base()
         {
-            _dataClassTypeGuid = new System.Guid("567f9b3b-1b1d-e559-18f2-c7d1da3f8ff4");
+            _dataClassTypeGuid = new global::System.Guid("567f9b3b-1b1d-e559-18f2-c7d1da3f8ff4");
         }
 
         public PPCOSSystemDevices(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("567f9b3b-1b1d-e559-18f2-c7d1da3f8ff4");
+            _dataClassTypeGuid = new global::System.Guid("567f9b3b-1b1d-e559-18f2-c7d1da3f8ff4");
         }
 
 		public string ClassDescription

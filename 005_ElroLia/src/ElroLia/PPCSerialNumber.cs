@@ -12,7 +12,7 @@ namespace ElroLia
         
         public PPCSerialNumber()
         {
-            _dataClassTypeGuid = new System.Guid("eaa0803c-4bce-43e7-f60b-c85ad3e22101");
+            _dataClassTypeGuid = new global::System.Guid("eaa0803c-4bce-43e7-f60b-c85ad3e22101");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public PPCSerialNumber(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("eaa0803c-4bce-43e7-f60b-c85ad3e22101");
+            _dataClassTypeGuid = new global::System.Guid("eaa0803c-4bce-43e7-f60b-c85ad3e22101");
         }
         
         public string ModelInfo

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class ParentLines : BaseDataClass {
 
         public ParentLines() {
-            _dataClassTypeGuid = new System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
+            _dataClassTypeGuid = new global::System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
         }
 
         public ParentLines(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
+            _dataClassTypeGuid = new global::System.Guid("5a191d19-538f-4ae0-8805-9595e7b0fd76");
         }
         /// <summary>
         /// ID of the child line item
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.Guid ChildLineItemID {
             get {
                 // Unboxing to Guid throws if the ID is unset.
-                return ((System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Child Line Item ID")));
             }
             set {
                 // The column name must match the getter's exactly.
@@ -34,7 +34,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid ParentLineItemID {
             get {
-                return ((System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
+                return ((global::System.Guid)(this.GetValue("Guid", "Parent Line Item ID")));
             }
             set {
                 // This code does not check that the parent ID differs from the child ID.

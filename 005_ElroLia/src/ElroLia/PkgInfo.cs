@@ -13,7 +13,7 @@ namespace ElroLia
         
         public PkgInfo()
         {
-            _dataClassTypeGuid = new System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
+            _dataClassTypeGuid = new global::System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public PkgInfo(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
+            _dataClassTypeGuid = new global::System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
         }
         
         public string Architecture
@@ -146,7 +146,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Install Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Install Date")));
             }
             set
             {

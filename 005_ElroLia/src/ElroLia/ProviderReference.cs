@@ -14,19 +14,19 @@ namespace ElroLia
     {
         public ProviderReference() : base()
         {
-            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+            _dataClassTypeGuid = new global::System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
         }
 
         public ProviderReference(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+            _dataClassTypeGuid = new global::System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
         }
 
 		public global::System.Guid ArticleTypeGuid
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","ArticleTypeGuid"));
+                return ((global::System.Guid)GetValue("Guid","ArticleTypeGuid"));
             }
             set {}
 		}
@@ -35,7 +35,7 @@ namespace ElroLia
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","CultureGuid"));
+                return ((global::System.Guid)GetValue("Guid","CultureGuid"));
             }
             set {}
 		}
@@ -44,7 +44,7 @@ namespace ElroLia
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","ProviderGuid"));
+                return ((global::System.Guid)GetValue("Guid","ProviderGuid"));
             }
             set {}
 		}
@@ -65,7 +65,7 @@ namespace ElroLia
             get
             {
                 // Casting to DateTime throws when the release date is empty.
-                return ((System.DateTime)GetValue("DateTime","ReleaseDate"));
+                return ((global::System.DateTime)GetValue("DateTime","ReleaseDate"));
             }
             set {}
 		}

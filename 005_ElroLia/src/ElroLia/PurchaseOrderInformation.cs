@@ -9,12 +9,12 @@ namespace ElroLia {
     public class PurchaseOrderInformation : BaseDataClass {
 
         public PurchaseOrderInformation() {
-            _dataClassTypeGuid = new System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
+            _dataClassTypeGuid = new global::System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
         }
 
         public PurchaseOrderInformation(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
+            _dataClassTypeGuid = new global::System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
         }
         /// <summary>
         /// The date on which the asset was delivered.
@@ -22,7 +22,7 @@ namespace ElroLia {
         public global::System.DateTime DeliveryDate {
             get {
                 // Unboxing to DateTime throws when no delivery date is stored.
-                return ((System.DateTime)(this.GetValue("DateTime", "Delivery Date")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Delivery Date")));
             }
             set {
                 // The value is written to the same column the getter reads.

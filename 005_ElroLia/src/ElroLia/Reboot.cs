@@ -12,13 +12,13 @@ namespace ElroLia
         
         public Reboot()
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
         
         public Reboot(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
         
         /// <summary>

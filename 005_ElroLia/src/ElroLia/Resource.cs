@@ -382,17 +382,17 @@ namespace ElroLia
         /// <summary>
         /// Holds property names that were set since the last clear, each mapped to true.
         /// </summary>
-        global::System.Collections.Hashtable dirtyAttributes = new System.Collections.Hashtable();
+        global::System.Collections.Hashtable dirtyAttributes = new global::System.Collections.Hashtable();
         /// <summary>
         /// Internal name/value store for protected values such as "_id" and "_ownerNSGUID".
         /// </summary>
-        global::System.Collections.Hashtable pairs = new System.Collections.Hashtable();
+        global::System.Collections.Hashtable pairs = new global::System.Collections.Hashtable();
         private readonly bool _saved = false;
 
         public BaseResource(){
             // Seeds "_id" with Guid.Empty so the Id getter can unbox it and the Id setter treats
             // the resource as new, allowing one assignment.
-            SetProtectedInfo("_id", System.Guid.Empty);
+            SetProtectedInfo("_id", global::System.Guid.Empty);
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace ElroLia
         public void ClearDirtyAttributes(){
           // Replaces the table instead of clearing it, so any reference taken to the old table
           // keeps its entries.
-          dirtyAttributes = new System.Collections.Hashtable();
+          dirtyAttributes = new global::System.Collections.Hashtable();
         }
 
         internal void SetProtectedInfo(string name, object value){
@@ -464,15 +464,15 @@ namespace ElroLia
             // a new resource and the loaded ResourceGUID otherwise, so the unboxing never sees
             // null.
             get {
-                return ((System.Guid)(this.pairs["_id"])); 
+                return ((global::System.Guid)(this.pairs["_id"])); 
             }
             set {
                 // The Id can be assigned only while it is still Guid.Empty, or re-assigned the
                 // same value. A new resource gets its Id once; after that any different value
                 // throws.
-                System.Guid orig = ((System.Guid)(this.pairs["_id"]));
-                if (! (orig.Equals(System.Guid.Empty) || orig.Equals(value))){
-                    throw new System.Exception("The resource Id cannot be changed.");
+                global::System.Guid orig = ((global::System.Guid)(this.pairs["_id"]));
+                if (! (orig.Equals(global::System.Guid.Empty) || orig.Equals(value))){
+                    throw new global::System.Exception("The resource Id cannot be changed.");
                 }
                 else{
                     SetProtectedInfo("_id", value); 
@@ -570,10 +570,10 @@ namespace ElroLia
         public AccountingCode() {
             // New Accounting Code resources get this fixed resource type; the loading constructor
             // takes the type from the stored data instead.
-            _resourceTypeGUID = new System.Guid("d524e2be-a80f-470e-973f-2aa2f3058c47");
+            _resourceTypeGUID = new global::System.Guid("d524e2be-a80f-470e-973f-2aa2f3058c47");
             // A new resource's CreateDate is local time at construction. Loaded resources keep the
             // stored date from the data constructor.
-            base.CreateDate = System.DateTime.Now;
+            base.CreateDate = global::System.DateTime.Now;
         }
 
         public AccountingCode(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : base(data){
@@ -581,8 +581,8 @@ namespace ElroLia
             // The Type.GetType name must match this class's namespace and type name exactly. A
             // rename changes the lookup to null. The string label is the attribute's display name,
             // spaces included, not the property name.
-            _accountingCodeDetails = ((AccountingCodeDetails)(ServiceHelper.PopulateDataClass(this, "Accounting Code Details", System.Type.GetType("ElroLia.AccountingCodeDetails"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            _accountingCodeDetails = ((AccountingCodeDetails)(ServiceHelper.PopulateDataClass(this, "Accounting Code Details", global::System.Type.GetType("ElroLia.AccountingCodeDetails"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
 
             // Drops the data classes stored for this resource once every attribute has been copied
             // into its field. It must stay after the last PopulateDataClass call, or later reads
@@ -620,14 +620,14 @@ namespace ElroLia
             // MergeItems works from the current field, then the result goes through the Audit
             // property setter rather than the field, so "Audit" is marked dirty. The array is
             // replaced, not grown in place.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
         public  void RemoveAuditItem(Audit audit){
             // RemoveItem builds a new list from the current field. Assigning through the property
             // records the change as dirty.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
     }
@@ -638,13 +638,13 @@ namespace ElroLia
         public ArticleType() {
             // Fixed resource type for new Article Type resources; loaded ones use
             // ResourceData.ResourceTypeGUID.
-            _resourceTypeGUID = new System.Guid("041903eb-731b-4eda-abfd-2373dd673fa2");
-            base.CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("041903eb-731b-4eda-abfd-2373dd673fa2");
+            base.CreateDate = global::System.DateTime.Now;
         }
 
         public ArticleType(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : base(data){
 
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
 
             // Same order as the other loading constructors: populate all fields first, then
             // release the stored data classes.
@@ -665,12 +665,12 @@ namespace ElroLia
         }
 
         public  void AddAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
         public  void RemoveAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
     }
@@ -695,8 +695,8 @@ namespace ElroLia
         public Asset() {
             // Fixed resource type for new Asset resources. The CreateDate set next is local time
             // at construction.
-            _resourceTypeGUID = new System.Guid("b9ee0ab2-ae0e-4867-bf4c-41d4a382163b");
-            base.CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("b9ee0ab2-ae0e-4867-bf4c-41d4a382163b");
+            base.CreateDate = global::System.DateTime.Now;
         }
 
         public Asset(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : base(data){
@@ -704,18 +704,18 @@ namespace ElroLia
             // Each label here is the attribute's display name, with spaces, while setDirty uses
             // the property name without spaces. The two spellings are separate keys and must not
             // be mixed.
-            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"))));
-            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"))));
-            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"))));
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"))));
-            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"))));
-            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"))));
-            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"))));
-            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"))));
+            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"))));
+            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"))));
+            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"))));
+            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"))));
+            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"))));
+            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"))));
+            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"))));
 
             // Every Populate call above must come before this removal. A new attribute added to
             // Asset needs its Populate line inserted above it.
@@ -763,12 +763,12 @@ namespace ElroLia
         public  void AddAuditItem(Audit audit){
             // Routes through the Audit setter so the change is recorded; writing _audit directly
             // would skip setDirty.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
         public  void RemoveAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
@@ -825,12 +825,12 @@ namespace ElroLia
         public  void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership){
             // The merged list replaces the whole CostCenterOwnership array via its setter, marking
             // it dirty.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[]) itemsToUpdate.ToArray(typeof(CostCenterOwnership)));
         }
 
         public  void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[]) itemsToUpdate.ToArray(typeof(CostCenterOwnership)));
         }
 
@@ -850,12 +850,12 @@ namespace ElroLia
         public  void AddCostItemsItem(CostItems costItems){
             // Same pattern as the other Add methods: merge into a new list, then assign through
             // the property to mark "CostItems" dirty.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._costItems, costItems);
             CostItems = ((CostItems[]) itemsToUpdate.ToArray(typeof(CostItems)));
         }
 
         public  void RemoveCostItemsItem(CostItems costItems){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._costItems, costItems);
             CostItems = ((CostItems[]) itemsToUpdate.ToArray(typeof(CostItems)));
         }
 
@@ -903,12 +903,12 @@ namespace ElroLia
         public  void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails){
             // The merged array replaces OwnershipDetails through the setter so the dirty flag is
             // set.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[]) itemsToUpdate.ToArray(typeof(OwnershipDetails)));
         }
 
         public  void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[]) itemsToUpdate.ToArray(typeof(OwnershipDetails)));
         }
 
@@ -939,18 +939,18 @@ namespace ElroLia
 
         public Bundle() {
             // Fixed resource type for new Bundle resources.
-            _resourceTypeGUID = new System.Guid("44526456-20d9-42aa-aadd-597a39cf8a80");
-            base.CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("44526456-20d9-42aa-aadd-597a39cf8a80");
+            base.CreateDate = global::System.DateTime.Now;
         }
 
         public Bundle(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : base(data){
 
-            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _catalogBundleDetails = ((CatalogBundleDetails)(ServiceHelper.PopulateDataClass(this, "Catalog Bundle Details", System.Type.GetType("ElroLia.CatalogBundleDetails"))));
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _itemQuantity = ((ItemQuantity[])(ServiceHelper.PopulateDataClassArray(this, "Item Quantity", System.Type.GetType("ElroLia.ItemQuantity"))));
-            _receivingItemUpgradeEvent = ((ReceivingItemUpgradeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", System.Type.GetType("ElroLia.ReceivingItemUpgradeEvent"))));
+            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _catalogBundleDetails = ((CatalogBundleDetails)(ServiceHelper.PopulateDataClass(this, "Catalog Bundle Details", global::System.Type.GetType("ElroLia.CatalogBundleDetails"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _itemQuantity = ((ItemQuantity[])(ServiceHelper.PopulateDataClassArray(this, "Item Quantity", global::System.Type.GetType("ElroLia.ItemQuantity"))));
+            _receivingItemUpgradeEvent = ((ReceivingItemUpgradeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Receiving Item Upgrade Event", global::System.Type.GetType("ElroLia.ReceivingItemUpgradeEvent"))));
 
             // Releases the stored data classes only after all six Bundle attributes are read.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -972,12 +972,12 @@ namespace ElroLia
         public  void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments){
             // Assigning through the AssociatedDocuments property, not the field, records the
             // attribute as dirty.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[]) itemsToUpdate.ToArray(typeof(AssociatedDocuments)));
         }
 
         public  void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[]) itemsToUpdate.ToArray(typeof(AssociatedDocuments)));
         }
 
@@ -996,12 +996,12 @@ namespace ElroLia
         }
 
         public  void AddAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
         public  void RemoveAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
@@ -1047,12 +1047,12 @@ namespace ElroLia
         public  void AddItemQuantityItem(ItemQuantity itemQuantity){
             // Merge result is converted back to a typed array and assigned through the setter to
             // flag "ItemQuantity".
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._itemQuantity, itemQuantity);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._itemQuantity, itemQuantity);
             ItemQuantity = ((ItemQuantity[]) itemsToUpdate.ToArray(typeof(ItemQuantity)));
         }
 
         public  void RemoveItemQuantityItem(ItemQuantity itemQuantity){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._itemQuantity, itemQuantity);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._itemQuantity, itemQuantity);
             ItemQuantity = ((ItemQuantity[]) itemsToUpdate.ToArray(typeof(ItemQuantity)));
         }
 
@@ -1078,15 +1078,15 @@ namespace ElroLia
 
         public Catalog() {
             // Fixed resource type for new Catalog resources.
-            _resourceTypeGUID = new System.Guid("b999968e-70d4-49e2-843b-1d53bafc5b4d");
-            base.CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("b999968e-70d4-49e2-843b-1d53bafc5b4d");
+            base.CreateDate = global::System.DateTime.Now;
         }
 
         public Catalog(Alvovio.Workflow.Core.ResourceModelService.ResourceData data) : base(data){
 
-            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", System.Type.GetType("ElroLia.AssociatedDocuments"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _catalogDetails = ((CatalogDetails)(ServiceHelper.PopulateDataClass(this, "Catalog Details", System.Type.GetType("ElroLia.CatalogDetails"))));
+            _associatedDocuments = ((AssociatedDocuments[])(ServiceHelper.PopulateDataClassArray(this, "Associated Documents", global::System.Type.GetType("ElroLia.AssociatedDocuments"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _catalogDetails = ((CatalogDetails)(ServiceHelper.PopulateDataClass(this, "Catalog Details", global::System.Type.GetType("ElroLia.CatalogDetails"))));
 
             // Releases the stored data classes only after all three Catalog attributes are read.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -1107,12 +1107,12 @@ namespace ElroLia
 
         public  void AddAssociatedDocumentsItem(AssociatedDocuments associatedDocuments){
             // Same merge-then-assign pattern as Bundle, keyed on "AssociatedDocuments".
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[]) itemsToUpdate.ToArray(typeof(AssociatedDocuments)));
         }
 
         public  void RemoveAssociatedDocumentsItem(AssociatedDocuments associatedDocuments){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             AssociatedDocuments = ((AssociatedDocuments[]) itemsToUpdate.ToArray(typeof(AssociatedDocuments)));
         }
 
@@ -1133,12 +1133,12 @@ namespace ElroLia
         public  void AddAuditItem(Audit audit){
             // The Catalog Audit list is rebuilt and assigned through the property so the change is
             // tracked.
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.MergeItems(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 
         public  void RemoveAuditItem(Audit audit){
-            System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList itemsToUpdate = ServiceHelper.RemoveItem(this._audit, audit);
             Audit = ((Audit[]) itemsToUpdate.ToArray(typeof(Audit)));
         }
 

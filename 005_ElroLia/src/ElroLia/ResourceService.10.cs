@@ -93,7 +93,7 @@ namespace ElroLia {
             bool newResource = false;
             // The server must create the record before any data section can refer to its id. After
             // this block, contract.Id is never empty.
-            if (contract.Id.Equals(System.Guid.Empty)) {
+            if (contract.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
                 Contract newContract = ((Contract)(ServiceHelper.CreateResource(contract.Name, contract.Description, contract.ParentFolderGUID, Type.GetType("ElroLia.Contract"), nsName, token, useHttps)));
                 // Id is set through SetProtectedInfo on "_id", so the caller's object takes the

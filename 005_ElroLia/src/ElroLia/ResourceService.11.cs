@@ -26,7 +26,7 @@ namespace ElroLia
             bool newResource = false;
             CostCenter newCostCenter;
             ResourceData myResource;
-            System.Collections.ArrayList dataClasses, aList;
+            global::System.Collections.ArrayList dataClasses, aList;
             DataClassData dataClass;
             Audit[] myCostCenterAudit;
             CostCenterDetails myCostCenterCostCenterDetails;
@@ -38,7 +38,7 @@ namespace ElroLia
             // An empty Id is the only signal that the record has never been stored. In that case
             // the server resource is created first, so that it has a GUID before any data sections
             // are sent. Any other Id, even one the server does not know, takes the update path.
-            if (costCenter.Id.Equals(System.Guid.Empty))
+            if (costCenter.Id.Equals(global::System.Guid.Empty))
             {
                 // We're creating a new one
                 newResource = true;
@@ -59,8 +59,8 @@ namespace ElroLia
             // This runs after the new-resource block so that the resource data is built with the
             // real Id and creation fields.
             myResource = ServiceHelper.CreateResourceDataFromResource(costCenter);
-			dataClasses = new System.Collections.ArrayList();
-            aList = new System.Collections.ArrayList();
+			dataClasses = new global::System.Collections.ArrayList();
+            aList = new global::System.Collections.ArrayList();
             // ---- Audit --  
 			if (costCenter.Audit != null && (newResource || costCenter.IsDirty("Audit")))
 			{
@@ -274,7 +274,7 @@ namespace ElroLia
             if (currentHierarchyForCostCenter != null)
             {
                 // Only the first linked record is unlinked. Any further records stay linked.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new System.Guid[]{currentHierarchyForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new global::System.Guid[]{currentHierarchyForCostCenter.Id});
             }
         }
         #endregion
@@ -312,7 +312,7 @@ namespace ElroLia
             // cost center with no link.
             ClearHierarchyForCostCenterById(parentId, nsName, token, useHttps);
             // The cost center is the parent side, and the given Id is the single child.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -386,7 +386,7 @@ namespace ElroLia
             if (currentManagerForCostCenter != null)
             {
                 // Only the first linked manager is unlinked. With no manager, no call is made.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new System.Guid[]{currentManagerForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new global::System.Guid[]{currentManagerForCostCenter.Id});
             }
         }
         #endregion
@@ -422,7 +422,7 @@ namespace ElroLia
             // Clearing before forming keeps one manager per cost center. If FormAssociation fails
             // afterwards, the cost center is left with no manager.
             ClearManagerForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -496,7 +496,7 @@ namespace ElroLia
             if (currentLocationForCostCenter != null)
             {
                 // Only the first linked location is unlinked. With none linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new System.Guid[]{currentLocationForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new global::System.Guid[]{currentLocationForCostCenter.Id});
             }
         }
         #endregion
@@ -532,7 +532,7 @@ namespace ElroLia
             // Clearing before forming keeps a single location link. A failure in FormAssociation
             // leaves the cost center without one.
             ClearLocationForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -606,7 +606,7 @@ namespace ElroLia
             if (currentIsInstalledForCostCenter != null)
             {
                 // Only the first linked rule is unlinked. With no rule linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new System.Guid[]{currentIsInstalledForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new global::System.Guid[]{currentIsInstalledForCostCenter.Id});
             }
         }
         #endregion
@@ -641,7 +641,7 @@ namespace ElroLia
             // The old link is cleared first so that one rule stays linked. The clear and the form
             // are separate calls and are not undone together.
             ClearIsInstalledForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -715,7 +715,7 @@ namespace ElroLia
             if (currentIsApplicableForCostCenter != null)
             {
                 // Only the first linked rule is unlinked. With no rule linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new System.Guid[]{currentIsApplicableForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new global::System.Guid[]{currentIsApplicableForCostCenter.Id});
             }
         }
         #endregion
@@ -750,7 +750,7 @@ namespace ElroLia
             // The existing link is cleared before the new one is formed, so one rule stays linked.
             // A failure in FormAssociation leaves none.
             ClearIsApplicableForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -894,7 +894,7 @@ namespace ElroLia
             ClearDefaultPackageRuleForCostCenterById(parentId, nsName, token, useHttps);
             // One child is linked here. If this call fails after the clear above, no rules remain
             // linked.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -952,7 +952,7 @@ namespace ElroLia
             bool newResource = false;
             CostStructure newCostStructure;
             ResourceData myResource;
-            System.Collections.ArrayList dataClasses, aList;
+            global::System.Collections.ArrayList dataClasses, aList;
             DataClassData dataClass;
             Audit[] myCostStructureAudit;
             CostStructureValues myCostStructureCostStructureValues;
@@ -961,7 +961,7 @@ namespace ElroLia
 
             // Same creation rule as SaveCostCenter: an empty Id creates the resource on the server
             // first and takes its GUID before the data sections are sent.
-            if (costStructure.Id.Equals(System.Guid.Empty))
+            if (costStructure.Id.Equals(global::System.Guid.Empty))
             {
                 // We're creating a new one
                 newResource = true;
@@ -976,8 +976,8 @@ namespace ElroLia
             }
             // This must follow the creation block so that the real Id is picked up.
             myResource = ServiceHelper.CreateResourceDataFromResource(costStructure);
-			dataClasses = new System.Collections.ArrayList();
-            aList = new System.Collections.ArrayList();
+			dataClasses = new global::System.Collections.ArrayList();
+            aList = new global::System.Collections.ArrayList();
             // ---- Audit --  
 			if (costStructure.Audit != null && (newResource || costStructure.IsDirty("Audit")))
 			{
@@ -1137,7 +1137,7 @@ namespace ElroLia
             if (currentIsInstalledForCostStructure != null)
             {
                 // Only the first linked rule is unlinked. With none linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), costStructureId, new System.Guid[]{currentIsInstalledForCostStructure.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), costStructureId, new global::System.Guid[]{currentIsInstalledForCostStructure.Id});
             }
         }
         #endregion

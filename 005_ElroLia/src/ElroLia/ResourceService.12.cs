@@ -14,7 +14,7 @@ namespace ElroLia {
             // the first match. The two calls are separate, so if FormAssociation fails, the old
             // link is already gone and none remains.
             this.ClearIsInstalledForCostStructureById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), parentId, new global::System.Guid [1] {childId});
         }
         
         public InventoryRule GetIsApplicableForCostStructure(CostStructure costStructure, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -24,7 +24,7 @@ namespace ElroLia {
         public InventoryRule GetIsApplicableForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Type.GetType gets a bare type name, so it resolves only within this assembly.
             // Renaming or moving CostStructure or InventoryRule makes it return null.
-            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "IsApplicableForCostStructure", System.Type.GetType("ElroLia.CostStructure"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "IsApplicableForCostStructure", global::System.Type.GetType("ElroLia.CostStructure"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // Returns only the first associated rule, or null when none exists. Any extra links
             // are ignored here, though the Clear method removes only this first one.
             if ((assocs.Length > 0)) {
@@ -45,7 +45,7 @@ namespace ElroLia {
             // survives a single Clear.
             InventoryRule ird = this.GetIsApplicableForCostStructureById(costStructureId, nsName, token, useHttps);
             if ((ird != null)) {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostStructure"), costStructureId, new System.Guid [1] {ird.Id});
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostStructure"), costStructureId, new global::System.Guid [1] {ird.Id});
             }
         }
         
@@ -58,7 +58,7 @@ namespace ElroLia {
             // Clears any existing applicable rule before linking the new one, so that at most one
             // stays linked. A failure between the two calls leaves no link at all.
             this.ClearIsApplicableForCostStructureById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostStructure"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostStructure"), parentId, new global::System.Guid [1] {childId});
         }
         
         public InventoryRule[] GetDefaultPackageRuleForCostStructure(CostStructure costStructure, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -66,7 +66,7 @@ namespace ElroLia {
         }
         
         public InventoryRule[] GetDefaultPackageRuleForCostStructureById(global::System.Guid costStructureId, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "DefaultPackageRuleForCostStructure", System.Type.GetType("ElroLia.CostStructure"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costStructureId, "DefaultPackageRuleForCostStructure", global::System.Type.GetType("ElroLia.CostStructure"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         
         public void ClearDefaultPackageRuleForCostStructure(CostStructure costStructure, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -111,15 +111,15 @@ namespace ElroLia {
         public void SetDefaultPackageRuleForCostStructureById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackageRuleForCostStructureById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostStructure"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostStructure"), parentId, new global::System.Guid [1] {childId});
         }
         
         public CostType[] GetCostTypeByIds(global::System.Guid[] ids, CostTypeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((CostType[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.CostType"), nsName, token, useHttps)));
+            return ((CostType[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.CostType"), nsName, token, useHttps)));
         }
         
         public CostType[] GetAllCostTypes(CostTypeDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((CostType[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.CostType"), fetchDataWith, nsName, token, useHttps)));
+            return ((CostType[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.CostType"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -131,11 +131,11 @@ namespace ElroLia {
         public global::System.Guid SaveCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             bool needCreateResource = false;
-            if ((System.Guid.Empty.Equals(costType.Id) == true)) {
+            if ((global::System.Guid.Empty.Equals(costType.Id) == true)) {
                 needCreateResource = true;
                 // CreateResource uses only the name, description and parent folder. All other
                 // fields are written by SaveResource below.
-                CostType newResourceData = ((CostType)(ServiceHelper.CreateResource(costType.Name, costType.Description, costType.ParentFolderGUID, System.Type.GetType("ElroLia.CostType"), nsName, token, useHttps)));
+                CostType newResourceData = ((CostType)(ServiceHelper.CreateResource(costType.Name, costType.Description, costType.ParentFolderGUID, global::System.Type.GetType("ElroLia.CostType"), nsName, token, useHttps)));
                 costType.SetProtectedInfo("_id", newResourceData.Id);
                 costType.OwnerNSGUID = newResourceData.OwnerNSGUID;
                 costType.CreateDate = newResourceData.CreateDate;
@@ -205,7 +205,7 @@ namespace ElroLia {
         public InventoryRule GetIsInstalledForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns the first installed rule or null. A single-valued link is assumed, as in the
             // Set method below.
-            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsInstalledForCostType", global::System.Type.GetType("ElroLia.CostType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
                 return assocs[0];
             }
@@ -222,7 +222,7 @@ namespace ElroLia {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule ird = this.GetIsInstalledForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((ird != null)) {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), costTypeId, new System.Guid [1] {ird.Id});
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), costTypeId, new global::System.Guid [1] {ird.Id});
             }
         }
         
@@ -237,7 +237,7 @@ namespace ElroLia {
         public void SetIsInstalledForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsInstalledForCostTypeById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostType"), parentId, new global::System.Guid [1] {childId});
         }
         
         public InventoryRule GetIsApplicableForCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -245,7 +245,7 @@ namespace ElroLia {
         }
         
         public InventoryRule GetIsApplicableForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "IsApplicableForCostType", global::System.Type.GetType("ElroLia.CostType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
                 return assocs[0];
             }
@@ -262,7 +262,7 @@ namespace ElroLia {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule ird = this.GetIsApplicableForCostTypeById(costTypeId, nsName, token, useHttps);
             if ((ird != null)) {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), costTypeId, new System.Guid [1] {ird.Id});
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), costTypeId, new global::System.Guid [1] {ird.Id});
             }
         }
         
@@ -277,7 +277,7 @@ namespace ElroLia {
         public void SetIsApplicableForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearIsApplicableForCostTypeById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostType"), parentId, new global::System.Guid [1] {childId});
         }
         
         public InventoryRule[] GetDefaultPackageRuleForCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -285,7 +285,7 @@ namespace ElroLia {
         }
         
         public InventoryRule[] GetDefaultPackageRuleForCostTypeById(global::System.Guid costTypeId, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackageRuleForCostType", System.Type.GetType("ElroLia.CostType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(costTypeId, "DefaultPackageRuleForCostType", global::System.Type.GetType("ElroLia.CostType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         
         public void ClearDefaultPackageRuleForCostType(CostType costType, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -328,15 +328,15 @@ namespace ElroLia {
         public void SetDefaultPackageRuleForCostTypeById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDefaultPackageRuleForCostTypeById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostType"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostType"), parentId, new global::System.Guid [1] {childId});
         }
         
         public CPU[] GetCPUByIds(global::System.Guid[] ids, CPUDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((CPU[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.CPU"), nsName, token, useHttps)));
+            return ((CPU[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.CPU"), nsName, token, useHttps)));
         }
         
         public CPU[] GetAllCPUs(CPUDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((CPU[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.CPU"), fetchDataWith, nsName, token, useHttps)));
+            return ((CPU[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.CPU"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -348,9 +348,9 @@ namespace ElroLia {
         public global::System.Guid SaveCPU(CPU cPU, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             bool needCreateResource = false;
-            if ((System.Guid.Empty.Equals(cPU.Id) == true)) {
+            if ((global::System.Guid.Empty.Equals(cPU.Id) == true)) {
                 needCreateResource = true;
-                CPU newResourceData = ((CPU)(ServiceHelper.CreateResource(cPU.Name, cPU.Description, cPU.ParentFolderGUID, System.Type.GetType("ElroLia.CPU"), nsName, token, useHttps)));
+                CPU newResourceData = ((CPU)(ServiceHelper.CreateResource(cPU.Name, cPU.Description, cPU.ParentFolderGUID, global::System.Type.GetType("ElroLia.CPU"), nsName, token, useHttps)));
                 cPU.SetProtectedInfo("_id", newResourceData.Id);
                 cPU.OwnerNSGUID = newResourceData.OwnerNSGUID;
                 cPU.CreateDate = newResourceData.CreateDate;
@@ -407,7 +407,7 @@ namespace ElroLia {
         public Company GetManufacturerForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Returns the first linked company or null. A CPU is treated as having one
             // manufacturer.
-            Company[] assocs = ((Company[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "ManufacturerForCPU", System.Type.GetType("ElroLia.CPU"), System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
+            Company[] assocs = ((Company[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "ManufacturerForCPU", global::System.Type.GetType("ElroLia.CPU"), global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
                 return assocs[0];
             }
@@ -425,7 +425,7 @@ namespace ElroLia {
             // Only the company that the Get method returns is unlinked.
             Company rd = this.GetManufacturerForCPUById(cPUId, nsName, token, useHttps);
             if ((rd != null)) {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("ManufacturerForCPU"), cPUId, new System.Guid [1] {rd.Id});
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("ManufacturerForCPU"), cPUId, new global::System.Guid [1] {rd.Id});
             }
         }
         
@@ -438,7 +438,7 @@ namespace ElroLia {
             // Clears the old manufacturer so that only childId stays linked. A failure after the
             // clear leaves the CPU with none.
             this.ClearManufacturerForCPUById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("ManufacturerForCPU"), parentId, new System.Guid [1] {childId});
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("ManufacturerForCPU"), parentId, new global::System.Guid [1] {childId});
         }
         
         public InventoryRule GetIsInstalledForCPU(CPU cPU, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -447,7 +447,7 @@ namespace ElroLia {
         
         public InventoryRule GetIsInstalledForCPUById(global::System.Guid cPUId, string nsName, ProxySecurityToken token, bool useHttps) {
             // First installed rule or null, matching the single-valued Set pattern.
-            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "IsInstalledForCPU", System.Type.GetType("ElroLia.CPU"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] assocs = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(cPUId, "IsInstalledForCPU", global::System.Type.GetType("ElroLia.CPU"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((assocs.Length > 0)) {
                 return assocs[0];
             }
@@ -465,7 +465,7 @@ namespace ElroLia {
             // Breaks only the first installed rule that is found.
             InventoryRule ird = this.GetIsInstalledForCPUById(cPUId, nsName, token, useHttps);
             if ((ird != null)) {
-                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPU"), cPUId, new System.Guid [1] {ird.Id});
+                rms.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCPU"), cPUId, new global::System.Guid [1] {ird.Id});
             }
         }
         

@@ -147,7 +147,7 @@ namespace ElroLia
 			#region If Currency is empty (has a null GUID), then it hasn't been saved yet.
 
 			// If Currency is empty (has a null GUID), then it hasn't been saved yet.
-			if (currency.Id.Equals(System.Guid.Empty))
+			if (currency.Id.Equals(global::System.Guid.Empty))
 			{
 				// Set isNew flag to TRUE.
 				isNew = true;
@@ -176,11 +176,11 @@ namespace ElroLia
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource( currency );
 			
 			// Create new ArrayList to store Resource's dataClassData
-			System.Collections.ArrayList dataClassDataArray = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassDataArray = new global::System.Collections.ArrayList();
 
 			// This ArrayList is used to store datarows, when saving contained resources.
 			// Create new ArrayList for retrieving data rows of contained resources
-			System.Collections.ArrayList innerdataClassData = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList innerdataClassData = new global::System.Collections.ArrayList();
 			
 			#endregion
 
@@ -580,7 +580,7 @@ namespace ElroLia
 			#region If Department is empty (has a null GUID), then it hasn't been saved yet.
 
 			// If Department is empty (has a null GUID), then it hasn't been saved yet.
-			if (department.Id.Equals(System.Guid.Empty))
+			if (department.Id.Equals(global::System.Guid.Empty))
 			{
 				// Set isNew flag to TRUE.
 				isNew = true;
@@ -609,11 +609,11 @@ namespace ElroLia
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource( department );
 			
 			// Create new ArrayList to store Resource's dataClassData
-			System.Collections.ArrayList dataClassDataArray = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataClassDataArray = new global::System.Collections.ArrayList();
 
 			// This ArrayList is used to store datarows, when saving contained resources.
 			// Create new ArrayList for retrieving data rows of contained resources
-			System.Collections.ArrayList innerdataClassData = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList innerdataClassData = new global::System.Collections.ArrayList();
 			
 			#endregion
 

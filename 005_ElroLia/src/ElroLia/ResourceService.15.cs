@@ -15,7 +15,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.DeskPhone[] GetAllDeskPhones(ElroLia.DeskPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((DeskPhone[]) (ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.DeskPhone"), fetchDataWith, nsName, token, useHttps)));
+            return ((DeskPhone[]) (ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.DeskPhone"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -27,12 +27,12 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);bool isNew = false;
             // An empty Guid marks a phone that does not exist on the server yet. It is created
             // first so that the data rows below are saved against a real resource id.
-            if ((deskPhone.Id.Equals(System.Guid.Empty) == true))
+            if ((deskPhone.Id.Equals(global::System.Guid.Empty) == true))
             {
                 // isNew makes every later block bypass the IsDirty check for this save.
                 isNew = true;
                 // create the new resource
-                ElroLia.DeskPhone outval = ((DeskPhone) (ServiceHelper.CreateResource(deskPhone.Name, deskPhone.Description, deskPhone.ParentFolderGUID, System.Type.GetType("ElroLia.DeskPhone"), nsName, token, useHttps)));
+                ElroLia.DeskPhone outval = ((DeskPhone) (ServiceHelper.CreateResource(deskPhone.Name, deskPhone.Description, deskPhone.ParentFolderGUID, global::System.Type.GetType("ElroLia.DeskPhone"), nsName, token, useHttps)));
                 // The id is stored through SetProtectedInfo, not a property setter. After this
                 // point deskPhone.Id carries the server id, and the later
                 // RemoveDataClassFromResource calls depend on it.
@@ -285,7 +285,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.User GetUserOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            User[] retVal = ((User[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "UserOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
+            User[] retVal = ((User[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "UserOwnersForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -311,7 +311,7 @@ namespace ElroLia
             ElroLia.User retVal = this.GetUserOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -330,7 +330,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearUserOwnersForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -344,7 +344,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.Asset[] GetAssociatedAssetsForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((Asset[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "AssociatedAssetsForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps)));
+            return ((Asset[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "AssociatedAssetsForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps)));
         }
         
         public void ClearAssociatedAssetsForDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -398,7 +398,7 @@ namespace ElroLia
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -412,7 +412,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.DepreciationSchedule GetBookDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "BookDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "BookDepreciationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -437,7 +437,7 @@ namespace ElroLia
             ElroLia.DepreciationSchedule retVal = this.GetBookDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -456,7 +456,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearBookDepreciationForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -471,7 +471,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.Department GetDepartmentOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentOwnersForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -493,7 +493,7 @@ namespace ElroLia
             ElroLia.Department retVal = this.GetDepartmentOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -511,7 +511,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearDepartmentOwnersForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -525,7 +525,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.DepreciationSchedule GetCustomDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "CustomDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "CustomDepreciationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -547,7 +547,7 @@ namespace ElroLia
             ElroLia.DepreciationSchedule retVal = this.GetCustomDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -565,7 +565,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearCustomDepreciationForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -579,7 +579,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.Department GetDepartmentForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -601,7 +601,7 @@ namespace ElroLia
             ElroLia.Department retVal = this.GetDepartmentForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -619,7 +619,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearDepartmentForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -633,7 +633,7 @@ namespace ElroLia
         /// </summary>
         public ElroLia.Location GetLocationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Location[] retVal = ((Location[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "LocationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] retVal = ((Location[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "LocationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];

@@ -16,7 +16,7 @@ namespace ElroLia {
       // linked, nothing is sent to the server.
       Location location = GetLocationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (location != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	location.Id});
 
       }
@@ -38,7 +38,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearLocationForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -80,7 +80,7 @@ namespace ElroLia {
       // Only the schedule the getter returns is unlinked, so at most one link is broken per call.
       DepreciationSchedule taxDepreciation = GetTaxDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (taxDepreciation != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	taxDepreciation.Id});
 
       }
@@ -102,7 +102,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearTaxDepreciationForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -181,7 +181,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearCostCenterForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -225,7 +225,7 @@ namespace ElroLia {
       // under the same association stay in place.
       FixedAssetCatalogItem associatedCatalogItem = GetAssociatedCatalogItemForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (associatedCatalogItem != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	associatedCatalogItem.Id});
 
       }
@@ -248,7 +248,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearAssociatedCatalogItemForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -288,7 +288,7 @@ namespace ElroLia {
       // made.
       FixedAssetStatusResourceType status = GetStatusForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (status != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	status.Id});
 
       }
@@ -308,7 +308,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearStatusForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -350,7 +350,7 @@ namespace ElroLia {
 
       InventoryRule isInstalled = GetIsInstalledForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (isInstalled != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	isInstalled.Id});
 
       }
@@ -370,7 +370,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearIsInstalledForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -411,7 +411,7 @@ namespace ElroLia {
 
       InventoryRule isApplicable = GetIsApplicableForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
       if (isApplicable != null) {
-        service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"), deskPhoneId, new System.Guid[] {
+        service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"), deskPhoneId, new global::System.Guid[] {
           	isApplicable.Id});
 
       }
@@ -431,7 +431,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearIsApplicableForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }
@@ -511,7 +511,7 @@ namespace ElroLia {
       ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
       // call clear to break the existing association before we add a new one
       ClearDefaultPackageRuleForDeskPhoneById(parentId, nsName, token, useHttps);
-      service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForDeskPhone"), parentId, new System.Guid[] {
+      service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForDeskPhone"), parentId, new global::System.Guid[] {
         	childId
       });
     }

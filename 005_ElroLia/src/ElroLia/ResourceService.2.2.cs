@@ -17,7 +17,7 @@ namespace ElroLia
 		{
 			// Only the sections named in fetchDataWith are loaded; the cast relies on the helper
 			// building an array of the requested type.
-			return (ConsumableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.ConsumableCatalogItem"), nsName, token, useHttps);
+			return (ConsumableCatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// FetchAllMethod()
@@ -26,7 +26,7 @@ namespace ElroLia
 		{
 			// Returns every resource of this type, loading only the sections named in
 			// fetchDataWith.
-			return (ConsumableCatalogItem[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.ConsumableCatalogItem"), fetchDataWith, nsName, token, useHttps);
+			return (ConsumableCatalogItem[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), fetchDataWith, nsName, token, useHttps);
 		}
 		#endregion
 
@@ -43,11 +43,11 @@ namespace ElroLia
 
 			// An empty Id marks an unsaved object: the server record is created first so section
 			// writes have a resource to attach to.
-			if (consumableCatalogItem.Id.Equals(System.Guid.Empty))
+			if (consumableCatalogItem.Id.Equals(global::System.Guid.Empty))
 			{
 				createResource = true;
 			ConsumableCatalogItem foo1 = 
-				(ConsumableCatalogItem) ServiceHelper.CreateResource(consumableCatalogItem.Name, consumableCatalogItem.Description, consumableCatalogItem.ParentFolderGUID, System.Type.GetType("ElroLia.ConsumableCatalogItem"), nsName, token, useHttps);
+				(ConsumableCatalogItem) ServiceHelper.CreateResource(consumableCatalogItem.Name, consumableCatalogItem.Description, consumableCatalogItem.ParentFolderGUID, global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), nsName, token, useHttps);
 			// The new Id is written through SetProtectedInfo; the following steps read
 			// consumableCatalogItem.Id and must see the server's Id, not the empty GUID.
 			consumableCatalogItem.SetProtectedInfo("_id", foo1.Id);
@@ -202,7 +202,7 @@ namespace ElroLia
 		public InventoryRule GetIsInstalledForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when none is linked.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsInstalledForConsumableCatalogItem", global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -228,7 +228,7 @@ namespace ElroLia
 
 			// Nothing is sent when no rule is linked.
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), consumableCatalogItemId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), consumableCatalogItemId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -251,7 +251,7 @@ namespace ElroLia
 			//Need to do this first so the old IsInstalledForConsumableCatalogItem resource isn' t deleted, just disassociated.
 			ClearIsInstalledForConsumableCatalogItemById(parentId, nsName, token, useHttps);
 
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForConsumableCatalogItem"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -269,7 +269,7 @@ namespace ElroLia
 		public InventoryRule GetIsApplicableForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when none is linked.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "IsApplicableForConsumableCatalogItem", global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -295,7 +295,7 @@ namespace ElroLia
 
 			// Nothing is sent when no rule is linked.
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForConsumableCatalogItem"), consumableCatalogItemId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForConsumableCatalogItem"), consumableCatalogItemId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -318,7 +318,7 @@ namespace ElroLia
 			//Need to do this first so the old IsApplicableForConsumableCatalogItem resource isn' t deleted, just disassociated.
 			ClearIsApplicableForConsumableCatalogItemById(parentId, nsName, token, useHttps);
 
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForConsumableCatalogItem"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForConsumableCatalogItem"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -336,7 +336,7 @@ namespace ElroLia
 		public InventoryRule[] GetDefaultPackageRuleForConsumableCatalogItemById(global::System.Guid consumableCatalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link may hold several rules, so the full array is returned.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "DefaultPackageRuleForConsumableCatalogItem", System.Type.GetType("ElroLia.ConsumableCatalogItem"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(consumableCatalogItemId, "DefaultPackageRuleForConsumableCatalogItem", global::System.Type.GetType("ElroLia.ConsumableCatalogItem"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		/// <summary>

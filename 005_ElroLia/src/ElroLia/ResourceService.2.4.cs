@@ -57,7 +57,7 @@ namespace ElroLia
 			bool isNewRow = false;
 			// An empty Id means the agreement was never stored; the shell is created first so that
 			// the data classes have an Id to attach to.
-			if(virtualLicenseAgreement.Id.Equals(System.Guid.Empty)) {
+			if(virtualLicenseAgreement.Id.Equals(global::System.Guid.Empty)) {
 				isNewRow = true;
 				ElroLia.VirtualLicenseAgreement createdResource = (ElroLia.VirtualLicenseAgreement) ServiceHelper.CreateResource(virtualLicenseAgreement.Name, virtualLicenseAgreement.Description, virtualLicenseAgreement.ParentFolderGUID, typeof(ElroLia.VirtualLicenseAgreement), nsName, token, useHttps);
 				// The protected "_id" field is written directly so the object now counts as stored
@@ -70,15 +70,15 @@ namespace ElroLia
 			// This must follow the Id assignment, or a new agreement would be sent under an empty
 			// ResourceGUID.
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(virtualLicenseAgreement);
-			System.Collections.ArrayList myDataClasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList innerArray;
+			global::System.Collections.ArrayList myDataClasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList innerArray;
 			// -----Save AssociatedDocuments
 			if(!(virtualLicenseAgreement.AssociatedDocuments == null || (!isNewRow && !virtualLicenseAgreement.IsDirty("AssociatedDocuments")))) {
 				ElroLia.AssociatedDocuments[] myAssociatedDocuments = virtualLicenseAgreement.AssociatedDocuments;
 				Alvovio.Workflow.Core.ResourceModelService.DataClassData myADCData = new Alvovio.Workflow.Core.ResourceModelService.DataClassData();
 				myADCData.DataClassName = "AssociatedDocuments";
 				myADCData.DataClassGUID = EnumHelper.GetGuidForEnum("AssociatedDocuments");
-				innerArray = new System.Collections.ArrayList();
+				innerArray = new global::System.Collections.ArrayList();
 				// Null entries are skipped, so the number of rows can be smaller than the array
 				// length.
 				foreach(ElroLia.AssociatedDocuments row in myAssociatedDocuments) {
@@ -101,7 +101,7 @@ namespace ElroLia
 				Alvovio.Workflow.Core.ResourceModelService.DataClassData myADCData = new Alvovio.Workflow.Core.ResourceModelService.DataClassData();
 				myADCData.DataClassName = "Audit";
 				myADCData.DataClassGUID = EnumHelper.GetGuidForEnum("Audit");
-				innerArray = new System.Collections.ArrayList();
+				innerArray = new global::System.Collections.ArrayList();
 				foreach(ElroLia.Audit row in myAudit) {
 					if(row != null) innerArray.Add(row.MyDataRow);
 				}
@@ -339,7 +339,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 			// childId; to add a licence without dropping the others, this method does not do it.
 			ClearSoftwareLicensesForVirtualLicenseAgreementById(parentId, nsName, token, useHttps);
 			// If this call fails after the clear, the agreement is left with no licences linked.
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareLicensesForVirtualLicenseAgreement"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareLicensesForVirtualLicenseAgreement"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 		#region "LocationForVirtualLicenseAgreement"
@@ -410,7 +410,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 
 			// With no location linked, nothing is sent.
 			if (_location != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForVirtualLicenseAgreement"), virtualLicenseAgreementId, new System.Guid[] {_location.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForVirtualLicenseAgreement"), virtualLicenseAgreementId, new global::System.Guid[] {_location.Id});
 			}
 		}
 
@@ -448,7 +448,7 @@ DeleteVirtualLicenseAgreementById(virtualLicenseAgreement.Id, nsName, token, use
 			// Clearing before forming keeps at most one location linked; the two calls are not
 			// atomic.
 			ClearLocationForVirtualLicenseAgreementById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForVirtualLicenseAgreement"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForVirtualLicenseAgreement"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 		#region "AssignedUserForVirtualLicenseAgreement"

@@ -22,7 +22,7 @@ namespace ElroLia
             bool newResource = false;
             // An empty Id marks a new asset. newResource then forces every non-null section to be
             // written, whatever its dirty flags say.
-            if (asset.Id.Equals(System.Guid.Empty))
+            if (asset.Id.Equals(global::System.Guid.Empty))
             {
                 newResource = true;
 

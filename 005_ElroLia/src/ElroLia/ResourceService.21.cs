@@ -19,9 +19,9 @@ namespace ElroLia {
             bool newResource = false;
             // An empty Id marks an unsaved schedule: the server record is created first so the
             // later save has an Id to attach data classes to and to return.
-            if (leaseSchedule.Id.Equals(System.Guid.Empty)) {
+            if (leaseSchedule.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
-                LeaseSchedule createdLeaseSchedule = (LeaseSchedule)ServiceHelper.CreateResource(leaseSchedule.Name, leaseSchedule.Description, leaseSchedule.ParentFolderGUID, System.Type.GetType("ElroLia.LeaseSchedule"), nsName, token, useHttps);
+                LeaseSchedule createdLeaseSchedule = (LeaseSchedule)ServiceHelper.CreateResource(leaseSchedule.Name, leaseSchedule.Description, leaseSchedule.ParentFolderGUID, global::System.Type.GetType("ElroLia.LeaseSchedule"), nsName, token, useHttps);
                 // The Id is written through SetProtectedInfo, so the caller's object keeps the
                 // server-assigned Id after this call, and a second save updates instead of
                 // creating again.
@@ -196,7 +196,7 @@ namespace ElroLia {
         public Location GetLocationForLeaseScheduleById(Guid leaseScheduleId, string nsName, ProxySecurityToken token, bool useHttps) {
             // Only the first associated location is used. Any extra linked locations are ignored
             // here.
-            Location[] locationArray = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "LocationForLeaseSchedule", System.Type.GetType("ElroLia.LeaseSchedule"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] locationArray = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "LocationForLeaseSchedule", global::System.Type.GetType("ElroLia.LeaseSchedule"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((locationArray.Length > 0)) {
                 return locationArray[0];
             }
@@ -242,7 +242,7 @@ namespace ElroLia {
         /// Like the location lookup: first associated user or null.
         /// </summary>
         public User GetAssignedUserForLeaseScheduleById(Guid leaseScheduleId, string nsName, ProxySecurityToken token, bool useHttps) {
-            User[] userArray = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "AssignedUserForLeaseSchedule", System.Type.GetType("ElroLia.LeaseSchedule"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
+            User[] userArray = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "AssignedUserForLeaseSchedule", global::System.Type.GetType("ElroLia.LeaseSchedule"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((userArray.Length > 0)) {
                 return userArray[0];
             }
@@ -282,7 +282,7 @@ namespace ElroLia {
         /// Returns the first rule under the IsInstalled association, or null if none is linked.
         /// </summary>
         public InventoryRule GetIsInstalledForLeaseScheduleById(Guid leaseScheduleId, string nsName, ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] inventoryRuleArray = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "IsInstalledForLeaseSchedule", System.Type.GetType("ElroLia.LeaseSchedule"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] inventoryRuleArray = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "IsInstalledForLeaseSchedule", global::System.Type.GetType("ElroLia.LeaseSchedule"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((inventoryRuleArray.Length > 0)) {
                 return inventoryRuleArray[0];
             }
@@ -322,7 +322,7 @@ namespace ElroLia {
         /// Returns the first rule under the IsApplicable association, or null if none is linked.
         /// </summary>
         public InventoryRule GetIsApplicableForLeaseScheduleById(Guid leaseScheduleId, string nsName, ProxySecurityToken token, bool useHttps) {
-            InventoryRule[] inventoryRuleArray = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "IsApplicableForLeaseSchedule", System.Type.GetType("ElroLia.LeaseSchedule"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] inventoryRuleArray = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "IsApplicableForLeaseSchedule", global::System.Type.GetType("ElroLia.LeaseSchedule"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((inventoryRuleArray.Length > 0)) {
                 return inventoryRuleArray[0];
             }
@@ -363,7 +363,7 @@ namespace ElroLia {
         /// element.
         /// </summary>
         public InventoryRule[] GetDefaultPackageRuleForLeaseScheduleById(Guid leaseScheduleId, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "DefaultPackageRuleForLeaseSchedule", System.Type.GetType("ElroLia.LeaseSchedule"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(leaseScheduleId, "DefaultPackageRuleForLeaseSchedule", global::System.Type.GetType("ElroLia.LeaseSchedule"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         
         public void ClearDefaultPackageRuleForLeaseSchedule(LeaseSchedule leaseSchedule, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -413,12 +413,12 @@ namespace ElroLia {
         
         // This function can throw an exception - the exception is passed on to the caller
         public Location[] GetLocationByIds(Guid[] ids, LocationDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((Location[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            return ((Location[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
         }
     
         // This function can throw an exception - the exception is passed on to the caller
         public Location[] GetAllLocations(LocationDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
-            return ((Location[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Location"), fetchDataWith, nsName, token, useHttps)));
+            return ((Location[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Location"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
@@ -428,9 +428,9 @@ namespace ElroLia {
         public Guid SaveLocation(Location location, string nsName, ProxySecurityToken token, bool useHttps) {
             ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
-            if (location.Id.Equals(System.Guid.Empty)) {
+            if (location.Id.Equals(global::System.Guid.Empty)) {
                 newResource = true;
-                Location createdLocation = (Location)ServiceHelper.CreateResource(location.Name, location.Description, location.ParentFolderGUID, System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+                Location createdLocation = (Location)ServiceHelper.CreateResource(location.Name, location.Description, location.ParentFolderGUID, global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
                 location.SetProtectedInfo("_id", createdLocation.Id);
                 location.OwnerNSGUID = createdLocation.OwnerNSGUID;
                 location.CreateDate = createdLocation.CreateDate;

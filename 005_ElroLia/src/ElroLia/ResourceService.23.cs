@@ -64,7 +64,7 @@ namespace ElroLia
             // The clear must run before FormAssociation. In the other order the new link would be
             // broken together with the old ones.
             ClearDefaultPackageRuleForMacLicenseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMacLicense"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMacLicense"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.MasterLease[] GetMasterLeaseByIds(global::System.Guid[] ids, ElroLia.MasterLeaseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -86,7 +86,7 @@ namespace ElroLia
             bool isNew = false;
             // Guid.Empty is the marker for "not yet created"; any other Id is assumed to exist on
             // the server and goes straight to the save below.
-            if(masterLease.Id.Equals(System.Guid.Empty))
+            if(masterLease.Id.Equals(global::System.Guid.Empty))
             {
                 isNew = true;
                 ElroLia.MasterLease newMasterLease = (ElroLia.MasterLease)ServiceHelper.CreateResource(masterLease.Name, masterLease.Description, masterLease.ParentFolderGUID, typeof(ElroLia.MasterLease), nsName, token, useHttps);
@@ -301,7 +301,7 @@ namespace ElroLia
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearLocationForMasterLeaseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("LocationForMasterLease"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("LocationForMasterLease"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.User GetAssignedUserForMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -347,7 +347,7 @@ namespace ElroLia
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearAssignedUserForMasterLeaseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForMasterLease"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForMasterLease"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.InventoryRule GetIsInstalledForMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -392,7 +392,7 @@ namespace ElroLia
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsInstalledForMasterLeaseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMasterLease"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForMasterLease"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.InventoryRule GetIsApplicableForMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -437,7 +437,7 @@ namespace ElroLia
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearIsApplicableForMasterLeaseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForMasterLease"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForMasterLease"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.InventoryRule[] GetDefaultPackageRuleForMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -491,7 +491,7 @@ namespace ElroLia
         {
             ResourceModelService rms = ServiceHelper.GetService(nsName, token, useHttps);
             ClearDefaultPackageRuleForMasterLeaseById(parentId, nsName, token, useHttps);
-            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMasterLease"), parentId, new System.Guid[] { childId });
+            rms.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForMasterLease"), parentId, new global::System.Guid[] { childId });
         }
 	public ElroLia.LeaseSchedule[] GetLeaseSchedulesForMasterLease(ElroLia.MasterLease masterLease, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {

@@ -31,14 +31,14 @@ namespace ElroLia
 		{
 			// Fetches the agreements with the given ids, loading only the data classes listed in
 			// fetchDataWith.
-			return (ElroLia.MasterLicenseAgreement [ ])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.MasterLicenseAgreement"), nsName, token, useHttps);
+			return (ElroLia.MasterLicenseAgreement [ ])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.MasterLicenseAgreement"), nsName, token, useHttps);
 		}
 
 		public ElroLia.MasterLicenseAgreement [ ] GetAllMasterLicenseAgreements(ElroLia.MasterLicenseAgreementDataClasses [ ] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Fetches every master licence agreement on the named server, loading only the listed
 			// data classes.
-			return (ElroLia.MasterLicenseAgreement [ ])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.MasterLicenseAgreement"), fetchDataWith, nsName, token, useHttps);
+			return (ElroLia.MasterLicenseAgreement [ ])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.MasterLicenseAgreement"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace ElroLia
 				// The resource is created on the server first so it has a real Id before its data
 				// classes are written; the data set built below takes its ResourceGUID from the
 				// object, so this must come before that step.
-				newres = (MasterLicenseAgreement)ServiceHelper.CreateResource(masterLicenseAgreement.Name, masterLicenseAgreement.Description, masterLicenseAgreement.ParentFolderGUID, System.Type.GetType("ElroLia.MasterLicenseAgreement"), nsName, token, useHttps);
+				newres = (MasterLicenseAgreement)ServiceHelper.CreateResource(masterLicenseAgreement.Name, masterLicenseAgreement.Description, masterLicenseAgreement.ParentFolderGUID, global::System.Type.GetType("ElroLia.MasterLicenseAgreement"), nsName, token, useHttps);
 				// Id is set through SetProtectedInfo, so the caller's own object now carries the
 				// server-assigned Id, and a second save of the same object updates it instead of
 				// creating another.
@@ -255,8 +255,8 @@ namespace ElroLia
 		//do the association fetch
 		return (ElroLia.SoftwareLicense [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"MasterLicensesSoftwareLicensesForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.SoftwareLicense"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.SoftwareLicense"),
 																		nsName,
 																		token,
 																		useHttps);
@@ -329,8 +329,8 @@ namespace ElroLia
 		//do the association fetch
 		Location [ ]   resArray = (ElroLia.Location [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"LocationForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.Location"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.Location"),
 																		nsName,
 																		token,
 																		useHttps);
@@ -389,8 +389,8 @@ namespace ElroLia
 		//do the association fetch
 		User [ ]   resArray = (ElroLia.User [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"AssignedUserForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.User"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.User"),
 																		nsName,
 																		token,
 																		useHttps);
@@ -448,8 +448,8 @@ namespace ElroLia
 		//do the association fetch
 		InventoryRule [ ]   resArray = (ElroLia.InventoryRule [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"IsInstalledForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.InventoryRule"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.InventoryRule"),
 																		nsName,
 																		token,
 																		useHttps);
@@ -506,8 +506,8 @@ namespace ElroLia
 		//do the association fetch
 		InventoryRule [ ]   resArray = (ElroLia.InventoryRule [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"IsApplicableForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.InventoryRule"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.InventoryRule"),
 																		nsName,
 																		token,
 																		useHttps);
@@ -568,8 +568,8 @@ namespace ElroLia
 		//do the association fetch
 		return (ElroLia.InventoryRule [ ])ServiceHelper.GetAssociatedResourcesForParent(	masterLicenseAgreementId,
 																		"DefaultPackageRuleForMasterLicenseAgreement",
-																		System.Type.GetType("ElroLia.MasterLicenseAgreement"),
-																		System.Type.GetType("ElroLia.InventoryRule"),
+																		global::System.Type.GetType("ElroLia.MasterLicenseAgreement"),
+																		global::System.Type.GetType("ElroLia.InventoryRule"),
 																		nsName,
 																		token,
 																		useHttps);

@@ -38,8 +38,8 @@ namespace ElroLia
     // The resource data is built after the create step so it carries the newly assigned Id and
     // creation details.
     ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(networkDevice);
-    ArrayList dataClassArray = new System.Collections.ArrayList();
-    ArrayList tempRowArray = new System.Collections.ArrayList();
+    ArrayList dataClassArray = new global::System.Collections.ArrayList();
+    ArrayList tempRowArray = new global::System.Collections.ArrayList();
     
     // A null data class is never sent, so setting a single-row data class to null does not clear
     // it on the server; only the array-valued classes can be removed, by passing an empty array.

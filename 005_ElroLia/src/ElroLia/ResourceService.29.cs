@@ -27,7 +27,7 @@ namespace ElroLia
 			// The clear step runs before the new link is formed, so the device ends with at most
 			// this one department. These are two separate service calls; if FormAssociation
 			// throws, the old link is already gone and the device is left with none.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace ElroLia
 			// The type names are looked up by string, so they must match the namespace and class
 			// names exactly. Type.GetType returns null for a name it cannot find. The association
 			// key must match the name EnumHelper knows.
-			Location[] locations = (Location[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "LocationForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+			Location[] locations = (Location[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "LocationForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
 
 			// Only the first associated location is returned. If the server holds several, the
 			// rest are hidden here but are still broken by the clear method, which breaks only
@@ -108,7 +108,7 @@ namespace ElroLia
 			ClearLocationForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// Clearing before forming keeps the device linked to one location only. If the form
 			// call fails after the clear succeeded, the device is left with no location.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -126,7 +126,7 @@ namespace ElroLia
 		/// </summary>
 		public DepreciationSchedule GetTaxDepreciationForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			DepreciationSchedule[] taxSchedules = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "TaxDepreciationForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
+			DepreciationSchedule[] taxSchedules = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "TaxDepreciationForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
 
 			// Only the first schedule is returned; an empty array gives null instead of an
 			// exception.
@@ -182,7 +182,7 @@ namespace ElroLia
 			// The old schedule is unlinked before the new one is linked, so
 			// GetTaxDepreciationForNetworkDeviceById, which reads only the first entry, sees the
 			// new one.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -202,7 +202,7 @@ namespace ElroLia
 		{
 			// Unlike the single-valued getters, this returns the whole array as the helper gives
 			// it, with no first-only narrowing.
-			return (CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "CostCenterForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps);
+			return (CostCenter[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "CostCenterForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -278,7 +278,7 @@ namespace ElroLia
 			// Clearing first removes every cost center linked to the device, not only one, so
 			// after this call the device has exactly the one cost center passed in. Use
 			// RemoveCostCenterForNetworkDeviceById to drop specific ones while keeping the rest.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -296,7 +296,7 @@ namespace ElroLia
 		/// </summary>
 		public FixedAssetCatalogItem GetAssociatedCatalogItemForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			FixedAssetCatalogItem[] associatedCatalogItems = (FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "AssociatedCatalogItemForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps);
+			FixedAssetCatalogItem[] associatedCatalogItems = (FixedAssetCatalogItem[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "AssociatedCatalogItemForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.FixedAssetCatalogItem"), nsName, token, useHttps);
 
 			// Only the first catalog item is returned, or null when there are none.
 			if (associatedCatalogItems.Length> 0)
@@ -347,7 +347,7 @@ namespace ElroLia
 			ClearAssociatedCatalogItemForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// Clear, then form: this keeps a single catalog item, which is all the getter ever
 			// returns.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -365,7 +365,7 @@ namespace ElroLia
 		/// </summary>
 		public FixedAssetStatusResourceType GetStatusForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			FixedAssetStatusResourceType[] fixedAssetStatusResourceTypes = (FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "StatusForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps);
+			FixedAssetStatusResourceType[] fixedAssetStatusResourceTypes = (FixedAssetStatusResourceType[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "StatusForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.FixedAssetStatusResourceType"), nsName, token, useHttps);
 
 			// Only the first status is returned, or null when there are none.
 			if (fixedAssetStatusResourceTypes.Length> 0)
@@ -416,7 +416,7 @@ namespace ElroLia
 			ClearStatusForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// Clearing first keeps one status per device; without it the getter could return the
 			// old status, because it takes whichever entry comes first.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("StatusForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -434,7 +434,7 @@ namespace ElroLia
 		/// </summary>
 		public InventoryRule GetIsInstalledForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsInstalledForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsInstalledForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
 			// Only the first IsInstalled rule is returned, or null when there are none.
 			if (softwareResourceRules.Length> 0)
@@ -485,7 +485,7 @@ namespace ElroLia
 			ClearIsInstalledForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// The IsInstalled and IsApplicable links both point at inventory rules but use
 			// different association keys, so setting one never clears the other.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -503,7 +503,7 @@ namespace ElroLia
 		/// </summary>
 		public InventoryRule GetIsApplicableForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
-			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsApplicableForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] softwareResourceRules = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "IsApplicableForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 
 			// Only the first IsApplicable rule is returned, or null when there are none.
 			if (softwareResourceRules.Length> 0)
@@ -554,7 +554,7 @@ namespace ElroLia
 			ClearIsApplicableForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// Clear, then form, under the IsApplicable key only; an IsInstalled link to the same
 			// rule is untouched.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -573,7 +573,7 @@ namespace ElroLia
 		public InventoryRule[] GetDefaultPackageRuleForNetworkDeviceById(global::System.Guid networkDeviceId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Returns the full array of default package rules, not just the first.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "DefaultPackageRuleForNetworkDevice",  System.Type.GetType("ElroLia.NetworkDevice"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(networkDeviceId, "DefaultPackageRuleForNetworkDevice",  global::System.Type.GetType("ElroLia.NetworkDevice"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -646,7 +646,7 @@ namespace ElroLia
 			ClearDefaultPackageRuleForNetworkDeviceById(parentId, nsName, token, useHttps);
 			// As with cost centers, the clear step drops all existing default package rules, so
 			// setting one replaces the whole list with that single rule.
-			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNetworkDevice"), parentId, new System.Guid[] { childId});
+			service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForNetworkDevice"), parentId, new global::System.Guid[] { childId});
 		}
 
 		/// <summary>
@@ -656,7 +656,7 @@ namespace ElroLia
 		{
 			// The fetchDataWith list picks which data classes are filled in on each returned
 			// printer. The type name string must stay in step with the NetworkPrinter class.
-			return (NetworkPrinter[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.NetworkPrinter"), nsName, token, useHttps);
+			return (NetworkPrinter[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.NetworkPrinter"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -666,7 +666,7 @@ namespace ElroLia
 		{
 			// Returns every network printer the server holds, so the result size grows with the
 			// whole inventory.
-			return (NetworkPrinter[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.NetworkPrinter"), fetchDataWith, nsName, token,  useHttps);
+			return (NetworkPrinter[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.NetworkPrinter"), fetchDataWith, nsName, token,  useHttps);
 		}
 	}
 }

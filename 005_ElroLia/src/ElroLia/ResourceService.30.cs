@@ -25,11 +25,11 @@ namespace ElroLia
             // An empty Guid marks a printer that has never been saved. The resource is created
             // first so the printer has a server id before any section is saved or removed against
             // it.
-            if (networkPrinter.Id.Equals(System.Guid.Empty))
+            if (networkPrinter.Id.Equals(global::System.Guid.Empty))
             {
                 isNew = true;
                 // create the resource
-                NetworkPrinter savedResource = (NetworkPrinter)ServiceHelper.CreateResource(networkPrinter.Name, networkPrinter.Description, networkPrinter.ParentFolderGUID, System.Type.GetType("ElroLia.NetworkPrinter"), nsName, token, useHttps);
+                NetworkPrinter savedResource = (NetworkPrinter)ServiceHelper.CreateResource(networkPrinter.Name, networkPrinter.Description, networkPrinter.ParentFolderGUID, global::System.Type.GetType("ElroLia.NetworkPrinter"), nsName, token, useHttps);
                 // set the protected variables (to match the new resource created)
                 networkPrinter.SetProtectedInfo("_id", savedResource.Id);
                 // Copy the server-assigned values back onto the caller's object. The ResourceData
@@ -352,7 +352,7 @@ namespace ElroLia
         {
             // The result is treated as an array that may be empty but is not null, since Length is
             // read without a null check.
-            User[] resources = (User[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "UserOwnersForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+            User[] resources = (User[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "UserOwnersForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // This association is 0..1. If the server returns more than one user, only the first
             // is returned and the rest are ignored.
             if (resources.Length > 0)
@@ -466,7 +466,7 @@ namespace ElroLia
         {
             // Unlike the single-valued getters, this returns the helper's array as it is, so
             // callers may get null or an empty array.
-            return (Asset[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "AssociatedAssetsForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps);
+            return (Asset[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "AssociatedAssetsForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps);
         }
 
         /// <summary>
@@ -602,7 +602,7 @@ namespace ElroLia
         {
             // This is read as a 0..1 association. Only the first schedule returned is used, and
             // the array is assumed not to be null.
-            DepreciationSchedule[] resources = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "BookDepreciationForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
+            DepreciationSchedule[] resources = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "BookDepreciationForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -706,7 +706,7 @@ namespace ElroLia
         public Department GetDepartmentOwnersForNetworkPrinterById(Guid networkPrinterId, global::System.String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first department is returned. An empty result gives null.
-            Department[] resources = (Department[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DepartmentOwnersForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps);
+            Department[] resources = (Department[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DepartmentOwnersForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -811,7 +811,7 @@ namespace ElroLia
             // The first schedule wins. An empty array gives null. This relation is looked up
             // separately from the book depreciation one, even though both return
             // DepreciationSchedule.
-            DepreciationSchedule[] resources = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "CustomDepreciationForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
+            DepreciationSchedule[] resources = (DepreciationSchedule[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "CustomDepreciationForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -916,7 +916,7 @@ namespace ElroLia
         {
             // This is a separate relation from DepartmentOwnersForNetworkPrinter. The two can
             // point at different departments.
-            Department[] resources = (Department[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DepartmentForNetworkPrinter", System.Type.GetType("ElroLia.NetworkPrinter"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps);
+            Department[] resources = (Department[])ServiceHelper.GetAssociatedResourcesForParent(networkPrinterId, "DepartmentForNetworkPrinter", global::System.Type.GetType("ElroLia.NetworkPrinter"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];

@@ -222,8 +222,8 @@ newResourceType.CreateDate = rsrc.CreateDate;
 newResourceType.CreatedBy = rsrc.CreatedBy;
 }
 ResourceData data = ServiceHelper.CreateResourceDataFromResource(newResourceType);
-System.Collections.ArrayList classList = new System.Collections.ArrayList();
-System.Collections.ArrayList rowsList = new System.Collections.ArrayList();
+global::System.Collections.ArrayList classList = new global::System.Collections.ArrayList();
+global::System.Collections.ArrayList rowsList = new global::System.Collections.ArrayList();
 // Audit rows are written only when the list is present and either the resource was just created or
 // the Audit attribute was changed since the last save. A null Audit leaves the server data alone,
 // so null never means "remove".

@@ -52,7 +52,7 @@ namespace ElroLia
                     Department _currentlyAssociated = this.GetDepartmentForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -115,7 +115,7 @@ namespace ElroLia
                     Location _currentlyAssociated = this.GetLocationForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -172,7 +172,7 @@ namespace ElroLia
                     DepreciationSchedule _currentlyAssociated = this.GetTaxDepreciationForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -304,7 +304,7 @@ namespace ElroLia
                     FixedAssetCatalogItem _currentlyAssociated = this.GetAssociatedCatalogItemForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -360,7 +360,7 @@ namespace ElroLia
                     FixedAssetStatusResourceType _currentlyAssociated = this.GetStatusForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("StatusForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -418,7 +418,7 @@ namespace ElroLia
                     InventoryRule _currentlyAssociated = this.GetIsInstalledForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }
@@ -474,7 +474,7 @@ namespace ElroLia
                     InventoryRule _currentlyAssociated = this.GetIsApplicableForPeripheralById(peripheralId, nsName, token, useHttps);
                     if ((_currentlyAssociated != null))
             {
-                _service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPeripheral"), peripheralId, new System.Guid[] {
+                _service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPeripheral"), peripheralId, new global::System.Guid[] {
                                 _currentlyAssociated.Id});
             }
         }

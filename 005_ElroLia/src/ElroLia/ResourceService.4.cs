@@ -63,7 +63,7 @@ namespace ElroLia
          {
 		      // Only the one rule found by the getter is unlinked. Any further rules of this type
 		      // beyond the first stay linked.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -96,7 +96,7 @@ namespace ElroLia
  		   this.ClearIsApplicableForBundleById(parentId, nsName, token, useHttps);
 
  		   // childId is not checked here, so an empty Guid is passed on to the service as it is.
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -222,7 +222,7 @@ namespace ElroLia
  		   // the list instead.
  		   this.ClearDefaultPackageRuleForBundleById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForBundle"), parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForBundle"), parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -257,7 +257,7 @@ namespace ElroLia
          bool isNew = false;
          // An empty Id marks a catalog that does not yet exist on the server, so it is created
          // first and the data classes are saved onto it in a second call.
-         if (catalog.Id.Equals(System.Guid.Empty))
+         if (catalog.Id.Equals(global::System.Guid.Empty))
          {
             isNew = true;
             // Only name, description and parent folder go into the create call. Every data class
@@ -280,7 +280,7 @@ namespace ElroLia
          // One row list is reused for each multi-row data class and cleared before each use.
          // ArrayList.ToArray copies the rows into a new array, so clearing it later does not
          // change rows already handed to an earlier DataClassData.
-         System.Collections.ArrayList rowArray = new ArrayList();
+         global::System.Collections.ArrayList rowArray = new ArrayList();
          DataClassData classData;
          // A null AssociatedDocuments array means the data class is left untouched. An empty,
          // non-null array is the way to ask for it to be removed.
@@ -452,7 +452,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Only the supplier returned by the getter is unlinked.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -484,7 +484,7 @@ namespace ElroLia
  		   // old one instead of adding a second.
  		   this.ClearSupplierForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -552,7 +552,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Only the first rule is unlinked, matching what the getter reports.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -584,7 +584,7 @@ namespace ElroLia
  		   // IsInstalledForCatalog rule as seen by the getter.
  		   this.ClearIsInstalledForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -651,7 +651,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Unlinks only the rule the getter returned.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -682,7 +682,7 @@ namespace ElroLia
  		   // Clearing first replaces any existing rule instead of adding another.
  		   this.ClearIsApplicableForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -804,7 +804,7 @@ namespace ElroLia
  		   // childId.
  		   this.ClearDefaultPackageRuleForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCatalog"), parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCatalog"), parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -837,7 +837,7 @@ namespace ElroLia
          bool isNew = false;
          // An empty Id marks a catalog item that does not yet exist on the server, so it is
          // created first and its data classes are saved onto it in a second call.
-         if (catalogItem.Id.Equals(System.Guid.Empty))
+         if (catalogItem.Id.Equals(global::System.Guid.Empty))
          {
             isNew = true;
             CatalogItem resource = (CatalogItem)ServiceHelper.CreateResource(catalogItem.Name,catalogItem.Description,catalogItem.ParentFolderGUID, typeof(CatalogItem),nsName, token, useHttps);
@@ -856,7 +856,7 @@ namespace ElroLia
 
          // The row list is shared by the multi-row data classes and cleared before each use.
          // ToArray copies, so earlier DataRows are not affected.
-         System.Collections.ArrayList rowArray = new ArrayList();
+         global::System.Collections.ArrayList rowArray = new ArrayList();
          DataClassData classData;
          // A null array leaves AssociatedDocuments untouched. An empty array asks the service to
          // remove the data class.

@@ -20,7 +20,7 @@ namespace ElroLia
 			// An empty Id marks a record that does not exist on the server yet. The server creates
 			// it first so that it assigns the Id, and that Id must be on the object before
 			// CreateResourceDataFromResource runs. Otherwise the save would target Guid.Empty.
-			if (pocketPCInventoryPackage.Id.Equals(System.Guid.Empty))
+			if (pocketPCInventoryPackage.Id.Equals(global::System.Guid.Empty))
 			{
 				NewResource = true;
 				PocketPCInventoryPackage tempPocketPCInventoryPackage = (PocketPCInventoryPackage)ServiceHelper.CreateResource(pocketPCInventoryPackage.Name, pocketPCInventoryPackage.Description, pocketPCInventoryPackage.ParentFolderGUID, typeof(PocketPCInventoryPackage), nsName, token, useHttps);
@@ -117,7 +117,7 @@ namespace ElroLia
 			// package does nothing.
 			InventoryRule tempResource = GetIsInstalledForPocketPCInventoryPackageById (pocketPCInventoryPackageId, nsName, token, useHttps);
 			if (tempResource != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPocketPCInventoryPackage"), pocketPCInventoryPackageId, new System.Guid[] {tempResource.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPocketPCInventoryPackage"), pocketPCInventoryPackageId, new global::System.Guid[] {tempResource.Id});
 		}
 
 		public void SetIsInstalledForPocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps)
@@ -134,7 +134,7 @@ namespace ElroLia
 			// The old link is cleared first so the package ends with at most one install rule. If
 			// FormAssociation then fails, the old link is already gone and nothing replaces it.
 			this.ClearIsInstalledForPocketPCInventoryPackageById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPocketPCInventoryPackage"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPocketPCInventoryPackage"), parentId, new global::System.Guid[] {childId});
 		}
 
         public InventoryRule GetIsApplicableForPocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, string nsName, ProxySecurityToken token, bool useHttps)
@@ -162,7 +162,7 @@ namespace ElroLia
 		
 			InventoryRule tempResource = GetIsApplicableForPocketPCInventoryPackageById (pocketPCInventoryPackageId, nsName, token, useHttps);
 			if (tempResource != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPocketPCInventoryPackage"), pocketPCInventoryPackageId, new System.Guid[] {tempResource.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPocketPCInventoryPackage"), pocketPCInventoryPackageId, new global::System.Guid[] {tempResource.Id});
 		}
 
 		public void SetIsApplicableForPocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps)
@@ -177,7 +177,7 @@ namespace ElroLia
 			// Clear then form, so at most one applicability rule remains. A failure after the
 			// clear leaves no link.
 			this.ClearIsApplicableForPocketPCInventoryPackageById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPocketPCInventoryPackage"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPocketPCInventoryPackage"), parentId, new global::System.Guid[] {childId});
 		}
 
         public InventoryRule[] GetDefaultPackageRuleForPocketPCInventoryPackage(PocketPCInventoryPackage pocketPCInventoryPackage, string nsName, ProxySecurityToken token, bool useHttps)
@@ -236,7 +236,7 @@ namespace ElroLia
 			// childId remains linked.
 			this.ClearDefaultPackageRuleForPocketPCInventoryPackageById(parentId, nsName, token, useHttps);
         
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForPocketPCInventoryPackage"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForPocketPCInventoryPackage"), parentId, new global::System.Guid[] {childId});
 		}
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace ElroLia
         {
 			ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool NewResource = false;
-			if (power.Id.Equals(System.Guid.Empty))
+			if (power.Id.Equals(global::System.Guid.Empty))
 			{
 				NewResource = true;
 				Power tempPower = (Power)ServiceHelper.CreateResource(power.Name, power.Description, power.ParentFolderGUID, typeof(Power), nsName, token, useHttps);
@@ -383,7 +383,7 @@ namespace ElroLia
 			// methods to drop only some.
 			this.ClearNetworkResourceForPowerById(parentId, nsName, token, useHttps);
         
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("NetworkResourceForPower"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("NetworkResourceForPower"), parentId, new global::System.Guid[] {childId});
 		}
 
         public UPS[] GetUPSForPower(Power power, string nsName, ProxySecurityToken token, bool useHttps)
@@ -440,7 +440,7 @@ namespace ElroLia
 			// exactly one UPS link.
 			this.ClearUPSForPowerById(parentId, nsName, token, useHttps);
         
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("UPSForPower"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("UPSForPower"), parentId, new global::System.Guid[] {childId});
 		}
 
         public InventoryRule GetIsInstalledForPower(Power power, string nsName, ProxySecurityToken token, bool useHttps)
@@ -469,7 +469,7 @@ namespace ElroLia
 			// The server is called only when a rule is linked.
 			InventoryRule tempResource = GetIsInstalledForPowerById (powerId, nsName, token, useHttps);
 			if (tempResource != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPower"), powerId, new System.Guid[] {tempResource.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPower"), powerId, new global::System.Guid[] {tempResource.Id});
 		}
 
 		public void SetIsInstalledForPower(Power power, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps)
@@ -484,7 +484,7 @@ namespace ElroLia
         
 			// Clear first so at most one install rule stays linked to the power record.
 			this.ClearIsInstalledForPowerById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPower"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForPower"), parentId, new global::System.Guid[] {childId});
 		}
 
         public InventoryRule GetIsApplicableForPower(Power power, string nsName, ProxySecurityToken token, bool useHttps)
@@ -513,7 +513,7 @@ namespace ElroLia
 			// The server is called only when a rule is linked.
 			InventoryRule tempResource = GetIsApplicableForPowerById (powerId, nsName, token, useHttps);
 			if (tempResource != null)
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPower"), powerId, new System.Guid[] {tempResource.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForPower"), powerId, new global::System.Guid[] {tempResource.Id});
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace ElroLia {
 
             //clear existing assoc
             ClearReceivedAssetsLocationForReceiveItemsPageParametersById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ReceivedAssetsLocationForReceiveItemsPageParameters"), parentId, new System.Guid[] {childId});
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("ReceivedAssetsLocationForReceiveItemsPageParameters"), parentId, new global::System.Guid[] {childId});
         }
         public ReceivingItem[] GetReceivingItemByIds(global::System.Guid[] ids, ReceivingItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (ReceivingItem[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.ReceivingItem"), nsName, token, useHttps);
@@ -36,7 +36,7 @@ namespace ElroLia {
             ReceivingItem tempObj;
             // A new resource has no stored data, so isDirty forces every non-null data class into
             // the first save, whatever the per-attribute dirty flags say.
-            if (receivingItem.Id.Equals(System.Guid.Empty)) {
+            if (receivingItem.Id.Equals(global::System.Guid.Empty)) {
                 isDirty = true;
                 tempObj = (ReceivingItem) ServiceHelper.CreateResource(receivingItem.Name, receivingItem.Description, receivingItem.ParentFolderGUID, Type.GetType("ElroLia.ReceivingItem"), nsName, token, useHttps);
                 // The server-assigned Id must be copied onto the object before
@@ -158,7 +158,7 @@ namespace ElroLia {
             InventoryRule existingLink = GetIsInstalledForReceivingItemById(receivingItemId, nsName, token, useHttps);
 
             if (existingLink != null) {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingItem"), receivingItemId, new System.Guid[] {existingLink.Id});
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingItem"), receivingItemId, new global::System.Guid[] {existingLink.Id});
             }
         }
         public void SetIsInstalledForReceivingItem(ReceivingItem receivingItem, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -174,7 +174,7 @@ namespace ElroLia {
 
             //clear existing assoc
             ClearIsInstalledForReceivingItemById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingItem"), parentId, new System.Guid[] {childId});
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingItem"), parentId, new global::System.Guid[] {childId});
         }
         public InventoryRule GetIsApplicableForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             return GetIsApplicableForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
@@ -194,7 +194,7 @@ namespace ElroLia {
             InventoryRule existingLink = GetIsApplicableForReceivingItemById(receivingItemId, nsName, token, useHttps);
 
             if (existingLink != null) {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingItem"), receivingItemId, new System.Guid[] {existingLink.Id});
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingItem"), receivingItemId, new global::System.Guid[] {existingLink.Id});
             }
         }
         public void SetIsApplicableForReceivingItem(ReceivingItem receivingItem, InventoryRule isApplicable, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -205,7 +205,7 @@ namespace ElroLia {
 
             //clear existing assoc
             ClearIsApplicableForReceivingItemById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingItem"), parentId, new System.Guid[] {childId});
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingItem"), parentId, new global::System.Guid[] {childId});
         }
         public InventoryRule[] GetDefaultPackageRuleForReceivingItem(ReceivingItem receivingItem, string nsName, ProxySecurityToken token, bool useHttps) {
             return GetDefaultPackageRuleForReceivingItemById(receivingItem.Id, nsName, token, useHttps);
@@ -254,7 +254,7 @@ namespace ElroLia {
 
             //clear existing assoc
             ClearDefaultPackageRuleForReceivingItemById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingItem"), parentId, new System.Guid[] {childId});
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingItem"), parentId, new global::System.Guid[] {childId});
         }
         public ReceivingSlip[] GetReceivingSlipByIds(global::System.Guid[] ids, ReceivingSlipDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps) {
             return (ReceivingSlip[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, Type.GetType("ElroLia.ReceivingSlip"), nsName, token, useHttps);
@@ -270,7 +270,7 @@ namespace ElroLia {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             bool isDirty = false;
             ReceivingSlip tempObj;
-            if (receivingSlip.Id.Equals(System.Guid.Empty)) {
+            if (receivingSlip.Id.Equals(global::System.Guid.Empty)) {
                 isDirty = true;
                 tempObj = (ReceivingSlip) ServiceHelper.CreateResource(receivingSlip.Name, receivingSlip.Description, receivingSlip.ParentFolderGUID, Type.GetType("ElroLia.ReceivingSlip"), nsName, token, useHttps);
                 // The Id must be set before building resData, for the same reason as in
@@ -398,7 +398,7 @@ namespace ElroLia {
             InventoryRule existingLink = GetIsInstalledForReceivingSlipById(receivingSlipId, nsName, token, useHttps);
 
             if (existingLink != null) {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), receivingSlipId, new System.Guid[] {existingLink.Id});
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), receivingSlipId, new global::System.Guid[] {existingLink.Id});
             }
         }
         public void SetIsInstalledForReceivingSlip(ReceivingSlip receivingSlip, InventoryRule isInstalled, string nsName, ProxySecurityToken token, bool useHttps) {
@@ -413,7 +413,7 @@ namespace ElroLia {
 
             //clear existing assoc
             ClearIsInstalledForReceivingSlipById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), parentId, new System.Guid[] {childId});
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForReceivingSlip"), parentId, new global::System.Guid[] {childId});
         }
         public InventoryRule GetIsApplicableForReceivingSlip(ReceivingSlip receivingSlip, string nsName, ProxySecurityToken token, bool useHttps) {
             return GetIsApplicableForReceivingSlipById(receivingSlip.Id, nsName, token, useHttps);

@@ -21,7 +21,7 @@ namespace ElroLia
 		{
 			// Returns the first associated rule only. If the server holds more than one, the rest
 			// are ignored here. An empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	receivingSlipId, "IsApplicableForReceivingSlip", System.Type.GetType("ElroLia.ReceivingSlip"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	receivingSlipId, "IsApplicableForReceivingSlip", global::System.Type.GetType("ElroLia.ReceivingSlip"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -63,7 +63,7 @@ namespace ElroLia
 			{
 				// Breaks this single link. With no link there is no server call, so clearing twice
 				// does nothing.
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace ElroLia
 
 			// Formed only after the clear, so the slip ends up with this one rule. If the clear
 			// fails, no new link is made.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -122,7 +122,7 @@ namespace ElroLia
 		{
 			// Unlike the IsApplicable link, this association can hold many rules, so the whole
 			// array is returned.
-			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "DefaultPackageRuleForReceivingSlip", System.Type.GetType("ElroLia.ReceivingSlip"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "DefaultPackageRuleForReceivingSlip", global::System.Type.GetType("ElroLia.ReceivingSlip"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -214,7 +214,7 @@ namespace ElroLia
 			this.ClearDefaultPackageRuleForReceivingSlipById(parentId, nsName, token, useHttps);
 			// If the clear above throws, this link is not formed and the old links may already be
 			// partly gone.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingSlip"), parentId, new System.Guid [] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingSlip"), parentId, new global::System.Guid [] {childId});
 		}
 		#endregion
 
@@ -233,7 +233,7 @@ namespace ElroLia
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
-			return (Resource[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
+			return (Resource[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  global::System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -246,7 +246,7 @@ namespace ElroLia
 		{
 			// Returns every Resource of this type, so the result size grows with the server's
 			// data.
-			return (Resource[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Resource"), fetchDataWith, nsName, token, useHttps);
+			return (Resource[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Resource"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		#endregion
@@ -276,7 +276,7 @@ namespace ElroLia
 				// Runs only for a resource whose Id is Guid.Empty: the server creates the record
 				// first, so the later SaveResource call always updates a record that exists. The
 				// new resource is placed in ParentFolderGUID, and a later save never moves it.
-				Resource newResource =  (Resource) ServiceHelper.CreateResource(resource.Name, resource.Description, resource.ParentFolderGUID, System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
+				Resource newResource =  (Resource) ServiceHelper.CreateResource(resource.Name, resource.Description, resource.ParentFolderGUID, global::System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
 				// Id has no public setter, so the server-assigned key is written into the
 				// protected field. Every later step, including RemoveDataClassFromResource and the
 				// returned ResourceGUID, depends on this key.
@@ -292,9 +292,9 @@ namespace ElroLia
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(resource);
 
 			//3. serialize the data class arrays into the ClassData of the resource data
-			System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 
-			System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
 			// Process Audit
 			if (resource.Audit != null && (insertResource || resource.IsDirty("Audit")))
@@ -381,7 +381,7 @@ namespace ElroLia
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsInstalledForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsInstalledForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -430,7 +430,7 @@ namespace ElroLia
 			InventoryRule val = this.GetIsInstalledForResourceById(resourceId, nsName, token, useHttps);
 			if (val != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), resourceId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), resourceId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace ElroLia
 			this.ClearIsInstalledForResourceById(parentId, nsName, token, useHttps);
 
 			// Formed after the clear, so the resource keeps a single IsInstalledForResource rule.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -475,7 +475,7 @@ namespace ElroLia
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsApplicableForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsApplicableForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -524,7 +524,7 @@ namespace ElroLia
 			InventoryRule val = this.GetIsApplicableForResourceById(resourceId, nsName, token, useHttps);
 			if (val != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), resourceId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), resourceId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -557,7 +557,7 @@ namespace ElroLia
 			this.ClearIsApplicableForResourceById(parentId, nsName, token, useHttps);
 
 			// Formed after the clear, so the resource keeps a single IsApplicableForResource rule.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -579,7 +579,7 @@ namespace ElroLia
 		public InventoryRule[] GetDefaultPackageRuleForResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This association allows many rules, so the whole array is returned.
-			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(resourceId, "DefaultPackageRuleForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(resourceId, "DefaultPackageRuleForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -666,7 +666,7 @@ namespace ElroLia
 			// Set replaces the list: after this call only childId is linked.
 			this.ClearDefaultPackageRuleForResourceById(parentId, nsName, token, useHttps);
 			// If the clear above throws, this link is not formed.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForResource"), parentId, new System.Guid [] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForResource"), parentId, new global::System.Guid [] {childId});
 		}
 		#endregion
 
@@ -688,7 +688,7 @@ namespace ElroLia
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
-			return (Scanner[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
+			return (Scanner[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  global::System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -700,7 +700,7 @@ namespace ElroLia
 		public Scanner[] GetAllScanners(ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every Scanner, so the result size grows with the server's data.
-			return (Scanner[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Scanner"), fetchDataWith, nsName, token, useHttps);
+			return (Scanner[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Scanner"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		#endregion
@@ -727,7 +727,7 @@ namespace ElroLia
 				insertResource = true;
 				// Same insert path as SaveResource: create first, then update. Name, Description
 				// and ParentFolderGUID are used only at creation.
-				Scanner newResource =  (Scanner) ServiceHelper.CreateResource(scanner.Name, scanner.Description, scanner.ParentFolderGUID, System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
+				Scanner newResource =  (Scanner) ServiceHelper.CreateResource(scanner.Name, scanner.Description, scanner.ParentFolderGUID, global::System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
 				// Id has no public setter, so the server-assigned key goes into the protected
 				// field. The RemoveDataClassFromResource calls below need this key.
 				scanner.SetProtectedInfo("_id", newResource.Id);
@@ -742,9 +742,9 @@ namespace ElroLia
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(scanner);
 
 			//3. serialize the data class arrays into the ClassData of the resource data
-			System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 
-			System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
 			// Process AccountingInformation
 			if (scanner.AccountingInformation != null && (insertResource || scanner.IsDirty("AccountingInformation")))

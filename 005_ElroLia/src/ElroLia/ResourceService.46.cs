@@ -53,7 +53,7 @@ namespace ElroLia
             {
                 // Breaks only the link to the old owner's id. The user resource itself is left in
                 // place.
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), scannerId, new System.Guid[1] { olduserOwners.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), scannerId, new global::System.Guid[1] { olduserOwners.Id});
             }
         }
         
@@ -77,7 +77,7 @@ namespace ElroLia
             // then linked again.
             this.ClearUserOwnersForScannerById(parentId, nsName, token, useHttps);
             // Links exactly one child id.
-            client.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get AssociatedAssets for Scanner.AssociatedAssetsForScanner
@@ -160,7 +160,7 @@ namespace ElroLia
             // Must precede FormAssociation, or the new link would be broken along with the old
             // ones.
             this.ClearAssociatedAssetsForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get BookDepreciation for Scanner.BookDepreciationForScanner
@@ -205,7 +205,7 @@ namespace ElroLia
             DepreciationSchedule oldbookDepreciation = this.GetBookDepreciationForScannerById(scannerId, nsName, token, useHttps);
             if ((oldbookDepreciation != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), scannerId, new System.Guid[1] { oldbookDepreciation.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), scannerId, new global::System.Guid[1] { oldbookDepreciation.Id});
             }
         }
         
@@ -223,7 +223,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get Department for Scanner.DepartmentOwnersForScanner
@@ -264,7 +264,7 @@ namespace ElroLia
             Department olddepartmentOwners = this.GetDepartmentOwnersForScannerById(scannerId, nsName, token, useHttps);
             if ((olddepartmentOwners != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), scannerId, new System.Guid[1] { olddepartmentOwners.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), scannerId, new global::System.Guid[1] { olddepartmentOwners.Id});
             }
         }
         
@@ -282,7 +282,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get CustomDepreciation for Scanner.CustomDepreciationForScanner
@@ -323,7 +323,7 @@ namespace ElroLia
             DepreciationSchedule oldcustomDepreciation = this.GetCustomDepreciationForScannerById(scannerId, nsName, token, useHttps);
             if ((oldcustomDepreciation != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), scannerId, new System.Guid[1] { oldcustomDepreciation.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), scannerId, new global::System.Guid[1] { oldcustomDepreciation.Id});
             }
         }
         
@@ -340,7 +340,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get Department for Scanner.DepartmentForScanner
@@ -381,7 +381,7 @@ namespace ElroLia
             Department olddepartment = this.GetDepartmentForScannerById(scannerId, nsName, token, useHttps);
             if ((olddepartment != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForScanner"), scannerId, new System.Guid[1] { olddepartment.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForScanner"), scannerId, new global::System.Guid[1] { olddepartment.Id});
             }
         }
         
@@ -399,7 +399,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get Location for Scanner.LocationForScanner
@@ -439,7 +439,7 @@ namespace ElroLia
             Location oldlocation = this.GetLocationForScannerById(scannerId, nsName, token, useHttps);
             if ((oldlocation != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), scannerId, new System.Guid[1] { oldlocation.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), scannerId, new global::System.Guid[1] { oldlocation.Id});
             }
         }
         
@@ -456,7 +456,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearLocationForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("LocationForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get TaxDepreciation for Scanner.TaxDepreciationForScanner
@@ -497,7 +497,7 @@ namespace ElroLia
             DepreciationSchedule oldtaxDepreciation = this.GetTaxDepreciationForScannerById(scannerId, nsName, token, useHttps);
             if ((oldtaxDepreciation != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), scannerId, new System.Guid[1] { oldtaxDepreciation.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), scannerId, new global::System.Guid[1] { oldtaxDepreciation.Id});
             }
         }
         
@@ -514,7 +514,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearTaxDepreciationForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("TaxDepreciationForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get CostCenters for Scanner.CostCenterForScanner
@@ -588,7 +588,7 @@ namespace ElroLia
             // Must run before FormAssociation so the new cost center is not broken with the old
             // ones.
             this.ClearCostCenterForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get AssociatedCatalogItem for Scanner.AssociatedCatalogItemForScanner
@@ -629,7 +629,7 @@ namespace ElroLia
             FixedAssetCatalogItem oldassociatedCatalogItem = this.GetAssociatedCatalogItemForScannerById(scannerId, nsName, token, useHttps);
             if ((oldassociatedCatalogItem != null))
             {
-                client.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), scannerId, new System.Guid[1] { oldassociatedCatalogItem.Id});
+                client.BreakAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), scannerId, new global::System.Guid[1] { oldassociatedCatalogItem.Id});
             }
         }
         
@@ -646,7 +646,7 @@ namespace ElroLia
         {
             ResourceModelService client = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedCatalogItemForScannerById(parentId, nsName, token, useHttps);
-            client.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), parentId, new System.Guid[1] { childId});
+            client.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedCatalogItemForScanner"), parentId, new global::System.Guid[1] { childId});
         }
         
         // Get Status for Scanner.StatusForScanner

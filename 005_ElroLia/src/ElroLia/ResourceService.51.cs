@@ -23,7 +23,7 @@ namespace ElroLia
             // The association is looked up by its name string, with the parent and child types
             // resolved from their type names. A rename of the type or the association name breaks
             // this only at run time.
-            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(siteId, "DefaultPackageRuleForSite", System.Type.GetType("ElroLia.Site"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(siteId, "DefaultPackageRuleForSite", global::System.Type.GetType("ElroLia.Site"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         #endregion
         #region DefaultPackageRuleForSite rewind navigation
@@ -77,7 +77,7 @@ namespace ElroLia
             // This must run before FormAssociation. In the other order the new child would be
             // fetched and broken again by the clear.
             this.ClearDefaultPackageRuleForSiteById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSite"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSite"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -87,13 +87,13 @@ namespace ElroLia
         /// </summary>
         public ElroLia.SoftwareBulletin[] GetSoftwareBulletinByIds(global::System.Guid[] ids, ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
+            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
         }
         public ElroLia.SoftwareBulletin[] GetAllSoftwareBulletins(ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every bulletin on the server is returned in one call, so the result size grows with
             // the catalog.
-            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareBulletin"), fetchDataWith, nsName, token, useHttps)));
+            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareBulletin"), fetchDataWith, nsName, token, useHttps)));
         }
         public global::System.Guid SaveSoftwareBulletin(ElroLia.SoftwareBulletin softwareBulletin, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
@@ -102,10 +102,10 @@ namespace ElroLia
             // An empty Guid marks an unsaved bulletin. A new one is first created on the server
             // with only its name, description and parent folder, and the save below then writes
             // the data classes onto it, so a new bulletin always takes two service round trips.
-            if ((softwareBulletin.Id.Equals(System.Guid.Empty) == true))
+            if ((softwareBulletin.Id.Equals(global::System.Guid.Empty) == true))
             {
                 createResource = true;
-                ElroLia.SoftwareBulletin newResource = ((ElroLia.SoftwareBulletin)(ServiceHelper.CreateResource(softwareBulletin.Name, softwareBulletin.Description, softwareBulletin.ParentFolderGUID, System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
+                ElroLia.SoftwareBulletin newResource = ((ElroLia.SoftwareBulletin)(ServiceHelper.CreateResource(softwareBulletin.Name, softwareBulletin.Description, softwareBulletin.ParentFolderGUID, global::System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
                 // Id is written through SetProtectedInfo rather than a setter, and the
                 // server-assigned owner, creation date and creator are copied back so the caller's
                 // object matches the stored resource after the save.
@@ -118,8 +118,8 @@ namespace ElroLia
             // and creation fields the server just assigned. Moving it above the branch would send
             // a save carrying an empty id.
             ResourceData resource = ServiceHelper.CreateResourceDataFromResource(softwareBulletin);
-            System.Collections.ArrayList outList = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList outList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
             // Audit rows are sent only when the bulletin is new or Audit is marked dirty. This
             // keeps an unchanged list from being rewritten on every save, and a null Audit list is
             // never sent, even for a new bulletin.
@@ -190,7 +190,7 @@ namespace ElroLia
         }
         public ElroLia.PatchSoftwareUpdate[] GetSoftwareUpdateForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.PatchSoftwareUpdate[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "SoftwareUpdateForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.PatchSoftwareUpdate"), nsName, token, useHttps)));
+            return ((ElroLia.PatchSoftwareUpdate[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "SoftwareUpdateForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.PatchSoftwareUpdate"), nsName, token, useHttps)));
         }
         #endregion
         #region SoftwareUpdateForSoftwareBulletin rewind navigation
@@ -236,7 +236,7 @@ namespace ElroLia
             // Every software update linked to the bulletin is removed before the given update is
             // linked, so this setter leaves exactly one.
             this.ClearSoftwareUpdateForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareUpdateForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareUpdateForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -247,7 +247,7 @@ namespace ElroLia
         }
         public ElroLia.Company GetVendorForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.Company[] results = ((ElroLia.Company[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "VendorForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
+            ElroLia.Company[] results = ((ElroLia.Company[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "VendorForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
             // The vendor association is treated as single-valued. If several companies are linked,
             // only the first returned is used, and the clear below then breaks only that one.
             // results is not null-checked here, unlike the array-returning clears.
@@ -274,7 +274,7 @@ namespace ElroLia
             // when no vendor is linked.
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -290,7 +290,7 @@ namespace ElroLia
             // Clearing first keeps at most one vendor linked as long as links are only made
             // through this setter.
             this.ClearVendorForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -301,7 +301,7 @@ namespace ElroLia
         }
         public ElroLia.InventoryRule GetIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // As with the vendor, only the first linked rule is used as the installed-detection
             // rule for the bulletin.
             if ((results.Length > 0))
@@ -327,7 +327,7 @@ namespace ElroLia
             // would stay in place.
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -343,7 +343,7 @@ namespace ElroLia
             // This clears the previous installed rule first, so the bulletin ends with exactly the
             // one given rule.
             this.ClearIsInstalledForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -354,7 +354,7 @@ namespace ElroLia
         }
         public ElroLia.InventoryRule GetIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // The same first-match rule applies to the applicability rule.
             if ((results.Length > 0))
             {
@@ -377,7 +377,7 @@ namespace ElroLia
             ElroLia.InventoryRule breakTheseResources = this.GetIsApplicableForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -392,7 +392,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This replaces any existing applicability rule with the given one.
             this.ClearIsApplicableForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -403,7 +403,7 @@ namespace ElroLia
         }
         public ElroLia.InventoryRule[] GetDefaultPackageRuleForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackageRuleForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackageRuleForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         #endregion
         #region DefaultPackageRuleForSoftwareBulletin rewind navigation
@@ -450,7 +450,7 @@ namespace ElroLia
             // leaves exactly one. To add a rule without losing the others, FormAssociation has to
             // be called directly.
             this.ClearDefaultPackageRuleForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -458,12 +458,12 @@ namespace ElroLia
         public ElroLia.SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(global::System.Guid[] ids, ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This fetches catalog items by id, filling in only the requested data classes.
-            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareCatalogItem"), nsName, token, useHttps)));
+            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareCatalogItem"), nsName, token, useHttps)));
         }
         public ElroLia.SoftwareCatalogItem[] GetAllSoftwareCatalogItems(ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every catalog item on the server is returned in one call.
-            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps)));
+            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps)));
         }
         #endregion
     }

@@ -46,7 +46,7 @@ namespace ElroLia{
 	            // Id. When no vendor is linked, nothing is sent.
 	            ElroLia.Company child = GetVendorForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
 				if (child != null) {
-					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "VendorForSoftwareComponent" ), softwareComponentId, new System.Guid[] { child.Id } );
+					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "VendorForSoftwareComponent" ), softwareComponentId, new global::System.Guid[] { child.Id } );
 				}
         }
 
@@ -64,7 +64,7 @@ namespace ElroLia{
         public void SetVendorForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearVendorForSoftwareComponentById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "VendorForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "VendorForSoftwareComponent" ), parentId, new global::System.Guid[] { childId } );
 
         }
 
@@ -105,7 +105,7 @@ namespace ElroLia{
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            ElroLia.InventoryRule child = GetIsInstalledForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
 				if (child != null) {
-					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareComponent" ), softwareComponentId, new System.Guid[] { child.Id } );
+					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareComponent" ), softwareComponentId, new global::System.Guid[] { child.Id } );
 				}
         }
 
@@ -122,7 +122,7 @@ namespace ElroLia{
         public void SetIsInstalledForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsInstalledForSoftwareComponentById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareComponent" ), parentId, new global::System.Guid[] { childId } );
 
         }
 
@@ -162,7 +162,7 @@ namespace ElroLia{
 				Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
 	            ElroLia.InventoryRule child = GetIsApplicableForSoftwareComponentById(  softwareComponentId, nsName, token, useHttps);
 				if (child != null) {
-					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareComponent" ), softwareComponentId, new System.Guid[] { child.Id } );
+					wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareComponent" ), softwareComponentId, new global::System.Guid[] { child.Id } );
 				}
         }
 
@@ -179,7 +179,7 @@ namespace ElroLia{
         public void SetIsApplicableForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsApplicableForSoftwareComponentById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareComponent" ), parentId, new global::System.Guid[] { childId } );
 
         }
 
@@ -252,7 +252,7 @@ namespace ElroLia{
         public void SetDefaultPackageRuleForSoftwareComponentById(  global::System.Guid parentId,   global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ){
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearDefaultPackageRuleForSoftwareComponentById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "DefaultPackageRuleForSoftwareComponent" ), parentId, new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "DefaultPackageRuleForSoftwareComponent" ), parentId, new global::System.Guid[] { childId } );
 
         }
 
@@ -296,7 +296,7 @@ namespace ElroLia{
         public global::System.Guid SaveSoftwareInstallationFile ( SoftwareInstallationFile softwareInstallationFile , string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps  ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             bool IsNewResource = false;
-            if ( softwareInstallationFile.Id.Equals (System.Guid.Empty)) {
+            if ( softwareInstallationFile.Id.Equals (global::System.Guid.Empty)) {
                 IsNewResource = true;
                 SoftwareInstallationFile resource = (SoftwareInstallationFile)ServiceHelper.CreateResource( softwareInstallationFile.Name, softwareInstallationFile.Description, softwareInstallationFile.ParentFolderGUID, typeof(ElroLia.SoftwareInstallationFile), nsName, token, useHttps);
                 // Id is set through SetProtectedInfo rather than a setter, so after this call the
@@ -402,7 +402,7 @@ namespace ElroLia{
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ElroLia.SoftwareInstallationType child = GetSoftwareInstallationTypeForSoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
             if ( child != null ) {
-                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "SoftwareInstallationTypeForSoftwareInstallationFile" ), softwareInstallationFileId, new System.Guid[] { child.Id } );
+                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "SoftwareInstallationTypeForSoftwareInstallationFile" ), softwareInstallationFileId, new global::System.Guid[] { child.Id } );
             }
         }
 
@@ -419,7 +419,7 @@ namespace ElroLia{
         public void SetSoftwareInstallationTypeForSoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearSoftwareInstallationTypeForSoftwareInstallationFileById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareInstallationTypeForSoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareInstallationTypeForSoftwareInstallationFile" ), parentId , new global::System.Guid[] { childId } );
         }
 
 
@@ -485,7 +485,7 @@ namespace ElroLia{
         public void SetSoftwareComponentInstalledBySoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearSoftwareComponentInstalledBySoftwareInstallationFileById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareComponentInstalledBySoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "SoftwareComponentInstalledBySoftwareInstallationFile" ), parentId , new global::System.Guid[] { childId } );
         }
 
 
@@ -522,7 +522,7 @@ namespace ElroLia{
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ElroLia.InventoryRule child = GetIsInstalledForSoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
             if ( child != null ) {
-                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareInstallationFile" ), softwareInstallationFileId, new System.Guid[] { child.Id } );
+                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareInstallationFile" ), softwareInstallationFileId, new global::System.Guid[] { child.Id } );
             }
         }
 
@@ -538,7 +538,7 @@ namespace ElroLia{
         public void SetIsInstalledForSoftwareInstallationFileById( global::System.Guid parentId,  global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token , bool useHttps ) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService wrapper = ServiceHelper.GetService( nsName, token, useHttps );
             ClearIsInstalledForSoftwareInstallationFileById( parentId, nsName, token, useHttps );
-            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareInstallationFile" ), parentId , new System.Guid[] { childId } );
+            wrapper.FormAssociation( EnumHelper.GetGuidForEnum( "IsInstalledForSoftwareInstallationFile" ), parentId , new global::System.Guid[] { childId } );
         }
 
 
@@ -576,7 +576,7 @@ namespace ElroLia{
             // Nothing is sent when no rule is linked, so clearing an unlinked file is a no-op.
             ElroLia.InventoryRule child = GetIsApplicableForSoftwareInstallationFileById( softwareInstallationFileId, nsName, token, useHttps );
             if ( child != null ) {
-                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareInstallationFile" ), softwareInstallationFileId, new System.Guid[] { child.Id } );
+                wrapper.BreakAssociation( EnumHelper.GetGuidForEnum( "IsApplicableForSoftwareInstallationFile" ), softwareInstallationFileId, new global::System.Guid[] { child.Id } );
             }
         }
 

@@ -122,8 +122,8 @@ namespace ElroLia
                 softwareInstallationOption.CreatedBy = newSoftwareInstallationOptionResource.CreatedBy;
             }
             Alvovio.Workflow.Core.ResourceModelService.ResourceData ResourceData = ServiceHelper.CreateResourceDataFromResource(softwareInstallationOption);
-            System.Collections.ArrayList classDataArray = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataClassRowDataArray = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataArray = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassRowDataArray = new global::System.Collections.ArrayList();
             // A null Audit adds no data class, so the stored audit rows stay as they are. A new
             // resource always sends its audit; an existing one sends it only when Audit is marked
             // dirty.
@@ -364,8 +364,8 @@ namespace ElroLia
                 softwareInstallationType.CreatedBy = newSoftwareInstallationTypeResource.CreatedBy;
             }
             Alvovio.Workflow.Core.ResourceModelService.ResourceData ResourceData = ServiceHelper.CreateResourceDataFromResource(softwareInstallationType);
-            System.Collections.ArrayList classDataArray = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataClassRowDataArray = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataArray = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClassRowDataArray = new global::System.Collections.ArrayList();
             // Null Audit leaves the stored audit alone. A new type always writes it; an existing
             // one writes it only when dirty.
             if((softwareInstallationType.Audit != null) && (isNew || softwareInstallationType.IsDirty("Audit")))

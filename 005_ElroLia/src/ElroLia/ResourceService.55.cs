@@ -13,7 +13,7 @@ namespace ElroLia
 			InventoryRule masterData = GetIsApplicableForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 
@@ -36,7 +36,7 @@ namespace ElroLia
 			// Clearing first keeps at most one applicable rule per installation type. Without it
 			// FormAssociation would add a second link beside the old one.
 			ClearIsApplicableForSoftwareInstallationTypeById(parentId, nsName, token, useHttps);
-			rmService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), parentId, new System.Guid[]{childId});
+			rmService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		///<summary>
@@ -55,7 +55,7 @@ namespace ElroLia
         {
 			// The relation name and both type names must match the server model. A misspelt type
 			// name makes Type.GetType return null.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareInstallationTypeId, "DefaultPackageRuleForSoftwareInstallationType", System.Type.GetType("ElroLia.SoftwareInstallationType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareInstallationTypeId, "DefaultPackageRuleForSoftwareInstallationType", global::System.Type.GetType("ElroLia.SoftwareInstallationType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		///<summary>
@@ -123,7 +123,7 @@ namespace ElroLia
 			// The existing default package rules are all removed before the new one is linked, so
 			// after this call exactly the one given rule remains.
 			ClearDefaultPackageRuleForSoftwareInstallationTypeById(parentId, nsName, token, useHttps);
-            rmService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareInstallationType"), parentId, new System.Guid[] { childId });
+            rmService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareInstallationType"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		///<summary>
@@ -134,7 +134,7 @@ namespace ElroLia
         {
 			// fetchDataWith picks which detail sections are loaded with each license. Sections not
 			// asked for stay null and are then skipped by SaveSoftwareLicense.
-			return (SoftwareLicense[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareLicense"),nsName, token, useHttps);
+			return (SoftwareLicense[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareLicense"),nsName, token, useHttps);
 		}
 		///<summary>
 		///Gets all SoftwareLicense resources
@@ -144,7 +144,7 @@ namespace ElroLia
         {
 			// This loads every license on the server together with the requested sections, so the
 			// cost grows with the number of licenses.
-			return (SoftwareLicense[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareLicense"), fetchDataWith, nsName ,token, useHttps);
+			return (SoftwareLicense[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareLicense"), fetchDataWith, nsName ,token, useHttps);
 		}
 
 		///<summary>
@@ -156,7 +156,7 @@ namespace ElroLia
 			bool isNewInstance = false;
 			SoftwareLicense newSoftwareLicense;
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData resData;
-			System.Collections.ArrayList sectsToUpdate, dataRowsToAdd;
+			global::System.Collections.ArrayList sectsToUpdate, dataRowsToAdd;
 			
 			Alvovio.Workflow.Core.ResourceModelService.DataClassData rowsToUpdate;
 			AssociatedDocuments[] masterData;
@@ -174,12 +174,12 @@ namespace ElroLia
 			// An empty Id marks a license the server has never seen. The resource shell is created
 			// first so the later section save has a real id to write under. Every section that is
 			// not null is then sent, whatever its dirty state.
-			if(softwareLicense.Id.Equals(System.Guid.Empty))
+			if(softwareLicense.Id.Equals(global::System.Guid.Empty))
             {
 				isNewInstance = true;
 				// Name, description and parent folder are taken at creation. The sections are
 				// written afterwards by the same save.
-				newSoftwareLicense = (SoftwareLicense)ServiceHelper.CreateResource(softwareLicense.Name, softwareLicense.Description, softwareLicense.ParentFolderGUID, System.Type.GetType("ElroLia.SoftwareLicense"), nsName, token, useHttps);
+				newSoftwareLicense = (SoftwareLicense)ServiceHelper.CreateResource(softwareLicense.Name, softwareLicense.Description, softwareLicense.ParentFolderGUID, global::System.Type.GetType("ElroLia.SoftwareLicense"), nsName, token, useHttps);
 				// The server-assigned id and owner/creation fields are copied back onto the
 				// caller's object, so after this call the same instance counts as existing. A
 				// second save of it will send only dirty sections.
@@ -189,8 +189,8 @@ namespace ElroLia
 				softwareLicense.CreatedBy = newSoftwareLicense.CreatedBy;
 			}
 			resData = ServiceHelper.CreateResourceDataFromResource(softwareLicense);
-			sectsToUpdate = new System.Collections.ArrayList();
-			dataRowsToAdd = new System.Collections.ArrayList();
+			sectsToUpdate = new global::System.Collections.ArrayList();
+			dataRowsToAdd = new global::System.Collections.ArrayList();
 
 			// A section is sent only when it is not null and is either new or marked dirty. A null
 			// section is never touched on the server, so null means "leave as is", not "remove".
@@ -458,7 +458,7 @@ namespace ElroLia
         {
 			// The relation string here is "SoftwarePurchasesForSoftwareLicense", plural, and the
 			// same name is used to break and form links below.
-			return (SoftwarePurchase[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "SoftwarePurchasesForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.SoftwarePurchase"), nsName, token, useHttps);
+			return (SoftwarePurchase[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "SoftwarePurchasesForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.SoftwarePurchase"), nsName, token, useHttps);
 		}
 
 		///<summary>
@@ -525,7 +525,7 @@ namespace ElroLia
 			// Use it to replace, not to add. A list of purchases cannot be kept through this
 			// method.
 			ClearSoftwarePurchasesForSoftwareLicenseById(parentId, nsName, token, useHttps);
-            rmService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwarePurchasesForSoftwareLicense"), parentId, new System.Guid[] { childId });
+            rmService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwarePurchasesForSoftwareLicense"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		///<summary>
@@ -542,7 +542,7 @@ namespace ElroLia
 		
 		public Location GetLocationForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-			Location[] retValue = (Location[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "LocationForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+			Location[] retValue = (Location[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "LocationForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
             // Only the first associated location is returned, and null is returned when there is
             // none. Callers must handle null.
             if (retValue.Length > 0)
@@ -574,7 +574,7 @@ namespace ElroLia
 			Location masterData = GetLocationForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), softwareLicenseId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), softwareLicenseId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 
@@ -596,7 +596,7 @@ namespace ElroLia
 			// A license keeps one location. The old link is broken first, so a failure in
 			// FormAssociation leaves the license with no location.
 			ClearLocationForSoftwareLicenseById(parentId, nsName, token, useHttps);
-			rmService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), parentId, new System.Guid[]{childId});
+			rmService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		///<summary>
@@ -613,7 +613,7 @@ namespace ElroLia
 		
 		public User GetAssignedUserForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-			User[] retValue = (User[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "AssignedUserForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+			User[] retValue = (User[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "AssignedUserForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // Only the first associated user is returned, and null is returned when none is
             // assigned.
             if (retValue.Length > 0)
@@ -644,7 +644,7 @@ namespace ElroLia
 			User masterData = GetAssignedUserForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"), softwareLicenseId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"), softwareLicenseId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 

@@ -20,7 +20,7 @@ namespace ElroLia
 
             // An empty Id is the only test for a new record. An object whose Id was set by hand is
             // treated as existing and goes straight to SaveResource.
-            if (softwareProduct.Id.Equals(System.Guid.Empty))
+            if (softwareProduct.Id.Equals(global::System.Guid.Empty))
             {
                 wasNew = true;
                 // The resource is created before any data is saved, so that the save below has an
@@ -42,8 +42,8 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceData resData
                             = ServiceHelper.CreateResourceDataFromResource(softwareProduct);
 
-            System.Collections.ArrayList toSaveDataClass = new System.Collections.ArrayList();
-            System.Collections.ArrayList allElements = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList toSaveDataClass = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList allElements = new global::System.Collections.ArrayList();
 
             // A new record always writes its Audit rows. An existing record writes them only when
             // Audit is marked dirty. When Audit is null nothing is sent, so the stored rows stay
@@ -170,7 +170,7 @@ namespace ElroLia
 
             ClearSoftwareComponentForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareComponentForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion SoftwareComponentForSoftwareProduct
 
@@ -213,7 +213,7 @@ namespace ElroLia
             {
                 Service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("VendorForSoftwareProduct"), softwareProductId,
-                    new System.Guid[1] { nextCompany.Id });
+                    new global::System.Guid[1] { nextCompany.Id });
             }
         }
         public void SetVendorForSoftwareProduct(SoftwareProduct softwareProduct, Company vendor, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -230,7 +230,7 @@ namespace ElroLia
 
             ClearVendorForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion VendorForSoftwareProduct
 
@@ -271,7 +271,7 @@ namespace ElroLia
             {
                 Service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("SoftwareTypeForSoftwareProduct"), softwareProductId,
-                    new System.Guid[1] { nextSoftwareType.Id });
+                    new global::System.Guid[1] { nextSoftwareType.Id });
             }
         }
         public void SetSoftwareTypeForSoftwareProduct(SoftwareProduct softwareProduct, SoftwareType softwareType, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -287,7 +287,7 @@ namespace ElroLia
 
             ClearSoftwareTypeForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareTypeForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareTypeForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion SoftwareTypeForSoftwareProduct
 
@@ -329,7 +329,7 @@ namespace ElroLia
             {
                 Service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("IsInstalledForSoftwareProduct"), softwareProductId,
-                    new System.Guid[1] { nextInventoryRule.Id });
+                    new global::System.Guid[1] { nextInventoryRule.Id });
             }
         }
         public void SetIsInstalledForSoftwareProduct(SoftwareProduct softwareProduct, InventoryRule isInstalled, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -345,7 +345,7 @@ namespace ElroLia
 
             ClearIsInstalledForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion IsInstalledForSoftwareProduct
 
@@ -387,7 +387,7 @@ namespace ElroLia
             {
                 Service.BreakAssociation(
                     EnumHelper.GetGuidForEnum("IsApplicableForSoftwareProduct"), softwareProductId,
-                    new System.Guid[1] { nextInventoryRule.Id });
+                    new global::System.Guid[1] { nextInventoryRule.Id });
             }
         }
         public void SetIsApplicableForSoftwareProduct(SoftwareProduct softwareProduct, InventoryRule isApplicable, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -403,7 +403,7 @@ namespace ElroLia
 
             ClearIsApplicableForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion IsApplicableForSoftwareProduct
 
@@ -469,7 +469,7 @@ namespace ElroLia
 
             ClearDefaultPackageRuleForSoftwareProductById(parentId, nsName, token, useHttps);
 
-            Service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareProduct"), parentId, new System.Guid[1] { childId });
+            Service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareProduct"), parentId, new global::System.Guid[1] { childId });
         }
         #endregion DefaultPackageRuleForSoftwareProduct
 

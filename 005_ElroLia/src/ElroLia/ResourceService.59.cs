@@ -802,8 +802,8 @@ namespace ElroLia
             }
             
             ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(softwareRelease);
-            System.Collections.ArrayList classData = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRowData = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classData = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRowData = new global::System.Collections.ArrayList();
                         
             // Audit is written only when it is non-null and either the resource was just created
             // or "Audit" is marked dirty, so unchanged audit history is not resent. A null Audit

@@ -26,7 +26,7 @@ namespace ElroLia
         /// </summary>
         public InventoryRule GetIsApplicableForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "IsApplicableForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "IsApplicableForCellPhone", global::System.Type.GetType("ElroLia.CellPhone"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -82,7 +82,7 @@ namespace ElroLia
         /// </summary>
         public InventoryRule[] GetDefaultPackageRuleForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "DefaultPackageRuleForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "DefaultPackageRuleForCellPhone", global::System.Type.GetType("ElroLia.CellPhone"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForCellPhone(CellPhone cellPhone, string nsName, ProxySecurityToken token, bool useHttps)
@@ -146,12 +146,12 @@ namespace ElroLia
         /// </summary>
         public Company[] GetCompanyByIds(global::System.Guid[] ids, CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Company[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
+            return (Company[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
         }
 
         public Company[] GetAllCompanies(CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Company[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Company"), fetchDataWith, nsName, token, useHttps);
+            return (Company[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Company"), fetchDataWith, nsName, token, useHttps);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace ElroLia
                 // Set before any data section is checked so that a new company sends every
                 // non-null section, dirty or not.
                 hasBeenCreatedNow = true;
-                Company created = (Company) ServiceHelper.CreateResource(company.Name, company.Description, company.ParentFolderGUID, System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
+                Company created = (Company) ServiceHelper.CreateResource(company.Name, company.Description, company.ParentFolderGUID, global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
 
                 // The created id and server-set fields are copied back onto the caller's object so
                 // the data built below targets the new resource and later saves take the update
@@ -185,8 +185,8 @@ namespace ElroLia
 
             ResourceData data = ServiceHelper.CreateResourceDataFromResource(company);
 
-            System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
 
             // A null Audit array is skipped entirely, leaving the stored section untouched; an
             // empty array is the way to remove it.
@@ -265,7 +265,7 @@ namespace ElroLia
         /// </summary>
         public InventoryRule GetIsInstalledForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsInstalledForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsInstalledForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -317,7 +317,7 @@ namespace ElroLia
 
         public InventoryRule GetIsApplicableForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsApplicableForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsApplicableForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -368,7 +368,7 @@ namespace ElroLia
 
         public InventoryRule[] GetDefaultPackageRuleForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackageRuleForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackageRuleForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForCompany(Company company, string nsName, ProxySecurityToken token, bool useHttps)
@@ -429,12 +429,12 @@ namespace ElroLia
         /// </summary>
         public Computer[] GetComputerByIds(global::System.Guid[] ids, ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Computer[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Computer"), nsName, token, useHttps);
+            return (Computer[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Computer"), nsName, token, useHttps);
         }
 
         public Computer[] GetAllComputers(ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Computer[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Computer"), fetchDataWith, nsName, token, useHttps);
+            return (Computer[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Computer"), fetchDataWith, nsName, token, useHttps);
         }
     }
 }

@@ -288,8 +288,8 @@ namespace ElroLia
             ResourceData resData = ServiceHelper.CreateResourceDataFromResource(softwareType);
             //Dataclasses
 
-			System.Collections.ArrayList al = new System.Collections.ArrayList();
-			System.Collections.ArrayList rows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList al = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             DataClassData dumpData;
 
             //if it was just inserted, or the audit has changed, re-dump it all.
@@ -627,8 +627,8 @@ namespace ElroLia
             ResourceData resData = ServiceHelper.CreateResourceDataFromResource(softwareUpdate);
             //Dataclasses
 
-			System.Collections.ArrayList al = new System.Collections.ArrayList();
-			System.Collections.ArrayList rows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList al = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             DataClassData dumpData;
 
             //if it was just inserted, or the audit has changed, re-dump it all.

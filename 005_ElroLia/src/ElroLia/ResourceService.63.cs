@@ -59,7 +59,7 @@ namespace ElroLia
             // and FormAssociation are separate server calls, so if FormAssociation fails the
             // parent is left with no rule.
             this.ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] { childId });
         }
 
         public StockRoom[] GetStockRoomByIds(global::System.Guid[] ids, StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -67,14 +67,14 @@ namespace ElroLia
             // Type.GetType with a namespace-qualified name and no assembly name resolves only in
             // the calling assembly or mscorlib. Renaming the class or namespace without updating
             // this string gives a null type.
-            return (StockRoom[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
+            return (StockRoom[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
         }
 
         public StockRoom[] GetAllStockRooms(StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Same type lookup by name as above. The fetchDataWith array selects which data
             // classes are loaded with each stock room.
-            return (StockRoom[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.StockRoom"), fetchDataWith, nsName, token, useHttps);
+            return (StockRoom[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.StockRoom"), fetchDataWith, nsName, token, useHttps);
         }
 
         public global::System.Guid SaveStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -87,10 +87,10 @@ namespace ElroLia
             // An empty Id marks a new stock room. The resource is created first with only name,
             // description and parent folder, and the rest is written by the SaveResource call
             // below.
-            if (stockRoom.Id.Equals(System.Guid.Empty))
+            if (stockRoom.Id.Equals(global::System.Guid.Empty))
             {
                 didCreate = true;
-                StockRoom createdResource = (StockRoom) ServiceHelper.CreateResource(stockRoom.Name, stockRoom.Description, stockRoom.ParentFolderGUID, System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
+                StockRoom createdResource = (StockRoom) ServiceHelper.CreateResource(stockRoom.Name, stockRoom.Description, stockRoom.ParentFolderGUID, global::System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
                 
                 // Set id.
                 stockRoom.SetProtectedInfo("_id", createdResource.Id);
@@ -106,10 +106,10 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(stockRoom);
 
             // Create data classes.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             
             // Create data class rows.			
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dataClass;
 
 			// These fields are references (parents and children) from other relationships			
@@ -235,7 +235,7 @@ namespace ElroLia
 
         public User GetManagerForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            User[] assocResources = (User[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "ManagerForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+            User[] assocResources = (User[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "ManagerForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // The result is read without a null check, so this relies on the helper returning an
             // array. When several managers are linked, only the first is returned, and none gives
             // null.
@@ -262,7 +262,7 @@ namespace ElroLia
             User assocResource = this.GetManagerForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -279,7 +279,7 @@ namespace ElroLia
             // Clearing first keeps at most the new manager linked through this path. The clear and
             // the link are separate calls, so a failure in FormAssociation leaves no manager set.
             this.ClearManagerForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public Location GetLocationForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -290,7 +290,7 @@ namespace ElroLia
         public Location GetLocationForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked location, or null when none is linked.
-            Location[] assocResources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "LocationForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+            Location[] assocResources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "LocationForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -312,7 +312,7 @@ namespace ElroLia
             Location assocResource = this.GetLocationForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -327,7 +327,7 @@ namespace ElroLia
             // Clearing then linking keeps one location. This is not atomic: a failed
             // FormAssociation leaves the stock room with no location.
             this.ClearLocationForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsInstalledForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -338,7 +338,7 @@ namespace ElroLia
         public InventoryRule GetIsInstalledForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsInstalledForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsInstalledForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -360,7 +360,7 @@ namespace ElroLia
             InventoryRule assocResource = this.GetIsInstalledForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -374,7 +374,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
             this.ClearIsInstalledForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsApplicableForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -385,7 +385,7 @@ namespace ElroLia
         public InventoryRule GetIsApplicableForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsApplicableForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsApplicableForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -407,7 +407,7 @@ namespace ElroLia
             InventoryRule assocResource = this.GetIsApplicableForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -421,7 +421,7 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
             this.ClearIsApplicableForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule[] GetDefaultPackageRuleForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -433,7 +433,7 @@ namespace ElroLia
         {
             // Unlike the single-link getters, this returns the whole array of linked rules,
             // possibly empty.
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "DefaultPackageRuleForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "DefaultPackageRuleForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -479,19 +479,19 @@ namespace ElroLia
             // All existing default package rules are removed before the one new rule is linked. To
             // add a rule without dropping the others, a different path is needed.
             this.ClearDefaultPackageRuleForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public Subnet[] GetSubnetByIds(global::System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The type is resolved by name, as for stock rooms. fetchDataWith selects the data
             // classes loaded with each subnet.
-            return (Subnet[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
+            return (Subnet[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
         }
 
         public Subnet[] GetAllSubnets(SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (Subnet[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Subnet"), fetchDataWith, nsName, token, useHttps);
+            return (Subnet[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Subnet"), fetchDataWith, nsName, token, useHttps);
         }
 
         public global::System.Guid SaveSubnet(Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -504,10 +504,10 @@ namespace ElroLia
             // The create path works the same way as in SaveStockRoom: an empty Id creates the
             // resource, and its id, owner and creation details are copied back before the data is
             // saved.
-            if (subnet.Id.Equals(System.Guid.Empty))
+            if (subnet.Id.Equals(global::System.Guid.Empty))
             {
                 didCreate = true;
-                Subnet createdResource = (Subnet) ServiceHelper.CreateResource(subnet.Name, subnet.Description, subnet.ParentFolderGUID, System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
+                Subnet createdResource = (Subnet) ServiceHelper.CreateResource(subnet.Name, subnet.Description, subnet.ParentFolderGUID, global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
                 
                 // Set id.
                 subnet.SetProtectedInfo("_id", createdResource.Id);
@@ -521,10 +521,10 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(subnet);
 
             // Create data classes.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             
             // Create data class rows.			
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dataClass;
 
 			// These fields are references (parents and children) from other relationships			
@@ -600,7 +600,7 @@ namespace ElroLia
         {
             // Returns the first linked rule, or null when none is linked. The array is used
             // without a null check.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", System.Type.GetType("ElroLia.Subnet"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", global::System.Type.GetType("ElroLia.Subnet"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];

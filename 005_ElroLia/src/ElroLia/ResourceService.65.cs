@@ -53,7 +53,7 @@ namespace ElroLia
                     unixLicense.Name, 
                     unixLicense.Description, 
                     unixLicense.ParentFolderGUID, 
-                    System.Type.GetType("ElroLia.UnixLicense"), 
+                    global::System.Type.GetType("ElroLia.UnixLicense"), 
                     nsName, token, useHttps);
                 // The set is so we don't get a dirty flag on the GUID- and special encapsulation stuff
                 unixLicense.SetProtectedInfo("_id", newResource.Id);
@@ -493,8 +493,8 @@ namespace ElroLia
             return (SoftwarePurchase[])ServiceHelper.GetAssociatedResourcesForParent(
                 unixLicenseId, 
                 "SoftwarePurchasesForUnixLicense", 
-                System.Type.GetType("ElroLia.UnixLicense"), 
-                System.Type.GetType("ElroLia.SoftwarePurchase"),
+                global::System.Type.GetType("ElroLia.UnixLicense"), 
+                global::System.Type.GetType("ElroLia.SoftwarePurchase"),
                 nsName, token, useHttps);
         }
         /// <summary>
@@ -652,8 +652,8 @@ namespace ElroLia
             Location[] values = (Location[])ServiceHelper.GetAssociatedResourcesForParent(
                 unixLicenseId, 
                 "LocationForUnixLicense", 
-                System.Type.GetType("ElroLia.UnixLicense"), 
-                System.Type.GetType("ElroLia.Location"),
+                global::System.Type.GetType("ElroLia.UnixLicense"), 
+                global::System.Type.GetType("ElroLia.Location"),
                 nsName, token, useHttps);
             // When nothing is linked, this returns null instead of an empty value. The Clear
             // method depends on that null.
@@ -780,8 +780,8 @@ namespace ElroLia
             User[] values = (User[])ServiceHelper.GetAssociatedResourcesForParent(
                 unixLicenseId, 
                 "AssignedUserForUnixLicense", 
-                System.Type.GetType("ElroLia.UnixLicense"), 
-                System.Type.GetType("ElroLia.User"),
+                global::System.Type.GetType("ElroLia.UnixLicense"), 
+                global::System.Type.GetType("ElroLia.User"),
                 nsName, token, useHttps);
             // Returns null when no user is linked.
             if (values.Length > 0)
@@ -907,8 +907,8 @@ namespace ElroLia
             InventoryRule[] values = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
                 unixLicenseId, 
                 "IsInstalledForUnixLicense", 
-                System.Type.GetType("ElroLia.UnixLicense"), 
-                System.Type.GetType("ElroLia.InventoryRule"),
+                global::System.Type.GetType("ElroLia.UnixLicense"), 
+                global::System.Type.GetType("ElroLia.InventoryRule"),
                 nsName, token, useHttps);
             // Returns null when no rule is linked.
             if (values.Length > 0)
@@ -1034,8 +1034,8 @@ namespace ElroLia
             InventoryRule[] values = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(
                 unixLicenseId, 
                 "IsApplicableForUnixLicense", 
-                System.Type.GetType("ElroLia.UnixLicense"), 
-                System.Type.GetType("ElroLia.InventoryRule"),
+                global::System.Type.GetType("ElroLia.UnixLicense"), 
+                global::System.Type.GetType("ElroLia.InventoryRule"),
                 nsName, token, useHttps);
             // Returns null when no rule is linked.
             if (values.Length > 0)

@@ -126,7 +126,7 @@ namespace ElroLia
 		{
 			global::Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 			bool doInsert = false;
-			if (uPS.Id.Equals(System.Guid.Empty)) 
+			if (uPS.Id.Equals(global::System.Guid.Empty)) 
 			{
 				doInsert = true;
 				UPS resource = (UPS)ServiceHelper.CreateResource(uPS.Name, uPS.Description, uPS.ParentFolderGUID, typeof(UPS), nsName, token, useHttps);
@@ -145,10 +145,10 @@ namespace ElroLia
 			// and not Guid.Empty.
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(uPS);
 
-			System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 			// This one list is shared by every multi-row data class. It is cleared before each
 			// use, and ToArray copies it out before the next class reuses it.
-			System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 			// A null data class is skipped entirely, even on insert, so it is neither written nor
 			// cleared. To remove multi-row data, assign an empty array instead.
 			if (uPS.AccountingInformation != null && (doInsert || uPS.IsDirty("AccountingInformation"))) 

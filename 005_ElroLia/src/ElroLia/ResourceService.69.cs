@@ -21,7 +21,7 @@ namespace ElroLia
 			bool isNewRow = false;
 			// An empty Id marks an item that has never been stored; the resource shell must be
 			// created first so that the data classes below have an Id to attach to.
-			if(vARegistryItemType.Id.Equals(System.Guid.Empty)) {
+			if(vARegistryItemType.Id.Equals(global::System.Guid.Empty)) {
 				isNewRow = true;
 				ElroLia.VARegistryItemType createdResource = (ElroLia.VARegistryItemType) ServiceHelper.CreateResource(vARegistryItemType.Name, vARegistryItemType.Description, vARegistryItemType.ParentFolderGUID, typeof(ElroLia.VARegistryItemType), nsName, token, useHttps);
 				// Id is written through SetProtectedInfo rather than a setter, so the created Id
@@ -40,15 +40,15 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(vARegistryItemType);
 			// Only data classes that pass their checks below are added here, so an unchanged data
 			// class on an existing item is left out of the save rather than sent again.
-			System.Collections.ArrayList myDataClasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList innerArray;
+			global::System.Collections.ArrayList myDataClasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList innerArray;
 			// -----Save Audit
 			if(!(vARegistryItemType.Audit == null || (!isNewRow && !vARegistryItemType.IsDirty("Audit")))) {
 				ElroLia.Audit[] myAudit = vARegistryItemType.Audit;
 				Alvovio.Workflow.Core.ResourceModelService.DataClassData myADCData = new Alvovio.Workflow.Core.ResourceModelService.DataClassData();
 				myADCData.DataClassName = "Audit";
 				myADCData.DataClassGUID = EnumHelper.GetGuidForEnum("Audit");
-				innerArray = new System.Collections.ArrayList();
+				innerArray = new global::System.Collections.ArrayList();
 				// Null rows are dropped, so an array such as { row, null, row } sends two rows.
 				foreach(ElroLia.Audit row in myAudit) {
 					if(row != null) innerArray.Add(row.MyDataRow);
@@ -187,7 +187,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 			if (_isInstalled != null) {
 				// Only the first linked rule found by the getter is broken; if the service held
 				// more than one, the rest stay linked.
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVARegistryItemType"), vARegistryItemTypeId, new System.Guid[] {_isInstalled.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVARegistryItemType"), vARegistryItemTypeId, new global::System.Guid[] {_isInstalled.Id});
 			}
 		}
 
@@ -228,7 +228,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 			ClearIsInstalledForVARegistryItemTypeById(parentId, nsName, token, useHttps);
 			// Setting the same child that is already linked still breaks and re-forms the link,
 			// which costs two service calls.
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVARegistryItemType"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForVARegistryItemType"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 		#region "IsApplicableForVARegistryItemType"
@@ -301,7 +301,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 
 			// Nothing is sent when no rule is linked, so repeated clears are harmless.
 			if (_isApplicable != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVARegistryItemType"), vARegistryItemTypeId, new System.Guid[] {_isApplicable.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVARegistryItemType"), vARegistryItemTypeId, new global::System.Guid[] {_isApplicable.Id});
 			}
 		}
 
@@ -338,7 +338,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 			// Clearing first keeps this a single-valued link; the break and the form are separate
 			// calls with no rollback between them.
 			ClearIsApplicableForVARegistryItemTypeById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVARegistryItemType"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForVARegistryItemType"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 		#region "DefaultPackageRuleForVARegistryItemType"
@@ -481,7 +481,7 @@ DeleteVARegistryItemTypeById(vARegistryItemType.Id, nsName, token, useHttps);
 			// Although the association can hold many rules, Set clears all of them first, so
 			// afterwards childId is the only linked rule.
 			ClearDefaultPackageRuleForVARegistryItemTypeById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForVARegistryItemType"), parentId, new System.Guid[] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForVARegistryItemType"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 		#endregion

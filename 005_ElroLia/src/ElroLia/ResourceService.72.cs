@@ -16,7 +16,7 @@ namespace ElroLia
 		/// linked, all but the first are ignored here.
 		/// </summary>
 		public ElroLia.User GetAssignedUserForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.User[] returnValue = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "AssignedUserForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+			ElroLia.User[] returnValue = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "AssignedUserForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 				} else {
@@ -34,7 +34,7 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.User child = GetAssignedUserForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetAssignedUserForWarranty(ElroLia.Warranty warranty, ElroLia.User assignedUser, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -50,7 +50,7 @@ namespace ElroLia
 			// This call fetches the service again and does its own lookup. Together that makes
 			// several round trips per Set.
 			ClearAssignedUserForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule GetIsInstalledForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetIsInstalledForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -59,7 +59,7 @@ namespace ElroLia
 		/// Same first-or-null rule as the assigned user lookup: extra associated rules are ignored.
 		/// </summary>
 		public ElroLia.InventoryRule GetIsInstalledForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsInstalledForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsInstalledForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 			} else {
@@ -76,7 +76,7 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsInstalledForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetIsInstalledForWarranty(ElroLia.Warranty warranty, ElroLia.InventoryRule isInstalled, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -89,7 +89,7 @@ namespace ElroLia
 		public void SetIsInstalledForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule GetIsApplicableForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetIsApplicableForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -98,7 +98,7 @@ namespace ElroLia
 		/// First-or-null over the associated rules, like the other single-valued lookups.
 		/// </summary>
 		public ElroLia.InventoryRule GetIsApplicableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsApplicableForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsApplicableForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 			} else {
@@ -116,7 +116,7 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsApplicableForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetIsApplicableForWarranty(ElroLia.Warranty warranty, ElroLia.InventoryRule isApplicable, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -129,7 +129,7 @@ namespace ElroLia
 		public void SetIsApplicableForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetDefaultPackageRuleForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -139,7 +139,7 @@ namespace ElroLia
 		/// check it for null.
 		/// </summary>
 		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackageRuleForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackageRuleForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 		public void ClearDefaultPackageRuleForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ClearDefaultPackageRuleForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -178,7 +178,7 @@ namespace ElroLia
 		public void SetDefaultPackageRuleForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackageRuleForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		/// <summary>
 		/// fetchDataWith selects which data classes are loaded with each license. Unloaded classes
@@ -186,14 +186,14 @@ namespace ElroLia
 		/// them.
 		/// </summary>
 		public ElroLia.Win32License[] GetWin32LicenseByIds(global::System.Guid[] ids, ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.Win32License[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
+			return (ElroLia.Win32License[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Loads every license of this type with the chosen data classes. The cost grows with the
 		/// number of licenses.
 		/// </summary>
 		public ElroLia.Win32License[] GetAllWin32Licenses(ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.Win32License[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Win32License"), fetchDataWith, nsName, token, useHttps);
+			return (ElroLia.Win32License[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Win32License"), fetchDataWith, nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Saves a license and the data classes attached to it. The method returns the resource
@@ -207,11 +207,11 @@ namespace ElroLia
 			// An empty Id marks a license that has never been saved. The resource is created on
 			// the server first so the data classes can be attached to a real Id. Without this, the
 			// removal calls below and SaveResource would target Guid.Empty.
-			if (win32License.Id.Equals(System.Guid.Empty)) {
+			if (win32License.Id.Equals(global::System.Guid.Empty)) {
 				// A new resource sends every non-null data class regardless of dirty flags,
 				// because nothing is stored for it yet.
 				newResource = true;
-				ElroLia.Win32License newWin32License = (ElroLia.Win32License)ServiceHelper.CreateResource(win32License.Name, win32License.Description, win32License.ParentFolderGUID, System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
+				ElroLia.Win32License newWin32License = (ElroLia.Win32License)ServiceHelper.CreateResource(win32License.Name, win32License.Description, win32License.ParentFolderGUID, global::System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
 				// The server-assigned Id and ownership fields are copied back onto the caller's
 				// object. After the save, that object refers to the stored resource, and a second
 				// save updates it instead of creating another one.
@@ -223,8 +223,8 @@ namespace ElroLia
 			// This is built after the create step so that resourceData carries the new Id. It is
 			// also the GUID returned at the end.
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(win32License);
-			System.Collections.ArrayList dataclasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList rows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
 			ElroLia.AssociatedDocuments[] associatedDocumentsArr;
 			// Each multi-row data class is sent when the resource is new or its property is marked
 			// dirty. A null array skips the class entirely, so null means "leave as stored" and an

@@ -190,11 +190,11 @@ namespace ElroLia
         /// <param name="token">The <see cref="ProxySecurityToken"/> token interacts with the authentication and security system. You create this item yourself with information you have received from the authentication and security interaction.</param>
         public void AddAssociatedDocumentToResource(ElroLia.AssociatedDocuments doc, ElroLia.BaseResource resource, string typeName, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            System.Type resourceType = resource.GetType();
+            global::System.Type resourceType = resource.GetType();
             // The add method is found by name on the runtime type. If the resource type has no
             // AddAssociatedDocumentsItem, nothing is added and nothing is saved. If that name is
             // overloaded, GetMethod throws an ambiguous-match exception.
-            System.Reflection.MethodInfo method2 = resourceType.GetMethod("AddAssociatedDocumentsItem");
+            global::System.Reflection.MethodInfo method2 = resourceType.GetMethod("AddAssociatedDocumentsItem");
 
             if (method2 != null)
             {
@@ -203,7 +203,7 @@ namespace ElroLia
                 method2.Invoke(resource, new object[] { doc });
 
                 // This uses Reflection to call the save function for a baseresource
-                System.Reflection.MethodInfo method = this.GetType().GetMethod("Save" + resource.GetType().Name);
+                global::System.Reflection.MethodInfo method = this.GetType().GetMethod("Save" + resource.GetType().Name);
 
                 // If no matching Save method exists, the document is added only to the in-memory
                 // resource and is never stored.

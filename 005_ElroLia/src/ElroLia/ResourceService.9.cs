@@ -21,11 +21,11 @@ namespace ElroLia
 
 			// An empty Id marks an unsaved object: the server record is created first so that
 			// later data-section writes have a resource to attach to.
-			if (computerType.Id.Equals(System.Guid.Empty))
+			if (computerType.Id.Equals(global::System.Guid.Empty))
 			{
 				createResource = true;
 			ComputerType foo1 = 
-				(ComputerType) ServiceHelper.CreateResource(computerType.Name, computerType.Description, computerType.ParentFolderGUID, System.Type.GetType("ElroLia.ComputerType"), nsName, token, useHttps);
+				(ComputerType) ServiceHelper.CreateResource(computerType.Name, computerType.Description, computerType.ParentFolderGUID, global::System.Type.GetType("ElroLia.ComputerType"), nsName, token, useHttps);
 			// The Id has no public setter here, so it is written through SetProtectedInfo; later
 			// steps read computerType.Id and would otherwise still see the empty GUID.
 			computerType.SetProtectedInfo("_id", foo1.Id);
@@ -139,7 +139,7 @@ namespace ElroLia
 		{
 			// Only the first linked rule is returned, and null when there is none; this link is
 			// treated as holding at most one rule.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsInstalledForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsInstalledForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -166,7 +166,7 @@ namespace ElroLia
 			// Nothing is sent when no rule is linked, so clearing an unlinked item is a no-op
 			// apart from the lookup.
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), computerTypeId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), computerTypeId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace ElroLia
 			ClearIsInstalledForComputerTypeById(parentId, nsName, token, useHttps);
 
 			// The parent and child Ids are not checked here before the link is formed.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -208,7 +208,7 @@ namespace ElroLia
 		public InventoryRule GetIsApplicableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// As with IsInstalledForComputerType, only the first linked rule is returned, or null.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsApplicableForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsApplicableForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -233,7 +233,7 @@ namespace ElroLia
 			InventoryRule toClear = GetIsApplicableForComputerTypeById(computerTypeId, nsName, token, useHttps);
 
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), computerTypeId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), computerTypeId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -254,7 +254,7 @@ namespace ElroLia
 			//Need to do this first so the old IsApplicableForComputerType resource isn' t deleted, just disassociated.
 			ClearIsApplicableForComputerTypeById(parentId, nsName, token, useHttps);
 
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -272,7 +272,7 @@ namespace ElroLia
 		public InventoryRule[] GetDefaultPackageRuleForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link can hold several rules, so the whole array is returned.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackageRuleForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackageRuleForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ namespace ElroLia
 			
 			// Clearing first means Set replaces all default package rules with this one rule
 			// rather than adding to them.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 	}

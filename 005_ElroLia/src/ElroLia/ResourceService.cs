@@ -66,10 +66,10 @@ namespace ElroLia
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData accountingCodeResourceData = ServiceHelper.CreateResourceDataFromResource(accountingCode);
 			// Only data classes added to this list are written. A data class left out is neither
 			// sent nor cleared.
-			System.Collections.ArrayList dataclasses = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclasses = new global::System.Collections.ArrayList();
 			// This row buffer is reused across data classes, so each data class clears it before
 			// filling it.
-			System.Collections.ArrayList dataclassrows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclassrows = new global::System.Collections.ArrayList();
 			Alvovio.Workflow.Core.ResourceModelService.DataClassData thisDataClass;
 			
 			
@@ -520,8 +520,8 @@ namespace ElroLia
 			
 			//Create the instance data for the resource
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData articleTypeResourceData = ServiceHelper.CreateResourceDataFromResource(articleType);
-			System.Collections.ArrayList dataclasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList dataclassrows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclassrows = new global::System.Collections.ArrayList();
 			Alvovio.Workflow.Core.ResourceModelService.DataClassData thisDataClass;
 			
 			

@@ -31,7 +31,7 @@ namespace ElroLia {
             get {
                 // The (System.Guid) cast unboxes the returned object. If the stored value is not a
                 // boxed Guid, it throws InvalidCastException rather than converting.
-                return ((System.Guid)(GetValue("Guid", "LocationGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "LocationGuid")));
             }
             set {
             }
@@ -41,7 +41,7 @@ namespace ElroLia {
                 // The column name "Scan Date" contains a space, while the property name does not.
                 // The lookup uses the exact string, so renaming the property must not touch this
                 // literal.
-                return ((System.DateTime)(GetValue("DateTime", "Scan Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Scan Date")));
             }
             set {
             }
@@ -150,7 +150,7 @@ namespace ElroLia {
         }
         public global::System.Guid InventoryRuleGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "InventoryRuleGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "InventoryRuleGuid")));
             }
             set {
             }
@@ -211,7 +211,7 @@ namespace ElroLia {
         }
         public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -225,7 +225,7 @@ namespace ElroLia {
         }
         public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -254,7 +254,7 @@ namespace ElroLia {
         }
         public global::System.Guid DataClassGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "DataClassGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "DataClassGuid")));
             }
             set {
             }
@@ -268,21 +268,21 @@ namespace ElroLia {
         }
         public global::System.DateTime FirstCreated {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "FirstCreated")));
+                return ((global::System.DateTime)(GetValue("DateTime", "FirstCreated")));
             }
             set {
             }
         }
         public global::System.DateTime LastUpdated {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "LastUpdated")));
+                return ((global::System.DateTime)(GetValue("DateTime", "LastUpdated")));
             }
             set {
             }
         }
         public global::System.Guid LocalServerGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "LocalServerGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "LocalServerGuid")));
             }
             set {
             }
@@ -303,7 +303,7 @@ namespace ElroLia {
         }
         public global::System.Guid ResourceTypeGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ResourceTypeGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ResourceTypeGuid")));
             }
             set {
             }
@@ -317,7 +317,7 @@ namespace ElroLia {
         }
         public global::System.Guid ServerGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ServerGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ServerGuid")));
             }
             set {
             }
@@ -349,7 +349,7 @@ namespace ElroLia {
         }
         public global::System.Guid Owner {
             get {
-                return ((System.Guid)(GetValue("Guid", "Owner")));
+                return ((global::System.Guid)(GetValue("Guid", "Owner")));
             }
             set {
                 // A Guid is a value type, so an unset Owner is written as Guid.Empty rather than
@@ -439,7 +439,7 @@ namespace ElroLia {
         }
         public global::System.DateTime ReleaseDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "ReleaseDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "ReleaseDate")));
             }
             set {
             }
@@ -534,7 +534,7 @@ namespace ElroLia {
         }
         public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -562,7 +562,7 @@ namespace ElroLia {
         }
         public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -895,21 +895,21 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid _CategoryGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CategoryGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CategoryGuid")));
             }
             set {
             }
         }
         public global::System.Guid _MonitorPackGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_MonitorPackGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_MonitorPackGuid")));
             }
             set {
             }
         }
         public global::System.Guid _SolutionGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_SolutionGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_SolutionGuid")));
             }
             set {
             }
@@ -1019,7 +1019,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid UUID {
             get {
-                return ((System.Guid)(GetValue("Guid", "UUID")));
+                return ((global::System.Guid)(GetValue("Guid", "UUID")));
             }
             set {
             }
@@ -1037,7 +1037,7 @@ namespace ElroLia {
         }
         public global::System.DateTime CollectionTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Collection Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Collection Time")));
             }
             set {
             }
@@ -1145,7 +1145,7 @@ namespace ElroLia {
         /// </summary>
         public global::System.Guid _CurrencyGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
             set {
                 SetValue("Guid", "_CurrencyGuid", value);
@@ -1164,7 +1164,7 @@ namespace ElroLia {
         }
         public global::System.Guid CatalogItem {
             get {
-                return ((System.Guid)(GetValue("Guid", "Catalog Item")));
+                return ((global::System.Guid)(GetValue("Guid", "Catalog Item")));
             }
             set {
                 SetValue("Guid", "Catalog Item", value);
@@ -1188,7 +1188,7 @@ namespace ElroLia {
         }
         public global::System.Guid LineItemID {
             get {
-                return ((System.Guid)(GetValue("Guid", "Line Item ID")));
+                return ((global::System.Guid)(GetValue("Guid", "Line Item ID")));
             }
             set {
                 SetValue("Guid", "Line Item ID", value);
@@ -1196,7 +1196,7 @@ namespace ElroLia {
         }
         public global::System.Guid Owner {
             get {
-                return ((System.Guid)(GetValue("Guid", "Owner")));
+                return ((global::System.Guid)(GetValue("Guid", "Owner")));
             }
             set {
                 SetValue("Guid", "Owner", value);

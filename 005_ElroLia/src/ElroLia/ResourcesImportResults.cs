@@ -37,7 +37,7 @@ namespace ElroLia
 		 get 
 		 {
 			// Elapsed time is EndTime - StartTime. Both casts throw if either value is null.
-			return ((System.DateTime)(GetValue("DateTime", "End Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "End Time")));
 		 }
 		 set
 		 {
@@ -105,7 +105,7 @@ namespace ElroLia
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "Start Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "Start Time")));
 		 }
 		 set
 		 {

@@ -15,12 +15,12 @@ namespace ElroLia
     {
         public SNMPIdentification() : base()
         {
-            _dataClassTypeGuid = new System.Guid("1738ba57-5099-4e05-9231-bc122806f30b");
+            _dataClassTypeGuid = new global::System.Guid("1738ba57-5099-4e05-9231-bc122806f30b");
         }
 
         public SNMPIdentification(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("1738ba57-5099-4e05-9231-bc122806f30b");
+            _dataClassTypeGuid = new global::System.Guid("1738ba57-5099-4e05-9231-bc122806f30b");
         }
 
 		public string Category

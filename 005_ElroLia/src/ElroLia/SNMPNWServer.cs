@@ -9,12 +9,12 @@ namespace ElroLia {
     public class SNMPNWServer : BaseDataClass {
 
         public SNMPNWServer() {
-            _dataClassTypeGuid = new System.Guid("b61783c9-87b8-4055-bfb5-64f0331baa1e");
+            _dataClassTypeGuid = new global::System.Guid("b61783c9-87b8-4055-bfb5-64f0331baa1e");
         }
 
         public SNMPNWServer(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("b61783c9-87b8-4055-bfb5-64f0331baa1e");
+            _dataClassTypeGuid = new global::System.Guid("b61783c9-87b8-4055-bfb5-64f0331baa1e");
         }
         /// <summary>
         /// Contains Operating System description.

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public SNMPNWSettingsDescriptions() : base()
         {
-            _dataClassTypeGuid = new System.Guid("5b422214-1be0-435c-a832-775a33f063ef");
+            _dataClassTypeGuid = new global::System.Guid("5b422214-1be0-435c-a832-775a33f063ef");
         }
 
         public SNMPNWSettingsDescriptions(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("5b422214-1be0-435c-a832-775a33f063ef");
+            _dataClassTypeGuid = new global::System.Guid("5b422214-1be0-435c-a832-775a33f063ef");
         }
 
 		public int CategoryIndex

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class SNMPPrinter : BaseDataClass {
 
         public SNMPPrinter() {
-            _dataClassTypeGuid = new System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
+            _dataClassTypeGuid = new global::System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
         }
 
         public SNMPPrinter(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
+            _dataClassTypeGuid = new global::System.Guid("c76c11e1-6f19-4a12-98c1-7ec0f0b75981");
         }
         /// <summary>
         /// Asset number

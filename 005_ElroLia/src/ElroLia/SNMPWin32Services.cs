@@ -13,7 +13,7 @@ namespace ElroLia
         
         public SNMPWin32Services()
         {
-            _dataClassTypeGuid = new System.Guid("ce912aab-37ca-4874-a423-d9055320c016");
+            _dataClassTypeGuid = new global::System.Guid("ce912aab-37ca-4874-a423-d9055320c016");
         }
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace ElroLia
         public SNMPWin32Services(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ce912aab-37ca-4874-a423-d9055320c016");
+            _dataClassTypeGuid = new global::System.Guid("ce912aab-37ca-4874-a423-d9055320c016");
         }
         
         public string CanBePaused

@@ -12,7 +12,7 @@ namespace ElroLia
         
         public SWAuditResults()
         {
-            _dataClassTypeGuid = new System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
+            _dataClassTypeGuid = new global::System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public SWAuditResults(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
+            _dataClassTypeGuid = new global::System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
         }
         
         public string AgentVersion
@@ -79,7 +79,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Scan Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Scan Time")));
             }
             set
             {

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class SWDiskUsage : BaseDataClass {
 
         public SWDiskUsage() {
-            _dataClassTypeGuid = new System.Guid("ca91be5b-725c-cb7a-014d-e454cd268764");
+            _dataClassTypeGuid = new global::System.Guid("ca91be5b-725c-cb7a-014d-e454cd268764");
         }
 
         public SWDiskUsage(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("ca91be5b-725c-cb7a-014d-e454cd268764");
+            _dataClassTypeGuid = new global::System.Guid("ca91be5b-725c-cb7a-014d-e454cd268764");
         }
         /// <summary>
         /// Total FilesSize in Kb

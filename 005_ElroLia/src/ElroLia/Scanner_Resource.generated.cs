@@ -39,10 +39,10 @@ namespace ElroLia
         {
             // Fixed type identifier for scanner resources; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("d05fe2ce-4ff2-41cf-9112-ac5fc31d41f1");
+            this._resourceTypeGUID = new global::System.Guid("d05fe2ce-4ff2-41cf-9112-ac5fc31d41f1");
             // Stamped with local time at construction; the loading constructor leaves this to the
             // base class.
-            this.CreateDate = System.DateTime.Now;
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -252,7 +252,7 @@ namespace ElroLia
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
@@ -260,21 +260,21 @@ namespace ElroLia
         {
             // Writes a new array back through the setter, marking Audit dirty whether or not the
             // item was found.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void AddCostCenterOwnershipItem(global::ElroLia.CostCenterOwnership costCenterOwnership)
         {
             // Going through the property rather than the field is what records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((global::ElroLia.CostCenterOwnership[])(arrayList.ToArray(typeof(global::ElroLia.CostCenterOwnership))));
         }
         
         public void RemoveCostCenterOwnershipItem(global::ElroLia.CostCenterOwnership costCenterOwnership)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._costCenterOwnership, costCenterOwnership);
             this.CostCenterOwnership = ((global::ElroLia.CostCenterOwnership[])(arrayList.ToArray(typeof(global::ElroLia.CostCenterOwnership))));
         }
         
@@ -282,27 +282,27 @@ namespace ElroLia
         {
             // Assigning through CostItems marks the collection dirty; writing the field alone
             // would not be saved.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._costItems, costItems);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._costItems, costItems);
             this.CostItems = ((global::ElroLia.CostItems[])(arrayList.ToArray(typeof(global::ElroLia.CostItems))));
         }
         
         public void RemoveCostItemsItem(global::ElroLia.CostItems costItems)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._costItems, costItems);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._costItems, costItems);
             this.CostItems = ((global::ElroLia.CostItems[])(arrayList.ToArray(typeof(global::ElroLia.CostItems))));
         }
         
         public void AddOwnershipDetailsItem(global::ElroLia.OwnershipDetails ownershipDetails)
         {
             // Assigning through OwnershipDetails records the change for saving.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((global::ElroLia.OwnershipDetails[])(arrayList.ToArray(typeof(global::ElroLia.OwnershipDetails))));
         }
         
         public void RemoveOwnershipDetailsItem(global::ElroLia.OwnershipDetails ownershipDetails)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._ownershipDetails, ownershipDetails);
             this.OwnershipDetails = ((global::ElroLia.OwnershipDetails[])(arrayList.ToArray(typeof(global::ElroLia.OwnershipDetails))));
         }
         #endregion

@@ -36,8 +36,8 @@ namespace ElroLia
         {
             // Fixed type identifier for service level agreement resources; changing it makes new
             // instances register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("7061aef8-dfe5-46e0-b1ab-9019ad8b8fd7");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("7061aef8-dfe5-46e0-b1ab-9019ad8b8fd7");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -198,40 +198,40 @@ namespace ElroLia
         public void AddAssociatedDocumentsItem(global::ElroLia.AssociatedDocuments associatedDocuments)
         {
             // Result goes through the property setter so the addition is marked dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((global::ElroLia.AssociatedDocuments[])(arrayList.ToArray(typeof(global::ElroLia.AssociatedDocuments))));
         }
         
         public void RemoveAssociatedDocumentsItem(global::ElroLia.AssociatedDocuments associatedDocuments)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((global::ElroLia.AssociatedDocuments[])(arrayList.ToArray(typeof(global::ElroLia.AssociatedDocuments))));
         }
         
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void AddServiceDetailsItem(global::ElroLia.ServiceDetails serviceDetails)
         {
             // Assigning through ServiceDetails marks the change for saving.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._serviceDetails, serviceDetails);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._serviceDetails, serviceDetails);
             this.ServiceDetails = ((global::ElroLia.ServiceDetails[])(arrayList.ToArray(typeof(global::ElroLia.ServiceDetails))));
         }
         
         public void RemoveServiceDetailsItem(global::ElroLia.ServiceDetails serviceDetails)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._serviceDetails, serviceDetails);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._serviceDetails, serviceDetails);
             this.ServiceDetails = ((global::ElroLia.ServiceDetails[])(arrayList.ToArray(typeof(global::ElroLia.ServiceDetails))));
         }
         #endregion

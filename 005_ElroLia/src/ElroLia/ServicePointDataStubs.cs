@@ -40,7 +40,7 @@ namespace ElroLia
 			// This fixed GUID tells the resource model which resource type a new record belongs
 			// to. Each class in this file uses its own value, so copying a class as a template
 			// means giving it a new GUID.
-			_resourceTypeGUID = new System.Guid ( "ecaddec9-3178-4ffb-beb4-d29e0767a79e" );
+			_resourceTypeGUID = new global::System.Guid ( "ecaddec9-3178-4ffb-beb4-d29e0767a79e" );
 			// Only records made with this constructor get a stamp here, and DateTime.Now is local
 			// server time. The data-driven constructor below does not set CreateDate itself.
 			CreateDate = DateTime.Now;
@@ -56,23 +56,23 @@ namespace ElroLia
 			// System.Type.GetType with a namespace-qualified name and no assembly name only looks
 			// in the calling assembly and mscorlib. If a section class is renamed, moved or put in
 			// another assembly, this string must change with it, or the lookup returns null.
-			_accountingInformation = ( AccountingInformation ) ServiceHelper.PopulateDataClass ( this , "Accounting Information" , System.Type.GetType ( "ElroLia.AccountingInformation" ) );
+			_accountingInformation = ( AccountingInformation ) ServiceHelper.PopulateDataClass ( this , "Accounting Information" , global::System.Type.GetType ( "ElroLia.AccountingInformation" ) );
 			// Repeating sections go through PopulateDataClassArray, and the cast to a typed array
 			// relies on the helper returning an array of exactly the looked-up type.
-			_assetMergeEvent = ( AssetMergeEvent [] ) ServiceHelper.PopulateDataClassArray ( this , "Asset Merge Event" , System.Type.GetType ( "ElroLia.AssetMergeEvent" ) );
-			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , System.Type.GetType ( "ElroLia.Audit" ) );
-			_barcodeAudit = ( BarcodeAudit [] ) ServiceHelper.PopulateDataClassArray ( this , "Barcode Audit" , System.Type.GetType ( "ElroLia.BarcodeAudit" ) );
-			_barcodeScanner = ( BarcodeScanner ) ServiceHelper.PopulateDataClass ( this , "Barcode Scanner" , System.Type.GetType ( "ElroLia.BarcodeScanner" ) );
-			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , System.Type.GetType ( "ElroLia.Comment" ) );
-			_costCenterOwnership = ( CostCenterOwnership [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Center Ownership" , System.Type.GetType ( "ElroLia.CostCenterOwnership" ) );
-			_costItems = ( CostItems [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Items" , System.Type.GetType ( "ElroLia.CostItems" ) );
-			_identity = ( Identity ) ServiceHelper.PopulateDataClass ( this , "Identity" , System.Type.GetType ( "ElroLia.Identity" ) );
-			_manufacturer = ( Manufacturer ) ServiceHelper.PopulateDataClass ( this , "Manufacturer" , System.Type.GetType ( "ElroLia.Manufacturer" ) );
-			_networkResourceDetails = ( NetworkResourceDetails ) ServiceHelper.PopulateDataClass ( this , "Network Resource Details" , System.Type.GetType ( "ElroLia.NetworkResourceDetails" ) );
-			_ownershipDetails = ( OwnershipDetails [] ) ServiceHelper.PopulateDataClassArray ( this , "Ownership Details" , System.Type.GetType ( "ElroLia.OwnershipDetails" ) );
-			_powerConsumption = ( PowerConsumption ) ServiceHelper.PopulateDataClass ( this , "Power Consumption" , System.Type.GetType ( "ElroLia.PowerConsumption" ) );
-			_rackUnits = ( RackUnits ) ServiceHelper.PopulateDataClass ( this , "Rack Units" , System.Type.GetType ( "ElroLia.RackUnits" ) );
-			_serialNumber = ( SerialNumber ) ServiceHelper.PopulateDataClass ( this , "Serial Number" , System.Type.GetType ( "ElroLia.SerialNumber" ) );
+			_assetMergeEvent = ( AssetMergeEvent [] ) ServiceHelper.PopulateDataClassArray ( this , "Asset Merge Event" , global::System.Type.GetType ( "ElroLia.AssetMergeEvent" ) );
+			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , global::System.Type.GetType ( "ElroLia.Audit" ) );
+			_barcodeAudit = ( BarcodeAudit [] ) ServiceHelper.PopulateDataClassArray ( this , "Barcode Audit" , global::System.Type.GetType ( "ElroLia.BarcodeAudit" ) );
+			_barcodeScanner = ( BarcodeScanner ) ServiceHelper.PopulateDataClass ( this , "Barcode Scanner" , global::System.Type.GetType ( "ElroLia.BarcodeScanner" ) );
+			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , global::System.Type.GetType ( "ElroLia.Comment" ) );
+			_costCenterOwnership = ( CostCenterOwnership [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Center Ownership" , global::System.Type.GetType ( "ElroLia.CostCenterOwnership" ) );
+			_costItems = ( CostItems [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Items" , global::System.Type.GetType ( "ElroLia.CostItems" ) );
+			_identity = ( Identity ) ServiceHelper.PopulateDataClass ( this , "Identity" , global::System.Type.GetType ( "ElroLia.Identity" ) );
+			_manufacturer = ( Manufacturer ) ServiceHelper.PopulateDataClass ( this , "Manufacturer" , global::System.Type.GetType ( "ElroLia.Manufacturer" ) );
+			_networkResourceDetails = ( NetworkResourceDetails ) ServiceHelper.PopulateDataClass ( this , "Network Resource Details" , global::System.Type.GetType ( "ElroLia.NetworkResourceDetails" ) );
+			_ownershipDetails = ( OwnershipDetails [] ) ServiceHelper.PopulateDataClassArray ( this , "Ownership Details" , global::System.Type.GetType ( "ElroLia.OwnershipDetails" ) );
+			_powerConsumption = ( PowerConsumption ) ServiceHelper.PopulateDataClass ( this , "Power Consumption" , global::System.Type.GetType ( "ElroLia.PowerConsumption" ) );
+			_rackUnits = ( RackUnits ) ServiceHelper.PopulateDataClass ( this , "Rack Units" , global::System.Type.GetType ( "ElroLia.RackUnits" ) );
+			_serialNumber = ( SerialNumber ) ServiceHelper.PopulateDataClass ( this , "Serial Number" , global::System.Type.GetType ( "ElroLia.SerialNumber" ) );
             // This call comes after every section has been populated from this resource. Add any
             // new Populate call above it so the new section is read in the same pass.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -341,7 +341,7 @@ namespace ElroLia
 		
 			// This GUID is distinct from the other types in this file and identifies this resource
 			// type to the resource model.
-			_resourceTypeGUID = new System.Guid ( "3bcba3c9-8d66-4938-8efa-7faabe4b0fbe" );
+			_resourceTypeGUID = new global::System.Guid ( "3bcba3c9-8d66-4938-8efa-7faabe4b0fbe" );
 			CreateDate = DateTime.Now;
 		}
 		
@@ -354,7 +354,7 @@ namespace ElroLia
 	
 			// The section name "Audit" and the type string "ElroLia.Audit" must stay in step with
 			// the resource model and the class name, as in NetworkResource.
-			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , System.Type.GetType ( "ElroLia.Audit" ) );
+			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , global::System.Type.GetType ( "ElroLia.Audit" ) );
             // This comes after the Audit section is read. Any section added to this type must be
             // populated above this line.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -420,7 +420,7 @@ namespace ElroLia
 		
 			// The GUID identifies the office equipment type. It must not be shared with another
 			// class.
-			_resourceTypeGUID = new System.Guid ( "bbe7d780-995b-40bd-a9ab-06c9bf3e3004" );
+			_resourceTypeGUID = new global::System.Guid ( "bbe7d780-995b-40bd-a9ab-06c9bf3e3004" );
 			CreateDate = DateTime.Now;
 		}
 		
@@ -433,18 +433,18 @@ namespace ElroLia
 	
 			// The section display names must match the resource model exactly. The type strings
 			// must track the class names, because GetType returns null for an unknown name.
-			_accountingInformation = ( AccountingInformation ) ServiceHelper.PopulateDataClass ( this , "Accounting Information" , System.Type.GetType ( "ElroLia.AccountingInformation" ) );
-			_assetMergeEvent = ( AssetMergeEvent [] ) ServiceHelper.PopulateDataClassArray ( this , "Asset Merge Event" , System.Type.GetType ( "ElroLia.AssetMergeEvent" ) );
-			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , System.Type.GetType ( "ElroLia.Audit" ) );
-			_barcodeAudit = ( BarcodeAudit [] ) ServiceHelper.PopulateDataClassArray ( this , "Barcode Audit" , System.Type.GetType ( "ElroLia.BarcodeAudit" ) );
-			_barcodeScanner = ( BarcodeScanner ) ServiceHelper.PopulateDataClass ( this , "Barcode Scanner" , System.Type.GetType ( "ElroLia.BarcodeScanner" ) );
-			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , System.Type.GetType ( "ElroLia.Comment" ) );
-			_costCenterOwnership = ( CostCenterOwnership [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Center Ownership" , System.Type.GetType ( "ElroLia.CostCenterOwnership" ) );
-			_costItems = ( CostItems [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Items" , System.Type.GetType ( "ElroLia.CostItems" ) );
-			_identity = ( Identity ) ServiceHelper.PopulateDataClass ( this , "Identity" , System.Type.GetType ( "ElroLia.Identity" ) );
-			_manufacturer = ( Manufacturer ) ServiceHelper.PopulateDataClass ( this , "Manufacturer" , System.Type.GetType ( "ElroLia.Manufacturer" ) );
-			_ownershipDetails = ( OwnershipDetails [] ) ServiceHelper.PopulateDataClassArray ( this , "Ownership Details" , System.Type.GetType ( "ElroLia.OwnershipDetails" ) );
-			_serialNumber = ( SerialNumber ) ServiceHelper.PopulateDataClass ( this , "Serial Number" , System.Type.GetType ( "ElroLia.SerialNumber" ) );
+			_accountingInformation = ( AccountingInformation ) ServiceHelper.PopulateDataClass ( this , "Accounting Information" , global::System.Type.GetType ( "ElroLia.AccountingInformation" ) );
+			_assetMergeEvent = ( AssetMergeEvent [] ) ServiceHelper.PopulateDataClassArray ( this , "Asset Merge Event" , global::System.Type.GetType ( "ElroLia.AssetMergeEvent" ) );
+			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , global::System.Type.GetType ( "ElroLia.Audit" ) );
+			_barcodeAudit = ( BarcodeAudit [] ) ServiceHelper.PopulateDataClassArray ( this , "Barcode Audit" , global::System.Type.GetType ( "ElroLia.BarcodeAudit" ) );
+			_barcodeScanner = ( BarcodeScanner ) ServiceHelper.PopulateDataClass ( this , "Barcode Scanner" , global::System.Type.GetType ( "ElroLia.BarcodeScanner" ) );
+			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , global::System.Type.GetType ( "ElroLia.Comment" ) );
+			_costCenterOwnership = ( CostCenterOwnership [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Center Ownership" , global::System.Type.GetType ( "ElroLia.CostCenterOwnership" ) );
+			_costItems = ( CostItems [] ) ServiceHelper.PopulateDataClassArray ( this , "Cost Items" , global::System.Type.GetType ( "ElroLia.CostItems" ) );
+			_identity = ( Identity ) ServiceHelper.PopulateDataClass ( this , "Identity" , global::System.Type.GetType ( "ElroLia.Identity" ) );
+			_manufacturer = ( Manufacturer ) ServiceHelper.PopulateDataClass ( this , "Manufacturer" , global::System.Type.GetType ( "ElroLia.Manufacturer" ) );
+			_ownershipDetails = ( OwnershipDetails [] ) ServiceHelper.PopulateDataClassArray ( this , "Ownership Details" , global::System.Type.GetType ( "ElroLia.OwnershipDetails" ) );
+			_serialNumber = ( SerialNumber ) ServiceHelper.PopulateDataClass ( this , "Serial Number" , global::System.Type.GetType ( "ElroLia.SerialNumber" ) );
             // This comes after all sections are read. New Populate calls go above it.
             ServiceHelper.RemoveDataClassesByResource(this);
 		}
@@ -673,7 +673,7 @@ namespace ElroLia
 		public OSLicense(){	
 		
 			// The GUID identifies the OS licence type to the resource model.
-			_resourceTypeGUID = new System.Guid ( "88d69552-6c60-48a9-9bf1-5ceca051755b" );
+			_resourceTypeGUID = new global::System.Guid ( "88d69552-6c60-48a9-9bf1-5ceca051755b" );
 			CreateDate = DateTime.Now;
 		}
 		
@@ -687,25 +687,25 @@ namespace ElroLia
 			// The display names here are used as they stand, including the mixed spacing in names
 			// such as "SoftwareLicense Authorization". They must match the resource model's
 			// section names exactly, so do not normalise them to look like their neighbours.
-			_associatedDocuments = ( AssociatedDocuments [] ) ServiceHelper.PopulateDataClassArray ( this , "Associated Documents" , System.Type.GetType ( "ElroLia.AssociatedDocuments" ) );
-			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , System.Type.GetType ( "ElroLia.Audit" ) );
-			_authorizedCollections = ( AuthorizedCollections [] ) ServiceHelper.PopulateDataClassArray ( this , "Authorized Collections" , System.Type.GetType ( "ElroLia.AuthorizedCollections" ) );
-			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , System.Type.GetType ( "ElroLia.Comment" ) );
-			_contractDetails = ( ContractDetails ) ServiceHelper.PopulateDataClass ( this , "Contract Details" , System.Type.GetType ( "ElroLia.ContractDetails" ) );
-			_internalReference = ( InternalReference ) ServiceHelper.PopulateDataClass ( this , "Internal Reference" , System.Type.GetType ( "ElroLia.InternalReference" ) );
-			_nonInventoriedInstalls = ( NonInventoriedInstalls [] ) ServiceHelper.PopulateDataClassArray ( this , "Non Inventoried Installs" , System.Type.GetType ( "ElroLia.NonInventoriedInstalls" ) );
-			_oSProducts = ( OSProducts [] ) ServiceHelper.PopulateDataClassArray ( this , "OS Products" , System.Type.GetType ( "ElroLia.OSProducts" ) );
-			_paymentDetails = ( PaymentDetails ) ServiceHelper.PopulateDataClass ( this , "Payment Details" , System.Type.GetType ( "ElroLia.PaymentDetails" ) );
-			_paymentHistory = ( PaymentHistory [] ) ServiceHelper.PopulateDataClassArray ( this , "Payment History" , System.Type.GetType ( "ElroLia.PaymentHistory" ) );
+			_associatedDocuments = ( AssociatedDocuments [] ) ServiceHelper.PopulateDataClassArray ( this , "Associated Documents" , global::System.Type.GetType ( "ElroLia.AssociatedDocuments" ) );
+			_audit = ( Audit [] ) ServiceHelper.PopulateDataClassArray ( this , "Audit" , global::System.Type.GetType ( "ElroLia.Audit" ) );
+			_authorizedCollections = ( AuthorizedCollections [] ) ServiceHelper.PopulateDataClassArray ( this , "Authorized Collections" , global::System.Type.GetType ( "ElroLia.AuthorizedCollections" ) );
+			_comment = ( Comment ) ServiceHelper.PopulateDataClass ( this , "Comment" , global::System.Type.GetType ( "ElroLia.Comment" ) );
+			_contractDetails = ( ContractDetails ) ServiceHelper.PopulateDataClass ( this , "Contract Details" , global::System.Type.GetType ( "ElroLia.ContractDetails" ) );
+			_internalReference = ( InternalReference ) ServiceHelper.PopulateDataClass ( this , "Internal Reference" , global::System.Type.GetType ( "ElroLia.InternalReference" ) );
+			_nonInventoriedInstalls = ( NonInventoriedInstalls [] ) ServiceHelper.PopulateDataClassArray ( this , "Non Inventoried Installs" , global::System.Type.GetType ( "ElroLia.NonInventoriedInstalls" ) );
+			_oSProducts = ( OSProducts [] ) ServiceHelper.PopulateDataClassArray ( this , "OS Products" , global::System.Type.GetType ( "ElroLia.OSProducts" ) );
+			_paymentDetails = ( PaymentDetails ) ServiceHelper.PopulateDataClass ( this , "Payment Details" , global::System.Type.GetType ( "ElroLia.PaymentDetails" ) );
+			_paymentHistory = ( PaymentHistory [] ) ServiceHelper.PopulateDataClassArray ( this , "Payment History" , global::System.Type.GetType ( "ElroLia.PaymentHistory" ) );
 			// "SoftwareLicense" is written without a space here and in the non-inventoried
 			// compliance name, unlike "Software License Details". Each string is matched exactly.
-			_softwareLicenseAuthorization = ( SoftwareLicenseAuthorization [] ) ServiceHelper.PopulateDataClassArray ( this , "SoftwareLicense Authorization" , System.Type.GetType ( "ElroLia.SoftwareLicenseAuthorization" ) );
-			_softwareLicenseDetails = ( SoftwareLicenseDetails ) ServiceHelper.PopulateDataClass ( this , "Software License Details" , System.Type.GetType ( "ElroLia.SoftwareLicenseDetails" ) );
-			_softwareLicenseNonInventoriedCompliance = ( SoftwareLicenseNonInventoriedCompliance [] ) ServiceHelper.PopulateDataClassArray ( this , "SoftwareLicense Non Inventoried Compliance" , System.Type.GetType ( "ElroLia.SoftwareLicenseNonInventoriedCompliance" ) );
-			_softwareLicenseSharing = ( SoftwareLicenseSharing [] ) ServiceHelper.PopulateDataClassArray ( this , "Software License Sharing" , System.Type.GetType ( "ElroLia.SoftwareLicenseSharing" ) );
-			_softwarePurchaseSearchRule = ( SoftwarePurchaseSearchRule [] ) ServiceHelper.PopulateDataClassArray ( this , "Software Purchase Search Rule" , System.Type.GetType ( "ElroLia.SoftwarePurchaseSearchRule" ) );
-			_softwarePurchaseTied = ( SoftwarePurchaseTied [] ) ServiceHelper.PopulateDataClassArray ( this , "Software Purchase Tied" , System.Type.GetType ( "ElroLia.SoftwarePurchaseTied" ) );
-			_standardContractInformation = ( StandardContractInformation ) ServiceHelper.PopulateDataClass ( this , "Standard Contract Information" , System.Type.GetType ( "ElroLia.StandardContractInformation" ) );
+			_softwareLicenseAuthorization = ( SoftwareLicenseAuthorization [] ) ServiceHelper.PopulateDataClassArray ( this , "SoftwareLicense Authorization" , global::System.Type.GetType ( "ElroLia.SoftwareLicenseAuthorization" ) );
+			_softwareLicenseDetails = ( SoftwareLicenseDetails ) ServiceHelper.PopulateDataClass ( this , "Software License Details" , global::System.Type.GetType ( "ElroLia.SoftwareLicenseDetails" ) );
+			_softwareLicenseNonInventoriedCompliance = ( SoftwareLicenseNonInventoriedCompliance [] ) ServiceHelper.PopulateDataClassArray ( this , "SoftwareLicense Non Inventoried Compliance" , global::System.Type.GetType ( "ElroLia.SoftwareLicenseNonInventoriedCompliance" ) );
+			_softwareLicenseSharing = ( SoftwareLicenseSharing [] ) ServiceHelper.PopulateDataClassArray ( this , "Software License Sharing" , global::System.Type.GetType ( "ElroLia.SoftwareLicenseSharing" ) );
+			_softwarePurchaseSearchRule = ( SoftwarePurchaseSearchRule [] ) ServiceHelper.PopulateDataClassArray ( this , "Software Purchase Search Rule" , global::System.Type.GetType ( "ElroLia.SoftwarePurchaseSearchRule" ) );
+			_softwarePurchaseTied = ( SoftwarePurchaseTied [] ) ServiceHelper.PopulateDataClassArray ( this , "Software Purchase Tied" , global::System.Type.GetType ( "ElroLia.SoftwarePurchaseTied" ) );
+			_standardContractInformation = ( StandardContractInformation ) ServiceHelper.PopulateDataClass ( this , "Standard Contract Information" , global::System.Type.GetType ( "ElroLia.StandardContractInformation" ) );
             // This comes after every section is read. Keep new Populate calls above it.
             ServiceHelper.RemoveDataClassesByResource(this);
 		}

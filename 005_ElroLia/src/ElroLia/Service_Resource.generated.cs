@@ -30,8 +30,8 @@ namespace ElroLia
         {
             // Fixed type identifier for service resources; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("cacccabb-225a-4611-83ce-5c56bd8de562");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("cacccabb-225a-4611-83ce-5c56bd8de562");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -100,27 +100,27 @@ namespace ElroLia
         public void AddAssociatedDocumentsItem(global::ElroLia.AssociatedDocuments associatedDocuments)
         {
             // Goes through the setter so the new array is recorded as changed.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((global::ElroLia.AssociatedDocuments[])(arrayList.ToArray(typeof(global::ElroLia.AssociatedDocuments))));
         }
         
         public void RemoveAssociatedDocumentsItem(global::ElroLia.AssociatedDocuments associatedDocuments)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._associatedDocuments, associatedDocuments);
             this.AssociatedDocuments = ((global::ElroLia.AssociatedDocuments[])(arrayList.ToArray(typeof(global::ElroLia.AssociatedDocuments))));
         }
         
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -9,12 +9,12 @@ namespace ElroLia {
     public class SeverityRatingLevel : BaseDataClass {
 
         public SeverityRatingLevel() {
-            _dataClassTypeGuid = new System.Guid("ef8a99ff-b0b6-4d12-96c5-c0707a882e9f");
+            _dataClassTypeGuid = new global::System.Guid("ef8a99ff-b0b6-4d12-96c5-c0707a882e9f");
         }
 
         public SeverityRatingLevel(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("ef8a99ff-b0b6-4d12-96c5-c0707a882e9f");
+            _dataClassTypeGuid = new global::System.Guid("ef8a99ff-b0b6-4d12-96c5-c0707a882e9f");
         }
         /// <summary>
         /// 0 - Informational 1 - Low 2 - Medium 3 - High 4 - Critical

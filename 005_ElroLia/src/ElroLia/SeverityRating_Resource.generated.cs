@@ -29,8 +29,8 @@ namespace ElroLia
         {
             // Fixed type identifier for severity rating resources; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("52ac7198-13be-4b0a-bd6a-43006ff8ed0f");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("52ac7198-13be-4b0a-bd6a-43006ff8ed0f");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -97,13 +97,13 @@ namespace ElroLia
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -27,8 +27,8 @@ namespace ElroLia
         {
             // Fixed type identifier for site resources; changing it makes new instances register
             // as a different resource type.
-            this._resourceTypeGUID = new System.Guid("28c3406a-8476-407d-8f99-81656e8890f8");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("28c3406a-8476-407d-8f99-81656e8890f8");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -64,14 +64,14 @@ namespace ElroLia
         {
             // Assigning through Audit marks the collection dirty; writing the field alone would
             // not be saved.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -30,8 +30,8 @@ namespace ElroLia
         {
             // Fixed type identifier for software bulletin resources; changing it makes new
             // instances register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("3063db82-7011-4a03-86ca-7be49fb749cc");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("3063db82-7011-4a03-86ca-7be49fb749cc");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -114,14 +114,14 @@ namespace ElroLia
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
             // The rebuilt array replaces the old one through the setter, which marks it dirty.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -28,8 +28,8 @@ namespace ElroLia
         {
             // Fixed type identifier for software components; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("07849305-d41a-45c2-95f0-333fa79fb862");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("07849305-d41a-45c2-95f0-333fa79fb862");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -80,13 +80,13 @@ namespace ElroLia
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -13,7 +13,7 @@ namespace ElroLia
         
         public SoftwareLicenseSharing()
         {
-            _dataClassTypeGuid = new System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
+            _dataClassTypeGuid = new global::System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public SoftwareLicenseSharing(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
+            _dataClassTypeGuid = new global::System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
         }
         
         /// <summary>
@@ -33,7 +33,7 @@ namespace ElroLia
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "License Donator")));
+                return ((global::System.Guid)(GetValue("Guid", "License Donator")));
             }
             set
             {

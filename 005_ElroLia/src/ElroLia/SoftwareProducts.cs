@@ -17,7 +17,7 @@ namespace ElroLia {
 		/// </summary>
 		public SoftwareProducts() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("7a23ac0e-1cdd-4777-8d02-2edc46031473");
+			_dataClassTypeGuid=new global::System.Guid("7a23ac0e-1cdd-4777-8d02-2edc46031473");
 		}
 	   
 		/// <summary>
@@ -25,7 +25,7 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public SoftwareProducts(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("7a23ac0e-1cdd-4777-8d02-2edc46031473");
+			_dataClassTypeGuid=new global::System.Guid("7a23ac0e-1cdd-4777-8d02-2edc46031473");
 		}
 	   
 		/// <summary>

@@ -14,12 +14,12 @@ namespace ElroLia
     {
         public SoftwareUpdateDownloadRequest() : base()
         {
-            _dataClassTypeGuid = new System.Guid("6934f420-90ec-4fd1-92e9-8d35d49de42d");
+            _dataClassTypeGuid = new global::System.Guid("6934f420-90ec-4fd1-92e9-8d35d49de42d");
         }
 
         public SoftwareUpdateDownloadRequest(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("6934f420-90ec-4fd1-92e9-8d35d49de42d");
+            _dataClassTypeGuid = new global::System.Guid("6934f420-90ec-4fd1-92e9-8d35d49de42d");
         }
 
 		public string ProcessedRequest

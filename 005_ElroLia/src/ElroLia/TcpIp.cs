@@ -13,7 +13,7 @@ namespace ElroLia
         
         public TcpIp()
         {
-            _dataClassTypeGuid = new System.Guid("14cb61a4-96e1-4a8a-9692-dab5a0a3e23d");
+            _dataClassTypeGuid = new global::System.Guid("14cb61a4-96e1-4a8a-9692-dab5a0a3e23d");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public TcpIp(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("14cb61a4-96e1-4a8a-9692-dab5a0a3e23d");
+            _dataClassTypeGuid = new global::System.Guid("14cb61a4-96e1-4a8a-9692-dab5a0a3e23d");
         }
         
         public string AdapterName

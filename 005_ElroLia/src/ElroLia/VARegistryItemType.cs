@@ -25,7 +25,7 @@ namespace ElroLia
 			// Fixed type identifier for this kind of resource, set only when creating a new one; a
 			// loaded resource takes its type from the stored data.
 			_resourceTypeGUID = new Guid("64d339f5-c340-4ba8-aaa3-f3d94777ccc1");
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace ElroLia
 			// loaded resources keep the stored one.
 			_resourceTypeGUID = new Guid("a0a71e2e-0448-4664-b918-95d95d5ffd49");
 			// Local time of construction, not UTC.
-			this.CreateDate = System.DateTime.Now;
+			this.CreateDate = global::System.DateTime.Now;
 		}
 
 		/// <summary>

@@ -278,10 +278,10 @@ namespace ElroLia
                 base() {
             // This fixed GUID sets the resource type of every record this class creates. Records
             // of this type must all carry the same value, so do not change it.
-            base._resourceTypeGUID = new System.Guid("2c3cb3bb-fee9-48df-804f-90856198b600");
+            base._resourceTypeGUID = new global::System.Guid("2c3cb3bb-fee9-48df-804f-90856198b600");
             // DateTime.Now is local server time, not UTC. Any comparison with UTC timestamps has
             // to convert it first.
-            base.CreateDate = System.DateTime.Now;
+            base.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -295,271 +295,271 @@ namespace ElroLia
             // "AccountingInformation" in setDirty. PopulateDataClass is used because this section
             // is a single object. Using the array form here would make the cast throw
             // InvalidCastException.
-            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", System.Type.GetType("ElroLia.AccountingInformation"))));
+            _accountingInformation = ((AccountingInformation)(ServiceHelper.PopulateDataClass(this, "Accounting Information", global::System.Type.GetType("ElroLia.AccountingInformation"))));
             // PopulateDataClassArray is used for sections that can have many rows. The cast to the
             // typed array only succeeds if the helper builds an array of that exact element type.
-            _aeXACClientAgent = ((AeXACClientAgent[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Client Agent", System.Type.GetType("ElroLia.AeXACClientAgent"))));
-            _aeXACClientConnectivity = ((AeXACClientConnectivity[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Client Connectivity", System.Type.GetType("ElroLia.AeXACClientConnectivity"))));
-            _aeXACDiscovery = ((AeXACDiscovery[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Discovery", System.Type.GetType("ElroLia.AeXACDiscovery"))));
-            _aeXACIdentification = ((AeXACIdentification)(ServiceHelper.PopulateDataClass(this, "BrireRen AC Identification", System.Type.GetType("ElroLia.AeXACIdentification"))));
-            _aeXACInventoryResults = ((AeXACInventoryResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Inventory Results", System.Type.GetType("ElroLia.AeXACInventoryResults"))));
-            _aeXACLocation = ((AeXACLocation[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Location", System.Type.GetType("ElroLia.AeXACLocation"))));
-            _aeXACMachineUsage = ((AeXACMachineUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Machine Usage", System.Type.GetType("ElroLia.AeXACMachineUsage"))));
-            _aeXACNTServices = ((AeXACNTServices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC NT Services", System.Type.GetType("ElroLia.AeXACNTServices"))));
-            _aeXACPrimaryUser = ((AeXACPrimaryUser[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Primary User", System.Type.GetType("ElroLia.AeXACPrimaryUser"))));
-            _aeXACResourceInventorySummary = ((AeXACResourceInventorySummary[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Resource Inventory Summary", System.Type.GetType("ElroLia.AeXACResourceInventorySummary"))));
-            _aeXACRoles = ((AeXACRoles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Roles", System.Type.GetType("ElroLia.AeXACRoles"))));
-            _aeXACSMSClientProperties = ((AeXACSMSClientProperties[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC SMS Client Properties", System.Type.GetType("ElroLia.AeXACSMSClientProperties"))));
-            _aeXACTCPIP = ((AeXACTCPIP[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC TCPIP", System.Type.GetType("ElroLia.AeXACTCPIP"))));
-            _brireRenClientLogOn = ((BrireRenClientLogOn[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Client LogOn", System.Type.GetType("ElroLia.BrireRenClientLogOn"))));
-            _aeXDBMDAC = ((AeXDBMDAC[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB MDAC", System.Type.GetType("ElroLia.AeXDBMDAC"))));
-            _aeXDBODBCDrivers = ((AeXDBODBCDrivers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB ODBC Drivers", System.Type.GetType("ElroLia.AeXDBODBCDrivers"))));
-            _aeXDBSQLServer = ((AeXDBSQLServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB SQL Server", System.Type.GetType("ElroLia.AeXDBSQLServer"))));
-            _aeXEUContactDetail = ((AeXEUContactDetail[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Contact Detail", System.Type.GetType("ElroLia.AeXEUContactDetail"))));
-            _aeXEULogonUsers = ((AeXEULogonUsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Logon Users", System.Type.GetType("ElroLia.AeXEULogonUsers"))));
-            _aeXEUMailProfiles = ((AeXEUMailProfiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Mail Profiles", System.Type.GetType("ElroLia.AeXEUMailProfiles"))));
-            _aeXEUResults = ((AeXEUResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Results", System.Type.GetType("ElroLia.AeXEUResults"))));
-            _aeXHWActiveTcpUdpPorts = ((AeXHWActiveTcpUdpPorts[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW ActiveTcpUdpPorts", System.Type.GetType("ElroLia.AeXHWActiveTcpUdpPorts"))));
-            _aeXHWBIOS = ((AeXHWBIOS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW BIOS", System.Type.GetType("ElroLia.AeXHWBIOS"))));
-            _aeXHWCPU = ((AeXHWCPU[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW CPU", System.Type.GetType("ElroLia.AeXHWCPU"))));
-            _aeXHWDiskSpaceUsage = ((AeXHWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Disk Space Usage", System.Type.GetType("ElroLia.AeXHWDiskSpaceUsage"))));
-            _aeXHWLogicalDisk = ((AeXHWLogicalDisk[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Logical Disk", System.Type.GetType("ElroLia.AeXHWLogicalDisk"))));
-            _aeXHWLogicalDiskChanges = ((AeXHWLogicalDiskChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Logical Disk Changes", System.Type.GetType("ElroLia.AeXHWLogicalDiskChanges"))));
-            _aeXHWMemory = ((AeXHWMemory[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory", System.Type.GetType("ElroLia.AeXHWMemory"))));
-            _aeXHWMemoryChanges = ((AeXHWMemoryChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory Changes", System.Type.GetType("ElroLia.AeXHWMemoryChanges"))));
-            _aeXHWMemoryModules = ((AeXHWMemoryModules[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory Modules", System.Type.GetType("ElroLia.AeXHWMemoryModules"))));
-            _aeXHWModems = ((AeXHWModems[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Modems", System.Type.GetType("ElroLia.AeXHWModems"))));
-            _aeXHWMonitor = ((AeXHWMonitor[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Monitor", System.Type.GetType("ElroLia.AeXHWMonitor"))));
-            _aeXHWMouse = ((AeXHWMouse[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Mouse", System.Type.GetType("ElroLia.AeXHWMouse"))));
-            _aeXHWNetWorkCards = ((AeXHWNetWorkCards[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW NetWork Cards", System.Type.GetType("ElroLia.AeXHWNetWorkCards"))));
-            _aeXHWPCIBus = ((AeXHWPCIBus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW PCI Bus", System.Type.GetType("ElroLia.AeXHWPCIBus"))));
-            _aeXHWPCMCIADevices = ((AeXHWPCMCIADevices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW PCMCIA Devices", System.Type.GetType("ElroLia.AeXHWPCMCIADevices"))));
-            _aeXHWPhysicalDisk = ((AeXHWPhysicalDisk[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Physical Disk", System.Type.GetType("ElroLia.AeXHWPhysicalDisk"))));
-            _aeXHWPrinter = ((AeXHWPrinter[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Printer", System.Type.GetType("ElroLia.AeXHWPrinter"))));
-            _aeXHWSCSI = ((AeXHWSCSI[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW SCSI", System.Type.GetType("ElroLia.AeXHWSCSI"))));
-            _aeXHWSerialNumber = ((AeXHWSerialNumber[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Serial Number", System.Type.GetType("ElroLia.AeXHWSerialNumber"))));
-            _aeXHWSMBIOS = ((AeXHWSMBIOS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW SMBIOS", System.Type.GetType("ElroLia.AeXHWSMBIOS"))));
-            _aeXHWUSBBus = ((AeXHWUSBBus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW USB Bus", System.Type.GetType("ElroLia.AeXHWUSBBus"))));
-            _aeXHWVideo = ((AeXHWVideo[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Video", System.Type.GetType("ElroLia.AeXHWVideo"))));
-            _aeXHWVideoMonitor = ((AeXHWVideoMonitor[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Video Monitor", System.Type.GetType("ElroLia.AeXHWVideoMonitor"))));
-            _aeXIDComputer = ((AeXIDComputer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen ID Computer", System.Type.GetType("ElroLia.AeXIDComputer"))));
-            _brireRenMonitorAgentConfiguration = ((BrireRenMonitorAgentConfiguration[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Monitor Agent Configuration", System.Type.GetType("ElroLia.BrireRenMonitorAgentConfiguration"))));
-            _brireRenMonitorDetectedCategories = ((BrireRenMonitorDetectedCategories[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Monitor Detected Categories", System.Type.GetType("ElroLia.BrireRenMonitorDetectedCategories"))));
-            _aeXOSACLs = ((AeXOSACLs[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS ACLs", System.Type.GetType("ElroLia.AeXOSACLs"))));
-            _aeXOSAddRemovePrograms = ((AeXOSAddRemovePrograms[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Add Remove Programs", System.Type.GetType("ElroLia.AeXOSAddRemovePrograms"))));
-            _aeXOSAdminGroup = ((AeXOSAdminGroup[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Admin Group", System.Type.GetType("ElroLia.AeXOSAdminGroup"))));
-            _aeXOSAuditPolicy = ((AeXOSAuditPolicy[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Audit Policy", System.Type.GetType("ElroLia.AeXOSAuditPolicy"))));
-            _aeXOSDesktop = ((AeXOSDesktop[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Desktop", System.Type.GetType("ElroLia.AeXOSDesktop"))));
-            _aeXOSIIS = ((AeXOSIIS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS IIS", System.Type.GetType("ElroLia.AeXOSIIS"))));
-            _aeXOSInternetExplorer = ((AeXOSInternetExplorer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Internet Explorer", System.Type.GetType("ElroLia.AeXOSInternetExplorer"))));
-            _aeXOSMemoryManagement = ((AeXOSMemoryManagement[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Memory Management", System.Type.GetType("ElroLia.AeXOSMemoryManagement"))));
-            _aeXOSNetworkProvider = ((AeXOSNetworkProvider[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Network Provider", System.Type.GetType("ElroLia.AeXOSNetworkProvider"))));
-            _aeXOSNetworkShares = ((AeXOSNetworkShares[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Network Shares", System.Type.GetType("ElroLia.AeXOSNetworkShares"))));
-            _aeXOSOperatingSystem = ((AeXOSOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Operating System", System.Type.GetType("ElroLia.AeXOSOperatingSystem"))));
-            _aeXOSProviderOrder = ((AeXOSProviderOrder[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Provider Order", System.Type.GetType("ElroLia.AeXOSProviderOrder"))));
-            _aeXOSQuickFixEngineering = ((AeXOSQuickFixEngineering[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Quick Fix Engineering", System.Type.GetType("ElroLia.AeXOSQuickFixEngineering"))));
-            _aeXOSResults = ((AeXOSResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Results", System.Type.GetType("ElroLia.AeXOSResults"))));
-            _aeXOSSystem = ((AeXOSSystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS System", System.Type.GetType("ElroLia.AeXOSSystem"))));
-            _aeXOSSystemDevices = ((AeXOSSystemDevices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS System Devices", System.Type.GetType("ElroLia.AeXOSSystemDevices"))));
-            _aeXOSTaskScheduler = ((AeXOSTaskScheduler[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Task Scheduler", System.Type.GetType("ElroLia.AeXOSTaskScheduler"))));
-            _aeXOSTCPIPChanges = ((AeXOSTCPIPChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS TCPIP Changes", System.Type.GetType("ElroLia.AeXOSTCPIPChanges"))));
-            _aeXOSTimeZone = ((AeXOSTimeZone[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Time Zone", System.Type.GetType("ElroLia.AeXOSTimeZone"))));
-            _aeXOSUpdates = ((AeXOSUpdates[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Updates", System.Type.GetType("ElroLia.AeXOSUpdates"))));
-            _aeXOSUserProfiles = ((AeXOSUserProfiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS User Profiles", System.Type.GetType("ElroLia.AeXOSUserProfiles"))));
-            _aeXOSWin16Subsystem = ((AeXOSWin16Subsystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Win16 Subsystem", System.Type.GetType("ElroLia.AeXOSWin16Subsystem"))));
-            _aeXOSWindowsNT = ((AeXOSWindowsNT[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Windows NT", System.Type.GetType("ElroLia.AeXOSWindowsNT"))));
-            _brireRenPackageServerIISStatus = ((BrireRenPackageServerIISStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Package Server IIS Status", System.Type.GetType("ElroLia.BrireRenPackageServerIISStatus"))));
-            _brireRenPackageServerPackageEvent = ((BrireRenPackageServerPackageEvent[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Package Server Package Event", System.Type.GetType("ElroLia.BrireRenPackageServerPackageEvent"))));
-            _brireRenPushStatus = ((BrireRenPushStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Push Status", System.Type.GetType("ElroLia.BrireRenPushStatus"))));
-            _brireRenRapidInstall = ((BrireRenRapidInstall[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen RapidInstall", System.Type.GetType("ElroLia.BrireRenRapidInstall"))));
-            _brireRenSrvComponents = ((BrireRenSrvComponents[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Components", System.Type.GetType("ElroLia.BrireRenSrvComponents"))));
-            _brireRenSrvDHCP = ((BrireRenSrvDHCP[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP", System.Type.GetType("ElroLia.BrireRenSrvDHCP"))));
-            _brireRenSrvDHCPOptions = ((BrireRenSrvDHCPOptions[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP Options", System.Type.GetType("ElroLia.BrireRenSrvDHCPOptions"))));
-            _brireRenSrvDHCPScopes = ((BrireRenSrvDHCPScopes[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP Scopes", System.Type.GetType("ElroLia.BrireRenSrvDHCPScopes"))));
-            _brireRenSrvDNSZone = ((BrireRenSrvDNSZone[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DNS Zone", System.Type.GetType("ElroLia.BrireRenSrvDNSZone"))));
-            _brireRenSrvExchangeMailboxStore = ((BrireRenSrvExchangeMailboxStore[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Mailbox Store", System.Type.GetType("ElroLia.BrireRenSrvExchangeMailboxStore"))));
-            _brireRenSrvExchangePublicStore = ((BrireRenSrvExchangePublicStore[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Public Store", System.Type.GetType("ElroLia.BrireRenSrvExchangePublicStore"))));
-            _brireRenSrvExchangeServer = ((BrireRenSrvExchangeServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Server", System.Type.GetType("ElroLia.BrireRenSrvExchangeServer"))));
-            _brireRenSrvExchangeSites = ((BrireRenSrvExchangeSites[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Sites", System.Type.GetType("ElroLia.BrireRenSrvExchangeSites"))));
-            _brireRenSrvExchangeUsers = ((BrireRenSrvExchangeUsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Users", System.Type.GetType("ElroLia.BrireRenSrvExchangeUsers"))));
-            _brireRenSrvIISApplicationPools = ((BrireRenSrvIISApplicationPools[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Application Pools", System.Type.GetType("ElroLia.BrireRenSrvIISApplicationPools"))));
-            _brireRenSrvIISFTPSiteDetails = ((BrireRenSrvIISFTPSiteDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS FTP Site Details", System.Type.GetType("ElroLia.BrireRenSrvIISFTPSiteDetails"))));
-            _brireRenSrvIISStatus = ((BrireRenSrvIISStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Status", System.Type.GetType("ElroLia.BrireRenSrvIISStatus"))));
-            _brireRenSrvIISWebServiceExtensions = ((BrireRenSrvIISWebServiceExtensions[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Web Service Extensions", System.Type.GetType("ElroLia.BrireRenSrvIISWebServiceExtensions"))));
-            _brireRenSrvIISWebSiteDetails = ((BrireRenSrvIISWebSiteDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Web Site Details", System.Type.GetType("ElroLia.BrireRenSrvIISWebSiteDetails"))));
-            _brireRenSrvMSSQLServer = ((BrireRenSrvMSSQLServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServer"))));
-            _brireRenSrvMSSQLServerDatabases = ((BrireRenSrvMSSQLServerDatabases[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Databases", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerDatabases"))));
-            _brireRenSrvMSSQLServerLogins = ((BrireRenSrvMSSQLServerLogins[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Logins", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerLogins"))));
-            _brireRenSrvMSSQLServerProcessors = ((BrireRenSrvMSSQLServerProcessors[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Processors", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerProcessors"))));
-            _brireRenSrvMSSQLServerStartupParameters = ((BrireRenSrvMSSQLServerStartupParameters[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Startup Parameters", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerStartupParameters"))));
-            _brireRenSrvMSSQLServerTransactionLogs = ((BrireRenSrvMSSQLServerTransactionLogs[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Transaction Logs", System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerTransactionLogs"))));
-            _brireRenSrvNetworkNICCount = ((BrireRenSrvNetworkNICCount[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Network NIC Count", System.Type.GetType("ElroLia.BrireRenSrvNetworkNICCount"))));
-            _brireRenSrvNetworkNICDetails = ((BrireRenSrvNetworkNICDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Network NIC Details", System.Type.GetType("ElroLia.BrireRenSrvNetworkNICDetails"))));
-            _brireRenSrvSCSIControllers = ((BrireRenSrvSCSIControllers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv SCSI Controllers", System.Type.GetType("ElroLia.BrireRenSrvSCSIControllers"))));
-            _brireRenSrvSystemDSN = ((BrireRenSrvSystemDSN[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv System DSN", System.Type.GetType("ElroLia.BrireRenSrvSystemDSN"))));
-            _aeXSWAClient = ((AeXSWAClient[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW AClient", System.Type.GetType("ElroLia.AeXSWAClient"))));
-            _aeXSWAct = ((AeXSWAct[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Act", System.Type.GetType("ElroLia.AeXSWAct"))));
-            _aeXSWAdobe = ((AeXSWAdobe[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Adobe", System.Type.GetType("ElroLia.AeXSWAdobe"))));
-            _aeXSWApple = ((AeXSWApple[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Apple", System.Type.GetType("ElroLia.AeXSWApple"))));
-            _aeXSWAuditResults = ((AeXSWAuditResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Audit Results", System.Type.GetType("ElroLia.AeXSWAuditResults"))));
-            _aeXSWAuditSoftware = ((AeXSWAuditSoftware[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Audit Software", System.Type.GetType("ElroLia.AeXSWAuditSoftware"))));
-            _aeXSWDExecution = ((AeXSWDExecution[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Execution", System.Type.GetType("ElroLia.AeXSWDExecution"))));
-            _aeXSWDiskUsage = ((AeXSWDiskUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Disk Usage", System.Type.GetType("ElroLia.AeXSWDiskUsage"))));
-            _aeXSWDiskUsageSummary = ((AeXSWDiskUsageSummary[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Disk Usage Summary", System.Type.GetType("ElroLia.AeXSWDiskUsageSummary"))));
-            _aeXSWDPackage = ((AeXSWDPackage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Package", System.Type.GetType("ElroLia.AeXSWDPackage"))));
-            _aeXSWDStatus = ((AeXSWDStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Status", System.Type.GetType("ElroLia.AeXSWDStatus"))));
-            _aeXSWGames = ((AeXSWGames[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Games", System.Type.GetType("ElroLia.AeXSWGames"))));
-            _aeXSWLotusNotes = ((AeXSWLotusNotes[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Lotus Notes", System.Type.GetType("ElroLia.AeXSWLotusNotes"))));
-            _aeXSWLotusSuite = ((AeXSWLotusSuite[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Lotus Suite", System.Type.GetType("ElroLia.AeXSWLotusSuite"))));
-            _aeXSWMicrosoftOffice = ((AeXSWMicrosoftOffice[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Microsoft Office", System.Type.GetType("ElroLia.AeXSWMicrosoftOffice"))));
-            _aeXSWMSEmailClients = ((AeXSWMSEmailClients[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Email Clients", System.Type.GetType("ElroLia.AeXSWMSEmailClients"))));
-            _aeXSWMSEmailDetails = ((AeXSWMSEmailDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Email Details", System.Type.GetType("ElroLia.AeXSWMSEmailDetails"))));
-            _aeXSWMSInternetExplorer = ((AeXSWMSInternetExplorer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Internet Explorer", System.Type.GetType("ElroLia.AeXSWMSInternetExplorer"))));
-            _aeXSWMSNMessenger = ((AeXSWMSNMessenger[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MSN Messenger", System.Type.GetType("ElroLia.AeXSWMSNMessenger"))));
-            _aeXSWMSSMSClient = ((AeXSWMSSMSClient[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS SMS Client", System.Type.GetType("ElroLia.AeXSWMSSMSClient"))));
-            _aeXSWNTResourceKit = ((AeXSWNTResourceKit[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW NT Resource Kit", System.Type.GetType("ElroLia.AeXSWNTResourceKit"))));
-            _aeXSWODBCFiles = ((AeXSWODBCFiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW ODBC Files", System.Type.GetType("ElroLia.AeXSWODBCFiles"))));
-            _aeXSWOracle = ((AeXSWOracle[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Oracle", System.Type.GetType("ElroLia.AeXSWOracle"))));
-            _aeXSWOSComponents = ((AeXSWOSComponents[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW OS Components", System.Type.GetType("ElroLia.AeXSWOSComponents"))));
-            _aeXSWPalmPilot = ((AeXSWPalmPilot[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Palm Pilot", System.Type.GetType("ElroLia.AeXSWPalmPilot"))));
-            _aeXSWRealPlayer = ((AeXSWRealPlayer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Real Player", System.Type.GetType("ElroLia.AeXSWRealPlayer"))));
-            _aeXSWSMSInstallerPackages = ((AeXSWSMSInstallerPackages[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW SMS Installer Packages", System.Type.GetType("ElroLia.AeXSWSMSInstallerPackages"))));
-            _aeXSWSybase = ((AeXSWSybase[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Sybase", System.Type.GetType("ElroLia.AeXSWSybase"))));
-            _aeXSWUnauthorized = ((AeXSWUnauthorized[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Unauthorized", System.Type.GetType("ElroLia.AeXSWUnauthorized"))));
-            _aeXSWVirusProtection = ((AeXSWVirusProtection[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Virus Protection", System.Type.GetType("ElroLia.AeXSWVirusProtection"))));
-            _aeXSWVisio = ((AeXSWVisio[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Visio", System.Type.GetType("ElroLia.AeXSWVisio"))));
-            _aeXSWWebBrowsers = ((AeXSWWebBrowsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Web Browsers", System.Type.GetType("ElroLia.AeXSWWebBrowsers"))));
-            _aeXSWWindowsMediaPlayer = ((AeXSWWindowsMediaPlayer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Windows Media Player", System.Type.GetType("ElroLia.AeXSWWindowsMediaPlayer"))));
-            _aeXSWWinzip = ((AeXSWWinzip[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Winzip", System.Type.GetType("ElroLia.AeXSWWinzip"))));
+            _aeXACClientAgent = ((AeXACClientAgent[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Client Agent", global::System.Type.GetType("ElroLia.AeXACClientAgent"))));
+            _aeXACClientConnectivity = ((AeXACClientConnectivity[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Client Connectivity", global::System.Type.GetType("ElroLia.AeXACClientConnectivity"))));
+            _aeXACDiscovery = ((AeXACDiscovery[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Discovery", global::System.Type.GetType("ElroLia.AeXACDiscovery"))));
+            _aeXACIdentification = ((AeXACIdentification)(ServiceHelper.PopulateDataClass(this, "BrireRen AC Identification", global::System.Type.GetType("ElroLia.AeXACIdentification"))));
+            _aeXACInventoryResults = ((AeXACInventoryResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Inventory Results", global::System.Type.GetType("ElroLia.AeXACInventoryResults"))));
+            _aeXACLocation = ((AeXACLocation[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Location", global::System.Type.GetType("ElroLia.AeXACLocation"))));
+            _aeXACMachineUsage = ((AeXACMachineUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Machine Usage", global::System.Type.GetType("ElroLia.AeXACMachineUsage"))));
+            _aeXACNTServices = ((AeXACNTServices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC NT Services", global::System.Type.GetType("ElroLia.AeXACNTServices"))));
+            _aeXACPrimaryUser = ((AeXACPrimaryUser[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Primary User", global::System.Type.GetType("ElroLia.AeXACPrimaryUser"))));
+            _aeXACResourceInventorySummary = ((AeXACResourceInventorySummary[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Resource Inventory Summary", global::System.Type.GetType("ElroLia.AeXACResourceInventorySummary"))));
+            _aeXACRoles = ((AeXACRoles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC Roles", global::System.Type.GetType("ElroLia.AeXACRoles"))));
+            _aeXACSMSClientProperties = ((AeXACSMSClientProperties[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC SMS Client Properties", global::System.Type.GetType("ElroLia.AeXACSMSClientProperties"))));
+            _aeXACTCPIP = ((AeXACTCPIP[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen AC TCPIP", global::System.Type.GetType("ElroLia.AeXACTCPIP"))));
+            _brireRenClientLogOn = ((BrireRenClientLogOn[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Client LogOn", global::System.Type.GetType("ElroLia.BrireRenClientLogOn"))));
+            _aeXDBMDAC = ((AeXDBMDAC[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB MDAC", global::System.Type.GetType("ElroLia.AeXDBMDAC"))));
+            _aeXDBODBCDrivers = ((AeXDBODBCDrivers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB ODBC Drivers", global::System.Type.GetType("ElroLia.AeXDBODBCDrivers"))));
+            _aeXDBSQLServer = ((AeXDBSQLServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen DB SQL Server", global::System.Type.GetType("ElroLia.AeXDBSQLServer"))));
+            _aeXEUContactDetail = ((AeXEUContactDetail[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Contact Detail", global::System.Type.GetType("ElroLia.AeXEUContactDetail"))));
+            _aeXEULogonUsers = ((AeXEULogonUsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Logon Users", global::System.Type.GetType("ElroLia.AeXEULogonUsers"))));
+            _aeXEUMailProfiles = ((AeXEUMailProfiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Mail Profiles", global::System.Type.GetType("ElroLia.AeXEUMailProfiles"))));
+            _aeXEUResults = ((AeXEUResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen EU Results", global::System.Type.GetType("ElroLia.AeXEUResults"))));
+            _aeXHWActiveTcpUdpPorts = ((AeXHWActiveTcpUdpPorts[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW ActiveTcpUdpPorts", global::System.Type.GetType("ElroLia.AeXHWActiveTcpUdpPorts"))));
+            _aeXHWBIOS = ((AeXHWBIOS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW BIOS", global::System.Type.GetType("ElroLia.AeXHWBIOS"))));
+            _aeXHWCPU = ((AeXHWCPU[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW CPU", global::System.Type.GetType("ElroLia.AeXHWCPU"))));
+            _aeXHWDiskSpaceUsage = ((AeXHWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Disk Space Usage", global::System.Type.GetType("ElroLia.AeXHWDiskSpaceUsage"))));
+            _aeXHWLogicalDisk = ((AeXHWLogicalDisk[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Logical Disk", global::System.Type.GetType("ElroLia.AeXHWLogicalDisk"))));
+            _aeXHWLogicalDiskChanges = ((AeXHWLogicalDiskChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Logical Disk Changes", global::System.Type.GetType("ElroLia.AeXHWLogicalDiskChanges"))));
+            _aeXHWMemory = ((AeXHWMemory[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory", global::System.Type.GetType("ElroLia.AeXHWMemory"))));
+            _aeXHWMemoryChanges = ((AeXHWMemoryChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory Changes", global::System.Type.GetType("ElroLia.AeXHWMemoryChanges"))));
+            _aeXHWMemoryModules = ((AeXHWMemoryModules[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Memory Modules", global::System.Type.GetType("ElroLia.AeXHWMemoryModules"))));
+            _aeXHWModems = ((AeXHWModems[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Modems", global::System.Type.GetType("ElroLia.AeXHWModems"))));
+            _aeXHWMonitor = ((AeXHWMonitor[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Monitor", global::System.Type.GetType("ElroLia.AeXHWMonitor"))));
+            _aeXHWMouse = ((AeXHWMouse[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Mouse", global::System.Type.GetType("ElroLia.AeXHWMouse"))));
+            _aeXHWNetWorkCards = ((AeXHWNetWorkCards[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW NetWork Cards", global::System.Type.GetType("ElroLia.AeXHWNetWorkCards"))));
+            _aeXHWPCIBus = ((AeXHWPCIBus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW PCI Bus", global::System.Type.GetType("ElroLia.AeXHWPCIBus"))));
+            _aeXHWPCMCIADevices = ((AeXHWPCMCIADevices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW PCMCIA Devices", global::System.Type.GetType("ElroLia.AeXHWPCMCIADevices"))));
+            _aeXHWPhysicalDisk = ((AeXHWPhysicalDisk[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Physical Disk", global::System.Type.GetType("ElroLia.AeXHWPhysicalDisk"))));
+            _aeXHWPrinter = ((AeXHWPrinter[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Printer", global::System.Type.GetType("ElroLia.AeXHWPrinter"))));
+            _aeXHWSCSI = ((AeXHWSCSI[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW SCSI", global::System.Type.GetType("ElroLia.AeXHWSCSI"))));
+            _aeXHWSerialNumber = ((AeXHWSerialNumber[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Serial Number", global::System.Type.GetType("ElroLia.AeXHWSerialNumber"))));
+            _aeXHWSMBIOS = ((AeXHWSMBIOS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW SMBIOS", global::System.Type.GetType("ElroLia.AeXHWSMBIOS"))));
+            _aeXHWUSBBus = ((AeXHWUSBBus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW USB Bus", global::System.Type.GetType("ElroLia.AeXHWUSBBus"))));
+            _aeXHWVideo = ((AeXHWVideo[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Video", global::System.Type.GetType("ElroLia.AeXHWVideo"))));
+            _aeXHWVideoMonitor = ((AeXHWVideoMonitor[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen HW Video Monitor", global::System.Type.GetType("ElroLia.AeXHWVideoMonitor"))));
+            _aeXIDComputer = ((AeXIDComputer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen ID Computer", global::System.Type.GetType("ElroLia.AeXIDComputer"))));
+            _brireRenMonitorAgentConfiguration = ((BrireRenMonitorAgentConfiguration[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Monitor Agent Configuration", global::System.Type.GetType("ElroLia.BrireRenMonitorAgentConfiguration"))));
+            _brireRenMonitorDetectedCategories = ((BrireRenMonitorDetectedCategories[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Monitor Detected Categories", global::System.Type.GetType("ElroLia.BrireRenMonitorDetectedCategories"))));
+            _aeXOSACLs = ((AeXOSACLs[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS ACLs", global::System.Type.GetType("ElroLia.AeXOSACLs"))));
+            _aeXOSAddRemovePrograms = ((AeXOSAddRemovePrograms[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Add Remove Programs", global::System.Type.GetType("ElroLia.AeXOSAddRemovePrograms"))));
+            _aeXOSAdminGroup = ((AeXOSAdminGroup[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Admin Group", global::System.Type.GetType("ElroLia.AeXOSAdminGroup"))));
+            _aeXOSAuditPolicy = ((AeXOSAuditPolicy[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Audit Policy", global::System.Type.GetType("ElroLia.AeXOSAuditPolicy"))));
+            _aeXOSDesktop = ((AeXOSDesktop[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Desktop", global::System.Type.GetType("ElroLia.AeXOSDesktop"))));
+            _aeXOSIIS = ((AeXOSIIS[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS IIS", global::System.Type.GetType("ElroLia.AeXOSIIS"))));
+            _aeXOSInternetExplorer = ((AeXOSInternetExplorer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Internet Explorer", global::System.Type.GetType("ElroLia.AeXOSInternetExplorer"))));
+            _aeXOSMemoryManagement = ((AeXOSMemoryManagement[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Memory Management", global::System.Type.GetType("ElroLia.AeXOSMemoryManagement"))));
+            _aeXOSNetworkProvider = ((AeXOSNetworkProvider[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Network Provider", global::System.Type.GetType("ElroLia.AeXOSNetworkProvider"))));
+            _aeXOSNetworkShares = ((AeXOSNetworkShares[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Network Shares", global::System.Type.GetType("ElroLia.AeXOSNetworkShares"))));
+            _aeXOSOperatingSystem = ((AeXOSOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Operating System", global::System.Type.GetType("ElroLia.AeXOSOperatingSystem"))));
+            _aeXOSProviderOrder = ((AeXOSProviderOrder[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Provider Order", global::System.Type.GetType("ElroLia.AeXOSProviderOrder"))));
+            _aeXOSQuickFixEngineering = ((AeXOSQuickFixEngineering[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Quick Fix Engineering", global::System.Type.GetType("ElroLia.AeXOSQuickFixEngineering"))));
+            _aeXOSResults = ((AeXOSResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Results", global::System.Type.GetType("ElroLia.AeXOSResults"))));
+            _aeXOSSystem = ((AeXOSSystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS System", global::System.Type.GetType("ElroLia.AeXOSSystem"))));
+            _aeXOSSystemDevices = ((AeXOSSystemDevices[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS System Devices", global::System.Type.GetType("ElroLia.AeXOSSystemDevices"))));
+            _aeXOSTaskScheduler = ((AeXOSTaskScheduler[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Task Scheduler", global::System.Type.GetType("ElroLia.AeXOSTaskScheduler"))));
+            _aeXOSTCPIPChanges = ((AeXOSTCPIPChanges[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS TCPIP Changes", global::System.Type.GetType("ElroLia.AeXOSTCPIPChanges"))));
+            _aeXOSTimeZone = ((AeXOSTimeZone[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Time Zone", global::System.Type.GetType("ElroLia.AeXOSTimeZone"))));
+            _aeXOSUpdates = ((AeXOSUpdates[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Updates", global::System.Type.GetType("ElroLia.AeXOSUpdates"))));
+            _aeXOSUserProfiles = ((AeXOSUserProfiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS User Profiles", global::System.Type.GetType("ElroLia.AeXOSUserProfiles"))));
+            _aeXOSWin16Subsystem = ((AeXOSWin16Subsystem[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Win16 Subsystem", global::System.Type.GetType("ElroLia.AeXOSWin16Subsystem"))));
+            _aeXOSWindowsNT = ((AeXOSWindowsNT[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen OS Windows NT", global::System.Type.GetType("ElroLia.AeXOSWindowsNT"))));
+            _brireRenPackageServerIISStatus = ((BrireRenPackageServerIISStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Package Server IIS Status", global::System.Type.GetType("ElroLia.BrireRenPackageServerIISStatus"))));
+            _brireRenPackageServerPackageEvent = ((BrireRenPackageServerPackageEvent[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Package Server Package Event", global::System.Type.GetType("ElroLia.BrireRenPackageServerPackageEvent"))));
+            _brireRenPushStatus = ((BrireRenPushStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Push Status", global::System.Type.GetType("ElroLia.BrireRenPushStatus"))));
+            _brireRenRapidInstall = ((BrireRenRapidInstall[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen RapidInstall", global::System.Type.GetType("ElroLia.BrireRenRapidInstall"))));
+            _brireRenSrvComponents = ((BrireRenSrvComponents[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Components", global::System.Type.GetType("ElroLia.BrireRenSrvComponents"))));
+            _brireRenSrvDHCP = ((BrireRenSrvDHCP[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP", global::System.Type.GetType("ElroLia.BrireRenSrvDHCP"))));
+            _brireRenSrvDHCPOptions = ((BrireRenSrvDHCPOptions[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP Options", global::System.Type.GetType("ElroLia.BrireRenSrvDHCPOptions"))));
+            _brireRenSrvDHCPScopes = ((BrireRenSrvDHCPScopes[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DHCP Scopes", global::System.Type.GetType("ElroLia.BrireRenSrvDHCPScopes"))));
+            _brireRenSrvDNSZone = ((BrireRenSrvDNSZone[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv DNS Zone", global::System.Type.GetType("ElroLia.BrireRenSrvDNSZone"))));
+            _brireRenSrvExchangeMailboxStore = ((BrireRenSrvExchangeMailboxStore[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Mailbox Store", global::System.Type.GetType("ElroLia.BrireRenSrvExchangeMailboxStore"))));
+            _brireRenSrvExchangePublicStore = ((BrireRenSrvExchangePublicStore[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Public Store", global::System.Type.GetType("ElroLia.BrireRenSrvExchangePublicStore"))));
+            _brireRenSrvExchangeServer = ((BrireRenSrvExchangeServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Server", global::System.Type.GetType("ElroLia.BrireRenSrvExchangeServer"))));
+            _brireRenSrvExchangeSites = ((BrireRenSrvExchangeSites[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Sites", global::System.Type.GetType("ElroLia.BrireRenSrvExchangeSites"))));
+            _brireRenSrvExchangeUsers = ((BrireRenSrvExchangeUsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Exchange Users", global::System.Type.GetType("ElroLia.BrireRenSrvExchangeUsers"))));
+            _brireRenSrvIISApplicationPools = ((BrireRenSrvIISApplicationPools[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Application Pools", global::System.Type.GetType("ElroLia.BrireRenSrvIISApplicationPools"))));
+            _brireRenSrvIISFTPSiteDetails = ((BrireRenSrvIISFTPSiteDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS FTP Site Details", global::System.Type.GetType("ElroLia.BrireRenSrvIISFTPSiteDetails"))));
+            _brireRenSrvIISStatus = ((BrireRenSrvIISStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Status", global::System.Type.GetType("ElroLia.BrireRenSrvIISStatus"))));
+            _brireRenSrvIISWebServiceExtensions = ((BrireRenSrvIISWebServiceExtensions[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Web Service Extensions", global::System.Type.GetType("ElroLia.BrireRenSrvIISWebServiceExtensions"))));
+            _brireRenSrvIISWebSiteDetails = ((BrireRenSrvIISWebSiteDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv IIS Web Site Details", global::System.Type.GetType("ElroLia.BrireRenSrvIISWebSiteDetails"))));
+            _brireRenSrvMSSQLServer = ((BrireRenSrvMSSQLServer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServer"))));
+            _brireRenSrvMSSQLServerDatabases = ((BrireRenSrvMSSQLServerDatabases[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Databases", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerDatabases"))));
+            _brireRenSrvMSSQLServerLogins = ((BrireRenSrvMSSQLServerLogins[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Logins", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerLogins"))));
+            _brireRenSrvMSSQLServerProcessors = ((BrireRenSrvMSSQLServerProcessors[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Processors", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerProcessors"))));
+            _brireRenSrvMSSQLServerStartupParameters = ((BrireRenSrvMSSQLServerStartupParameters[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Startup Parameters", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerStartupParameters"))));
+            _brireRenSrvMSSQLServerTransactionLogs = ((BrireRenSrvMSSQLServerTransactionLogs[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv MS SQL Server Transaction Logs", global::System.Type.GetType("ElroLia.BrireRenSrvMSSQLServerTransactionLogs"))));
+            _brireRenSrvNetworkNICCount = ((BrireRenSrvNetworkNICCount[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Network NIC Count", global::System.Type.GetType("ElroLia.BrireRenSrvNetworkNICCount"))));
+            _brireRenSrvNetworkNICDetails = ((BrireRenSrvNetworkNICDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv Network NIC Details", global::System.Type.GetType("ElroLia.BrireRenSrvNetworkNICDetails"))));
+            _brireRenSrvSCSIControllers = ((BrireRenSrvSCSIControllers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv SCSI Controllers", global::System.Type.GetType("ElroLia.BrireRenSrvSCSIControllers"))));
+            _brireRenSrvSystemDSN = ((BrireRenSrvSystemDSN[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen Srv System DSN", global::System.Type.GetType("ElroLia.BrireRenSrvSystemDSN"))));
+            _aeXSWAClient = ((AeXSWAClient[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW AClient", global::System.Type.GetType("ElroLia.AeXSWAClient"))));
+            _aeXSWAct = ((AeXSWAct[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Act", global::System.Type.GetType("ElroLia.AeXSWAct"))));
+            _aeXSWAdobe = ((AeXSWAdobe[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Adobe", global::System.Type.GetType("ElroLia.AeXSWAdobe"))));
+            _aeXSWApple = ((AeXSWApple[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Apple", global::System.Type.GetType("ElroLia.AeXSWApple"))));
+            _aeXSWAuditResults = ((AeXSWAuditResults[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Audit Results", global::System.Type.GetType("ElroLia.AeXSWAuditResults"))));
+            _aeXSWAuditSoftware = ((AeXSWAuditSoftware[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Audit Software", global::System.Type.GetType("ElroLia.AeXSWAuditSoftware"))));
+            _aeXSWDExecution = ((AeXSWDExecution[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Execution", global::System.Type.GetType("ElroLia.AeXSWDExecution"))));
+            _aeXSWDiskUsage = ((AeXSWDiskUsage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Disk Usage", global::System.Type.GetType("ElroLia.AeXSWDiskUsage"))));
+            _aeXSWDiskUsageSummary = ((AeXSWDiskUsageSummary[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Disk Usage Summary", global::System.Type.GetType("ElroLia.AeXSWDiskUsageSummary"))));
+            _aeXSWDPackage = ((AeXSWDPackage[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Package", global::System.Type.GetType("ElroLia.AeXSWDPackage"))));
+            _aeXSWDStatus = ((AeXSWDStatus[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SWD Status", global::System.Type.GetType("ElroLia.AeXSWDStatus"))));
+            _aeXSWGames = ((AeXSWGames[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Games", global::System.Type.GetType("ElroLia.AeXSWGames"))));
+            _aeXSWLotusNotes = ((AeXSWLotusNotes[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Lotus Notes", global::System.Type.GetType("ElroLia.AeXSWLotusNotes"))));
+            _aeXSWLotusSuite = ((AeXSWLotusSuite[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Lotus Suite", global::System.Type.GetType("ElroLia.AeXSWLotusSuite"))));
+            _aeXSWMicrosoftOffice = ((AeXSWMicrosoftOffice[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Microsoft Office", global::System.Type.GetType("ElroLia.AeXSWMicrosoftOffice"))));
+            _aeXSWMSEmailClients = ((AeXSWMSEmailClients[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Email Clients", global::System.Type.GetType("ElroLia.AeXSWMSEmailClients"))));
+            _aeXSWMSEmailDetails = ((AeXSWMSEmailDetails[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Email Details", global::System.Type.GetType("ElroLia.AeXSWMSEmailDetails"))));
+            _aeXSWMSInternetExplorer = ((AeXSWMSInternetExplorer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS Internet Explorer", global::System.Type.GetType("ElroLia.AeXSWMSInternetExplorer"))));
+            _aeXSWMSNMessenger = ((AeXSWMSNMessenger[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MSN Messenger", global::System.Type.GetType("ElroLia.AeXSWMSNMessenger"))));
+            _aeXSWMSSMSClient = ((AeXSWMSSMSClient[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW MS SMS Client", global::System.Type.GetType("ElroLia.AeXSWMSSMSClient"))));
+            _aeXSWNTResourceKit = ((AeXSWNTResourceKit[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW NT Resource Kit", global::System.Type.GetType("ElroLia.AeXSWNTResourceKit"))));
+            _aeXSWODBCFiles = ((AeXSWODBCFiles[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW ODBC Files", global::System.Type.GetType("ElroLia.AeXSWODBCFiles"))));
+            _aeXSWOracle = ((AeXSWOracle[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Oracle", global::System.Type.GetType("ElroLia.AeXSWOracle"))));
+            _aeXSWOSComponents = ((AeXSWOSComponents[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW OS Components", global::System.Type.GetType("ElroLia.AeXSWOSComponents"))));
+            _aeXSWPalmPilot = ((AeXSWPalmPilot[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Palm Pilot", global::System.Type.GetType("ElroLia.AeXSWPalmPilot"))));
+            _aeXSWRealPlayer = ((AeXSWRealPlayer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Real Player", global::System.Type.GetType("ElroLia.AeXSWRealPlayer"))));
+            _aeXSWSMSInstallerPackages = ((AeXSWSMSInstallerPackages[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW SMS Installer Packages", global::System.Type.GetType("ElroLia.AeXSWSMSInstallerPackages"))));
+            _aeXSWSybase = ((AeXSWSybase[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Sybase", global::System.Type.GetType("ElroLia.AeXSWSybase"))));
+            _aeXSWUnauthorized = ((AeXSWUnauthorized[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Unauthorized", global::System.Type.GetType("ElroLia.AeXSWUnauthorized"))));
+            _aeXSWVirusProtection = ((AeXSWVirusProtection[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Virus Protection", global::System.Type.GetType("ElroLia.AeXSWVirusProtection"))));
+            _aeXSWVisio = ((AeXSWVisio[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Visio", global::System.Type.GetType("ElroLia.AeXSWVisio"))));
+            _aeXSWWebBrowsers = ((AeXSWWebBrowsers[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Web Browsers", global::System.Type.GetType("ElroLia.AeXSWWebBrowsers"))));
+            _aeXSWWindowsMediaPlayer = ((AeXSWWindowsMediaPlayer[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Windows Media Player", global::System.Type.GetType("ElroLia.AeXSWWindowsMediaPlayer"))));
+            _aeXSWWinzip = ((AeXSWWinzip[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen SW Winzip", global::System.Type.GetType("ElroLia.AeXSWWinzip"))));
             // The section name "BrireRen VirtualMachine" has no space inside "VirtualMachine". Keep it
             // exactly as written.
-            _brireRenVirtualMachine = ((BrireRenVirtualMachine[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen VirtualMachine", System.Type.GetType("ElroLia.BrireRenVirtualMachine"))));
-            _applicableMicrosoftSoftwareUpdate = ((ApplicableMicrosoftSoftwareUpdate[])(ServiceHelper.PopulateDataClassArray(this, "Applicable Microsoft Software Update", System.Type.GetType("ElroLia.ApplicableMicrosoftSoftwareUpdate"))));
-            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", System.Type.GetType("ElroLia.AssetMergeEvent"))));
-            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", System.Type.GetType("ElroLia.Audit"))));
-            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", System.Type.GetType("ElroLia.BarcodeAudit"))));
-            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", System.Type.GetType("ElroLia.BarcodeScanner"))));
+            _brireRenVirtualMachine = ((BrireRenVirtualMachine[])(ServiceHelper.PopulateDataClassArray(this, "BrireRen VirtualMachine", global::System.Type.GetType("ElroLia.BrireRenVirtualMachine"))));
+            _applicableMicrosoftSoftwareUpdate = ((ApplicableMicrosoftSoftwareUpdate[])(ServiceHelper.PopulateDataClassArray(this, "Applicable Microsoft Software Update", global::System.Type.GetType("ElroLia.ApplicableMicrosoftSoftwareUpdate"))));
+            _assetMergeEvent = ((AssetMergeEvent[])(ServiceHelper.PopulateDataClassArray(this, "Asset Merge Event", global::System.Type.GetType("ElroLia.AssetMergeEvent"))));
+            _audit = ((Audit[])(ServiceHelper.PopulateDataClassArray(this, "Audit", global::System.Type.GetType("ElroLia.Audit"))));
+            _barcodeAudit = ((BarcodeAudit[])(ServiceHelper.PopulateDataClassArray(this, "Barcode Audit", global::System.Type.GetType("ElroLia.BarcodeAudit"))));
+            _barcodeScanner = ((BarcodeScanner)(ServiceHelper.PopulateDataClass(this, "Barcode Scanner", global::System.Type.GetType("ElroLia.BarcodeScanner"))));
             // Some stored names have no spaces, such as "ClientDetails", "CronQueue" and
             // "InventoryStatus". Copy each name as it stands; do not rebuild it from the property
             // name.
-            _clientDetails = ((ClientDetails[])(ServiceHelper.PopulateDataClassArray(this, "ClientDetails", System.Type.GetType("ElroLia.ClientDetails"))));
-            _clientTransportStatus = ((ClientTransportStatus[])(ServiceHelper.PopulateDataClassArray(this, "Client Transport Status", System.Type.GetType("ElroLia.ClientTransportStatus"))));
+            _clientDetails = ((ClientDetails[])(ServiceHelper.PopulateDataClassArray(this, "ClientDetails", global::System.Type.GetType("ElroLia.ClientDetails"))));
+            _clientTransportStatus = ((ClientTransportStatus[])(ServiceHelper.PopulateDataClassArray(this, "Client Transport Status", global::System.Type.GetType("ElroLia.ClientTransportStatus"))));
             // Comment, Identity, Manufacturer and the other single-object sections that can be
             // edited are loaded the same way as the read-only ones. Only their setters differ.
-            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", System.Type.GetType("ElroLia.Comment"))));
-            _concurrentLicensing = ((ConcurrentLicensing[])(ServiceHelper.PopulateDataClassArray(this, "Concurrent Licensing", System.Type.GetType("ElroLia.ConcurrentLicensing"))));
-            _controller = ((Controller[])(ServiceHelper.PopulateDataClassArray(this, "Controller", System.Type.GetType("ElroLia.Controller"))));
-            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", System.Type.GetType("ElroLia.CostCenterOwnership"))));
-            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", System.Type.GetType("ElroLia.CostItems"))));
-            _cronDaily = ((CronDaily[])(ServiceHelper.PopulateDataClassArray(this, "Cron Daily", System.Type.GetType("ElroLia.CronDaily"))));
-            _cronMonthly = ((CronMonthly[])(ServiceHelper.PopulateDataClassArray(this, "Cron Monthly", System.Type.GetType("ElroLia.CronMonthly"))));
-            _cronQueue = ((CronQueue[])(ServiceHelper.PopulateDataClassArray(this, "CronQueue", System.Type.GetType("ElroLia.CronQueue"))));
-            _cronWeekly = ((CronWeekly[])(ServiceHelper.PopulateDataClassArray(this, "Cron Weekly", System.Type.GetType("ElroLia.CronWeekly"))));
-            _dellApplication = ((DellApplication[])(ServiceHelper.PopulateDataClassArray(this, "Dell Application", System.Type.GetType("ElroLia.DellApplication"))));
-            _dellDeviceComponent = ((DellDeviceComponent[])(ServiceHelper.PopulateDataClassArray(this, "Dell Device Component", System.Type.GetType("ElroLia.DellDeviceComponent"))));
-            _dellDeviceVendor = ((DellDeviceVendor[])(ServiceHelper.PopulateDataClassArray(this, "Dell Device Vendor", System.Type.GetType("ElroLia.DellDeviceVendor"))));
-            _dellOperatingSystem = ((DellOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "Dell Operating System", System.Type.GetType("ElroLia.DellOperatingSystem"))));
-            _dellScanResults = ((DellScanResults[])(ServiceHelper.PopulateDataClassArray(this, "Dell Scan Results", System.Type.GetType("ElroLia.DellScanResults"))));
-            _disk = ((Disk[])(ServiceHelper.PopulateDataClassArray(this, "Disk", System.Type.GetType("ElroLia.Disk"))));
-            _dNSNameResolution = ((DNSNameResolution[])(ServiceHelper.PopulateDataClassArray(this, "DNSNameResolution", System.Type.GetType("ElroLia.DNSNameResolution"))));
-            _drive = ((Drive[])(ServiceHelper.PopulateDataClassArray(this, "Drive", System.Type.GetType("ElroLia.Drive"))));
-            _eULogonUsers = ((EULogonUsers[])(ServiceHelper.PopulateDataClassArray(this, "EU Logon Users", System.Type.GetType("ElroLia.EULogonUsers"))));
-            _groups = ((Groups[])(ServiceHelper.PopulateDataClassArray(this, "Groups", System.Type.GetType("ElroLia.Groups"))));
-            _host = ((Host[])(ServiceHelper.PopulateDataClassArray(this, "Host", System.Type.GetType("ElroLia.Host"))));
-            _hWCDRom = ((HWCDRom[])(ServiceHelper.PopulateDataClassArray(this, "HW CDRom", System.Type.GetType("ElroLia.HWCDRom"))));
-            _hWCPU = ((HWCPU[])(ServiceHelper.PopulateDataClassArray(this, "HW CPU", System.Type.GetType("ElroLia.HWCPU"))));
-            _hWDiskSpaceUsage = ((HWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "HW Disk Space Usage", System.Type.GetType("ElroLia.HWDiskSpaceUsage"))));
-            _hWDiskVolumes = ((HWDiskVolumes[])(ServiceHelper.PopulateDataClassArray(this, "HW Disk Volumes", System.Type.GetType("ElroLia.HWDiskVolumes"))));
-            _hWKeyboard = ((HWKeyboard[])(ServiceHelper.PopulateDataClassArray(this, "HW Keyboard", System.Type.GetType("ElroLia.HWKeyboard"))));
-            _hWMemory = ((HWMemory[])(ServiceHelper.PopulateDataClassArray(this, "HW Memory", System.Type.GetType("ElroLia.HWMemory"))));
-            _hWMemoryModules = ((HWMemoryModules[])(ServiceHelper.PopulateDataClassArray(this, "HW Memory Modules", System.Type.GetType("ElroLia.HWMemoryModules"))));
-            _hWMouse = ((HWMouse[])(ServiceHelper.PopulateDataClassArray(this, "HW Mouse", System.Type.GetType("ElroLia.HWMouse"))));
-            _hWOpenFirmware = ((HWOpenFirmware[])(ServiceHelper.PopulateDataClassArray(this, "HW Open Firmware", System.Type.GetType("ElroLia.HWOpenFirmware"))));
-            _hWSerialNumber = ((HWSerialNumber[])(ServiceHelper.PopulateDataClassArray(this, "HW Serial Number", System.Type.GetType("ElroLia.HWSerialNumber"))));
-            _hWUSB = ((HWUSB[])(ServiceHelper.PopulateDataClassArray(this, "HW USB", System.Type.GetType("ElroLia.HWUSB"))));
-            _hWVideo = ((HWVideo[])(ServiceHelper.PopulateDataClassArray(this, "HW Video", System.Type.GetType("ElroLia.HWVideo"))));
-            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", System.Type.GetType("ElroLia.Identity"))));
-            _installedMicrosoftSoftwareUpdate = ((InstalledMicrosoftSoftwareUpdate[])(ServiceHelper.PopulateDataClassArray(this, "Installed Microsoft Software Update", System.Type.GetType("ElroLia.InstalledMicrosoftSoftwareUpdate"))));
-            _inventoryResults = ((InventoryResults)(ServiceHelper.PopulateDataClass(this, "Inventory Results", System.Type.GetType("ElroLia.InventoryResults"))));
-            _inventoryRuleExecutionError = ((InventoryRuleExecutionError[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Execution Error", System.Type.GetType("ElroLia.InventoryRuleExecutionError"))));
-            _inventoryRuleSummary = ((InventoryRuleSummary[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Summary", System.Type.GetType("ElroLia.InventoryRuleSummary"))));
-            _inventoryStatus = ((InventoryStatus[])(ServiceHelper.PopulateDataClassArray(this, "InventoryStatus", System.Type.GetType("ElroLia.InventoryStatus"))));
-            _loggedInUsers = ((LoggedInUsers[])(ServiceHelper.PopulateDataClassArray(this, "Logged In Users", System.Type.GetType("ElroLia.LoggedInUsers"))));
-            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", System.Type.GetType("ElroLia.Manufacturer"))));
-            _memory = ((Memory[])(ServiceHelper.PopulateDataClassArray(this, "Memory", System.Type.GetType("ElroLia.Memory"))));
-            _microsoftServicePack = ((MicrosoftServicePack[])(ServiceHelper.PopulateDataClassArray(this, "Microsoft Service Pack", System.Type.GetType("ElroLia.MicrosoftServicePack"))));
-            _microsoftSoftwareRelease = ((MicrosoftSoftwareRelease[])(ServiceHelper.PopulateDataClassArray(this, "Microsoft Software Release", System.Type.GetType("ElroLia.MicrosoftSoftwareRelease"))));
-            _nameServiceSwitch = ((NameServiceSwitch[])(ServiceHelper.PopulateDataClassArray(this, "NameServiceSwitch", System.Type.GetType("ElroLia.NameServiceSwitch"))));
-            _network = ((Network[])(ServiceHelper.PopulateDataClassArray(this, "Network", System.Type.GetType("ElroLia.Network"))));
-            _networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", System.Type.GetType("ElroLia.NetworkResourceDetails"))));
-            _nFSExports = ((NFSExports[])(ServiceHelper.PopulateDataClassArray(this, "NFSExports", System.Type.GetType("ElroLia.NFSExports"))));
-            _nISDomains = ((NISDomains[])(ServiceHelper.PopulateDataClassArray(this, "NISDomains", System.Type.GetType("ElroLia.NISDomains"))));
-            _nSClientConfigGeneration = ((NSClientConfigGeneration[])(ServiceHelper.PopulateDataClassArray(this, "NS Client Config Generation", System.Type.GetType("ElroLia.NSClientConfigGeneration"))));
-            _nSClientConfigRequest = ((NSClientConfigRequest[])(ServiceHelper.PopulateDataClassArray(this, "NS Client Config Request", System.Type.GetType("ElroLia.NSClientConfigRequest"))));
-            _nSCollectionUpdateDuration = ((NSCollectionUpdateDuration)(ServiceHelper.PopulateDataClass(this, "NS Collection Update Duration", System.Type.GetType("ElroLia.NSCollectionUpdateDuration"))));
-            _nSEventHistory = ((NSEventHistory[])(ServiceHelper.PopulateDataClassArray(this, "NS Event History", System.Type.GetType("ElroLia.NSEventHistory"))));
-            _nSEventMachineUsageSummary = ((NSEventMachineUsageSummary[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Machine Usage Summary", System.Type.GetType("ElroLia.NSEventMachineUsageSummary"))));
-            _nSEventPrimaryUserSummary = ((NSEventPrimaryUserSummary[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Primary User Summary", System.Type.GetType("ElroLia.NSEventPrimaryUserSummary"))));
-            _nSEventQueueStatus = ((NSEventQueueStatus[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Queue Status", System.Type.GetType("ElroLia.NSEventQueueStatus"))));
-            _nSItemManagement = ((NSItemManagement[])(ServiceHelper.PopulateDataClassArray(this, "NS Item Management", System.Type.GetType("ElroLia.NSItemManagement"))));
-            _nSLog = ((NSLog[])(ServiceHelper.PopulateDataClassArray(this, "NS Log", System.Type.GetType("ElroLia.NSLog"))));
-            _nSNewComputerDiscovered = ((NSNewComputerDiscovered[])(ServiceHelper.PopulateDataClassArray(this, "NS New Computer Discovered", System.Type.GetType("ElroLia.NSNewComputerDiscovered"))));
-            _nSProcessStatistics = ((NSProcessStatistics[])(ServiceHelper.PopulateDataClassArray(this, "NS Process Statistics", System.Type.GetType("ElroLia.NSProcessStatistics"))));
-            _nSProductInstallation = ((NSProductInstallation[])(ServiceHelper.PopulateDataClassArray(this, "NS Product Installation", System.Type.GetType("ElroLia.NSProductInstallation"))));
-            _nSReportRun = ((NSReportRun[])(ServiceHelper.PopulateDataClassArray(this, "NS Report Run", System.Type.GetType("ElroLia.NSReportRun"))));
-            _nSResourceDiscovery = ((NSResourceDiscovery[])(ServiceHelper.PopulateDataClassArray(this, "NS Resource Discovery", System.Type.GetType("ElroLia.NSResourceDiscovery"))));
-            _nSScheduledEvent = ((NSScheduledEvent[])(ServiceHelper.PopulateDataClassArray(this, "NS Scheduled Event", System.Type.GetType("ElroLia.NSScheduledEvent"))));
-            _nSSecurityDescriptorChange = ((NSSecurityDescriptorChange[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Descriptor Change", System.Type.GetType("ElroLia.NSSecurityDescriptorChange"))));
-            _nSSecurityPermissionDemand = ((NSSecurityPermissionDemand[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Permission Demand", System.Type.GetType("ElroLia.NSSecurityPermissionDemand"))));
-            _nSSecurityPrivilegeDemand = ((NSSecurityPrivilegeDemand[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Privilege Demand", System.Type.GetType("ElroLia.NSSecurityPrivilegeDemand"))));
+            _comment = ((Comment)(ServiceHelper.PopulateDataClass(this, "Comment", global::System.Type.GetType("ElroLia.Comment"))));
+            _concurrentLicensing = ((ConcurrentLicensing[])(ServiceHelper.PopulateDataClassArray(this, "Concurrent Licensing", global::System.Type.GetType("ElroLia.ConcurrentLicensing"))));
+            _controller = ((Controller[])(ServiceHelper.PopulateDataClassArray(this, "Controller", global::System.Type.GetType("ElroLia.Controller"))));
+            _costCenterOwnership = ((CostCenterOwnership[])(ServiceHelper.PopulateDataClassArray(this, "Cost Center Ownership", global::System.Type.GetType("ElroLia.CostCenterOwnership"))));
+            _costItems = ((CostItems[])(ServiceHelper.PopulateDataClassArray(this, "Cost Items", global::System.Type.GetType("ElroLia.CostItems"))));
+            _cronDaily = ((CronDaily[])(ServiceHelper.PopulateDataClassArray(this, "Cron Daily", global::System.Type.GetType("ElroLia.CronDaily"))));
+            _cronMonthly = ((CronMonthly[])(ServiceHelper.PopulateDataClassArray(this, "Cron Monthly", global::System.Type.GetType("ElroLia.CronMonthly"))));
+            _cronQueue = ((CronQueue[])(ServiceHelper.PopulateDataClassArray(this, "CronQueue", global::System.Type.GetType("ElroLia.CronQueue"))));
+            _cronWeekly = ((CronWeekly[])(ServiceHelper.PopulateDataClassArray(this, "Cron Weekly", global::System.Type.GetType("ElroLia.CronWeekly"))));
+            _dellApplication = ((DellApplication[])(ServiceHelper.PopulateDataClassArray(this, "Dell Application", global::System.Type.GetType("ElroLia.DellApplication"))));
+            _dellDeviceComponent = ((DellDeviceComponent[])(ServiceHelper.PopulateDataClassArray(this, "Dell Device Component", global::System.Type.GetType("ElroLia.DellDeviceComponent"))));
+            _dellDeviceVendor = ((DellDeviceVendor[])(ServiceHelper.PopulateDataClassArray(this, "Dell Device Vendor", global::System.Type.GetType("ElroLia.DellDeviceVendor"))));
+            _dellOperatingSystem = ((DellOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "Dell Operating System", global::System.Type.GetType("ElroLia.DellOperatingSystem"))));
+            _dellScanResults = ((DellScanResults[])(ServiceHelper.PopulateDataClassArray(this, "Dell Scan Results", global::System.Type.GetType("ElroLia.DellScanResults"))));
+            _disk = ((Disk[])(ServiceHelper.PopulateDataClassArray(this, "Disk", global::System.Type.GetType("ElroLia.Disk"))));
+            _dNSNameResolution = ((DNSNameResolution[])(ServiceHelper.PopulateDataClassArray(this, "DNSNameResolution", global::System.Type.GetType("ElroLia.DNSNameResolution"))));
+            _drive = ((Drive[])(ServiceHelper.PopulateDataClassArray(this, "Drive", global::System.Type.GetType("ElroLia.Drive"))));
+            _eULogonUsers = ((EULogonUsers[])(ServiceHelper.PopulateDataClassArray(this, "EU Logon Users", global::System.Type.GetType("ElroLia.EULogonUsers"))));
+            _groups = ((Groups[])(ServiceHelper.PopulateDataClassArray(this, "Groups", global::System.Type.GetType("ElroLia.Groups"))));
+            _host = ((Host[])(ServiceHelper.PopulateDataClassArray(this, "Host", global::System.Type.GetType("ElroLia.Host"))));
+            _hWCDRom = ((HWCDRom[])(ServiceHelper.PopulateDataClassArray(this, "HW CDRom", global::System.Type.GetType("ElroLia.HWCDRom"))));
+            _hWCPU = ((HWCPU[])(ServiceHelper.PopulateDataClassArray(this, "HW CPU", global::System.Type.GetType("ElroLia.HWCPU"))));
+            _hWDiskSpaceUsage = ((HWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "HW Disk Space Usage", global::System.Type.GetType("ElroLia.HWDiskSpaceUsage"))));
+            _hWDiskVolumes = ((HWDiskVolumes[])(ServiceHelper.PopulateDataClassArray(this, "HW Disk Volumes", global::System.Type.GetType("ElroLia.HWDiskVolumes"))));
+            _hWKeyboard = ((HWKeyboard[])(ServiceHelper.PopulateDataClassArray(this, "HW Keyboard", global::System.Type.GetType("ElroLia.HWKeyboard"))));
+            _hWMemory = ((HWMemory[])(ServiceHelper.PopulateDataClassArray(this, "HW Memory", global::System.Type.GetType("ElroLia.HWMemory"))));
+            _hWMemoryModules = ((HWMemoryModules[])(ServiceHelper.PopulateDataClassArray(this, "HW Memory Modules", global::System.Type.GetType("ElroLia.HWMemoryModules"))));
+            _hWMouse = ((HWMouse[])(ServiceHelper.PopulateDataClassArray(this, "HW Mouse", global::System.Type.GetType("ElroLia.HWMouse"))));
+            _hWOpenFirmware = ((HWOpenFirmware[])(ServiceHelper.PopulateDataClassArray(this, "HW Open Firmware", global::System.Type.GetType("ElroLia.HWOpenFirmware"))));
+            _hWSerialNumber = ((HWSerialNumber[])(ServiceHelper.PopulateDataClassArray(this, "HW Serial Number", global::System.Type.GetType("ElroLia.HWSerialNumber"))));
+            _hWUSB = ((HWUSB[])(ServiceHelper.PopulateDataClassArray(this, "HW USB", global::System.Type.GetType("ElroLia.HWUSB"))));
+            _hWVideo = ((HWVideo[])(ServiceHelper.PopulateDataClassArray(this, "HW Video", global::System.Type.GetType("ElroLia.HWVideo"))));
+            _identity = ((Identity)(ServiceHelper.PopulateDataClass(this, "Identity", global::System.Type.GetType("ElroLia.Identity"))));
+            _installedMicrosoftSoftwareUpdate = ((InstalledMicrosoftSoftwareUpdate[])(ServiceHelper.PopulateDataClassArray(this, "Installed Microsoft Software Update", global::System.Type.GetType("ElroLia.InstalledMicrosoftSoftwareUpdate"))));
+            _inventoryResults = ((InventoryResults)(ServiceHelper.PopulateDataClass(this, "Inventory Results", global::System.Type.GetType("ElroLia.InventoryResults"))));
+            _inventoryRuleExecutionError = ((InventoryRuleExecutionError[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Execution Error", global::System.Type.GetType("ElroLia.InventoryRuleExecutionError"))));
+            _inventoryRuleSummary = ((InventoryRuleSummary[])(ServiceHelper.PopulateDataClassArray(this, "Inventory Rule Summary", global::System.Type.GetType("ElroLia.InventoryRuleSummary"))));
+            _inventoryStatus = ((InventoryStatus[])(ServiceHelper.PopulateDataClassArray(this, "InventoryStatus", global::System.Type.GetType("ElroLia.InventoryStatus"))));
+            _loggedInUsers = ((LoggedInUsers[])(ServiceHelper.PopulateDataClassArray(this, "Logged In Users", global::System.Type.GetType("ElroLia.LoggedInUsers"))));
+            _manufacturer = ((Manufacturer)(ServiceHelper.PopulateDataClass(this, "Manufacturer", global::System.Type.GetType("ElroLia.Manufacturer"))));
+            _memory = ((Memory[])(ServiceHelper.PopulateDataClassArray(this, "Memory", global::System.Type.GetType("ElroLia.Memory"))));
+            _microsoftServicePack = ((MicrosoftServicePack[])(ServiceHelper.PopulateDataClassArray(this, "Microsoft Service Pack", global::System.Type.GetType("ElroLia.MicrosoftServicePack"))));
+            _microsoftSoftwareRelease = ((MicrosoftSoftwareRelease[])(ServiceHelper.PopulateDataClassArray(this, "Microsoft Software Release", global::System.Type.GetType("ElroLia.MicrosoftSoftwareRelease"))));
+            _nameServiceSwitch = ((NameServiceSwitch[])(ServiceHelper.PopulateDataClassArray(this, "NameServiceSwitch", global::System.Type.GetType("ElroLia.NameServiceSwitch"))));
+            _network = ((Network[])(ServiceHelper.PopulateDataClassArray(this, "Network", global::System.Type.GetType("ElroLia.Network"))));
+            _networkResourceDetails = ((NetworkResourceDetails)(ServiceHelper.PopulateDataClass(this, "Network Resource Details", global::System.Type.GetType("ElroLia.NetworkResourceDetails"))));
+            _nFSExports = ((NFSExports[])(ServiceHelper.PopulateDataClassArray(this, "NFSExports", global::System.Type.GetType("ElroLia.NFSExports"))));
+            _nISDomains = ((NISDomains[])(ServiceHelper.PopulateDataClassArray(this, "NISDomains", global::System.Type.GetType("ElroLia.NISDomains"))));
+            _nSClientConfigGeneration = ((NSClientConfigGeneration[])(ServiceHelper.PopulateDataClassArray(this, "NS Client Config Generation", global::System.Type.GetType("ElroLia.NSClientConfigGeneration"))));
+            _nSClientConfigRequest = ((NSClientConfigRequest[])(ServiceHelper.PopulateDataClassArray(this, "NS Client Config Request", global::System.Type.GetType("ElroLia.NSClientConfigRequest"))));
+            _nSCollectionUpdateDuration = ((NSCollectionUpdateDuration)(ServiceHelper.PopulateDataClass(this, "NS Collection Update Duration", global::System.Type.GetType("ElroLia.NSCollectionUpdateDuration"))));
+            _nSEventHistory = ((NSEventHistory[])(ServiceHelper.PopulateDataClassArray(this, "NS Event History", global::System.Type.GetType("ElroLia.NSEventHistory"))));
+            _nSEventMachineUsageSummary = ((NSEventMachineUsageSummary[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Machine Usage Summary", global::System.Type.GetType("ElroLia.NSEventMachineUsageSummary"))));
+            _nSEventPrimaryUserSummary = ((NSEventPrimaryUserSummary[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Primary User Summary", global::System.Type.GetType("ElroLia.NSEventPrimaryUserSummary"))));
+            _nSEventQueueStatus = ((NSEventQueueStatus[])(ServiceHelper.PopulateDataClassArray(this, "NS Event Queue Status", global::System.Type.GetType("ElroLia.NSEventQueueStatus"))));
+            _nSItemManagement = ((NSItemManagement[])(ServiceHelper.PopulateDataClassArray(this, "NS Item Management", global::System.Type.GetType("ElroLia.NSItemManagement"))));
+            _nSLog = ((NSLog[])(ServiceHelper.PopulateDataClassArray(this, "NS Log", global::System.Type.GetType("ElroLia.NSLog"))));
+            _nSNewComputerDiscovered = ((NSNewComputerDiscovered[])(ServiceHelper.PopulateDataClassArray(this, "NS New Computer Discovered", global::System.Type.GetType("ElroLia.NSNewComputerDiscovered"))));
+            _nSProcessStatistics = ((NSProcessStatistics[])(ServiceHelper.PopulateDataClassArray(this, "NS Process Statistics", global::System.Type.GetType("ElroLia.NSProcessStatistics"))));
+            _nSProductInstallation = ((NSProductInstallation[])(ServiceHelper.PopulateDataClassArray(this, "NS Product Installation", global::System.Type.GetType("ElroLia.NSProductInstallation"))));
+            _nSReportRun = ((NSReportRun[])(ServiceHelper.PopulateDataClassArray(this, "NS Report Run", global::System.Type.GetType("ElroLia.NSReportRun"))));
+            _nSResourceDiscovery = ((NSResourceDiscovery[])(ServiceHelper.PopulateDataClassArray(this, "NS Resource Discovery", global::System.Type.GetType("ElroLia.NSResourceDiscovery"))));
+            _nSScheduledEvent = ((NSScheduledEvent[])(ServiceHelper.PopulateDataClassArray(this, "NS Scheduled Event", global::System.Type.GetType("ElroLia.NSScheduledEvent"))));
+            _nSSecurityDescriptorChange = ((NSSecurityDescriptorChange[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Descriptor Change", global::System.Type.GetType("ElroLia.NSSecurityDescriptorChange"))));
+            _nSSecurityPermissionDemand = ((NSSecurityPermissionDemand[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Permission Demand", global::System.Type.GetType("ElroLia.NSSecurityPermissionDemand"))));
+            _nSSecurityPrivilegeDemand = ((NSSecurityPrivilegeDemand[])(ServiceHelper.PopulateDataClassArray(this, "NS Security Privilege Demand", global::System.Type.GetType("ElroLia.NSSecurityPrivilegeDemand"))));
             // The type names are looked up with their ElroLia namespace prefix. Type.GetType
             // returns null for a name it cannot resolve in the calling assembly or mscorlib, so a
             // typo here does not fail at compile time.
-            _operatingSystem = ((OperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "OperatingSystem", System.Type.GetType("ElroLia.OperatingSystem"))));
-            _oSOperatingSystem = ((OSOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "OS Operating System", System.Type.GetType("ElroLia.OSOperatingSystem"))));
-            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", System.Type.GetType("ElroLia.OwnershipDetails"))));
-            _patches = ((Patches[])(ServiceHelper.PopulateDataClassArray(this, "Patches", System.Type.GetType("ElroLia.Patches"))));
-            _pkgInfo = ((PkgInfo[])(ServiceHelper.PopulateDataClassArray(this, "PkgInfo", System.Type.GetType("ElroLia.PkgInfo"))));
-            _powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", System.Type.GetType("ElroLia.PowerConsumption"))));
-            _pPCHWBattery = ((PPCHWBattery)(ServiceHelper.PopulateDataClass(this, "PPC HW Battery", System.Type.GetType("ElroLia.PPCHWBattery"))));
-            _pPCHWCPU = ((PPCHWCPU)(ServiceHelper.PopulateDataClass(this, "PPC HW CPU", System.Type.GetType("ElroLia.PPCHWCPU"))));
-            _pPCHWDiskSpaceUsage = ((PPCHWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "PPC HW Disk Space Usage", System.Type.GetType("ElroLia.PPCHWDiskSpaceUsage"))));
-            _pPCHWDisplay = ((PPCHWDisplay[])(ServiceHelper.PopulateDataClassArray(this, "PPC HW Display", System.Type.GetType("ElroLia.PPCHWDisplay"))));
-            _pPCHWMemory = ((PPCHWMemory)(ServiceHelper.PopulateDataClass(this, "PPC HW Memory", System.Type.GetType("ElroLia.PPCHWMemory"))));
-            _pPCIDComputer = ((PPCIDComputer)(ServiceHelper.PopulateDataClass(this, "PPC ID Computer", System.Type.GetType("ElroLia.PPCIDComputer"))));
-            _pPCOSAddRemovePrograms = ((PPCOSAddRemovePrograms[])(ServiceHelper.PopulateDataClassArray(this, "PPC OS Add Remove Programs", System.Type.GetType("ElroLia.PPCOSAddRemovePrograms"))));
-            _pPCOSOperatingSystem = ((PPCOSOperatingSystem)(ServiceHelper.PopulateDataClass(this, "PPC OS Operating System", System.Type.GetType("ElroLia.PPCOSOperatingSystem"))));
-            _pPCOSSystemDevices = ((PPCOSSystemDevices[])(ServiceHelper.PopulateDataClassArray(this, "PPC OS System Devices", System.Type.GetType("ElroLia.PPCOSSystemDevices"))));
-            _pPCSerialNumber = ((PPCSerialNumber)(ServiceHelper.PopulateDataClass(this, "PPC Serial Number", System.Type.GetType("ElroLia.PPCSerialNumber"))));
-            _pPCSWServices = ((PPCSWServices[])(ServiceHelper.PopulateDataClassArray(this, "PPC SW Services", System.Type.GetType("ElroLia.PPCSWServices"))));
-            _processList = ((ProcessList[])(ServiceHelper.PopulateDataClassArray(this, "Process List", System.Type.GetType("ElroLia.ProcessList"))));
-            _processor = ((Processor[])(ServiceHelper.PopulateDataClassArray(this, "Processor", System.Type.GetType("ElroLia.Processor"))));
-            _pushAgentInstallService = ((PushAgentInstallService[])(ServiceHelper.PopulateDataClassArray(this, "Push Agent Install Service", System.Type.GetType("ElroLia.PushAgentInstallService"))));
-            _rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", System.Type.GetType("ElroLia.RackUnits"))));
-            _reboot = ((Reboot[])(ServiceHelper.PopulateDataClassArray(this, "Reboot", System.Type.GetType("ElroLia.Reboot"))));
-            _rebootHistory = ((RebootHistory[])(ServiceHelper.PopulateDataClassArray(this, "RebootHistory", System.Type.GetType("ElroLia.RebootHistory"))));
-            _resourcesImportResults = ((ResourcesImportResults)(ServiceHelper.PopulateDataClass(this, "Resources Import Results", System.Type.GetType("ElroLia.ResourcesImportResults"))));
-            _rootUsage = ((RootUsage[])(ServiceHelper.PopulateDataClassArray(this, "RootUsage", System.Type.GetType("ElroLia.RootUsage"))));
-            _routeInfo = ((RouteInfo[])(ServiceHelper.PopulateDataClassArray(this, "Route Info", System.Type.GetType("ElroLia.RouteInfo"))));
-            _rPMInfo = ((RPMInfo[])(ServiceHelper.PopulateDataClassArray(this, "RPMInfo", System.Type.GetType("ElroLia.RPMInfo"))));
-            _serial = ((Serial[])(ServiceHelper.PopulateDataClassArray(this, "Serial", System.Type.GetType("ElroLia.Serial"))));
-            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", System.Type.GetType("ElroLia.SerialNumber"))));
-            _snmpReceivedTraps = ((SnmpReceivedTraps[])(ServiceHelper.PopulateDataClassArray(this, "Snmp Received Traps", System.Type.GetType("ElroLia.SnmpReceivedTraps"))));
-            _softwareProducts = ((SoftwareProducts[])(ServiceHelper.PopulateDataClassArray(this, "SoftwareProducts", System.Type.GetType("ElroLia.SoftwareProducts"))));
-            _sWAuditResults = ((SWAuditResults[])(ServiceHelper.PopulateDataClassArray(this, "SW Audit Results", System.Type.GetType("ElroLia.SWAuditResults"))));
-            _sWDiskUsage = ((SWDiskUsage[])(ServiceHelper.PopulateDataClassArray(this, "SW Disk Usage", System.Type.GetType("ElroLia.SWDiskUsage"))));
-            _switchUserHistory = ((SwitchUserHistory[])(ServiceHelper.PopulateDataClassArray(this, "SwitchUserHistory", System.Type.GetType("ElroLia.SwitchUserHistory"))));
-            _sWList = ((SWList[])(ServiceHelper.PopulateDataClassArray(this, "SWList", System.Type.GetType("ElroLia.SWList"))));
-            _systemID = ((SystemID[])(ServiceHelper.PopulateDataClassArray(this, "SystemID", System.Type.GetType("ElroLia.SystemID"))));
-            _tcpIp = ((TcpIp[])(ServiceHelper.PopulateDataClassArray(this, "TcpIp", System.Type.GetType("ElroLia.TcpIp"))));
-            _unixAuditSW = ((UnixAuditSW[])(ServiceHelper.PopulateDataClassArray(this, "UnixAuditSW", System.Type.GetType("ElroLia.UnixAuditSW"))));
-            _users = ((Users[])(ServiceHelper.PopulateDataClassArray(this, "Users", System.Type.GetType("ElroLia.Users"))));
-            _userUsage = ((UserUsage[])(ServiceHelper.PopulateDataClassArray(this, "UserUsage", System.Type.GetType("ElroLia.UserUsage"))));
-            _video = ((Video[])(ServiceHelper.PopulateDataClassArray(this, "Video", System.Type.GetType("ElroLia.Video"))));
-            _windowsOperatingSystem = ((WindowsOperatingSystem)(ServiceHelper.PopulateDataClass(this, "Windows Operating System", System.Type.GetType("ElroLia.WindowsOperatingSystem"))));
-            _windowsServicePack = ((WindowsServicePack[])(ServiceHelper.PopulateDataClassArray(this, "Windows Service Pack", System.Type.GetType("ElroLia.WindowsServicePack"))));
-            _windowsSoftwareRelease = ((WindowsSoftwareRelease[])(ServiceHelper.PopulateDataClassArray(this, "Windows Software Release", System.Type.GetType("ElroLia.WindowsSoftwareRelease"))));
-            _workflowLicenseAssignment = ((WorkflowLicenseAssignment[])(ServiceHelper.PopulateDataClassArray(this, "WorkflowLicenseAssignment", System.Type.GetType("ElroLia.WorkflowLicenseAssignment"))));
+            _operatingSystem = ((OperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "OperatingSystem", global::System.Type.GetType("ElroLia.OperatingSystem"))));
+            _oSOperatingSystem = ((OSOperatingSystem[])(ServiceHelper.PopulateDataClassArray(this, "OS Operating System", global::System.Type.GetType("ElroLia.OSOperatingSystem"))));
+            _ownershipDetails = ((OwnershipDetails[])(ServiceHelper.PopulateDataClassArray(this, "Ownership Details", global::System.Type.GetType("ElroLia.OwnershipDetails"))));
+            _patches = ((Patches[])(ServiceHelper.PopulateDataClassArray(this, "Patches", global::System.Type.GetType("ElroLia.Patches"))));
+            _pkgInfo = ((PkgInfo[])(ServiceHelper.PopulateDataClassArray(this, "PkgInfo", global::System.Type.GetType("ElroLia.PkgInfo"))));
+            _powerConsumption = ((PowerConsumption)(ServiceHelper.PopulateDataClass(this, "Power Consumption", global::System.Type.GetType("ElroLia.PowerConsumption"))));
+            _pPCHWBattery = ((PPCHWBattery)(ServiceHelper.PopulateDataClass(this, "PPC HW Battery", global::System.Type.GetType("ElroLia.PPCHWBattery"))));
+            _pPCHWCPU = ((PPCHWCPU)(ServiceHelper.PopulateDataClass(this, "PPC HW CPU", global::System.Type.GetType("ElroLia.PPCHWCPU"))));
+            _pPCHWDiskSpaceUsage = ((PPCHWDiskSpaceUsage[])(ServiceHelper.PopulateDataClassArray(this, "PPC HW Disk Space Usage", global::System.Type.GetType("ElroLia.PPCHWDiskSpaceUsage"))));
+            _pPCHWDisplay = ((PPCHWDisplay[])(ServiceHelper.PopulateDataClassArray(this, "PPC HW Display", global::System.Type.GetType("ElroLia.PPCHWDisplay"))));
+            _pPCHWMemory = ((PPCHWMemory)(ServiceHelper.PopulateDataClass(this, "PPC HW Memory", global::System.Type.GetType("ElroLia.PPCHWMemory"))));
+            _pPCIDComputer = ((PPCIDComputer)(ServiceHelper.PopulateDataClass(this, "PPC ID Computer", global::System.Type.GetType("ElroLia.PPCIDComputer"))));
+            _pPCOSAddRemovePrograms = ((PPCOSAddRemovePrograms[])(ServiceHelper.PopulateDataClassArray(this, "PPC OS Add Remove Programs", global::System.Type.GetType("ElroLia.PPCOSAddRemovePrograms"))));
+            _pPCOSOperatingSystem = ((PPCOSOperatingSystem)(ServiceHelper.PopulateDataClass(this, "PPC OS Operating System", global::System.Type.GetType("ElroLia.PPCOSOperatingSystem"))));
+            _pPCOSSystemDevices = ((PPCOSSystemDevices[])(ServiceHelper.PopulateDataClassArray(this, "PPC OS System Devices", global::System.Type.GetType("ElroLia.PPCOSSystemDevices"))));
+            _pPCSerialNumber = ((PPCSerialNumber)(ServiceHelper.PopulateDataClass(this, "PPC Serial Number", global::System.Type.GetType("ElroLia.PPCSerialNumber"))));
+            _pPCSWServices = ((PPCSWServices[])(ServiceHelper.PopulateDataClassArray(this, "PPC SW Services", global::System.Type.GetType("ElroLia.PPCSWServices"))));
+            _processList = ((ProcessList[])(ServiceHelper.PopulateDataClassArray(this, "Process List", global::System.Type.GetType("ElroLia.ProcessList"))));
+            _processor = ((Processor[])(ServiceHelper.PopulateDataClassArray(this, "Processor", global::System.Type.GetType("ElroLia.Processor"))));
+            _pushAgentInstallService = ((PushAgentInstallService[])(ServiceHelper.PopulateDataClassArray(this, "Push Agent Install Service", global::System.Type.GetType("ElroLia.PushAgentInstallService"))));
+            _rackUnits = ((RackUnits)(ServiceHelper.PopulateDataClass(this, "Rack Units", global::System.Type.GetType("ElroLia.RackUnits"))));
+            _reboot = ((Reboot[])(ServiceHelper.PopulateDataClassArray(this, "Reboot", global::System.Type.GetType("ElroLia.Reboot"))));
+            _rebootHistory = ((RebootHistory[])(ServiceHelper.PopulateDataClassArray(this, "RebootHistory", global::System.Type.GetType("ElroLia.RebootHistory"))));
+            _resourcesImportResults = ((ResourcesImportResults)(ServiceHelper.PopulateDataClass(this, "Resources Import Results", global::System.Type.GetType("ElroLia.ResourcesImportResults"))));
+            _rootUsage = ((RootUsage[])(ServiceHelper.PopulateDataClassArray(this, "RootUsage", global::System.Type.GetType("ElroLia.RootUsage"))));
+            _routeInfo = ((RouteInfo[])(ServiceHelper.PopulateDataClassArray(this, "Route Info", global::System.Type.GetType("ElroLia.RouteInfo"))));
+            _rPMInfo = ((RPMInfo[])(ServiceHelper.PopulateDataClassArray(this, "RPMInfo", global::System.Type.GetType("ElroLia.RPMInfo"))));
+            _serial = ((Serial[])(ServiceHelper.PopulateDataClassArray(this, "Serial", global::System.Type.GetType("ElroLia.Serial"))));
+            _serialNumber = ((SerialNumber)(ServiceHelper.PopulateDataClass(this, "Serial Number", global::System.Type.GetType("ElroLia.SerialNumber"))));
+            _snmpReceivedTraps = ((SnmpReceivedTraps[])(ServiceHelper.PopulateDataClassArray(this, "Snmp Received Traps", global::System.Type.GetType("ElroLia.SnmpReceivedTraps"))));
+            _softwareProducts = ((SoftwareProducts[])(ServiceHelper.PopulateDataClassArray(this, "SoftwareProducts", global::System.Type.GetType("ElroLia.SoftwareProducts"))));
+            _sWAuditResults = ((SWAuditResults[])(ServiceHelper.PopulateDataClassArray(this, "SW Audit Results", global::System.Type.GetType("ElroLia.SWAuditResults"))));
+            _sWDiskUsage = ((SWDiskUsage[])(ServiceHelper.PopulateDataClassArray(this, "SW Disk Usage", global::System.Type.GetType("ElroLia.SWDiskUsage"))));
+            _switchUserHistory = ((SwitchUserHistory[])(ServiceHelper.PopulateDataClassArray(this, "SwitchUserHistory", global::System.Type.GetType("ElroLia.SwitchUserHistory"))));
+            _sWList = ((SWList[])(ServiceHelper.PopulateDataClassArray(this, "SWList", global::System.Type.GetType("ElroLia.SWList"))));
+            _systemID = ((SystemID[])(ServiceHelper.PopulateDataClassArray(this, "SystemID", global::System.Type.GetType("ElroLia.SystemID"))));
+            _tcpIp = ((TcpIp[])(ServiceHelper.PopulateDataClassArray(this, "TcpIp", global::System.Type.GetType("ElroLia.TcpIp"))));
+            _unixAuditSW = ((UnixAuditSW[])(ServiceHelper.PopulateDataClassArray(this, "UnixAuditSW", global::System.Type.GetType("ElroLia.UnixAuditSW"))));
+            _users = ((Users[])(ServiceHelper.PopulateDataClassArray(this, "Users", global::System.Type.GetType("ElroLia.Users"))));
+            _userUsage = ((UserUsage[])(ServiceHelper.PopulateDataClassArray(this, "UserUsage", global::System.Type.GetType("ElroLia.UserUsage"))));
+            _video = ((Video[])(ServiceHelper.PopulateDataClassArray(this, "Video", global::System.Type.GetType("ElroLia.Video"))));
+            _windowsOperatingSystem = ((WindowsOperatingSystem)(ServiceHelper.PopulateDataClass(this, "Windows Operating System", global::System.Type.GetType("ElroLia.WindowsOperatingSystem"))));
+            _windowsServicePack = ((WindowsServicePack[])(ServiceHelper.PopulateDataClassArray(this, "Windows Service Pack", global::System.Type.GetType("ElroLia.WindowsServicePack"))));
+            _windowsSoftwareRelease = ((WindowsSoftwareRelease[])(ServiceHelper.PopulateDataClassArray(this, "Windows Software Release", global::System.Type.GetType("ElroLia.WindowsSoftwareRelease"))));
+            _workflowLicenseAssignment = ((WorkflowLicenseAssignment[])(ServiceHelper.PopulateDataClassArray(this, "WorkflowLicenseAssignment", global::System.Type.GetType("ElroLia.WorkflowLicenseAssignment"))));
             // This call runs last, after every section has been read from this resource. Add any
             // new section's loading call above this line, not below it.
             ServiceHelper.RemoveDataClassesByResource(this);
@@ -1692,7 +1692,7 @@ namespace ElroLia
         /// skip change tracking.
         /// </summary>
         public void AddAuditItem(Audit audit) {
-            System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_audit, audit);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_audit, audit);
             // ToArray(typeof(Audit)) builds a typed Audit[]. The plain ToArray() returns object[],
             // and casting that to Audit[] throws InvalidCastException. An empty list gives a
             // zero-length array, not null.
@@ -1705,7 +1705,7 @@ namespace ElroLia
         /// removed.
         /// </summary>
         public void RemoveAuditItem(Audit audit) {
-            System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_audit, audit);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_audit, audit);
             Audit = ((Audit[])(merged_list.ToArray(typeof(Audit))));
         }
         
@@ -1790,7 +1790,7 @@ namespace ElroLia
         /// CostCenterOwnership property so that setDirty runs.
         /// </summary>
         public void AddCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_costCenterOwnership, costCenterOwnership);
             // The typed ToArray is required for this cast to succeed.
             CostCenterOwnership = ((CostCenterOwnership[])(merged_list.ToArray(typeof(CostCenterOwnership))));
         }
@@ -1800,7 +1800,7 @@ namespace ElroLia
         /// tracking in step.
         /// </summary>
         public void RemoveCostCenterOwnershipItem(CostCenterOwnership costCenterOwnership) {
-            System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_costCenterOwnership, costCenterOwnership);
             CostCenterOwnership = ((CostCenterOwnership[])(merged_list.ToArray(typeof(CostCenterOwnership))));
         }
         
@@ -1823,7 +1823,7 @@ namespace ElroLia
         /// property.
         /// </summary>
         public void AddCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_costItems, costItems);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_costItems, costItems);
             CostItems = ((CostItems[])(merged_list.ToArray(typeof(CostItems))));
         }
         
@@ -1832,7 +1832,7 @@ namespace ElroLia
         /// result can be a zero-length array.
         /// </summary>
         public void RemoveCostItemsItem(CostItems costItems) {
-            System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_costItems, costItems);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_costItems, costItems);
             CostItems = ((CostItems[])(merged_list.ToArray(typeof(CostItems))));
         }
         
@@ -2376,7 +2376,7 @@ namespace ElroLia
         /// that setDirty runs.
         /// </summary>
         public void AddOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(merged_list.ToArray(typeof(OwnershipDetails))));
         }
         
@@ -2384,7 +2384,7 @@ namespace ElroLia
         /// Removes one ownership detail, then reassigns the remaining list through the property.
         /// </summary>
         public void RemoveOwnershipDetailsItem(OwnershipDetails ownershipDetails) {
-            System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_ownershipDetails, ownershipDetails);
             OwnershipDetails = ((OwnershipDetails[])(merged_list.ToArray(typeof(OwnershipDetails))));
         }
         
@@ -2751,7 +2751,7 @@ namespace ElroLia
         /// property, so the change is tracked.
         /// </summary>
         public void AddWorkflowLicenseAssignmentItem(WorkflowLicenseAssignment workflowLicenseAssignment) {
-            System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_workflowLicenseAssignment, workflowLicenseAssignment);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.MergeItems(_workflowLicenseAssignment, workflowLicenseAssignment);
             WorkflowLicenseAssignment = ((WorkflowLicenseAssignment[])(merged_list.ToArray(typeof(WorkflowLicenseAssignment))));
         }
         
@@ -2760,7 +2760,7 @@ namespace ElroLia
         /// The result can be empty but is still a typed array.
         /// </summary>
         public void RemoveWorkflowLicenseAssignmentItem(WorkflowLicenseAssignment workflowLicenseAssignment) {
-            System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_workflowLicenseAssignment, workflowLicenseAssignment);
+            global::System.Collections.ArrayList merged_list = ServiceHelper.RemoveItem(_workflowLicenseAssignment, workflowLicenseAssignment);
             WorkflowLicenseAssignment = ((WorkflowLicenseAssignment[])(merged_list.ToArray(typeof(WorkflowLicenseAssignment))));
         }
     }

@@ -30,7 +30,7 @@ namespace ElroLia {
 		public Warranty() {
 			// This type id is what marks a new instance as a warranty; every new Warranty gets the
 			// same value.
-			_resourceTypeGUID = new System.Guid( "2a2eeea1-55ee-45a1-8250-91c1ce9771b3" );
+			_resourceTypeGUID = new global::System.Guid( "2a2eeea1-55ee-45a1-8250-91c1ce9771b3" );
 			// A new instance gets the local current time as its creation date at construction.
 			CreateDate=DateTime.Now;
 		}

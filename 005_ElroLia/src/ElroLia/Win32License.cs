@@ -45,7 +45,7 @@ namespace ElroLia {
 		public Win32License() {
 			// This type id marks a new instance as a Win32 license; every new Win32License gets
 			// the same value.
-			_resourceTypeGUID = new System.Guid( "a917e1ff-edc5-4ad5-93d8-a5e68b73a45e" );
+			_resourceTypeGUID = new global::System.Guid( "a917e1ff-edc5-4ad5-93d8-a5e68b73a45e" );
 			// A new instance gets the local current time as its creation date at construction.
 			CreateDate=DateTime.Now;
 		}

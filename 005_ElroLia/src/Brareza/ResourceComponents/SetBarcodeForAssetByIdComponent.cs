@@ -142,7 +142,7 @@ namespace Brareza.ResourceComponents
         #region barcode
 
         
-        private VariableOrValueDataType _barcode = new VariableOrValueDataType(typeof(System.String));
+        private VariableOrValueDataType _barcode = new VariableOrValueDataType(typeof(global::System.String));
 
         [VariableType(typeof(global::System.String))]
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
@@ -160,7 +160,7 @@ namespace Brareza.ResourceComponents
         #region assetId
 
         
-        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(System.Guid));
+        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(global::System.Guid));
 
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
         [VariableType(typeof(global::System.Guid))]
@@ -236,10 +236,10 @@ namespace Brareza.ResourceComponents
 		{
 			try
         	{            
-            System.String barcode = (System.String)this.barcode.GetValue(data);
+            global::System.String barcode = (global::System.String)this.barcode.GetValue(data);
 		// An unboxing cast. It throws when the asset id resolves to null or to something other
 		// than a Guid.
-		System.Guid assetId = (System.Guid)this.assetId.GetValue(data);
+		global::System.Guid assetId = (global::System.Guid)this.assetId.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         bool useHttps = (bool) UseHTTPS.GetValue(data);
         // Reads the raw field, not the property, so it skips the default. A never-set or
