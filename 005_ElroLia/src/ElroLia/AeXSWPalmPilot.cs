@@ -1,26 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Brareza.NS;
-using Brareza.NS.Dcim;
-using Brareza.NS.IncidentManagementSchema;
-using Brareza.NS.NetInventory;
-using Brareza.NS.Notification;
-using Brareza.NS.RIM;
-using Brareza.NS.TaskManagementSchema;
-using Brareza.Resource.Cmdb;
-using Brareza.Resource.ControlPanel;
-using Brareza.Resource.Discovery;
-using Brareza.Resource.Groups;
-using Brareza.Resource.HardwareInventory;
-using Brareza.Resource.HardwareInventory.AssetManagement;
-using Brareza.Resource.HardwareInventory.NetworkCard;
-using Brareza.Resource.OrchestratorPlugin;
-using Brareza.Resource.SiteServer;
-using Brareza.Resource.SoftwareInventory;
-using Brareza.Resource.SoftwareInventory.Migration;
-using Brareza.Sebastian;
-using Alvovio.CWoC;
-using Alvovio.CWoC.iTask;
 using JalteZa.Framework;
 using Alvovio.Workflow.Core.ResourceModelService;
 

@@ -1,23 +1,6 @@
 using System;
 
 using Alvovio.Workflow.Core.ResourceModelService;
-using Brareza.Dataclasses;
-using Brareza.NS;
-using Brareza.NS.Expressions;
-using Brareza.NS.Logging;
-using Brareza.NS.Configuration;
-using Brareza.NS.Collections;
-using Brareza.NS.Job.CoreTypes;
-using Brareza.NS.Job.Config;
-using Brareza.NS.Job.Engine;
-using Brareza.NS.Job.CoreTypes.Actions;
-using Brareza.NS.Schema;
-using Brareza.NS.Schema.CoreTypes;
-using Brareza.NS.Topics;
-using Brareza.NS.Collector;
-using Brareza.NS.Grouping;
-using Brareza.Common;
-using Brareza.NSAdvLicensing;
 
 namespace ElroLia
 {

@@ -1,7 +1,6 @@
 using System;
 using Alvovio.Workflow.Core.ResourceModelService;
 using JalteZa.Framework.Data;
-using Alvovio.Components.Default.DataClasses;
 using System.Xml.Serialization;
 
 namespace ElroLia

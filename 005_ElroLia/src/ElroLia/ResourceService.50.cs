@@ -6,10 +6,7 @@ namespace ElroLia
 	using Alvovio.Workflow.Core.ResourceModelService;
 	using JalteZa.Framework.DataUtility.Versioning;
 	using JalteZa.Components.Default.Security;
-	using Brareza.AezService;
 	//BEGIN methodImports
-	using Alvovio.Itanium.JalteZa.Engine.DataAccess;
-	using Alvovio.Itanium.JalteZa.Engine;
 	using global::System.Web.Services.Protocols;
 	//END methodImports
 

@@ -20,7 +20,6 @@ using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core;
 
 using ElroLia;
-using Brareza.Common.Resources;
 using System.Drawing.Design;
 
 

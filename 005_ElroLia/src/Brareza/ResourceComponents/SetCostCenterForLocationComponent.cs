@@ -21,7 +21,6 @@ using Alvovio.Workflow.Core;
 using System.Drawing.Design;
 
 using ElroLia;
-using Brareza.Common.Resources;
 
 namespace Brareza.ResourceComponents
 {
