@@ -263,7 +263,7 @@ namespace Brareza.ResourceComponents
                 bool local_useHTTPS = (bool)this.UseHTTPS.GetValue(data);
                 // The token is looked up by variable name in the workflow data, not evaluated as a
                 // constant. The field holds that name.
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this._securityToken]);
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this.SecurityToken]);
                 ElroLia.System[] local;
                 ElroLia.ResourceService proxy = new ElroLia.ResourceService();
                 string varName = ResultVariableName;
@@ -545,7 +545,7 @@ namespace Brareza.ResourceComponents
                 string local_notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool local_useHTTPS = (bool)this.UseHTTPS.GetValue(data);
                 // The token is fetched from workflow data using the stored variable name.
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this._securityToken]);
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this.SecurityToken]);
                 ElroLia.System[] local;
                 ElroLia.ResourceService proxy = new ElroLia.ResourceService();
                 string varName = ResultVariableName;
@@ -822,7 +822,7 @@ namespace Brareza.ResourceComponents
                 ElroLia.PurchaseRequest local_purchaseRequest = ((ElroLia.PurchaseRequest)(this.purchaseRequest.GetValue(data)));
                 string local_notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool local_useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this._securityToken]);
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)(data[this.SecurityToken]);
                 // The service returns a Guid for the saved request. That value is a struct, so it
                 // is boxed when stored in the workflow data.
                 System.Guid local;

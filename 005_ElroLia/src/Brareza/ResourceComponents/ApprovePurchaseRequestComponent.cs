@@ -213,9 +213,7 @@ namespace Brareza.ResourceComponents
             ElroLia.PurchaseRequest request = (ElroLia.PurchaseRequest)this.request.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         bool useHttps = (bool) UseHTTPS.GetValue(data);
-        // Uses the raw field, bypassing the getter's default, so the lookup key may be null if the
-        // property was never read.
-        ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+        ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 		ResourceService service = new ResourceService();
 		service.ApprovePurchaseRequest(request, notificationServerName, securityToken, useHttps);
 

@@ -221,7 +221,7 @@ namespace Brareza.ResourceComponents
             bool _UseHTTPS = (bool)UseHTTPS.GetValue(data);
             // This is an indexer lookup by variable name. The value found must be a
             // ProxySecurityToken or the cast throws.
-            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
             ElroLia.ResourceService ns = new ElroLia.ResourceService();
             string returnVariable = this.ResultVariableName;
@@ -441,7 +441,7 @@ namespace Brareza.ResourceComponents
             bool _UseHTTPS = (bool)UseHTTPS.GetValue(data);
             // Looks up the variable whose name is stored in the field. It must hold a
             // ProxySecurityToken.
-            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
             ElroLia.ResourceService ns = new ElroLia.ResourceService();
             // Any return value is discarded. Failures surface only as exceptions.
@@ -653,7 +653,7 @@ namespace Brareza.ResourceComponents
 
             string _NotificationServerName = NotificationServerName.GetValue(data)as string;
             bool _UseHTTPS = (bool)UseHTTPS.GetValue(data);
-            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
             ElroLia.ResourceService ns = new ElroLia.ResourceService();
             string returnVariable = this.ResultVariableName;

@@ -312,10 +312,7 @@ namespace Brareza.ResourceComponents
                 // An unboxing cast: if the resolved value is null or not a bool, it throws and the
                 // step fails through the catch below.
                 tempUseHTTPS = ((bool)(UseHTTPS.GetValue(data)));
-                // The private field is used here, not the SecurityToken getter, so the global
-                // default is never applied. If the field is still null or empty at this point, the
-                // lookup uses that value as the variable name.
-                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ws = new global::ElroLia.ResourceService();
                 resultVariableName = ResultVariableName;
 
@@ -641,9 +638,7 @@ namespace Brareza.ResourceComponents
                 tempNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // This throws if the resolved HTTPS value is null or not a bool.
                 tempUseHTTPS = ((bool)(UseHTTPS.GetValue(data)));
-                // The raw field is used, bypassing the getter default. The token variable name
-                // must already be set when the step runs.
-                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ws = new global::ElroLia.ResourceService();
                 resultVariableName = ResultVariableName;
 
@@ -968,9 +963,7 @@ namespace Brareza.ResourceComponents
                 tempNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // This throws if the resolved value is null or not a bool.
                 tempUseHTTPS = ((bool)(UseHTTPS.GetValue(data)));
-                // The raw field bypasses the getter's default, so the token variable name must
-                // already be set.
-                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                tempsecurityToken = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ws = new global::ElroLia.ResourceService();
                 resultVariableName = ResultVariableName;
 

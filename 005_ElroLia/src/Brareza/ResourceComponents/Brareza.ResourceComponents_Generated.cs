@@ -199,9 +199,7 @@ namespace Brareza.ResourceComponents
                 System.Guid systemId = (System.Guid)parentSystemId.GetValue(data);
                 string serviceAddress = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // This is a lookup in the workflow data by the variable name held in
-                // _securityToken. It reads the field, not the SecurityToken property.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService resourceService = new ElroLia.ResourceService();
                 resourceService.SetSystemsForSystemById( systems, systemId, serviceAddress, securityToken, useHTTPS);
             }
@@ -407,7 +405,7 @@ namespace Brareza.ResourceComponents
                 ElroLia.User _user_tmp1 = (ElroLia.User)user.GetValue(data);
                 string serviceAddress = NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService resourceService = new ElroLia.ResourceService();
                 // The name is read once, so the write and the null check below use the same
                 // variable.
@@ -634,7 +632,7 @@ namespace Brareza.ResourceComponents
                 System.Guid userId = (System.Guid)this.userId.GetValue(data);
                 string serviceAddress = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService resourceService = new ElroLia.ResourceService();
                 string tempResultVariableName1 = ResultVariableName;
                 // The result is stored before the null check, so a rejected null still leaves the

@@ -225,10 +225,7 @@ namespace Brareza.ResourceComponents {
                 // The direct cast needs the resolved value to be a boxed bool; a null or non-bool
                 // value throws here, before any call to the server is made.
                 bool TUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up with the raw field, not the SecurityToken getter, so the
-                // global default is only used if the getter ran earlier, for example when the
-                // designer showed the property or WriteToStream saved it after a getter call.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 global::ElroLia.ResourceService SIMInvokeLocalObject = new global::ElroLia.ResourceService();
                 string ResultVariableLocal = this.ResultVariableName;
                 // The service result is stored in the workflow variable before the null check, so
@@ -451,9 +448,7 @@ namespace Brareza.ResourceComponents {
                 global::ElroLia.PurchaseOrderDataClasses[] fetchDataWithLocal = ((global::ElroLia.PurchaseOrderDataClasses[])(this.fetchDataWith.GetValue(data)));
                 String TNotificationServerName = this.NotificationServerName.GetValue(data) as String;
                 bool TUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The raw field is used here, so the global default applies only after the getter
-                // has run.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 global::ElroLia.ResourceService SIMInvokeLocalObject = new global::ElroLia.ResourceService();
                 string ResultVariableLocal = this.ResultVariableName;
                 // The result is written before the null check, so a permitted null still
@@ -666,9 +661,7 @@ namespace Brareza.ResourceComponents {
                 global::ElroLia.PurchaseOrder purchaseOrderLocal = ((global::ElroLia.PurchaseOrder)(this.purchaseOrder.GetValue(data)));
                 String TNotificationServerName = this.NotificationServerName.GetValue(data) as String;
                 bool TUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The raw field is used here; the default token applies only if the getter has
-                // already run.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityTokenLocal = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 global::ElroLia.ResourceService SIMInvokeLocalObject = new global::ElroLia.ResourceService();
                 string ResultVariableLocal = this.ResultVariableName;
                 // The Guid result is written before the null check, so a permitted null still

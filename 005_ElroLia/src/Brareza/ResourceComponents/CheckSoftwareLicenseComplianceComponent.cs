@@ -199,9 +199,7 @@ namespace Brareza.ResourceComponents {
 				ElroLia.SoftwareLicense license = (ElroLia.SoftwareLicense) this.license.GetValue(data);
 				string value1 = NotificationServerName.GetValue(data) as string;
 				bool value2 = (bool) UseHTTPS.GetValue(data);
-				// Reads the raw field rather than the SecurityToken getter, so a null field here
-				// is not replaced by the global default.
-				ProxySecurityToken token = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken) data[SecurityToken];
 				ElroLia.ResourceService s = new ElroLia.ResourceService();
 				string resultName = ResultVariableName;
 				// The result is written before the null check, so a null result is stored even

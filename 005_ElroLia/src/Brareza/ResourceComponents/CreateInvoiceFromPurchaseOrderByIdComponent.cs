@@ -201,9 +201,7 @@ namespace Brareza.ResourceComponents
 				Guid orderId_ = (Guid)orderId.GetValue(data);
 				string notificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS_ = (bool)UseHTTPS.GetValue(data);
-				// Reads the field directly, so the global token default applies only after the
-				// SecurityToken getter has run once.
-				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService serviceProxy_ = new ResourceService();
 

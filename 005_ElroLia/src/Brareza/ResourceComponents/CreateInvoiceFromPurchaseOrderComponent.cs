@@ -202,9 +202,7 @@ namespace Brareza.ResourceComponents
 				PurchaseOrder order_ = (PurchaseOrder)order.GetValue(data);
 				string notificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS_ = (bool)UseHTTPS.GetValue(data);
-				// Uses the raw field, so the "[Global].NSAuthenticationToken" default is in force
-				// only if the SecurityToken getter has already filled it.
-				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService serviceProxy_ = new ResourceService();
 

@@ -203,10 +203,7 @@ namespace Brareza.ResourceComponents
 				Guid requestId_ = (Guid)requestId.GetValue(data);
 				string notificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS_ = (bool)UseHTTPS.GetValue(data);
-				// Reads the token from the field, not the property, so the
-				// "[Global].NSAuthenticationToken" default applies only if the getter ran earlier,
-				// for example during design or serialization.
-				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService serviceProxy_ = new ResourceService();
 

@@ -258,8 +258,7 @@ namespace Brareza.ResourceComponents
             ElroLia.PurchaseRequest request = (ElroLia.PurchaseRequest)this.request.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         bool useHttps = (bool) UseHTTPS.GetValue(data);
-        // Uses the raw field, not the getter, so no default name is applied at this point.
-        ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+        ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 		ResourceService service = new ResourceService();
 		var serviceResult = service.CreatePurchaseOrderFromPurchaseRequest(request, notificationServerName, securityToken, useHttps);            
 			string result = ResultVariableName;

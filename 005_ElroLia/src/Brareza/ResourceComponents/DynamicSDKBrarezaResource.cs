@@ -169,11 +169,7 @@ namespace Brareza.ResourceComponents
                 // This is a direct cast, so an unset or non-bool value throws here, before any
                 // call is made.
                 bool ns_usessl = (bool)UseHTTPS.GetValue(data);
-                // The token is not read as a value: _securityToken holds a variable name, and the
-                // token object is taken from the workflow data under that name. If the component
-                // was never configured, the getter has not run and _securityToken may still be
-                // null at this point.
-                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService proxy = new ElroLia.ResourceService();
                 var resultName = ResultVariableName;
                 // The service result is written to the workflow data first and read back from
@@ -350,7 +346,7 @@ namespace Brareza.ResourceComponents
                 ElroLia.InvoiceDataClasses[] _fetchDataWith_1 = (ElroLia.InvoiceDataClasses[])fetchDataWith.GetValue(data);
                 string ns_host = NotificationServerName.GetValue(data) as string;
                 bool ns_usessl = (bool)UseHTTPS.GetValue(data);
-                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService proxy = new ElroLia.ResourceService();
                 var resultName = ResultVariableName;
                 data[resultName] = proxy.GetAllInvoices(_fetchDataWith_1, ns_host, ns_SToken, ns_usessl);
@@ -517,7 +513,7 @@ namespace Brareza.ResourceComponents
                 ElroLia.Invoice _invoice_1 = (ElroLia.Invoice)invoice.GetValue(data);
                 string ns_host = NotificationServerName.GetValue(data) as string;
                 bool ns_usessl = (bool)UseHTTPS.GetValue(data);
-                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken ns_SToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 ElroLia.ResourceService proxy = new ElroLia.ResourceService();
                 var resultName = ResultVariableName;
                 // SaveInvoice's result is stored before the null checks, so even when a null

@@ -294,11 +294,7 @@ namespace Brareza.ResourceComponents
 				// This is a direct cast, so the HTTPS value must resolve to a bool. A missing or
 				// non-bool value throws here, before any web service call is made.
 				Boolean vuseHttps	 = (Boolean)UseHTTPS.GetValue( data );
-				// _securityToken is read straight from the field, not through SecurityToken, so
-				// the "[Global].NSAuthenticationToken" default applies here only if the getter has
-				// run before. Left unread, a null or empty field is used as the data key as it
-				// stands.
-				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ _securityToken ];
+				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ SecurityToken ];
 
 				// Web service instance
 
@@ -623,10 +619,7 @@ namespace Brareza.ResourceComponents
 				ElroLia.Invoice vinvoice	 = (ElroLia.Invoice) invoice.GetValue( data );
 				String vnotificationServerName	 = NotificationServerName.GetValue( data ) as String;
 				Boolean vuseHttps	 = (Boolean)UseHTTPS.GetValue( data );
-				// The token key comes from the _securityToken field, not the SecurityToken getter,
-				// so the global default is used here only after the getter has filled the field
-				// in.
-				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ _securityToken ];
+				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ SecurityToken ];
 
 				// Web service instance
 
@@ -868,10 +861,7 @@ namespace Brareza.ResourceComponents
 				// Input Vars
 				String vnotificationServerName	 = NotificationServerName.GetValue( data ) as String;
 				Boolean vuseHttps	 = (Boolean)UseHTTPS.GetValue( data );
-				// The field is read here, not the SecurityToken getter, so a token name that was
-				// never set falls back to "[Global].NSAuthenticationToken" only if the getter has
-				// already run.
-				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ _securityToken ];
+				ProxySecurityToken vsecurityToken	 = (ProxySecurityToken) data[ SecurityToken ];
 
 				// Web service instance
 

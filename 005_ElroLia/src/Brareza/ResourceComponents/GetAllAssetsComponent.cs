@@ -216,7 +216,7 @@ VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
         		bool useHttps = (bool)UseHTTPS.GetValue(data);
         		// Looks up the token by the stored variable name. A variable that is not a
         		// ProxySecurityToken throws InvalidCastException here.
-        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this._securityToken];
+        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this.SecurityToken];
             
 							ResourceService service = new ResourceService();
 			string resultName = ResultVariableName;

@@ -198,9 +198,7 @@ namespace Brareza.ResourceComponents {
                 ElroLia.CatalogItemDataClasses[] tempfetchDataWith = ((ElroLia.CatalogItemDataClasses[])(fetchDataWith.GetValue(data)));
                 string tempNotificationServerName = NotificationServerName.GetValue(data) as string;
                 bool tempUseHTTPS = ((bool)(UseHTTPS.GetValue(data)));
-                // Reads the private field, not the SecurityToken getter, so a null field is used
-                // as the key directly without the global default.
-                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ElroLia.ResourceService ws = new ElroLia.ResourceService();
                 string _localresultName = ResultVariableName;
         data[_localresultName] = ws.GetAllCatalogItems(tempfetchDataWith, tempNotificationServerName, tempSecurityToken, tempUseHTTPS);

@@ -211,7 +211,7 @@ namespace Brareza.ResourceComponents
                 _useHTTPS_rtv = (bool)UseHTTPS.GetValue(data);
                 // The token is looked up in the data under the stored variable name, so it must
                 // exist there as a ProxySecurityToken.
-                _securityToken_rtv = (ProxySecurityToken)data[_securityToken];
+                _securityToken_rtv = (ProxySecurityToken)data[SecurityToken];
                 serviceRef_rtv = new ElroLia.ResourceService();
 
                 //Run the call

@@ -185,9 +185,7 @@ namespace Brareza.ResourceComponents
                 string tempNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // Throws when the HTTPS variable is null or not a bool.
                 bool tempUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Uses the raw field; the global token default applies only if the getter already
-                // filled it in.
-                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ElroLia.ResourceService tempResourceService = new ElroLia.ResourceService();
                 string tempResultVariableName = this.ResultVariableName;
                 data[tempResultVariableName] = tempResourceService.GetAllDepartments(tempFetchDataWith, tempNotificationServerName, tempSecurityToken, tempUseHTTPS);

@@ -200,9 +200,7 @@ namespace Brareza.ResourceComponents
                 string tempNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // The unboxing cast throws if the bound variable holds null or a non-bool value.
                 bool tempUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is read through the raw field rather than the SecurityToken getter, so
-                // the global default applies only if the getter already ran before this point.
-                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ElroLia.ResourceService tempResourceService = new ElroLia.ResourceService();
                 string tempResultVariableName = this.ResultVariableName;
                 data[tempResultVariableName] = tempResourceService.GetAllFixedAssetCatalogItems(tempFetchDataWith, tempNotificationServerName, tempSecurityToken, tempUseHTTPS);

@@ -170,9 +170,7 @@ namespace Brareza.ResourceComponents
 				// Call web service
 				string url = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up in the workflow data by variable name, not through the
-				// getter.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.ResourceService theResourceService = new ElroLia.ResourceService();
 				string resultName = ResultVariableName;
 				// The service's reply is stored first, so the output variable holds null before

@@ -217,7 +217,7 @@ namespace Brareza.ResourceComponents
                 bool useHttps = (bool)this.UseHTTPS.GetValue(data);
                 // The token is looked up by variable name, so it must already be set when this
                 // step runs.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService service = new ResourceService();
                 string ResultVariableName = this.ResultVariableName;

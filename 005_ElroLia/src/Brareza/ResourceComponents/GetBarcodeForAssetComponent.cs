@@ -228,9 +228,7 @@ namespace Brareza.ResourceComponents
                 // This unboxing cast throws if the variable resolves to null, so a bound variable
                 // that was never set fails the step.
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the stored variable name, so the field must name a
-                // ProxySecurityToken variable present in data.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 ResourceService client = new ResourceService();
                 String output = ResultVariableName;
                 // The result is stored before the null check, so a disallowed null still leaves
@@ -490,9 +488,7 @@ namespace Brareza.ResourceComponents
                 Guid assetIdValue = (Guid)assetId.GetValue(data);
                 String notificationServerName = NotificationServerName.GetValue(data) as String;
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the stored variable name, so the field must name a
-                // ProxySecurityToken variable present in data.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 ResourceService client = new ResourceService();
                 String output = ResultVariableName;
                 // The result is stored before the null check, so a disallowed null still leaves
@@ -732,9 +728,7 @@ namespace Brareza.ResourceComponents
                 Asset assetValue = (Asset)asset.GetValue(data);
                 String notificationServerName = NotificationServerName.GetValue(data) as String;
                 bool NSUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the stored variable name, so the field must name a
-                // ProxySecurityToken variable present in data.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 ResourceService client = new ResourceService();
                 // Nothing is returned or stored; success means only that the call did not throw.
                 client.SetBarcodeForAsset(barcodeValue, assetValue, notificationServerName, securityToken, NSUsesHTTPS);

@@ -206,9 +206,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // The unboxing cast throws if the HTTPS variable holds no bool.
                 bool useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the field, not the SecurityToken property, so the global default applies
-				// only if the getter ran before.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService _resourceservice = new ResourceService();
 				string tmp_resultName = ResultVariableName;

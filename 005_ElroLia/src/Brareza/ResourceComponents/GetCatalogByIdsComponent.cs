@@ -278,9 +278,7 @@ namespace Brareza.ResourceComponents
 				ElroLia.CatalogDataClasses[] fetchDataWithLoc = (ElroLia.CatalogDataClasses[]) fetchDataWith.GetValue( (JalteZa.Core.Data.IData)data );
 				string notificationServerNameLoc =  this.NotificationServerName.GetValue(data) as string;
 				bool useHttpsLoc = (bool) UseHTTPS.GetValue( (JalteZa.Core.Data.IData)data );
-				// Uses the raw field as the data key, so the default token name applies only if
-				// the getter has already run.
-				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[SecurityToken];
 				ElroLia.ResourceService resService = new ElroLia.ResourceService();
 	
 				string resultVariableLoc = ResultVariableName;

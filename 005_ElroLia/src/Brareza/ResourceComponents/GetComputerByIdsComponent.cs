@@ -236,9 +236,7 @@ namespace Brareza.ResourceComponents
                 _fetchDataWith_rtv =  (ElroLia.ComputerDataClasses[])fetchDataWith.GetValue(data);
                 _notificationServerName_rtv = NotificationServerName.GetValue(data) as String;
                 _useHTTPS_rtv = (bool)UseHTTPS.GetValue(data);
-                // Indexes the data by the raw field, not the SecurityToken property, so a null
-                // field is passed as a null key.
-                _securityToken_rtv = (ProxySecurityToken)data[_securityToken];
+                _securityToken_rtv = (ProxySecurityToken)data[SecurityToken];
                 // A new proxy is created for each run, so no connection state is shared between
                 // executions.
                 serviceRef_rtv = new ElroLia.ResourceService();

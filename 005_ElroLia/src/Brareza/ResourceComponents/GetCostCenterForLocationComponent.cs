@@ -202,7 +202,7 @@ namespace Brareza.ResourceComponents
                 bool _NSUseHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The token is read from workflow data by variable name; a missing or wrongly
                 // typed variable makes the cast fail.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 //services required
                 ResourceService resourceService = new ResourceService();

@@ -211,9 +211,7 @@ namespace Brareza.ResourceComponents
                 string tempNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // Unboxing throws if the HTTPS variable resolves to null.
                 bool tempUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Reads the field directly, so an empty token name is looked up as-is unless the
-                // getter ran earlier.
-                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken tempSecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 ElroLia.ResourceService tempResourceService = new ElroLia.ResourceService();
                 string tempResultVariableName = this.ResultVariableName;
                 data[tempResultVariableName] = tempResourceService.GetDepartmentByIds(tempIds, tempFetchDataWith, tempNotificationServerName, tempSecurityToken, tempUseHTTPS);

@@ -197,9 +197,7 @@ namespace Brareza.ResourceComponents
 				Service service = (Service)this.service.GetValue(data);
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Looks up the token by the field; it holds the global default only after the
-				// getter has run.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService _resourceservice = new ResourceService();
 				string tmp_resultName = ResultVariableName;

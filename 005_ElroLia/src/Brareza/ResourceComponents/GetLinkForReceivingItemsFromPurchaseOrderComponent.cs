@@ -230,9 +230,7 @@ namespace Brareza.ResourceComponents
                     
 				bool UseHTTPSValue = (bool)UseHTTPS.GetValue(data);
                     
-				// Reads the field rather than the SecurityToken property, so a token never read
-				// through the property is still null here.
-				ProxySecurityToken SecurityTokenValue = (ProxySecurityToken)(data[_securityToken]);
+				ProxySecurityToken SecurityTokenValue = (ProxySecurityToken)(data[SecurityToken]);
                      
 				global::ElroLia.ResourceService myBrarezaWebService = null;
 				myBrarezaWebService = new global::ElroLia.ResourceService();

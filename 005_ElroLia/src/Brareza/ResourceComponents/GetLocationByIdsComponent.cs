@@ -218,7 +218,7 @@ namespace Brareza.ResourceComponents
                 // The token is looked up in the workflow data under the variable name held in the
                 // field, so that variable must exist and hold a ProxySecurityToken or the cast
                 // fails.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 //services required
                 ResourceService resourceService = new ResourceService();

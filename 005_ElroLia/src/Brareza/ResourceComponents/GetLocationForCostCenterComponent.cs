@@ -234,9 +234,7 @@ namespace Brareza.ResourceComponents
 				CostCenter = (ElroLia.CostCenter)costCenter.GetValue(data);
 				notificationServer = NotificationServerName.GetValue(data) as string;
 				useHttps = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up by the stored variable name in the field, bypassing the
-				// property's default.
-				securityToken = (ProxySecurityToken)data[_securityToken];
+				securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				webService = new ElroLia.ResourceService();
 				name = ResultVariableName;

@@ -203,9 +203,7 @@ if (!useHttps.IsFilledIn()) { useHttps.Variables.Add("[Global].NSUsesHTTPS"); }
 				var _department = (Department)this.department.GetValue(data);
 				var _NotificationServerName = NotificationServerName.GetValue(data) as string;
 				var _UseHTTPS = (bool)    UseHTTPS.GetValue(data);
-	// Uses the raw field, so a null name here depends on the getter having filled in the default
-	// earlier.
-	var _SecurityToken = (ProxySecurityToken)data[this._securityToken];
+	var _SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 			
 				ResourceService _instance = new ResourceService();
 				var resultName=ResultVariableName;

@@ -220,7 +220,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 // The cast throws if the HTTPS value resolves to null.
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 ElroLia.ResourceService resource = new ElroLia.ResourceService();
                 string result = ResultVariableName;

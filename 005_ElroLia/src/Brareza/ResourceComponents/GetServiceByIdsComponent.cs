@@ -189,8 +189,7 @@ namespace Brareza.ResourceComponents
 				// Call web service
 				string url = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Resolved by the raw field, which is null if no token name was ever set or read.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.ResourceService theResourceService = new ElroLia.ResourceService();
 				string resultName = ResultVariableName;
 				// The result is written before the null check, so the variable is set even when

@@ -266,9 +266,7 @@ namespace Brareza.ResourceComponents
 				System.Guid assetIdLoc = (System.Guid) assetId.GetValue( (JalteZa.Core.Data.IData)data );
 				string notificationServerNameLoc =  this.NotificationServerName.GetValue(data) as string;
 				bool useHttpsLoc = (bool) UseHTTPS.GetValue( (JalteZa.Core.Data.IData)data );
-				// Indexes the data set with the raw field, not the SecurityToken getter, so the
-				// default name applies only if the getter has already run.
-				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[SecurityToken];
 				ElroLia.ResourceService resService = new ElroLia.ResourceService();
 	
 				string resultVariableLoc = ResultVariableName;

@@ -222,9 +222,7 @@ namespace Brareza.ResourceComponents
  // is called.
  bool UseHTTPSToUse = (bool) UseHTTPS.GetValue( data );
 				
- // The field, not the SecurityToken getter, is read here, so the global default applies only if
- // the getter ran earlier, such as at design time.
- ProxySecurityToken SecurityTokenToUse = (ProxySecurityToken)data[ _securityToken ];
+ ProxySecurityToken SecurityTokenToUse = (ProxySecurityToken)data[ SecurityToken ];
 				
  ResourceService callingWS = new ResourceService();
 		string resultName = ResultVariableName;

@@ -212,7 +212,7 @@ namespace Brareza.ResourceComponents {
                 Boolean useHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The token is looked up in the flow data by variable name, not by value. The cast
                 // fails if that variable holds another type.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //create a new object of the type of the web service this component uses
                 ElroLia.ResourceService server = new ElroLia.ResourceService();

@@ -205,8 +205,7 @@ namespace Brareza.ResourceComponents
                 _computer_rtv =  (ElroLia.Computer)computer.GetValue(data);
                 _notificationServerName_rtv = NotificationServerName.GetValue(data) as String;
                 _useHTTPS_rtv = (bool)UseHTTPS.GetValue(data);
-                // The raw token field is used as the data key, bypassing the getter's default.
-                _securityToken_rtv = (ProxySecurityToken)data[_securityToken];
+                _securityToken_rtv = (ProxySecurityToken)data[SecurityToken];
                 serviceRef_rtv = new ElroLia.ResourceService();
 
                 //Run the call

@@ -85,7 +85,7 @@ namespace Brareza.ResourceComponents
         }
 
         // This holds the name of a workflow variable, not the token itself. Run looks it up in the
-        // data with data[_securityToken] and casts the result to ProxySecurityToken.
+        // data with data[SecurityToken] and casts the result to ProxySecurityToken.
         [PropertyIndex(1)]
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
@@ -216,7 +216,7 @@ namespace Brareza.ResourceComponents
                 Location Location = (Location)location.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService s = new ResourceService();
                 string methodVarName = ResultVariableName;
@@ -337,7 +337,7 @@ namespace Brareza.ResourceComponents
             set { useHttps = value; }
         }
 
-        // This holds a variable name that Run resolves through data[_securityToken], not the token
+        // This holds a variable name that Run resolves through data[SecurityToken], not the token
         // value itself.
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
@@ -455,7 +455,7 @@ namespace Brareza.ResourceComponents
                 Location hierarchy = (Location)this.hierarchy.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService s = new ResourceService();
@@ -693,7 +693,7 @@ namespace Brareza.ResourceComponents
                 FixedAssetCatalogItemDataClasses[] fetchDataWith = (FixedAssetCatalogItemDataClasses[])this.fetchDataWith.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService s = new ResourceService();

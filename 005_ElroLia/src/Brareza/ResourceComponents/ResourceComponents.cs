@@ -210,9 +210,7 @@ namespace Brareza.ResourceComponents
         		string notificationServerName = NotificationServerName.GetValue(data) as string;
         		// The unboxing cast throws if the HTTPS value resolves to null.
         		bool useHttps = (bool)UseHTTPS.GetValue(data);
-        		// Indexes the process data by the stored variable name. This uses the field, not
-        		// the defaulting getter.
-        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this._securityToken];
+        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this.SecurityToken];
             
 							ResourceService service = new ResourceService();
 			service.SetTypeForComputer(computer, type, notificationServerName, securityToken, useHttps);
@@ -451,7 +449,7 @@ VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
 		AssetDataClasses[] fetchDataWith = (AssetDataClasses[])this.fetchDataWith.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         		bool useHttps = (bool)UseHTTPS.GetValue(data);
-        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this._securityToken];
+        		ProxySecurityToken securityToken = (ProxySecurityToken) data[this.SecurityToken];
             
 							ResourceService service = new ResourceService();
 			string resultName = ResultVariableName;

@@ -238,7 +238,7 @@ namespace Brareza.ResourceComponents
 
 
 				// get token
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
 
                 //  Instantiate the resource wrapper  

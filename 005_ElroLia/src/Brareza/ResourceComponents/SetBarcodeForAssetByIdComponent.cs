@@ -242,9 +242,7 @@ namespace Brareza.ResourceComponents
 		global::System.Guid assetId = (global::System.Guid)this.assetId.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         bool useHttps = (bool) UseHTTPS.GetValue(data);
-        // Reads the raw field, not the property, so it skips the default. A never-set or
-        // never-read token name would be null here.
-        ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+        ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 		ResourceService service = new ResourceService();
 		service.SetBarcodeForAssetById(barcode, assetId, notificationServerName, securityToken, useHttps);
 

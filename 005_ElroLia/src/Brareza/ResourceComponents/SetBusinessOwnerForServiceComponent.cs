@@ -183,9 +183,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // Throws if the HTTPS variable does not resolve to a bool.
                 bool useHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Uses the raw field; if the getter never ran and the field is empty, the lookup
-				// uses that empty name.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService _resourceservice = new ResourceService();
 				_resourceservice.SetBusinessOwnerForService(service, businessOwner, notificationServerName, securityToken, useHTTPS);

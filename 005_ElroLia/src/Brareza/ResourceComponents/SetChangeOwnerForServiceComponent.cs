@@ -174,9 +174,7 @@ namespace Brareza.ResourceComponents
 				// Call web service
 				string url = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// The token is fetched from the workflow data by the stored variable name. The
-				// field is read directly, so the getter's default is not applied here.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.ResourceService theResourceService = new ElroLia.ResourceService();
 				theResourceService.SetChangeOwnerForService(theService, theChangeOwner, url, token, useHTTPS);
 			}

@@ -187,10 +187,7 @@ if (!useHttps.IsFilledIn()) { useHttps.Variables.Add("[Global].NSUsesHTTPS"); }
 				var _costCenter = (CostCenter)this.costCenter.GetValue(data);
 				var _NotificationServerName = NotificationServerName.GetValue(data) as string;
 				var _UseHTTPS = (bool)    UseHTTPS.GetValue(data);
-	// The token is looked up in the process data by the raw field, not through SecurityToken, so
-	// the global default applies only if the getter has already run. The cast throws if the
-	// variable holds some other type.
-	var _SecurityToken = (ProxySecurityToken)data[this._securityToken];
+	var _SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 			
 				ResourceService _instance = new ResourceService();
 	            _instance.SetCostCenterForDepartment  ( _department, _costCenter,  _NotificationServerName,  _SecurityToken,  _UseHTTPS);

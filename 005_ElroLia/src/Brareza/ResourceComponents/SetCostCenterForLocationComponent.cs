@@ -199,9 +199,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 // The direct cast throws if the HTTPS value resolves to null or to a non-boolean.
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                // The private field is used rather than the property, so no global default is
-                // applied at this point.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 ElroLia.ResourceService resource = new ElroLia.ResourceService();
                 resource.SetCostCenterForLocation(resIlocation, resIcostCenter, notificationServerName, securityToken, useHttps);

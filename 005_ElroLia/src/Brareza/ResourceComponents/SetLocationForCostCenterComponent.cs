@@ -210,9 +210,7 @@ namespace Brareza.ResourceComponents
 				ElroLia.Location Location = (ElroLia.Location)location.GetValue(data);
 				string notificationServer = NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)UseHTTPS.GetValue(data);
-				// This uses the field directly, so it stays null unless the SecurityToken getter
-				// or the stream set it.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				ElroLia.ResourceService webService = new ElroLia.ResourceService();
 				webService.SetLocationForCostCenter(CostCenter, Location, notificationServer, securityToken, useHttps);

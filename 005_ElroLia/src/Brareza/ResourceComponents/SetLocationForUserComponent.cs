@@ -193,7 +193,7 @@ namespace Brareza.ResourceComponents
                 // Throws if the HTTPS value resolves to null, since the unboxing cast needs a
                 // bool.
                 bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService service = new ResourceService();
                 // The service result is not kept; failures surface only as exceptions.

@@ -215,9 +215,7 @@ namespace Brareza.ResourceComponents
                 ElroLia.User User = (ElroLia.User)manager.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                // This reads the raw field, not the SecurityToken property, so the global default
-                // applies only if the getter has already run.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ElroLia.ResourceService webService = new ElroLia.ResourceService();
                 webService.SetManagerForCostCenter(CostCenter, User, notificationServer, securityToken, useHttps);

@@ -187,9 +187,7 @@ if (!useHttps.IsFilledIn()) { useHttps.Variables.Add("[Global].NSUsesHTTPS"); }
 				var _manager = (User)this.manager.GetValue(data);
 				var _NotificationServerName = NotificationServerName.GetValue(data) as string;
 				var _UseHTTPS = (bool)    UseHTTPS.GetValue(data);
-	// Reads the field, not the property. If the getter has not supplied the default, the token
-	// lookup uses a null key.
-	var _SecurityToken = (ProxySecurityToken)data[this._securityToken];
+	var _SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 			
 				ResourceService _instance = new ResourceService();
 	            _instance.SetManagerForDepartment  ( _department, _manager,  _NotificationServerName,  _SecurityToken,  _UseHTTPS);

@@ -194,9 +194,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 // The cast throws if the HTTPS value resolves to null or to a non-boolean.
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                // The raw field is used, so an unset token name gets no global default at this
-                // point.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 ElroLia.ResourceService resource = new ElroLia.ResourceService();
                 resource.SetManagerForLocation(resIlocation, resImanager, notificationServerName, securityToken, useHttps);

@@ -239,9 +239,7 @@ namespace Brareza.ResourceComponents
 				ElroLia.FixedAssetStatusResourceType statusLoc = (ElroLia.FixedAssetStatusResourceType) status.GetValue( (JalteZa.Core.Data.IData)data );
 				string notificationServerNameLoc =  this.NotificationServerName.GetValue(data) as string;
 				bool useHttpsLoc = (bool) UseHTTPS.GetValue( (JalteZa.Core.Data.IData)data );
-				// Reads the token by the raw field name; if the getter has not supplied the
-				// default, the lookup key can be empty.
-				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityTokenLoc = (ProxySecurityToken) data[SecurityToken];
 				ElroLia.ResourceService resService = new ElroLia.ResourceService();
 	
 				// The call returns nothing that is stored, so success is known only by the absence

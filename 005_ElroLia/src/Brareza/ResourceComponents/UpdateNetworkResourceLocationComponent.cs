@@ -157,9 +157,7 @@ namespace Brareza.ResourceComponents {
 			try {
 				string value1 = NotificationServerName.GetValue(data) as string;
 				bool value2 = (bool) UseHTTPS.GetValue(data);
-				// Reads the raw field, not the SecurityToken getter, so a null field here is not
-				// replaced by the default.
-				ProxySecurityToken token = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken) data[SecurityToken];
 				ElroLia.ResourceService s = new ElroLia.ResourceService();
 				s.UpdateNetworkResourceLocation(value1, token, value2);
 			}

@@ -206,10 +206,7 @@ namespace Brareza.ResourceComponents {
                 Guid systemId = (Guid)this.systemId.GetValue(data);
                 string notificationServerName = NotificationServerName.GetValue(data) as String;
                 Boolean useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // This reads the field, not the SecurityToken property, so the name must already
-                // be set or defaulted by the getter. The variable it names must hold a
-                // ProxySecurityToken.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //create a new object of the type of the web service this component uses
                 ElroLia.ResourceService server = new ElroLia.ResourceService();
@@ -411,9 +408,7 @@ namespace Brareza.ResourceComponents {
                 ElroLia.System parentSystem = (ElroLia.System)this.parentSystem.GetValue(data);
                 string notificationServerName = NotificationServerName.GetValue(data) as String;
                 Boolean useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token comes from the flow data under the stored variable name, and the field
-                // is used rather than the property.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //create a new object of the type of the web service this component uses
                 ElroLia.ResourceService server = new ElroLia.ResourceService();
