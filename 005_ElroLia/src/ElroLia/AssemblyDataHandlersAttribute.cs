@@ -21,6 +21,7 @@ namespace ElroLia
             new MultipleValueDataHandler(typeof(Location)),
             new MultipleValueDataHandler(typeof(PurchaseOrder)),
             new MultipleValueDataHandler(typeof(Service)),
+            new MultipleValueDataHandler(typeof(SoftwareLicense)),
             new EnumValueDataHandler(typeof(AssetDataClasses)),
             new EnumValueDataHandler(typeof(CatalogDataClasses)),
             new EnumValueDataHandler(typeof(CatalogItemDataClasses)),
