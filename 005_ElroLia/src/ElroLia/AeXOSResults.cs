@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for script engine and parser version results. Version fields stay as text, so
     /// compare them as strings, not numbers.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXOSResults : BaseDataClass
     {
         
         public AeXOSResults()
         {
-            _dataClassTypeGuid = new System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
+            _dataClassTypeGuid = new global::System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public AeXOSResults(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
+            _dataClassTypeGuid = new global::System.Guid("81c8d128-46ed-4941-a206-9d17260df44e");
         }
         
         public string JScriptEngineVersion
@@ -62,11 +62,11 @@ namespace ElroLia
         /// The value is unboxed to DateTime. A null result throws rather than giving
         /// DateTime.MinValue.
         /// </summary>
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Time")));
             }
             set
             {

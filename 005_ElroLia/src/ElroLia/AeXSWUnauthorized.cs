@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one file entry in this record type. The two times and the size are typed; all
     /// other fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXSWUnauthorized : BaseDataClass
     {
         
         public AeXSWUnauthorized()
         {
-            _dataClassTypeGuid = new System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
+            _dataClassTypeGuid = new global::System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
         }
         
         /// <summary>
@@ -22,14 +22,14 @@ namespace ElroLia
         public AeXSWUnauthorized(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
+            _dataClassTypeGuid = new global::System.Guid("0533516e-73d6-4088-a42c-3c3e5090986e");
         }
         
-        public System.DateTime DirectoryFileTime
+        public global::System.DateTime DirectoryFileTime
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set
             {
@@ -69,11 +69,11 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime FileModificationTime
+        public global::System.DateTime FileModificationTime
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set
             {

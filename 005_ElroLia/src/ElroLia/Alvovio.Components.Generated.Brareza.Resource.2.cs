@@ -51,19 +51,19 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileCreatedDate {
+        public global::System.DateTime FileCreatedDate {
             get {
                 // Unboxing to DateTime throws when the field is null. Callers must handle that, or
                 // check the row first, before reading dates that may be missing.
-                return ((System.DateTime)(GetValue("DateTime", "File Created Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Created Date")));
             }
             set {
             }
         }
         
-        public System.DateTime FileModifiedDate {
+        public global::System.DateTime FileModifiedDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modified Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modified Date")));
             }
             set {
             }
@@ -259,19 +259,19 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime EndTime {
+        public global::System.DateTime EndTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "EndTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "EndTime")));
             }
             set {
             }
         }
         
-        public System.Guid PackageId {
+        public global::System.Guid PackageId {
             get {
                 // Unboxing to Guid throws when the field is null. A Guid.Empty value comes back
                 // unchanged and is not treated as missing.
-                return ((System.Guid)(GetValue("Guid", "PackageId")));
+                return ((global::System.Guid)(GetValue("Guid", "PackageId")));
             }
             set {
             }
@@ -301,9 +301,9 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -334,9 +334,9 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("db997c09-169e-4d6b-9d2d-96606b9db079");
         }
         
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -366,9 +366,9 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -568,9 +568,9 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("7f9e3bda-2d55-4079-9502-87b157eb90f9");
         }
         
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -584,25 +584,25 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid RequestGuid {
+        public global::System.Guid RequestGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "RequestGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "RequestGuid")));
             }
             set {
             }
         }
         
-        public System.Guid ResourceGuid {
+        public global::System.Guid ResourceGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ResourceGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ResourceGuid")));
             }
             set {
             }
         }
         
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -804,9 +804,9 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("3bd6d767-1bce-4f2c-939a-f8f3e6822dd7");
         }
         
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -836,9 +836,9 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -1120,9 +1120,9 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("60b43197-35f3-45a3-a8a7-999370cbd1b9");
         }
         
-        public System.Guid _CurrencyGuid {
+        public global::System.Guid _CurrencyGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
             set {
               // The setter writes through to the row under the same key the getter reads.
@@ -1143,9 +1143,9 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid AccountingCode {
+        public global::System.Guid AccountingCode {
             get {
-                return ((System.Guid)(GetValue("Guid", "Accounting Code")));
+                return ((global::System.Guid)(GetValue("Guid", "Accounting Code")));
             }
             set {
               SetValue("Guid", "Accounting Code", value);
@@ -1165,9 +1165,9 @@ namespace ElroLia {
             }
         }
         
-        public System.DateTime Date {
+        public global::System.DateTime Date {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Date")));
             }
             set {
               // A DateTime is passed as given. Its Kind and any time zone handling are not changed
@@ -1185,9 +1185,9 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid PurchaseOrder {
+        public global::System.Guid PurchaseOrder {
             get {
-                return ((System.Guid)(GetValue("Guid", "Purchase Order")));
+                return ((global::System.Guid)(GetValue("Guid", "Purchase Order")));
             }
             set {
               SetValue("Guid", "Purchase Order", value);
@@ -1203,9 +1203,9 @@ namespace ElroLia {
             }
         }
         
-        public System.Guid Type {
+        public global::System.Guid Type {
             get {
-                return ((System.Guid)(GetValue("Guid", "Type")));
+                return ((global::System.Guid)(GetValue("Guid", "Type")));
             }
             set {
               SetValue("Guid", "Type", value);
@@ -1340,17 +1340,17 @@ namespace ElroLia {
             _dataClassTypeGuid = new global::System.Guid("535a457c-4ad8-4714-952b-0b7c8cf94726");
         }
         
-        public System.Guid AssociationTypeGuid {
+        public global::System.Guid AssociationTypeGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "AssociationTypeGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "AssociationTypeGuid")));
             }
             set {
             }
         }
         
-        public System.Guid ProductGuid {
+        public global::System.Guid ProductGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ProductGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ProductGuid")));
             }
             set {
             }

@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of an application pool row. Most numeric-sounding settings are strings.
@@ -9,12 +9,12 @@ namespace ElroLia {
     public class BrireRenSrvIISApplicationPools : BaseDataClass {
 
         public BrireRenSrvIISApplicationPools() {
-            _dataClassTypeGuid = new System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
+            _dataClassTypeGuid = new global::System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
         }
 
         public BrireRenSrvIISApplicationPools(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
+            _dataClassTypeGuid = new global::System.Guid("f44d5e6c-3973-4512-92f3-0bec2589a2a8");
         }
         /// <summary>
         /// ApplicationPoolIdentity

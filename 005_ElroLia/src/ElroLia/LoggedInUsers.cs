@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Logged-in user row. Every column is text, including the times, so callers parse them if
@@ -10,12 +10,12 @@ namespace ElroLia {
     public class LoggedInUsers : BaseDataClass {
 
         public LoggedInUsers() {
-            _dataClassTypeGuid = new System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
+            _dataClassTypeGuid = new global::System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
         }
 
         public LoggedInUsers(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
+            _dataClassTypeGuid = new global::System.Guid("4369526f-6efa-f36f-3383-84aa91260e0e");
         }
         /// <summary>
         /// FROM

@@ -88,12 +88,12 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime StartTime	
+	public global::System.DateTime StartTime	
 	{
 		 get 
 		 {
 			// StartTime is a DateTime, while TickCount is a separate int field.
-			return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+			return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
 		 }
 		 set
 		 {

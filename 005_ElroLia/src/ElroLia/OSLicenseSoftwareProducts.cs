@@ -15,24 +15,24 @@ namespace ElroLia
     {
         #region Accessors
     
-        public System.Int32 Installations
+        public global::System.Int32 Installations
         {
             get
             {
                 // Keys here contain spaces, as in "OS Version", and differ from the property
                 // names, so renaming a property must leave its key string unchanged.
-                return (System.Int32)GetValue("int", "Installations");
+                return (global::System.Int32)GetValue("int", "Installations");
             }
             set
             {
             }
         }
         
-        public System.DateTime LastEvaluationDate
+        public global::System.DateTime LastEvaluationDate
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "LastEvaluationDate");
+                return (global::System.DateTime)GetValue("DateTime", "LastEvaluationDate");
             }
             // Every setter in this class is empty, so assigned values are dropped and the record
             // stays read-only.
@@ -41,68 +41,68 @@ namespace ElroLia
             }
         }
         
-        public System.String OSVersion
+        public global::System.String OSVersion
         {
             get
             {
                 // The key "OS Version" holds a space while the property does not; the getter must
                 // use the key exactly as written.
-                return (System.String)GetValue("string", "OS Version");
+                return (global::System.String)GetValue("string", "OS Version");
             }
             set
             {
             }
         }
         
-        public System.String ProductName
+        public global::System.String ProductName
         {
             get
             {
-                return (System.String)GetValue("string", "Product Name");
+                return (global::System.String)GetValue("string", "Product Name");
             }
             set
             {
             }
         }
         
-        public System.String ProductRule
+        public global::System.String ProductRule
         {
             get
             {
-                return (System.String)GetValue("string", "Product Rule");
+                return (global::System.String)GetValue("string", "Product Rule");
             }
             set
             {
             }
         }
         
-        public System.Int32 ProductRuleId
+        public global::System.Int32 ProductRuleId
         {
             get
             {
-                return (System.Int32)GetValue("int", "ProductRuleId");
+                return (global::System.Int32)GetValue("int", "ProductRuleId");
             }
             set
             {
             }
         }
         
-        public System.String ProductVersion
+        public global::System.String ProductVersion
         {
             get
             {
-                return (System.String)GetValue("string", "Product Version");
+                return (global::System.String)GetValue("string", "Product Version");
             }
             set
             {
             }
         }
         
-        public System.Guid ScopeCollection
+        public global::System.Guid ScopeCollection
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "Scope Collection");
+                return (global::System.Guid)GetValue("Guid", "Scope Collection");
             }
             set
             {
@@ -115,7 +115,7 @@ namespace ElroLia
     
         public OSLicenseSoftwareProducts() : base()
         {
-            _dataClassTypeGuid = new System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
+            _dataClassTypeGuid = new global::System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
         }
         /// <summary>
         /// This GUID must match the one in the parameterless constructor so that records built
@@ -123,7 +123,7 @@ namespace ElroLia
         /// </summary>
         public OSLicenseSoftwareProducts( Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data ) : base( data )
         {
-            _dataClassTypeGuid =  new System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
+            _dataClassTypeGuid =  new global::System.Guid("da8a2554-05bc-48b7-98be-8d3653f0ecd6");
         }
         
         #endregion
@@ -147,7 +147,7 @@ namespace ElroLia
                 return new OSLicenseSoftwareProducts();
         }
         
-        public override System.Type DataType
+        public override global::System.Type DataType
         {
             get 
             {
@@ -159,7 +159,7 @@ namespace ElroLia
         /// Returning false means no source type is ever accepted for conversion into this record
         /// type.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type )
+        protected override bool CanConvertFrom(global::System.Type type )
         {
             return false;
         }

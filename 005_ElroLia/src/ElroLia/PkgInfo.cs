@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one installed package record. Counts are ints and the install date is a
     /// DateTime; the remaining fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PkgInfo : BaseDataClass
     {
         
         public PkgInfo()
         {
-            _dataClassTypeGuid = new System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
+            _dataClassTypeGuid = new global::System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public PkgInfo(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
+            _dataClassTypeGuid = new global::System.Guid("e0f7b4ea-2349-4f69-91ac-978a9163d07d");
         }
         
         public string Architecture
@@ -142,11 +142,11 @@ namespace ElroLia
         /// <summary>
         /// A null value throws on the DateTime unboxing cast.
         /// </summary>
-        public System.DateTime InstallDate
+        public global::System.DateTime InstallDate
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Install Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Install Date")));
             }
             set
             {

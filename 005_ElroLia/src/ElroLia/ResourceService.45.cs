@@ -16,12 +16,12 @@ namespace ElroLia
 		#region public InventoryRule GetIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsApplicableForReceivingSlip (InventoryRule) associated with a ReceivingSlip</summary>
-		public InventoryRule GetIsApplicableForReceivingSlipById(System.Guid receivingSlipId,
+		public InventoryRule GetIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns the first associated rule only. If the server holds more than one, the rest
 			// are ignored here. An empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	receivingSlipId, "IsApplicableForReceivingSlip", System.Type.GetType("ElroLia.ReceivingSlip"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	receivingSlipId, "IsApplicableForReceivingSlip", global::System.Type.GetType("ElroLia.ReceivingSlip"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -51,7 +51,7 @@ namespace ElroLia
 		#region public void ClearIsApplicableForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsApplicableForReceivingSlip (InventoryRule) and sets to null</summary>
-		public void ClearIsApplicableForReceivingSlipById(System.Guid receivingSlipId, 
+		public void ClearIsApplicableForReceivingSlipById(global::System.Guid receivingSlipId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -63,7 +63,7 @@ namespace ElroLia
 			{
 				// Breaks this single link. With no link there is no server call, so clearing twice
 				// does nothing.
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), receivingSlipId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -86,8 +86,8 @@ namespace ElroLia
 		#region  public void SetIsApplicableForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsApplicableForReceivingSlip (InventoryRule) associated with a  ReceivingSlip</summary>
-		public void SetIsApplicableForReceivingSlipById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForReceivingSlipById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			// The service is obtained before the clear, but the clear fetches its own service
@@ -99,7 +99,7 @@ namespace ElroLia
 
 			// Formed only after the clear, so the slip ends up with this one rule. If the clear
 			// fails, no new link is made.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForReceivingSlip"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -118,11 +118,11 @@ namespace ElroLia
 		#region public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the DefaultPackageRuleForReceivingSlip (InventoryRule) associated with a ReceivingSlip</summary>
-		public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Unlike the IsApplicable link, this association can hold many rules, so the whole
 			// array is returned.
-			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "DefaultPackageRuleForReceivingSlip", System.Type.GetType("ElroLia.ReceivingSlip"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(receivingSlipId, "DefaultPackageRuleForReceivingSlip", global::System.Type.GetType("ElroLia.ReceivingSlip"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -142,7 +142,7 @@ namespace ElroLia
 		#region public void ClearDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value DefaultPackageRuleForReceivingSlip (InventoryRule) of a ReceivingSlip</summary>
-		public void ClearDefaultPackageRuleForReceivingSlipById(System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForReceivingSlipById(global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -175,7 +175,7 @@ namespace ElroLia
 		#region public void RemoveDefaultPackageRuleForReceivingSlipById(System.Guid[] defaultPackageRuleIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Removes from the existing list the passed DefaultPackageRuleForReceivingSlip (InventoryRule) of a ReceivingSlip</summary>
-		public void RemoveDefaultPackageRuleForReceivingSlipById(System.Guid [] defaultPackageRuleIds, System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForReceivingSlipById(global::System.Guid [] defaultPackageRuleIds, global::System.Guid receivingSlipId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -206,7 +206,7 @@ namespace ElroLia
 		#region public void SetDefaultPackageRuleForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the DefaultPackageRuleForReceivingSlip (InventoryRule) value of a ReceivingSlip</summary>
-		public void SetDefaultPackageRuleForReceivingSlipById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForReceivingSlipById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set replaces the list: every existing rule is unlinked first, so after this call
@@ -214,7 +214,7 @@ namespace ElroLia
 			this.ClearDefaultPackageRuleForReceivingSlipById(parentId, nsName, token, useHttps);
 			// If the clear above throws, this link is not formed and the old links may already be
 			// partly gone.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingSlip"), parentId, new System.Guid [] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForReceivingSlip"), parentId, new global::System.Guid [] {childId});
 		}
 		#endregion
 
@@ -229,11 +229,11 @@ namespace ElroLia
 		#region public Resource[] GetResourceByIds(System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets one or more Resource resources by using one or more keys</summary>
-		public Resource[] GetResourceByIds(System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Resource[] GetResourceByIds(global::System.Guid[] ids, ResourceDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
-			return (Resource[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
+			return (Resource[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  global::System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -246,7 +246,7 @@ namespace ElroLia
 		{
 			// Returns every Resource of this type, so the result size grows with the server's
 			// data.
-			return (Resource[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Resource"), fetchDataWith, nsName, token, useHttps);
+			return (Resource[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Resource"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		#endregion
@@ -261,7 +261,7 @@ namespace ElroLia
 		/// default, you must first save the resource and then use the ResourceService to put it 
 		/// into the correct folder. Updated resources will not be moved to a different folder
 		/// by this method.</summary>
-		public System.Guid SaveResource(Resource resource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveResource(Resource resource, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Forces every non-null data class to be sent when the resource is new, whatever its
@@ -276,7 +276,7 @@ namespace ElroLia
 				// Runs only for a resource whose Id is Guid.Empty: the server creates the record
 				// first, so the later SaveResource call always updates a record that exists. The
 				// new resource is placed in ParentFolderGUID, and a later save never moves it.
-				Resource newResource =  (Resource) ServiceHelper.CreateResource(resource.Name, resource.Description, resource.ParentFolderGUID, System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
+				Resource newResource =  (Resource) ServiceHelper.CreateResource(resource.Name, resource.Description, resource.ParentFolderGUID, global::System.Type.GetType("ElroLia.Resource"), nsName, token, useHttps);
 				// Id has no public setter, so the server-assigned key is written into the
 				// protected field. Every later step, including RemoveDataClassFromResource and the
 				// returned ResourceGUID, depends on this key.
@@ -292,9 +292,9 @@ namespace ElroLia
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(resource);
 
 			//3. serialize the data class arrays into the ClassData of the resource data
-			System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 
-			System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
 			// Process Audit
 			if (resource.Audit != null && (insertResource || resource.IsDirty("Audit")))
@@ -361,7 +361,7 @@ namespace ElroLia
 		#region public void DeleteResourceById(System.Guid ResourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Deletes the Resource resource and all of its child resources</summary>
-		public void DeleteResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The summary says child resources are deleted too; that is left to the server's
@@ -377,11 +377,11 @@ namespace ElroLia
 		#region public InventoryRule GetIsInstalledForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsInstalledForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule GetIsInstalledForResourceById(System.Guid resourceId,
+		public InventoryRule GetIsInstalledForResourceById(global::System.Guid resourceId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsInstalledForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsInstalledForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -421,7 +421,7 @@ namespace ElroLia
 		#region public void ClearIsInstalledForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsInstalledForResource (InventoryRule) and sets to null</summary>
-		public void ClearIsInstalledForResourceById(System.Guid resourceId, 
+		public void ClearIsInstalledForResourceById(global::System.Guid resourceId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -430,7 +430,7 @@ namespace ElroLia
 			InventoryRule val = this.GetIsInstalledForResourceById(resourceId, nsName, token, useHttps);
 			if (val != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), resourceId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), resourceId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -453,8 +453,8 @@ namespace ElroLia
 		#region  public void SetIsInstalledForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsInstalledForResource (InventoryRule) associated with a  Resource</summary>
-		public void SetIsInstalledForResourceById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsInstalledForResourceById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -463,7 +463,7 @@ namespace ElroLia
 			this.ClearIsInstalledForResourceById(parentId, nsName, token, useHttps);
 
 			// Formed after the clear, so the resource keeps a single IsInstalledForResource rule.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForResource"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -471,11 +471,11 @@ namespace ElroLia
 		#region public InventoryRule GetIsApplicableForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the IsApplicableForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule GetIsApplicableForResourceById(System.Guid resourceId,
+		public InventoryRule GetIsApplicableForResourceById(global::System.Guid resourceId,
 							string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first associated rule is returned; an empty result gives null.
-			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsApplicableForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] list = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(	resourceId, "IsApplicableForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (list.Length > 0)
 			{
 				return list[0];
@@ -515,7 +515,7 @@ namespace ElroLia
 		#region public void ClearIsApplicableForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value IsApplicableForResource (InventoryRule) and sets to null</summary>
-		public void ClearIsApplicableForResourceById(System.Guid resourceId, 
+		public void ClearIsApplicableForResourceById(global::System.Guid resourceId, 
 						string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -524,7 +524,7 @@ namespace ElroLia
 			InventoryRule val = this.GetIsApplicableForResourceById(resourceId, nsName, token, useHttps);
 			if (val != null)
 			{
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), resourceId, new System.Guid[] {val.Id});
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), resourceId, new global::System.Guid[] {val.Id});
 			}
 		}
 
@@ -547,8 +547,8 @@ namespace ElroLia
 		#region  public void SetIsApplicableForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the IsApplicableForResource (InventoryRule) associated with a  Resource</summary>
-		public void SetIsApplicableForResourceById(System.Guid parentId, 
-						System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForResourceById(global::System.Guid parentId, 
+						global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -557,7 +557,7 @@ namespace ElroLia
 			this.ClearIsApplicableForResourceById(parentId, nsName, token, useHttps);
 
 			// Formed after the clear, so the resource keeps a single IsApplicableForResource rule.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), parentId, new System.Guid[] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForResource"), parentId, new global::System.Guid[] {childId});
 		}
 		#endregion
 
@@ -576,10 +576,10 @@ namespace ElroLia
 		#region public InventoryRule[] GetDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets the DefaultPackageRuleForResource (InventoryRule) associated with a Resource</summary>
-		public InventoryRule[] GetDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// This association allows many rules, so the whole array is returned.
-			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(resourceId, "DefaultPackageRuleForResource", System.Type.GetType("ElroLia.Resource"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(resourceId, "DefaultPackageRuleForResource", global::System.Type.GetType("ElroLia.Resource"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -599,7 +599,7 @@ namespace ElroLia
 		#region public void ClearDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Clears the value DefaultPackageRuleForResource (InventoryRule) of a Resource</summary>
-		public void ClearDefaultPackageRuleForResourceById(System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForResourceById(global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -630,7 +630,7 @@ namespace ElroLia
 		#region public void RemoveDefaultPackageRuleForResourceById(System.Guid[] defaultPackageRuleIds, System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Removes from the existing list the passed DefaultPackageRuleForResource (InventoryRule) of a Resource</summary>
-		public void RemoveDefaultPackageRuleForResourceById(System.Guid [] defaultPackageRuleIds, System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForResourceById(global::System.Guid [] defaultPackageRuleIds, global::System.Guid resourceId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -660,13 +660,13 @@ namespace ElroLia
 		#region public void SetDefaultPackageRuleForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Sets the DefaultPackageRuleForResource (InventoryRule) value of a Resource</summary>
-		public void SetDefaultPackageRuleForResourceById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForResourceById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Set replaces the list: after this call only childId is linked.
 			this.ClearDefaultPackageRuleForResourceById(parentId, nsName, token, useHttps);
 			// If the clear above throws, this link is not formed.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForResource"), parentId, new System.Guid [] {childId});
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForResource"), parentId, new global::System.Guid [] {childId});
 		}
 		#endregion
 
@@ -684,11 +684,11 @@ namespace ElroLia
 		#region public Scanner[] GetScannerByIds(System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Gets one or more Scanner resources by using one or more keys</summary>
-		public Scanner[] GetScannerByIds(System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Scanner[] GetScannerByIds(global::System.Guid[] ids, ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// A null fetchDataWith is passed through to ServiceHelper as it is; which data classes
 			// get filled is decided there.
-			return (Scanner[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
+			return (Scanner[]) ServiceHelper.GetResourcesById(ids, fetchDataWith,  global::System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
 		}
 
 		#endregion
@@ -700,7 +700,7 @@ namespace ElroLia
 		public Scanner[] GetAllScanners(ScannerDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			// Returns every Scanner, so the result size grows with the server's data.
-			return (Scanner[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Scanner"), fetchDataWith, nsName, token, useHttps);
+			return (Scanner[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Scanner"), fetchDataWith, nsName, token, useHttps);
 		}
 
 		#endregion
@@ -715,7 +715,7 @@ namespace ElroLia
 		/// default, you must first save the resource and then use the ResourceService to put it 
 		/// into the correct folder. Updated resources will not be moved to a different folder
 		/// by this method.</summary>
-		public System.Guid SaveScanner(Scanner scanner, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveScanner(Scanner scanner, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool insertResource = false;
@@ -727,7 +727,7 @@ namespace ElroLia
 				insertResource = true;
 				// Same insert path as SaveResource: create first, then update. Name, Description
 				// and ParentFolderGUID are used only at creation.
-				Scanner newResource =  (Scanner) ServiceHelper.CreateResource(scanner.Name, scanner.Description, scanner.ParentFolderGUID, System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
+				Scanner newResource =  (Scanner) ServiceHelper.CreateResource(scanner.Name, scanner.Description, scanner.ParentFolderGUID, global::System.Type.GetType("ElroLia.Scanner"), nsName, token, useHttps);
 				// Id has no public setter, so the server-assigned key goes into the protected
 				// field. The RemoveDataClassFromResource calls below need this key.
 				scanner.SetProtectedInfo("_id", newResource.Id);
@@ -742,9 +742,9 @@ namespace ElroLia
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(scanner);
 
 			//3. serialize the data class arrays into the ClassData of the resource data
-			System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
 
-			System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
 
 			// Process AccountingInformation
 			if (scanner.AccountingInformation != null && (insertResource || scanner.IsDirty("AccountingInformation")))
@@ -955,7 +955,7 @@ namespace ElroLia
 		#region public void DeleteScannerById(System.Guid ScannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) method
 
 		/// <summary>Deletes the Scanner resource and all of its child resources</summary>
-		public void DeleteScannerById(System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void DeleteScannerById(global::System.Guid scannerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The summary says child resources are deleted too; that is left to the server's

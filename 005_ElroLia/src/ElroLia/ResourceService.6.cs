@@ -24,9 +24,9 @@ namespace ElroLia
         /// Returns the first linked rule, or null when none is linked. If several are linked, only
         /// the first one returned by the service is used.
         /// </summary>
-        public InventoryRule GetIsApplicableForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "IsApplicableForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "IsApplicableForCellPhone", global::System.Type.GetType("ElroLia.CellPhone"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -46,7 +46,7 @@ namespace ElroLia
         /// Breaks only the link to the rule that the getter returns, so with several links only
         /// that first one is removed. Nothing is sent when no rule is linked.
         /// </summary>
-        public void ClearIsApplicableForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsApplicableForCellPhoneById(cellPhoneId, nsName, token, useHttps);
@@ -80,9 +80,9 @@ namespace ElroLia
         /// <summary>
         /// This link can hold several rules, so all of them are returned as an array.
         /// </summary>
-        public InventoryRule[] GetDefaultPackageRuleForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "DefaultPackageRuleForCellPhone", System.Type.GetType("ElroLia.CellPhone"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(cellPhoneId, "DefaultPackageRuleForCellPhone", global::System.Type.GetType("ElroLia.CellPhone"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForCellPhone(CellPhone cellPhone, string nsName, ProxySecurityToken token, bool useHttps)
@@ -94,7 +94,7 @@ namespace ElroLia
         /// Removes every linked default package rule in one call; nothing is sent when there are
         /// none.
         /// </summary>
-        public void ClearDefaultPackageRuleForCellPhoneById(System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCellPhoneById(global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] objs = GetDefaultPackageRuleForCellPhoneById(cellPhoneId, nsName, token, useHttps);
@@ -115,7 +115,7 @@ namespace ElroLia
         /// <summary>
         /// A null or empty id array is a no-op, so no call is made with an empty list.
         /// </summary>
-        public void RemoveDefaultPackageRuleForCellPhoneById(System.Guid[] defaultPackageRuleIds, System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCellPhoneById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid cellPhoneId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -144,14 +144,14 @@ namespace ElroLia
         /// fetchDataWith picks which data sections are loaded with each company; sections not asked
         /// for are not filled.
         /// </summary>
-        public Company[] GetCompanyByIds(System.Guid[] ids, CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Company[] GetCompanyByIds(global::System.Guid[] ids, CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Company[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
+            return (Company[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
         }
 
         public Company[] GetAllCompanies(CompanyDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Company[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Company"), fetchDataWith, nsName, token, useHttps);
+            return (Company[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Company"), fetchDataWith, nsName, token, useHttps);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace ElroLia
                 // Set before any data section is checked so that a new company sends every
                 // non-null section, dirty or not.
                 hasBeenCreatedNow = true;
-                Company created = (Company) ServiceHelper.CreateResource(company.Name, company.Description, company.ParentFolderGUID, System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
+                Company created = (Company) ServiceHelper.CreateResource(company.Name, company.Description, company.ParentFolderGUID, global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps);
 
                 // The created id and server-set fields are copied back onto the caller's object so
                 // the data built below targets the new resource and later saves take the update
@@ -185,8 +185,8 @@ namespace ElroLia
 
             ResourceData data = ServiceHelper.CreateResourceDataFromResource(company);
 
-            System.Collections.ArrayList classDataList = new System.Collections.ArrayList();
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList classDataList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
 
             // A null Audit array is skipped entirely, leaving the stored section untouched; an
             // empty array is the way to remove it.
@@ -249,7 +249,7 @@ namespace ElroLia
         /// <summary>
         /// Deletes by id alone, with no check that the id belongs to a company.
         /// </summary>
-        public void DeleteCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void DeleteCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             service.DeleteResource(companyId);
@@ -263,9 +263,9 @@ namespace ElroLia
         /// <summary>
         /// Same single-rule pattern as for cell phones: first match or null.
         /// </summary>
-        public InventoryRule GetIsInstalledForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsInstalledForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsInstalledForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -284,7 +284,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks only the link to the rule the getter returns; no call when none is linked.
         /// </summary>
-        public void ClearIsInstalledForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsInstalledForCompanyById(companyId, nsName, token, useHttps);
@@ -315,9 +315,9 @@ namespace ElroLia
             return GetIsApplicableForCompanyById(company.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsApplicableForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] resources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "IsApplicableForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (resources.Length > 0)
             {
                 return resources[0];
@@ -336,7 +336,7 @@ namespace ElroLia
         /// <summary>
         /// No call is made when no rule is linked.
         /// </summary>
-        public void ClearIsApplicableForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocObj = GetIsApplicableForCompanyById(companyId, nsName, token, useHttps);
@@ -366,9 +366,9 @@ namespace ElroLia
             return GetDefaultPackageRuleForCompanyById(company.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackageRuleForCompany", System.Type.GetType("ElroLia.Company"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(companyId, "DefaultPackageRuleForCompany", global::System.Type.GetType("ElroLia.Company"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForCompany(Company company, string nsName, ProxySecurityToken token, bool useHttps)
@@ -379,7 +379,7 @@ namespace ElroLia
         /// <summary>
         /// Breaks every linked default package rule in one call, or none when the list is empty.
         /// </summary>
-        public void ClearDefaultPackageRuleForCompanyById(System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCompanyById(global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] objs = GetDefaultPackageRuleForCompanyById(companyId, nsName, token, useHttps);
@@ -400,7 +400,7 @@ namespace ElroLia
         /// <summary>
         /// Null or empty input makes no service call.
         /// </summary>
-        public void RemoveDefaultPackageRuleForCompanyById(System.Guid[] defaultPackageRuleIds, System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCompanyById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid companyId, string nsName, ProxySecurityToken token, bool useHttps)
         {
             ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0)
@@ -427,14 +427,14 @@ namespace ElroLia
         /// <summary>
         /// As for companies, only the requested data sections are filled on each computer.
         /// </summary>
-        public Computer[] GetComputerByIds(System.Guid[] ids, ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+        public Computer[] GetComputerByIds(global::System.Guid[] ids, ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Computer[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Computer"), nsName, token, useHttps);
+            return (Computer[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Computer"), nsName, token, useHttps);
         }
 
         public Computer[] GetAllComputers(ComputerDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
         {
-            return (Computer[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Computer"), fetchDataWith, nsName, token, useHttps);
+            return (Computer[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Computer"), fetchDataWith, nsName, token, useHttps);
         }
     }
 }

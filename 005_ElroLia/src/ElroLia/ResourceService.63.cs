@@ -18,7 +18,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(softwareUpdateExecutionCode.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All current rules are read first because BreakAssociation needs their ids. A null or
@@ -36,7 +36,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), softwareUpdateExecutionCode.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid[] defaultPackageRuleIds, System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareUpdateExecutionCodeId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list makes no server call. Only the given ids are unlinked, and
@@ -52,32 +52,32 @@ namespace ElroLia
             this.SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(softwareUpdateExecutionCode.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareUpdateExecutionCodeById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Set replaces every existing default package rule with the single given one. Clear
             // and FormAssociation are separate server calls, so if FormAssociation fails the
             // parent is left with no rule.
             this.ClearDefaultPackageRuleForSoftwareUpdateExecutionCodeById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareUpdateExecutionCode"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareUpdateExecutionCode"), parentId, new global::System.Guid[] { childId });
         }
 
-        public StockRoom[] GetStockRoomByIds(System.Guid[] ids, StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public StockRoom[] GetStockRoomByIds(global::System.Guid[] ids, StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Type.GetType with a namespace-qualified name and no assembly name resolves only in
             // the calling assembly or mscorlib. Renaming the class or namespace without updating
             // this string gives a null type.
-            return (StockRoom[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
+            return (StockRoom[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
         }
 
         public StockRoom[] GetAllStockRooms(StockRoomDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Same type lookup by name as above. The fetchDataWith array selects which data
             // classes are loaded with each stock room.
-            return (StockRoom[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.StockRoom"), fetchDataWith, nsName, token, useHttps);
+            return (StockRoom[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.StockRoom"), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -87,10 +87,10 @@ namespace ElroLia
             // An empty Id marks a new stock room. The resource is created first with only name,
             // description and parent folder, and the rest is written by the SaveResource call
             // below.
-            if (stockRoom.Id.Equals(System.Guid.Empty))
+            if (stockRoom.Id.Equals(global::System.Guid.Empty))
             {
                 didCreate = true;
-                StockRoom createdResource = (StockRoom) ServiceHelper.CreateResource(stockRoom.Name, stockRoom.Description, stockRoom.ParentFolderGUID, System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
+                StockRoom createdResource = (StockRoom) ServiceHelper.CreateResource(stockRoom.Name, stockRoom.Description, stockRoom.ParentFolderGUID, global::System.Type.GetType("ElroLia.StockRoom"), nsName, token, useHttps);
                 
                 // Set id.
                 stockRoom.SetProtectedInfo("_id", createdResource.Id);
@@ -106,10 +106,10 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(stockRoom);
 
             // Create data classes.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             
             // Create data class rows.			
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dataClass;
 
 			// These fields are references (parents and children) from other relationships			
@@ -221,7 +221,7 @@ namespace ElroLia
             this.DeleteStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void DeleteStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the resource is deleted here. Its links are not broken first by this code.
@@ -233,9 +233,9 @@ namespace ElroLia
             return this.GetManagerForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public User GetManagerForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            User[] assocResources = (User[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "ManagerForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+            User[] assocResources = (User[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "ManagerForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // The result is read without a null check, so this relies on the helper returning an
             // array. When several managers are linked, only the first is returned, and none gives
             // null.
@@ -254,7 +254,7 @@ namespace ElroLia
             this.ClearManagerForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearManagerForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Only the single manager returned by the getter is unlinked. If more than one were
@@ -262,7 +262,7 @@ namespace ElroLia
             User assocResource = this.GetManagerForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -273,13 +273,13 @@ namespace ElroLia
             this.SetManagerForStockRoomById(stockRoom.Id, manager.Id, nsName, token, useHttps);
         }
 
-        public void SetManagerForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most the new manager linked through this path. The clear and
             // the link are separate calls, so a failure in FormAssociation leaves no manager set.
             this.ClearManagerForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public Location GetLocationForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -287,10 +287,10 @@ namespace ElroLia
             return this.GetLocationForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public Location GetLocationForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked location, or null when none is linked.
-            Location[] assocResources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "LocationForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+            Location[] assocResources = (Location[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "LocationForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -306,13 +306,13 @@ namespace ElroLia
             this.ClearLocationForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearLocationForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             Location assocResource = this.GetLocationForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -321,13 +321,13 @@ namespace ElroLia
             this.SetLocationForStockRoomById(stockRoom.Id, location.Id, nsName, token, useHttps);
         }
 
-        public void SetLocationForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetLocationForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing then linking keeps one location. This is not atomic: a failed
             // FormAssociation leaves the stock room with no location.
             this.ClearLocationForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsInstalledForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -335,10 +335,10 @@ namespace ElroLia
             return this.GetIsInstalledForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsInstalledForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsInstalledForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -354,13 +354,13 @@ namespace ElroLia
             this.ClearIsInstalledForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsInstalledForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -369,12 +369,12 @@ namespace ElroLia
             this.SetIsInstalledForStockRoomById(stockRoom.Id, isInstalled.Id, nsName, token, useHttps);
         }
 
-        public void SetIsInstalledForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
             this.ClearIsInstalledForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule GetIsApplicableForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -382,10 +382,10 @@ namespace ElroLia
             return this.GetIsApplicableForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsApplicableForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "IsApplicableForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];
@@ -401,13 +401,13 @@ namespace ElroLia
             this.ClearIsApplicableForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule assocResource = this.GetIsApplicableForStockRoomById(stockRoomId, nsName, token, useHttps);
             if (assocResource != null)
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), stockRoomId, new System.Guid[] { assocResource.Id });
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), stockRoomId, new global::System.Guid[] { assocResource.Id });
             }
         }
 
@@ -416,12 +416,12 @@ namespace ElroLia
             this.SetIsApplicableForStockRoomById(stockRoom.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Replaces the existing link. A failed FormAssociation leaves none.
             this.ClearIsApplicableForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
         public InventoryRule[] GetDefaultPackageRuleForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -429,11 +429,11 @@ namespace ElroLia
             return this.GetDefaultPackageRuleForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-link getters, this returns the whole array of linked rules,
             // possibly empty.
-            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "DefaultPackageRuleForStockRoom", System.Type.GetType("ElroLia.StockRoom"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            return (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(stockRoomId, "DefaultPackageRuleForStockRoom", global::System.Type.GetType("ElroLia.StockRoom"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
         }
 
         public void ClearDefaultPackageRuleForStockRoom(StockRoom stockRoom, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -441,7 +441,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForStockRoomById(stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForStockRoomById(System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForStockRoomById(global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] assocResources = GetDefaultPackageRuleForStockRoomById(stockRoomId, nsName, token, useHttps);
@@ -458,7 +458,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForStockRoomById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), stockRoom.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForStockRoomById(System.Guid[] defaultPackageRuleIds, System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForStockRoomById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid stockRoomId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op. Only the listed ids are unlinked.
@@ -473,28 +473,28 @@ namespace ElroLia
             this.SetDefaultPackageRuleForStockRoomById(stockRoom.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForStockRoomById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForStockRoomById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing default package rules are removed before the one new rule is linked. To
             // add a rule without dropping the others, a different path is needed.
             this.ClearDefaultPackageRuleForStockRoomById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForStockRoom"), parentId, new System.Guid[] { childId });
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForStockRoom"), parentId, new global::System.Guid[] { childId });
         }
 
-        public Subnet[] GetSubnetByIds(System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Subnet[] GetSubnetByIds(global::System.Guid[] ids, SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The type is resolved by name, as for stock rooms. fetchDataWith selects the data
             // classes loaded with each subnet.
-            return (Subnet[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
+            return (Subnet[]) ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
         }
 
         public Subnet[] GetAllSubnets(SubnetDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return (Subnet[]) ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Subnet"), fetchDataWith, nsName, token, useHttps);
+            return (Subnet[]) ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Subnet"), fetchDataWith, nsName, token, useHttps);
         }
 
-        public System.Guid SaveSubnet(Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSubnet(Subnet subnet, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -504,10 +504,10 @@ namespace ElroLia
             // The create path works the same way as in SaveStockRoom: an empty Id creates the
             // resource, and its id, owner and creation details are copied back before the data is
             // saved.
-            if (subnet.Id.Equals(System.Guid.Empty))
+            if (subnet.Id.Equals(global::System.Guid.Empty))
             {
                 didCreate = true;
-                Subnet createdResource = (Subnet) ServiceHelper.CreateResource(subnet.Name, subnet.Description, subnet.ParentFolderGUID, System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
+                Subnet createdResource = (Subnet) ServiceHelper.CreateResource(subnet.Name, subnet.Description, subnet.ParentFolderGUID, global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps);
                 
                 // Set id.
                 subnet.SetProtectedInfo("_id", createdResource.Id);
@@ -521,10 +521,10 @@ namespace ElroLia
             Alvovio.Workflow.Core.ResourceModelService.ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(subnet);
 
             // Create data classes.
-            System.Collections.ArrayList dataClasses = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataClasses = new global::System.Collections.ArrayList();
             
             // Create data class rows.			
-            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dataClass;
 
 			// These fields are references (parents and children) from other relationships			
@@ -584,7 +584,7 @@ namespace ElroLia
             this.DeleteSubnetById(subnet.Id, nsName, token, useHttps);
         }
 
-        public void DeleteSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletes the subnet resource only. Its links are not touched here.
@@ -596,11 +596,11 @@ namespace ElroLia
             return this.GetIsInstalledForSubnetById(subnet.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForSubnetById(System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForSubnetById(global::System.Guid subnetId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Returns the first linked rule, or null when none is linked. The array is used
             // without a null check.
-            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", System.Type.GetType("ElroLia.Subnet"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+            InventoryRule[] assocResources = (InventoryRule[]) ServiceHelper.GetAssociatedResourcesForParent(subnetId, "IsInstalledForSubnet", global::System.Type.GetType("ElroLia.Subnet"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
             if (assocResources.Length > 0)
             {
                 return assocResources[0];

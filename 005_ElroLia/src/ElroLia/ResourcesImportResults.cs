@@ -32,12 +32,12 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime EndTime	
+	public global::System.DateTime EndTime	
 	{
 		 get 
 		 {
 			// Elapsed time is EndTime - StartTime. Both casts throw if either value is null.
-			return ((System.DateTime)(GetValue("DateTime", "End Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "End Time")));
 		 }
 		 set
 		 {
@@ -101,11 +101,11 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime StartTime	
+	public global::System.DateTime StartTime	
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "Start Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "Start Time")));
 		 }
 		 set
 		 {

@@ -20,7 +20,6 @@ using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core;
 
 using ElroLia;
-using Brareza.Common.Resources;
 using System.Drawing.Design;
 
 
@@ -221,7 +220,7 @@ namespace Brareza.ResourceComponents
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 // The cast throws if the HTTPS value resolves to null.
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 ElroLia.ResourceService resource = new ElroLia.ResourceService();
                 string result = ResultVariableName;

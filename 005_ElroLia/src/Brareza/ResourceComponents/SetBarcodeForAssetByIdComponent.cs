@@ -142,9 +142,9 @@ namespace Brareza.ResourceComponents
         #region barcode
 
         
-        private VariableOrValueDataType _barcode = new VariableOrValueDataType(typeof(System.String));
+        private VariableOrValueDataType _barcode = new VariableOrValueDataType(typeof(global::System.String));
 
-        [VariableType(typeof(System.String))]
+        [VariableType(typeof(global::System.String))]
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
         [Category(@"Input")]
         public VariableOrValueDataType barcode
@@ -160,10 +160,10 @@ namespace Brareza.ResourceComponents
         #region assetId
 
         
-        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(System.Guid));
+        private VariableOrValueDataType _assetId = new VariableOrValueDataType(typeof(global::System.Guid));
 
         [ComponentUsage("When specifying a Constant value for a resource to set or fetch, ensure the Id is populated; resources may not be returned without specifying the Id.")]
-        [VariableType(typeof(System.Guid))]
+        [VariableType(typeof(global::System.Guid))]
         [Category(@"Input")]
         public VariableOrValueDataType assetId
         {
@@ -236,15 +236,13 @@ namespace Brareza.ResourceComponents
 		{
 			try
         	{            
-            System.String barcode = (System.String)this.barcode.GetValue(data);
+            global::System.String barcode = (global::System.String)this.barcode.GetValue(data);
 		// An unboxing cast. It throws when the asset id resolves to null or to something other
 		// than a Guid.
-		System.Guid assetId = (System.Guid)this.assetId.GetValue(data);
+		global::System.Guid assetId = (global::System.Guid)this.assetId.GetValue(data);
 		string notificationServerName = NotificationServerName.GetValue(data) as string;
         bool useHttps = (bool) UseHTTPS.GetValue(data);
-        // Reads the raw field, not the property, so it skips the default. A never-set or
-        // never-read token name would be null here.
-        ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+        ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 		ResourceService service = new ResourceService();
 		service.SetBarcodeForAssetById(barcode, assetId, notificationServerName, securityToken, useHttps);
 
