@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for client identification and OS details. Versions and languages are ints, and the
     /// client date is a DateTime.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXACIdentification : BaseDataClass
     {
         
         public AeXACIdentification()
         {
-            _dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+            _dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
         }
         
         /// <summary>
@@ -22,17 +22,17 @@ namespace ElroLia
         public AeXACIdentification(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
+            _dataClassTypeGuid = new global::System.Guid("c74002b6-c7b9-47bb-a5d6-3031af73bb8d");
         }
         
         /// <summary>
         /// Unboxed to DateTime, so a null value throws.
         /// </summary>
-        public System.DateTime ClientDate
+        public global::System.DateTime ClientDate
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Client Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Client Date")));
             }
             set
             {

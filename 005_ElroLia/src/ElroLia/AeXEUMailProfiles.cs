@@ -1,18 +1,18 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for one mail profile entry. All three fields are text.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class AeXEUMailProfiles : BaseDataClass
     {
         
         public AeXEUMailProfiles()
         {
-            _dataClassTypeGuid = new System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
+            _dataClassTypeGuid = new global::System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public AeXEUMailProfiles(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
+            _dataClassTypeGuid = new global::System.Guid("baed3836-c534-41b4-a489-bdbce7b6ffb6");
         }
         
         public string DefaultProfile

@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a network provider row. It exposes only the provider name.
@@ -9,12 +9,12 @@ namespace ElroLia {
     public class AeXOSNetworkProvider : BaseDataClass {
 
         public AeXOSNetworkProvider() {
-            _dataClassTypeGuid = new System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
+            _dataClassTypeGuid = new global::System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
         }
 
         public AeXOSNetworkProvider(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
+            _dataClassTypeGuid = new global::System.Guid("22db1996-a966-4268-adb3-4f92a6d3aa93");
         }
         /// <summary>
         /// Name

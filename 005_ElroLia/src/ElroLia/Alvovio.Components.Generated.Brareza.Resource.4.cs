@@ -7,7 +7,7 @@ namespace ElroLia
         /// Deletes the location record itself through the service; links are not cleared here
         /// first.
         /// </summary>
-        public void DeleteLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every method opens its own service connection from the server name, token and HTTPS
             // flag, so calls share no state.
@@ -23,12 +23,12 @@ namespace ElroLia
             return this.GetIsInstalledForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsInstalledForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The link is read from the location side with Location as parent type and
             // InventoryRule as child type; the array is read without a null check, so this assumes
             // the helper returns an empty array rather than null when nothing is linked.
-            InventoryRule[] isInstalledList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsInstalledForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] isInstalledList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsInstalledForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // Only the first associated rule is returned; if several exist, the rest are ignored
             // here and are also left in place by the clear method.
             if ((isInstalledList.Length > 0))
@@ -48,7 +48,7 @@ namespace ElroLia
             this.ClearIsInstalledForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsInstalledForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -59,7 +59,7 @@ namespace ElroLia
             {
                 // Only the first linked rule is broken, so any extra rules on this link survive a
                 // clear.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), locationId, new global::System.Guid[] {
                             isInstalled.Id});
             }
         }
@@ -70,7 +70,7 @@ namespace ElroLia
             this.SetIsInstalledForLocationById(location.Id, isInstalled.Id, nsName, token, useHttps);
         }
 
-        public void SetIsInstalledForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -78,7 +78,7 @@ namespace ElroLia
             // element zero, so a second association would be invisible to callers and to the next
             // clear.
             this.ClearIsInstalledForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -87,9 +87,9 @@ namespace ElroLia
             return this.GetIsApplicableForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule GetIsApplicableForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            InventoryRule[] isApplicableList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsApplicableForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            InventoryRule[] isApplicableList = ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "IsApplicableForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             if ((isApplicableList.Length > 0))
             {
                 return isApplicableList[0];
@@ -105,7 +105,7 @@ namespace ElroLia
             this.ClearIsApplicableForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearIsApplicableForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -114,7 +114,7 @@ namespace ElroLia
             InventoryRule isApplicable = this.GetIsApplicableForLocationById(locationId, nsName, token, useHttps);
             if ((isApplicable != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), locationId, new global::System.Guid[] {
                             isApplicable.Id});
             }
         }
@@ -124,14 +124,14 @@ namespace ElroLia
             this.SetIsApplicableForLocationById(location.Id, isApplicable.Id, nsName, token, useHttps);
         }
 
-        public void SetIsApplicableForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             // Clearing before forming keeps a single applicable rule per location, matching the
             // getter that returns only the first entry.
             this.ClearIsApplicableForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -140,11 +140,11 @@ namespace ElroLia
             return this.GetDefaultPackageRuleForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public InventoryRule[] GetDefaultPackageRuleForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Unlike the single-valued links, this returns every associated rule, so callers get
             // the whole list, possibly empty.
-            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "DefaultPackageRuleForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "DefaultPackageRuleForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
 
         public void ClearDefaultPackageRuleForLocation(Location location, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -152,7 +152,7 @@ namespace ElroLia
             this.ClearDefaultPackageRuleForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearDefaultPackageRuleForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -175,7 +175,7 @@ namespace ElroLia
             this.RemoveDefaultPackageRuleForLocationById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), location.Id, nsName, token, useHttps);
         }
 
-        public void RemoveDefaultPackageRuleForLocationById(System.Guid[] defaultPackageRuleIds, System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForLocationById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -191,7 +191,7 @@ namespace ElroLia
             this.SetDefaultPackageRuleForLocationById(location.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
 
-        public void SetDefaultPackageRuleForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -199,7 +199,7 @@ namespace ElroLia
             // replaces the whole list with the single child; use the Remove methods to drop chosen
             // entries instead.
             this.ClearDefaultPackageRuleForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -208,10 +208,10 @@ namespace ElroLia
             return this.GetCostCenterForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public CostCenter GetCostCenterForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostCenter GetCostCenterForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first cost center is returned; the array is indexed without a null check.
-            CostCenter[] costCenterList = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "CostCenterForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
+            CostCenter[] costCenterList = ((CostCenter[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "CostCenterForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.CostCenter"), nsName, token, useHttps)));
             if ((costCenterList.Length > 0))
             {
                 return costCenterList[0];
@@ -227,7 +227,7 @@ namespace ElroLia
             this.ClearCostCenterForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearCostCenterForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCostCenterForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -236,7 +236,7 @@ namespace ElroLia
             CostCenter costCenter = this.GetCostCenterForLocationById(locationId, nsName, token, useHttps);
             if ((costCenter != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), locationId, new global::System.Guid[] {
                             costCenter.Id});
             }
         }
@@ -246,14 +246,14 @@ namespace ElroLia
             this.SetCostCenterForLocationById(location.Id, costCenter.Id, nsName, token, useHttps);
         }
 
-        public void SetCostCenterForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCostCenterForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             // Clearing before forming keeps the location tied to a single cost center, which is
             // what the getter assumes when it returns only the first entry.
             this.ClearCostCenterForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("CostCenterForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -262,10 +262,10 @@ namespace ElroLia
             return this.GetSubnetForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public Subnet[] GetSubnetForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Subnet[] GetSubnetForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Multi-valued link: every subnet tied to the location is returned.
-            return ((Subnet[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "SubnetForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps)));
+            return ((Subnet[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "SubnetForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.Subnet"), nsName, token, useHttps)));
         }
 
         public void ClearSubnetForLocation(Location location, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -273,7 +273,7 @@ namespace ElroLia
             this.ClearSubnetForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearSubnetForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSubnetForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -293,7 +293,7 @@ namespace ElroLia
             this.RemoveSubnetForLocationById(ServiceHelper.BuildGuidsFromResources(subnet), location.Id, nsName, token, useHttps);
         }
 
-        public void RemoveSubnetForLocationById(System.Guid[] subnetIds, System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSubnetForLocationById(global::System.Guid[] subnetIds, global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -309,7 +309,7 @@ namespace ElroLia
             this.SetSubnetForLocationById(location.Id, subnet.Id, nsName, token, useHttps);
         }
 
-        public void SetSubnetForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSubnetForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -317,7 +317,7 @@ namespace ElroLia
             // every existing subnet link; adding a subnet while keeping others is not what this
             // method does.
             this.ClearSubnetForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("SubnetForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("SubnetForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -326,11 +326,11 @@ namespace ElroLia
             return this.GetManagerForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public User GetManagerForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Managers are fetched as User records; only the first is returned when several are
             // linked.
-            User[] managerList = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "ManagerForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
+            User[] managerList = ((User[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "ManagerForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((managerList.Length > 0))
             {
                 return managerList[0];
@@ -346,7 +346,7 @@ namespace ElroLia
             this.ClearManagerForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearManagerForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -355,7 +355,7 @@ namespace ElroLia
             User manager = this.GetManagerForLocationById(locationId, nsName, token, useHttps);
             if ((manager != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), locationId, new global::System.Guid[] {
                             manager.Id});
             }
         }
@@ -365,14 +365,14 @@ namespace ElroLia
             this.SetManagerForLocationById(location.Id, manager.Id, nsName, token, useHttps);
         }
 
-        public void SetManagerForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             // Clearing before forming keeps one manager per location; without it a later Get could
             // return the older manager, since only element zero is read.
             this.ClearManagerForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -381,11 +381,11 @@ namespace ElroLia
             return this.GetHierarchyForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public Location GetHierarchyForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetHierarchyForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Both parent and child types are Location here, since this link joins one location to
             // another.
-            Location[] hierarchyList = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "HierarchyForLocation", System.Type.GetType("ElroLia.Location"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] hierarchyList = ((Location[])(ServiceHelper.GetAssociatedResourcesForParent(locationId, "HierarchyForLocation", global::System.Type.GetType("ElroLia.Location"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((hierarchyList.Length > 0))
             {
                 return hierarchyList[0];
@@ -401,7 +401,7 @@ namespace ElroLia
             this.ClearHierarchyForLocationById(location.Id, nsName, token, useHttps);
         }
 
-        public void ClearHierarchyForLocationById(System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearHierarchyForLocationById(global::System.Guid locationId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -409,7 +409,7 @@ namespace ElroLia
             Location hierarchy = this.GetHierarchyForLocationById(locationId, nsName, token, useHttps);
             if ((hierarchy != null))
             {
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), locationId, new System.Guid[] {
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), locationId, new global::System.Guid[] {
                             hierarchy.Id});
             }
         }
@@ -419,14 +419,14 @@ namespace ElroLia
             this.SetHierarchyForLocationById(location.Id, hierarchy.Id, nsName, token, useHttps);
         }
 
-        public void SetHierarchyForLocationById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetHierarchyForLocationById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
 
             // The clear step keeps one hierarchy link per location, so the getter's first entry is
             // the only one.
             this.ClearHierarchyForLocationById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), parentId, new System.Guid[] {
+            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForLocation"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -434,9 +434,9 @@ namespace ElroLia
         /// Returns license records for the given ids, loading only the data classes listed in
         /// fetchDataWith.
         /// </summary>
-        public MacLicense[] GetMacLicenseByIds(System.Guid[] ids, MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public MacLicense[] GetMacLicenseByIds(global::System.Guid[] ids, MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((MacLicense[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.MacLicense"), nsName, token, useHttps)));
+            return ((MacLicense[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.MacLicense"), nsName, token, useHttps)));
         }
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace ElroLia
         /// </summary>
         public MacLicense[] GetAllMacLicenses(MacLicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((MacLicense[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.MacLicense"), fetchDataWith, nsName, token, useHttps)));
+            return ((MacLicense[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.MacLicense"), fetchDataWith, nsName, token, useHttps)));
         }
     }
 }

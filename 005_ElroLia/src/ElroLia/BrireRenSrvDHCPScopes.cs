@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a DHCP scope row. Lease times are strings even though they name seconds.
@@ -9,12 +9,12 @@ namespace ElroLia {
     public class BrireRenSrvDHCPScopes : BaseDataClass {
 
         public BrireRenSrvDHCPScopes() {
-            _dataClassTypeGuid = new System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
+            _dataClassTypeGuid = new global::System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
         }
 
         public BrireRenSrvDHCPScopes(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
+            _dataClassTypeGuid = new global::System.Guid("18c401eb-49ef-4de0-ac2b-16eb2da234af");
         }
         /// <summary>
         /// BOOTPLeaseSeconds

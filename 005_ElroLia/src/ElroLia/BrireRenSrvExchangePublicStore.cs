@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a public store row. Sizes in KB are kept as strings, so callers must parse
@@ -10,12 +10,12 @@ namespace ElroLia {
     public class BrireRenSrvExchangePublicStore : BaseDataClass {
 
         public BrireRenSrvExchangePublicStore() {
-            _dataClassTypeGuid = new System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
+            _dataClassTypeGuid = new global::System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
         }
 
         public BrireRenSrvExchangePublicStore(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
+            _dataClassTypeGuid = new global::System.Guid("359b9699-86e1-4fe6-80d9-e0fefc043119");
         }
         /// <summary>
         /// AgeLimitForFoldersDays

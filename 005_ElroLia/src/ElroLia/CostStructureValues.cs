@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for cost and time figures. Every figure is stored and written as a string, so
     /// callers must parse it before doing any arithmetic.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class CostStructureValues : BaseDataClass
     {
         
         public CostStructureValues()
         {
-            _dataClassTypeGuid = new System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
+            _dataClassTypeGuid = new global::System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public CostStructureValues(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
+            _dataClassTypeGuid = new global::System.Guid("1628d466-9a01-4bb3-aef2-d97514e0476a");
         }
         
         /// <summary>

@@ -1,24 +1,24 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for a subnet record. Both of its fields can be written back through SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class D_Subnet : BaseDataClass
     {
         
         public D_Subnet()
         {
-            _dataClassTypeGuid = new System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
+            _dataClassTypeGuid = new global::System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
         }
         
         public D_Subnet(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
+            _dataClassTypeGuid = new global::System.Guid("3622ff1d-9684-4883-909c-d7d4cdb85100");
         }
         
         /// <summary>

@@ -1,18 +1,18 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper linking a record type identifier to its presentation state.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class DataClassPresentation : BaseDataClass
     {
         
         public DataClassPresentation()
         {
-            _dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+            _dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
         }
         
         /// <summary>
@@ -21,17 +21,17 @@ namespace ElroLia
         public DataClassPresentation(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
+            _dataClassTypeGuid = new global::System.Guid("a2e62920-44b6-4500-82e3-43a113e73428");
         }
         
         /// <summary>
         /// Unboxed to Guid, so a null value throws instead of giving Guid.Empty.
         /// </summary>
-        public System.Guid DataClassGuid
+        public global::System.Guid DataClassGuid
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "DataClassGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "DataClassGuid")));
             }
             set
             {

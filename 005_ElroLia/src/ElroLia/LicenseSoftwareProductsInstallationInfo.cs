@@ -1,35 +1,35 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for licence use per installed product. Its only writable part is the row itself;
     /// every field is read-only through this type.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class LicenseSoftwareProductsInstallationInfo : BaseDataClass
     {
         
         public LicenseSoftwareProductsInstallationInfo()
         {
-            _dataClassTypeGuid = new System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
+            _dataClassTypeGuid = new global::System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
         }
         
         public LicenseSoftwareProductsInstallationInfo(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
+            _dataClassTypeGuid = new global::System.Guid("6a26d3cc-66fb-4216-a67a-dfd4b22ca318");
         }
         
         /// <summary>
         /// The leading underscore is part of the stored key, so it must be kept as is.
         /// </summary>
-        public System.Guid _ComputerResourceGuid
+        public global::System.Guid _ComputerResourceGuid
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "_ComputerResourceGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_ComputerResourceGuid")));
             }
             set
             {
@@ -51,11 +51,11 @@ namespace ElroLia
         /// This key has no spaces, unlike most keys here. Keys are matched exactly, so spacing must
         /// follow the stored name.
         /// </summary>
-        public System.DateTime LastEvaluationDate
+        public global::System.DateTime LastEvaluationDate
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "LastEvaluationDate")));
             }
             set
             {

@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for an installed program entry. Both fields come back as strings, or null when
     /// GetValue yields null.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class PPCOSAddRemovePrograms : BaseDataClass
     {
         
         public PPCOSAddRemovePrograms()
         {
-            _dataClassTypeGuid = new System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
+            _dataClassTypeGuid = new global::System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace ElroLia
         public PPCOSAddRemovePrograms(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
+            _dataClassTypeGuid = new global::System.Guid("ad3dfa1a-baa6-3ca5-f7c5-6d00990ec4a6");
         }
         
         public string Name

@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Purchase order row. Both properties can be written back.
@@ -9,20 +9,20 @@ namespace ElroLia {
     public class PurchaseOrderInformation : BaseDataClass {
 
         public PurchaseOrderInformation() {
-            _dataClassTypeGuid = new System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
+            _dataClassTypeGuid = new global::System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
         }
 
         public PurchaseOrderInformation(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
+            _dataClassTypeGuid = new global::System.Guid("27c5ab63-fa25-4eea-b5d1-9b8e6778f13e");
         }
         /// <summary>
         /// The date on which the asset was delivered.
         /// </summary>
-        public System.DateTime DeliveryDate {
+        public global::System.DateTime DeliveryDate {
             get {
                 // Unboxing to DateTime throws when no delivery date is stored.
-                return ((System.DateTime)(this.GetValue("DateTime", "Delivery Date")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Delivery Date")));
             }
             set {
                 // The value is written to the same column the getter reads.

@@ -20,13 +20,13 @@ namespace ElroLia
         /// <param name='token'>The security token to use when saving.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
         /// <returns>The GUID of the newly created resource.</returns>
-        public System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCostCenter(CostCenter costCenter, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             CostCenter newCostCenter;
             ResourceData myResource;
-            System.Collections.ArrayList dataClasses, aList;
+            global::System.Collections.ArrayList dataClasses, aList;
             DataClassData dataClass;
             Audit[] myCostCenterAudit;
             CostCenterDetails myCostCenterCostCenterDetails;
@@ -38,7 +38,7 @@ namespace ElroLia
             // An empty Id is the only signal that the record has never been stored. In that case
             // the server resource is created first, so that it has a GUID before any data sections
             // are sent. Any other Id, even one the server does not know, takes the update path.
-            if (costCenter.Id.Equals(System.Guid.Empty))
+            if (costCenter.Id.Equals(global::System.Guid.Empty))
             {
                 // We're creating a new one
                 newResource = true;
@@ -59,8 +59,8 @@ namespace ElroLia
             // This runs after the new-resource block so that the resource data is built with the
             // real Id and creation fields.
             myResource = ServiceHelper.CreateResourceDataFromResource(costCenter);
-			dataClasses = new System.Collections.ArrayList();
-            aList = new System.Collections.ArrayList();
+			dataClasses = new global::System.Collections.ArrayList();
+            aList = new global::System.Collections.ArrayList();
             // ---- Audit --  
 			if (costCenter.Audit != null && (newResource || costCenter.IsDirty("Audit")))
 			{
@@ -188,7 +188,7 @@ namespace ElroLia
         /// <param name='nsName'>The name of the security namespace to use when deleting.</param>
         /// <param name='token'>The security token to use when deleting.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
-        public void DeleteCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The delete acts on the GUID alone. Links and data sections are not cleared here
@@ -223,7 +223,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public CostCenter GetHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostCenter GetHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The association is read from the cost center's side as parent. Only the first result
             // is treated as the linked record.
@@ -263,7 +263,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearHierarchyForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearHierarchyForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current link is read first because BreakAssociation needs the child GUID to
@@ -274,7 +274,7 @@ namespace ElroLia
             if (currentHierarchyForCostCenter != null)
             {
                 // Only the first linked record is unlinked. Any further records stay linked.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new System.Guid[]{currentHierarchyForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), costCenterId, new global::System.Guid[]{currentHierarchyForCostCenter.Id});
             }
         }
         #endregion
@@ -304,7 +304,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetHierarchyForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetHierarchyForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is removed before the new one is formed, which keeps at most one link
@@ -312,7 +312,7 @@ namespace ElroLia
             // cost center with no link.
             ClearHierarchyForCostCenterById(parentId, nsName, token, useHttps);
             // The cost center is the parent side, and the given Id is the single child.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("HierarchyForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -340,7 +340,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public User GetManagerForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public User GetManagerForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The manager link is read from the cost center side. Only the first user found is
             // returned, and null is returned when there is none.
@@ -378,7 +378,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearManagerForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearManagerForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current manager is looked up to get the GUID that BreakAssociation needs.
@@ -386,7 +386,7 @@ namespace ElroLia
             if (currentManagerForCostCenter != null)
             {
                 // Only the first linked manager is unlinked. With no manager, no call is made.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new System.Guid[]{currentManagerForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), costCenterId, new global::System.Guid[]{currentManagerForCostCenter.Id});
             }
         }
         #endregion
@@ -416,13 +416,13 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetManagerForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetManagerForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps one manager per cost center. If FormAssociation fails
             // afterwards, the cost center is left with no manager.
             ClearManagerForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("ManagerForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -450,7 +450,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public Location GetLocationForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public Location GetLocationForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first linked location is returned, and null is returned when none is
             // linked.
@@ -488,7 +488,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearLocationForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current location is looked up first because BreakAssociation needs its GUID.
@@ -496,7 +496,7 @@ namespace ElroLia
             if (currentLocationForCostCenter != null)
             {
                 // Only the first linked location is unlinked. With none linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new System.Guid[]{currentLocationForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), costCenterId, new global::System.Guid[]{currentLocationForCostCenter.Id});
             }
         }
         #endregion
@@ -526,13 +526,13 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetLocationForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetLocationForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing before forming keeps a single location link. A failure in FormAssociation
             // leaves the cost center without one.
             ClearLocationForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("LocationForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -560,7 +560,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsInstalledForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first inventory rule under this link type is returned, and null is returned
             // when there is none.
@@ -598,7 +598,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsInstalledForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's GUID is needed to break the link.
@@ -606,7 +606,7 @@ namespace ElroLia
             if (currentIsInstalledForCostCenter != null)
             {
                 // Only the first linked rule is unlinked. With no rule linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new System.Guid[]{currentIsInstalledForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), costCenterId, new global::System.Guid[]{currentIsInstalledForCostCenter.Id});
             }
         }
         #endregion
@@ -635,13 +635,13 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetIsInstalledForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The old link is cleared first so that one rule stays linked. The clear and the form
             // are separate calls and are not undone together.
             ClearIsInstalledForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -669,7 +669,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsApplicableForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsApplicableForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Only the first inventory rule under this link type is returned, or null when none is
             // linked.
@@ -707,7 +707,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsApplicableForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule is looked up because BreakAssociation needs its GUID.
@@ -715,7 +715,7 @@ namespace ElroLia
             if (currentIsApplicableForCostCenter != null)
             {
                 // Only the first linked rule is unlinked. With no rule linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new System.Guid[]{currentIsApplicableForCostCenter.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), costCenterId, new global::System.Guid[]{currentIsApplicableForCostCenter.Id});
             }
         }
         #endregion
@@ -744,13 +744,13 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetIsApplicableForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The existing link is cleared before the new one is formed, so one rule stays linked.
             // A failure in FormAssociation leaves none.
             ClearIsApplicableForCostCenterById(parentId, nsName, token, useHttps);
-            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -778,7 +778,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule[] GetDefaultPackageRuleForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule[] GetDefaultPackageRuleForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This link type can hold many rules, so the full array is returned rather than the
             // first entry. The result may be empty.
@@ -808,7 +808,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearDefaultPackageRuleForCostCenterById(System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForCostCenterById(global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             InventoryRule[] currentDefaultPackageRuleForCostCenter = GetDefaultPackageRuleForCostCenterById(costCenterId, nsName, token, useHttps);
@@ -848,7 +848,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void RemoveDefaultPackageRuleForCostCenterById(System.Guid[] defaultPackageRuleIds, System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForCostCenterById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid costCenterId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty Id list makes no service call. Only the listed links are removed,
@@ -885,7 +885,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void SetDefaultPackageRuleForCostCenterById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForCostCenterById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // All existing rules of this kind are unlinked first, so after the call exactly the
@@ -894,7 +894,7 @@ namespace ElroLia
             ClearDefaultPackageRuleForCostCenterById(parentId, nsName, token, useHttps);
             // One child is linked here. If this call fails after the clear above, no rules remain
             // linked.
-            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostCenter"), parentId, new System.Guid[]{childId});
+            service.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCostCenter"), parentId, new global::System.Guid[]{childId});
         }
         #endregion
         #endregion
@@ -911,7 +911,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public CostStructure[] GetCostStructureByIds(System.Guid[] ids, CostStructureDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public CostStructure[] GetCostStructureByIds(global::System.Guid[] ids, CostStructureDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // A thin pass-through. The fetchDataWith list controls which data sections come back
             // with each structure.
@@ -946,13 +946,13 @@ namespace ElroLia
         /// <param name='token'>The security token to use when saving.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
         /// <returns>The GUID of the newly created resource.</returns>
-        public System.Guid SaveCostStructure(CostStructure costStructure, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveCostStructure(CostStructure costStructure, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             bool newResource = false;
             CostStructure newCostStructure;
             ResourceData myResource;
-            System.Collections.ArrayList dataClasses, aList;
+            global::System.Collections.ArrayList dataClasses, aList;
             DataClassData dataClass;
             Audit[] myCostStructureAudit;
             CostStructureValues myCostStructureCostStructureValues;
@@ -961,7 +961,7 @@ namespace ElroLia
 
             // Same creation rule as SaveCostCenter: an empty Id creates the resource on the server
             // first and takes its GUID before the data sections are sent.
-            if (costStructure.Id.Equals(System.Guid.Empty))
+            if (costStructure.Id.Equals(global::System.Guid.Empty))
             {
                 // We're creating a new one
                 newResource = true;
@@ -976,8 +976,8 @@ namespace ElroLia
             }
             // This must follow the creation block so that the real Id is picked up.
             myResource = ServiceHelper.CreateResourceDataFromResource(costStructure);
-			dataClasses = new System.Collections.ArrayList();
-            aList = new System.Collections.ArrayList();
+			dataClasses = new global::System.Collections.ArrayList();
+            aList = new global::System.Collections.ArrayList();
             // ---- Audit --  
 			if (costStructure.Audit != null && (newResource || costStructure.IsDirty("Audit")))
 			{
@@ -1057,7 +1057,7 @@ namespace ElroLia
         /// <param name='nsName'>The name of the security namespace to use when deleting.</param>
         /// <param name='token'>The security token to use when deleting.</param>
         /// <param name='useHttps'>Indicates whether security over http or https should be used.</param>
-        public void DeleteCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The delete acts on the GUID alone, and no links are cleared first.
@@ -1091,7 +1091,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public InventoryRule GetIsInstalledForCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public InventoryRule GetIsInstalledForCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Read from the cost structure side. Only the first rule found is returned, or null
             // when none is linked.
@@ -1129,7 +1129,7 @@ namespace ElroLia
         /// <param name='nsName'>The security namespace to use when searching.</param>
         /// <param name='token'>The security token to use when searching.</param>
         /// <param name='useHttps'>Indicates whether or not to use an https connection.</param>
-        public void ClearIsInstalledForCostStructureById(System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForCostStructureById(global::System.Guid costStructureId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService service = ServiceHelper.GetService(nsName, token, useHttps);
             // The current rule's GUID is needed for BreakAssociation.
@@ -1137,7 +1137,7 @@ namespace ElroLia
             if (currentIsInstalledForCostStructure != null)
             {
                 // Only the first linked rule is unlinked. With none linked, nothing is sent.
-                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), costStructureId, new System.Guid[]{currentIsInstalledForCostStructure.Id});
+                service.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCostStructure"), costStructureId, new global::System.Guid[]{currentIsInstalledForCostStructure.Id});
             }
         }
         #endregion

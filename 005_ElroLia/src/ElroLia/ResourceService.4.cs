@@ -3,7 +3,7 @@ namespace ElroLia
    using Alvovio.Workflow.Core;
    using Alvovio.Workflow.Core.ResourceModelService;
    using JalteZa.Components.Default.Security;
-   using System.Collections;
+   using global::System.Collections;
 
    public partial class ResourceService
    {
@@ -16,7 +16,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Bundle or null if not found.</returns>	
-      public InventoryRule GetIsApplicableForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsApplicableForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // The association is read as single-valued. If the server returns several rules, only
  		   // the first in returned order is used and the rest are ignored here.
@@ -52,7 +52,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsApplicableForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsApplicableForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // resourceModelService is obtained before the lookup, but the lookup opens its own
  		   // service through GetAssociatedResourcesForParent.
@@ -63,7 +63,7 @@ namespace ElroLia
          {
 		      // Only the one rule found by the getter is unlinked. Any further rules of this type
 		      // beyond the first stay linked.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"), bundleId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -88,7 +88,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsApplicableForBundleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsApplicableForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing before forming keeps at most one IsApplicableForBundle rule per bundle, as
@@ -96,7 +96,7 @@ namespace ElroLia
  		   this.ClearIsApplicableForBundleById(parentId, nsName, token, useHttps);
 
  		   // childId is not checked here, so an empty Guid is passed on to the service as it is.
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForBundle"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -122,7 +122,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>One or more InventoryRules associated with this Bundle.</returns>	
-      public InventoryRule[] GetDefaultPackageRuleForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule[] GetDefaultPackageRuleForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Unlike the single-value getters, this returns the whole array, possibly empty,
  		   // without picking an element.
@@ -148,7 +148,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearDefaultPackageRuleForBundleById(System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearDefaultPackageRuleForBundleById(global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   InventoryRule[] children = this.GetDefaultPackageRuleForBundleById(bundleId, nsName, token, useHttps);
@@ -183,7 +183,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void RemoveDefaultPackageRuleForBundleById(System.Guid[] defaultPackageRuleIds, System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void RemoveDefaultPackageRuleForBundleById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid bundleId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
          // A null or empty Id list is a no-op and no request is sent.
@@ -214,7 +214,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetDefaultPackageRuleForBundleById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetDefaultPackageRuleForBundleById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Set replaces the whole list: every existing default rule is unlinked first, so after
@@ -222,7 +222,7 @@ namespace ElroLia
  		   // the list instead.
  		   this.ClearDefaultPackageRuleForBundleById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForBundle"), parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForBundle"), parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -231,7 +231,7 @@ namespace ElroLia
       /// fetchDataWith chooses which data classes are loaded onto each returned Catalog. Classes
       /// not requested stay null on the objects, and SaveCatalog treats null as leave untouched.
       /// </summary>
-      public Catalog[] GetCatalogByIds(System.Guid[] ids, ElroLia.CatalogDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+      public Catalog[] GetCatalogByIds(global::System.Guid[] ids, ElroLia.CatalogDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
       {
          return (Catalog[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(Catalog), nsName, token, useHttps );
       }
@@ -247,7 +247,7 @@ namespace ElroLia
       }
       #endregion
       #region SaveCatalog
-      public System.Guid SaveCatalog(Catalog catalog, string nsName, ProxySecurityToken token, bool useHttps)
+      public global::System.Guid SaveCatalog(Catalog catalog, string nsName, ProxySecurityToken token, bool useHttps)
       {
          // The service is obtained up front because the removal and save calls below both use it.
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
@@ -257,7 +257,7 @@ namespace ElroLia
          bool isNew = false;
          // An empty Id marks a catalog that does not yet exist on the server, so it is created
          // first and the data classes are saved onto it in a second call.
-         if (catalog.Id.Equals(System.Guid.Empty))
+         if (catalog.Id.Equals(global::System.Guid.Empty))
          {
             isNew = true;
             // Only name, description and parent folder go into the create call. Every data class
@@ -280,7 +280,7 @@ namespace ElroLia
          // One row list is reused for each multi-row data class and cleared before each use.
          // ArrayList.ToArray copies the rows into a new array, so clearing it later does not
          // change rows already handed to an earlier DataClassData.
-         System.Collections.ArrayList rowArray = new ArrayList();
+         global::System.Collections.ArrayList rowArray = new ArrayList();
          DataClassData classData;
          // A null AssociatedDocuments array means the data class is left untouched. An empty,
          // non-null array is the way to ask for it to be removed.
@@ -380,7 +380,7 @@ namespace ElroLia
          this.DeleteCatalogById(catalog.Id, nsName, token, useHttps);
       }
       #region DeleteCatalogById
-      public void DeleteCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void DeleteCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
          // The delete is sent immediately, with no check here that the Id exists.
@@ -410,7 +410,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The Company associated with this Catalog or null if not found.</returns>	
-      public Company GetSupplierForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public Company GetSupplierForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Supplier is read as single-valued: only the first returned company is used.
  		   ElroLia.Company[] resources = (ElroLia.Company[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "SupplierForCatalog", typeof(Catalog), typeof(ElroLia.Company), nsName, token, useHttps);
@@ -444,7 +444,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearSupplierForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearSupplierForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -452,7 +452,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Only the supplier returned by the getter is unlinked.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -477,14 +477,14 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetSupplierForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetSupplierForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing first keeps one supplier per catalog, so setting a new supplier replaces the
  		   // old one instead of adding a second.
  		   this.ClearSupplierForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("SupplierForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -510,7 +510,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Catalog or null if not found.</returns>	
-      public InventoryRule GetIsInstalledForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Only the first returned rule is used. Any others of this type are ignored by the
  		   // getter.
@@ -544,7 +544,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsInstalledForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsInstalledForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -552,7 +552,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Only the first rule is unlinked, matching what the getter reports.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -577,14 +577,14 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsInstalledForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsInstalledForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clear-then-form makes this a replace, so the catalog keeps a single
  		   // IsInstalledForCatalog rule as seen by the getter.
  		   this.ClearIsInstalledForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -610,7 +610,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>The InventoryRule associated with this Catalog or null if not found.</returns>	
-      public InventoryRule GetIsApplicableForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule GetIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Single-valued read: the first returned rule or null.
  		   InventoryRule[] resources = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "IsApplicableForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps);
@@ -643,7 +643,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearIsApplicableForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearIsApplicableForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
 
@@ -651,7 +651,7 @@ namespace ElroLia
          if (child != null)
          {
 		      // Unlinks only the rule the getter returned.
-		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new System.Guid[] { child.Id });
+		      resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"), catalogId, new global::System.Guid[] { child.Id });
          }
       }
       #endregion
@@ -676,13 +676,13 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetIsApplicableForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetIsApplicableForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Clearing first replaces any existing rule instead of adding another.
  		   this.ClearIsApplicableForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"),parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForCatalog"),parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -708,7 +708,7 @@ namespace ElroLia
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
       /// <returns>One or more InventoryRules associated with this Catalog.</returns>	
-      public InventoryRule[] GetDefaultPackageRuleForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public InventoryRule[] GetDefaultPackageRuleForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   // Returns all linked default rules, possibly an empty array.
  		   return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(catalogId, "DefaultPackageRuleForCatalog", typeof(Catalog), typeof(InventoryRule), nsName, token, useHttps);
@@ -733,7 +733,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void ClearDefaultPackageRuleForCatalogById(System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void ClearDefaultPackageRuleForCatalogById(global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   InventoryRule[] children = this.GetDefaultPackageRuleForCatalogById(catalogId, nsName, token, useHttps);
@@ -766,7 +766,7 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>
-      public void RemoveDefaultPackageRuleForCatalogById(System.Guid[] defaultPackageRuleIds, System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void RemoveDefaultPackageRuleForCatalogById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid catalogId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
          // A null or empty Id list sends no request.
@@ -797,14 +797,14 @@ namespace ElroLia
       /// <param name="nsName">The namespace to use.</param>
       /// <param name="token">The security token to use.</param>
       /// <param name="useHttps">Should we connect using Https.</param>	
-      public void SetDefaultPackageRuleForCatalogById(System.Guid parentId, System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void SetDefaultPackageRuleForCatalogById(global::System.Guid parentId, global::System.Guid childId, string nsName, ProxySecurityToken token, bool useHttps)
       {
  		   ResourceModelService resourceModelService = ServiceHelper.GetService(nsName,token, useHttps);
  		   // Every existing default rule is removed first, so the catalog ends up with only
  		   // childId.
  		   this.ClearDefaultPackageRuleForCatalogById(parentId, nsName, token, useHttps);
 
- 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCatalog"), parentId, new System.Guid[] { childId } );
+ 		   resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForCatalog"), parentId, new global::System.Guid[] { childId } );
       }
       #endregion
       #endregion
@@ -813,7 +813,7 @@ namespace ElroLia
       /// Data classes not named in fetchDataWith are left null on the returned items, and saving
       /// such an item leaves those classes unchanged on the server.
       /// </summary>
-      public CatalogItem[] GetCatalogItemByIds(System.Guid[] ids, ElroLia.CatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
+      public CatalogItem[] GetCatalogItemByIds(global::System.Guid[] ids, ElroLia.CatalogItemDataClasses[] fetchDataWith, string nsName, ProxySecurityToken token, bool useHttps)
       {
          return (CatalogItem[])ServiceHelper.GetResourcesById(ids, fetchDataWith, typeof(CatalogItem), nsName, token, useHttps );
       }
@@ -828,7 +828,7 @@ namespace ElroLia
       }
       #endregion
       #region SaveCatalogItem
-      public System.Guid SaveCatalogItem(CatalogItem catalogItem, string nsName, ProxySecurityToken token, bool useHttps)
+      public global::System.Guid SaveCatalogItem(CatalogItem catalogItem, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -837,7 +837,7 @@ namespace ElroLia
          bool isNew = false;
          // An empty Id marks a catalog item that does not yet exist on the server, so it is
          // created first and its data classes are saved onto it in a second call.
-         if (catalogItem.Id.Equals(System.Guid.Empty))
+         if (catalogItem.Id.Equals(global::System.Guid.Empty))
          {
             isNew = true;
             CatalogItem resource = (CatalogItem)ServiceHelper.CreateResource(catalogItem.Name,catalogItem.Description,catalogItem.ParentFolderGUID, typeof(CatalogItem),nsName, token, useHttps);
@@ -856,7 +856,7 @@ namespace ElroLia
 
          // The row list is shared by the multi-row data classes and cleared before each use.
          // ToArray copies, so earlier DataRows are not affected.
-         System.Collections.ArrayList rowArray = new ArrayList();
+         global::System.Collections.ArrayList rowArray = new ArrayList();
          DataClassData classData;
          // A null array leaves AssociatedDocuments untouched. An empty array asks the service to
          // remove the data class.
@@ -961,7 +961,7 @@ namespace ElroLia
       /// <summary>
       /// Sends the delete at once for the given Id.
       /// </summary>
-      public void DeleteCatalogItemById(System.Guid catalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
+      public void DeleteCatalogItemById(global::System.Guid catalogItemId, string nsName, ProxySecurityToken token, bool useHttps)
       {
          ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
          resourceModelService.DeleteResource(catalogItemId);

@@ -2,8 +2,8 @@
 namespace ElroLia
 {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
-    using System.Web.Services.Protocols;
+    using global::System.Collections;
+    using global::System.Web.Services.Protocols;
     /// <summary>
     /// Data-access wrapper over the resource-model web service. Every call takes the server name,
     /// security token and HTTPS flag and opens its own service proxy through ServiceHelper, so no
@@ -11,19 +11,19 @@ namespace ElroLia
     /// resource objects and once taking bare ids, and the object form only reads the Id off its
     /// argument and delegates, so a null argument throws before any service call is made.
     /// </summary>
-    public class ResourceService
+    public partial class ResourceService
     {
         #region DefaultPackageRuleForSite forward navigation
         public ElroLia.InventoryRule[] GetDefaultPackageRuleForSite(ElroLia.Site site, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             return this.GetDefaultPackageRuleForSiteById(site.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSiteById(System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSiteById(global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // The association is looked up by its name string, with the parent and child types
             // resolved from their type names. A rename of the type or the association name breaks
             // this only at run time.
-            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(siteId, "DefaultPackageRuleForSite", System.Type.GetType("ElroLia.Site"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(siteId, "DefaultPackageRuleForSite", global::System.Type.GetType("ElroLia.Site"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         #endregion
         #region DefaultPackageRuleForSite rewind navigation
@@ -31,7 +31,7 @@ namespace ElroLia
         {
             this.ClearDefaultPackageRuleForSiteById(site.Id, nsName, token, useHttps);
         }
-        public void ClearDefaultPackageRuleForSiteById(System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSiteById(global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule[] breakTheseResources = this.GetDefaultPackageRuleForSiteById(siteId, nsName, token, useHttps);
@@ -48,7 +48,7 @@ namespace ElroLia
         {
             this.RemoveDefaultPackageRuleForSiteById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), site.Id, nsName, token, useHttps);
         }
-        public void RemoveDefaultPackageRuleForSiteById(System.Guid[] defaultPackageRuleIds, System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSiteById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid siteId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // A null or empty id list is a no-op rather than an error, so callers can pass an
@@ -71,13 +71,13 @@ namespace ElroLia
         /// the second one. The clear and the form are separate calls with no transaction, so a
         /// failure between them leaves the parent with no link.
         /// </summary>
-        public void SetDefaultPackageRuleForSiteById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSiteById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This must run before FormAssociation. In the other order the new child would be
             // fetched and broken again by the clear.
             this.ClearDefaultPackageRuleForSiteById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSite"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSite"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -85,27 +85,27 @@ namespace ElroLia
         /// <summary>
         /// This fetches bulletins by id, filling in only the data classes listed in fetchDataWith.
         /// </summary>
-        public ElroLia.SoftwareBulletin[] GetSoftwareBulletinByIds(System.Guid[] ids, ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.SoftwareBulletin[] GetSoftwareBulletinByIds(global::System.Guid[] ids, ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
+            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
         }
         public ElroLia.SoftwareBulletin[] GetAllSoftwareBulletins(ElroLia.SoftwareBulletinDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every bulletin on the server is returned in one call, so the result size grows with
             // the catalog.
-            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareBulletin"), fetchDataWith, nsName, token, useHttps)));
+            return ((ElroLia.SoftwareBulletin[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareBulletin"), fetchDataWith, nsName, token, useHttps)));
         }
-        public System.Guid SaveSoftwareBulletin(ElroLia.SoftwareBulletin softwareBulletin, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareBulletin(ElroLia.SoftwareBulletin softwareBulletin, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             bool createResource = false;
             // An empty Guid marks an unsaved bulletin. A new one is first created on the server
             // with only its name, description and parent folder, and the save below then writes
             // the data classes onto it, so a new bulletin always takes two service round trips.
-            if ((softwareBulletin.Id.Equals(System.Guid.Empty) == true))
+            if ((softwareBulletin.Id.Equals(global::System.Guid.Empty) == true))
             {
                 createResource = true;
-                ElroLia.SoftwareBulletin newResource = ((ElroLia.SoftwareBulletin)(ServiceHelper.CreateResource(softwareBulletin.Name, softwareBulletin.Description, softwareBulletin.ParentFolderGUID, System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
+                ElroLia.SoftwareBulletin newResource = ((ElroLia.SoftwareBulletin)(ServiceHelper.CreateResource(softwareBulletin.Name, softwareBulletin.Description, softwareBulletin.ParentFolderGUID, global::System.Type.GetType("ElroLia.SoftwareBulletin"), nsName, token, useHttps)));
                 // Id is written through SetProtectedInfo rather than a setter, and the
                 // server-assigned owner, creation date and creator are copied back so the caller's
                 // object matches the stored resource after the save.
@@ -118,8 +118,8 @@ namespace ElroLia
             // and creation fields the server just assigned. Moving it above the branch would send
             // a save carrying an empty id.
             ResourceData resource = ServiceHelper.CreateResourceDataFromResource(softwareBulletin);
-            System.Collections.ArrayList outList = new System.Collections.ArrayList();
-            System.Collections.ArrayList dataRows = new System.Collections.ArrayList();
+            global::System.Collections.ArrayList outList = new global::System.Collections.ArrayList();
+            global::System.Collections.ArrayList dataRows = new global::System.Collections.ArrayList();
             // Audit rows are sent only when the bulletin is new or Audit is marked dirty. This
             // keeps an unchanged list from being rewritten on every save, and a null Audit list is
             // never sent, even for a new bulletin.
@@ -176,7 +176,7 @@ namespace ElroLia
         {
             this.DeleteSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void DeleteSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Deletion goes straight to the service by id. No associations are cleared here first.
@@ -188,9 +188,9 @@ namespace ElroLia
         {
             return this.GetSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.PatchSoftwareUpdate[] GetSoftwareUpdateForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.PatchSoftwareUpdate[] GetSoftwareUpdateForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.PatchSoftwareUpdate[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "SoftwareUpdateForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.PatchSoftwareUpdate"), nsName, token, useHttps)));
+            return ((ElroLia.PatchSoftwareUpdate[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "SoftwareUpdateForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.PatchSoftwareUpdate"), nsName, token, useHttps)));
         }
         #endregion
         #region SoftwareUpdateForSoftwareBulletin rewind navigation
@@ -198,7 +198,7 @@ namespace ElroLia
         {
             this.ClearSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearSoftwareUpdateForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwareUpdateForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // The whole linked set is fetched and broken in one call, and nothing is called when
@@ -214,7 +214,7 @@ namespace ElroLia
         {
             this.RemoveSoftwareUpdateForSoftwareBulletinById(ServiceHelper.BuildGuidsFromResources(softwareUpdate), softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void RemoveSoftwareUpdateForSoftwareBulletinById(System.Guid[] softwareUpdateIds, System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveSoftwareUpdateForSoftwareBulletinById(global::System.Guid[] softwareUpdateIds, global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input skips the service call.
@@ -230,13 +230,13 @@ namespace ElroLia
         {
             this.SetSoftwareUpdateForSoftwareBulletinById(softwareBulletin.Id, softwareUpdate.Id, nsName, token, useHttps);
         }
-        public void SetSoftwareUpdateForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetSoftwareUpdateForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Every software update linked to the bulletin is removed before the given update is
             // linked, so this setter leaves exactly one.
             this.ClearSoftwareUpdateForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareUpdateForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("SoftwareUpdateForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -245,9 +245,9 @@ namespace ElroLia
         {
             return this.GetVendorForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.Company GetVendorForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Company GetVendorForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.Company[] results = ((ElroLia.Company[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "VendorForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
+            ElroLia.Company[] results = ((ElroLia.Company[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "VendorForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.Company"), nsName, token, useHttps)));
             // The vendor association is treated as single-valued. If several companies are linked,
             // only the first returned is used, and the clear below then breaks only that one.
             // results is not null-checked here, unlike the array-returning clears.
@@ -266,7 +266,7 @@ namespace ElroLia
         {
             this.ClearVendorForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearVendorForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearVendorForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Company breakTheseResources = this.GetVendorForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -274,7 +274,7 @@ namespace ElroLia
             // when no vendor is linked.
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -284,13 +284,13 @@ namespace ElroLia
         {
             this.SetVendorForSoftwareBulletinById(softwareBulletin.Id, vendor.Id, nsName, token, useHttps);
         }
-        public void SetVendorForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetVendorForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Clearing first keeps at most one vendor linked as long as links are only made
             // through this setter.
             this.ClearVendorForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("VendorForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -299,9 +299,9 @@ namespace ElroLia
         {
             return this.GetIsInstalledForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule GetIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsInstalledForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // As with the vendor, only the first linked rule is used as the installed-detection
             // rule for the bulletin.
             if ((results.Length > 0))
@@ -319,7 +319,7 @@ namespace ElroLia
         {
             this.ClearIsInstalledForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearIsInstalledForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsInstalledForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule breakTheseResources = this.GetIsInstalledForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -327,7 +327,7 @@ namespace ElroLia
             // would stay in place.
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -337,13 +337,13 @@ namespace ElroLia
         {
             this.SetIsInstalledForSoftwareBulletinById(softwareBulletin.Id, isInstalled.Id, nsName, token, useHttps);
         }
-        public void SetIsInstalledForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsInstalledForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This clears the previous installed rule first, so the bulletin ends with exactly the
             // one given rule.
             this.ClearIsInstalledForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -352,9 +352,9 @@ namespace ElroLia
         {
             return this.GetIsApplicableForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule GetIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule GetIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            ElroLia.InventoryRule[] results = ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "IsApplicableForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
             // The same first-match rule applies to the applicability rule.
             if ((results.Length > 0))
             {
@@ -371,13 +371,13 @@ namespace ElroLia
         {
             this.ClearIsApplicableForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearIsApplicableForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule breakTheseResources = this.GetIsApplicableForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
             if ((breakTheseResources != null))
             {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), softwareBulletinId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), softwareBulletinId, new global::System.Guid[] {
                             breakTheseResources.Id});
             }
         }
@@ -387,12 +387,12 @@ namespace ElroLia
         {
             this.SetIsApplicableForSoftwareBulletinById(softwareBulletin.Id, isApplicable.Id, nsName, token, useHttps);
         }
-        public void SetIsApplicableForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetIsApplicableForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // This replaces any existing applicability rule with the given one.
             this.ClearIsApplicableForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
@@ -401,9 +401,9 @@ namespace ElroLia
         {
             return this.GetDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.InventoryRule[] GetDefaultPackageRuleForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackageRuleForSoftwareBulletin", System.Type.GetType("ElroLia.SoftwareBulletin"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
+            return ((ElroLia.InventoryRule[])(ServiceHelper.GetAssociatedResourcesForParent(softwareBulletinId, "DefaultPackageRuleForSoftwareBulletin", global::System.Type.GetType("ElroLia.SoftwareBulletin"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps)));
         }
         #endregion
         #region DefaultPackageRuleForSoftwareBulletin rewind navigation
@@ -411,7 +411,7 @@ namespace ElroLia
         {
             this.ClearDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void ClearDefaultPackageRuleForSoftwareBulletinById(System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareBulletinById(global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.InventoryRule[] breakTheseResources = this.GetDefaultPackageRuleForSoftwareBulletinById(softwareBulletinId, nsName, token, useHttps);
@@ -427,7 +427,7 @@ namespace ElroLia
         {
             this.RemoveDefaultPackageRuleForSoftwareBulletinById(ServiceHelper.BuildGuidsFromResources(defaultPackageRule), softwareBulletin.Id, nsName, token, useHttps);
         }
-        public void RemoveDefaultPackageRuleForSoftwareBulletinById(System.Guid[] defaultPackageRuleIds, System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveDefaultPackageRuleForSoftwareBulletinById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareBulletinId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Null or empty input skips the service call.
@@ -443,27 +443,27 @@ namespace ElroLia
         {
             this.SetDefaultPackageRuleForSoftwareBulletinById(softwareBulletin.Id, defaultPackageRule.Id, nsName, token, useHttps);
         }
-        public void SetDefaultPackageRuleForSoftwareBulletinById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDefaultPackageRuleForSoftwareBulletinById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             // Although the association can hold many rules, this setter drops all of them and
             // leaves exactly one. To add a rule without losing the others, FormAssociation has to
             // be called directly.
             this.ClearDefaultPackageRuleForSoftwareBulletinById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareBulletin"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareBulletin"), parentId, new global::System.Guid[] {
                         childId});
         }
         #endregion
         #region Generated services methods
-        public ElroLia.SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(System.Guid[] ids, ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.SoftwareCatalogItem[] GetSoftwareCatalogItemByIds(global::System.Guid[] ids, ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // This fetches catalog items by id, filling in only the requested data classes.
-            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareCatalogItem"), nsName, token, useHttps)));
+            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareCatalogItem"), nsName, token, useHttps)));
         }
         public ElroLia.SoftwareCatalogItem[] GetAllSoftwareCatalogItems(ElroLia.SoftwareCatalogItemDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             // Every catalog item on the server is returned in one call.
-            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps)));
+            return ((ElroLia.SoftwareCatalogItem[])(ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareCatalogItem"), fetchDataWith, nsName, token, useHttps)));
         }
         #endregion
     }

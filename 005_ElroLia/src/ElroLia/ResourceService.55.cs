@@ -5,7 +5,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for IsApplicableForSoftwareInstallationType
 		///</summary>
-        public void ClearIsApplicableForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearIsApplicableForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The lookup runs before the break so that only an existing link is broken. When
@@ -13,7 +13,7 @@ namespace ElroLia
 			InventoryRule masterData = GetIsApplicableForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), softwareInstallationTypeId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 
@@ -30,13 +30,13 @@ namespace ElroLia
 		///Set association with IsApplicableForSoftwareInstallationType
 		///</summary>
 		
-		public void SetIsApplicableForSoftwareInstallationTypeById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetIsApplicableForSoftwareInstallationTypeById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing first keeps at most one applicable rule per installation type. Without it
 			// FormAssociation would add a second link beside the old one.
 			ClearIsApplicableForSoftwareInstallationTypeById(parentId, nsName, token, useHttps);
-			rmService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), parentId, new System.Guid[]{childId});
+			rmService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForSoftwareInstallationType"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		///<summary>
@@ -51,11 +51,11 @@ namespace ElroLia
 		///Return all objects associated for DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public InventoryRule[] GetDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// The relation name and both type names must match the server model. A misspelt type
 			// name makes Type.GetType return null.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareInstallationTypeId, "DefaultPackageRuleForSoftwareInstallationType", System.Type.GetType("ElroLia.SoftwareInstallationType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(softwareInstallationTypeId, "DefaultPackageRuleForSoftwareInstallationType", global::System.Type.GetType("ElroLia.SoftwareInstallationType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		///<summary>
@@ -69,7 +69,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
-        public void ClearDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			InventoryRule[] masterData = GetDefaultPackageRuleForSoftwareInstallationTypeById(softwareInstallationTypeId, nsName, token, useHttps);
@@ -95,7 +95,7 @@ namespace ElroLia
 		///Remove given objects from relationship DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public void RemoveDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid[] defaultPackageRuleIds, System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid softwareInstallationTypeId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A null or empty id list means nothing to remove, and no call reaches the server.
@@ -117,24 +117,24 @@ namespace ElroLia
 		///Set association with DefaultPackageRuleForSoftwareInstallationType
 		///</summary>
 		
-		public void SetDefaultPackageRuleForSoftwareInstallationTypeById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetDefaultPackageRuleForSoftwareInstallationTypeById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// The existing default package rules are all removed before the new one is linked, so
 			// after this call exactly the one given rule remains.
 			ClearDefaultPackageRuleForSoftwareInstallationTypeById(parentId, nsName, token, useHttps);
-            rmService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareInstallationType"), parentId, new System.Guid[] { childId });
+            rmService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForSoftwareInstallationType"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		///<summary>
 		///Gets all SoftwareLicense resources based on id array
 		///</summary>
 		
-		public SoftwareLicense[] GetSoftwareLicenseByIds(System.Guid[] ids, SoftwareLicenseDataClasses[] fetchDataWith,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public SoftwareLicense[] GetSoftwareLicenseByIds(global::System.Guid[] ids, SoftwareLicenseDataClasses[] fetchDataWith,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// fetchDataWith picks which detail sections are loaded with each license. Sections not
 			// asked for stay null and are then skipped by SaveSoftwareLicense.
-			return (SoftwareLicense[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.SoftwareLicense"),nsName, token, useHttps);
+			return (SoftwareLicense[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.SoftwareLicense"),nsName, token, useHttps);
 		}
 		///<summary>
 		///Gets all SoftwareLicense resources
@@ -144,19 +144,19 @@ namespace ElroLia
         {
 			// This loads every license on the server together with the requested sections, so the
 			// cost grows with the number of licenses.
-			return (SoftwareLicense[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.SoftwareLicense"), fetchDataWith, nsName ,token, useHttps);
+			return (SoftwareLicense[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.SoftwareLicense"), fetchDataWith, nsName ,token, useHttps);
 		}
 
 		///<summary>
 		///Saves the specified SoftwareLicense
 		///</summary>
-        public System.Guid SaveSoftwareLicense(SoftwareLicense softwareLicense, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveSoftwareLicense(SoftwareLicense softwareLicense, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool isNewInstance = false;
 			SoftwareLicense newSoftwareLicense;
 			Alvovio.Workflow.Core.ResourceModelService.ResourceData resData;
-			System.Collections.ArrayList sectsToUpdate, dataRowsToAdd;
+			global::System.Collections.ArrayList sectsToUpdate, dataRowsToAdd;
 			
 			Alvovio.Workflow.Core.ResourceModelService.DataClassData rowsToUpdate;
 			AssociatedDocuments[] masterData;
@@ -174,12 +174,12 @@ namespace ElroLia
 			// An empty Id marks a license the server has never seen. The resource shell is created
 			// first so the later section save has a real id to write under. Every section that is
 			// not null is then sent, whatever its dirty state.
-			if(softwareLicense.Id.Equals(System.Guid.Empty))
+			if(softwareLicense.Id.Equals(global::System.Guid.Empty))
             {
 				isNewInstance = true;
 				// Name, description and parent folder are taken at creation. The sections are
 				// written afterwards by the same save.
-				newSoftwareLicense = (SoftwareLicense)ServiceHelper.CreateResource(softwareLicense.Name, softwareLicense.Description, softwareLicense.ParentFolderGUID, System.Type.GetType("ElroLia.SoftwareLicense"), nsName, token, useHttps);
+				newSoftwareLicense = (SoftwareLicense)ServiceHelper.CreateResource(softwareLicense.Name, softwareLicense.Description, softwareLicense.ParentFolderGUID, global::System.Type.GetType("ElroLia.SoftwareLicense"), nsName, token, useHttps);
 				// The server-assigned id and owner/creation fields are copied back onto the
 				// caller's object, so after this call the same instance counts as existing. A
 				// second save of it will send only dirty sections.
@@ -189,8 +189,8 @@ namespace ElroLia
 				softwareLicense.CreatedBy = newSoftwareLicense.CreatedBy;
 			}
 			resData = ServiceHelper.CreateResourceDataFromResource(softwareLicense);
-			sectsToUpdate = new System.Collections.ArrayList();
-			dataRowsToAdd = new System.Collections.ArrayList();
+			sectsToUpdate = new global::System.Collections.ArrayList();
+			dataRowsToAdd = new global::System.Collections.ArrayList();
 
 			// A section is sent only when it is not null and is either new or marked dirty. A null
 			// section is never touched on the server, so null means "leave as is", not "remove".
@@ -434,7 +434,7 @@ namespace ElroLia
 		///<summary>
 		///Deletes the specified SoftwareLicense
 		///</summary>
-        public void DeleteSoftwareLicenseById(System.Guid softwareLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteSoftwareLicenseById(global::System.Guid softwareLicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Only the resource id is sent. What happens to its associations is decided by the
@@ -454,11 +454,11 @@ namespace ElroLia
 		///Return all objects associated for SoftwarePurchaseForSoftwareLicense
 		///</summary>
 		
-		public SoftwarePurchase[] GetSoftwarePurchasesForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public SoftwarePurchase[] GetSoftwarePurchasesForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			// The relation string here is "SoftwarePurchasesForSoftwareLicense", plural, and the
 			// same name is used to break and form links below.
-			return (SoftwarePurchase[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "SoftwarePurchasesForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.SoftwarePurchase"), nsName, token, useHttps);
+			return (SoftwarePurchase[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "SoftwarePurchasesForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.SoftwarePurchase"), nsName, token, useHttps);
 		}
 
 		///<summary>
@@ -472,7 +472,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for SoftwarePurchaseForSoftwareLicense
 		///</summary>
-        public void ClearSoftwarePurchasesForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearSoftwarePurchasesForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			SoftwarePurchase[] masterData = GetSoftwarePurchasesForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
@@ -497,7 +497,7 @@ namespace ElroLia
 		///Remove given objects from relationship SoftwarePurchaseForSoftwareLicense
 		///</summary>
 		
-		public void RemoveSoftwarePurchasesForSoftwareLicenseById(System.Guid[] softwarePurchasesIds, System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void RemoveSoftwarePurchasesForSoftwareLicenseById(global::System.Guid[] softwarePurchasesIds, global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (softwarePurchasesIds != null && softwarePurchasesIds.Length > 0)
@@ -518,14 +518,14 @@ namespace ElroLia
 		///Set association with SoftwarePurchasesForSoftwareLicense
 		///</summary>
 		
-		public void SetSoftwarePurchasesForSoftwareLicenseById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetSoftwarePurchasesForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// This clears every purchase linked to the license and then links just the one given.
 			// Use it to replace, not to add. A list of purchases cannot be kept through this
 			// method.
 			ClearSoftwarePurchasesForSoftwareLicenseById(parentId, nsName, token, useHttps);
-            rmService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwarePurchasesForSoftwareLicense"), parentId, new System.Guid[] { childId });
+            rmService.FormAssociation(EnumHelper.GetGuidForEnum("SoftwarePurchasesForSoftwareLicense"), parentId, new global::System.Guid[] { childId });
 		}
 		
 		///<summary>
@@ -540,9 +540,9 @@ namespace ElroLia
 		///Return all objects associated for LocationForSoftwareLicense
 		///</summary>
 		
-		public Location GetLocationForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public Location GetLocationForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-			Location[] retValue = (Location[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "LocationForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
+			Location[] retValue = (Location[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "LocationForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps);
             // Only the first associated location is returned, and null is returned when there is
             // none. Callers must handle null.
             if (retValue.Length > 0)
@@ -566,7 +566,7 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for LocationForSoftwareLicense
 		///</summary>
-        public void ClearLocationForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearLocationForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing reads the current location through the getter, so it breaks only that first
@@ -574,7 +574,7 @@ namespace ElroLia
 			Location masterData = GetLocationForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), softwareLicenseId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), softwareLicenseId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 
@@ -590,13 +590,13 @@ namespace ElroLia
 		///Set association with LocationForSoftwareLicense
 		///</summary>
 		
-		public void SetLocationForSoftwareLicenseById(System.Guid parentId, System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public void SetLocationForSoftwareLicenseById(global::System.Guid parentId, global::System.Guid childId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// A license keeps one location. The old link is broken first, so a failure in
 			// FormAssociation leaves the license with no location.
 			ClearLocationForSoftwareLicenseById(parentId, nsName, token, useHttps);
-			rmService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), parentId, new System.Guid[]{childId});
+			rmService.FormAssociation(EnumHelper.GetGuidForEnum("LocationForSoftwareLicense"), parentId, new global::System.Guid[]{childId});
 		}
 		
 		///<summary>
@@ -611,9 +611,9 @@ namespace ElroLia
 		///Return all objects associated for AssignedUserForSoftwareLicense
 		///</summary>
 		
-		public User GetAssignedUserForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+		public User GetAssignedUserForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-			User[] retValue = (User[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "AssignedUserForSoftwareLicense", System.Type.GetType("ElroLia.SoftwareLicense"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+			User[] retValue = (User[])ServiceHelper.GetAssociatedResourcesForParent(softwareLicenseId, "AssignedUserForSoftwareLicense", global::System.Type.GetType("ElroLia.SoftwareLicense"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
             // Only the first associated user is returned, and null is returned when none is
             // assigned.
             if (retValue.Length > 0)
@@ -637,14 +637,14 @@ namespace ElroLia
 		///<summary>
 		///Clear all associations for AssignedUserForSoftwareLicense
 		///</summary>
-        public void ClearAssignedUserForSoftwareLicenseById(System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssignedUserForSoftwareLicenseById(global::System.Guid softwareLicenseId,string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService rmService = ServiceHelper.GetService(nsName, token, useHttps);
 			// Clearing reads the current user through the getter, so only that one link is broken.
 			User masterData = GetAssignedUserForSoftwareLicenseById(softwareLicenseId, nsName, token, useHttps);
 			if (masterData != null)
             {
-                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"), softwareLicenseId, new System.Guid[]{(masterData.Id)});
+                rmService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForSoftwareLicense"), softwareLicenseId, new global::System.Guid[]{(masterData.Id)});
             }
 		}
 

@@ -15,8 +15,8 @@ namespace ElroLia
 		/// Returns the first associated user, or null when there is none. If more than one user is
 		/// linked, all but the first are ignored here.
 		/// </summary>
-		public ElroLia.User GetAssignedUserForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.User[] returnValue = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "AssignedUserForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
+		public ElroLia.User GetAssignedUserForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+			ElroLia.User[] returnValue = (ElroLia.User[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "AssignedUserForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 				} else {
@@ -30,11 +30,11 @@ namespace ElroLia
 		/// Breaks only the single association that the Get method returns. Any further children
 		/// linked under this association are left in place.
 		/// </summary>
-		public void ClearAssignedUserForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearAssignedUserForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.User child = GetAssignedUserForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetAssignedUserForWarranty(ElroLia.Warranty warranty, ElroLia.User assignedUser, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -45,12 +45,12 @@ namespace ElroLia
 		/// through these methods. Passing the already linked child breaks the link and then
 		/// re-forms it.
 		/// </summary>
-		public void SetAssignedUserForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetAssignedUserForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			// This call fetches the service again and does its own lookup. Together that makes
 			// several round trips per Set.
 			ClearAssignedUserForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("AssignedUserForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule GetIsInstalledForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetIsInstalledForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -58,8 +58,8 @@ namespace ElroLia
 		/// <summary>
 		/// Same first-or-null rule as the assigned user lookup: extra associated rules are ignored.
 		/// </summary>
-		public ElroLia.InventoryRule GetIsInstalledForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsInstalledForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+		public ElroLia.InventoryRule GetIsInstalledForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsInstalledForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 			} else {
@@ -72,11 +72,11 @@ namespace ElroLia
 		/// <summary>
 		/// Removes at most one association, namely the child returned by the Get method.
 		/// </summary>
-		public void ClearIsInstalledForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsInstalledForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsInstalledForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetIsInstalledForWarranty(ElroLia.Warranty warranty, ElroLia.InventoryRule isInstalled, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -86,10 +86,10 @@ namespace ElroLia
 		/// Replaces any existing installed rule with the given child. The clear must run first, or
 		/// a second rule would be linked.
 		/// </summary>
-		public void SetIsInstalledForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsInstalledForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsInstalledForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule GetIsApplicableForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetIsApplicableForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -97,8 +97,8 @@ namespace ElroLia
 		/// <summary>
 		/// First-or-null over the associated rules, like the other single-valued lookups.
 		/// </summary>
-		public ElroLia.InventoryRule GetIsApplicableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsApplicableForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+		public ElroLia.InventoryRule GetIsApplicableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+			ElroLia.InventoryRule[] returnValue = (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "IsApplicableForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (returnValue.Length > 0) {
 				return returnValue[0];
 			} else {
@@ -112,11 +112,11 @@ namespace ElroLia
 		/// Breaks only the first associated rule when one exists. Nothing is done when there is
 		/// none.
 		/// </summary>
-		public void ClearIsApplicableForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearIsApplicableForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule child = GetIsApplicableForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (child != null) {
-				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), warrantyId, new System.Guid[1] {child.Id});
+				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), warrantyId, new global::System.Guid[1] {child.Id});
 			}
 		}
 		public void SetIsApplicableForWarranty(ElroLia.Warranty warranty, ElroLia.InventoryRule isApplicable, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
@@ -126,10 +126,10 @@ namespace ElroLia
 		/// Clear then form, so this warranty ends up with only the given applicable rule through
 		/// this path.
 		/// </summary>
-		public void SetIsApplicableForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetIsApplicableForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearIsApplicableForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			return GetDefaultPackageRuleForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -138,8 +138,8 @@ namespace ElroLia
 		/// This association is many-valued. The whole array is returned, and the callers below
 		/// check it for null.
 		/// </summary>
-		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackageRuleForWarranty", System.Type.GetType("ElroLia.Warranty"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+		public ElroLia.InventoryRule[] GetDefaultPackageRuleForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+			return (ElroLia.InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(warrantyId, "DefaultPackageRuleForWarranty", global::System.Type.GetType("ElroLia.Warranty"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 		public void ClearDefaultPackageRuleForWarranty(ElroLia.Warranty warranty, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			ClearDefaultPackageRuleForWarrantyById(warranty.Id, nsName, token, useHttps);
@@ -148,7 +148,7 @@ namespace ElroLia
 		/// Breaks every default package rule link in a single call. The call is skipped when there
 		/// are no links, so a warranty without rules costs no BreakAssociation request.
 		/// </summary>
-		public void ClearDefaultPackageRuleForWarrantyById(System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void ClearDefaultPackageRuleForWarrantyById(global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ElroLia.InventoryRule[] children = GetDefaultPackageRuleForWarrantyById(warrantyId, nsName, token, useHttps);
 			if (children != null && children.Length > 0) {
@@ -162,7 +162,7 @@ namespace ElroLia
 		/// Breaks only the listed links and leaves other default package rules linked. A null or
 		/// empty list does nothing.
 		/// </summary>
-		public void RemoveDefaultPackageRuleForWarrantyById(System.Guid[] defaultPackageRuleIds, System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void RemoveDefaultPackageRuleForWarrantyById(global::System.Guid[] defaultPackageRuleIds, global::System.Guid warrantyId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			if (defaultPackageRuleIds != null && defaultPackageRuleIds.Length > 0) {
 				resourceModelService.BreakAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), warrantyId, defaultPackageRuleIds);
@@ -175,25 +175,25 @@ namespace ElroLia
 		/// Despite the array-valued association, Set removes all existing default package rules and
 		/// leaves exactly one linked.
 		/// </summary>
-		public void SetDefaultPackageRuleForWarrantyById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void SetDefaultPackageRuleForWarrantyById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			ClearDefaultPackageRuleForWarrantyById(parentId, nsName, token, useHttps);
-			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), parentId, new System.Guid[1] {childId});
+			resourceModelService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForWarranty"), parentId, new global::System.Guid[1] {childId});
 		}
 		/// <summary>
 		/// fetchDataWith selects which data classes are loaded with each license. Unloaded classes
 		/// stay null on the returned objects, and a later save then skips them instead of removing
 		/// them.
 		/// </summary>
-		public ElroLia.Win32License[] GetWin32LicenseByIds(System.Guid[] ids, ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.Win32License[])ServiceHelper.GetResourcesById(ids, fetchDataWith, System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
+		public ElroLia.Win32License[] GetWin32LicenseByIds(global::System.Guid[] ids, ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+			return (ElroLia.Win32License[])ServiceHelper.GetResourcesById(ids, fetchDataWith, global::System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Loads every license of this type with the chosen data classes. The cost grows with the
 		/// number of licenses.
 		/// </summary>
 		public ElroLia.Win32License[] GetAllWin32Licenses(ElroLia.Win32LicenseDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
-			return (ElroLia.Win32License[])ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.Win32License"), fetchDataWith, nsName, token, useHttps);
+			return (ElroLia.Win32License[])ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.Win32License"), fetchDataWith, nsName, token, useHttps);
 		}
 		/// <summary>
 		/// Saves a license and the data classes attached to it. The method returns the resource
@@ -201,17 +201,17 @@ namespace ElroLia
 		/// RemoveDataClassFromResource calls happen before SaveResource, so a failure midway can
 		/// leave a created resource or removed classes behind.
 		/// </summary>
-		public System.Guid SaveWin32License(ElroLia.Win32License win32License, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public global::System.Guid SaveWin32License(ElroLia.Win32License win32License, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			bool newResource = false;
 			// An empty Id marks a license that has never been saved. The resource is created on
 			// the server first so the data classes can be attached to a real Id. Without this, the
 			// removal calls below and SaveResource would target Guid.Empty.
-			if (win32License.Id.Equals(System.Guid.Empty)) {
+			if (win32License.Id.Equals(global::System.Guid.Empty)) {
 				// A new resource sends every non-null data class regardless of dirty flags,
 				// because nothing is stored for it yet.
 				newResource = true;
-				ElroLia.Win32License newWin32License = (ElroLia.Win32License)ServiceHelper.CreateResource(win32License.Name, win32License.Description, win32License.ParentFolderGUID, System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
+				ElroLia.Win32License newWin32License = (ElroLia.Win32License)ServiceHelper.CreateResource(win32License.Name, win32License.Description, win32License.ParentFolderGUID, global::System.Type.GetType("ElroLia.Win32License"), nsName, token, useHttps);
 				// The server-assigned Id and ownership fields are copied back onto the caller's
 				// object. After the save, that object refers to the stored resource, and a second
 				// save updates it instead of creating another one.
@@ -223,8 +223,8 @@ namespace ElroLia
 			// This is built after the create step so that resourceData carries the new Id. It is
 			// also the GUID returned at the end.
 			ResourceData resourceData = ServiceHelper.CreateResourceDataFromResource(win32License);
-			System.Collections.ArrayList dataclasses = new System.Collections.ArrayList();
-			System.Collections.ArrayList rows = new System.Collections.ArrayList();
+			global::System.Collections.ArrayList dataclasses = new global::System.Collections.ArrayList();
+			global::System.Collections.ArrayList rows = new global::System.Collections.ArrayList();
 			ElroLia.AssociatedDocuments[] associatedDocumentsArr;
 			// Each multi-row data class is sent when the resource is new or its property is marked
 			// dirty. A null array skips the class entirely, so null means "leave as stored" and an
@@ -481,7 +481,7 @@ namespace ElroLia
 		/// <summary>
 		/// Deletes the resource by Id through the resource model service.
 		/// </summary>
-		public void DeleteWin32LicenseById(System.Guid win32LicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+		public void DeleteWin32LicenseById(global::System.Guid win32LicenseId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
 			Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceModelService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceModelService.DeleteResource(win32LicenseId);
 		}

@@ -12,7 +12,7 @@ namespace ElroLia
 		/// <summary>
 		/// Save Method
 		/// </summary>
-		public System.Guid SaveComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, bool useHttps)
+		public global::System.Guid SaveComputerType(ComputerType computerType, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Each public method opens its own service connection from the server name, token and
 			// HTTPS flag, so a session is never shared between calls.
@@ -21,11 +21,11 @@ namespace ElroLia
 
 			// An empty Id marks an unsaved object: the server record is created first so that
 			// later data-section writes have a resource to attach to.
-			if (computerType.Id.Equals(System.Guid.Empty))
+			if (computerType.Id.Equals(global::System.Guid.Empty))
 			{
 				createResource = true;
 			ComputerType foo1 = 
-				(ComputerType) ServiceHelper.CreateResource(computerType.Name, computerType.Description, computerType.ParentFolderGUID, System.Type.GetType("ElroLia.ComputerType"), nsName, token, useHttps);
+				(ComputerType) ServiceHelper.CreateResource(computerType.Name, computerType.Description, computerType.ParentFolderGUID, global::System.Type.GetType("ElroLia.ComputerType"), nsName, token, useHttps);
 			// The Id has no public setter here, so it is written through SetProtectedInfo; later
 			// steps read computerType.Id and would otherwise still see the empty GUID.
 			computerType.SetProtectedInfo("_id", foo1.Id);
@@ -115,7 +115,7 @@ namespace ElroLia
 		/// <summary>
 		/// Deletes Resource by Id
 		/// </summary>
-		public void DeleteComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void DeleteComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 			resourceService.DeleteResource(computerTypeId);
@@ -135,11 +135,11 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsInstalledForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsInstalledForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// Only the first linked rule is returned, and null when there is none; this link is
 			// treated as holding at most one rule.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsInstalledForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsInstalledForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -157,7 +157,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsInstalledForComputerTypeById
 		/// </summary>
-		public void ClearIsInstalledForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsInstalledForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -166,7 +166,7 @@ namespace ElroLia
 			// Nothing is sent when no rule is linked, so clearing an unlinked item is a no-op
 			// apart from the lookup.
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), computerTypeId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), computerTypeId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace ElroLia
 			ClearIsInstalledForComputerTypeById(parentId, nsName, token, useHttps);
 
 			// The parent and child Ids are not checked here before the link is formed.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsInstalledForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -205,10 +205,10 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule GetIsApplicableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule GetIsApplicableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// As with IsInstalledForComputerType, only the first linked rule is returned, or null.
-			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsApplicableForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			InventoryRule[] ret = (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "IsApplicableForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 			if (ret.Length > 0)
 				return (InventoryRule)ret[0];
 			else
@@ -226,14 +226,14 @@ namespace ElroLia
 		/// <summary>
 		/// ClearIsApplicableForComputerTypeById
 		/// </summary>
-		public void ClearIsApplicableForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearIsApplicableForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
 			InventoryRule toClear = GetIsApplicableForComputerTypeById(computerTypeId, nsName, token, useHttps);
 
 			if (toClear != null)
-				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), computerTypeId, new System.Guid[1] { toClear.Id });
+				resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), computerTypeId, new global::System.Guid[1] { toClear.Id });
 		}
 
 		/// <summary>
@@ -254,7 +254,7 @@ namespace ElroLia
 			//Need to do this first so the old IsApplicableForComputerType resource isn' t deleted, just disassociated.
 			ClearIsApplicableForComputerTypeById(parentId, nsName, token, useHttps);
 
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("IsApplicableForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 
@@ -269,10 +269,10 @@ namespace ElroLia
 		/// <summary>
 		/// GetRelationship by Id
 		/// </summary>
-		public InventoryRule[] GetDefaultPackageRuleForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public InventoryRule[] GetDefaultPackageRuleForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			// This link can hold several rules, so the whole array is returned.
-			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackageRuleForComputerType", System.Type.GetType("ElroLia.ComputerType"), System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
+			return (InventoryRule[])ServiceHelper.GetAssociatedResourcesForParent(computerTypeId, "DefaultPackageRuleForComputerType", global::System.Type.GetType("ElroLia.ComputerType"), global::System.Type.GetType("ElroLia.InventoryRule"), nsName, token, useHttps);
 		}
 
 		/// <summary>
@@ -286,7 +286,7 @@ namespace ElroLia
 		/// <summary>
 		/// ClearDefaultPackageRuleForComputerTypeById
 		/// </summary>
-		public void ClearDefaultPackageRuleForComputerTypeById(System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
+		public void ClearDefaultPackageRuleForComputerTypeById(global::System.Guid computerTypeId, string nsName, ProxySecurityToken token, bool useHttps)
 		{
 			ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
 
@@ -336,7 +336,7 @@ namespace ElroLia
 			
 			// Clearing first means Set replaces all default package rules with this one rule
 			// rather than adding to them.
-			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForComputerType"), parentId, new System.Guid[1] { childId });
+			resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DefaultPackageRuleForComputerType"), parentId, new global::System.Guid[1] { childId });
 		}
 		#endregion
 	}

@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     using Alvovio.Workflow.Wrappers;
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System.Collections;
+    using global::System.Collections;
     
     
     
@@ -13,7 +13,7 @@ namespace ElroLia
     /// SeverityRating Data Class
     /// </summary>
     [Serializable()]
-        public class SeverityRating : Alvovio.Workflow.Wrappers.BaseResource
+        public class SeverityRating : global::ElroLia.BaseResource
     {
 		#region Private member variables
 		private global::ElroLia.Audit[] _audit;
@@ -29,8 +29,8 @@ namespace ElroLia
         {
             // Fixed type identifier for severity rating resources; changing it makes new instances
             // register as a different resource type.
-            this._resourceTypeGUID = new System.Guid("52ac7198-13be-4b0a-bd6a-43006ff8ed0f");
-            this.CreateDate = System.DateTime.Now;
+            this._resourceTypeGUID = new global::System.Guid("52ac7198-13be-4b0a-bd6a-43006ff8ed0f");
+            this.CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>
@@ -97,13 +97,13 @@ namespace ElroLia
         public void AddAuditItem(global::ElroLia.Audit audit)
         {
             // Merge result is assigned through the property so setDirty records the change.
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.MergeItems(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         
         public void RemoveAuditItem(global::ElroLia.Audit audit)
         {
-            System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
+            global::System.Collections.ArrayList arrayList = global::ElroLia.ServiceHelper.RemoveItem(this._audit, audit);
             this.Audit = ((global::ElroLia.Audit[])(arrayList.ToArray(typeof(global::ElroLia.Audit))));
         }
         #endregion

@@ -1,19 +1,19 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for licence sharing. Both fields can be written, and each value is boxed before
     /// SetValue.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SoftwareLicenseSharing : BaseDataClass
     {
         
         public SoftwareLicenseSharing()
         {
-            _dataClassTypeGuid = new System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
+            _dataClassTypeGuid = new global::System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
         }
         
         /// <summary>
@@ -22,18 +22,18 @@ namespace ElroLia
         public SoftwareLicenseSharing(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
+            _dataClassTypeGuid = new global::System.Guid("7d5da122-4b67-458d-a08d-7d54182444ca");
         }
         
         /// <summary>
         /// The Guid is boxed explicitly for SetValue. The getter unboxes it, and that cast throws
         /// if the stored value is null.
         /// </summary>
-        public System.Guid LicenseDonator
+        public global::System.Guid LicenseDonator
         {
             get
             {
-                return ((System.Guid)(GetValue("Guid", "License Donator")));
+                return ((global::System.Guid)(GetValue("Guid", "License Donator")));
             }
             set
             {

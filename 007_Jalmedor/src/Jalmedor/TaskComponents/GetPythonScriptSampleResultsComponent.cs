@@ -3,21 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Drawing.Design;
-using Brareza;
 using JalteZa.Core;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Framework;
 using JalteZa.Components.Default.Security;
-using Alvovio.Data.Lib;
-using Alvovio.Components;
-using Alvovio.Components.Lib;
-using Alvovio.Components.Lib.Utility;
 using Alvovio.Workflow.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using LorveTra;
-using LorveTra.Lib;
 
 namespace Jalmedor.TaskComponents
 {
