@@ -125,23 +125,29 @@ namespace JalteZa.Core.Data
         }
     }
 
-    /// <summary>How the host finds the data handler of a type: in the type's assembly, the public
-    /// non-abstract IDataHandler classes with a parameterless ctor, plus those of its DataHandlersAttributes.</summary>
+    /// <summary>How the host finds the data handler of a type: in the type's assembly and in the loaded
+    /// plug-in assemblies that reference it, the public non-abstract IDataHandler classes with a
+    /// parameterless ctor, plus those of their DataHandlersAttributes.</summary>
     public static class DataHandlerRegistry
     {
         public static IDataHandler Find(Type t)
         {
             List<IDataHandler> handlers = new List<IDataHandler>();
-            foreach (Type ht in t.Assembly.GetTypes())
+            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                if (ht.IsPublic && !ht.IsAbstract && typeof(IDataHandler).IsAssignableFrom(ht) && ht.GetConstructor(Type.EmptyTypes) != null)
+                if (assembly != t.Assembly && !assembly.GetReferencedAssemblies().Any(r => r.Name == t.Assembly.GetName().Name))
+                    continue;
+                foreach (Type ht in assembly.GetTypes())
                 {
-                    handlers.Add((IDataHandler)Activator.CreateInstance(ht));
+                    if (ht.IsPublic && !ht.IsAbstract && typeof(IDataHandler).IsAssignableFrom(ht) && ht.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        handlers.Add((IDataHandler)Activator.CreateInstance(ht));
+                    }
                 }
-            }
-            foreach (DataHandlersAttribute a in t.Assembly.GetCustomAttributes(typeof(DataHandlersAttribute), false))
-            {
-                handlers.AddRange(a.DataHandlers);
+                foreach (DataHandlersAttribute a in assembly.GetCustomAttributes(typeof(DataHandlersAttribute), false))
+                {
+                    handlers.AddRange(a.DataHandlers);
+                }
             }
             return handlers.FirstOrDefault(h => h.DataType == t);
         }
