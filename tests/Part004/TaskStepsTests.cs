@@ -16,7 +16,6 @@ namespace Tests.Part004
         private static readonly Guid Servers = new Guid("30000000-0000-0000-0000-000000000002");
         private static readonly Guid NsServerComputer = new Guid("40000000-0000-0000-0000-000000000009");
         private const string FindFileTask = "df9fa12c-bb6a-4414-9530-e673367b46ab";
-        private const string Token = "[Global].NSAuthenticationToken";
 
         private readonly NsFixture ns;
 
@@ -32,10 +31,9 @@ namespace Tests.Part004
             return array;
         }
 
-        // The steps read the token from the variable their SecurityToken names, as the designer saves it.
         private Guid ExecuteFindFile(ProcessData data, params Guid[] collections)
         {
-            ExecuteFindFileComponent step = new ExecuteFindFileComponent { SecurityToken = Token, AssignedResources = Guids(collections) };
+            ExecuteFindFileComponent step = new ExecuteFindFileComponent { AssignedResources = Guids(collections) };
             step.instanceName.DefaultValue = "Find notepad";
             step.Run(data);
             return (Guid)data["ExecuteFindFile_Result"];
@@ -43,7 +41,7 @@ namespace Tests.Part004
 
         private static GetFindFileResultsComponent FindFileResults(Guid instance, Guid resource)
         {
-            GetFindFileResultsComponent step = new GetFindFileResultsComponent { SecurityToken = Token };
+            GetFindFileResultsComponent step = new GetFindFileResultsComponent();
             step.instanceGuid.DefaultValue = instance;
             step.resourceGuid.DefaultValue = resource;
             return step;
@@ -57,7 +55,7 @@ namespace Tests.Part004
             Guid[] targeted = ns.Server.Store.Members(AllComputers).Union(ns.Server.Store.Members(Servers)).ToArray();
             Assert.Equal(targeted.OrderBy(g => g), ns.Server.Store.TaskRuns[instance].Resources.OrderBy(g => g));
 
-            GetTaskStatusComponent status = new GetTaskStatusComponent { SecurityToken = Token };
+            GetTaskStatusComponent status = new GetTaskStatusComponent();
             status.taskInstanceGuid.DefaultValue = instance;
             status.Run(data);
             Assert.Equal(TaskStatus.Completed, data["GetTaskStatus_Result"]);
@@ -89,7 +87,7 @@ namespace Tests.Part004
         public void EndaProcess_sends_the_process_name_before_the_computers()
         {
             ProcessData data = ns.Data();
-            ExecuteEndaProcessComponent step = new ExecuteEndaProcessComponent { SecurityToken = Token, AssignedResources = Guids(Servers) };
+            ExecuteEndaProcessComponent step = new ExecuteEndaProcessComponent { AssignedResources = Guids(Servers) };
             step.instanceName.DefaultValue = "Stop notepad";
             step.ENTERTHEPROCESSNAMEEXAMPLENOTEPADEXE.DefaultValue = "notepad.exe";
             step.Run(data);
@@ -103,11 +101,11 @@ namespace Tests.Part004
         public void RestartBrarezaAgent_results_are_the_first_output_as_a_number()
         {
             ProcessData data = ns.Data();
-            ExecuteRestartBrarezaAgentComponent run = new ExecuteRestartBrarezaAgentComponent { SecurityToken = Token, AssignedResources = Guids(Servers) };
+            ExecuteRestartBrarezaAgentComponent run = new ExecuteRestartBrarezaAgentComponent { AssignedResources = Guids(Servers) };
             run.instanceName.DefaultValue = "Restart agent";
             run.Run(data);
 
-            GetRestartBrarezaAgentResultsComponent step = new GetRestartBrarezaAgentResultsComponent { SecurityToken = Token };
+            GetRestartBrarezaAgentResultsComponent step = new GetRestartBrarezaAgentResultsComponent();
             step.instanceGuid.DefaultValue = data["ExecuteRestartBrarezaAgent_Result"];
             step.resourceGuid.DefaultValue = ns.Server.Store.Members(Servers).First();
             step.Run(data);
@@ -121,7 +119,7 @@ namespace Tests.Part004
                 + statusDetails + "</GetTaskStatusResult></GetTaskStatusResponse>"))
             {
                 ProcessData data = Steps.Data(server.Address);
-                GetTaskStatusComponent step = new GetTaskStatusComponent { SecurityToken = Token };
+                GetTaskStatusComponent step = new GetTaskStatusComponent();
                 step.taskInstanceGuid.DefaultValue = Guid.NewGuid();
                 step.Run(data);
                 return data["GetTaskStatus_Result"];

@@ -238,9 +238,7 @@ namespace Brareza.TaskComponents
 				Guid[] _collectionGuids_RetrievedValue = (Guid[])AssignedResources.GetValue(data);
 				String _notificationServer_RetrievedValue = NotificationServerName.GetValue(data) as string;
 				System.Boolean _UseHttps_RetrievedValue = (bool)UseHTTPS.GetValue(data);
-				// This indexes the data with the raw field, not the SecurityToken getter, so the
-				// token field must be set by the getter or by loading before Run.
-				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				ElroLia.TasksService service = new ElroLia.TasksService();
                 String _results_ResultName = ResultVariableName;
                 // The result is written before the null check, so a null result still overwrites

@@ -232,9 +232,7 @@ namespace Brareza.TaskComponents
 				Guid[] _collectionGuids_RetrievedValue = (Guid[])AssignedResources.GetValue(data);
 				String _notificationServer_RetrievedValue = NotificationServerName.GetValue(data) as string;
 				System.Boolean _UseHttps_RetrievedValue = (bool)UseHTTPS.GetValue(data);
-				// Uses the field directly; if the getter never ran and loading set no value, the
-				// lookup key is null.
-				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				ElroLia.TasksService service = new ElroLia.TasksService();
                 String _results_ResultName = ResultVariableName;
                 // The assignment happens before the null check, overwriting any earlier value even

@@ -220,9 +220,7 @@ namespace Brareza.TaskComponents
                 // resolves to the global setting.
                 string NSName = this.NotificationServerName.GetValue(data) as string;
                 bool useSSL = (bool)this.UseHTTPS.GetValue(data);
-                // Reads the field directly; this only works if the getter ran first to set the
-                // default, otherwise a null key is used.
-                var token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+                var token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
                 ElroLia.TasksService svcTask = new ElroLia.TasksService();
                 string varName = ResultVariableName;
                 data[varName] = svcTask.ExecuteHardwareInventory(instanceNameString, AssignedResourcesGuid, NSName, token, useSSL);

@@ -301,8 +301,7 @@ namespace Brareza.TaskComponents
 				// A null or non-bool value makes this unboxing cast throw.
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				
-				// Uses the field directly rather than the SecurityToken property.
-				ProxySecurityToken secToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken secToken = (ProxySecurityToken)data[this.SecurityToken];
 				ElroLia.TasksService taskService = new ElroLia.TasksService();
 				string result = this.ResultVariableName;
 

@@ -179,9 +179,7 @@ namespace Brareza.TaskComponents {
 				string notificationServerName_m_str = NotificationServerName.GetValue(data) as string;
 				// This unboxing cast needs the resolved value to be a bool. A null value throws.
 				bool UseHTTPS_m_str = (bool)UseHTTPS.GetValue(data);
-				// This reads the backing field directly, so the SecurityToken getter's default is
-				// not applied here.
-				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.TasksService tasksService_m_str = new ElroLia.TasksService();
 				string resultVariableName_m_str = ResultVariableName;
 				data[resultVariableName_m_str] = tasksService_m_str.ExecuteMicrosoftPatch3(instanceName_m_str,AssignedResources_m_str,notificationServerName_m_str,SecurityToken_m_str,UseHTTPS_m_str);
@@ -365,9 +363,7 @@ namespace Brareza.TaskComponents {
 				string notificationServerName_m_str = NotificationServerName.GetValue(data) as string;
 				// The unboxing cast throws if the resolved HTTPS value is null or is not a bool.
 				bool UseHTTPS_m_str = (bool)UseHTTPS.GetValue(data);
-				// Uses the field, not the SecurityToken getter, so its default is not applied
-				// here.
-				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.TasksService tasksService_m_str = new ElroLia.TasksService();
 				string resultVariableName_m_str = ResultVariableName;
 				data[resultVariableName_m_str] = tasksService_m_str.ExecuteMicrosoftPatch4(instanceName_m_str,AssignedResources_m_str,notificationServerName_m_str,SecurityToken_m_str,UseHTTPS_m_str);
@@ -550,9 +546,7 @@ namespace Brareza.TaskComponents {
 				string notificationServerName_m_str = NotificationServerName.GetValue(data) as string;
 				// The unboxing cast throws if the resolved HTTPS value is null or is not a bool.
 				bool UseHTTPS_m_str = (bool)UseHTTPS.GetValue(data);
-				// Uses the field, not the SecurityToken getter, so its default is not applied
-				// here.
-				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_m_str = (ProxySecurityToken)data[SecurityToken];
 				ElroLia.TasksService tasksService_m_str = new ElroLia.TasksService();
 				string resultVariableName_m_str = ResultVariableName;
 				data[resultVariableName_m_str] = tasksService_m_str.ExecuteMicrosoftPatch5(instanceName_m_str,AssignedResources_m_str,notificationServerName_m_str,SecurityToken_m_str,UseHTTPS_m_str);

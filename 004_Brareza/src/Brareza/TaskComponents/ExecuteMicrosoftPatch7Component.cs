@@ -253,9 +253,7 @@ namespace Brareza.TaskComponents
                 string par_notificationServerName = NotificationServerName.GetValue(data) as string;
                 // Unboxing throws if the resolved value is null or not a bool.
                 bool par_useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the variable name in _securityToken, not through
-                // SecurityToken. An empty field therefore does not get the global fallback here.
-                JalteZa.Components.Default.Security.ProxySecurityToken par_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken par_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
         
                 // call webservice
                 ElroLia.TasksService webService = new ElroLia.TasksService();

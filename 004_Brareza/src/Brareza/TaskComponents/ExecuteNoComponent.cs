@@ -220,9 +220,7 @@ public class ExecuteNoComponent : AbstractSinglePathProcessComponent, JalteZa.Fr
 			// "as" gives null rather than throwing when the resolved value is not a string.
 			System.String arg_NotificationServerName_typed = this.NotificationServerName.GetValue(data) as System.String;
 			System.Boolean arg_UseHTTPS_cast = ((bool)(this.UseHTTPS.GetValue(data)));
-			// The token is looked up by the variable name held in the field, not through the
-			// SecurityToken getter.
-			JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+			JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 			TasksService serviceClass = new TasksService();
 			System.String returnValueHolder = ResultVariableName;
 			// The result variable is assigned even when the service returns null.

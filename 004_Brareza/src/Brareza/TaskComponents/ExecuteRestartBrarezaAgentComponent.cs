@@ -104,8 +104,7 @@ namespace Brareza.TaskComponents
 		{
 			get
 			{
-				// An empty or null name becomes the global token variable. Note that Run reads the
-				// field, not this getter.
+				// An empty or null name becomes the global token variable.
 				if (string.IsNullOrEmpty(_securityToken))
 				{
 					_securityToken = "[Global].NSAuthenticationToken";
@@ -234,7 +233,7 @@ namespace Brareza.TaskComponents
 				// Run the webservice
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool useHttpsValue = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				TasksService tasksService = new TasksService();
 				string returnVariableName = ResultVariableName;

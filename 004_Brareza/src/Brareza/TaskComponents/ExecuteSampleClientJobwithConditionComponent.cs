@@ -217,9 +217,7 @@ namespace Brareza.TaskComponents {
 				// "as" yields null for a non-string value instead of throwing.
 				System.String arg_NotificationServerName_typed = NotificationServerName.GetValue(data) as System.String;
 				System.Boolean arg_UseHTTPS_cast = ((bool)(UseHTTPS.GetValue(data)));
-				// The token variable name comes straight from the field, not from the
-				// SecurityToken getter.
-				JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				TasksService serviceClass = new TasksService();
 				System.String returnValueHolder = ResultVariableName;
 				// The assignment happens first, so a null return is stored even when it then

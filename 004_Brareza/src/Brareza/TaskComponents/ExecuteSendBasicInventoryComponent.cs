@@ -264,9 +264,7 @@ namespace Brareza.TaskComponents
                 Guid[] varAssignedResources = (Guid[])AssignedResources.GetValue(data);
                 string varNotificationServer = NotificationServerName.GetValue(data) as string;
                 bool varNSUseHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Uses the field directly, so the getter's global default is not applied when the
-                // name is still empty.
-                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ElroLia.TasksService brarezaService = new ElroLia.TasksService();
                 string outputVariableName = ResultVariableName;

@@ -263,9 +263,7 @@ namespace Brareza.TaskComponents
                 Guid[] varAssignedResources = (Guid[])AssignedResources.GetValue(data);
                 string varNotificationServer = NotificationServerName.GetValue(data) as string;
                 bool varNSUseHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Reads the field, not the property, so an empty name does not get the global
-                // default here.
-                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ElroLia.TasksService brarezaService = new ElroLia.TasksService();
                 string outputVariableName = ResultVariableName;

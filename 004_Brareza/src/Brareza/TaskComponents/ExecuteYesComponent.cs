@@ -217,9 +217,7 @@ namespace Brareza.TaskComponents {
 				// Uses "as" so a non-string value becomes null instead of raising a cast error.
 				System.String arg_NotificationServerName_typed = this.NotificationServerName.GetValue(data) as System.String;
 				System.Boolean arg_UseHTTPS_cast = ((bool)(this.UseHTTPS.GetValue(data)));
-				// Resolves the token by the variable name in the field directly, bypassing the
-				// SecurityToken getter's fallback.
-				JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken arg__securityToken_typed = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				TasksService serviceClass = new TasksService();
 				System.String returnValueHolder = ResultVariableName;
 				// The result is stored before the null check, so a null result is written into the

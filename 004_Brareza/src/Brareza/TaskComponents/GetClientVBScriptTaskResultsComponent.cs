@@ -233,9 +233,7 @@ namespace Brareza.TaskComponents
 				Guid _resourceGuid_RetrievedValue = (Guid)resourceGuid.GetValue(data);
 				String _notificationServer_RetrievedValue = NotificationServerName.GetValue(data) as string;
 				System.Boolean _UseHttps_RetrievedValue = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up by the raw field name, so it depends on the getter or
-				// loading having set that name before Run.
-				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken token = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				ElroLia.TasksService service = new ElroLia.TasksService();
                 String _results_ResultName = ResultVariableName;
                 // The result is stored first and then checked, so a null result still replaces any

@@ -193,7 +193,7 @@ namespace Brareza.TaskComponents {
                 System.Guid computerGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 string serverName = this.NotificationServerName.GetValue(data) as string;
                 bool https = ((bool)(this.UseHTTPS.GetValue(data)));
-                ProxySecurityToken token = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken token = ((ProxySecurityToken)(data[this.SecurityToken]));
                 ElroLia.TasksService service = new ElroLia.TasksService();
                 string resultName = this.ResultVariableName;
                 data[resultName] = service.GetEndaProcessResults(runGuid, computerGuid, serverName, token, https);

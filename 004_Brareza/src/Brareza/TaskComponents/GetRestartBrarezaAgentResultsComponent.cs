@@ -264,9 +264,7 @@ namespace Brareza.TaskComponents
                 Guid varresourceGuid = (Guid)resourceGuid.GetValue(data);
                 string varNotificationServer = NotificationServerName.GetValue(data) as string;
                 bool varNSUseHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Reads the raw field rather than the property, so a token name still empty at
-                // this point skips the global fallback.
-                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken varSecurityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ElroLia.TasksService brarezaService = new ElroLia.TasksService();
                 string outputVariableName = ResultVariableName;

@@ -251,10 +251,7 @@ namespace Brareza.TaskComponents
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 // The cast throws if the HTTPS input resolves to null.
                 bool _useHttps = (bool)UseHTTPS.GetValue(data);
-                // The explicit "this." is required because the local declared on this line shadows
-                // the field of the same name. The field holds the name of the workflow variable,
-                // and the token object is looked up under that name.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
                 // Instantiates a web services class instances
                 TasksService TasksService1 = new TasksService();
@@ -527,9 +524,7 @@ namespace Brareza.TaskComponents
                 Guid _instanceGuid = (Guid)instanceGuid.GetValue(data);
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _useHttps = (bool)UseHTTPS.GetValue(data);
-                // The explicit "this." is required because the local declared on this line shadows
-                // the field. The field holds the variable name used to look up the token.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
                 // Instantiates a web services class instances
                 TasksService TasksService1 = new TasksService();
@@ -826,9 +821,7 @@ namespace Brareza.TaskComponents
 				Guid[] _AssignedResources = (Guid[])AssignedResources.GetValue(data);
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _useHttps = (bool)UseHTTPS.GetValue(data);
-                // The explicit "this." is required because a local of the same name shadows the
-                // field holding the token variable name.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
             
                 // Instantiates a web services class instances
                 TasksService TasksService1 = new TasksService();
