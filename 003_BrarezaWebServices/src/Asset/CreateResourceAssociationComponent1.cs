@@ -372,7 +372,7 @@ namespace Brareza.WebServices.Asset {
                 else {
                     // The '@' only escapes the identifier. It does not change which variable is
                     // passed.
-                    proxyClass_local.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(overrideUrl_local, nsName_local, @useHTTPS_local);
+                    proxyClass_local.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(overrideUrl_local, nsName_local, @useHTTPS_local);
                 }
                 // The timeout is applied after the Url is chosen and before the call.
                 // SoapHttpClientProtocol reads it in milliseconds, so the default of 10000 is 10

@@ -1,5 +1,5 @@
 using Brareza.WebServices.Collections;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
@@ -144,7 +144,7 @@ namespace Brareza.WebServices.Collections
         
 
             
-        // Reports empty inputs according to their usage. Required gives an error and Output gives
+        // Reports empty inputs according to their usage. Required gives an error and Input gives
         // a FixError. Any other usage accepts an empty value.
         protected override InvalidReason[] RunValidation()
         {
@@ -155,7 +155,7 @@ namespace Brareza.WebServices.Collections
                 {
                     ret.Add(new InvalidReason(this, "'collectionItemGuid' must be filled in", new string[] { "collectionItemGuid" }));
                 }
-                else if (this._usage_Input_collectionItemGuid == WebParamUsageType.Output)
+                else if (this._usage_Input_collectionItemGuid == WebParamUsageType.Input)
                 {                   
                     ret.Add(new InvalidReason(this, "'collectionItemGuid' is empty", BreakLevel.FixError, new string[] { "collectionItemGuid" }));
                 }
@@ -168,7 +168,7 @@ namespace Brareza.WebServices.Collections
                 {
                     ret.Add(new InvalidReason(this, "'itemGuids' must be filled in", new string[] { "itemGuids" }));
                 }
-                else if (this._usage_Input_itemGuids == WebParamUsageType.Output)
+                else if (this._usage_Input_itemGuids == WebParamUsageType.Input)
                 {                   
                     ret.Add(new InvalidReason(this, "'itemGuids' is empty", BreakLevel.FixError, new string[] { "itemGuids" }));
                 }

@@ -16,7 +16,7 @@ namespace Brareza.WebServices.Collections
     using Alvovio.Workflow.Core;
     using JalteZa.Core.PropertySheets;
     using JalteZa.Components.Default.Security;
-    using JalteZa.Brareza.ASDKGenerator;
+    using JalteZa.Brareza.ASDKGenerator7;
 
     /// <summary>
     /// Workflow component that adds resources to a collection through the collection management
@@ -208,7 +208,7 @@ namespace Brareza.WebServices.Collections
         #region Methods
 
         // Builds the designer's list of problems. Empty inputs are reported only when their usage
-        // is required (blocking) or variablenotempty (BreakLevel.None, a warning). Other usages
+        // is required (blocking) or variable (BreakLevel.None, a warning). Other usages
         // accept empty.
         protected override JalteZa.Framework.InvalidReason[] RunValidation()
         {
@@ -223,7 +223,7 @@ namespace Brareza.WebServices.Collections
                 {
                     reasonsList.Add(new InvalidReason(this, "'collectionItemGuid' must be filled in", "collectionItemGuid"));
                 }
-                else if (_usage_Input_collectionItemGuid == WebParamUsageType.variablenotempty)
+                else if (_usage_Input_collectionItemGuid == WebParamUsageType.variable)
                 {
                     reasonsList.Add(new InvalidReason(this, "'collectionItemGuid' is empty", BreakLevel.None, "collectionItemGuid"));
                 }
@@ -235,7 +235,7 @@ namespace Brareza.WebServices.Collections
                 {
                     reasonsList.Add(new InvalidReason(this, "'resourceGuids' must be filled in", "resourceGuids"));
                 }
-                else if (_usage_Input_resourceGuids == WebParamUsageType.variablenotempty)
+                else if (_usage_Input_resourceGuids == WebParamUsageType.variable)
                 {
                     reasonsList.Add(new InvalidReason(this, "'resourceGuids' is empty", BreakLevel.None, "resourceGuids"));
                 }

@@ -16,7 +16,7 @@ namespace Brareza.WebServices.Collections
     using Alvovio.Workflow.Core;
     using JalteZa.Core.PropertySheets;
     using JalteZa.Components.Default.Security;
-    using JalteZa.Brareza.ASDKGenerator;
+    using JalteZa.Brareza.ASDKGenerator7;
 
     /// <summary>
     /// Same component as the Guid variant, except collectionItemGuid is typed as a string and
@@ -204,7 +204,7 @@ namespace Brareza.WebServices.Collections
         #region Methods
 
         // Empty inputs produce a blocking reason for required usage and a BreakLevel.None warning
-        // for variablenotempty. Otherwise there is no message.
+        // for variable. Otherwise there is no message.
         protected override JalteZa.Framework.InvalidReason[] RunValidation()
         {
             InvalidReasonsList reasonsList = new InvalidReasonsList();
@@ -218,7 +218,7 @@ namespace Brareza.WebServices.Collections
                 {
                     reasonsList.Add(new InvalidReason(this, "'collectionItemGuid' must be filled in", "collectionItemGuid"));
                 }
-                else if (_usage_Input_collectionItemGuid == WebParamUsageType.variablenotempty)
+                else if (_usage_Input_collectionItemGuid == WebParamUsageType.variable)
                 {
                     reasonsList.Add(new InvalidReason(this, "'collectionItemGuid' is empty", BreakLevel.None, "collectionItemGuid"));
                 }
@@ -230,7 +230,7 @@ namespace Brareza.WebServices.Collections
                 {
                     reasonsList.Add(new InvalidReason(this, "'resourceGuids' must be filled in", "resourceGuids"));
                 }
-                else if (_usage_Input_resourceGuids == WebParamUsageType.variablenotempty)
+                else if (_usage_Input_resourceGuids == WebParamUsageType.variable)
                 {
                     reasonsList.Add(new InvalidReason(this, "'resourceGuids' is empty", BreakLevel.None, "resourceGuids"));
                 }

@@ -323,7 +323,7 @@ namespace Brareza.WebServices.Collections
 				}
 				else
  				{
-					service.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(_url, nsName, useHTTPS);
+					service.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(_url, nsName, useHTTPS);
 				}
 				
 				service.Timeout = _timeout;
@@ -643,7 +643,7 @@ namespace Brareza.WebServices.Collections
 				}
 				else
  				{
-					service.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(_url, nsName, useHTTPS);
+					service.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(_url, nsName, useHTTPS);
 				}
 				
 				// Taken from the Timeout property, which defaults to 10000.

@@ -324,7 +324,7 @@ namespace Brareza.WebServices.Collections {
                 } else {
                     // The helper builds the real address from Url, the server name and the HTTPS
                     // flag.
-                    proxy.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(defaultUrl, nsName, useHTTPSValue);
+                    proxy.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(defaultUrl, nsName, useHTTPSValue);
                 }
 
                 proxy.Timeout = timeout;

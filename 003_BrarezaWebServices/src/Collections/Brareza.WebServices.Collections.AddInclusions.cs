@@ -336,7 +336,7 @@ namespace Brareza.WebServices.Collections {
                 } else {
                     // The helper combines the configured Url with the server name and the HTTPS
                     // flag into the address actually called.
-                    proxy.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(defaultUrl, nsName, useHTTPSValue);
+                    proxy.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(defaultUrl, nsName, useHTTPSValue);
                 }
 
                 proxy.Timeout = timeout;

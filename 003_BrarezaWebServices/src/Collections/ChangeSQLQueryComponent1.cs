@@ -9,7 +9,7 @@ namespace Brareza.WebServices.Collections
 	using JalteZa.Framework.Utilities;
 	using JalteZa.Core.Utilities.WebServicesGeneration;
 	using JalteZa.Core.PropertySheets;
-	using JalteZa.Brareza.ASDKGenerator;
+	using JalteZa.Brareza.ASDKGenerator7;
 	using JalteZa.Core.Utilities.PropertySheets;
 	using JalteZa.Core.Utilities;
 	using JalteZa.Components.Default.Security;

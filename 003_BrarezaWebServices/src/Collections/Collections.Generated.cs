@@ -22,12 +22,12 @@ namespace Brareza.WebServices.Collections {
 		[SoapDocumentMethod("http://Brareza.ASDK.NS.com/CreateCollectionX", RequestElementName="CreateCollectionX", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CreateCollectionXResponse", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle= SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElement("CreateCollectionXResult")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateCollection(string collectionName, System.Guid folderGuid, string SQLQuery) {
+        public ItemDetails CreateCollection(string collectionName, System.Guid folderGuid, string SQLQuery) {
             object[] results = this.Invoke("CreateCollection", new object[] {
                         collectionName,
                         folderGuid,
                         SQLQuery});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         /// <remarks/>
@@ -35,12 +35,12 @@ namespace Brareza.WebServices.Collections {
         [return: System.Xml.Serialization.XmlElement("CreateCollectionResult")]
         [WebMethod(MessageName="CreateCollection1")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateCollection(string collectionName, string folderGuid, string SQLQuery) {
+        public ItemDetails CreateCollection(string collectionName, string folderGuid, string SQLQuery) {
             object[] results = this.Invoke("CreateCollection1", new object[] {
                         collectionName,
                         folderGuid,
                         SQLQuery});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         /// <remarks/>
@@ -106,13 +106,13 @@ namespace Brareza.WebServices.Collections {
 		[SoapDocumentMethod("http://Brareza.ASDK.NS.com/CreateCollection2X", RequestElementName="CreateCollection2X", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CreateCollection2XResponse", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle= SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElement("CreateCollection2XResult")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateCollection2(string name, string description, System.Guid folderGuid, bool autoUpdate) {
+        public ItemDetails CreateCollection2(string name, string description, System.Guid folderGuid, bool autoUpdate) {
             object[] results = this.Invoke("CreateCollection2", new object[] {
                         name,
                         description,
                         folderGuid,
                         autoUpdate});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         /// <remarks/>
@@ -120,24 +120,24 @@ namespace Brareza.WebServices.Collections {
         [return: System.Xml.Serialization.XmlElement("CreateCollection2Result")]
         [WebMethod(MessageName="CreateCollection21")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateCollection2(string name, string description, string folderGuid, bool autoUpdate) {
+        public ItemDetails CreateCollection2(string name, string description, string folderGuid, bool autoUpdate) {
             object[] results = this.Invoke("CreateCollection21", new object[] {
                         name,
                         description,
                         folderGuid,
                         autoUpdate});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         /// <remarks/>
 		[SoapDocumentMethod("http://Brareza.ASDK.NS.com/GetInclusionsX", RequestElementName="GetInclusionsX", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetInclusionsXResponse", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle= SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArray("GetInclusionsXResult")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetInclusions(System.Guid collectionItemGuid, string type) {
+        public ItemDetails[] GetInclusions(System.Guid collectionItemGuid, string type) {
             object[] results = this.Invoke("GetInclusions", new object[] {
                         collectionItemGuid,
                         type});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         /// <remarks/>
@@ -145,22 +145,22 @@ namespace Brareza.WebServices.Collections {
         [return: System.Xml.Serialization.XmlArray("GetInclusionsResult")]
         [WebMethod(MessageName="GetInclusions1")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetInclusions(string collectionItemGuid, string type) {
+        public ItemDetails[] GetInclusions(string collectionItemGuid, string type) {
             object[] results = this.Invoke("GetInclusions1", new object[] {
                         collectionItemGuid,
                         type});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         /// <remarks/>
 		[SoapDocumentMethod("http://Brareza.ASDK.NS.com/GetExclusionsX", RequestElementName="GetExclusionsX", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetExclusionsXResponse", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle= SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArray("GetExclusionsXResult")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetExclusions(System.Guid collectionItemGuid, string type) {
+        public ItemDetails[] GetExclusions(System.Guid collectionItemGuid, string type) {
             object[] results = this.Invoke("GetExclusions", new object[] {
                         collectionItemGuid,
                         type});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         /// <remarks/>
@@ -168,11 +168,11 @@ namespace Brareza.WebServices.Collections {
         [return: System.Xml.Serialization.XmlArray("GetExclusionsResult")]
         [WebMethod(MessageName="GetExclusions1")]
         [LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetExclusions(string collectionItemGuid, string type) {
+        public ItemDetails[] GetExclusions(string collectionItemGuid, string type) {
             object[] results = this.Invoke("GetExclusions1", new object[] {
                         collectionItemGuid,
                         type});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         /// <remarks/>

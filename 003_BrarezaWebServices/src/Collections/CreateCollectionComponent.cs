@@ -9,7 +9,7 @@ using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Components.Default.Security;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using Alvovio.Workflow.Core.ItemMgmtWS;
 using System.Collections.Generic; using System.Diagnostics;  using JalteZa.Core.Data.TypeEditors; using System.Drawing.Design; using System.ComponentModel; using System.Collections; using System.Data; using System.Text;
 
@@ -97,7 +97,7 @@ namespace Brareza.WebServices.Collections {
 		/// RunValidation reports only warnings for empty inputs in Regular usage; only Mandatory
 		/// usage produces a blocking reason, and Ignored usage produces none.
 		/// </summary>
-		private string _Result = "CreateCollectionComponentResult";[VariableType(typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), false, true)][StringNotEmptyRule][System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))] [System.ComponentModel.Category("outputs")]public string Result { get { return _Result; } set { _Result = value; IsValid(true); } } protected override JalteZa.Framework.InvalidReason[] RunValidation() {
+		private string _Result = "CreateCollectionComponentResult";[VariableType(typeof(ItemDetails), false, true)][StringNotEmptyRule][System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))] [System.ComponentModel.Category("outputs")]public string Result { get { return _Result; } set { _Result = value; IsValid(true); } } protected override JalteZa.Framework.InvalidReason[] RunValidation() {
 			JalteZa.Framework.InvalidReasonsList reasons = new JalteZa.Framework.InvalidReasonsList();
 			if (!_collectionName.IsFilledIn()) {
 				if (_usage_Input_collectionName == JalteZa.Framework.WebParamUsageType.Mandatory) reasons.Add(new JalteZa.Framework.InvalidReason(this, "'collectionName' must be filled in", "collectionName"));
@@ -179,7 +179,7 @@ namespace Brareza.WebServices.Collections {
 			List<JalteZa.Core.Data.DataDefinition> dataDefinitions = new List<JalteZa.Core.Data.DataDefinition>();
 			// The output variable is declared only when Result names one; with an empty name,
 			// later steps see no added data.
-			if (Result != null && Result != "") dataDefinitions.Add(new JalteZa.Core.Data.DataDefinition(Result, typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), false, CanReturnNull));
+			if (Result != null && Result != "") dataDefinitions.Add(new JalteZa.Core.Data.DataDefinition(Result, typeof(ItemDetails), false, CanReturnNull));
 			return dataDefinitions.ToArray();
 		}
 
@@ -248,14 +248,14 @@ namespace Brareza.WebServices.Collections {
 				// from this instance carries the token.
 				securityToken.SetAuthentication(WS);
 				if (overrideDefaultUrl) WS.Url = url;
-				else WS.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
+				else WS.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
 				// Timeout is in milliseconds on a SOAP client proxy; the default of 10000 allows
 				// ten seconds per call.
 				WS.Timeout = timeout;
 				if (base.IsDebugEnabled) base.LogDebug(data, "Actual Url = " + WS.Url);
 			// The casts assume each parameter was not ignored: an ignored string parameter is
 			// passed as null, and Guid parameters can never be ignored because Run throws first.
-			System.Object __returnResult	= (Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails) WS.CreateCollection((System.String)_collectionName, (System.Guid)_folderGuid, (System.String)_SQLQuery);
+			System.Object __returnResult	= (ItemDetails) WS.CreateCollection((System.String)_collectionName, (System.Guid)_folderGuid, (System.String)_SQLQuery);
 			// A null reply leaves data[Result] unset rather than storing null, so with
 			// CanReturnNull set later steps may find the variable absent.
 			if (__returnResult != null) {

@@ -1,4 +1,4 @@
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,6 +13,7 @@ using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
 using JalteZa.Components.Default.Security;
 using JalteZa.Core.Utilities.PropertySheets;
+using Utilities = JalteZa.Core.Utilities;
 using Alvovio.Workflow.Core;
 
 namespace Brareza.WebServices.Collections
@@ -191,7 +192,7 @@ namespace Brareza.WebServices.Collections
         }
         
         [Category("outputs")]
-        [VariableType(typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), false, true)]
+        [VariableType(typeof(ItemDetails), false, true)]
         [StringNotEmptyRule()]
         [Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string Result
@@ -345,7 +346,7 @@ namespace Brareza.WebServices.Collections
             if (((this.Result != null) 
                         && (this.Result != "")))
             {
-                retData.Add(new DataDefinition(this.Result, typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), false, this.CanReturnNull));
+                retData.Add(new DataDefinition(this.Result, typeof(ItemDetails), false, this.CanReturnNull));
             }
             return retData.ToArray();
         }
@@ -498,7 +499,7 @@ namespace Brareza.WebServices.Collections
                 {
                     base.LogDebug(data, ("Actual Url = " + objectURL.Url));
                 }
-                Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails callResult;
+                ItemDetails callResult;
                 callResult = objectURL.CreateCollection(webParam0, webParam1, webParam2);
                 // A non-null result always overwrites the Result variable. A null result with
                 // CanReturnNull set leaves any earlier value of that variable in place.

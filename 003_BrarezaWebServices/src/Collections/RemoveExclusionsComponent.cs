@@ -11,7 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Brareza.ASDKGenerator.Data.DataTypes;
 using JalteZa.Components.Default.Security;
 

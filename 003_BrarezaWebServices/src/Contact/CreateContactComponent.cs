@@ -6,9 +6,10 @@ using System.ComponentModel;
 
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.TypeEditors;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 
 using Alvovio.Workflow.Core;
 
@@ -452,7 +453,7 @@ namespace Brareza.WebServices.Contact
                 }
                 else
                 {
-                    WebService.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(readURL, nsName, usehttps);
+                    WebService.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(readURL, nsName, usehttps);
                 }
 
                 WebService.Timeout = timeout;

@@ -14,7 +14,7 @@ using JalteZa.Core.Utilities.PropertySheets;
 
 using JalteZa.Framework;
 
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 
 
 using Alvovio.Workflow.Core;

@@ -15,7 +15,8 @@ using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Framework.Utilities;
 using System.Drawing.Design;
-
+using System.ComponentModel;
+using JalteZa.Components.Default.Security;
 
 namespace  Brareza.WebServices.HelpDesk
 {
@@ -245,7 +246,7 @@ namespace  Brareza.WebServices.HelpDesk
                 {
                     // Here baseUrl, nsName and useHttps are combined by the helper. The override
                     // branch above ignores nsName and useHttps.
-                    proxy.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(baseUrl , nsName, useHttps);
+                    proxy.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(baseUrl , nsName, useHttps);
                 }
 
                 proxy.Timeout = timeout;

@@ -13,7 +13,7 @@ namespace Brareza.WebServices.Item {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using JalteZa.Components.Default.Security;
-    using JalteZa.Brareza.ASDKGenerator;
+    using JalteZa.Brareza.ASDKGenerator7;
     using Alvovio.Workflow.Core.ItemMgmtWS;
     
     

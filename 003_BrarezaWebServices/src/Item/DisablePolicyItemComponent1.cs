@@ -8,7 +8,7 @@ namespace Brareza.WebServices.Item {
     using JalteZa.Core.Utilities.PropertySheets;
     using JalteZa.Core.PropertySheets;
     using JalteZa.Framework;
-    using JalteZa.Brareza.ASDKGenerator;
+    using JalteZa.Brareza.ASDKGenerator7;
     using Alvovio.Workflow.Components;
     using Alvovio.Workflow.Core;
     using System.Xml.Serialization;
@@ -214,7 +214,7 @@ namespace Brareza.WebServices.Item {
                     waInstance.Url = actualUrl;
                 }
                 else {
-                    waInstance.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(actualUrl, nsName, useHTTPS);
+                    waInstance.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(actualUrl, nsName, useHTTPS);
                 }
                 waInstance.Timeout = actualTimeout;
                 if (this.IsDebugEnabled) {

@@ -351,7 +351,7 @@ public class ExportItemXmlComponent : BaseBrarezaSinglePathWSComponent, JalteZa.
 				service.Url = url;
 			}
 			else {
-				service.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
+				service.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
 			}
 			service.Timeout = timeout;
 			if (this.IsDebugEnabled == true)

@@ -357,7 +357,7 @@ public class ExportItemXmlComponent1 : BaseBrarezaSinglePathWSComponent, JalteZa
 				service.Url = url;
 			}
 			else {
-				service.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
+				service.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl(url, nsName, useHTTPS);
 			}
 			service.Timeout = timeout;
 			if (this.IsDebugEnabled == true)

@@ -13,7 +13,7 @@ namespace Brareza.WebServices.Item
 	using JalteZa.Core.Data.Providers;
 	using JalteZa.Core.Data.TypeEditors;
 	using JalteZa.Core.EditorAttributes;
-	using JalteZa.Brareza.ASDKGenerator;
+	using JalteZa.Brareza.ASDKGenerator7;
 	using JalteZa.Core.PropertySheets;
 	using JalteZa.Core.MarkupLanguage.Configuration;
 
@@ -129,7 +129,7 @@ namespace Brareza.WebServices.Item
 
 		[Category("outputs")]
 		[Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
-		[VariableTypeAttribute(typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails),false,true)]
+		[VariableTypeAttribute(typeof(ItemDetails),false,true)]
 		[StringNotEmptyRule]
 		public string Result
 		{
@@ -225,7 +225,7 @@ if(_usage_Input_itemGuid == WebParamUsageType.Mandatory)
 			// variable.
 			if (Result != null && Result != "")
 			{
-				newAddedData.Add(new DataDefinition(Result, typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails),false,CanReturnNull));
+				newAddedData.Add(new DataDefinition(Result, typeof(ItemDetails),false,CanReturnNull));
 			}
 						
 			return newAddedData.ToArray();
@@ -300,7 +300,7 @@ object param_itemGuid=null;
 				wrapper.Timeout=timeout;
 				if (IsDebugEnabled) LogDebug(data, "Actual Url = " + wrapper.Url);
 													
-				Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails returnValue = wrapper.GetItemByGuid(itemGuid);
+				ItemDetails returnValue = wrapper.GetItemByGuid(itemGuid);
 				
 				if (returnValue != null)
 				{

@@ -13,7 +13,7 @@ namespace Brareza.WebServices.Item
 	using JalteZa.Core.Data.Providers;
 	using JalteZa.Core.Data.TypeEditors;
 	using JalteZa.Core.EditorAttributes;
-	using JalteZa.Brareza.ASDKGenerator;
+	using JalteZa.Brareza.ASDKGenerator7;
 	using JalteZa.Core.PropertySheets;
 	using JalteZa.Core.MarkupLanguage.Configuration;
 
@@ -127,7 +127,7 @@ namespace Brareza.WebServices.Item
 
 		[Category("outputs")]
 		[Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
-		[VariableTypeAttribute(typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails),true,true)]
+		[VariableTypeAttribute(typeof(ItemDetails),true,true)]
 		[StringNotEmptyRule]
 		public string Result
 		{
@@ -223,7 +223,7 @@ if(_usage_Input_itemName == WebParamUsageType.Mandatory)
 			{
 				// The true flag declares the output as a collection, matching the ItemDetails
 				// array the service returns.
-				newAddedData.Add(new DataDefinition(Result, typeof(Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails),true,CanReturnNull));
+				newAddedData.Add(new DataDefinition(Result, typeof(ItemDetails),true,CanReturnNull));
 			}
 						
 			return newAddedData.ToArray();
@@ -296,7 +296,7 @@ object param_itemName=null;
 				wrapper.Timeout=timeout;
 				if (IsDebugEnabled) LogDebug(data, "Actual Url = " + wrapper.Url);
 													
-				Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] returnValue = wrapper.GetItemsByName(itemName);
+				ItemDetails[] returnValue = wrapper.GetItemsByName(itemName);
 				
 				// An empty array is not null, so no matches is stored as an empty result rather
 				// than raising the null error.

@@ -10,7 +10,7 @@ using JalteZa.Components.Default.Security;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Core;
@@ -128,7 +128,7 @@ namespace Brareza.WebServices.Item
 
 		[EditorAttribute(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
 		[StringNotEmptyRule]
-		[VariableType(typeof(global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), true, true)]
+		[VariableType(typeof(ItemDetails), true, true)]
 		[Category("outputs")]
 		public string Result
 		{
@@ -239,7 +239,7 @@ namespace Brareza.WebServices.Item
 			// CanReturnNull.
 			if (Result != null && Result != "")
 			{
-				data.Add(new DataDefinition(Result, typeof(global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), true, CanReturnNull));
+				data.Add(new DataDefinition(Result, typeof(ItemDetails), true, CanReturnNull));
 			}
 			return data.ToArray();
 		}
@@ -318,7 +318,7 @@ namespace Brareza.WebServices.Item
 				{
 					LogDebug(data, "Actual Url = " + service.Url);
 				}
-				global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] returnValue; returnValue = service.GetItemsInFolder(folderGuid);
+				ItemDetails[] returnValue; returnValue = service.GetItemsInFolder(folderGuid);
 				// A null reply leaves the output variable unset when CanReturnNull is true and
 				// throws when it is false.
 				if (returnValue != null)

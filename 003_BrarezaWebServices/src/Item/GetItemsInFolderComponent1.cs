@@ -10,7 +10,7 @@ using JalteZa.Components.Default.Security;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Core;
@@ -126,7 +126,7 @@ namespace Brareza.WebServices.Item
 			}
 		}
 
-		[VariableType(typeof(global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), true, true)]
+		[VariableType(typeof(ItemDetails), true, true)]
 		[EditorAttribute(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
 		[StringNotEmptyRule]
 		[Category("outputs")]
@@ -239,7 +239,7 @@ namespace Brareza.WebServices.Item
 			// taken from CanReturnNull.
 			if (Result != null && Result != "")
 			{
-				data.Add(new DataDefinition(Result, typeof(global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails), true, CanReturnNull));
+				data.Add(new DataDefinition(Result, typeof(ItemDetails), true, CanReturnNull));
 			}
 			return data.ToArray();
 		}
@@ -322,7 +322,7 @@ namespace Brareza.WebServices.Item
 				{
 					LogDebug(data, "Actual Url = " + service.Url);
 				}
-				global::Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] returnValue; returnValue = service.GetItemsInFolder(folderGuid);
+				ItemDetails[] returnValue; returnValue = service.GetItemsInFolder(folderGuid);
 				// A null reply is accepted silently only when CanReturnNull is set, and then the
 				// output variable is not written.
 				if (returnValue != null)

@@ -109,22 +109,22 @@ namespace Brareza.WebServices.Item {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/CloneItemX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="CloneItemX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CloneItemXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("CloneItemXResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CloneItem(System.Guid itemGuid, string newItemName) {
+        public ItemDetails CloneItem(System.Guid itemGuid, string newItemName) {
             object[] results = this.Invoke("CloneItem", new object[] {
                         itemGuid,
                         newItemName});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="CloneItem1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/CloneItem", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="CloneItem", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CloneItemResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("CloneItemResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CloneItem(string itemGuid, string newItemName) {
+        public ItemDetails CloneItem(string itemGuid, string newItemName) {
             object[] results = this.Invoke("CloneItem1", new object[] {
                         itemGuid,
                         newItemName});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/MoveItemX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="MoveItemX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="MoveItemXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -164,22 +164,22 @@ namespace Brareza.WebServices.Item {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/CreateFolderX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="CreateFolderX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CreateFolderXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("CreateFolderXResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateFolder(string folderName, System.Guid parentFolderGuid) {
+        public ItemDetails CreateFolder(string folderName, System.Guid parentFolderGuid) {
             object[] results = this.Invoke("CreateFolder", new object[] {
                         folderName,
                         parentFolderGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="CreateFolder1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/CreateFolder", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="CreateFolder", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="CreateFolderResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("CreateFolderResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails CreateFolder(string folderName, string parentFolderGuid) {
+        public ItemDetails CreateFolder(string folderName, string parentFolderGuid) {
             object[] results = this.Invoke("CreateFolder1", new object[] {
                         folderName,
                         parentFolderGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/SetItemsScheduleX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="SetItemsScheduleX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="SetItemsScheduleXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -217,55 +217,55 @@ namespace Brareza.WebServices.Item {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemByGuidX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="GetItemByGuidX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetItemByGuidXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetItemByGuidXResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails GetItemByGuid(System.Guid itemGuid) {
+        public ItemDetails GetItemByGuid(System.Guid itemGuid) {
             object[] results = this.Invoke("GetItemByGuid", new object[] {
                         itemGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="GetItemByGuid1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemByGuid", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="GetItemByGuid", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetItemByGuidResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetItemByGuidResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails GetItemByGuid(string itemGuid) {
+        public ItemDetails GetItemByGuid(string itemGuid) {
             object[] results = this.Invoke("GetItemByGuid1", new object[] {
                         itemGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails)(results[0]));
+            return ((ItemDetails)(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemsByName", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetItemsByName(string itemName) {
+        public ItemDetails[] GetItemsByName(string itemName) {
             object[] results = this.Invoke("GetItemsByName", new object[] {
                         itemName});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemsInFolderX", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="GetItemsInFolderX", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetItemsInFolderXResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetItemsInFolderXResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetItemsInFolder(System.Guid folderGuid) {
+        public ItemDetails[] GetItemsInFolder(System.Guid folderGuid) {
             object[] results = this.Invoke("GetItemsInFolder", new object[] {
                         folderGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="GetItemsInFolder1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemsInFolder", RequestNamespace="http://Brareza.ASDK.NS.com", RequestElementName="GetItemsInFolder", ResponseNamespace="http://Brareza.ASDK.NS.com", ResponseElementName="GetItemsInFolderResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetItemsInFolderResult")]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetItemsInFolder(string folderGuid) {
+        public ItemDetails[] GetItemsInFolder(string folderGuid) {
             object[] results = this.Invoke("GetItemsInFolder1", new object[] {
                         folderGuid});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/GetItemsByType", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [JalteZa.Framework.LogTraceExtensionAttribute]
-        public Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[] GetItemsByType(string typeName) {
+        public ItemDetails[] GetItemsByType(string typeName) {
             object[] results = this.Invoke("GetItemsByType", new object[] {
                         typeName});
-            return ((Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails[])(results[0]));
+            return ((ItemDetails[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Brareza.ASDK.NS.com/ExecuteNSDatabaseQuery", RequestNamespace="http://Brareza.ASDK.NS.com", ResponseNamespace="http://Brareza.ASDK.NS.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -13,7 +13,7 @@ using JalteZa.Core.Logging;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using System.Web.Services.Protocols;
 
 namespace Brareza.WebServices.Item

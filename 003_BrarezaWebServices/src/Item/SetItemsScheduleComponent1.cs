@@ -9,7 +9,7 @@ using JalteZa;
 using JalteZa.Core.Utilities;
 using JalteZa.Components.Default.Security;
 using System.ComponentModel;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using Alvovio.Workflow.Core;
 namespace Brareza.WebServices.Item
 {

@@ -10,7 +10,7 @@ namespace Brareza.WebServices.Reports{
 	using JalteZa.Core.Data.DataTypes;
 	using JalteZa.Core.Data.TypeEditors;
 	using JalteZa.Components.Default.Security;
-	using JalteZa.Brareza.ASDKGenerator;
+	using JalteZa.Brareza.ASDKGenerator7;
 	using JalteZa.Core.Data.DataProviders;
 	using JalteZa.Core.Security;
 	using JalteZa.Core.Utilities.PropertySheets;
@@ -29,7 +29,6 @@ using System.Drawing.Design;
 using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using ItemDetails = Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails;
 	#endregion
 	[ComponentCategoryAttribute("Brareza.Web Services.Reports")]
 	[Serializable]

@@ -235,7 +235,7 @@ namespace Brareza.WebServices.Reports
 		/// 					<br />
 		/// </summary>
 		[StringNotEmptyRule()]
-		[VariableTypeAttribute( typeof( Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails ) , false , true )]
+		[VariableTypeAttribute( typeof( ItemDetails ) , false , true )]
 [System.ComponentModel.Category("outputs")]
 [System.ComponentModel.Editor(typeof(JalteZa.Core.Data.TypeEditors.VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
 		
@@ -382,7 +382,7 @@ namespace Brareza.WebServices.Reports
 
 			if ( Result != null && Result != "" )
 			{
-				data.Add( new JalteZa.Core.Data.DataDefinition( Result , typeof( Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails ) , false , CanReturnNull ) );
+				data.Add( new JalteZa.Core.Data.DataDefinition( Result , typeof( ItemDetails ) , false , CanReturnNull ) );
 			}			
 				return data.ToArray();
 		}
@@ -478,7 +478,7 @@ namespace Brareza.WebServices.Reports
 			
 				
 				
-				Alvovio.Workflow.Core.ItemMgmtWS.ItemDetails webServiceResult;
+				ItemDetails webServiceResult;
 				ReportManagementService reportManagementService;
 				// Get the security token to use
 				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = null;
@@ -507,7 +507,7 @@ namespace Brareza.WebServices.Reports
 				}
 				else
 				{
-					reportManagementService.Url = JalteZa.Brareza.ASDKGenerator.ASDKServiceHelper.GetServiceUrl( url , nsName , useHTTPS );
+					reportManagementService.Url = JalteZa.Brareza.ASDKGenerator7.ASDKServiceHelper.GetServiceUrl( url , nsName , useHTTPS );
 				}
 				// The timeout is in milliseconds and defaults to 10000. It is read from data as an
 				// int, so a variable of another type fails the cast.

@@ -10,7 +10,7 @@ using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Components.Default.Security;
 using JalteZa.Framework;
 using JalteZa.Brareza;
-using JalteZa.Brareza.ASDKGenerator;
+using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Brareza.Serialization;
 using System.ComponentModel;
 using System.Drawing.Design;
