@@ -33,7 +33,7 @@ namespace Jalmedor.WebServices.Collections {
                 "headers",
                 "inputs",
                 "outputs"})]
-    [HideIfNSVersionNotRegistered(Version.NS_7_1)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS_7_1)]
     [PropertyPageJoin("Advanced", new string[] {
                 "Others"})]
     [PropertyPageJoin("Params Usage", new string[] {

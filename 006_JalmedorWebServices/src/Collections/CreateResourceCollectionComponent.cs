@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Web.Services;
 using JalteZa.Components.Default.Security;
 
-using jalmedor.brareza.webservices.collections;
+using Jalmedor.WebServices.Collections;
 
 using JalteZa.Core;
 using JalteZa.Core.Data;
@@ -440,7 +440,7 @@ System.Boolean paramautoUpdateInput  = (System.Boolean)autoUpdate.GetValue(data)
 						throw new Exception("This process requires a Create...Token component to provide credentials for access to the Notification Server.");					
 	
 					
-					jalmedor.brareza.webservices.collections.CollectionManagementService axCollectionManagementService = new jalmedor.brareza.webservices.collections.CollectionManagementService();
+					Jalmedor.WebServices.Collections.CollectionManagementService axCollectionManagementService = new Jalmedor.WebServices.Collections.CollectionManagementService();
                     
                     // The token applies its credentials to the proxy before the URL and timeout
                     // are set on it.
@@ -467,7 +467,7 @@ System.Boolean paramautoUpdateInput  = (System.Boolean)autoUpdate.GetValue(data)
                     if (this.IsDebugEnabled)
                         LogDebug(data, "Actual Url = " + axCollectionManagementService.Url);
 
-					jalmedor.brareza.webservices.collections.ItemDetails _localResult;
+					Jalmedor.WebServices.Collections.ItemDetails _localResult;
 					
 						
 			

@@ -20,7 +20,7 @@ namespace Jalmedor.WebServices.Collections
         "Params Usage",
         "Notification Server",
         "Settings"})]
-[HideIfNSVersionNotRegistered(Version.NS7)]
+[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS7)]
 [JalteZa.Core.PropertySheets.PropertyPageJoinAttribute("Configuration", new string[] {
         "relative url",
         "headers",

@@ -23,7 +23,7 @@ namespace Jalmedor.WebServices.Collections
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	[ComponentName("GetCollectionMembershipComponent (SMP 7)")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
-	[HideIfNSVersionNotRegistered(Version.NS80)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.NS80)]
 	public class GetCollectionMembershipComponent : BaseBrarezaSinglePathWSComponent, IStorable, ISinglePathDataAdded
 	{
 		/// <summary>

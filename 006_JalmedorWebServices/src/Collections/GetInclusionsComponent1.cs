@@ -12,7 +12,7 @@ using Alvovio.Workflow.Core;
 using JalteZa.Framework;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;
-
+using JalteZa.Core.Data;
 
 namespace Jalmedor.WebServices.Collections
 {

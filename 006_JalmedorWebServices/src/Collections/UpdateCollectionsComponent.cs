@@ -7,6 +7,7 @@ using JalteZa.Core;
 using JalteZa.Framework;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Utilities.PropertySheets;
+using JalteZa.Core.PropertySheets;
 using Alvovio.Workflow.Core;
 using JalteZa.Components.Default.Security;
 using JalteZa.Brareza.ASDKGenerator7;

@@ -69,7 +69,7 @@ namespace Jalmedor.WebServices.Hierarchy
     [JalteZa.Core.PropertySheets.PropertyPageJoinAttribute("Configuration", "relative url", "headers", "inputs", "outputs")]
     [JalteZa.Core.PropertySheets.PropertyPageJoinAttribute("Params Usage", "input params", "output params")]
     [JalteZa.Core.PropertySheets.PropertyPageOrderAttribute("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
-    public class CreateCustomEventHierarchyRuleComponent : BaseBrarezaSinglePathWSComponent
+    public class CreateCustomEventHierarchyRuleComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
     {
         #region Params
 

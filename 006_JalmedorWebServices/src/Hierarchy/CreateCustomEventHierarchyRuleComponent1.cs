@@ -27,7 +27,7 @@ namespace Jalmedor.WebServices.Hierarchy
     /// </summary>
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [ComponentName("CreateCustomEventHierarchyRuleComponent1 (SMP 7)")]
-    [HideIfNSVersionNotRegistered(Version.Version71)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version71)]
     [PropertyPageJoin("Advanced", new string[] { "Others" })]
     [PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" })]
     [PropertyPageJoin("Params Usage", new string[] { "input params", "output params" })]

@@ -28,7 +28,7 @@ namespace Jalmedor.WebServices.Hierarchy
     /// </summary>
     [PropertyPageJoin("Configuration", new String[] { "relative url", "headers", "inputs", "outputs" })]
     [ComponentName("CreateCustomResourceHierarchyRuleComponent (SMP 7)")]
-    [HideIfNSVersionNotRegistered(Version.Jalmedor)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Jalmedor)]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Advanced", new String[] { "Others" })]
     [PropertyPageJoin("Params Usage", new String[] { "input params", "output params" })]

@@ -28,7 +28,6 @@ using System.ComponentModel.Design;
 using System.Data.OleDb;
 using System.Diagnostics.Eventing;
 using JalteZa.Brareza.ASDKGenerator7;
-[assembly: Component("Line of busines: Brareza; key: WebService - HierarchyManagementService.asmx; id: CreateCustomResourceHierarchyRuleComponent1 (SMP 7); type: LOCAL_WEB_SERVICE; recursive: true;")]
 namespace Jalmedor.WebServices.Hierarchy
 {
 	/// <summary>

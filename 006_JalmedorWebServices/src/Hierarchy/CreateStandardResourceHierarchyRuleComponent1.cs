@@ -11,6 +11,7 @@ using JalteZa.Core;
 using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Core.CustomDumping;
 using JalteZa.Core.Data;
+using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
@@ -29,7 +30,7 @@ namespace Jalmedor.WebServices.Hierarchy
 	[PropertyPageJoin("Advanced", new string[] {"Others"})]
 	[PropertyPageJoin("Params Usage", new string[] {"input params", "output params"})]
 	[PropertyPageOrder(new string[] {"Configuration", "Advanced", "Params Usage", "Notification Server" , "Settings"})]
-	public class CreateStandardResourceHierarchyRuleComponent1: Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent
+	public class CreateStandardResourceHierarchyRuleComponent1: Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
 	{
 		/// <summary>
 		///		Whether the default Url of the WebService is overridden.

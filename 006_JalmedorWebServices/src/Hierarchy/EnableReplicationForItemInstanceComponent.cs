@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-
+using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Core;
 using JalteZa.Core.Data.DataTypes;

@@ -18,7 +18,7 @@ namespace Jalmedor.WebServices.Hierarchy
     /// Workflow component that calls EnableHierarchyEditableProperty on the hierarchy management
     /// web service, passing the item identifier as a Guid.
     /// </summary>
-    [ComponentName("EnableHierarchyEditablePropertyComponent (SMP 7)"), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" }), HideIfNSVersionNotRegistered(Version.Version_7_Simple), ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), PropertyPageJoin("Advanced", new string[] { "Others" })]
+    [ComponentName("EnableHierarchyEditablePropertyComponent (SMP 7)"), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" }), HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version_7_Simple), ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), PropertyPageJoin("Advanced", new string[] { "Others" })]
     public class EnableHierarchyEditablePropertyComponent : BaseBrarezaSinglePathWSComponent, IStorable
     {
         // Usage modes decide both validation severity and whether Run passes the configured value

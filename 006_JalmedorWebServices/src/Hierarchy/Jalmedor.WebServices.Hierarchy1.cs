@@ -18,7 +18,7 @@ namespace Jalmedor.WebServices.Hierarchy
     /// Variant of the same component that takes the item identifier as a string and passes it on to
     /// the service unchanged.
     /// </summary>
-    [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), ComponentName("EnableHierarchyEditablePropertyComponent1 (SMP 7)"), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" }), HideIfNSVersionNotRegistered(Version.Version_7_Simple), PropertyPageJoin("Advanced", new string[] { "Others" })]
+    [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), ComponentName("EnableHierarchyEditablePropertyComponent1 (SMP 7)"), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" }), HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version_7_Simple), PropertyPageJoin("Advanced", new string[] { "Others" })]
     public class EnableHierarchyEditablePropertyComponent1 : BaseBrarezaSinglePathWSComponent, IStorable
     {
         private WebParamUsageType _usage_Input_itemGuid = WebParamUsageType.Optional;

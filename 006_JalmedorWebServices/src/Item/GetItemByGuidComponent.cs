@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-
+using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
 using JalteZa;
 using JalteZa.Core;
 using JalteZa.Core.Utilities.PropertySheets;
-
+using JalteZa.Core.Data;
 using JalteZa.Framework;
 using Alvovio.Workflow.Core;
 using JalteZa.Components.Default.Security;
@@ -16,7 +16,7 @@ using JalteZa.Core.Data.DataTypes;
 using JalteZa.Components.Default;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Brareza.ASDKGenerator7;
-
+using JalteZa.Core.Utilities;
 
 namespace Jalmedor.WebServices.Item
 {
@@ -30,8 +30,8 @@ namespace Jalmedor.WebServices.Item
 	PropertyPageJoin("Advanced", "Others"),
 	PropertyPageJoin("Params Usage", "input params", "output params"),
 	PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings"),
-	HideIfNSVersionNotRegistered(Version.V2006)]
-	public class GetItemByGuidComponent : BaseBrarezaSinglePathWSComponent
+	HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V2006)]
+	public class GetItemByGuidComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
 	{
 		#region Fields
 		// overriding fields

@@ -25,7 +25,7 @@ namespace Jalmedor.WebServices.Reports {
     /// <summary>
     /// Create a report that produces its data from a raw SQL query.
     /// </summary>
-    [ComponentName("CreateReportUsingRawSqlQueryComponent1 (SMP 7)"), ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), HideIfNSVersionNotRegistered(Version.R7), PropertyPageJoin("Advanced", new string[] { "Others" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" })]
+    [ComponentName("CreateReportUsingRawSqlQueryComponent1 (SMP 7)"), ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent)), PropertyPageJoin("Configuration", new string[] { "relative url", "headers", "inputs", "outputs" }), PropertyPageOrder(new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" }), HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.R7), PropertyPageJoin("Advanced", new string[] { "Others" }), PropertyPageJoin("Params Usage", new string[] { "input params", "output params" })]
     public class CreateReportUsingRawSqlQueryComponent1 : BaseBrarezaSinglePathWSComponent, IStorable, ISinglePathDataAdded, ISinglePathComponent, IOrchestrationComponent, IValidWithNofication, IValid {
         /// <summary>
         /// Constructs the component.

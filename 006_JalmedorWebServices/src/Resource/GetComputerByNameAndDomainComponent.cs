@@ -24,7 +24,7 @@ namespace Jalmedor.WebServices.Resource
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	[JalteZa.Core.ComponentName("GetComputerIdByNameAndDomain (SMP 7)")]
 	[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP_7_0)]
-	public class GetComputerByNameAndDomainComponent : Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent
+	public class GetComputerByNameAndDomainComponent : Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
 	{
 
 

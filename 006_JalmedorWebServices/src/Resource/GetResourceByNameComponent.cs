@@ -23,7 +23,7 @@ namespace Jalmedor.WebServices.Resource
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	[JalteZa.Core.ComponentName("GetResourceByNameComponent (SMP 7)")]
 	[Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP_7_0)]
-	public class GetResourceByNameComponent : Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent
+	public class GetResourceByNameComponent : Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
 	{
 
 

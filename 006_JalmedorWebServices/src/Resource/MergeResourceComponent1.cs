@@ -9,6 +9,7 @@ using JalteZa.Core.Utilities.SoapExtensions;
 using System.Xml.Serialization;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;
+using JalteZa.Core.PropertySheets;
 using System.ComponentModel;
 using Alvovio.Workflow.Core;
 using JalteZa.Brareza.ASDKGenerator7;

@@ -38,10 +38,10 @@ namespace Jalmedor.WebServices.Scoping
         private VariableOrValueDataType _Timeout = new VariableOrValueDataType(typeof(int), 10000);
 
 /// <summary>
-/// Starts as Input. RunValidation only reports a missing policyItemGuid when this is Variable or
-/// Empty, so with the default nothing is reported.
+/// Starts as Empty. RunValidation only reports a missing policyItemGuid when this is Variable or
+/// Empty, so with the default an empty value gives a BreakLevel.User notice.
 /// </summary>
-private WebParamUsageType _usage_Input_policyItemGuid = WebParamUsageType.Input;
+private WebParamUsageType _usage_Input_policyItemGuid = WebParamUsageType.Empty;
 ///<summary>
 /// Input param policyItemGuid
 ///</summary>
@@ -49,7 +49,7 @@ private VariableOrValueDataType _policyItemGuid = new VariableOrValueDataType(ty
 /// <summary>
 /// Has the same role for resourceTargetsGuids as the usage field above has for policyItemGuid.
 /// </summary>
-private WebParamUsageType _usage_Input_resourceTargetsGuids = WebParamUsageType.Input;
+private WebParamUsageType _usage_Input_resourceTargetsGuids = WebParamUsageType.Empty;
 ///<summary>
 /// Input param resourceTargetsGuids
 ///</summary>
@@ -247,10 +247,10 @@ public VariableOrValueDataType resourceTargetsGuids
             // expected to contain "_Timeout".
             this._Timeout = (VariableOrValueDataType)stream.GetValue("_Timeout", typeof(VariableOrValueDataType));
 			// Only the key's presence is checked. The stored usage is not read back, so after
-			// loading the usage is always Input.
+			// loading the usage is always Empty.
 			if (stream.ContainsValue("_usage_Input_policyItemGuid"))
 			{
-				this._usage_Input_policyItemGuid = WebParamUsageType.Input;
+				this._usage_Input_policyItemGuid = WebParamUsageType.Empty;
 			}
 			if (stream.ContainsValue("_policyItemGuid"))
 			{
@@ -258,7 +258,7 @@ public VariableOrValueDataType resourceTargetsGuids
 			}
 			if (stream.ContainsValue("_usage_Input_resourceTargetsGuids"))
 			{
-				this._usage_Input_resourceTargetsGuids = WebParamUsageType.Input;
+				this._usage_Input_resourceTargetsGuids = WebParamUsageType.Empty;
 			}
 			if (stream.ContainsValue("_resourceTargetsGuids"))
 			{

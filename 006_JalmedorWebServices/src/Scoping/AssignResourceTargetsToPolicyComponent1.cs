@@ -36,10 +36,10 @@ namespace Jalmedor.WebServices.Scoping
         private VariableOrValueDataType _Timeout = new VariableOrValueDataType(typeof(int), 10000);
 
 /// <summary>
-/// Starts as Input. A missing policyItemGuid is only reported in RunValidation when this is
+/// Starts as Empty. A missing policyItemGuid is only reported in RunValidation when this is
 /// Variable or Empty.
 /// </summary>
-private WebParamUsageType _usage_Input_policyItemGuid = WebParamUsageType.Input;
+private WebParamUsageType _usage_Input_policyItemGuid = WebParamUsageType.Empty;
 ///<summary>
 /// Input param policyItemGuid
 ///</summary>
@@ -47,7 +47,7 @@ private VariableOrValueDataType _policyItemGuid = new VariableOrValueDataType(ty
 /// <summary>
 /// Has the same role for resourceTargetsGuids as the usage field above has for policyItemGuid.
 /// </summary>
-private WebParamUsageType _usage_Input_resourceTargetsGuids = WebParamUsageType.Input;
+private WebParamUsageType _usage_Input_resourceTargetsGuids = WebParamUsageType.Empty;
 ///<summary>
 /// Input param resourceTargetsGuids
 ///</summary>
@@ -242,10 +242,10 @@ public VariableOrValueDataType resourceTargetsGuids
             // "_Timeout".
             this._Timeout = (VariableOrValueDataType)stream.GetValue("_Timeout", typeof(VariableOrValueDataType));
 			// Only the key's presence is checked. The stored usage is not read back, so after
-			// loading the usage is always Input.
+			// loading the usage is always Empty.
 			if (stream.ContainsValue("_usage_Input_policyItemGuid"))
 			{
-				this._usage_Input_policyItemGuid = WebParamUsageType.Input;
+				this._usage_Input_policyItemGuid = WebParamUsageType.Empty;
 			}
 			if (stream.ContainsValue("_policyItemGuid"))
 			{
@@ -253,7 +253,7 @@ public VariableOrValueDataType resourceTargetsGuids
 			}
 			if (stream.ContainsValue("_usage_Input_resourceTargetsGuids"))
 			{
-				this._usage_Input_resourceTargetsGuids = WebParamUsageType.Input;
+				this._usage_Input_resourceTargetsGuids = WebParamUsageType.Empty;
 			}
 			if (stream.ContainsValue("_resourceTargetsGuids"))
 			{

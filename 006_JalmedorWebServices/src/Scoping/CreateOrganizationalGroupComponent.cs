@@ -11,7 +11,7 @@ namespace Jalmedor.WebServices.Scoping {
     using Alvovio.Workflow.Core;
     
     
-    [Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Version.Version_702)]
+    [Alvovio.Workflow.Core.HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version_702)]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Configuration", "relative url", "headers", "inputs", "outputs")]
     [PropertyPageJoin("Advanced", "Others")]

@@ -7,6 +7,7 @@ using JalteZa.Core.Data.DataTypes;
 using System.Drawing.Design;
 using JalteZa.Core.Data;
 using JalteZa.Components.Default;
+using JalteZa.Components.Default.Security;
 using Alvovio.Workflow.Core;
 using JalteZa.Brareza.ASDKGenerator7;
 using System.Windows.Forms;
@@ -23,7 +24,7 @@ namespace Jalmedor.WebServices.Scoping
 	/// </summary>
 	[ComponentName("CreateOrganizationalViewComponent (SMP 7)")]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
-	[HideIfNSVersionNotRegistered(Version.Iceland)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Iceland)]
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	[PropertyPageJoin("Params Usage", "input params", "output params")]
 	[PropertyPageJoin("Configuration", "relative url", "headers", "inputs", "outputs")]

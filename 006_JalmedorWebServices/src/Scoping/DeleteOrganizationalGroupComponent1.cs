@@ -42,7 +42,7 @@ namespace Jalmedor.WebServices.Scoping {
                 "Notification Server",
                 "Settings"})]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
-    [HideIfNSVersionNotRegistered(Version.SMA7_1_3)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMA7_1_3)]
     public class DeleteOrganizationalGroupComponent1 
             : BaseBrarezaSinglePathWSComponent, IStorable {
                     

@@ -5,6 +5,7 @@ using System.Xml.XPath;
 using JalteZa.Core.Collections;
 using JalteZa.Core;
 using JalteZa.Core.Utilities;
+using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Logging;
@@ -31,7 +32,7 @@ namespace Jalmedor.WebServices.Scoping
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	[ComponentName("DeleteOrganizationalViewComponent1 (SMP 7)")]
-	[HideIfNSVersionNotRegistered(Version.SMP_7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP_7)]
 	[PropertyPageJoin("Configuration", "relative url", "headers", "inputs", "outputs")]
 	[PropertyPageJoin("Advanced", "Others")]
 	[PropertyPageJoin("Params Usage", "input params", "output params")]

@@ -13,7 +13,7 @@ using JalteZa.Framework;
 using JalteZa.Framework.PropertySheets;
 using JalteZa.Components.Default.Security;
 using JalteZa.Components.Default;
-
+using Alvovio.Workflow.Core;
 using JalteZa.Brareza.ASDKGenerator7;
    
 namespace Jalmedor.WebServices.Scoping

@@ -267,7 +267,7 @@ namespace Jalmedor.WebServices.Scoping
 				ProxySecurityToken securityToken = GetSecurityToken(data);
 				if( securityToken == null )
 					throw new System.Exception("This process requires a Create...Token component to provide credentials for access to the Notification Server.");
-				JalteZa.Brareza.ASDKGenerator7.ScopingManagementService s= new JalteZa.Brareza.ASDKGenerator7.ScopingManagementService();
+				ScopingManagementService s= new ScopingManagementService();
 
 				// Authentication is applied to the proxy before the URL and timeout are set and
 				// before the call is made.

@@ -4,17 +4,17 @@ namespace Jalmedor.WebServices.Scoping
     using JalteZa.Core;
     using JalteZa.Core.Logging;
     using JalteZa.Core.Utilities;
+    using JalteZa.Core.Utilities.PropertySheets;
     using JalteZa.Framework;
     using JalteZa.Core.PropertySheets;
     using JalteZa.Core.ComponentDesigner;
-
+    using JalteZa.Core.Data;
     using System.Data;
     using System.Collections.Generic;
     using JalteZa.Core.Data.DataTypes;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
-    using System.ServiceModel;
     using JalteZa.Components.Default.Security;
     using Alvovio.Workflow.Core;
     using JalteZa.Brareza.ASDKGenerator7;

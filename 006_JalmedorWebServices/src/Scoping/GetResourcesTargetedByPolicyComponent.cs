@@ -12,7 +12,6 @@ namespace Jalmedor.WebServices.Scoping {
     using JalteZa.Core.Utilities.PropertySheets;
     using JalteZa.Components.Default.Security;
     using JalteZa.Brareza.ASDKGenerator7;
-    using JalteZa.Brareza.ASDKGenerator7.Helpers;
     using Alvovio.Workflow.Core;
     using JalteZa.Core.Utilities;
     
@@ -333,7 +332,7 @@ namespace Jalmedor.WebServices.Scoping {
                 }
 
                 /* Setup WS proxy instance */
-                JalteZa.Brareza.ASDKGenerator7.ScopingManagementService methodName1 = new JalteZa.Brareza.ASDKGenerator7.ScopingManagementService();
+                ScopingManagementService methodName1 = new ScopingManagementService();
                 // Authentication is applied before the URL and timeout are set, and must be in
                 // place before the service call below.
                 securityToken.SetAuthentication(methodName1);

@@ -12,7 +12,6 @@ namespace Jalmedor.WebServices.Scoping {
     using JalteZa.Core.Utilities.PropertySheets;
     using JalteZa.Components.Default.Security;
     using JalteZa.Brareza.ASDKGenerator7;
-    using JalteZa.Brareza.ASDKGenerator7.Helpers;
     using Alvovio.Workflow.Core;
     using JalteZa.Core.Utilities;
     
@@ -330,7 +329,7 @@ namespace Jalmedor.WebServices.Scoping {
                 }
 
                 /* Setup WS proxy instance */
-                JalteZa.Brareza.ASDKGenerator7.ScopingManagementService methodName1 = new JalteZa.Brareza.ASDKGenerator7.ScopingManagementService();
+                ScopingManagementService methodName1 = new ScopingManagementService();
                 securityToken.SetAuthentication(methodName1);
                 // Override uses Url as given; otherwise the address is built from the server name
                 // and the HTTPS flag.

@@ -34,7 +34,7 @@ namespace Jalmedor.WebServices.Scoping {
     [PropertyPageJoin("Params Usage", new string[] {
                 "input params",
                 "output params"})]
-    [HideIfNSVersionNotRegistered(Version.SMA7_1_3)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMA7_1_3)]
     [ComponentName("MoveOrganizationalGroupWithinOrganizationalViewComponent (SMP 7)")]
     [PropertyPageOrder(new string[] {
                 "Configuration",

@@ -35,7 +35,7 @@ namespace Jalmedor.WebServices.Security {
     [ComponentImageAttribute("BrarezaComponent.png", typeof( BaseBrarezaSinglePathWSComponent))]
     [ComponentNameAttribute("AddRoleMembersComponent (SMP 7)")]
     [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v6_1)]
-    public class AddRoleMembersComponent : BaseBrarezaSinglePathWSComponent {
+    public class AddRoleMembersComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded {
         
         private bool overrideDefaultUrl;
         

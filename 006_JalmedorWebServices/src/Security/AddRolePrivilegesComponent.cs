@@ -34,7 +34,7 @@ namespace Jalmedor.WebServices.Security
 	[ComponentImage("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
 	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[PropertyPageOrder(new string[]{"Configuration","Advanced","Params Usage","Notification Server","Settings"})]
-	public class AddRolePrivilegesComponent : BaseBrarezaSinglePathWSComponent
+	public class AddRolePrivilegesComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded
 	{
 	
 		// Only in the designer is the default address set, with its host swapped for localhost so

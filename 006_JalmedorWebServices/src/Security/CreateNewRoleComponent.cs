@@ -10,6 +10,7 @@ using JalteZa.Framework;
 using JalteZa.Core;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
+using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Components.Default;
 
 using Alvovio.Workflow.Core;
@@ -31,7 +32,7 @@ namespace Jalmedor.WebServices.Security {
 	[PropertyPageJoin("Advanced", "Others")]
 	[PropertyPageJoin("Params Usage", "input params", "output params")]
 	[ComponentName("CreateNewRoleComponent (SMP 7)")]
-	[HideIfNSVersionNotRegistered(Version.Latest)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Latest)]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	public class CreateNewRoleComponent : BaseBrarezaSinglePathWSComponent, IStorable, ISinglePathDataAdded {

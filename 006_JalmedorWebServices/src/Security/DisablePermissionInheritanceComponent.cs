@@ -10,6 +10,7 @@ using JalteZa.Framework;
 using JalteZa.Core;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
+using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Components.Default;
 
 using Alvovio.Workflow.Core;
@@ -32,7 +33,7 @@ namespace Jalmedor.WebServices.Security {
 	[PropertyPageJoin("Advanced", "Others")]
 	[PropertyPageJoin("Params Usage", "input params", "output params")]
 	[ComponentName("DisablePermissionInheritanceComponent (SMP 7)")]
-	[HideIfNSVersionNotRegistered(Version.Latest)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Latest)]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[PropertyPageOrder("Configuration", "Advanced", "Params Usage", "Notification Server", "Settings")]
 	public class DisablePermissionInheritanceComponent : BaseBrarezaSinglePathWSComponent, IStorable, ISinglePathDataAdded {

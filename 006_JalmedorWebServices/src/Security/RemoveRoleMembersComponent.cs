@@ -35,7 +35,7 @@ namespace Jalmedor.WebServices.Security {
     [ComponentImageAttribute("BrarezaComponent.png", typeof( BaseBrarezaSinglePathWSComponent))]
     [ComponentNameAttribute("RemoveRoleMembersComponent (SMP 7)")]
     [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.v6_1)]
-    public class RemoveRoleMembersComponent : BaseBrarezaSinglePathWSComponent {
+    public class RemoveRoleMembersComponent : BaseBrarezaSinglePathWSComponent, ISinglePathDataAdded {
         
         private bool overrideDefaultUrl;
         
