@@ -8,7 +8,6 @@ using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Data.DataTypes;
 using Alvovio.Workflow.Core;
 using JalteZa.Components.Default.Security;
-using Alvovio.Components.Generated7.Brareza;
 using Jalmedor.WebServices.Collections;
 
 namespace Jalmedor.WebServices.Collections{

@@ -13,7 +13,6 @@ using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core;
 using Alvovio.Workflow.Core;
-using Brareza.WebServices.Hierarchy;
 using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Framework.Editors.Assemblers;
 using Alvovio.Workflow.Core.Orchestration;

@@ -19,7 +19,6 @@ using JalteZa.Brareza.ASDKGenerator7;
 
 using Alvovio.Workflow.Core;
 using Alvovio.Workflow.Core.WebParams;
-using ASDK.Hierarchy;
 using JalteZa.Components.Default.Security;
 
 
