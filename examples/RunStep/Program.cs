@@ -57,7 +57,18 @@ namespace RunStep
                 Console.Error.WriteLine("No step " + args[1] + " in " + args[0]);
                 return 2;
             }
+            // The engine creates the step; a value that only the designer fills in (a design-time
+            // default, saved with the process) is taken from a copy made in design mode.
+            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = true;
+            object designed = Activator.CreateInstance(stepType);
+            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = false;
             object step = Activator.CreateInstance(stepType);
+            foreach (PropertyInfo property in stepType.GetProperties().Where(p => p.PropertyType == typeof(VariableOrValueDataType) && p.CanWrite))
+            {
+                VariableOrValueDataType value = (VariableOrValueDataType)property.GetValue(step, null);
+                VariableOrValueDataType designValue = (VariableOrValueDataType)property.GetValue(designed, null);
+                if (value != null && !value.IsFilledIn() && designValue != null && designValue.IsFilledIn()) property.SetValue(step, designValue, null);
+            }
             foreach (string setting in settings)
             {
                 string[] kv = setting.Split(new[] { '=' }, 2);
@@ -85,6 +96,11 @@ namespace RunStep
                 Console.WriteLine("  " + (reason.IsBlocking ? "[blocks] " : "[notice] ") + reason.Message);
             }
 
+            if (reasons.Any(r => r.IsBlocking))
+            {
+                Console.WriteLine("Not run: the step has a blocking reason.");
+                return 1;
+            }
             try
             {
                 component.Run(data);
