@@ -68,7 +68,6 @@ namespace Tests.Part005
         [Fact]
         public void J13_saves_a_purchase_order_that_reads_back_by_id()
         {
-            ns.Server.Store.DataClassNames[new PurchaseOrderInformation().DataClassTypeGuid] = "Purchase Order Information";
             PurchaseOrder order = new PurchaseOrder { Name = "PO-77", Description = "Laptops", PurchaseOrderInformation = new PurchaseOrderInformation { OrderNumber = "77" } };
             SavePurchaseOrderComponent save = new SavePurchaseOrderComponent();
             save.purchaseOrder.DefaultValue = order;
