@@ -190,7 +190,7 @@ namespace RunStep
             return value;
         }
 
-        private static void Print(object value, string indent)
+        private static void Print(object value, string indent, int depth = 0)
         {
             if (value == null)
             {
@@ -201,11 +201,11 @@ namespace RunStep
                 int count = 0;
                 foreach (object item in (IEnumerable)value)
                 {
-                    Print(item, indent + "[" + count++ + "] ");
+                    Print(item, indent + "[" + count++ + "] ", depth);
                 }
                 if (count == 0) Console.WriteLine(indent + "(empty)");
             }
-            else if (value.ToString() != value.GetType().ToString())
+            else if (value.ToString() != value.GetType().ToString() || depth > 3)
             {
                 Console.WriteLine(indent + value.ToString().Replace(Environment.NewLine, Environment.NewLine + indent + "  "));
             }
@@ -215,7 +215,13 @@ namespace RunStep
                 foreach (PropertyInfo property in value.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
                 {
                     object member = property.GetValue(value, null);
-                    Console.WriteLine(indent + "  " + property.Name + ": " + (member is Array ? string.Join(", ", ((Array)member).Cast<object>()) : member));
+                    if (member == null || member is string || member.GetType().IsValueType || member.ToString() != member.GetType().ToString())
+                        Console.WriteLine(indent + "  " + property.Name + ": " + (member is Array ? string.Join(", ", ((Array)member).Cast<object>()) : member));
+                    else
+                    {
+                        Console.WriteLine(indent + "  " + property.Name + ":");
+                        Print(member, indent + "    ", depth + 1);
+                    }
                 }
             }
         }
