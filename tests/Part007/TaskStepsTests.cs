@@ -14,7 +14,6 @@ namespace Tests.Part007
     [Collection("NS")]
     public class TaskStepsTests
     {
-        private const string Token = "[Global].NSAuthenticationToken";
         private static readonly Guid Pc1 = new Guid("40000000-0000-0000-0000-000000000001");
         private static readonly Guid Pc2 = new Guid("40000000-0000-0000-0000-000000000002");
         private static readonly Guid Srv1 = new Guid("40000000-0000-0000-0000-000000000003");
@@ -38,7 +37,7 @@ namespace Tests.Part007
 
         private Guid RunGetIPConfiguration(params Guid[] targets)
         {
-            ExecuteGetIPConfigurationComponent execute = new ExecuteGetIPConfigurationComponent { SecurityToken = Token };
+            ExecuteGetIPConfigurationComponent execute = new ExecuteGetIPConfigurationComponent();
             execute.instanceName.DefaultValue = "IP run";
             Add(execute.AssignedResources, targets);
             ProcessData data = ns.Data();
@@ -48,7 +47,7 @@ namespace Tests.Part007
 
         private GetGetIPConfigurationResultsComponent Results(Guid instance, Guid resource)
         {
-            GetGetIPConfigurationResultsComponent get = new GetGetIPConfigurationResultsComponent { SecurityToken = Token };
+            GetGetIPConfigurationResultsComponent get = new GetGetIPConfigurationResultsComponent();
             get.instanceGuid.DefaultValue = instance;
             get.resourceGuid.DefaultValue = resource;
             return get;
@@ -60,7 +59,7 @@ namespace Tests.Part007
             Guid instance = RunGetIPConfiguration(Pc1, Pc2);
             Assert.Equal(new[] { Pc1, Pc2 }, ns.Server.Store.TaskRuns[instance].Resources);
 
-            GetTaskStatusComponent status = new GetTaskStatusComponent { SecurityToken = Token };
+            GetTaskStatusComponent status = new GetTaskStatusComponent();
             status.taskInstanceGuid.DefaultValue = instance;
             ProcessData data = ns.Data();
             status.Run(data);
@@ -90,7 +89,7 @@ namespace Tests.Part007
         [Fact]
         public void The_parameter_document_names_each_input_and_lists_guids_and_strings_comma_separated()
         {
-            ExecuteBootRedirectionComponent boot = new ExecuteBootRedirectionComponent { SecurityToken = Token };
+            ExecuteBootRedirectionComponent boot = new ExecuteBootRedirectionComponent();
             boot.instanceName.DefaultValue = "Boot";
             Add(boot.AssignedResources, Pc1, Pc2);
             Add(boot.selectedProfiles, Srv1);
@@ -101,7 +100,7 @@ namespace Tests.Part007
                 + "<parameter><name>selectedProfiles</name><value>" + Srv1 + "</value></parameter></parameters>",
                 ns.Server.Store.TaskRuns[bootRun].Parameters);
 
-            ExecuteResourceMergeRuleComponent merge = new ExecuteResourceMergeRuleComponent { SecurityToken = Token };
+            ExecuteResourceMergeRuleComponent merge = new ExecuteResourceMergeRuleComponent();
             Guid type = new Guid("493435f7-3b17-4c4c-b07f-c23e7ab7781f");
             merge.instanceName.DefaultValue = "Merge";
             merge.ResourceType.DefaultValue = type;
@@ -166,7 +165,7 @@ namespace Tests.Part007
         [Fact]
         public void A_run_guid_is_stored_as_the_Guid_the_step_declares()
         {
-            ExecuteImportPatchDataforAdobeComponent step = new ExecuteImportPatchDataforAdobeComponent { SecurityToken = Token };
+            ExecuteImportPatchDataforAdobeComponent step = new ExecuteImportPatchDataforAdobeComponent();
             step.instanceName.DefaultValue = "Adobe";
             ProcessData data = ns.Data();
             step.Run(data);

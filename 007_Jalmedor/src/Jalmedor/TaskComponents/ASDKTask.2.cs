@@ -230,10 +230,7 @@ namespace Jalmedor.TaskComponents
                 string NSconnectionString = this.NotificationServerName.GetValue(data) as string;
                 // Unboxing to bool throws if the HTTPS variable resolves to null.
                 bool NSuseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // This reads the private field, not the SecurityToken property, so the global
-                // default is applied only if the getter has already run, for example by the
-                // designer or by WriteToStream order; a null field here indexes data with null.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 // A new service proxy is built on each run; server address, HTTPS choice and token
                 // are passed per call rather than kept on the proxy.
                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
@@ -464,9 +461,7 @@ namespace Jalmedor.TaskComponents
                 System.Guid resourceGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 string NSconnectionString = this.NotificationServerName.GetValue(data) as string;
                 bool NSuseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Reads the field directly, so the global token default applies only after the
-                // SecurityToken getter has filled it in.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
                 string resultVariableName = this.ResultVariableName;
                 data[resultVariableName] = TasksService.GetUpdateASFConfigurationSettingsResults(
@@ -690,9 +685,7 @@ namespace Jalmedor.TaskComponents
                 System.Guid resourceGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 string NSconnectionString = this.NotificationServerName.GetValue(data) as string;
                 bool NSuseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Uses the field, not the property, so the global default token name is present
-                // only once the getter has run.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
                 string resultVariableName = this.ResultVariableName;
                 data[resultVariableName] = TasksService.GetUpdateDASHConfigurationSettingsResults(

@@ -284,7 +284,7 @@ namespace Jalmedor.TaskComponents
                 var Process_UseHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The token is taken from workflow data under the stored variable name. If that
                 // variable does not hold a ProxySecurityToken, the cast fails here.
-                var Process_securityToken = (ProxySecurityToken)data[_securityToken];
+                var Process_securityToken = (ProxySecurityToken)data[SecurityToken];
                 var proxy = new LorveTra.TasksService();
                 var Result = ResultVariableName;
                 // The result is written before the null check, so a null result is still stored in
@@ -576,7 +576,7 @@ namespace Jalmedor.TaskComponents
                 var Process_AssignedResources = (System.Guid[])AssignedResources.GetValue(data);
                 var Process_notificationServerName = NotificationServerName.GetValue(data) as string;
                 var Process_UseHTTPS = (bool)UseHTTPS.GetValue(data);
-                var Process_securityToken = (ProxySecurityToken)data[_securityToken];
+                var Process_securityToken = (ProxySecurityToken)data[SecurityToken];
                 var proxy = new LorveTra.TasksService();
                 var Result = ResultVariableName;
                 // The returned Guid is the task run ID that identifies this run in later result
@@ -852,7 +852,7 @@ namespace Jalmedor.TaskComponents
                 var Process_resourceGuid = (System.Guid)resourceGuid.GetValue(data);
                 var Process_notificationServerName = NotificationServerName.GetValue(data) as string;
                 var Process_UseHTTPS = (bool)UseHTTPS.GetValue(data);
-                var Process_securityToken = (ProxySecurityToken)data[_securityToken];
+                var Process_securityToken = (ProxySecurityToken)data[SecurityToken];
                 var proxy = new LorveTra.TasksService();
                 var Result = ResultVariableName;
                 // The result is stored before the null check, so the variable is overwritten even

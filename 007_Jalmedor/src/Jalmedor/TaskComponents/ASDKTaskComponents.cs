@@ -195,7 +195,7 @@ public class GetEndaProcessResultsComponent : JalteZa.Core.AbstractSinglePathPro
             // The token property holds a variable name, not a token; the token object is looked up
             // in the run data under that name, so the named variable must exist and hold a
             // ProxySecurityToken or the cast throws.
-            ProxySecurityToken pst = (ProxySecurityToken)data[_securityToken];		        
+            ProxySecurityToken pst = (ProxySecurityToken)data[SecurityToken];		        
 		    LorveTra.TasksService s = new LorveTra.TasksService();
 
             string actualResultVariableName = ResultVariableName;
@@ -412,7 +412,7 @@ public class ExecuteGetStockQuotefromAgentComponent : JalteZa.Core.AbstractSingl
             bool nsUseHTTPS = (bool)UseHTTPS.GetValue(data);
             // Same rule as in the other components: the token property names a variable, and its
             // value must be a ProxySecurityToken.
-            ProxySecurityToken pst = (ProxySecurityToken)data[_securityToken];		        
+            ProxySecurityToken pst = (ProxySecurityToken)data[SecurityToken];		        
 		    LorveTra.TasksService s = new LorveTra.TasksService();
 
             string actualResultVariableName = ResultVariableName;
@@ -619,7 +619,7 @@ public class GetGetStockQuotefromAgentResultsComponent : JalteZa.Core.AbstractSi
             string nsHost = NotificationServerName.GetValue(data) as string;
             bool nsUseHTTPS = (bool)UseHTTPS.GetValue(data);
             // The token variable must hold a ProxySecurityToken or the cast throws.
-            ProxySecurityToken pst = (ProxySecurityToken)data[_securityToken];		        
+            ProxySecurityToken pst = (ProxySecurityToken)data[SecurityToken];		        
 		    LorveTra.TasksService s = new LorveTra.TasksService();
 
             string actualResultVariableName = ResultVariableName;

@@ -339,10 +339,7 @@ namespace Jalmedor.TaskComponents {
                 // This unboxing cast throws if the resolved value is null or not a bool, so the
                 // HTTPS setting must resolve to a real boolean.
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up through the raw field, not the SecurityToken property, so
-                // the "[Global].NSAuthenticationToken" fallback applies here only if the getter
-                // has already run.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 string resultName = ResultVariableName;
                 data[resultName] = ws.ExecuteSendautomatedreportemail(
@@ -617,9 +614,7 @@ namespace Jalmedor.TaskComponents {
                 System.Guid resourceGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Uses the raw field, as the send component does, not the defaulting SecurityToken
-                // property.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 string resultName = ResultVariableName;
                 data[resultName] = ws.GetSendautomatedreportemailResults(

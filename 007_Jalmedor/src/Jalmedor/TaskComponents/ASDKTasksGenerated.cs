@@ -300,12 +300,8 @@ namespace Jalmedor.TaskComponents
                 // Unboxing to bool throws if the bound variable, by default
                 // "[Global].NSUsesHTTPS", resolves to null.
                 bool UseHTTPS = (bool) this.UseHTTPS.GetValue(data);
-                // The token is looked up by the stored _securityToken field, not the SecurityToken
-                // property, so the "[Global].NSAuthenticationToken" default applies only if the
-                // getter ran before saving. If the field is still null or empty here, the lookup
-                // uses that key as it is. The cast throws if the variable holds something other
-                // than a ProxySecurityToken.
-                ProxySecurityToken securityToken =  (ProxySecurityToken)data[_securityToken];
+                // The cast throws if the variable holds something other than a ProxySecurityToken.
+                ProxySecurityToken securityToken =  (ProxySecurityToken)data[SecurityToken];
                                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
 
                 String outputVarName = this.ResultVariableName;
@@ -612,11 +608,7 @@ namespace Jalmedor.TaskComponents
                 // Unboxing to bool throws if the bound variable, by default
                 // "[Global].NSUsesHTTPS", resolves to null.
                 bool UseHTTPS = (bool) this.UseHTTPS.GetValue(data);
-                // The token is looked up by the stored _securityToken field, not the SecurityToken
-                // property, so the "[Global].NSAuthenticationToken" default applies only if the
-                // getter ran before saving. If the field is still null or empty here, the lookup
-                // uses that key as it is.
-                ProxySecurityToken securityToken =  (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken =  (ProxySecurityToken)data[SecurityToken];
                                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
 
                 String outputVarName = this.ResultVariableName;
@@ -918,11 +910,7 @@ namespace Jalmedor.TaskComponents
                 // Unboxing to bool throws if the bound variable, by default
                 // "[Global].NSUsesHTTPS", resolves to null.
                 bool UseHTTPS = (bool) this.UseHTTPS.GetValue(data);
-                // The token is looked up by the stored _securityToken field, not the SecurityToken
-                // property, so the "[Global].NSAuthenticationToken" default applies only if the
-                // getter ran before saving. If the field is still null or empty here, the lookup
-                // uses that key as it is.
-                ProxySecurityToken securityToken =  (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken =  (ProxySecurityToken)data[SecurityToken];
                                 LorveTra.TasksService TasksService = new LorveTra.TasksService();
 
                 String outputVarName = this.ResultVariableName;

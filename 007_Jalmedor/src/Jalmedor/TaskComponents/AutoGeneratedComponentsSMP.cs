@@ -296,9 +296,7 @@ namespace Jalmedor.TaskComponents
 				// Unboxing to bool throws if the value resolves to null. That exception ends up in
 				// the catch below.
 				bool local_UseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Uses the stored variable name directly as the data key. The global default is
-				// present only if the SecurityToken getter has run or a value was loaded.
-				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 		
 
 				// A new proxy is created on every run, so no state carries over between
@@ -597,7 +595,7 @@ namespace Jalmedor.TaskComponents
 				bool local_UseHTTPS = (bool)UseHTTPS.GetValue(data);
 				// The token is looked up under the stored variable name exactly as the execute
 				// component does it.
-				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 		
 
 				global::LorveTra.TasksService taskService0 = new global::LorveTra.TasksService();
@@ -877,7 +875,7 @@ namespace Jalmedor.TaskComponents
 				string local_NotificationServerName = NotificationServerName.GetValue(data) as string;
 				// Throws if the HTTPS value resolves to null, and the catch below rethrows it.
 				bool local_UseHTTPS = (bool)UseHTTPS.GetValue(data);
-				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken local_securitytoken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 		
 
 				global::LorveTra.TasksService taskService0 = new global::LorveTra.TasksService();

@@ -239,11 +239,10 @@ namespace Jalmedor.TaskComponents
                 string __notificationServerName = (this.NotificationServerName.GetValue(data) as string);
                 // Unboxing to bool throws if the HTTPS value resolves to null.
                 bool __useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up in the workflow data by the stored variable name, using
-                // the field rather than the SecurityToken getter. The cast throws
+                // The token is looked up in the workflow data by the stored variable name. The cast throws
                 // InvalidCastException if that variable holds something other than a
                 // ProxySecurityToken.
-                ProxySecurityToken __token = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken __token = ((ProxySecurityToken)(data[this.SecurityToken]));
                 TasksService tasksService = new LorveTra.TasksService();
                 string resultDataName = this.ResultVariableName;
                 data[resultDataName] = tasksService.ExecuteStartDhcpservice(__instanceName, __AssignedResources, __notificationServerName, __token, __useHttps);
@@ -502,9 +501,9 @@ namespace Jalmedor.TaskComponents
                 string __notificationServerName = (this.NotificationServerName.GetValue(data) as string);
                 // Unboxing throws if the HTTPS value resolves to null.
                 bool __useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Resolved from the workflow data by the stored name through the field. The cast
+                // Resolved from the workflow data by the stored name. The cast
                 // throws if the variable is of another type.
-                ProxySecurityToken __token = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken __token = ((ProxySecurityToken)(data[this.SecurityToken]));
                 TasksService tasksService = new LorveTra.TasksService();
                 string resultDataName = this.ResultVariableName;
                 data[resultDataName] = tasksService.ExecuteStartdnscacheservice(__instanceName, __AssignedResources, __notificationServerName, __token, __useHttps);
@@ -757,7 +756,7 @@ namespace Jalmedor.TaskComponents
                 bool __useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
                 // Looked up by the stored variable name. A missing or wrongly typed variable fails
                 // the cast here.
-                ProxySecurityToken __token = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken __token = ((ProxySecurityToken)(data[this.SecurityToken]));
                 TasksService tasksService = new LorveTra.TasksService();
                 string resultDataName = this.ResultVariableName;
                 data[resultDataName] = tasksService.GetStartdnscacheserviceResults(__instanceGuid, __resourceGuid, __notificationServerName, __token, __useHttps);

@@ -331,9 +331,7 @@ public class ExecuteLinuxvulnerabilityanalysistaskComponent : AbstractSinglePath
 			string RUN_notificationServerName = NotificationServerName.GetValue(data) as string;
 			bool RUN_UseHTTPS = (bool) UseHTTPS.GetValue(data);
 
-			// This indexes data with the raw field, so a value that is null or missing from the
-			// stream is used as is, without the global default.
-			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService ws = new LorveTra.TasksService();
 
 			string resultVarName = ResultVariableName;

@@ -328,8 +328,7 @@ public class GetLinuxvulnerabilityanalysistaskResultsComponent : AbstractSingleP
 			string RUN_notificationServerName = NotificationServerName.GetValue(data) as string;
 			bool RUN_UseHTTPS = (bool) UseHTTPS.GetValue(data);
 
-			// Looks up the token by the raw field, without the getter's default.
-			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService ws = new LorveTra.TasksService();
 
 			string resultVarName = ResultVariableName;

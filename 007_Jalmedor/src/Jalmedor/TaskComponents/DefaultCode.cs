@@ -311,7 +311,7 @@ namespace Jalmedor.TaskComponents {
     
                 // The token is looked up in the workflow data by variable name. A value of another
                 // type makes the cast throw, and the catch below logs and rethrows it.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 // A new proxy is created on every run, so no state is shared between runs.
                 LorveTra.TasksService ws = new LorveTra.TasksService();
@@ -634,7 +634,7 @@ namespace Jalmedor.TaskComponents {
                 bool useHttps = (bool)this.UseHTTPS.GetValue(data);
                 
     
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
@@ -963,7 +963,7 @@ namespace Jalmedor.TaskComponents {
     
                 // The configured variable must hold a ProxySecurityToken, or the cast throws into
                 // the catch below.
-                ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;

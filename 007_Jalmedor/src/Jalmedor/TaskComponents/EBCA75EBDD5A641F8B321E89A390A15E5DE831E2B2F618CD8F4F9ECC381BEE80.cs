@@ -245,8 +245,8 @@ namespace Jalmedor.TaskComponents
 				bool useSSL = (bool)UseHTTPS.GetValue(data);
 				// The token is looked up in the workflow data under the stored variable name; the
 				// SecurityToken getter fills that name with "[Global].NSAuthenticationToken" when
-				// it is empty, so the name holds a value once the property has been read.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				// it is empty.
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
                 
 				
 
@@ -491,7 +491,7 @@ public override void Run(JalteZa.Core.Data.IData data)
 				bool useSSL = (bool)UseHTTPS.GetValue(data);
 				// The token is looked up under the stored variable name, just as in the create
 				// component; the getter defaults that name to the global token variable.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
                 
 
                
@@ -712,9 +712,8 @@ public override void Run(JalteZa.Core.Data.IData data)
 				string name = (string)instanceName.GetValue(data);
 				string nsName = NotificationServerName.GetValue(data) as string;
 				bool useSSL = (bool)UseHTTPS.GetValue(data);
-				// The token name comes from the field, which is defaulted by the SecurityToken
-				// getter.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				// The token name comes from SecurityToken, whose getter supplies the default.
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
                 
 
                LorveTra.TasksService service = new LorveTra.TasksService();

@@ -268,11 +268,9 @@ namespace Jalmedor.TaskComponents {
                 // Unboxing cast: if UseHTTPS resolves to null or to a non-bool, this throws before
                 // any web call is made.
                 bool m_UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // _securityToken holds the name of a workflow variable, not the token itself. The
-                // token object is looked up in the data by that name. The field is read directly,
-                // so the "[Global].NSAuthenticationToken" fallback applies only once the
-                // SecurityToken getter has run.
-                ProxySecurityToken m_securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                // SecurityToken holds the name of a workflow variable, not the token itself. The
+                // token object is looked up in the data by that name.
+                ProxySecurityToken m_securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 TasksService webservice = new TasksService();
                 string curResultVariableName = ResultVariableName;
                 // The returned value is stored under ResultVariableName. GetAddedData declares
@@ -504,7 +502,7 @@ namespace Jalmedor.TaskComponents {
                 bool m_UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
                 // Looked up by variable name, exactly as in the execute component. If the variable
                 // holds something other than a ProxySecurityToken, the cast throws.
-                ProxySecurityToken m_securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken m_securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 TasksService webservice = new TasksService();
                 string curResultVariableName = ResultVariableName;
                 data[curResultVariableName] = webservice.GetEmailSoftwareproductwithlicensewithin10ofcomplianceResults(m_instanceGuid, m_resourceGuid, m_NotificationServerAddress, m_securityToken, m_UseHTTPS);

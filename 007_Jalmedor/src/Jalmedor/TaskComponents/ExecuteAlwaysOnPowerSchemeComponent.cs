@@ -256,9 +256,9 @@ namespace Jalmedor.TaskComponents
 				/* COMPONENT SPECIFIC */
 				string NSname = (string)(this.NotificationServerName.GetValue( data ) as string);
 				bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue( data );
-				// Run looks the token up by the field value, which holds the name of a variable in
+				// Run looks the token up by SecurityToken, which holds the name of a variable in
 				// the data.
-				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[SecurityToken];
 
 				/*----------------------- RUN METHOD -------------------------*/
                 // Create Web Service proxy

@@ -250,9 +250,7 @@ namespace Jalmedor.TaskComponents
                 // "as string" gives null rather than throwing when the value is not a string; the
                 // bool cast that follows throws if the HTTPS value is null.
                 string notificationServer = NotificationServerName.GetValue( data ) as string;		                bool useHttps = (bool)UseHTTPS.GetValue( data ) ;
-                // Reads the raw field, not the property, so the "[Global].NSAuthenticationToken"
-                // fallback applies only if the getter ran earlier, for example during save.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[ _securityToken ]; 
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[ SecurityToken ]; 
                 LorveTra.TasksService srv = new LorveTra.TasksService(); 
 				string resultName = ResultVariableName; 				
 				// The result is stored before the null checks, so a null is left in the variable

@@ -226,9 +226,9 @@ namespace Jalmedor.TaskComponents {
                 // This is an unboxing cast, so it throws if the HTTPS value resolves to null or to
                 // a non-bool.
                 bool NS_useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up by the variable name held in the field. The cast fails if
+                // The token is looked up by the variable name held in SecurityToken. The cast fails if
                 // that variable holds another type.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
 

@@ -233,7 +233,7 @@ System.String NotificationServerName = this.NotificationServerName.GetValue(data
 System.Boolean UseHTTPS = (System.Boolean)this.UseHTTPS.GetValue(data);
 				// The token is looked up by variable name in the workflow data, not taken as a
 				// value, so the name must match an existing ProxySecurityToken variable.
-				ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 				var TasksService = new LorveTra.TasksService();
 				var resultVariableName = ResultVariableName;
 				// The result is stored before the null check, so even a null return is written to

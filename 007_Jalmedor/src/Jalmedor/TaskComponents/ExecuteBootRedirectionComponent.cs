@@ -252,9 +252,7 @@ namespace Jalmedor.TaskComponents
                 var selectedProfiles = (System.Guid[])this.selectedProfiles.GetValue(data);
                 var notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 var useHttps = (System.Boolean)UseHTTPS.GetValue(data);
-                // Reads the raw field, not SecurityToken, so if the name was never set through the
-                // getter the lookup uses a null key.
-                var _securityToken = (ProxySecurityToken)data[this._securityToken];
+                var _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
                 string RVName = ResultVariableName;

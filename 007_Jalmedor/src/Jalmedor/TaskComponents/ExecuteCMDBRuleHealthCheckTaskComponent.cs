@@ -254,8 +254,8 @@ namespace Jalmedor.TaskComponents
                 String _notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool _isUseHttps = (bool)this.UseHTTPS.GetValue(data);
                 // The token is fetched from the path data by the variable name held in
-                // _securityToken.
-                ProxySecurityToken _token = (ProxySecurityToken)data[_securityToken];
+                // SecurityToken.
+                ProxySecurityToken _token = (ProxySecurityToken)data[SecurityToken];
 
 				
 				LorveTra.TasksService service = new LorveTra.TasksService();

@@ -216,9 +216,7 @@ namespace Jalmedor.TaskComponents
                 Guid[] AssignedResourcesVariable = (Guid[])AssignedResources.GetValue(data);
                 string notificationServerNameVariable = NotificationServerName.GetValue(data) as string;
                 bool useHttpsVaraibale = (bool)UseHTTPS.GetValue(data);
-                // The field is read directly, not through the getter, so the global default only
-                // applies if the getter ran before.
-                ProxySecurityToken ProxySecurityTokenVariable = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken ProxySecurityTokenVariable = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService ah = new LorveTra.TasksService();
                 string resultVariableName = this.ResultVariableName;

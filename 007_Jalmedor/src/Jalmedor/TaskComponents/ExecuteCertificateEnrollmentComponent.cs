@@ -222,7 +222,7 @@ namespace Jalmedor.TaskComponents
                 System.Boolean _NSuseHTTPS = (System.Boolean)UseHTTPS.GetValue(data);
 
 		        // Resolves the token object from workflow data using the stored variable name.
-		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 LorveTra.TasksService service = new LorveTra.TasksService();
 			    string variableExecuteCertificateEnrollment = ResultVariableName;
                 data[variableExecuteCertificateEnrollment] = service.ExecuteCertificateEnrollment( _instanceName, _AssignedResources, _notificationServerName, _securityToken, _NSuseHTTPS);

@@ -231,7 +231,7 @@ namespace Jalmedor.TaskComponents
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
                 // The cast throws if the named variable is missing or holds another type. The
                 // catch logs and rethrows.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 TasksService service = new TasksService();
                 string returnVariableName = this.ResultVariableName;

@@ -253,10 +253,7 @@ using JalteZa.Core.PropertySheets;
 							Guid[] AssignedResources = (Guid[])this.AssignedResources.GetValue(data);
 							string NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 							bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-							// The token is looked up by the stored variable name, not by the
-							// property, so a null field from an older stream is not replaced by
-							// the default here.
-							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[_securityToken];
+							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
                 TasksService SdkProxy = new TasksService();
                 
 

@@ -87,7 +87,7 @@ namespace Jalmedor.TaskComponents
                 Boolean local_useHttps = (Boolean)UseHTTPS.GetValue(data);
                 // SecurityToken holds a variable name, not a token; the actual ProxySecurityToken
                 // is looked up in the workflow data under that name at run time.
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[SecurityToken];
 			    TasksService tasksService = new TasksService();
 
 			    string result = ResultVariableName;

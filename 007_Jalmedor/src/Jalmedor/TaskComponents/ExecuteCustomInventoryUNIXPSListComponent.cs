@@ -214,7 +214,7 @@ namespace Jalmedor.TaskComponents
 								// The token is looked up in the workflow data by the stored
 								// variable name, so that variable must already hold a
 								// ProxySecurityToken.
-								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 								// create an instance of the web service
 								LorveTra.TasksService client = new LorveTra.TasksService();

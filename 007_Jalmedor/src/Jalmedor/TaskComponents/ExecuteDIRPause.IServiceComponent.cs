@@ -220,7 +220,7 @@ namespace Jalmedor.TaskComponents {
                 bool useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
                 // An indexer lookup by variable name; if the entry holds another type the cast
                 // throws and the catch below rethrows.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService wrapper = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
                 data[resultName] = wrapper.ExecuteDIRPause(instanceName, _AssignedResources, notificationServerName, securityToken, useHttps);

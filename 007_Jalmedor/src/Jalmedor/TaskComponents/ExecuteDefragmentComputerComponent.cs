@@ -215,9 +215,7 @@ namespace Jalmedor.TaskComponents {
             var tmp_NotificationServerName = (this.NotificationServerName.GetValue(data) as string);
             // A direct bool cast throws if the value resolves to null.
             var tmp_UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-            // This reads _securityToken directly and not through the property. A component that
-            // was never saved with a token name passes a null key here.
-            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this._securityToken]));
+            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
 
             var tmp_manager = new LorveTra.TasksService();
 

@@ -250,9 +250,7 @@ namespace Jalmedor.TaskComponents
              String notificationServer = NotificationServerName.GetValue(data) as String;
             bool nsUsesHttps = (bool)this.UseHTTPS.GetValue(data);
 
-            // Reads the raw field rather than the SecurityToken getter. If the field was never
-            // set, it is null and no default is applied.
-            ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
             	LorveTra.TasksService wsProxy = new LorveTra.TasksService();
 				string resultVariable = ResultVariableName;

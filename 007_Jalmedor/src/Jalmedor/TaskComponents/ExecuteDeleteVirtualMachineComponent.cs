@@ -226,7 +226,7 @@ namespace Jalmedor.TaskComponents
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				// The token is looked up by variable name, so that variable must exist and hold a
 				// ProxySecurityToken.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService taskService = new TasksService();
 				string variableName = this.ResultVariableName;
 				// The result is stored before the null check, so a rejected null still leaves the

@@ -214,9 +214,7 @@ namespace Jalmedor.TaskComponents
 					// A direct cast, so a null or non-bool value throws here, before the service
 					// is called.
 					bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue( data );
-					// The token is read through the backing field, not the SecurityToken getter,
-					// so the global default applies only if the getter has already run.
-					ProxySecurityToken NSsecurityToken = (ProxySecurityToken)data[ _securityToken ];
+					ProxySecurityToken NSsecurityToken = (ProxySecurityToken)data[ SecurityToken ];
 				
 				LorveTra.TasksService task = new LorveTra.TasksService();
 				string resultVariable = ResultVariableName;

@@ -81,7 +81,7 @@ namespace Jalmedor.TaskComponents
                 Boolean local_useHttps = (Boolean)UseHTTPS.GetValue(data);
                 // The token is looked up in the workflow data by the variable name from
                 // SecurityToken.
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[SecurityToken];
 			    TasksService tasksService = new TasksService();
 
 			    string result = ResultVariableName;

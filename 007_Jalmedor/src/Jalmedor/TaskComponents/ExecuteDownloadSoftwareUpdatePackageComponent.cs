@@ -195,9 +195,7 @@ string __instanceName = (string)((DataTypes.VariableOrValueDataType)this.instanc
 System.Guid[] __SUGuids = (System.Guid[])((DataTypes.ArrayBuilderDataType)this.SUGuids).GetValue( data );
 string __notificationServerName = NotificationServerName.GetValue( data ) as string;
 bool __useHttps = (bool)((DataTypes.VariableOrValueDataType)this.UseHTTPS).GetValue( data );
-// The token is resolved by variable name from the raw field, so the getter's default is not
-// applied here.
-ProxySecurityToken __securityToken = (ProxySecurityToken)data[_securityToken];
+ProxySecurityToken __securityToken = (ProxySecurityToken)data[SecurityToken];
 LorveTra.TasksService svc = new LorveTra.TasksService();
 string outputVarName = this.ResultVariableName;
 data[outputVarName] = svc.ExecuteDownloadSoftwareUpdatePackage( __instanceName, __SUGuids, __notificationServerName, __securityToken, __useHttps);

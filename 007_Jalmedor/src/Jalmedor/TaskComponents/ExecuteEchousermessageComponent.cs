@@ -270,9 +270,7 @@ namespace Jalmedor.TaskComponents {
 				_NotificationServerAddress_temp = NotificationServerName.GetValue(data) as string;
 				// A direct bool cast, so a null HTTPS value throws here.
 				_UseHTTPS_temp = (bool)UseHTTPS.GetValue(data);
-				// The token is resolved by variable name from the field, not through the
-				// SecurityToken property.
-				_SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+				_SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
 				_proxy = new TasksService();
 				_result = ResultVariableName;
 				// The result is stored in the output variable before it is checked, so a null

@@ -331,9 +331,7 @@ namespace Jalmedor.TaskComponents
 												String ENDDATE = (String)this.ENDDATE.GetValue(data);
 												string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 					bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-					// The token is read through the raw field, not the SecurityToken getter. If
-					// the field was never set or loaded, data is indexed with null.
-					ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+					ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 					LorveTra.TasksService service = new LorveTra.TasksService();
 					var resultName = this.ResultVariableName;
 					data[resultName] = service.ExecuteEmailContractsexpiringinthenextNdays(instanceName, TO_EMAIL, CC_EMAIL, DAYS, CONTRACTNAME, CONTRACTTYPE, ENDDATE, notificationServerName, securityToken, useHttps);

@@ -393,9 +393,7 @@ namespace Jalmedor.TaskComponents {
                 // A direct unbox, so a null or non-bool value throws here, before the service is
                 // called.
                 System.Boolean varUseHttps = ((System.Boolean)(this.UseHTTPS.GetValue(data)));
-                // This uses the field, not the SecurityToken getter, so the global default only
-                // applies if the getter has already run, for example in the designer.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService svc = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
                 data[resultName] = svc.ExecuteEmailPatchReportMaintainRetiredMachineHistoricalData(varinstanceName, varTO_EMAIL, varCC_EMAIL, varSUBJECT, varPROTOCOL, varSERVERNAME, varPORT, varREPORTURL, varREPORTNAME, varNotificationServerName, securityToken, varUseHttps);

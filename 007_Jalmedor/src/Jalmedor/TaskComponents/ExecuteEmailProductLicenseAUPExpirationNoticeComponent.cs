@@ -422,10 +422,8 @@ namespace Jalmedor.TaskComponents
                 string serverName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
 
-                // Reads the process variable with the raw field, not the property, so the global
-                // default applies only if the getter has run; a missing variable gives a null
-                // token.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                // A missing variable gives a null token.
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();

@@ -353,10 +353,7 @@ public VariableOrValueDataType PERCENTAGEUSED
 				// The unboxing cast throws if the resolved value is null or not a Boolean. The
 				// catch below then logs the message and rethrows.
 				Boolean UseHttps = (Boolean) this.UseHTTPS.GetValue(data);
-		        // The token is looked up by the raw field, not through SecurityToken, so the
-		        // global default applies only if the getter has run before, for example in the
-		        // editor or during validation.
-		        ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+		        ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 		        LorveTra.TasksService service = new LorveTra.TasksService();
 
 				string resultsName = this.ResultVariableName;

@@ -274,7 +274,7 @@ namespace Jalmedor.TaskComponents
                 bool useHTTPS = (bool) UseHTTPS.GetValue(data);
                 // Resolves the token by variable name at run time; a missing variable or a value
                 // of another type fails the cast or lookup and surfaces through the catch below.
-                var proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+                var proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService tasksService = new LorveTra.TasksService();
                 var outputVariableName = ResultVariableName;
                 data[outputVariableName] = tasksService.ExecuteEmailProductLicenseTerminationDateNotice(

@@ -291,9 +291,7 @@ namespace Jalmedor.TaskComponents
                 var p__notificationServerName = NotificationServerName.GetValue(data) as string;
 
                 var p__useHttps = (bool)UseHTTPS.GetValue(data);
-                // Uses the field, not the property, so if the token name was never read or set the
-                // lookup key is null.
-                var p__securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                var p__securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
 

@@ -182,9 +182,7 @@ public class ExecuteEnableGlobalAlvovioManagementAgentSettingsComponent : JalteZ
             string pinstanceName = ((string)(this.instanceName.GetValue(data)));
             string pnotificationServerName = (this.NotificationServerName.GetValue(data) as string);
             bool pUseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-            // Reads the raw field rather than the property, so a token left empty after loading is
-            // looked up under a null name instead of the global default.
-            JalteZa.Components.Default.Security.ProxySecurityToken psecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+            JalteZa.Components.Default.Security.ProxySecurityToken psecurityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
             
             LorveTra.TasksService proxyservice = new LorveTra.TasksService();
             

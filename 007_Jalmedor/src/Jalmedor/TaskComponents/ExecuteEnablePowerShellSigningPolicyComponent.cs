@@ -207,9 +207,7 @@ namespace Jalmedor.TaskComponents {
                 System.Guid[] assignedResources = ((System.Guid[])(this.AssignedResources.GetValue(data)));
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Reads the backing field directly, not SecurityToken, so a name that is still
-                // empty at run time skips the default fallback.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService wsHelper = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
                 // The result is stored before the null check, so the variable is set to null even

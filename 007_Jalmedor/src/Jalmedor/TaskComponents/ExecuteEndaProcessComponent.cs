@@ -210,8 +210,7 @@ namespace Jalmedor.TaskComponents {
                 System.String PROCESSNAME_localVar = ((System.String)(this.PROCESSNAME.GetValue(data)));
                 System.String NotificationServerName_localVar = (this.NotificationServerName.GetValue(data) as System.String);
                 System.Boolean UseHTTPS_localVar = ((System.Boolean)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up by the raw field, not the defaulting property.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService theService = new LorveTra.TasksService();
                 System.String __resultName = this.ResultVariableName;
                 // Argument order follows the service method: run name, resources, process name,

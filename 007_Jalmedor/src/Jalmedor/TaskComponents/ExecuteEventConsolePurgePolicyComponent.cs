@@ -216,7 +216,7 @@ namespace Jalmedor.TaskComponents
                 String lInstanceName = (string)instanceName.GetValue(data);
                 String lNotificationServerName = NotificationServerName.GetValue(data) as string;
                 Boolean luseHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];
 
                 TasksService service = new TasksService();
                 string resultVar = ResultVariableName;

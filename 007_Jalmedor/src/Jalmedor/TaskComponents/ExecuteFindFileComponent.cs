@@ -235,7 +235,7 @@ namespace Jalmedor.TaskComponents
 
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
                 string outputVarName = this.ResultVariableName;

@@ -237,9 +237,7 @@ System.Guid[] assignedResources = (Guid[])AssignedResources.GetValue(data);
 System.String notificationServerNameValueVoT = NotificationServerName.GetValue(data) as String;
 System.Boolean usehttps = (bool)UseHTTPS.GetValue(data);
 
-			// This looks up the token by the stored variable name. If the name was never defaulted
-			// through the getter, the lookup uses null.
-			ProxySecurityToken apiSecurityToken = (ProxySecurityToken)data[_securityToken];
+			ProxySecurityToken apiSecurityToken = (ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService proxy = new LorveTra.TasksService();
 			string resultVariable = ResultVariableName;
 				// Guid is a value type, so a null result is possible only if the proxy returns a

@@ -236,9 +236,7 @@ namespace Jalmedor.TaskComponents
 				string serverName = NotificationServerName.GetValue(data) as string;
 				// The cast throws if the variable resolves to null or a non-bool value.
 				bool useHttpsValue = (bool)UseHTTPS.GetValue(data);
-				// Read through the raw field, not the property, so the empty-name default applies
-				// only if the property getter ran earlier.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];				
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];				
 //				2. make the webservice call
 			    TasksService Task_Service=new TasksService();
 

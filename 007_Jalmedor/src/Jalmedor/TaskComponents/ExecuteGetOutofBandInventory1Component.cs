@@ -227,9 +227,7 @@ namespace Jalmedor.TaskComponents {
 				Guid[] AssignedResourcesvalue = (Guid[])AssignedResources.GetValue(data);
 				Guid[] selectedProfilesvalue = (Guid[])selectedProfiles.GetValue(data);				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up by the variable name held in the field. The property
-				// getter's default name is substituted only once that getter has been read.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService tasksWebService = new LorveTra.TasksService();
 				string resultName = ResultVariableName;
 			    // The reply is the new run's id. It is written to data before the null checks, so

@@ -258,8 +258,7 @@ namespace Jalmedor.TaskComponents
              String notificationServer = NotificationServerName.GetValue(data) as String;
             bool nsUsesHttps = (bool)this.UseHTTPS.GetValue(data);
 
-            // Takes the raw token field. A null name is used as-is if the getter was never read.
-            ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
             	LorveTra.TasksService wsProxy = new LorveTra.TasksService();
 				string resultVariable = ResultVariableName;

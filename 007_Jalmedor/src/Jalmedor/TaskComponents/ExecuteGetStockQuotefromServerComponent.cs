@@ -219,9 +219,7 @@ namespace Jalmedor.TaskComponents
 				string instanceName_iVal_ = ((string)this.instanceName.GetValue(data));
 				string notificationServerName_iVal_ = (this.NotificationServerName.GetValue(data) as string);
 				bool useHTTPS_iVal_ = ((bool)this.UseHTTPS.GetValue(data));
-				// Uses the field as a key into data, not the property, so the default is applied
-				// only if the getter ran before.
-				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				string output = this.ResultVariableName;
 				// Stored before the null check, so a null result stays in the variable even when

@@ -250,10 +250,7 @@ namespace Jalmedor.TaskComponents
 
                 // Get value for 'UseHTTPS' from the 'UseHTTPS' property.
                 bool use_https = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up by the variable name held in _securityToken, not through
-                // the SecurityToken getter, so after loading an older saved component that name
-                // can still be null or empty here.
-                ProxySecurityToken security_token = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken security_token = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
                 string resultKey = this.ResultVariableName;
                 data[resultKey] = proxy.ExecuteHomeOfficeDeskPowerScheme(instance_name, assigned_resources, notification_server_name, security_token, use_https);

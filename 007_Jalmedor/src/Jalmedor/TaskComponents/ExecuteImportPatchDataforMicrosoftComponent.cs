@@ -265,7 +265,7 @@ namespace Jalmedor.TaskComponents
 				// still passed to the service. The bool unboxing below throws on null.
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool usesHttps = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
 
 				//2. Call service method
 				LorveTra.TasksService service = new LorveTra.TasksService();

@@ -255,9 +255,7 @@ namespace Jalmedor.TaskComponents
                 // The cast throws if the HTTPS value resolves to null or to a value that is not a
                 // bool.
                 bool useHttps = (System.Boolean)this.UseHTTPS.GetValue(data);
-                // Uses the raw field, not the SecurityToken property, so the global default
-                // applies here only if the property getter has run before.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 // create the proxy object
                 TasksService proxyInstance = new LorveTra.TasksService();

@@ -287,7 +287,7 @@ namespace Jalmedor.TaskComponents
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				// The unboxing cast throws if the HTTPS value resolves to null.
 				bool usesHttps = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
 
 				//2. Call service method
 				LorveTra.TasksService service = new LorveTra.TasksService();

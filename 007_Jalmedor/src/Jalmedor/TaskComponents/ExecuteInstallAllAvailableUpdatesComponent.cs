@@ -260,7 +260,7 @@ namespace Jalmedor.TaskComponents
                 string url = NotificationServerName.GetValue(data) as string;
                 bool efds = (bool)UseHTTPS.GetValue(data);
                 // The token is fetched from the data under the stored variable name.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[_securityToken]);
+                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[SecurityToken]);
                 #endregion
 
 

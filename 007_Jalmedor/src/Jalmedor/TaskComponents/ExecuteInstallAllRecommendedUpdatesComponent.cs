@@ -255,7 +255,7 @@ namespace Jalmedor.TaskComponents
                 Boolean objUseHTTPS = (Boolean) UseHTTPS.GetValue(data);
 
                 // Get security token
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
 

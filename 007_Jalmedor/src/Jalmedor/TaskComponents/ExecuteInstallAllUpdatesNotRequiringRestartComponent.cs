@@ -318,8 +318,7 @@ public class ExecuteInstallAllUpdatesNotRequiringRestartComponent : AbstractSing
 			string RUN_notificationServerName = NotificationServerName.GetValue(data) as string;
 			bool RUN_UseHTTPS = (bool) UseHTTPS.GetValue(data);
 
-			// Indexes data with the raw field, skipping the global token default.
-			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+			JalteZa.Components.Default.Security.ProxySecurityToken RUN_securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService ws = new LorveTra.TasksService();
 
 			string resultVarName = ResultVariableName;

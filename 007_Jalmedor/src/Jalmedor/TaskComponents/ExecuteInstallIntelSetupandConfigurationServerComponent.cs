@@ -231,7 +231,7 @@ namespace Jalmedor.TaskComponents {
 
 				// The token name is a variable key; the cast fails if that variable holds anything
 				// other than a ProxySecurityToken.
-				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this._securityToken];
+				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this.SecurityToken];
 
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				

@@ -293,9 +293,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid[] assignedResourcesVar = ((System.Guid[])AssignedResources.GetValue(data));
 				string notificationServerNameVar = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSVar = ((bool)UseHTTPS.GetValue(data));
-				// Indexes data by the raw field, so the lookup uses whatever name was loaded, not
-				// the getter's default.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService objTasksService = new LorveTra.TasksService();
 				string _resultVariableName = ResultVariableName;
 				// The returned Guid is stored before the null check, so the result variable is set

@@ -299,9 +299,7 @@ namespace Jalmedor.TaskComponents
                 Guid[] excludeCollectionsGuid = (Guid[])this.ExcludeCollections.GetValue(data);
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by the stored variable name. Run reads the field rather
-                // than the SecurityToken property, so the global default is not applied here.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 TasksService service = new TasksService();
                 string returnVariableName = this.ResultVariableName;

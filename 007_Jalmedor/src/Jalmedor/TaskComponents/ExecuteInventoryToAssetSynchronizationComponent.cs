@@ -278,7 +278,7 @@ namespace Jalmedor.TaskComponents
             bool UseHTTPS_CastToType = (bool)UseHTTPS.GetValue(data);
 
             // get security token from global data
-            ProxySecurityToken _securityTokenGlobalData = (ProxySecurityToken)data[this._securityToken];
+            ProxySecurityToken _securityTokenGlobalData = (ProxySecurityToken)data[this.SecurityToken];
             
             TasksService service = new TasksService();
             string result = this.ResultVariableName;

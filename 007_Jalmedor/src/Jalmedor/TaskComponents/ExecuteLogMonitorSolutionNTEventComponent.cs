@@ -249,9 +249,9 @@ namespace Jalmedor.TaskComponents
 				String notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				// A direct cast, so a value that resolves to null throws here.
 				Boolean useHttps = (Boolean)this.UseHTTPS.GetValue(data);
-				// The token is looked up by the raw field, which holds a variable name, and read
+				// The token is looked up by SecurityToken, which holds a variable name, and read
 				// from the run data.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService proxyService = new LorveTra.TasksService();
 
 				string resultVariableName = ResultVariableName;

@@ -248,7 +248,7 @@ namespace Jalmedor.TaskComponents
 				/* COMPONENT SPECIFIC */
 				string NSname = (string)(this.NotificationServerName.GetValue( data ) as string);
 				bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue( data );
-				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[SecurityToken];
 
 				/*----------------------- RUN METHOD -------------------------*/
                 // Create Web Service proxy

@@ -162,9 +162,7 @@ namespace Jalmedor.TaskComponents
 				string paraminstanceName = (string)instanceName.GetValue(data);
 				string NotificationServerNameStrValue = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPSBoolValue = (bool) UseHTTPS.GetValue(data);
-				// Uses the field and not the getter, so a null field gives a null key lookup
-				// unless the getter ran before.
-				ProxySecurityToken tokValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken tokValue = (ProxySecurityToken)data[SecurityToken];
 
 
 				TasksService _Service = new TasksService();

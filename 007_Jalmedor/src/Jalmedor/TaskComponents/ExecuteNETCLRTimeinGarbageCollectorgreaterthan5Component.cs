@@ -270,10 +270,7 @@ namespace Jalmedor.TaskComponents
 				// not a bool.
 				bool targetUseHTTP = (bool)UseHTTPS.GetValue(data);
 		
-				// The token is looked up directly by the stored variable name. The getter's
-				// default is bypassed here, so a null _securityToken has no fallback at this
-				// point.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];
 				
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				String resultRef = ResultVariableName;

@@ -254,9 +254,7 @@ namespace Jalmedor.TaskComponents
 				// and rethrows it.
 				System.Boolean useHTTPS_val = (bool)this.UseHTTPS.GetValue(data);
 
-				// Indexes with the raw field, so a token name never set or read through the getter
-				// is looked up as null.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string retvalVar = this.ResultVariableName;
 // The task result is written to the data before the null check, so a null is stored even when the

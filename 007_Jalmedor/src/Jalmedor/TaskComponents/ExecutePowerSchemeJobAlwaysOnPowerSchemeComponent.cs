@@ -224,8 +224,7 @@ namespace Jalmedor.TaskComponents {
 				System.Guid[] assignedResources = (System.Guid[])AssignedResources.GetValue(data);
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue( data );
-                // Uses the stored variable name directly, without the getter's fallback.
-                var securityToken = (ProxySecurityToken)data[_securityToken];
+                var securityToken = (ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService svc = new LorveTra.TasksService();
 			string resultName = ResultVariableName;
             data[resultName] = svc.ExecutePowerSchemeJobAlwaysOnPowerScheme(instancename, assignedResources, notificationServerName, securityToken, useHttps);

@@ -250,9 +250,7 @@ namespace Jalmedor.TaskComponents
 
                 // Get value for 'UseHTTPS' from the 'UseHTTPS' property.
                 bool use_https = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is looked up by the raw field name, not through the SecurityToken
-                // property, so the global default applies only if that getter already ran.
-                ProxySecurityToken security_token = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken security_token = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
                 string resultKey = this.ResultVariableName;
                 data[resultKey] = proxy.ExecutePowerSchemeJobPowerSchemeInventory(instance_name, assigned_resources, notification_server_name, security_token, use_https);

@@ -223,7 +223,7 @@ namespace Jalmedor.TaskComponents
 				bool _uSENOTIFICATIONHTTPS = (bool)UseHTTPS.GetValue(data);
 
 	// set security token for the proxy to use
-	ProxySecurityToken _proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+	ProxySecurityToken _proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
 
 	// A new proxy is created on every run; nothing is cached between runs.
 	LorveTra.TasksService service = new LorveTra.TasksService();

@@ -284,9 +284,7 @@ namespace Jalmedor.TaskComponents
                 Guid[] profileGuids = (Guid[])this.selectedProfiles.GetValue(data);
 				string ns = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The indexer is given the raw field, not the SecurityToken property. If the field
-				// was never set or loaded, the property's default name is not applied here.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
         
 				LorveTra.TasksService tasksService = new LorveTra.TasksService();
 				string resultVariable = ResultVariableName;

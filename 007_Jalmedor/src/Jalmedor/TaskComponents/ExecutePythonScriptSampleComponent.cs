@@ -253,9 +253,7 @@ namespace Jalmedor.TaskComponents
 					                     #endregion
 
                 string value = ResultVariableName;
-                // Reads the token through the raw field, so it depends on the getter or the stream
-                // having set it.
-                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this.SecurityToken];
 
 
                 TasksService _webService = new TasksService();

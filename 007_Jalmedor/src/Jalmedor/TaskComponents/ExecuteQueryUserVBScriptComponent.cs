@@ -310,7 +310,7 @@ public override void Run(JalteZa.Core.Data.IData data)
 
 
 		// NS Authentication
-		ProxySecurityToken SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+		ProxySecurityToken SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
 
 		
 		// Execute Result

@@ -205,9 +205,7 @@ namespace Jalmedor.TaskComponents {
 				// The cast throws if the bound value is not a Boolean, for example when the
 				// variable is unset.
 				System.Boolean UseHTTPS_ = (System.Boolean)this.UseHTTPS.GetValue(data);
-				// The token is read from the raw field, not the property, so it has no fallback
-				// here; a null field gives data[null].
-				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service_ = new LorveTra.TasksService();
 				string resultName_ = this.ResultVariableName;
 				data[resultName_] = service_.ExecuteQuickscanforvirusesandsecurityrisks(instanceName_, AssignedResources_, NotificationServerName_, SecurityToken_, UseHTTPS_);

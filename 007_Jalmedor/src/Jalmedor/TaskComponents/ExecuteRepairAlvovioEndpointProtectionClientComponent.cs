@@ -211,8 +211,7 @@ namespace Jalmedor.TaskComponents {
 				string NotificationServerName_ = (this.NotificationServerName.GetValue(data) as string);
 				// The cast throws when the HTTPS variable holds no Boolean.
 				bool UseHTTPS_ = ((bool)(this.UseHTTPS.GetValue(data)));
-				// The lookup uses the field directly, bypassing the getter's default.
-				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = ((global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService service_ = new LorveTra.TasksService();
 				string resultName_ = this.ResultVariableName;
 				data[resultName_] = service_.ExecuteRepairAlvovioEndpointProtectionClient(instanceName_, AssignedResources_, NotificationServerName_, SecurityToken_, UseHTTPS_);

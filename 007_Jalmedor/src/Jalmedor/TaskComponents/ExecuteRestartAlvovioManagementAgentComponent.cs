@@ -282,9 +282,7 @@ namespace Jalmedor.TaskComponents
                 string NotificationServerNameVariable = NotificationServerName.GetValue(data) as string;
                 bool UseHTTPSVariable = (bool)UseHTTPS.GetValue(data);
 
-				// The raw field is used here, not the property. If the field was never set through
-				// the getter, the lookup uses a null key.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				TasksService TasksServiceVariable = new TasksService();
 				string resultVariableName=ResultVariableName;
 				// A null result is stored in the variable before MethodCanReturnNull is checked.

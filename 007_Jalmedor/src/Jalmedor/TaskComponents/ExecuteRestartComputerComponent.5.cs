@@ -97,7 +97,7 @@ namespace Jalmedor.TaskComponents
                 bool useHttps_3 = (bool)UseHTTPS.GetValue(data);
                 // Looks up the token by variable name; if that variable holds no
                 // ProxySecurityToken, the cast throws.
-                ProxySecurityToken proxySecurityToken_4_0_0_0 = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken proxySecurityToken_4_0_0_0 = (ProxySecurityToken)data[SecurityToken];
                 TasksService svc_5_0_0_0 = new TasksService();
                 
                 string resultVariableName_7 = ResultVariableName;

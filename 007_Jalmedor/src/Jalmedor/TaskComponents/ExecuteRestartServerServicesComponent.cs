@@ -202,9 +202,7 @@ namespace Jalmedor.TaskComponents
                 string newNotificationServerName = this.NotificationServerName.GetValue(data) as string; 
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
 
-				// The private field is used directly here, bypassing the getter's default. If the
-				// token was never set through the property, the lookup key is null.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService WS = new LorveTra.TasksService();
 
 				string res = (string)ResultVariableName;

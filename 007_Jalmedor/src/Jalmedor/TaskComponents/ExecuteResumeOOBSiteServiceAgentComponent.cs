@@ -295,8 +295,8 @@ namespace Jalmedor.TaskComponents
 				// The cast throws if the value is null or not a bool.
 				bool UseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
 
-				// The key is the stored field, and the value found must be a ProxySecurityToken.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				// The key is SecurityToken, and the value found must be a ProxySecurityToken.
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 				TasksService svc = new TasksService();
 

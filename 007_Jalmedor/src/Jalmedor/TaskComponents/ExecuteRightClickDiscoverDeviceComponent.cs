@@ -234,8 +234,8 @@ namespace Jalmedor.TaskComponents
     // `as` gives null instead of throwing when the resolved address is not a string.
     notificationServer = NotificationServerName.GetValue(data) as string;
     useHttps = (bool)UseHTTPS.GetValue(data);
-    // The token is looked up in the workflow data under the variable name held in the field.
-    securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+    // The token is looked up in the workflow data under the variable name held in SecurityToken.
+    securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
     taskService = new LorveTra.TasksService();
     resultName = this.ResultVariableName;
     // The result is stored before the null checks, so a permitted null stays in the variable.

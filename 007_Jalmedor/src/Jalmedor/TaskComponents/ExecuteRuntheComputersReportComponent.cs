@@ -260,9 +260,7 @@ namespace Jalmedor.TaskComponents
                 string NotificationServerNameVariable = NotificationServerName.GetValue(data) as string;
                 bool UseHTTPSVariable = (bool)UseHTTPS.GetValue(data);
 
-				// This indexes the data bus with the raw field and not the SecurityToken property.
-				// If the field was never set, the global default is not applied here.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				TasksService TasksServiceVariable = new TasksService();
 				string resultVariableName=ResultVariableName;
 				// The result is written to the variable before the null check. With a null result,

@@ -196,9 +196,7 @@ namespace Jalmedor.TaskComponents
                 string newNotificationServerName = this.NotificationServerName.GetValue(data) as string; 
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
 
-				// The token variable is looked up by the raw field value, which is null unless it
-				// was set or read through the property first.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService WS = new LorveTra.TasksService();
 
 				string res = (string)ResultVariableName;

@@ -299,7 +299,7 @@ public class ExecuteSelectPrimaryMachineforUserComponent : AbstractSinglePathPro
             bool useHttps_temp = (bool)this.UseHTTPS.GetValue(data);
 
 			// NS Authentication
-			ProxySecurityToken SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+			ProxySecurityToken SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
 
 			
 			// Execute Result

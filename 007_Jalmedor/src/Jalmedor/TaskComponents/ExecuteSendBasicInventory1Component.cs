@@ -200,9 +200,7 @@ namespace Jalmedor.TaskComponents {
                 System.Guid[] AssignedResources_localVar = ((System.Guid[])(this.AssignedResources.GetValue(data)));
                 System.String NotificationServerName_localVar = (this.NotificationServerName.GetValue(data) as System.String);
                 System.Boolean UseHTTPS_localVar = ((System.Boolean)(this.UseHTTPS.GetValue(data)));
-                // Reads the private field rather than the property, so it indexes by whatever name
-                // was last read or loaded. A field that is still null is not defaulted here.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService theService = new LorveTra.TasksService();
                 System.String __resultName = this.ResultVariableName;
                 data[__resultName] = theService.ExecuteSendBasicInventory1(instanceName_localVar, AssignedResources_localVar, NotificationServerName_localVar, SecurityToken_localVar, UseHTTPS_localVar);

@@ -292,9 +292,7 @@ namespace Jalmedor.TaskComponents
 				string instanceName_value = (string)instanceName.GetValue(data);Guid[] AssignedResources_value = (Guid[])AssignedResources.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// Looks up the token by the variable name in _securityToken. If the property
-				// getter has not yet supplied the default, the name may still be null.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string resultVariableName = this.ResultVariableName;
 				// The returned run ID is stored before the null check. A later results component

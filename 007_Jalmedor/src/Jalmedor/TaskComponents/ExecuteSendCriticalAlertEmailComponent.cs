@@ -286,9 +286,8 @@ namespace Jalmedor.TaskComponents {
 				string ALERTMESSAGEValue = (string) ALERTMESSAGE.GetValue(data);
 				string nsName = NotificationServerName.GetValue(data) as string;
                 bool useHTTPSBoolean = (bool)UseHTTPS.GetValue(data);
-                // Reads the field directly rather than through the getter. The cast fails if the
-                // named variable holds something other than a ProxySecurityToken.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];               
+                // The cast fails if the named variable holds something other than a ProxySecurityToken.
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];               
 				var _proxy = new LorveTra.TasksService();
 				string _result = ResultVariableName;
 				// The result is stored before the null check, so with MethodCanReturnNull set,

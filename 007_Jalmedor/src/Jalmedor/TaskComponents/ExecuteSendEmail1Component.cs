@@ -494,9 +494,9 @@ namespace Jalmedor.TaskComponents
 				// The cast to bool throws if the HTTPS variable resolves to null or to a
 				// non-boolean value, and the catch below logs and rethrows it.
 				bool sslSetting = (bool)UseHTTPS.GetValue(data);
-				// _securityToken holds the name of a workflow variable, not the token itself. The
+				// SecurityToken holds the name of a workflow variable, not the token itself. The
 				// token object is looked up in the data under that name.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 
 				// A new service proxy is made on every run. The server name, token and HTTPS flag
 				// go in as call arguments rather than proxy settings.

@@ -441,10 +441,7 @@ namespace Jalmedor.TaskComponents
 				// The direct cast throws if the bound variable resolves to null or a non-bool, so
 				// "[Global].NSUsesHTTPS" must exist at run time unless a literal is set.
 				bool _tempUseHttps = (bool) UseHTTPS.GetValue(data);
-				// Reads the backing field, not the SecurityToken property, so if the getter never
-				// ran and the loaded value was null, the lookup uses a null key instead of the
-				// global default.
-				JalteZa.Components.Default.Security.ProxySecurityToken _tempToken = (JalteZa.Components.Default.Security.ProxySecurityToken) data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken _tempToken = (JalteZa.Components.Default.Security.ProxySecurityToken) data[SecurityToken];
 				LorveTra.TasksService service =new LorveTra.TasksService();
 				string resultVariableName = ResultVariableName;
 				data[resultVariableName] = service.ExecuteSendautomatedPatchreportemail( _tempinstanceName , _tempTO_EMAIL , _tempCC_EMAIL , _tempSUBJECT , _tempPROTOCOL , _tempSERVERNAME , _tempPORT , _tempREPORTURL , _tempREPORTNAME, _tempNotificationServerName, _tempToken, _tempUseHttps);
@@ -732,9 +729,7 @@ namespace Jalmedor.TaskComponents
 				Guid _tempresourceGuid = (Guid) resourceGuid.GetValue(data); 			
 				string _tempNotificationServerName = NotificationServerName.GetValue(data) as string;
 				bool _tempUseHttps = (bool) UseHTTPS.GetValue(data);
-				// Uses the backing field rather than the SecurityToken property, so a null loaded
-				// value is not replaced by the global default here.
-				JalteZa.Components.Default.Security.ProxySecurityToken _tempToken = (JalteZa.Components.Default.Security.ProxySecurityToken) data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken _tempToken = (JalteZa.Components.Default.Security.ProxySecurityToken) data[SecurityToken];
 				LorveTra.TasksService service =new LorveTra.TasksService();
 				string resultVariableName = ResultVariableName;
 				data[resultVariableName] = service.GetSendautomatedPatchreportemailResults( _tempinstanceGuid , _tempresourceGuid, _tempNotificationServerName, _tempToken, _tempUseHttps);

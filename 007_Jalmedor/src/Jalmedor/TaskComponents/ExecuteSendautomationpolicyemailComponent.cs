@@ -266,9 +266,7 @@ namespace Jalmedor.TaskComponents
 				String _notificationServerName_Local = this.NotificationServerName.GetValue(data) as String;
 				// Unboxing to bool throws if the HTTPS value resolves to null or to a non-bool.
 				bool _useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the field directly, not the SecurityToken property, so the global default
-				// name is applied only if the property was read earlier.
-				ProxySecurityToken _securityTokenLocal = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _securityTokenLocal = (ProxySecurityToken)data[SecurityToken];
 					
                 // A new service proxy is created for every run. Server, HTTPS and token are passed
                 // per call, not set on the proxy.

@@ -191,9 +191,7 @@ namespace Jalmedor.TaskComponents
 				var _instanceName = (string)instanceName.GetValue(data);
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _nsUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // This uses the raw field, not the property, so the global token default does not
-                // apply here.
-                ProxySecurityToken _nsToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _nsToken = (ProxySecurityToken)data[SecurityToken];
 
                 var TasksService = new LorveTra.TasksService();
                 var resultName = this.ResultVariableName;

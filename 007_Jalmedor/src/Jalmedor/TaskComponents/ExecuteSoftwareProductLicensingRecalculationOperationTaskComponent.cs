@@ -202,7 +202,7 @@ namespace Jalmedor.TaskComponents {
                 string notificationServer = (this.NotificationServerName.GetValue(data) as string);
                 // Unboxing cast that throws if the HTTPS value is null or not a bool.
                 bool NS_useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this._securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
 

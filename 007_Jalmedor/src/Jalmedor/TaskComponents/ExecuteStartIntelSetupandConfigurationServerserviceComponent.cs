@@ -237,9 +237,7 @@ namespace Jalmedor.TaskComponents
 
 				System.Boolean useHTTPS_val = (bool)this.UseHTTPS.GetValue(data);
 
-				// Indexes with the raw field, so a name never set or read through the getter is
-				// looked up as null.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string retvalVar = this.ResultVariableName;
 // The result lands in the data before it is checked for null.

@@ -259,7 +259,7 @@ namespace Jalmedor.TaskComponents
 				var bUseHttps = (bool)UseHTTPS.GetValue(data);
 				// The token is looked up by variable name in the runtime data, not evaluated as a
 				// value; a missing variable reaches the service call as null.
-				var securityToken = (ProxySecurityToken)data[_securityToken];
+				var securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 // Create a new service.
                 TasksService ts = new TasksService();

@@ -256,7 +256,7 @@ namespace Jalmedor.TaskComponents
 				var bUseHttps = (bool)UseHTTPS.GetValue(data);
 				// The token is read from runtime data by variable name; a missing variable reaches
 				// the service as null.
-				var securityToken = (ProxySecurityToken)data[_securityToken];
+				var securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 // Create a new service.
                 TasksService ts = new TasksService();

@@ -259,7 +259,7 @@ namespace Jalmedor.TaskComponents
                 var assignedResourcesValues = (Guid[])AssignedResources.GetValue(data);
 				var notificationServerNameValue = NotificationServerName.GetValue(data) as string;
 				var useHTTPSValue = (bool)UseHTTPS.GetValue(data);
-				var securityTokenValue = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				var securityTokenValue = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 // Call the web service method
                 var tasksService = new global::LorveTra.TasksService();

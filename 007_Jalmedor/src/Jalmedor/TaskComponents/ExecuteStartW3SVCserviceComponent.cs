@@ -259,9 +259,7 @@ namespace Jalmedor.TaskComponents
 				string targetNotificationServer =  NotificationServerName.GetValue(data) as string;
 				bool targetUseHTTP = (bool)UseHTTPS.GetValue(data);
 		
-				// The lookup uses the raw field, not the SecurityToken getter, so no default
-				// applies here.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];
 				
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				String resultRef = ResultVariableName;

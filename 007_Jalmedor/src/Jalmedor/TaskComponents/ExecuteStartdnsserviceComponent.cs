@@ -229,9 +229,8 @@ namespace Jalmedor.TaskComponents
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 // Unboxing throws if the value resolves to null or to anything other than a bool.
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up by variable name in the workflow data. This reads the
-                // field directly, so an unset name does not get the getter's global default.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                // The token is looked up by variable name in the workflow data.
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
 				string resultName = ResultVariableName;

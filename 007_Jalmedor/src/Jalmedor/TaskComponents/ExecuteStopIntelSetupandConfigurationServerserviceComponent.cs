@@ -303,9 +303,9 @@ namespace Jalmedor.TaskComponents
 				// The cast needs a bool value. A null or non-bool value throws here.
 				bool UseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
 
-				// The token is looked up in data by the name stored in the field, and it must be a
+				// The token is looked up in data by the name stored in SecurityToken, and it must be a
 				// ProxySecurityToken.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 				TasksService svc = new TasksService();
 

@@ -286,10 +286,8 @@ namespace Jalmedor.TaskComponents
 				System.Guid[] selectedProfiles = (System.Guid[])this.selectedProfiles.GetValue(data);
 				string host = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Reads the backing field, not the SecurityToken property, so the global default
-				// is used only if the getter ran earlier and set the field. A missing key gives
-				// whatever the indexer returns for an unknown name.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				// A missing key gives whatever the indexer returns for an unknown name.
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 
 

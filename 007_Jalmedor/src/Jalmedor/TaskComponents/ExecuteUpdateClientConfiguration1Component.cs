@@ -201,9 +201,7 @@ namespace Jalmedor.TaskComponents {
             var tmp_AssignedResources = ((System.Guid[])(this.AssignedResources.GetValue(data)));
             var tmp_NotificationServerName = (this.NotificationServerName.GetValue(data) as string);
             var tmp_UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-            // This reads the field directly, so the token name must already be set or defaulted by
-            // an earlier property read.
-            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this._securityToken]));
+            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
 
             var tmp_manager = new LorveTra.TasksService();
 

@@ -224,7 +224,7 @@ namespace Jalmedor.TaskComponents {
 
 				// The token is fetched by variable name and must be a ProxySecurityToken or the
 				// cast fails.
-				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this._securityToken];
+				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this.SecurityToken];
 
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				

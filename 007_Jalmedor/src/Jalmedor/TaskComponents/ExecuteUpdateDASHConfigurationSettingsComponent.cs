@@ -248,9 +248,7 @@ namespace Jalmedor.TaskComponents
 				Guid[] AssignedResources = (Guid[])this.AssignedResources.GetValue(data);
 				String NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the raw field rather than the SecurityToken getter, so a null field from
-				// deserialization is used as-is as the key.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				//Create an instance of Web Service proxy class, call the method and return value
 				TasksService _TasksService = new TasksService();

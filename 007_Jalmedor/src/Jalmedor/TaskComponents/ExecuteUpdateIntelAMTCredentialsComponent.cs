@@ -314,7 +314,7 @@ namespace Jalmedor.TaskComponents
                 bool _UseHTTPS_VarRet = (bool)UseHTTPS.GetValue(data);
                 // A missing token variable gives null here; the value is passed to the service
                 // call as is.
-                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[SecurityToken];
                 TasksService taskservice = new TasksService();
                 string outputVariable = ResultVariableName;
                 // The call starts a job, and the returned Guid is stored so later steps can pass

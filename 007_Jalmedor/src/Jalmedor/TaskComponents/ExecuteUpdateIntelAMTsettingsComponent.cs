@@ -239,9 +239,7 @@ namespace Jalmedor.TaskComponents
 				Guid[] selectedProfiles = (Guid[])this.selectedProfiles.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the raw field, not the SecurityToken getter, so the getter's default is
-				// not applied here.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService svcExecuteUpdateIntelAMTsettings = new LorveTra.TasksService();
 				string outputVariableName = this.ResultVariableName;
 				data[outputVariableName] = (object)svcExecuteUpdateIntelAMTsettings.ExecuteUpdateIntelAMTsettings(instanceName, AssignedResources, selectedProfiles, notificationServerName, securityToken, UseHTTPS);

@@ -269,7 +269,7 @@ namespace Jalmedor.TaskComponents
             	bool useHTTPS = (bool)UseHTTPS.GetValue(data);
                 // Looks up the token by the configured variable name; that variable must exist in
                 // the workflow data.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
             	
                 //create service object
                 TasksService cs = new TasksService();

@@ -203,9 +203,7 @@ namespace Jalmedor.TaskComponents
                 string instanceName1 = (string)instanceName.GetValue(data);
                 string NotificationServerName1 = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS1 = (bool)UseHTTPS.GetValue(data); 
-				// Indexes data with the raw field, which is null until the getter or a load has
-				// set it.
-				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[_securityToken]; 
+				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[SecurityToken]; 
 				TasksService service = new TasksService();
 				
 				string result = ResultVariableName;

@@ -241,9 +241,7 @@ namespace Jalmedor.TaskComponents
                 // A non-string server value becomes null here; the bool cast that follows throws
                 // if the HTTPS value is null.
                 string notificationServer = NotificationServerName.GetValue( data ) as string;		                bool useHttps = (bool)UseHTTPS.GetValue( data ) ;
-                // Looks up the raw field, so the default token name applies only if the property
-                // getter has already run.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[ _securityToken ]; 
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[ SecurityToken ]; 
                 LorveTra.TasksService srv = new LorveTra.TasksService(); 
 				string resultName = ResultVariableName; 				
 				// The result goes into the variable before it is checked for null.

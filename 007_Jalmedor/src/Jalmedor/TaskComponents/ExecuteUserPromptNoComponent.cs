@@ -275,9 +275,8 @@ namespace Jalmedor.TaskComponents {
 				// A direct cast to bool, so a null or non-boolean value throws here, before any
 				// web service call.
 				_UseHTTPS_temp = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up by variable name in the workflow data. The field is used
-				// here, not the SecurityToken property.
-				_SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+				// The token is looked up by variable name in the workflow data.
+				_SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
 				_proxy = new TasksService();
 				_result = ResultVariableName;
 				// The result is written to the output variable before the null check, so a null

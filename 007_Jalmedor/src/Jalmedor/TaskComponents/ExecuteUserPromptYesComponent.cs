@@ -291,9 +291,7 @@ namespace Jalmedor.TaskComponents
 				Guid[] AssignedResourcesValue  = (Guid[])AssignedResources.GetValue(data);
 				String NSHost = NotificationServerName.GetValue(data) as string;
 				Boolean _NSuseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Reads the private field, not SecurityToken, so the global fallback applies only
-				// if the getter has run earlier.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService target = new TasksService();
 			    
 				string resultName = ResultVariableName;

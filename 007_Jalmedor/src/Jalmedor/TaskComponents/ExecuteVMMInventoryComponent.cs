@@ -244,9 +244,7 @@ using JalteZa.Core.PropertySheets;
 							Guid[] AssignedResources = (Guid[])this.AssignedResources.GetValue(data);
 							string NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 							bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-							// The token is looked up by the field name, not through the property,
-							// so no default is applied here.
-							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[_securityToken];
+							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
                 TasksService SdkProxy = new TasksService();
                 
 

@@ -300,9 +300,7 @@ namespace Jalmedor.TaskComponents
                 Guid[] _assignedResources = (Guid[])AssignedResources.GetValue(data);
                 string _NotificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _UseHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Looks up the token by the variable name held in the field, not through the
-                // SecurityToken getter.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService webService = new LorveTra.TasksService();
                 string _resultName = ResultVariableName;
 				

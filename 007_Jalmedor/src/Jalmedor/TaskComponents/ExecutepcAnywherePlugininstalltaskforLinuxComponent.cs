@@ -234,9 +234,7 @@ namespace Jalmedor.TaskComponents
 				Guid[] AssignedResourcesParameter=(Guid[])AssignedResources.GetValue(data);
 				string serverName = NotificationServerName.GetValue(data) as string;
 				bool useHttpsValue = (bool)UseHTTPS.GetValue(data);
-				// Read through the raw field, so the empty-name default applies only if the
-				// property getter ran earlier.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];				
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];				
 //				2. make the webservice call
 			    TasksService Task_Service=new TasksService();
 

@@ -251,9 +251,7 @@ namespace Jalmedor.TaskComponents
 				// The UseHTTPS getter always supplies a variable, but if that variable resolves to
 				// null this unboxing throws.
 				bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the raw field rather than the SecurityToken getter, so a null field from
-				// deserialization is used as-is as the key.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				//Create an instance of Web Service proxy class, call the method and return value
 				TasksService _TasksService = new TasksService();

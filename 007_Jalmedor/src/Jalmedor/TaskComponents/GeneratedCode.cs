@@ -247,10 +247,8 @@ namespace Jalmedor.TaskComponents {
                 // The unboxing cast throws if the bound value resolves to null. The exception
                 // reaches the catch block below.
                 useHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Reads the backing field directly, not the SecurityToken getter, so the global
-                // fallback applies only if the getter has run before. The cast throws if the
-                // variable holds another type.
-                token = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                // The cast throws if the variable holds another type.
+                token = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 proxy = new LorveTra.TasksService();
                 variable = this.ResultVariableName;
                 // The result is stored first, so a null ends up in the variable even when the step
@@ -489,9 +487,7 @@ namespace Jalmedor.TaskComponents {
                 resGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 serverName = this.NotificationServerName.GetValue(data) as string;
                 useHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-                // Looks up the token by the stored name without going through the getter's
-                // fallback.
-                token = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                token = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 proxy = new LorveTra.TasksService();
                 variable = this.ResultVariableName;
                 // Stored before the null check, so a null result is written to the variable even

@@ -262,8 +262,8 @@ namespace Jalmedor.TaskComponents
 				/* COMPONENT SPECIFIC */
 				string NSname = (string)(this.NotificationServerName.GetValue( data ) as string);
 				bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue( data );
-				// The token is looked up through the variable name stored in the field.
-				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[_securityToken];
+				// The token is looked up through the variable name stored in SecurityToken.
+				ProxySecurityToken currentsecuritytoken = (ProxySecurityToken)data[SecurityToken];
 
 				/*----------------------- RUN METHOD -------------------------*/
                 // Create Web Service proxy

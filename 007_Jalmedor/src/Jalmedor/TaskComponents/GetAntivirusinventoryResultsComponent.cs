@@ -236,9 +236,7 @@ namespace Jalmedor.TaskComponents
                 Guid vn_instanceGuid = (Guid)instanceGuid.GetValue(data); 
         Guid vn_resourceGuid = (Guid)resourceGuid.GetValue(data); 
                 string notificationServer = NotificationServerName.GetValue( data ) as string;		                bool useHttps = (bool)UseHTTPS.GetValue( data ) ;
-                // Uses the field directly, so the token name may still be null if the getter never
-                // ran.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[ _securityToken ]; 
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[ SecurityToken ]; 
                 LorveTra.TasksService srv = new LorveTra.TasksService(); 
 				string resultName = ResultVariableName; 				
 				// The service result is written before the null checks; a disallowed null stays in

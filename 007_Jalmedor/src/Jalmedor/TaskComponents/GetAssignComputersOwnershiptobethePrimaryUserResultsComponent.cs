@@ -212,7 +212,7 @@ private string _resultName = "GetAssignComputersOwnershiptobethePrimaryUserResul
 System.String NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 System.Boolean UseHTTPS = (System.Boolean)this.UseHTTPS.GetValue(data);
 				// The token is found by variable name in the workflow data.
-				ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 				var TasksService = new LorveTra.TasksService();
 				var resultVariableName = ResultVariableName;
 				// The result is stored before it is checked for null.

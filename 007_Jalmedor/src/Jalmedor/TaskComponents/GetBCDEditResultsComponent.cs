@@ -282,7 +282,7 @@ namespace Jalmedor.TaskComponents
                 bool _UseHTTPS_VarRet = (bool)UseHTTPS.GetValue(data);
                 // A missing token variable gives null here; the value is passed to the service
                 // call as is.
-                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[SecurityToken];
                 TasksService taskservice = new TasksService();
                 string outputVariable = ResultVariableName;
                 // The result is stored before the null check, so on failure the output variable is

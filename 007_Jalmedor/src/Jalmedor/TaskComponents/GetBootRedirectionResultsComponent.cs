@@ -216,9 +216,7 @@ namespace Jalmedor.TaskComponents
                 var resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
                 var notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 var useHttps = (System.Boolean)UseHTTPS.GetValue(data);
-                // Uses the raw field, so a name never filled by the getter gives a null lookup
-                // key.
-                var _securityToken = (ProxySecurityToken)data[this._securityToken];
+                var _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
                 string RVName = ResultVariableName;

@@ -271,8 +271,8 @@ namespace Jalmedor.TaskComponents
                 Guid _resourceGuid = (Guid)this.resourceGuid.GetValue(data);
                 String _notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool _isUseHttps = (bool)this.UseHTTPS.GetValue(data);
-                // The indexer is keyed by the variable name in _securityToken.
-                ProxySecurityToken _token = (ProxySecurityToken)data[_securityToken];
+                // The indexer is keyed by the variable name in SecurityToken.
+                ProxySecurityToken _token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
 

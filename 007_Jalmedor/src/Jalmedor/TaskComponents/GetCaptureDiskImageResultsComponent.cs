@@ -213,9 +213,7 @@ namespace Jalmedor.TaskComponents
                 Guid resourceGuidVariable = (Guid)resourceGuid.GetValue(data);
                 string notificationServerNameVariable = NotificationServerName.GetValue(data) as string;
                 bool useHttpsVaraibale = (bool)UseHTTPS.GetValue(data);
-                // The field is read directly, not through the getter, so the global default only
-                // applies if the getter ran before.
-                ProxySecurityToken ProxySecurityTokenVariable = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken ProxySecurityTokenVariable = (ProxySecurityToken)data[this.SecurityToken];
 
                 TasksService ah = new TasksService();
                 string resultVariableName = this.ResultVariableName;

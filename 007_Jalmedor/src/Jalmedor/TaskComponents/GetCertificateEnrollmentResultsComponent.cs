@@ -218,7 +218,7 @@ namespace Jalmedor.TaskComponents
                 System.Boolean _NSuseHTTPS = (System.Boolean)UseHTTPS.GetValue(data);
 
 		        // The token comes from workflow data by variable name.
-		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 LorveTra.TasksService service = new LorveTra.TasksService();
 			    string variableGetCertificateEnrollmentResult = ResultVariableName;
                 data[variableGetCertificateEnrollmentResult] = service.GetCertificateEnrollmentResults( _instanceGuid, _resourceGuid, _notificationServerName, _securityToken, _NSuseHTTPS);

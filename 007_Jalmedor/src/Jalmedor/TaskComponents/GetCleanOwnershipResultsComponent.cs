@@ -241,7 +241,7 @@ namespace Jalmedor.TaskComponents
             	bool useHTTPS = (bool)UseHTTPS.GetValue(data);
             	// Reads the token through the stored variable name, so the named variable must
             	// exist in the workflow data at run time.
-            	ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+            	ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
             	
                 //create service object
                 TasksService cs = new TasksService();

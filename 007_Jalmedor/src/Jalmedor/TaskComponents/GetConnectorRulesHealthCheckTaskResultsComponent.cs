@@ -276,10 +276,10 @@ namespace Jalmedor.TaskComponents
                 Guid _resourceGuid = (Guid)this.resourceGuid.GetValue(data);
                 String _notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool _isUseHttps = (bool)this.UseHTTPS.GetValue(data);
-                // The indexer is keyed by the variable name held in _securityToken. If no such
+                // The indexer is keyed by the variable name held in SecurityToken. If no such
                 // variable exists, the cast yields null or throws, depending on what the data
                 // returns.
-                ProxySecurityToken _token = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _token = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
 

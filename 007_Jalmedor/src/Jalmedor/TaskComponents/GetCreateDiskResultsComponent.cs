@@ -244,9 +244,7 @@ using JalteZa.Core.PropertySheets;
 							Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 							string NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 							bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-							// The token is resolved by the raw field name, bypassing the getter's
-							// default.
-							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[_securityToken];
+							ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
                 TasksService SdkProxy = new TasksService();
                 
 

@@ -240,9 +240,7 @@ namespace Jalmedor.TaskComponents
                 Guid lResourceGuid = (Guid)resourceGuid.GetValue(data);
                 String lNotificationServerName = NotificationServerName.GetValue(data) as string;
                 Boolean luseHttps = (bool)UseHTTPS.GetValue(data);
-                // Uses the field, so a token name that was never defaulted through the getter is
-                // passed as the raw key.
-                ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];
 
                 TasksService service = new TasksService();
                 string resultVar = ResultVariableName;

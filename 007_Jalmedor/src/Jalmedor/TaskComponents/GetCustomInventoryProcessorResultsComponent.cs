@@ -87,7 +87,7 @@ namespace Jalmedor.TaskComponents
                 Boolean local_useHttps = (Boolean)UseHTTPS.GetValue(data);
                 // The token is resolved from the workflow data using the variable name held in
                 // SecurityToken, defaulting to the global authentication token.
-                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken local_securityToken = (ProxySecurityToken)data[SecurityToken];
 			    TasksService tasksService = new TasksService();
 
 			    string result = ResultVariableName;

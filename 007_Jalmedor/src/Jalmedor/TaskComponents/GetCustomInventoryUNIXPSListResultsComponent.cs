@@ -205,7 +205,7 @@ namespace Jalmedor.TaskComponents
 								Guid _resourceGuid_value = (Guid)resourceGuid.GetValue(data);
 								string NotificationServerName_value = NotificationServerName.GetValue(data) as string;
 								bool UseHTTPS_value = (bool)UseHTTPS.GetValue(data);
-								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 								// create an instance of the web service
 								LorveTra.TasksService client = new LorveTra.TasksService();

@@ -208,7 +208,7 @@ namespace Jalmedor.TaskComponents {
                 string notificationServerName = (NotificationServerName.GetValue(data) as string);
                 bool useHttps = ((bool)(this.UseHTTPS.GetValue(data)));
                 // Variable lookup by name, then cast; a wrong type throws into the catch below.
-                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken securityToken = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService wrapper = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
                 data[resultName] = wrapper.GetDIRPauseResults(instanceGuid, resourceGuid, notificationServerName, securityToken, useHttps);

@@ -203,9 +203,7 @@ namespace Jalmedor.TaskComponents {
             var tmp_resourceGuid = ((System.Guid)(this.resourceGuid.GetValue(data)));
             var tmp_NotificationServerName = (this.NotificationServerName.GetValue(data) as string);
             var tmp_UseHTTPS = ((bool)(this.UseHTTPS.GetValue(data)));
-            // The raw field is used here, so the default name from the getter applies only after
-            // the property has been read.
-            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this._securityToken]));
+            ProxySecurityToken tmp_SecurityToken = ((ProxySecurityToken)(data[this.SecurityToken]));
 
             var tmp_manager = new LorveTra.TasksService();
 

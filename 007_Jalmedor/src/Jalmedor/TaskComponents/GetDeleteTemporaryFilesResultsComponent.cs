@@ -239,9 +239,7 @@ namespace Jalmedor.TaskComponents
                 String notificationServer = NotificationServerName.GetValue(data) as String;
                 bool nsUsesHttps = (bool)this.UseHTTPS.GetValue(data);
 
-                // Uses the raw field, so the default token name applies only if the getter was
-                // read before this point.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService wsProxy = new LorveTra.TasksService();
                 string resultVariable = ResultVariableName;

@@ -217,7 +217,7 @@ namespace Jalmedor.TaskComponents
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				// The token variable must hold a ProxySecurityToken at run time, or the cast
 				// throws.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService taskService = new TasksService();
 				string variableName = this.ResultVariableName;
 				// Written before the null check, so a null result is stored even when it then

@@ -186,9 +186,7 @@ System.Guid __instanceGuid = (System.Guid)((DataTypes.VariableOrValueDataType)th
 System.Guid __resourceGuid = (System.Guid)((DataTypes.VariableOrValueDataType)this.resourceGuid).GetValue( data );
 string __notificationServerName = NotificationServerName.GetValue( data ) as string;
 bool __useHttps = (bool)((DataTypes.VariableOrValueDataType)this.UseHTTPS).GetValue( data );
-// The token is resolved by variable name from the raw field, so the getter's default is not
-// applied here.
-ProxySecurityToken __securityToken = (ProxySecurityToken)data[_securityToken];
+ProxySecurityToken __securityToken = (ProxySecurityToken)data[SecurityToken];
 LorveTra.TasksService svc = new LorveTra.TasksService();
 string outputVarName = this.ResultVariableName;
 data[outputVarName] = svc.GetDownloadSoftwareUpdatePackageResults( __instanceGuid, __resourceGuid, __notificationServerName, __securityToken, __useHttps);

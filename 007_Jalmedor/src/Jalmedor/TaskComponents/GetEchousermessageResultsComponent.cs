@@ -228,7 +228,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuid =  (System.Guid)this.resourceGuid.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)UseHTTPS.GetValue(data);
-				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				TasksService taskService = new TasksService();
 				string resultName = ResultVariableName;
 				data[resultName] = taskService.GetEchousermessageResults(instanceGuid,resourceGuid,nsName,securityToken,useHttps);
@@ -526,7 +526,7 @@ namespace Jalmedor.TaskComponents
 				string MESSAGE =  (string)this.MESSAGE.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)UseHTTPS.GetValue(data);
-				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				TasksService taskService = new TasksService();
 				string resultName = ResultVariableName;
 				data[resultName] = taskService.ExecuteWriteEntryToServerLog(instanceName,Severity,CATEGORY,MESSAGE,nsName,securityToken,useHttps);
@@ -773,7 +773,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuid =  (System.Guid)this.resourceGuid.GetValue(data);
 				var nsName = NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)UseHTTPS.GetValue(data);
-				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken =  (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				TasksService taskService = new TasksService();
 				string resultName = ResultVariableName;
 				data[resultName] = taskService.GetWriteEntryToServerLogResults(instanceGuid,resourceGuid,nsName,securityToken,useHttps);

@@ -212,8 +212,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// Indexes data with the raw field, bypassing the SecurityToken getter's default.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				var resultName = this.ResultVariableName;
 				data[resultName] = service.GetEmailContractsexpiringinthenextNdaysResults(instanceGuid, resourceGuid, notificationServerName, securityToken, useHttps);

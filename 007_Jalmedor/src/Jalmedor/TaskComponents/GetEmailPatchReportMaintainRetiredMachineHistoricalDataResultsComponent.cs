@@ -221,9 +221,7 @@ namespace Jalmedor.TaskComponents {
                 
                 string varNotificationServerName = this.NotificationServerName.GetValue(data) as string;
                 System.Boolean varUseHttps = ((System.Boolean)(this.UseHTTPS.GetValue(data)));
-                // This reads the field directly, bypassing the getter's fallback to the global
-                // token variable.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService svc = new LorveTra.TasksService();
                 string resultName = this.ResultVariableName;
                 data[resultName] = svc.GetEmailPatchReportMaintainRetiredMachineHistoricalDataResults(varinstanceGuid, varresourceGuid, varNotificationServerName, securityToken, varUseHttps);

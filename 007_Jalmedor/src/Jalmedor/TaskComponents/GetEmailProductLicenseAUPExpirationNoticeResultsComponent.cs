@@ -271,9 +271,9 @@ namespace Jalmedor.TaskComponents
                 string serverName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
 
-                // Uses the raw field; if the variable is missing the token is null and the service
+                // If the variable is missing the token is null and the service
                 // call decides the outcome.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();

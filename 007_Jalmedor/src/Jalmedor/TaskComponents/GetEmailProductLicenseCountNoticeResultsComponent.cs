@@ -217,9 +217,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid) this.resourceGuid.GetValue(data);
 				String notificationServer = this.NotificationServerName.GetValue(data) as String;
 				Boolean UseHttps = (Boolean) this.UseHTTPS.GetValue(data);
-		        // The raw field is used here, so the global default only applies after
-		        // SecurityToken's getter has been read.
-		        ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+		        ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 		        LorveTra.TasksService service = new LorveTra.TasksService();
 
 				string resultsName = this.ResultVariableName;

@@ -181,7 +181,7 @@ namespace Jalmedor.TaskComponents
                 string ns = NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool) UseHTTPS.GetValue(data);
                 // The token is looked up by variable name in the workflow data at run time.
-                var proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+                var proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService tasksService = new LorveTra.TasksService();
                 var outputVariableName = ResultVariableName;
                 data[outputVariableName] = tasksService.GetEmailProductLicenseTerminationDateNoticeResults(

@@ -246,9 +246,7 @@ namespace Jalmedor.TaskComponents
                 var p__notificationServerName = NotificationServerName.GetValue(data) as string;
 
                 var p__useHttps = (bool)UseHTTPS.GetValue(data);
-                // Indexes the data by the raw field, which stays null until the getter or setter
-                // has run.
-                var p__securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                var p__securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
 

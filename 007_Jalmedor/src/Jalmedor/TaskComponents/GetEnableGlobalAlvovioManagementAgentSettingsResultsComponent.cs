@@ -212,9 +212,7 @@ namespace Jalmedor.TaskComponents
 				var _resourceGuid = (Guid)resourceGuid.GetValue(data);
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _nsUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // This uses the raw field, not the property, so a token name that was never set or
-                // loaded is not defaulted on this path.
-                ProxySecurityToken _nsToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _nsToken = (ProxySecurityToken)data[SecurityToken];
 
                 var TasksService = new LorveTra.TasksService();
                 var resultName = this.ResultVariableName;

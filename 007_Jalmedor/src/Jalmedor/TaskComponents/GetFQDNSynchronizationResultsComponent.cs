@@ -228,7 +228,7 @@ namespace Jalmedor.TaskComponents
 
 		        // The token is looked up by variable name in the workflow data, not passed as a
 		        // value.
-		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+		        ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
                 LorveTra.TasksService service = new LorveTra.TasksService();
 			    string variableGetFQDNSynchronizationResult = ResultVariableName;
                 data[variableGetFQDNSynchronizationResult] = service.GetFQDNSynchronizationResults( _instanceGuid, _resourceGuid, _notificationServerName, _securityToken, _NSuseHTTPS);

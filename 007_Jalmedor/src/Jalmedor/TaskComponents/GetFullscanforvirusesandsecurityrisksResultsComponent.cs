@@ -231,9 +231,7 @@ System.Guid resource = (Guid)resourceGuid.GetValue(data);
 System.String notificationServerNameValueVoT = NotificationServerName.GetValue(data) as String;
 System.Boolean usehttps = (bool)UseHTTPS.GetValue(data);
 
-			// This looks up the token by the stored variable name. If the name was never defaulted
-			// through the getter, the lookup uses null.
-			ProxySecurityToken apiSecurityToken = (ProxySecurityToken)data[_securityToken];
+			ProxySecurityToken apiSecurityToken = (ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService proxy = new LorveTra.TasksService();
 			string resultVariable = ResultVariableName;
 				data[resultVariable]=proxy.GetFullscanforvirusesandsecurityrisksResults (execInstanceGuid, resource, notificationServerNameValueVoT, apiSecurityToken, usehttps);

@@ -230,9 +230,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGUidParameter=(Guid)resourceGuid.GetValue(data);
 				string serverName = NotificationServerName.GetValue(data) as string;
 				bool useHttpsValue = (bool)UseHTTPS.GetValue(data);
-				// Read through the raw field, so the empty-name default applies only if the
-				// property getter ran earlier.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];				
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];				
 //				2. make the webservice call
 			    TasksService Task_Service=new TasksService();
 

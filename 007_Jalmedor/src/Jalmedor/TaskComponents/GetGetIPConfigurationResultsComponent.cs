@@ -270,9 +270,7 @@ namespace Jalmedor.TaskComponents
                 #endregion
 
                 string value = ResultVariableName;
-                // Uses the raw field rather than the property, so the global-token default applies
-                // only if the getter ran before this point.
-                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this.SecurityToken];
 
 
                 TasksService _webService = new TasksService();

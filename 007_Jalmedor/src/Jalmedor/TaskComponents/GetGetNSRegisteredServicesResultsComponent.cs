@@ -242,9 +242,7 @@ namespace Jalmedor.TaskComponents
                 System.Guid resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool nSUsesHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The raw field is used as the variable name, not the property, so the global
-				// default from the getter is not applied here.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 TasksService taskService = new TasksService();
                 string resultVariableName = this.ResultVariableName;

@@ -203,9 +203,7 @@ namespace Jalmedor.TaskComponents {
 				Guid instanceGuidvalue = (Guid)instanceGuid.GetValue(data); ;
 				Guid resourceGuidvalue = (Guid)resourceGuid.GetValue(data); ;				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// The token is looked up by the variable name in the field. The getter's global
-				// default applies only after that getter has been read.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService tasksWebService = new LorveTra.TasksService();
 				string resultName = ResultVariableName;
 			    // The reply is stored before the null checks, so when nulls are allowed the result

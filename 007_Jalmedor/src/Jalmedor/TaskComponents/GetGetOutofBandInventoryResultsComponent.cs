@@ -215,7 +215,7 @@ namespace Jalmedor.TaskComponents
 								// The direct cast to bool needs a filled-in value, which the
 								// getter makes sure of by falling back to the global flag.
 								bool UseHTTPS_value = (bool)UseHTTPS.GetValue(data);
-								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+								JalteZa.Components.Default.Security.ProxySecurityToken _securityToken_value = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 
 								// create an instance of the web service
 								LorveTra.TasksService client = new LorveTra.TasksService();

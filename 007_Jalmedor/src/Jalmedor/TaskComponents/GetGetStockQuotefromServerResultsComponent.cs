@@ -240,9 +240,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuid_iVal_ = ((System.Guid)this.resourceGuid.GetValue(data));
 				string notificationServerName_iVal_ = (this.NotificationServerName.GetValue(data) as string);
 				bool useHTTPS_iVal_ = ((bool)this.UseHTTPS.GetValue(data));
-				// Reads the field, not the property, as a key into data, so the global default is
-				// used only if the getter ran earlier.
-				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				string output = this.ResultVariableName;
 				// Written before the null check, so a null result is stored even when the step

@@ -243,9 +243,7 @@ namespace Jalmedor.TaskComponents
 
                 // Get value for 'UseHTTPS' from the 'UseHTTPS' property.
                 bool use_https = ((bool)(this.UseHTTPS.GetValue(data)));
-                // The token is fetched by the raw field name, bypassing the SecurityToken default,
-                // so it can be missing if the getter never ran.
-                ProxySecurityToken security_token = ((ProxySecurityToken)(data[_securityToken]));
+                ProxySecurityToken security_token = ((ProxySecurityToken)(data[SecurityToken]));
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
                 string resultKey = this.ResultVariableName;
                 data[resultKey] = proxy.GetHomeOfficeDeskPowerSchemeResults(instanceGuid, resourceGuid, notification_server_name, security_token, use_https);

@@ -246,9 +246,7 @@ namespace Jalmedor.TaskComponents
                 Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
                 String notificationServerName = this.NotificationServerName.GetValue(data) as String;
                 bool useHttps = (System.Boolean)this.UseHTTPS.GetValue(data);
-                // Uses the raw field, so the global default token name applies only if the
-                // SecurityToken getter has run before.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 // create the proxy object
                 TasksService proxyInstance = new LorveTra.TasksService();

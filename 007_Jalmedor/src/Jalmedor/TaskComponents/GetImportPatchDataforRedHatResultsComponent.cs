@@ -285,7 +285,7 @@ namespace Jalmedor.TaskComponents
 				// null.
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
 				bool usesHttps = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken authenticationToken = (ProxySecurityToken)data[SecurityToken];
 
 				//2. Call service method
 				LorveTra.TasksService service = new LorveTra.TasksService();

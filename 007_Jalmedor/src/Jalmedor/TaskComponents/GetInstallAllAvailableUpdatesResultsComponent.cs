@@ -249,7 +249,7 @@ namespace Jalmedor.TaskComponents
                 string url = NotificationServerName.GetValue(data) as string;
                 bool efds = (bool)UseHTTPS.GetValue(data);
                 // The token object is taken from the data by the stored variable name.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[_securityToken]);
+                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[SecurityToken]);
                 #endregion
 
 

@@ -260,9 +260,7 @@ namespace Jalmedor.TaskComponents
                 // With "as", a non-string address becomes null instead of throwing.
                 string url = NotificationServerName.GetValue(data) as string;
                 bool efds = (bool)UseHTTPS.GetValue(data);
-                // The token is looked up in the workflow data under the stored variable name, not
-                // through the SecurityToken getter.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[_securityToken]);
+                JalteZa.Components.Default.Security.ProxySecurityToken securityTokenDef = (JalteZa.Components.Default.Security.ProxySecurityToken)(data[SecurityToken]);
                 #endregion
 
 

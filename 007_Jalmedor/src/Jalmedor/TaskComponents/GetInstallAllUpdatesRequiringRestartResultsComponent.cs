@@ -222,9 +222,7 @@ namespace Jalmedor.TaskComponents
 				Guid val_resourceGuid = (Guid)resourceGuid.GetValue(data);
 				string val_NotificationServerName = NotificationServerName.GetValue(data) as string;
 				bool val_UseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Looks up the token by the stored variable name; a null name here is passed
-				// straight to the indexer.
-				ProxySecurityToken val_SecurityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken val_SecurityToken = (ProxySecurityToken)data[SecurityToken];
 				#endregion
                 
 				LorveTra.TasksService webservice = new LorveTra.TasksService();

@@ -222,7 +222,7 @@ namespace Jalmedor.TaskComponents {
 				bool bool_UseHTTPS = (bool)UseHTTPS.GetValue(data);
 
 				// The token is looked up by variable name and must hold a ProxySecurityToken.
-				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this._securityToken];
+				ProxySecurityToken _securityToken = (ProxySecurityToken) data[this.SecurityToken];
 
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				

@@ -282,9 +282,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuidVar = ((System.Guid)resourceGuid.GetValue(data));
 				string notificationServerNameVar = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSVar = ((bool)UseHTTPS.GetValue(data));
-				// Uses the field directly, bypassing the getter's fallback to the global token
-				// name.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService objTasksService = new LorveTra.TasksService();
 				string _resultVariableName = ResultVariableName;
 				// The output is stored first, so a disallowed null still lands in the result

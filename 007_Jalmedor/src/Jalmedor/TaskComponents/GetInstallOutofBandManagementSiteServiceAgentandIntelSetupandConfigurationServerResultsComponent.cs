@@ -246,9 +246,7 @@ namespace Jalmedor.TaskComponents
                 Guid resourceGuidValue = (Guid)resourceGuid.GetValue( data );
                 string notificationServerNameValue = NotificationServerName.GetValue(data) as string;
                 bool useHTTPSValue=(bool)UseHTTPS.GetValue(data);
-                // This reads the raw field and not the SecurityToken property, so the global
-                // default name applies only when the getter has already filled the field in.
-                ProxySecurityToken securityTokenValue=(ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityTokenValue=(ProxySecurityToken)data[SecurityToken];
                 
                 TasksService exService = new TasksService();
                 

@@ -249,7 +249,7 @@ namespace Jalmedor.TaskComponents
                 Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 TasksService service = new TasksService();
                 string returnVariableName = this.ResultVariableName;

@@ -223,9 +223,9 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				String notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				Boolean useHttps = (Boolean)this.UseHTTPS.GetValue(data);
-				// The field holds a variable name, and the token object is taken from the run data
+				// SecurityToken holds a variable name, and the token object is taken from the run data
 				// under that name.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService proxyService = new LorveTra.TasksService();
 
 				string resultVariableName = ResultVariableName;

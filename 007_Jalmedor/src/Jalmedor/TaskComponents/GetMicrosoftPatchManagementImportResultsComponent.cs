@@ -168,9 +168,7 @@ namespace Jalmedor.TaskComponents
 				Guid paramresourceGuid = (Guid)resourceGuid.GetValue(data);
 				string NotificationServerNameStrValue = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPSBoolValue = (bool) UseHTTPS.GetValue(data);
-				// The lookup uses the raw field, so the global default applies only if the
-				// SecurityToken getter ran first.
-				ProxySecurityToken tokValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken tokValue = (ProxySecurityToken)data[SecurityToken];
 
 
 				TasksService _Service = new TasksService();

@@ -260,9 +260,7 @@ namespace Jalmedor.TaskComponents
 				string targetNotificationServer =  NotificationServerName.GetValue(data) as string;
 				bool targetUseHTTP = (bool)UseHTTPS.GetValue(data);
 		
-				// The token is looked up directly by the stored variable name, so the getter's
-				// default is bypassed.
-				ProxySecurityToken securityToken = (ProxySecurityToken) data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken) data[SecurityToken];
 				
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				String resultRef = ResultVariableName;

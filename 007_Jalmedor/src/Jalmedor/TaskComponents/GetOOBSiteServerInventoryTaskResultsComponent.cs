@@ -288,9 +288,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuidVar = ((System.Guid)resourceGuid.GetValue(data));
 				string notificationServerNameVar = NotificationServerName.GetValue(data) as string;
 				bool useHTTPSVar = ((bool)UseHTTPS.GetValue(data));
-				// Uses the raw field, not the SecurityToken getter, so if the getter was never
-				// read after loading, an empty name is used as the lookup key.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityTokenVar = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService objTasksService = new LorveTra.TasksService();
 				string _resultVariableName = ResultVariableName;
 				// The result is stored before the null check, so even a disallowed null is written

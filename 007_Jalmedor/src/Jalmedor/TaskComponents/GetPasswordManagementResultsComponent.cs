@@ -251,7 +251,7 @@ namespace Jalmedor.TaskComponents
                 var useHttps1 = (bool)this.UseHTTPS.GetValue(data);
                 // The token is read from the workflow data by variable name and cast to
                 // ProxySecurityToken.
-                var securityToken1 = (ProxySecurityToken)data[this._securityToken];
+                var securityToken1 = (ProxySecurityToken)data[this.SecurityToken];
 
                 var svc = new LorveTra.TasksService();
                 var resultVariableName1 = this.ResultVariableName;

@@ -234,9 +234,7 @@ namespace Jalmedor.TaskComponents
 
 				System.Boolean useHTTPS_val = (bool)this.UseHTTPS.GetValue(data);
 
-				// Uses the raw field rather than the getter, so an unset name is not replaced by
-				// the default here.
-				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string retvalVar = this.ResultVariableName;
 // The result is stored before the null check runs.

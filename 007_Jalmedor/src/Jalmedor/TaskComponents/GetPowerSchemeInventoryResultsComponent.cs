@@ -251,7 +251,7 @@ namespace Jalmedor.TaskComponents
                 bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
                 // The stored string is a key into the workflow data. If it names no variable, the
                 // cast yields a null token passed to the service.
-                ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken SecurityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 //Take the webservice needed here
                 LorveTra.TasksService ws = new LorveTra.TasksService();

@@ -214,7 +214,7 @@ namespace Jalmedor.TaskComponents {
 				System.Guid resourceguid = (System.Guid)resourceGuid.GetValue(data);
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue( data );
-                var securityToken = (ProxySecurityToken)data[_securityToken];
+                var securityToken = (ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService svc = new LorveTra.TasksService();
 			string resultName = ResultVariableName;
             // The answer is written to the variable before the null check, so it is stored even

@@ -222,9 +222,7 @@ namespace Jalmedor.TaskComponents {
 				System.Guid resourceguid = (System.Guid)resourceGuid.GetValue(data);
 				string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue( data );
-                // This uses the stored variable name directly, without going through the
-                // SecurityToken getter's fallback.
-                var securityToken = (ProxySecurityToken)data[_securityToken];
+                var securityToken = (ProxySecurityToken)data[SecurityToken];
 			LorveTra.TasksService svc = new LorveTra.TasksService();
 			string resultName = ResultVariableName;
             data[resultName] = svc.GetPowerSchemeJobPowerSchemeInventoryResults(instanceguid, resourceguid, notificationServerName, securityToken, useHttps);

@@ -214,7 +214,7 @@ namespace Jalmedor.TaskComponents
 				bool _uSENOTIFICATIONHTTPS = (bool)UseHTTPS.GetValue(data);
 
 	// set security token for the proxy to use
-	ProxySecurityToken _proxySecurityToken = (ProxySecurityToken)data[_securityToken];
+	ProxySecurityToken _proxySecurityToken = (ProxySecurityToken)data[SecurityToken];
 
 	LorveTra.TasksService service = new LorveTra.TasksService();
 

@@ -257,9 +257,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				string nSname = this.NotificationServerName.GetValue(data) as string;
 				bool nSHttps = (bool)this.UseHTTPS.GetValue(data);;
-				// The token is looked up by the stored variable name, not through SecurityToken.
-				// If _securityToken is still null, the default global name is not applied here.
-				ProxySecurityToken token = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken token = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService proxy = new TasksService();
 				string resultVariableName = ResultVariableName;
 				data[resultVariableName] = proxy.GetPresentationPowerSchemeResults( instanceGuid,  resourceGuid, nSname, token, nSHttps);

@@ -251,9 +251,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				string ns = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The raw field is used here, bypassing the property's default. A field that was
-				// never set or loaded gives a null key.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 				LorveTra.TasksService tasksService = new LorveTra.TasksService();
 				string resultVariable = ResultVariableName;

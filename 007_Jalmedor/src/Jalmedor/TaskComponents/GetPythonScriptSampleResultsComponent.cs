@@ -257,9 +257,7 @@ namespace Jalmedor.TaskComponents
                 #endregion
 
                 string value = ResultVariableName;
-                // Uses the field, not the property, so the default is present only if the getter
-                // or the stream set it.
-                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken_object = (ProxySecurityToken)data[this.SecurityToken];
 
 
                 TasksService _webService = new TasksService();

@@ -191,9 +191,7 @@ namespace Jalmedor.TaskComponents {
 				System.Guid resourceGuid_ = (System.Guid)this.resourceGuid.GetValue(data);
 				System.String NotificationServerName_ = this.NotificationServerName.GetValue(data) as System.String;
 				System.Boolean UseHTTPS_ = (System.Boolean)this.UseHTTPS.GetValue(data);
-				// Uses the raw field, so the default token name applies only if the getter has run
-				// before.
-				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				global::JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_ = (global::JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service_ = new LorveTra.TasksService();
 				string resultName_ = this.ResultVariableName;
 				data[resultName_] = service_.GetQuickscanforvirusesandsecurityrisksResults(instanceGuid_, resourceGuid_, NotificationServerName_, SecurityToken_, UseHTTPS_);

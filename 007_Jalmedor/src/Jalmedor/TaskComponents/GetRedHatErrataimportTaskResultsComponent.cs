@@ -172,9 +172,7 @@ namespace Jalmedor.TaskComponents
 				Guid paramresourceGuid = (Guid)resourceGuid.GetValue(data);
 				string NotificationServerNameStrValue = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPSBoolValue = (bool) UseHTTPS.GetValue(data);
-				// The private field is read here, not the property, so the global default applies
-				// only if the getter has run.
-				ProxySecurityToken tokValue = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken tokValue = (ProxySecurityToken)data[SecurityToken];
 
 
 				TasksService _Service = new TasksService();

@@ -232,9 +232,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid1 = (Guid)resourceGuid.GetValue(data); 
 				string NotificationServerName1 = NotificationServerName.GetValue(data) as string; 
 				bool UseHTTPS1 = (bool)UseHTTPS.GetValue(data); 
-				// This reads the backing field, not the property. If the getter has never run, the
-				// field can still be null here.
-				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[_securityToken]; 
+				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[SecurityToken]; 
 				TasksService service = new TasksService();
 				string result = ResultVariableName;
 				// The result is written before the null check, so a null is stored in the variable

@@ -244,9 +244,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuid_iVal_ = ((System.Guid)this.resourceGuid.GetValue(data));
 				string notificationServerName_iVal_ = (this.NotificationServerName.GetValue(data) as string);
 				bool useHTTPS_iVal_ = ((bool)this.UseHTTPS.GetValue(data));
-				// Reads the field, not the SecurityToken property, and uses it as a key into data.
-				// The global default is applied only if the getter has already run.
-				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken_iVal_ = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 				string output = this.ResultVariableName;
 				// The result is written before the null check, so a null result is stored in the

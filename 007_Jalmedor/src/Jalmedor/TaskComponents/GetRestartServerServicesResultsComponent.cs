@@ -208,9 +208,7 @@ namespace Jalmedor.TaskComponents
                 string newNotificationServerName = this.NotificationServerName.GetValue(data) as string; 
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
 
-				// The field is read directly, not through the SecurityToken getter, so its default
-				// applies only if the property was read earlier.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService WS = new LorveTra.TasksService();
 
 				string res = (string)ResultVariableName;

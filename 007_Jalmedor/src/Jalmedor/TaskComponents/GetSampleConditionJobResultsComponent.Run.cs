@@ -32,7 +32,7 @@ namespace Jalmedor.TaskComponents
 				bool NStype = (bool)this.UseHTTPS.GetValue(data);
 				// The token is looked up by variable name; the cast fails if that variable holds
 				// something other than a ProxySecurityToken.
-				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[_securityToken]);
+				global::JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (global::JalteZa.Components.Default.Security.ProxySecurityToken)(data[SecurityToken]);
 				global::LorveTra.TasksService WSobj = new global::LorveTra.TasksService();
 				
 				string resultName = this.ResultVariableName;

@@ -282,9 +282,7 @@ namespace Jalmedor.TaskComponents
 				// An unboxing cast: the step throws if the variable resolves to null or to a
 				// non-bool.
 				Boolean _NSuseHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Reads the private field, not SecurityToken, so the global fallback applies only
-				// if the getter has run earlier.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService target = new TasksService();
 			    
 				string resultName = ResultVariableName;

@@ -187,9 +187,7 @@ namespace Jalmedor.TaskComponents {
                 System.Guid resourceGuid_localVar = ((System.Guid)(this.resourceGuid.GetValue(data)));
                 System.String NotificationServerName_localVar = (this.NotificationServerName.GetValue(data) as System.String);
                 System.Boolean UseHTTPS_localVar = ((System.Boolean)(this.UseHTTPS.GetValue(data)));
-                // Indexes data by the raw field, which can still be null if the getter has not run
-                // since loading.
-                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this._securityToken]));
+                JalteZa.Components.Default.Security.ProxySecurityToken SecurityToken_localVar = ((JalteZa.Components.Default.Security.ProxySecurityToken)(data[this.SecurityToken]));
                 LorveTra.TasksService theService = new LorveTra.TasksService();
                 System.String __resultName = this.ResultVariableName;
                 data[__resultName] = theService.GetSendBasicInventory1Results(instanceGuid_localVar, resourceGuid_localVar, NotificationServerName_localVar, SecurityToken_localVar, UseHTTPS_localVar);

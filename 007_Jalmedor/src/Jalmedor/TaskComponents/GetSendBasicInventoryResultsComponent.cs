@@ -281,9 +281,7 @@ namespace Jalmedor.TaskComponents
 				Guid instanceGuid_value = (Guid)instanceGuid.GetValue(data);Guid resourceGuid_value = (Guid)resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The token is looked up by variable name. That name may be null if the getter
-				// default was never applied.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string resultVariableName = this.ResultVariableName;
 				// Stored before the null check, so a rejected null still leaves the variable set

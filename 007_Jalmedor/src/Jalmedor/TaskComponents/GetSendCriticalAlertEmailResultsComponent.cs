@@ -237,7 +237,7 @@ namespace Jalmedor.TaskComponents {
 				string nsName = NotificationServerName.GetValue(data) as string;
                 bool useHTTPSBoolean = (bool)UseHTTPS.GetValue(data);
                 // The cast fails if the named variable is not a ProxySecurityToken.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];               
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];               
 				var _proxy = new LorveTra.TasksService();
 				string _result = ResultVariableName;
 				// The result is stored before the null check, so an allowed null still overwrites

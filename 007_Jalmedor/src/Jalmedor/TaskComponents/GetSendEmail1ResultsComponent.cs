@@ -339,7 +339,7 @@ namespace Jalmedor.TaskComponents
 				bool sslSetting = (bool)UseHTTPS.GetValue(data);
 				// The token is looked up by variable name, the same as in the send-email
 				// component.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 
 				LorveTra.TasksService wss = new LorveTra.TasksService();
 

@@ -358,9 +358,7 @@ namespace Jalmedor.TaskComponents
                 String strNSAddress = NotificationServerName.GetValue(data) as String;
                 Boolean boolUseHTTPS = (Boolean)UseHTTPS.GetValue(data);
 
-                // _securityToken is used directly, not SecurityToken, so an unset token name is
-                // not replaced by the global default here.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService proxy = new LorveTra.TasksService();
 

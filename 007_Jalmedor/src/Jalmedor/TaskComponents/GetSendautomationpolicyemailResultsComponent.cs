@@ -195,9 +195,7 @@ namespace Jalmedor.TaskComponents
 				// A non-string server value becomes null instead of throwing.
 				String _notificationServerName_Local = this.NotificationServerName.GetValue(data) as String;
 				bool _useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The field is used directly, so it is null unless it was loaded, set, or read
-				// through the property.
-				ProxySecurityToken _securityTokenLocal = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _securityTokenLocal = (ProxySecurityToken)data[SecurityToken];
 					
                 LorveTra.TasksService _wsLocal = new LorveTra.TasksService();                
                 string _result = this.ResultVariableName;

@@ -203,9 +203,7 @@ namespace Jalmedor.TaskComponents
 				var _resourceGuid = (Guid)resourceGuid.GetValue(data);
                 string _notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool _nsUsesHTTPS = (bool)UseHTTPS.GetValue(data);
-                // This uses the raw field, not the property, so the global token default is not
-                // applied here.
-                ProxySecurityToken _nsToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _nsToken = (ProxySecurityToken)data[SecurityToken];
 
                 var TasksService = new LorveTra.TasksService();
                 var resultName = this.ResultVariableName;

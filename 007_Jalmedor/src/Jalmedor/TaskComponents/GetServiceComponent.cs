@@ -203,10 +203,8 @@ namespace Jalmedor.TaskComponents
             {
                 string ns = this.NotificationServerName.GetValue(data) as string;
                 bool usehttps = (bool)this.UseHTTPS.GetValue(data);
-                // Reads the raw field, not the SecurityToken property, so the global default only
-                // applies if the getter has already run; the cast fails if the variable holds
-                // another type.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                // The cast fails if the variable holds another type.
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 string result = this.ResultVariableName;
                 // Static call; the other two components create a TasksService instance instead.
                 data[result] = LorveTra.TasksService.GetService(ns, securityToken, usehttps);

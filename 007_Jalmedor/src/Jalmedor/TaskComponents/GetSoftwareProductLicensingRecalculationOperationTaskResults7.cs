@@ -231,10 +231,7 @@ namespace Jalmedor.TaskComponents
 				// null is passed on to the web service call.
 				string NotificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS_ = (bool)this.UseHTTPS.GetValue(data);
-				// The token variable name comes from the _securityToken field rather than the
-				// SecurityToken property, so the "[Global].NSAuthenticationToken" default is used
-				// here only once the getter has stored it into the field.
-				JalteZa.Components.Default.Security.ProxySecurityToken __proxySecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken __proxySecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 					
 				//Create WebService caller
 				LorveTra.TasksService ws = new LorveTra.TasksService();
@@ -534,9 +531,7 @@ namespace Jalmedor.TaskComponents
 				Guid[] resourcesToExclude_ = (System.Guid[])ResourcesToExclude.GetValue(data);
 				string NotificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS_ = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the field directly, so the global token default applies only after the
-				// SecurityToken getter has run.
-				JalteZa.Components.Default.Security.ProxySecurityToken __proxySecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken __proxySecurityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
 					
 				//Create WebService caller
 				LorveTra.TasksService ws = new LorveTra.TasksService();

@@ -217,7 +217,7 @@ namespace Jalmedor.TaskComponents
 
                 string _NotificationServerName_temp = NotificationServerName.GetValue(data) as string;
                 bool _UseHTTPS_temp = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService _soap = new LorveTra.TasksService();
                 // The result is stored and checked under this copy, so both steps use the same
                 // variable name.

@@ -296,9 +296,7 @@ namespace Jalmedor.TaskComponents
                 // The cast throws if the variable resolves to nothing, and the catch below logs it
                 // before rethrowing.
                 bool _UseHTTPS = (bool)UseHTTPS.GetValue(data);
-                // Looks up the token by the variable name held in the field, not through the
-                // SecurityToken getter.
-                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[_securityToken];
+                JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService webService = new LorveTra.TasksService();
                 string _resultName = ResultVariableName;
                 

@@ -221,7 +221,7 @@ namespace Jalmedor.TaskComponents
 
                 string _NotificationServerName_temp = NotificationServerName.GetValue(data) as string;
                 bool _UseHTTPS_temp = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService _soap = new LorveTra.TasksService();
                 // The result is written and then checked under this copy, so both steps use the
                 // same variable even if the property changes in between.

@@ -216,9 +216,7 @@ namespace Jalmedor.TaskComponents
                 
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                // Reads the token variable by the stored name. It bypasses the getter, so a null
-                // name is not defaulted here.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 LorveTra.TasksService service = new LorveTra.TasksService();
 				string resultName = ResultVariableName;

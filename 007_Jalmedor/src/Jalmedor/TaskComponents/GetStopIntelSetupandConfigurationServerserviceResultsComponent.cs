@@ -292,8 +292,8 @@ namespace Jalmedor.TaskComponents
 				string NotificationServerName= this.NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS = (Boolean)this.UseHTTPS.GetValue(data);
 
-				// Uses the raw field as the key into data. It must name a ProxySecurityToken.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				// Uses SecurityToken as the key into data. It must name a ProxySecurityToken.
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 				TasksService svc = new TasksService();
 

@@ -212,9 +212,7 @@ namespace Jalmedor.TaskComponents
                 Guid taskInstanceGuid = (Guid)this.taskInstanceGuid.GetValue(data);
                 string ns = this.NotificationServerName.GetValue(data) as string;
                 bool usehttps = (bool)this.UseHTTPS.GetValue(data);
-                // Reads the raw field, not the property, so the global default only applies if the
-                // getter has already run.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService ts = new LorveTra.TasksService();
                 string result = this.ResultVariableName;
                 data[result] = ts.GetTaskStatus(taskInstanceGuid, ns, securityToken, usehttps);

@@ -213,9 +213,7 @@ namespace Jalmedor.TaskComponents
                 Guid instanceGuid = (Guid)this.instanceGuid.GetValue(data);
                 string ns = this.NotificationServerName.GetValue(data) as string;
                 bool usehttps = (bool)this.UseHTTPS.GetValue(data);
-                // Reads the raw field, not the property, so the global default only applies if the
-                // getter has already run.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
                 LorveTra.TasksService ts = new LorveTra.TasksService();
                 string result = this.ResultVariableName;
                 data[result] = ts.GetTaskStatusDetails(instanceGuid, ns, securityToken, usehttps);

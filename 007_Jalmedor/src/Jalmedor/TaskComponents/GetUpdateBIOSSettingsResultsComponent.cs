@@ -269,9 +269,7 @@ namespace Jalmedor.TaskComponents
 				System.Guid resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
 				string host = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS = (bool)UseHTTPS.GetValue(data);
-				// Uses the field directly, so the name resolves to a token only if it was set or
-				// defaulted earlier through the getter.
-				ProxySecurityToken sToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken sToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService service = new LorveTra.TasksService();
 
 

@@ -243,9 +243,7 @@ namespace Jalmedor.TaskComponents
                 System.Guid resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool nSUsesHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The raw field is used as the variable name, not the property, so a null field
-				// skips the global default and the lookup uses null.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 TasksService taskService = new TasksService();
                 string resultVariableName = this.ResultVariableName;

@@ -286,9 +286,7 @@ namespace Jalmedor.TaskComponents
 				Guid instanceGuid_value = (Guid)instanceGuid.GetValue(data);Guid resourceGuid_value = (Guid)resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
-				// The indexer takes the variable name from _securityToken. If the getter has never
-				// run, that name is still null or empty and the default does not apply.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService ws = new LorveTra.TasksService();
 				string resultVariableName = this.ResultVariableName;
 				// The result is written before the null check. So even when a null result then

@@ -278,7 +278,7 @@ namespace Jalmedor.TaskComponents
                 // Read through the property, not the field, so a null or empty setting resolves to
                 // the global HTTPS flag.
                 bool _UseHTTPS_VarRet = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken _Security_ProxySecurityToken = (ProxySecurityToken)data[SecurityToken];
                 TasksService taskservice = new TasksService();
                 string outputVariable = ResultVariableName;
                 // The result is stored before the null check, so on failure the output variable is

@@ -207,8 +207,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the raw field, so the getter's default token name is not applied here.
-				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this._securityToken];
+				JalteZa.Components.Default.Security.ProxySecurityToken securityToken = (JalteZa.Components.Default.Security.ProxySecurityToken)data[this.SecurityToken];
 				LorveTra.TasksService svcGetUpdateIntelAMTsettingsResults = new LorveTra.TasksService();
 				string outputVariableName = this.ResultVariableName;
 				data[outputVariableName] = (object)svcGetUpdateIntelAMTsettingsResults.GetUpdateIntelAMTsettingsResults(instanceGuid, resourceGuid, notificationServerName, securityToken, UseHTTPS);

@@ -235,7 +235,7 @@ namespace Jalmedor.TaskComponents
             	bool useHTTPS = (bool)UseHTTPS.GetValue(data);
             	// The token is read through the configured variable name, which must exist in the
             	// data at run time.
-            	ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+            	ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 //create service object
                 TasksService cs = new TasksService();

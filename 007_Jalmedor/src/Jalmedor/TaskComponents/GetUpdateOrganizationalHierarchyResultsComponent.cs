@@ -226,9 +226,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid1 = (Guid)resourceGuid.GetValue(data); 
 				string NotificationServerName1 = NotificationServerName.GetValue(data) as string; 
 				bool UseHTTPS1 = (bool)UseHTTPS.GetValue(data); 
-				// Uses the field directly, so a never-read, never-loaded component passes null as
-				// the key.
-				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[_securityToken]; 
+				ProxySecurityToken _SecurityToken1 = (ProxySecurityToken)data[SecurityToken]; 
 				TasksService service = new TasksService();
 				string result = ResultVariableName;
 				// The variable is set first; a disallowed null is still stored before the step

@@ -261,7 +261,7 @@ namespace Jalmedor.TaskComponents {
 				string _NotificationServerAddress_temp = NotificationServerName.GetValue(data) as string;
 				// A null or non-boolean HTTPS value throws on this cast.
 				System.Boolean _UseHTTPS_temp = (bool)UseHTTPS.GetValue(data);
-				ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken _SecurityToken_temp = (ProxySecurityToken)data[SecurityToken];
 				TasksService _proxy = null;
 				string _result = null;
 				_proxy = new TasksService();

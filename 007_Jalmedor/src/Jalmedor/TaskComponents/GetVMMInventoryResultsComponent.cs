@@ -223,7 +223,7 @@ namespace Jalmedor.TaskComponents
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				// The token is read by variable name straight from the workflow data, so that
 				// variable must hold a ProxySecurityToken at run time.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				LorveTra.TasksService taskService = new TasksService();
 				string variableName = this.ResultVariableName;
 				// The result is written before the null check, so a disallowed null still leaves

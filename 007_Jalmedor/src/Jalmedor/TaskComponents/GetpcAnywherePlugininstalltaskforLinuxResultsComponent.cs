@@ -225,7 +225,7 @@ namespace Jalmedor.TaskComponents {
                 bool vhttps = (bool)UseHTTPS.GetValue(data);
 
 				// Security Token
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
 				LorveTra.TasksService TasksService = new LorveTra.TasksService();
 				String varOut = ResultVariableName;

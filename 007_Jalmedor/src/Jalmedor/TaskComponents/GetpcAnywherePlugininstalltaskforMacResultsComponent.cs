@@ -247,9 +247,7 @@ namespace Jalmedor.TaskComponents
 				Guid resourceGuid = (Guid)this.resourceGuid.GetValue(data);
 				String NotificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-				// Reads the raw field rather than the SecurityToken getter, so a null field from
-				// deserialization is used as-is as the key.
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 				//Create an instance of Web Service proxy class, call the method and return value
 				TasksService _TasksService = new TasksService();

@@ -220,11 +220,7 @@ namespace Jalmedor.TaskComponents
 				// variable throws InvalidCastException or NullReferenceException here.
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				ProxySecurityToken proxySecurityToken;
-				// This uses the raw _securityToken field, not the SecurityToken property, so the
-				// "[Global].NSAuthenticationToken" default only applies once the property getter
-				// has run. If the field is still null, indexing data with it is not covered by
-				// that default.
-				proxySecurityToken = (ProxySecurityToken) data[this._securityToken];
+				proxySecurityToken = (ProxySecurityToken) data[this.SecurityToken];
 			
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				string outputVariableName = ResultVariableName; 
@@ -441,9 +437,7 @@ namespace Jalmedor.TaskComponents
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				ProxySecurityToken proxySecurityToken;
-				// As in the other components, the raw field is used here, so the default token
-				// name applies only after the SecurityToken getter has run.
-				proxySecurityToken = (ProxySecurityToken) data[this._securityToken];
+				proxySecurityToken = (ProxySecurityToken) data[this.SecurityToken];
 			
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				string outputVariableName = ResultVariableName; 
@@ -665,9 +659,7 @@ namespace Jalmedor.TaskComponents
 				string notificationServerName = this.NotificationServerName.GetValue(data) as string;
 				bool useHttps = (bool)this.UseHTTPS.GetValue(data);
 				ProxySecurityToken proxySecurityToken;
-				// As in the other components, the raw field is used here, so the default token
-				// name applies only after the SecurityToken getter has run.
-				proxySecurityToken = (ProxySecurityToken) data[this._securityToken];
+				proxySecurityToken = (ProxySecurityToken) data[this.SecurityToken];
 			
 				LorveTra.TasksService proxy = new LorveTra.TasksService();
 				string outputVariableName = ResultVariableName; 

@@ -276,7 +276,7 @@ namespace Jalmedor.TaskComponents
 				bool b_nsuses = (bool)UseHTTPS.GetValue(data);
 				
 				// Get the Security Token
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				
 				// Create a Proxy Object
 				TasksService proxy = new TasksService();
@@ -565,7 +565,7 @@ namespace Jalmedor.TaskComponents
 				bool b_nsuses = (bool)UseHTTPS.GetValue(data);
 				
 				// Get the Security Token
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				
 				// Create a Proxy Object
 				TasksService proxy = new TasksService();
@@ -841,7 +841,7 @@ namespace Jalmedor.TaskComponents
 				bool b_nsuses = (bool)UseHTTPS.GetValue(data);
 				
 				// Get the Security Token
-				ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 				
 				// Create a Proxy Object
 				TasksService proxy = new TasksService();

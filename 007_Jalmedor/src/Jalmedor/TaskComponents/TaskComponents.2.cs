@@ -204,10 +204,7 @@ namespace Jalmedor.TaskComponents
                 // throws InvalidCastException or NullReferenceException, which the catch below
                 // logs and rethrows.
                 bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // The security token is looked up in the workflow data by the variable name held
-                // in _securityToken, not by the SecurityToken property. If that field was never
-                // set or read back, the lookup key is null rather than the global default.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 #endregion
@@ -419,10 +416,7 @@ namespace Jalmedor.TaskComponents
 
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // The token is looked up in the workflow data by the raw _securityToken field, so
-                // the "[Global].NSAuthenticationToken" default applies only after the
-                // SecurityToken getter has run and stored it.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 #endregion
@@ -618,9 +612,7 @@ namespace Jalmedor.TaskComponents
                 Guid[] _AssignedResources = (Guid[])AssignedResources.GetValue(data);
                 string notificationServerName = NotificationServerName.GetValue(data) as string;
                 bool UseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // The token is looked up by the raw _securityToken field. If the getter has never
-                // run, the field still holds null instead of the global default name.
-                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken _securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService ws = new LorveTra.TasksService();
                 #endregion

@@ -292,9 +292,7 @@ namespace Jalmedor.TaskComponents
                 // Unboxing throws if the variable resolves to null. The exception is logged and
                 // rethrown by the catch below.
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                // The token is looked up by the stored variable name in the field, not through the
-                // SecurityToken property.
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService Export = new LorveTra.TasksService();
 
@@ -589,7 +587,7 @@ namespace Jalmedor.TaskComponents
                 System.Guid resourceGuid = (System.Guid)this.resourceGuid.GetValue(data);
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService Export = new LorveTra.TasksService();
 
@@ -888,7 +886,7 @@ namespace Jalmedor.TaskComponents
                 string notificationServerName = this.NotificationServerName.GetValue(data) as string;
                 // Unboxing throws if the variable resolves to null.
                 bool NSuseHTTPS = (bool)this.UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[this._securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[this.SecurityToken];
 
                 LorveTra.TasksService Export = new LorveTra.TasksService();
 
