@@ -57,7 +57,18 @@ namespace RunStep
                 Console.Error.WriteLine("No step " + args[1] + " in " + args[0]);
                 return 2;
             }
+            // The engine creates the step; a value that only the designer fills in (a design-time
+            // default, saved with the process) is taken from a copy made in design mode.
+            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = true;
+            object designed = Activator.CreateInstance(stepType);
+            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = false;
             object step = Activator.CreateInstance(stepType);
+            foreach (PropertyInfo property in stepType.GetProperties().Where(p => p.PropertyType == typeof(VariableOrValueDataType) && p.CanWrite))
+            {
+                VariableOrValueDataType value = (VariableOrValueDataType)property.GetValue(step, null);
+                VariableOrValueDataType designValue = (VariableOrValueDataType)property.GetValue(designed, null);
+                if (value != null && !value.IsFilledIn() && designValue != null && designValue.IsFilledIn()) property.SetValue(step, designValue, null);
+            }
             foreach (string setting in settings)
             {
                 string[] kv = setting.Split(new[] { '=' }, 2);
@@ -85,6 +96,11 @@ namespace RunStep
                 Console.WriteLine("  " + (reason.IsBlocking ? "[blocks] " : "[notice] ") + reason.Message);
             }
 
+            if (reasons.Any(r => r.IsBlocking))
+            {
+                Console.WriteLine("Not run: the step has a blocking reason.");
+                return 1;
+            }
             try
             {
                 component.Run(data);
@@ -174,7 +190,7 @@ namespace RunStep
             return value;
         }
 
-        private static void Print(object value, string indent)
+        private static void Print(object value, string indent, int depth = 0)
         {
             if (value == null)
             {
@@ -185,11 +201,11 @@ namespace RunStep
                 int count = 0;
                 foreach (object item in (IEnumerable)value)
                 {
-                    Print(item, indent + "[" + count++ + "] ");
+                    Print(item, indent + "[" + count++ + "] ", depth);
                 }
                 if (count == 0) Console.WriteLine(indent + "(empty)");
             }
-            else if (value.ToString() != value.GetType().ToString())
+            else if (value.ToString() != value.GetType().ToString() || depth > 3)
             {
                 Console.WriteLine(indent + value.ToString().Replace(Environment.NewLine, Environment.NewLine + indent + "  "));
             }
@@ -199,7 +215,13 @@ namespace RunStep
                 foreach (PropertyInfo property in value.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
                 {
                     object member = property.GetValue(value, null);
-                    Console.WriteLine(indent + "  " + property.Name + ": " + (member is Array ? string.Join(", ", ((Array)member).Cast<object>()) : member));
+                    if (member == null || member is string || member.GetType().IsValueType || member.ToString() != member.GetType().ToString())
+                        Console.WriteLine(indent + "  " + property.Name + ": " + (member is Array ? string.Join(", ", ((Array)member).Cast<object>()) : member));
+                    else
+                    {
+                        Console.WriteLine(indent + "  " + property.Name + ":");
+                        Print(member, indent + "    ", depth + 1);
+                    }
                 }
             }
         }

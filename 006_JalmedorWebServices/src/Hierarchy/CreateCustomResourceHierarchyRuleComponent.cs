@@ -13,7 +13,6 @@ using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core;
 using Alvovio.Workflow.Core;
-using Brareza.WebServices.Hierarchy;
 using JalteZa.Brareza.ASDKGenerator7;
 using JalteZa.Framework.Editors.Assemblers;
 using Alvovio.Workflow.Core.Orchestration;
@@ -28,7 +27,7 @@ namespace Jalmedor.WebServices.Hierarchy
     /// </summary>
     [PropertyPageJoin("Configuration", new String[] { "relative url", "headers", "inputs", "outputs" })]
     [ComponentName("CreateCustomResourceHierarchyRuleComponent (SMP 7)")]
-    [HideIfNSVersionNotRegistered(Version.Jalmedor)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Jalmedor)]
     [ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
     [PropertyPageJoin("Advanced", new String[] { "Others" })]
     [PropertyPageJoin("Params Usage", new String[] { "input params", "output params" })]
