@@ -2,7 +2,6 @@ namespace LorveTra {
     using global::System.Web.Services;
     using global::System.Xml.Serialization;
     using global::System;
-    using Brareza.NS.Collections;
     using Alvovio.Workflow.Core.ResourceModelService7;
 using global::System.Collections;
     

@@ -16,7 +16,6 @@ using System.Xml.Serialization;
 using Alvovio.Workflow.Core.ResourceModelService7;
 using Alvovio.Workflow.Utility;
 using JalteZa.Framework.ExceptionHandling;
-using Alvovio.Components.GeneratedCore;
 using JalteZa.Components.Default.Security;
 
 namespace LorveTra {

@@ -1,25 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Brareza.CmdbServices;
-using Alvovio.CMDB.CustomIndex;
-using Alvovio.Itms.Enterprise;
-using Alvovio.Itms.Enterprise.Data;
-using Alvovio.Itms.InventorySubscriptions;
-using Alvovio.Notification;
-using Alvovio.Scripting.Common.Software.Executable;
-using Alvovio.Scripting.Common.Software.FileVersionInfo;
-using Alvovio.Scripting.Common.Software.Found;
-using Alvovio.Scripting.Common.Software.Identification;
-using Alvovio.Scripting.Common.Software.InventoryRules;
-using Alvovio.Scripting.Common.Software.LightcowboyExports;
-using Alvovio.Scripting.Common.Software.Manufacturer;
-using Alvovio.Scripting.Common.Software.RegistryRules;
-using Alvovio.Scripting.Common.Software.Title;
-using Alvovio.Scripting.Common.Software.VersionInventoryRules;
-using Brareza.NS;
-using Alvovio.CMDB;
 using JalteZa.Core;
-using Alvovio.CMDB.DAMapping;
 
 
 namespace LorveTra

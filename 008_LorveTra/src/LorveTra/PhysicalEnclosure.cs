@@ -6,10 +6,6 @@ namespace LorveTra
     using global::System.Web.Services.Protocols;
     using global::System.Web.Services;
 
-    using Brareza.CMDB.TaskServices;
-    using Alvovio.Notification.Service;
-    using Alvovio.CMDB.ResourceDataFramework;
-    using Alvovio.CMDB.FrameworkServices;
     using Alvovio.Workflow.ResourceModelService;
     using Alvovio.Workflow.Core.ResourceModelService7;
 

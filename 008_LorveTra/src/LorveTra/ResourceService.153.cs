@@ -1,5 +1,4 @@
 using System;
-using Alvovio.ServiceDesk.Core.Security;
 using Alvovio.Workflow.Core.ModelService6;
 using Alvovio.Workflow.Core.ModelService6.Filter;
 using Alvovio.Workflow.Core.ModelService6.WorkflowObject;

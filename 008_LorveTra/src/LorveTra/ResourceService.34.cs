@@ -2,7 +2,6 @@ namespace LorveTra
 {
 	using global::System;
 	using global::System.Collections;
-	using Alvovio.Components;
 	using Alvovio.Workflow.Core.ResourceModelService7;
 	using JalteZa.Components.Default.Security;
 	using JalteZa.Framework;

@@ -1,5 +1,4 @@
 using System;
-using Brareza.Resource;
 using LorveTra;
 using System.Collections;
 using Alvovio.Workflow.Core.ResourceModelService7;

@@ -1,5 +1,4 @@
 using System;
-using Brareza.Resource;
 using LorveTra;
 using Alvovio.Workflow.Core.ResourceModelService7;
 using JalteZa.Framework.Data;
