@@ -138,9 +138,7 @@ public class ExecuteLinuxvulnerabilityanalysistaskComponent : AbstractSinglePath
 	{
 		get 
 		{ 
-			// Null or empty falls back to the global token variable. Run reads the raw field
-			// rather than this property, so the fallback only applies once the getter has been
-			// called.
+			// Null or empty falls back to the global token variable.
 			if(string.IsNullOrEmpty(_securityToken))
 			{
 				_securityToken = "[Global].NSAuthenticationToken"; 

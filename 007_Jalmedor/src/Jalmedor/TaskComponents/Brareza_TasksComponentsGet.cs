@@ -136,8 +136,7 @@ public class GetLinuxvulnerabilityanalysistaskResultsComponent : AbstractSingleP
 	{
 		get 
 		{ 
-			// Null or empty falls back to the global token variable. Run reads the raw field, so
-			// that fallback only happens once the getter has run.
+			// Null or empty falls back to the global token variable.
 			if(string.IsNullOrEmpty(_securityToken))
 			{
 				_securityToken = "[Global].NSAuthenticationToken"; 

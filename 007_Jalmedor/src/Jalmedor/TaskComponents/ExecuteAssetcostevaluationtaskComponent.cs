@@ -101,8 +101,7 @@ namespace Jalmedor.TaskComponents
         [PropertyIndex(1)]
         public string SecurityToken
         {
-            // A null or empty name becomes the global authentication token variable. Run reads the
-            // field itself, so the default applies only after this getter has been called.
+            // A null or empty name becomes the global authentication token variable.
             get
             {
                 if (string.IsNullOrEmpty(_securityToken))

@@ -110,9 +110,7 @@ using JalteZa.Core.PropertySheets;
             {
                 get
                 {
-                    // An empty token name falls back to the global authentication token variable;
-                    // Run indexes data with the field, so this getter must be read at least once
-                    // for the fallback to take effect.
+                    // An empty token name falls back to the global authentication token variable.
                     if (string.IsNullOrEmpty(_securityToken))
                     {
                         _securityToken = "[Global].NSAuthenticationToken";

@@ -102,8 +102,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty token name becomes the global token variable. Run reads the field
-                // directly, so this applies only after the getter has run.
+                // An empty token name becomes the global token variable.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -91,8 +91,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty name is replaced by the global authentication token variable. Run reads
-                // the field directly, so it is affected only if this getter ran first.
+                // An empty name is replaced by the global authentication token variable.
                 if (String.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -135,8 +135,7 @@ public class ExecuteInstallAllUpdatesNotRequiringRestartComponent : AbstractSing
 	{
 		get 
 		{ 
-			// Null or empty falls back to the global token variable. Run uses the raw field, so
-			// the fallback applies only after this getter has been called.
+			// Null or empty falls back to the global token variable.
 			if(string.IsNullOrEmpty(_securityToken))
 			{
 				_securityToken = "[Global].NSAuthenticationToken"; 

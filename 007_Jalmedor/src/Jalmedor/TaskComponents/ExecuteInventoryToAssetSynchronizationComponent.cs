@@ -102,9 +102,7 @@ namespace Jalmedor.TaskComponents
         [PropertyIndex(1)]
         public string SecurityToken
         {
-            // A null or empty name is replaced with the global authentication token variable. Run
-            // reads the field directly rather than this property, so the default only takes effect
-            // once the getter has been called.
+            // A null or empty name is replaced with the global authentication token variable.
             get
             {
                 if (string.IsNullOrEmpty(_securityToken))

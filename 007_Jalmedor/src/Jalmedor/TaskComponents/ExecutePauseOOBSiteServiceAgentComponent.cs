@@ -109,9 +109,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // Null and empty both fall back to the global token name. Run reads the field
-                // directly, not this getter, so the default only applies once the getter has been
-                // called.
+                // Null and empty both fall back to the global token name.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -62,8 +62,7 @@ namespace Jalmedor.TaskComponents {
 		[Category("Authentication"), PropertyIndex(1), VariableType(typeof(ProxySecurityToken)), Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
 		public string SecurityToken {
 			get {
-				// Null or empty falls back to the global NSAuthenticationToken variable. Run reads
-				// the field directly, so it relies on this getter having run at least once.
+				// Null or empty falls back to the global NSAuthenticationToken variable.
 				if (string.IsNullOrEmpty(_securityToken)) {
 					_securityToken = "[Global].NSAuthenticationToken";
 				}

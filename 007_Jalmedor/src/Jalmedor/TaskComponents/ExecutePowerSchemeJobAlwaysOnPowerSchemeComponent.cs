@@ -114,8 +114,7 @@ namespace Jalmedor.TaskComponents {
         [PropertyIndex(1)]
         [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string SecurityToken {
-            // An empty name becomes the global token variable on read. Run bypasses this getter
-            // and uses the field.
+            // An empty name becomes the global token variable on read.
             get {
                 if ( string.IsNullOrEmpty( _securityToken ) )
                     _securityToken = "[Global].NSAuthenticationToken";

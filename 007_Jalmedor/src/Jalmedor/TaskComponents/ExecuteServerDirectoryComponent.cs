@@ -91,8 +91,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty token name falls back to the global authentication token variable. Run
-                // reads the field directly, so it does not go through this fallback.
+                // An empty token name falls back to the global authentication token variable.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = @"[Global].NSAuthenticationToken";

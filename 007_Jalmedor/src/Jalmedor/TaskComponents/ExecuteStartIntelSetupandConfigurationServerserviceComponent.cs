@@ -107,8 +107,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // Null and empty both fall back to the global token variable name; Run reads the
-                // field directly.
+                // Null and empty both fall back to the global token variable name.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -108,9 +108,7 @@ using JalteZa.Core.PropertySheets;
             {
                 get
                 {
-                    // An empty token name defaults to the global authentication token variable;
-                    // because Run reads the field, the default applies only once this getter has
-                    // been called.
+                    // An empty token name defaults to the global authentication token variable.
                     if (string.IsNullOrEmpty(_securityToken))
                     {
                         _securityToken = "[Global].NSAuthenticationToken";

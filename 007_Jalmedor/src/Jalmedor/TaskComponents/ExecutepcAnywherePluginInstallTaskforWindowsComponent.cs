@@ -39,8 +39,7 @@ namespace Jalmedor.TaskComponents
         #region Private Fields
 
         /// <summary>
-        /// Stays null until the SecurityToken getter or ReadFromStream sets it; Run reads this
-        /// field directly.
+        /// Stays null until the SecurityToken getter or ReadFromStream sets it.
         /// </summary>
         private string _securityToken = null;
         private VariableOrValueDataType notificationServerName = new VariableOrValueDataType(typeof(string));

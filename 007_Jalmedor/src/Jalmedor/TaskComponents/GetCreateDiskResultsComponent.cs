@@ -109,9 +109,7 @@ using JalteZa.Core.PropertySheets;
             {
                 get
                 {
-                    // An empty token name defaults to the global authentication token variable;
-                    // Run reads the field directly, so the default only applies once this getter
-                    // has run.
+                    // An empty token name defaults to the global authentication token variable.
                     if (string.IsNullOrEmpty(_securityToken))
                     {
                         _securityToken = "[Global].NSAuthenticationToken";

@@ -107,9 +107,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty token name is replaced by the global authentication token variable. Run
-                // reads the private field, not this property, so this default only applies once
-                // something has called the getter.
+                // An empty token name is replaced by the global authentication token variable.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

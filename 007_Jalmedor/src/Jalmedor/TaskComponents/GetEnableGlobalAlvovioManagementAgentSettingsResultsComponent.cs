@@ -93,9 +93,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty token name falls back to the global authentication token variable. The
-                // run step reads the field directly, so this fallback only applies once something
-                // has called this getter.
+                // An empty token name falls back to the global authentication token variable.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = @"[Global].NSAuthenticationToken";

@@ -103,8 +103,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty token name becomes the global token variable. Run uses the field, so
-                // this default depends on the getter having been called.
+                // An empty token name becomes the global token variable.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

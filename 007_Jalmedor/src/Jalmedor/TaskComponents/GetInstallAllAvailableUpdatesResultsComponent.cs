@@ -92,8 +92,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // An empty name becomes the global authentication token variable. Run reads the
-                // field, so it sees this default only after the getter has been called.
+                // An empty name becomes the global authentication token variable.
                 if (String.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -27,8 +27,7 @@ namespace Jalmedor.TaskComponents
     public class GetInstallAllRecommendedUpdatesResultsComponent : AbstractSinglePathProcessComponent, IStorable, ISinglePathDataAdded
     {
         #region Private
-          // Holds the name of the data variable that carries the token. Run indexes the data with
-          // this field directly.
+          // Holds the name of the data variable that carries the token.
           private String _securityToken;
 
         #region NS Config

@@ -96,8 +96,7 @@ namespace Jalmedor.TaskComponents
             get
             {
                 // An empty token name is treated like an unset one and replaced by the global
-                // authentication token variable. Run reads the field, not this getter, so the
-                // default only applies once the getter has been read.
+                // authentication token variable.
                 if (String.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

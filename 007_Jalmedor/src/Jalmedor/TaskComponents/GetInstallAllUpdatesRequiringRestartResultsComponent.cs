@@ -77,9 +77,7 @@ namespace Jalmedor.TaskComponents
 		[Category("Authentication"), Editor(typeof(VariableTypeEditor), typeof(UITypeEditor)), VariableType(typeof(ProxySecurityToken)), PropertyIndex(1)]
 		public string SecurityToken
 		{
-			// An empty or null token name means the global NSAuthenticationToken variable; Run
-			// reads the field directly, so this default only applies once the getter has been
-			// called.
+			// An empty or null token name means the global NSAuthenticationToken variable.
 			get
 			{
 				if (string.IsNullOrEmpty(_securityToken))

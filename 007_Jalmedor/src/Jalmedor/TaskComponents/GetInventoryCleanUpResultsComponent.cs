@@ -104,8 +104,7 @@ namespace Jalmedor.TaskComponents
         {
             get
             {
-                // Falls back to the global token variable name. Run reads the field directly, so
-                // the fallback only takes effect after the getter has been called.
+                // Falls back to the global token variable name.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -101,8 +101,7 @@ namespace Jalmedor.TaskComponents
         [PropertyIndex(1)]
         public string SecurityToken
         {
-            // A null or empty name is replaced with the global authentication token variable. Run
-            // reads the field directly, so it may still be null if this getter was never called.
+            // A null or empty name is replaced with the global authentication token variable.
             get
             {
                 if (string.IsNullOrEmpty(_securityToken))

@@ -111,8 +111,7 @@ namespace Jalmedor.TaskComponents {
         [PropertyIndex(1)]
         [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string SecurityToken {
-            // The global token variable replaces an empty name on read. Run reads the field
-            // without this fallback.
+            // The global token variable replaces an empty name on read.
             get {
                 if ( string.IsNullOrEmpty( _securityToken ) )
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -115,9 +115,7 @@ namespace Jalmedor.TaskComponents {
         [PropertyIndex(1)]
         [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string SecurityToken {
-            // An empty name is replaced by the global token variable on read. Run uses the raw
-            // field instead, so a component whose getter was never read still passes its stored
-            // name.
+            // An empty name is replaced by the global token variable on read.
             get {
                 if ( string.IsNullOrEmpty( _securityToken ) )
                     _securityToken = "[Global].NSAuthenticationToken";

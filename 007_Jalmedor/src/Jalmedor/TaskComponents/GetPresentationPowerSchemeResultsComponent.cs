@@ -107,8 +107,6 @@ namespace Jalmedor.TaskComponents
     		get
 			{
 				// A null or empty token name defaults to the global authentication-token variable.
-				// Run reads the field directly, so this default only applies once the getter has
-				// been called.
 				if (string.IsNullOrEmpty(_securityToken))
 				{
 					_securityToken = "[Global].NSAuthenticationToken";

@@ -82,9 +82,7 @@ namespace Jalmedor.TaskComponents
 		[Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
 		public string SecurityToken
 		{
-			// An empty or null name falls back to the global authentication token variable. Run
-			// reads the backing field directly, so this getter must have been called first for the
-			// default to apply.
+			// An empty or null name falls back to the global authentication token variable.
 			get
 			{
 				if (string.IsNullOrEmpty(_securityToken))

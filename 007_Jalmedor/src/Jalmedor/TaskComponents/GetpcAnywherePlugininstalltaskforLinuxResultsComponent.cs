@@ -66,8 +66,6 @@ namespace Jalmedor.TaskComponents {
 		[Category("Authentication"), PropertyIndex(1), VariableType(typeof(ProxySecurityToken)), Editor(typeof(VariableTypeEditor), typeof(UITypeEditor))]
 		public string SecurityToken {
 			// An empty or null token name falls back to the global NSAuthenticationToken variable.
-			// Run reads the private field, so the fallback only reaches Run if this getter was
-			// called first.
 			get {
 				if (string.IsNullOrEmpty(_securityToken)) {
 					_securityToken = "[Global].NSAuthenticationToken";
