@@ -12,13 +12,6 @@ namespace Tests.Part008
     {
         public static readonly ProxySecurityToken Token = new ProxySecurityToken { UserName = "admin", Password = "admin" };
 
-        /// <summary>Display names of the data classes the tests save beyond those the seed names.</summary>
-        public static void Prepare(NsFixture ns)
-        {
-            ns.Server.Store.DataClassNames[new PurchaseOrderInformation().DataClassTypeGuid] = "Purchase Order Information";
-            ns.Server.Store.DataClassNames[new CoveredHardware().DataClassTypeGuid] = "Covered Hardware";
-        }
-
         public static Guid Add<T>(NsFixture ns, string name) where T : BaseResource, new()
         {
             NsServer.Resource resource = new NsServer.Resource { Guid = Guid.NewGuid(), Name = name, TypeGuid = new T().ResourceTypeGUID };

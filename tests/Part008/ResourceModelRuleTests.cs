@@ -23,7 +23,6 @@ namespace Tests.Part008
         public ResourceModelRuleTests(NsFixture ns)
         {
             this.ns = ns;
-            Model.Prepare(ns);
         }
 
         private static Guid GuidFor(object name)

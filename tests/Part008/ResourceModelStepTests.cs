@@ -17,7 +17,6 @@ namespace Tests.Part008
         public ResourceModelStepTests(NsFixture ns)
         {
             this.ns = ns;
-            Model.Prepare(ns);
         }
 
         [Fact]

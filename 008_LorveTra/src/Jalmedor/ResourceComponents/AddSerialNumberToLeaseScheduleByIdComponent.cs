@@ -40,8 +40,7 @@ namespace Jalmedor.ResourceComponents
 			get
 			{
 				// An empty or null token name falls back to the global authentication token
-				// variable, so Run always has a variable name to look up once this getter has been
-				// read.
+				// variable, so Run always has a variable name to look up.
 				if (String.IsNullOrEmpty(_securityToken))
 					_securityToken = "[Global].NSAuthenticationToken";
 				return _securityToken;

@@ -106,8 +106,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// Null or empty both fall back to the global token variable name; Run reads the
-				// field directly.
+				// Null or empty both fall back to the global token variable name.
 				if( string.IsNullOrEmpty(_securityToken) )
 				{
 					_securityToken = "[Global].NSAuthenticationToken";

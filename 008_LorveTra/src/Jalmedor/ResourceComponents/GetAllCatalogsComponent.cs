@@ -107,9 +107,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// Null or empty both fall back to the global token variable name; Run uses the
-				// field, not this getter, so the fallback only applies once the getter has been
-				// read.
+				// Null or empty both fall back to the global token variable name.
 				if( string.IsNullOrEmpty(_securityToken) )
 				{
 					_securityToken = "[Global].NSAuthenticationToken";

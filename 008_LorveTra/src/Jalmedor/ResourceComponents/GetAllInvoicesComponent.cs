@@ -118,8 +118,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// Null or empty becomes the global token name. Run uses the field, so this default
-				// applies only after the getter is read.
+				// Null or empty becomes the global token name.
 				if(_securityToken == null || _securityToken.Length == 0)
 					_securityToken = "[Global].NSAuthenticationToken";
 

@@ -183,10 +183,6 @@ namespace Jalmedor.ResourceComponents
 		}
 	#endregion
 		    
-	/// <summary>
-	/// Uses the token field directly, so the default name exists only if the SecurityToken getter
-	/// was called beforehand.
-	/// </summary>
 	public override void Run(IData data)
         {
             try

@@ -110,8 +110,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// Null or empty fall back to the global token variable; Run reads the field
-				// directly, so the fallback applies only once this getter has run.
+				// Null or empty fall back to the global token variable.
 				if( string.IsNullOrEmpty(_securityToken) )
 				{
 					_securityToken = "[Global].NSAuthenticationToken";

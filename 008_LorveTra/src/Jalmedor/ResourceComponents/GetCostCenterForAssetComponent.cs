@@ -37,8 +37,7 @@ namespace Jalmedor.ResourceComponents
         #region System properties
 
         /// <summary>
-        /// Names the process data variable that holds the token, which Run looks up directly
-        /// through this field.
+        /// Names the process data variable that holds the token.
         /// </summary>
         private string _securityToken = null;
         private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(System.String));

@@ -142,8 +142,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// Null or empty becomes the global token variable name. Run reads the field
-				// directly, so the default only applies once this getter has run.
+				// Null or empty becomes the global token variable name.
 				if(_securityToken == null || _securityToken.Length == 0)
 					_securityToken = "[Global].NSAuthenticationToken";
 

@@ -38,7 +38,7 @@ namespace Jalmedor.ResourceComponents
 
         /// <summary>
         /// Holds a variable name, not a token. Run looks the token up in the process data under
-        /// this name, and it stays null until the getter supplies the default.
+        /// this name.
         /// </summary>
         private string _securityToken = null;
         private JalteZa.Core.Data.DataTypes.VariableOrValueDataType notificationServerName = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(System.String));

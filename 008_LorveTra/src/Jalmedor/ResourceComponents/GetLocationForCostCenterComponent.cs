@@ -78,8 +78,7 @@ namespace Jalmedor.ResourceComponents
         [Category("Authentication")]
         public string SecurityToken
         {
-            // An empty or null name resolves to the global token variable. Run reads the field
-            // directly, so the default reaches it only after this getter has been read.
+            // An empty or null name resolves to the global token variable.
             get
             {
                 if (String.IsNullOrEmpty(_securityToken)) _securityToken = "[Global].NSAuthenticationToken";

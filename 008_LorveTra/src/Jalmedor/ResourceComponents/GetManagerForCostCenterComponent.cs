@@ -80,9 +80,7 @@ namespace Jalmedor.ResourceComponents
         [Category("Authentication")]
         public string SecurityToken
         {
-            // An empty or null name falls back to the global token variable. Run indexes data with
-            // the field, not this property, so the fallback reaches Run only after this getter has
-            // been read.
+            // An empty or null name falls back to the global token variable.
             get
             {
                 if (String.IsNullOrEmpty(_securityToken)) _securityToken = "[Global].NSAuthenticationToken";

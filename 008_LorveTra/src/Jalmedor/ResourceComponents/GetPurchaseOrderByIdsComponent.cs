@@ -200,10 +200,6 @@ namespace Jalmedor.ResourceComponents
 		}
 	#endregion
 		    
-	/// <summary>
-	/// The token is looked up via the field, so the default from the getter is in effect only after
-	/// that getter has run.
-	/// </summary>
 	public override void Run(IData data)
         {
             try

@@ -100,8 +100,7 @@ namespace Jalmedor.ResourceComponents {
         [JalteZa.Core.VariableType(typeof(ProxySecurityToken))]
         public string SecurityToken {
             get {
-                // The global token variable name is used when none is set. Run reads the field
-                // directly and does not go through this getter.
+                // The global token variable name is used when none is set.
                 if ((string.IsNullOrEmpty(this._securityToken) == true)) {
                     this._securityToken = "[Global].NSAuthenticationToken";
                 }

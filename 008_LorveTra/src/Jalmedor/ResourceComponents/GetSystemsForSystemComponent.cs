@@ -104,9 +104,7 @@ namespace Jalmedor.ResourceComponents {
         [JalteZa.Core.VariableType(typeof(ProxySecurityToken))]
         public string SecurityToken {
             get {
-                // Null or empty both fall back to the global token variable name. Run reads the
-                // raw field, though, so this default only takes effect if the getter has run
-                // first.
+                // Null or empty both fall back to the global token variable name.
                 if ((string.IsNullOrEmpty(this._securityToken) == true)) {
                     this._securityToken = "[Global].NSAuthenticationToken";
                 }

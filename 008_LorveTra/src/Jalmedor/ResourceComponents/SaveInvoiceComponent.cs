@@ -118,8 +118,7 @@ namespace Jalmedor.ResourceComponents
 		{
 			get
 			{
-				// An empty name defaults to the global token variable. Run reads the field
-				// directly, so the getter must have run first.
+				// An empty name defaults to the global token variable.
 				if(_securityToken == null || _securityToken.Length == 0)
 					_securityToken = "[Global].NSAuthenticationToken";
 

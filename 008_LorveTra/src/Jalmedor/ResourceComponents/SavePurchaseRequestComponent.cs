@@ -188,10 +188,6 @@ namespace Jalmedor.ResourceComponents
 		}
 	#endregion
 		    
-	/// <summary>
-	/// The token variable is read through the field, not the SecurityToken getter, so the global
-	/// default applies only if the getter has already filled the field.
-	/// </summary>
 	public override void Run(IData data)
         {
             try

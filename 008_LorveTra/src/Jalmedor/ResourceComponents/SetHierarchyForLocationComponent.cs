@@ -214,10 +214,6 @@ namespace Jalmedor.ResourceComponents
         }
 
 
-        /// <summary>
-        /// Run reads the raw field _securityToken, not the SecurityToken property. If the property
-        /// was never read, the field can still be null at this point.
-        /// </summary>
         public override void Run(IData data)
         {
             try

@@ -79,8 +79,7 @@ namespace Jalmedor.ResourceComponents
         [Category("Authentication")]
         public string SecurityToken
         {
-            // An empty or null name falls back to the global token variable. Run indexes data with
-            // the field, so this default applies there only after the getter has been read.
+            // An empty or null name falls back to the global token variable.
             get
             {
                 if (String.IsNullOrEmpty(_securityToken)) _securityToken = "[Global].NSAuthenticationToken";

@@ -95,8 +95,7 @@ namespace Jalmedor.ResourceComponents {
         [JalteZa.Core.VariableType(typeof(ProxySecurityToken))]
         public string SecurityToken {
             get {
-                // Null or empty falls back to the global token variable name, but only once the
-                // getter is read. Run uses the field.
+                // Null or empty falls back to the global token variable name.
                 if ((string.IsNullOrEmpty(this._securityToken) == true)) {
                     this._securityToken = "[Global].NSAuthenticationToken";
                 }
