@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Typed view of a distribution status row.
@@ -9,20 +9,20 @@ namespace ElroLia {
     public class AeXSWDStatus : BaseDataClass {
 
         public AeXSWDStatus() {
-            _dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+            _dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
         }
 
         public AeXSWDStatus(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
+            _dataClassTypeGuid = new global::System.Guid("516a0559-6784-4103-a294-4a26bca0ef8f");
         }
         /// <summary>
         /// AdvertisementId
         /// </summary>
-        public System.Guid AdvertisementId {
+        public global::System.Guid AdvertisementId {
             get {
                 // Unboxing to Guid throws if the value is unset.
-                return ((System.Guid)(this.GetValue("Guid", "AdvertisementId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "AdvertisementId")));
             }
             set {
             }
@@ -50,10 +50,10 @@ namespace ElroLia {
         /// <summary>
         /// FirstRun
         /// </summary>
-        public System.DateTime FirstRun {
+        public global::System.DateTime FirstRun {
             get {
                 // Unboxing to DateTime throws if the value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "FirstRun")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "FirstRun")));
             }
             set {
             }
@@ -71,10 +71,10 @@ namespace ElroLia {
         /// <summary>
         /// PackageId
         /// </summary>
-        public System.Guid PackageId {
+        public global::System.Guid PackageId {
             get {
                 // Unboxing to Guid throws if the value is null.
-                return ((System.Guid)(this.GetValue("Guid", "PackageId")));
+                return ((global::System.Guid)(this.GetValue("Guid", "PackageId")));
             }
             set {
             }
@@ -92,10 +92,10 @@ namespace ElroLia {
         /// <summary>
         /// Time
         /// </summary>
-        public System.DateTime Time {
+        public global::System.DateTime Time {
             get {
                 // Unboxing throws on null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Time")));
             }
             set {
             }

@@ -19,14 +19,14 @@ namespace ElroLia
     {
         #region Accessors
     
-        public System.DateTime _eventTime
+        public global::System.DateTime _eventTime
         {
             get
             {
                 // Both the type tag and the key must match the column exactly; the result is
                 // unboxed directly, so a missing or differently typed value throws rather than
                 // defaulting.
-                return (System.DateTime)GetValue("DateTime", "_eventTime");
+                return (global::System.DateTime)GetValue("DateTime", "_eventTime");
             }
             // The setter is empty, so any assignment is silently discarded and the property stays
             // read-only in effect.
@@ -35,88 +35,88 @@ namespace ElroLia
             }
         }
         
-        public System.Guid AdvertisementId
+        public global::System.Guid AdvertisementId
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "AdvertisementId");
+                return (global::System.Guid)GetValue("Guid", "AdvertisementId");
             }
             set
             {
             }
         }
         
-        public System.String AdvertisementName
+        public global::System.String AdvertisementName
         {
             get
             {
-                return (System.String)GetValue("string", "AdvertisementName");
+                return (global::System.String)GetValue("string", "AdvertisementName");
             }
             set
             {
             }
         }
         
-        public System.String EventType
+        public global::System.String EventType
         {
             get
             {
-                return (System.String)GetValue("string", "EventType");
+                return (global::System.String)GetValue("string", "EventType");
             }
             set
             {
             }
         }
         
-        public System.DateTime FirstRun
+        public global::System.DateTime FirstRun
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "FirstRun");
+                return (global::System.DateTime)GetValue("DateTime", "FirstRun");
             }
             set
             {
             }
         }
         
-        public System.String Message
+        public global::System.String Message
         {
             get
             {
-                return (System.String)GetValue("string", "Message");
+                return (global::System.String)GetValue("string", "Message");
             }
             set
             {
             }
         }
         
-        public System.Guid PackageId
+        public global::System.Guid PackageId
         {
             get
             {
-                return (System.Guid)GetValue("Guid", "PackageId");
+                return (global::System.Guid)GetValue("Guid", "PackageId");
             }
             set
             {
             }
         }
         
-        public System.String Status
+        public global::System.String Status
         {
             get
             {
-                return (System.String)GetValue("string", "Status");
+                return (global::System.String)GetValue("string", "Status");
             }
             set
             {
             }
         }
         
-        public System.DateTime Time
+        public global::System.DateTime Time
         {
             get
             {
-                return (System.DateTime)GetValue("DateTime", "Time");
+                return (global::System.DateTime)GetValue("DateTime", "Time");
             }
             set
             {
@@ -129,7 +129,7 @@ namespace ElroLia
     
         public AeXSWDStatusSummary() : base()
         {
-            _dataClassTypeGuid = new System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
+            _dataClassTypeGuid = new global::System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
         }
         /// <summary>
         /// Both constructors set the same type GUID; keep them identical, since the GUID identifies
@@ -137,7 +137,7 @@ namespace ElroLia
         /// </summary>
         public AeXSWDStatusSummary( Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data ) : base( data )
         {
-            _dataClassTypeGuid =  new System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
+            _dataClassTypeGuid =  new global::System.Guid("9ad97065-1993-43c3-979d-d0621d66b6f0");
         }
         
         #endregion
@@ -161,7 +161,7 @@ namespace ElroLia
                 return new AeXSWDStatusSummary();
         }
         
-        public override System.Type DataType
+        public override global::System.Type DataType
         {
             get 
             {
@@ -172,7 +172,7 @@ namespace ElroLia
         /// <summary>
         /// Always false, so this handler never converts from another type, whatever type is passed.
         /// </summary>
-        protected override bool CanConvertFrom(System.Type type )
+        protected override bool CanConvertFrom(global::System.Type type )
         {
             return false;
         }

@@ -21,12 +21,12 @@ namespace ElroLia
         }
 
         
-	public System.DateTime DirectoryFileTime	
+	public global::System.DateTime DirectoryFileTime	
 	{
 		 get 
 		 {
 			// DateTime is a value type, so a null stored value makes this cast throw.
-			return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
 		 }
 		 set
 		 {
@@ -66,11 +66,11 @@ namespace ElroLia
 		}
 	}
 
-	public System.DateTime FileModificationTime	
+	public global::System.DateTime FileModificationTime	
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+			return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
 		 }
 		 set
 		 {

@@ -1,6 +1,6 @@
 namespace ElroLia {
     using Alvovio.Workflow.Core.ResourceModelService;
-    using System;
+    using global::System;
 
     /// <summary>
     /// Software file row that uses the same columns as the other software file classes.
@@ -9,20 +9,20 @@ namespace ElroLia {
     public class AeXSWRealPlayer : BaseDataClass {
 
         public AeXSWRealPlayer() {
-            _dataClassTypeGuid = new System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
+            _dataClassTypeGuid = new global::System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
         }
 
         public AeXSWRealPlayer(DataClassRowData data) : 
                 base(data) {
-            _dataClassTypeGuid = new System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
+            _dataClassTypeGuid = new global::System.Guid("f699c39e-a22c-4a1c-ae2a-ded262741aca");
         }
         /// <summary>
         /// DirectoryFileTime
         /// </summary>
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
                 // Unboxing throws if the value is null.
-                return ((System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -60,10 +60,10 @@ namespace ElroLia {
         /// <summary>
         /// FileModificationTime
         /// </summary>
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
                 // Unboxing throws on null.
-                return ((System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(this.GetValue("DateTime", "File Modification Time")));
             }
             set {
             }

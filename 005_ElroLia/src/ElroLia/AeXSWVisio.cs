@@ -17,21 +17,21 @@ namespace ElroLia
         {
             // This identifier ties the wrapper to its record type. Other classes with the same
             // column layout differ only in this value.
-            _dataClassTypeGuid = new System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
+            _dataClassTypeGuid = new global::System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
         }
 
         public AeXSWVisio(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
+            _dataClassTypeGuid = new global::System.Guid("2f6b76f6-b590-4440-91dd-1c66066b3d3e");
         }
 
-		public System.DateTime DirectoryFileTime
+		public global::System.DateTime DirectoryFileTime
 		{
             get
             {
                 // The column is "Directory File Time" with spaces, while the property name has
                 // none.
-                return ((System.DateTime)GetValue("DateTime","Directory File Time"));
+                return ((global::System.DateTime)GetValue("DateTime","Directory File Time"));
             }
             set {}
 		}
@@ -63,11 +63,11 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime FileModificationTime
+		public global::System.DateTime FileModificationTime
 		{
             get
             {
-                return ((System.DateTime)GetValue("DateTime","File Modification Time"));
+                return ((global::System.DateTime)GetValue("DateTime","File Modification Time"));
             }
             set {}
 		}

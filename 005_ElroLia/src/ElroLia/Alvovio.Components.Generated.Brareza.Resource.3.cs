@@ -7,13 +7,13 @@ namespace ElroLia {
         /// only its dirty attributes. The computer object is updated in place: its id, its creation
         /// details and its dirty flags.
         /// </summary>
-        public System.Guid SaveComputer(Computer computer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public global::System.Guid SaveComputer(Computer computer, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             bool saveAll = false;
             ElroLia.Computer createdResource_Computer;
             Alvovio.Workflow.Core.ResourceModelService.ResourceData obj = default(Alvovio.Workflow.Core.ResourceModelService.ResourceData);
-            System.Collections.ArrayList classDataList_Computer = default(System.Collections.ArrayList);
-            System.Collections.ArrayList classRowDataList_Computer = default(System.Collections.ArrayList);
+            global::System.Collections.ArrayList classDataList_Computer = default(global::System.Collections.ArrayList);
+            global::System.Collections.ArrayList classRowDataList_Computer = default(global::System.Collections.ArrayList);
             Alvovio.Workflow.Core.ResourceModelService.DataClassData dcData_Computer = default(Alvovio.Workflow.Core.ResourceModelService.DataClassData);
             ElroLia.AccountingInformation attr_AccountingInformation = default(ElroLia.AccountingInformation);
             ElroLia.Audit[] attrList_Audit = default(ElroLia.Audit[]);
@@ -31,8 +31,8 @@ namespace ElroLia {
             // An empty Id marks a computer that does not exist on the server yet. In that case the
             // resource is created first, and every non-null attribute is sent below, not just the
             // dirty ones.
-            System.Guid result = computer.Id;
-            if ((result.Equals(System.Guid.Empty) == true)) {
+            global::System.Guid result = computer.Id;
+            if ((result.Equals(global::System.Guid.Empty) == true)) {
                 saveAll = true;
                 createdResource_Computer = ((ElroLia.Computer)(ServiceHelper.CreateResource(computer.Name, computer.Description, computer.ParentFolderGUID, typeof(ElroLia.Computer), nsName, token, useHttps)));
                 // Id is written through SetProtectedInfo under "_id". It must be set before line
@@ -48,8 +48,8 @@ namespace ElroLia {
             // This is built only after the new Id has been assigned. Building it earlier would
             // capture the empty Id.
             obj = ServiceHelper.CreateResourceDataFromResource(computer);
-            classDataList_Computer = new System.Collections.ArrayList();
-            classRowDataList_Computer = new System.Collections.ArrayList();
+            classDataList_Computer = new global::System.Collections.ArrayList();
+            classRowDataList_Computer = new global::System.Collections.ArrayList();
             // Each attribute follows the same rule. A null attribute is never sent. A non-null one
             // is sent when the resource is new (saveAll) or when its IsDirty flag is set.
             if ((((computer.AccountingInformation == null) 
@@ -318,7 +318,7 @@ namespace ElroLia {
         /// <summary>
         /// Deletes the resource with the given id through the remote service.
         /// </summary>
-        public void DeleteComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void DeleteComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             svc.DeleteResource(computerId);
         }
@@ -332,7 +332,7 @@ namespace ElroLia {
         /// The association can hold several users, but only the first one returned is given back.
         /// The method returns null when there are none.
         /// </summary>
-        public User GetUserOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public User GetUserOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.User[] resources = ((ElroLia.User[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "UserOwnersForComputer", typeof(ElroLia.Computer), typeof(ElroLia.User), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -348,13 +348,13 @@ namespace ElroLia {
         /// Only the user returned by the getter is unlinked. Any further users linked by other
         /// means stay associated.
         /// </summary>
-        public void ClearUserOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearUserOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.User childResource = this.GetUserOwnersForComputerById(computerId, nsName, token, useHttps);
             // Nothing is sent when no user is linked.
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -372,10 +372,10 @@ namespace ElroLia {
         /// rather than adding a second one. The two calls are separate, so a failure in
         /// FormAssociation leaves the computer with no owner.
         /// </summary>
-        public void SetUserOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetUserOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearUserOwnersForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -387,7 +387,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns every asset linked to the computer, not only the first.
         /// </summary>
-        public Asset[] GetAssociatedAssetsForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Asset[] GetAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Asset[] resources = ((ElroLia.Asset[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "AssociatedAssetsForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Asset), nsName, token, useHttps)));
             return resources;
         }
@@ -399,7 +399,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks every associated asset in one call. A null or empty result sends nothing.
         /// </summary>
-        public void ClearAssociatedAssetsForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearAssociatedAssetsForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Asset[] childResource = this.GetAssociatedAssetsForComputerById(computerId, nsName, token, useHttps);
             if ((((childResource == null) == false) 
@@ -416,7 +416,7 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks only the given asset ids. A null or empty array makes no service call.
         /// </summary>
-        public void RemoveAssociatedAssetsForComputerById(System.Guid[] associatedAssetsIds, System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void RemoveAssociatedAssetsForComputerById(global::System.Guid[] associatedAssetsIds, global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             if (((((associatedAssetsIds == null) == false) 
                         && (associatedAssetsIds.Length > 0)) 
@@ -437,10 +437,10 @@ namespace ElroLia {
         /// All existing assets are unlinked first, so afterwards the computer is linked to exactly
         /// this one asset. Use another call to add assets without dropping the others.
         /// </summary>
-        public void SetAssociatedAssetsForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetAssociatedAssetsForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -452,7 +452,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first book depreciation schedule linked, or null when there is none.
         /// </summary>
-        public DepreciationSchedule GetBookDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetBookDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.DepreciationSchedule[] resources = ((ElroLia.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "BookDepreciationForComputer", typeof(ElroLia.Computer), typeof(ElroLia.DepreciationSchedule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -467,12 +467,12 @@ namespace ElroLia {
         /// <summary>
         /// Breaks only the link found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearBookDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearBookDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule childResource = this.GetBookDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -485,10 +485,10 @@ namespace ElroLia {
         /// Clears any existing book schedule before linking the new one, which keeps at most one
         /// link through this path.
         /// </summary>
-        public void SetBookDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetBookDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearBookDepreciationForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -500,7 +500,7 @@ namespace ElroLia {
         /// <summary>
         /// Returns the first department owner, or null when there is none.
         /// </summary>
-        public Department GetDepartmentOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Department[] resources = ((ElroLia.Department[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentOwnersForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Department), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -515,12 +515,12 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks the department owner found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearDepartmentOwnersForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentOwnersForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department childResource = this.GetDepartmentOwnersForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -532,10 +532,10 @@ namespace ElroLia {
         /// <summary>
         /// The old owner is unlinked before the new one is linked, so the owner is replaced.
         /// </summary>
-        public void SetDepartmentOwnersForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentOwnersForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentOwnersForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -548,7 +548,7 @@ namespace ElroLia {
         /// Custom depreciation uses its own association, separate from book depreciation. Returns
         /// the first schedule, or null.
         /// </summary>
-        public DepreciationSchedule GetCustomDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public DepreciationSchedule GetCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.DepreciationSchedule[] resources = ((ElroLia.DepreciationSchedule[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "CustomDepreciationForComputer", typeof(ElroLia.Computer), typeof(ElroLia.DepreciationSchedule), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -563,12 +563,12 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks only the custom schedule. The book schedule is left untouched.
         /// </summary>
-        public void ClearCustomDepreciationForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearCustomDepreciationForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule childResource = this.GetCustomDepreciationForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -580,10 +580,10 @@ namespace ElroLia {
         /// <summary>
         /// Clears any existing custom schedule before linking the new one.
         /// </summary>
-        public void SetCustomDepreciationForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetCustomDepreciationForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearCustomDepreciationForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 
@@ -596,7 +596,7 @@ namespace ElroLia {
         /// DepartmentForComputer is a separate association from DepartmentOwnersForComputer.
         /// Returns the first department, or null.
         /// </summary>
-        public Department GetDepartmentForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public Department GetDepartmentForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             ElroLia.Department[] resources = ((ElroLia.Department[])(ServiceHelper.GetAssociatedResourcesForParent(computerId, "DepartmentForComputer", typeof(ElroLia.Computer), typeof(ElroLia.Department), nsName, token, useHttps)));
             if ((resources.Length > 0)) {
                 return resources[0];
@@ -611,12 +611,12 @@ namespace ElroLia {
         /// <summary>
         /// Unlinks the department found by the getter. Nothing is sent when there is none.
         /// </summary>
-        public void ClearDepartmentForComputerById(System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void ClearDepartmentForComputerById(global::System.Guid computerId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department childResource = this.GetDepartmentForComputerById(computerId, nsName, token, useHttps);
             if ((childResource == null) 
                         == false) {
-                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), computerId, new System.Guid[] {
+                svc.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), computerId, new global::System.Guid[] {
                             childResource.Id});
             }
         }
@@ -629,10 +629,10 @@ namespace ElroLia {
         /// The old department is unlinked before the new one is linked, so the department is
         /// replaced.
         /// </summary>
-        public void SetDepartmentForComputerById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
+        public void SetDepartmentForComputerById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps) {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService svc = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearDepartmentForComputerById(parentId, nsName, token, useHttps);
-            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), parentId, new System.Guid[] {
+            svc.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForComputer"), parentId, new global::System.Guid[] {
                         childId});
         }
 

@@ -20,11 +20,11 @@ namespace ElroLia
         }
 
         
-	public System.DateTime InventoryDate	
+	public global::System.DateTime InventoryDate	
 	{
 		 get 
 		 {
-			return ((System.DateTime)(GetValue("DateTime", "InventoryDate")));
+			return ((global::System.DateTime)(GetValue("DateTime", "InventoryDate")));
 		 }
 		 set
 		 {

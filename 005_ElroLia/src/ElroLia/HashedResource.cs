@@ -3,7 +3,7 @@ namespace ElroLia
     /// <summary>
     /// Represents the Brareza_MS_ResourceTypes.HashedResource Resource Type
     /// </summary>
-    [System.Serializable]
+    [global::System.Serializable]
     public class HashedResource : BaseResource
     {
         
@@ -12,8 +12,8 @@ namespace ElroLia
         /// </summary>
         public HashedResource()
         {
-            _resourceTypeGUID = new System.Guid("26f5f64c-89fb-4780-ab03-09a9bc85ee6e");
-            CreateDate = System.DateTime.Now;
+            _resourceTypeGUID = new global::System.Guid("26f5f64c-89fb-4780-ab03-09a9bc85ee6e");
+            CreateDate = global::System.DateTime.Now;
         }
         
         /// <summary>

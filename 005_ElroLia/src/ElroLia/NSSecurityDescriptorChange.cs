@@ -16,7 +16,7 @@ namespace ElroLia {
 		/// </summary>
 		public NSSecurityDescriptorChange() {
 			// Both constructors must set the same type id, since the base class leaves it unset.
-			_dataClassTypeGuid=new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid=new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 	   
 		/// <summary>
@@ -24,16 +24,16 @@ namespace ElroLia {
 		/// </summary>
 		/// <param name="data">The data class row data (abstract class) associated with this data class.</param>		
 		public NSSecurityDescriptorChange(DataClassRowData data):base(data) {
-			_dataClassTypeGuid=new System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
+			_dataClassTypeGuid=new global::System.Guid("34bf4c08-28aa-42be-87d3-f6b2a99f26e4");
 		}
 	   
 		/// <summary>
 		/// Gets EventGuid.
 		/// </summary>
-		public System.Guid EventGuid {
+		public global::System.Guid EventGuid {
 			// The cast throws if SafeValue returns something other than a Guid, including null
 			// when the field is missing.
-			get { return (System.Guid)GetValue("Guid", "EventGuid" ); }
+			get { return (global::System.Guid)GetValue("Guid", "EventGuid" ); }
 			// Every setter in this class is empty: values come only from the row data.
 			set { }
 		}
@@ -41,16 +41,16 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets InheritedFromGuid.
 		/// </summary>
-		public System.Guid InheritedFromGuid {
-			get { return (System.Guid)GetValue("Guid", "InheritedFromGuid" ); }
+		public global::System.Guid InheritedFromGuid {
+			get { return (global::System.Guid)GetValue("Guid", "InheritedFromGuid" ); }
 			set { }
 		}
 		
 		/// <summary>
 		/// Gets ItemGuid.
 		/// </summary>
-		public System.Guid ItemGuid {
-			get { return (System.Guid)GetValue("Guid", "ItemGuid" ); }
+		public global::System.Guid ItemGuid {
+			get { return (global::System.Guid)GetValue("Guid", "ItemGuid" ); }
 			set { }
 		}
 		
@@ -73,8 +73,8 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets PermissionGuid.
 		/// </summary>
-		public System.Guid PermissionGuid {
-			get { return (System.Guid)GetValue("Guid", "PermissionGuid" ); }
+		public global::System.Guid PermissionGuid {
+			get { return (global::System.Guid)GetValue("Guid", "PermissionGuid" ); }
 			set { }
 		}
 		
@@ -89,9 +89,9 @@ namespace ElroLia {
 		/// <summary>
 		/// Gets Time.
 		/// </summary>
-		public System.DateTime Time {
+		public global::System.DateTime Time {
 			// The cast to DateTime throws if SafeValue does not return a DateTime for this field.
-			get { return (System.DateTime)GetValue("DateTime", "Time" ); }
+			get { return (global::System.DateTime)GetValue("DateTime", "Time" ); }
 			set { }
 		}
 		

@@ -1,6 +1,6 @@
 namespace ElroLia
 {
-	using System;
+	using global::System;
 	using Alvovio.Workflow.Core.ResourceModelService;
 
 
@@ -22,7 +22,7 @@ namespace ElroLia
 		{
 			// This GUID must stay identical in both constructors, because it is the only thing
 			// here that ties instances to one record type.
-			_dataClassTypeGuid = new System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
+			_dataClassTypeGuid = new global::System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
 			
 			
 		}
@@ -34,7 +34,7 @@ namespace ElroLia
 		/// </summary>
 		public NSItemManagement(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
+			_dataClassTypeGuid = new global::System.Guid("457b321d-26eb-449d-996c-5aff16a391ec");
 			
 		}
 		
@@ -48,13 +48,13 @@ namespace ElroLia
 		/// The setter ignores the value, so assigning Action never changes the record; this class
 		/// is read-only in practice.
 		/// </summary>
-		public  System.String Action 
+		public  global::System.String Action 
 		{
 			get
 			{
 				// The field key passed to GetValue must match the stored field name exactly, case
 				// and spaces included.
-				return ((System.String)GetValue("string", "Action"));
+				return ((global::System.String)GetValue("string", "Action"));
 			}
 
 			set
@@ -63,11 +63,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -80,11 +80,11 @@ namespace ElroLia
 		/// The unboxing cast to Int32 throws if GetValue returns null or a boxed value of another
 		/// type, so an empty field surfaces as an exception here, not as zero.
 		/// </summary>
-		public  System.Int32 ItemAttributes 
+		public  global::System.Int32 ItemAttributes 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "ItemAttributes"));
+				return ((global::System.Int32)GetValue("int", "ItemAttributes"));
 			}
 
 			set
@@ -97,11 +97,11 @@ namespace ElroLia
 		/// The casts to Guid and DateTime in this file are unboxing conversions too; a missing
 		/// value throws rather than giving Guid.Empty or DateTime.MinValue.
 		/// </summary>
-		public  System.Guid ItemClassGuid 
+		public  global::System.Guid ItemClassGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemClassGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemClassGuid"));
 			}
 
 			set
@@ -110,11 +110,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ItemGuid 
+		public  global::System.Guid ItemGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemGuid"));
 			}
 
 			set
@@ -123,11 +123,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ItemName 
+		public  global::System.String ItemName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ItemName"));
+				return ((global::System.String)GetValue("string", "ItemName"));
 			}
 
 			set
@@ -136,11 +136,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ResourceTypeGuid 
+		public  global::System.Guid ResourceTypeGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ResourceTypeGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ResourceTypeGuid"));
 			}
 
 			set
@@ -149,11 +149,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -182,7 +182,7 @@ namespace ElroLia
 		public SoftwareLicenseDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
+			_dataClassTypeGuid = new global::System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
 			
 			
 		}
@@ -190,7 +190,7 @@ namespace ElroLia
 
 		public SoftwareLicenseDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
+			_dataClassTypeGuid = new global::System.Guid("c7926ecc-edef-4e13-b4ba-1128d29d01ae");
 			
 		}
 		
@@ -200,13 +200,13 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String LicenseType 
+		public  global::System.String LicenseType 
 		{
 			get
 			{
 				// The key "License Type" contains a space while the property name does not;
 				// renaming the property is harmless, but changing the key breaks the lookup.
-				return ((System.String)GetValue("string", "License Type"));
+				return ((global::System.String)GetValue("string", "License Type"));
 			}
 
 			set
@@ -219,13 +219,13 @@ namespace ElroLia
 		/// Cost values are carried as strings, so any arithmetic needs explicit parsing by the
 		/// caller, and formats are whatever the record stores.
 		/// </summary>
-		public  System.String MaintenanceRenewalCost 
+		public  global::System.String MaintenanceRenewalCost 
 		{
 			get
 			{
 				// GetValue and SetValue use the same key, so a value written here is read back
 				// through the same field.
-				return ((System.String)GetValue("string", "Maintenance Renewal Cost"));
+				return ((global::System.String)GetValue("string", "Maintenance Renewal Cost"));
 			}
 
 			set
@@ -234,11 +234,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SupportRenewalCost 
+		public  global::System.String SupportRenewalCost 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Support Renewal Cost"));
+				return ((global::System.String)GetValue("string", "Support Renewal Cost"));
 			}
 
 			set
@@ -267,7 +267,7 @@ namespace ElroLia
 		public AeXEUContactDetail() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
+			_dataClassTypeGuid = new global::System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
 			
 			
 		}
@@ -275,7 +275,7 @@ namespace ElroLia
 
 		public AeXEUContactDetail(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
+			_dataClassTypeGuid = new global::System.Guid("adcfebc5-98f6-450c-993b-d2750ab374ab");
 			
 		}
 		
@@ -284,11 +284,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Account 
+		public  global::System.String Account 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Account"));
+				return ((global::System.String)GetValue("string", "Account"));
 			}
 
 			set
@@ -297,11 +297,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String AddressType 
+		public  global::System.String AddressType 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Address Type"));
+				return ((global::System.String)GetValue("string", "Address Type"));
 			}
 
 			set
@@ -310,11 +310,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String City 
+		public  global::System.String City 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "City"));
+				return ((global::System.String)GetValue("string", "City"));
 			}
 
 			set
@@ -323,11 +323,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Company 
+		public  global::System.String Company 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Company"));
+				return ((global::System.String)GetValue("string", "Company"));
 			}
 
 			set
@@ -336,11 +336,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Country 
+		public  global::System.String Country 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Country"));
+				return ((global::System.String)GetValue("string", "Country"));
 			}
 
 			set
@@ -353,11 +353,11 @@ namespace ElroLia
 		/// The custom attributes are declared in string order (1, 10, 2, 3, ...), not numeric
 		/// order; each key still names its own field, so the order has no effect.
 		/// </summary>
-		public  System.String CustomAttribute1 
+		public  global::System.String CustomAttribute1 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 1"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 1"));
 			}
 
 			set
@@ -366,11 +366,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute10 
+		public  global::System.String CustomAttribute10 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 10"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 10"));
 			}
 
 			set
@@ -379,11 +379,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute2 
+		public  global::System.String CustomAttribute2 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 2"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 2"));
 			}
 
 			set
@@ -392,11 +392,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute3 
+		public  global::System.String CustomAttribute3 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 3"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 3"));
 			}
 
 			set
@@ -405,11 +405,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute4 
+		public  global::System.String CustomAttribute4 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 4"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 4"));
 			}
 
 			set
@@ -418,11 +418,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute5 
+		public  global::System.String CustomAttribute5 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 5"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 5"));
 			}
 
 			set
@@ -431,11 +431,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute6 
+		public  global::System.String CustomAttribute6 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 6"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 6"));
 			}
 
 			set
@@ -444,11 +444,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute7 
+		public  global::System.String CustomAttribute7 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 7"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 7"));
 			}
 
 			set
@@ -457,11 +457,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute8 
+		public  global::System.String CustomAttribute8 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 8"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 8"));
 			}
 
 			set
@@ -470,11 +470,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String CustomAttribute9 
+		public  global::System.String CustomAttribute9 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Custom Attribute 9"));
+				return ((global::System.String)GetValue("string", "Custom Attribute 9"));
 			}
 
 			set
@@ -483,11 +483,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String DefaultProfile 
+		public  global::System.String DefaultProfile 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Default Profile"));
+				return ((global::System.String)GetValue("string", "Default Profile"));
 			}
 
 			set
@@ -496,11 +496,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Department 
+		public  global::System.String Department 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Department"));
+				return ((global::System.String)GetValue("string", "Department"));
 			}
 
 			set
@@ -509,11 +509,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeCommonUserName 
+		public  global::System.String ExchangeCommonUserName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Common User Name"));
+				return ((global::System.String)GetValue("string", "Exchange Common User Name"));
 			}
 
 			set
@@ -522,11 +522,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeDisplayName 
+		public  global::System.String ExchangeDisplayName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Display Name"));
+				return ((global::System.String)GetValue("string", "Exchange Display Name"));
 			}
 
 			set
@@ -535,11 +535,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExchangeEmailAddress 
+		public  global::System.String ExchangeEmailAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Exchange Email Address"));
+				return ((global::System.String)GetValue("string", "Exchange Email Address"));
 			}
 
 			set
@@ -548,11 +548,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Generation 
+		public  global::System.String Generation 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Generation"));
+				return ((global::System.String)GetValue("string", "Generation"));
 			}
 
 			set
@@ -561,11 +561,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String GivenName 
+		public  global::System.String GivenName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Given Name"));
+				return ((global::System.String)GetValue("string", "Given Name"));
 			}
 
 			set
@@ -574,11 +574,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String HomeTelephone 
+		public  global::System.String HomeTelephone 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Home Telephone"));
+				return ((global::System.String)GetValue("string", "Home Telephone"));
 			}
 
 			set
@@ -587,11 +587,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Initials 
+		public  global::System.String Initials 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Initials"));
+				return ((global::System.String)GetValue("string", "Initials"));
 			}
 
 			set
@@ -600,11 +600,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Location 
+		public  global::System.String Location 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Location"));
+				return ((global::System.String)GetValue("string", "Location"));
 			}
 
 			set
@@ -613,11 +613,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ManagerName 
+		public  global::System.String ManagerName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Manager Name"));
+				return ((global::System.String)GetValue("string", "Manager Name"));
 			}
 
 			set
@@ -626,11 +626,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeAssistant 
+		public  global::System.String OfficeAssistant 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Assistant"));
+				return ((global::System.String)GetValue("string", "Office Assistant"));
 			}
 
 			set
@@ -639,11 +639,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeLocation 
+		public  global::System.String OfficeLocation 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Location"));
+				return ((global::System.String)GetValue("string", "Office Location"));
 			}
 
 			set
@@ -652,11 +652,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String OfficeTelephone 
+		public  global::System.String OfficeTelephone 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Office Telephone"));
+				return ((global::System.String)GetValue("string", "Office Telephone"));
 			}
 
 			set
@@ -665,11 +665,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String PostalAddress 
+		public  global::System.String PostalAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Postal Address"));
+				return ((global::System.String)GetValue("string", "Postal Address"));
 			}
 
 			set
@@ -678,11 +678,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Profile 
+		public  global::System.String Profile 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Profile"));
+				return ((global::System.String)GetValue("string", "Profile"));
 			}
 
 			set
@@ -691,11 +691,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProfileName 
+		public  global::System.String ProfileName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Profile Name"));
+				return ((global::System.String)GetValue("string", "Profile Name"));
 			}
 
 			set
@@ -704,11 +704,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SMTPAddress 
+		public  global::System.String SMTPAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "SMTP Address"));
+				return ((global::System.String)GetValue("string", "SMTP Address"));
 			}
 
 			set
@@ -717,11 +717,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String State 
+		public  global::System.String State 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "State"));
+				return ((global::System.String)GetValue("string", "State"));
 			}
 
 			set
@@ -730,11 +730,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String StreetAddress 
+		public  global::System.String StreetAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Street Address"));
+				return ((global::System.String)GetValue("string", "Street Address"));
 			}
 
 			set
@@ -743,11 +743,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Surname 
+		public  global::System.String Surname 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Surname"));
+				return ((global::System.String)GetValue("string", "Surname"));
 			}
 
 			set
@@ -756,11 +756,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Title 
+		public  global::System.String Title 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Title"));
+				return ((global::System.String)GetValue("string", "Title"));
 			}
 
 			set
@@ -769,13 +769,13 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ZipCode 
+		public  global::System.String ZipCode 
 		{
 			get
 			{
 				// The key is "Zip code" with a lower-case c, unlike the capitalised keys around
 				// it; it must be kept as written.
-				return ((System.String)GetValue("string", "Zip code"));
+				return ((global::System.String)GetValue("string", "Zip code"));
 			}
 
 			set
@@ -804,7 +804,7 @@ namespace ElroLia
 		public SoftwarePurchaseCatalogItemDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
+			_dataClassTypeGuid = new global::System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
 			
 			
 		}
@@ -812,7 +812,7 @@ namespace ElroLia
 
 		public SoftwarePurchaseCatalogItemDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
+			_dataClassTypeGuid = new global::System.Guid("2bfe6d2e-2946-4c97-9e8c-a27430665414");
 			
 		}
 		
@@ -822,11 +822,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Version 
+		public  global::System.String Version 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Version"));
+				return ((global::System.String)GetValue("string", "Version"));
 			}
 
 			set
@@ -855,7 +855,7 @@ namespace ElroLia
 		public NSReportRun() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+			_dataClassTypeGuid = new global::System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
 			
 			
 		}
@@ -863,7 +863,7 @@ namespace ElroLia
 
 		public NSReportRun(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
+			_dataClassTypeGuid = new global::System.Guid("b1c93ea6-bdbf-4c73-aa18-b8556d92aee5");
 			
 		}
 		
@@ -873,11 +873,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Browser 
+		public  global::System.String Browser 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Browser"));
+				return ((global::System.String)GetValue("string", "Browser"));
 			}
 
 			set
@@ -886,11 +886,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Error 
+		public  global::System.String Error 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Error"));
+				return ((global::System.String)GetValue("string", "Error"));
 			}
 
 			set
@@ -899,11 +899,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid ItemGuid 
+		public  global::System.Guid ItemGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "ItemGuid"));
+				return ((global::System.Guid)GetValue("Guid", "ItemGuid"));
 			}
 
 			set
@@ -912,11 +912,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ItemName 
+		public  global::System.String ItemName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ItemName"));
+				return ((global::System.String)GetValue("string", "ItemName"));
 			}
 
 			set
@@ -929,11 +929,11 @@ namespace ElroLia
 		/// NumRowsReturned and NumRowsTotal are separate int fields, and nothing here enforces that
 		/// one is no larger than the other.
 		/// </summary>
-		public  System.Int32 NumRowsReturned 
+		public  global::System.Int32 NumRowsReturned 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "NumRowsReturned"));
+				return ((global::System.Int32)GetValue("int", "NumRowsReturned"));
 			}
 
 			set
@@ -942,11 +942,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumRowsTotal 
+		public  global::System.Int32 NumRowsTotal 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "NumRowsTotal"));
+				return ((global::System.Int32)GetValue("int", "NumRowsTotal"));
 			}
 
 			set
@@ -955,11 +955,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ReportParams 
+		public  global::System.String ReportParams 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ReportParams"));
+				return ((global::System.String)GetValue("string", "ReportParams"));
 			}
 
 			set
@@ -972,11 +972,11 @@ namespace ElroLia
 		/// StartTime is cast from a boxed DateTime; the value's time zone kind is whatever the
 		/// record stores.
 		/// </summary>
-		public  System.DateTime StartTime 
+		public  global::System.DateTime StartTime 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "StartTime"));
+				return ((global::System.DateTime)GetValue("DateTime", "StartTime"));
 			}
 
 			set
@@ -988,11 +988,11 @@ namespace ElroLia
 		/// <summary>
 		/// The duration is an int count of seconds, e.g. 90 means one and a half minutes.
 		/// </summary>
-		public  System.Int32 TimeTakenSecs 
+		public  global::System.Int32 TimeTakenSecs 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "TimeTakenSecs"));
+				return ((global::System.Int32)GetValue("int", "TimeTakenSecs"));
 			}
 
 			set
@@ -1001,11 +1001,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -1035,7 +1035,7 @@ namespace ElroLia
 		public Serial() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
+			_dataClassTypeGuid = new global::System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
 			
 			
 		}
@@ -1043,7 +1043,7 @@ namespace ElroLia
 
 		public Serial(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
+			_dataClassTypeGuid = new global::System.Guid("2cb5d2a5-b871-49dc-b614-37b37875b5b3");
 			
 		}
 		
@@ -1053,11 +1053,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 Quantity 
+		public  global::System.Int32 Quantity 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Quantity"));
+				return ((global::System.Int32)GetValue("int", "Quantity"));
 			}
 
 			set
@@ -1066,11 +1066,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Type 
+		public  global::System.String Type 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Type"));
+				return ((global::System.String)GetValue("string", "Type"));
 			}
 
 			set
@@ -1099,7 +1099,7 @@ namespace ElroLia
 		public IDNetworkPrinter() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
+			_dataClassTypeGuid = new global::System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
 			
 			
 		}
@@ -1107,7 +1107,7 @@ namespace ElroLia
 
 		public IDNetworkPrinter(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
+			_dataClassTypeGuid = new global::System.Guid("a4080439-d555-4cb5-bcb8-83482d265133");
 			
 		}
 		
@@ -1117,11 +1117,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Color 
+		public  global::System.String Color 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Color"));
+				return ((global::System.String)GetValue("string", "Color"));
 			}
 
 			set
@@ -1134,11 +1134,11 @@ namespace ElroLia
 		/// DoubleSided, Speed and MaxResolution are strings, not bool or numbers, so callers must
 		/// agree on the text format.
 		/// </summary>
-		public  System.String DoubleSided 
+		public  global::System.String DoubleSided 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "DoubleSided"));
+				return ((global::System.String)GetValue("string", "DoubleSided"));
 			}
 
 			set
@@ -1147,11 +1147,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String MaxResolution 
+		public  global::System.String MaxResolution 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "MaxResolution"));
+				return ((global::System.String)GetValue("string", "MaxResolution"));
 			}
 
 			set
@@ -1160,11 +1160,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Name 
+		public  global::System.String Name 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Name"));
+				return ((global::System.String)GetValue("string", "Name"));
 			}
 
 			set
@@ -1173,11 +1173,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ServerName 
+		public  global::System.String ServerName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ServerName"));
+				return ((global::System.String)GetValue("string", "ServerName"));
 			}
 
 			set
@@ -1186,11 +1186,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Speed 
+		public  global::System.String Speed 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Speed"));
+				return ((global::System.String)GetValue("string", "Speed"));
 			}
 
 			set
@@ -1219,7 +1219,7 @@ namespace ElroLia
 		public SNMPHostResources() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
+			_dataClassTypeGuid = new global::System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
 			
 			
 		}
@@ -1227,7 +1227,7 @@ namespace ElroLia
 
 		public SNMPHostResources(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
+			_dataClassTypeGuid = new global::System.Guid("98cf94f7-214b-4f6d-9920-05d05102057e");
 			
 		}
 		
@@ -1241,11 +1241,11 @@ namespace ElroLia
 		/// Memory Size is an int, so it can hold values up to Int32.MaxValue, 2147483647, in
 		/// whatever unit the record uses.
 		/// </summary>
-		public  System.Int32 MemorySize 
+		public  global::System.Int32 MemorySize 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Memory Size"));
+				return ((global::System.Int32)GetValue("int", "Memory Size"));
 			}
 
 			set
@@ -1254,11 +1254,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumberOfProcesses 
+		public  global::System.Int32 NumberOfProcesses 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number of Processes"));
+				return ((global::System.Int32)GetValue("int", "Number of Processes"));
 			}
 
 			set
@@ -1267,11 +1267,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Int32 NumberOfUsers 
+		public  global::System.Int32 NumberOfUsers 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number of Users"));
+				return ((global::System.Int32)GetValue("int", "Number of Users"));
 			}
 
 			set
@@ -1280,11 +1280,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime SystemDate 
+		public  global::System.DateTime SystemDate 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "System Date"));
+				return ((global::System.DateTime)GetValue("DateTime", "System Date"));
 			}
 
 			set
@@ -1296,11 +1296,11 @@ namespace ElroLia
 		/// <summary>
 		/// Up Time is a string, not a TimeSpan, so it is returned without conversion.
 		/// </summary>
-		public  System.String UpTime 
+		public  global::System.String UpTime 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Up Time"));
+				return ((global::System.String)GetValue("string", "Up Time"));
 			}
 
 			set
@@ -1330,7 +1330,7 @@ namespace ElroLia
 		public Patches() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
+			_dataClassTypeGuid = new global::System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
 			
 			
 		}
@@ -1338,7 +1338,7 @@ namespace ElroLia
 
 		public Patches(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
+			_dataClassTypeGuid = new global::System.Guid("cc0534be-99e8-4366-99eb-aa90975c46bf");
 			
 		}
 		
@@ -1347,11 +1347,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Incompatibles 
+		public  global::System.String Incompatibles 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Incompatibles"));
+				return ((global::System.String)GetValue("string", "Incompatibles"));
 			}
 
 			set
@@ -1360,11 +1360,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Obsoletes 
+		public  global::System.String Obsoletes 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Obsoletes"));
+				return ((global::System.String)GetValue("string", "Obsoletes"));
 			}
 
 			set
@@ -1373,11 +1373,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Packages 
+		public  global::System.String Packages 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Packages"));
+				return ((global::System.String)GetValue("string", "Packages"));
 			}
 
 			set
@@ -1386,11 +1386,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Patch 
+		public  global::System.String Patch 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Patch"));
+				return ((global::System.String)GetValue("string", "Patch"));
 			}
 
 			set
@@ -1399,11 +1399,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Requires 
+		public  global::System.String Requires 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Requires"));
+				return ((global::System.String)GetValue("string", "Requires"));
 			}
 
 			set
@@ -1432,7 +1432,7 @@ namespace ElroLia
 		public ContractDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
+			_dataClassTypeGuid = new global::System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
 			
 			
 		}
@@ -1440,7 +1440,7 @@ namespace ElroLia
 
 		public ContractDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
+			_dataClassTypeGuid = new global::System.Guid("28e5939b-b298-4fc9-9119-5080c9811e30");
 			
 		}
 		
@@ -1454,11 +1454,11 @@ namespace ElroLia
 		/// SetValue is given the key type "Guid" to match the getter; the type tag and the cast
 		/// must change together or reads will fail.
 		/// </summary>
-		public  System.Guid AppliesTo 
+		public  global::System.Guid AppliesTo 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Applies To"));
+				return ((global::System.Guid)GetValue("Guid", "Applies To"));
 			}
 
 			set
@@ -1467,11 +1467,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Confidential 
+		public  global::System.String Confidential 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Confidential"));
+				return ((global::System.String)GetValue("string", "Confidential"));
 			}
 
 			set
@@ -1480,11 +1480,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Contact 
+		public  global::System.String Contact 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Contact"));
+				return ((global::System.String)GetValue("string", "Contact"));
 			}
 
 			set
@@ -1493,11 +1493,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String EarlyTermFee 
+		public  global::System.String EarlyTermFee 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Early Term Fee"));
+				return ((global::System.String)GetValue("string", "Early Term Fee"));
 			}
 
 			set
@@ -1506,11 +1506,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Insurance 
+		public  global::System.String Insurance 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Insurance"));
+				return ((global::System.String)GetValue("string", "Insurance"));
 			}
 
 			set
@@ -1519,11 +1519,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Renewable 
+		public  global::System.String Renewable 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Renewable"));
+				return ((global::System.String)GetValue("string", "Renewable"));
 			}
 
 			set
@@ -1536,11 +1536,11 @@ namespace ElroLia
 		/// Terminate is stored as an int, not a date or bool, and is written with the "int" type
 		/// tag.
 		/// </summary>
-		public  System.Int32 Terminate 
+		public  global::System.Int32 Terminate 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Terminate"));
+				return ((global::System.Int32)GetValue("int", "Terminate"));
 			}
 
 			set
@@ -1569,7 +1569,7 @@ namespace ElroLia
 		public AeXEULogonUsers() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
+			_dataClassTypeGuid = new global::System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
 			
 			
 		}
@@ -1577,7 +1577,7 @@ namespace ElroLia
 
 		public AeXEULogonUsers(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
+			_dataClassTypeGuid = new global::System.Guid("3a1cf774-9ca2-4562-9a4e-b1772805b60b");
 			
 		}
 		
@@ -1587,11 +1587,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Domain 
+		public  global::System.String Domain 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Domain"));
+				return ((global::System.String)GetValue("string", "Domain"));
 			}
 
 			set
@@ -1600,11 +1600,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime LastLogon 
+		public  global::System.DateTime LastLogon 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Last Logon"));
+				return ((global::System.DateTime)GetValue("DateTime", "Last Logon"));
 			}
 
 			set
@@ -1616,11 +1616,11 @@ namespace ElroLia
 		/// <summary>
 		/// Logon Count is an int; a missing value throws on unboxing instead of reading as zero.
 		/// </summary>
-		public  System.Int32 LogonCount 
+		public  global::System.Int32 LogonCount 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Logon Count"));
+				return ((global::System.Int32)GetValue("int", "Logon Count"));
 			}
 
 			set
@@ -1629,11 +1629,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String User 
+		public  global::System.String User 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "User"));
+				return ((global::System.String)GetValue("string", "User"));
 			}
 
 			set
@@ -1662,7 +1662,7 @@ namespace ElroLia
 		public AeXHWPhysicalDisk() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
+			_dataClassTypeGuid = new global::System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
 			
 			
 		}
@@ -1670,7 +1670,7 @@ namespace ElroLia
 
 		public AeXHWPhysicalDisk(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
+			_dataClassTypeGuid = new global::System.Guid("56d620c9-3939-4535-b060-0e1c845016b0");
 			
 		}
 		
@@ -1684,11 +1684,11 @@ namespace ElroLia
 		/// Geometry fields such as Bytes per Sector are strings even though they hold counts, so no
 		/// numeric conversion happens here.
 		/// </summary>
-		public  System.String BytesPerSector 
+		public  global::System.String BytesPerSector 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Bytes per Sector"));
+				return ((global::System.String)GetValue("string", "Bytes per Sector"));
 			}
 
 			set
@@ -1697,11 +1697,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -1710,11 +1710,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String DriveLetters 
+		public  global::System.String DriveLetters 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Drive Letters"));
+				return ((global::System.String)GetValue("string", "Drive Letters"));
 			}
 
 			set
@@ -1723,11 +1723,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExtendedPartitionDrives 
+		public  global::System.String ExtendedPartitionDrives 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Extended Partition Drives"));
+				return ((global::System.String)GetValue("string", "Extended Partition Drives"));
 			}
 
 			set
@@ -1736,13 +1736,13 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExtendedPartitionSizeMB 
+		public  global::System.String ExtendedPartitionSizeMB 
 		{
 			get
 			{
 				// The key includes the text "(MB)"; it must be kept exactly, parentheses and space
 				// included.
-				return ((System.String)GetValue("string", "Extended Partition Size (MB)"));
+				return ((global::System.String)GetValue("string", "Extended Partition Size (MB)"));
 			}
 
 			set
@@ -1751,11 +1751,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Name 
+		public  global::System.String Name 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Name"));
+				return ((global::System.String)GetValue("string", "Name"));
 			}
 
 			set
@@ -1764,11 +1764,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String NumberOfCylinders 
+		public  global::System.String NumberOfCylinders 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Number Of Cylinders"));
+				return ((global::System.String)GetValue("string", "Number Of Cylinders"));
 			}
 
 			set
@@ -1777,11 +1777,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SectorsPerTrack 
+		public  global::System.String SectorsPerTrack 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Sectors per Track"));
+				return ((global::System.String)GetValue("string", "Sectors per Track"));
 			}
 
 			set
@@ -1794,11 +1794,11 @@ namespace ElroLia
 		/// Size (MB) is the only int among the disk sizes; Extended Partition Size (MB) is a
 		/// string.
 		/// </summary>
-		public  System.Int32 SizeMB 
+		public  global::System.Int32 SizeMB 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Size (MB)"));
+				return ((global::System.Int32)GetValue("int", "Size (MB)"));
 			}
 
 			set
@@ -1807,11 +1807,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SystemDrive 
+		public  global::System.String SystemDrive 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "System Drive"));
+				return ((global::System.String)GetValue("string", "System Drive"));
 			}
 
 			set
@@ -1820,11 +1820,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String TracksPerCylinder 
+		public  global::System.String TracksPerCylinder 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Tracks per Cylinder"));
+				return ((global::System.String)GetValue("string", "Tracks per Cylinder"));
 			}
 
 			set
@@ -1853,7 +1853,7 @@ namespace ElroLia
 		public EmployeeID() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
+			_dataClassTypeGuid = new global::System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
 			
 			
 		}
@@ -1861,7 +1861,7 @@ namespace ElroLia
 
 		public EmployeeID(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
+			_dataClassTypeGuid = new global::System.Guid("c894428c-90e6-487c-bc79-c3e9fed11a4c");
 			
 		}
 		
@@ -1875,11 +1875,11 @@ namespace ElroLia
 		/// The property cannot be named EmployeeID because C# forbids a member with the same name
 		/// as its enclosing type, hence the suffix; the field key is still "Employee ID".
 		/// </summary>
-		public  System.String EmployeeID_Value 
+		public  global::System.String EmployeeID_Value 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Employee ID"));
+				return ((global::System.String)GetValue("string", "Employee ID"));
 			}
 
 			set
@@ -1908,7 +1908,7 @@ namespace ElroLia
 		public NISDomains() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
+			_dataClassTypeGuid = new global::System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
 			
 			
 		}
@@ -1916,7 +1916,7 @@ namespace ElroLia
 
 		public NISDomains(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
+			_dataClassTypeGuid = new global::System.Guid("65d619a8-2652-4c1f-80bc-614388bc9358");
 			
 		}
 		
@@ -1926,13 +1926,13 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String DomainName 
+		public  global::System.String DomainName 
 		{
 			get
 			{
 				// Keys here are lower case ("domain name", "host name", "role", "status");
 				// capitalising them would no longer match the stored names.
-				return ((System.String)GetValue("string", "domain name"));
+				return ((global::System.String)GetValue("string", "domain name"));
 			}
 
 			set
@@ -1941,11 +1941,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String HostName 
+		public  global::System.String HostName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "host name"));
+				return ((global::System.String)GetValue("string", "host name"));
 			}
 
 			set
@@ -1954,11 +1954,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Role 
+		public  global::System.String Role 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "role"));
+				return ((global::System.String)GetValue("string", "role"));
 			}
 
 			set
@@ -1967,11 +1967,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Status 
+		public  global::System.String Status 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "status"));
+				return ((global::System.String)GetValue("string", "status"));
 			}
 
 			set
@@ -2000,7 +2000,7 @@ namespace ElroLia
 		public HWSerialNumber() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
+			_dataClassTypeGuid = new global::System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
 			
 			
 		}
@@ -2008,7 +2008,7 @@ namespace ElroLia
 
 		public HWSerialNumber(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
+			_dataClassTypeGuid = new global::System.Guid("cb5e731e-a277-4160-6b95-db088a796a4a");
 			
 		}
 		
@@ -2018,11 +2018,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String ComputerModel 
+		public  global::System.String ComputerModel 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Computer Model"));
+				return ((global::System.String)GetValue("string", "Computer Model"));
 			}
 
 			set
@@ -2031,11 +2031,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String SerialNumber 
+		public  global::System.String SerialNumber 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Serial Number"));
+				return ((global::System.String)GetValue("string", "Serial Number"));
 			}
 
 			set
@@ -2064,7 +2064,7 @@ namespace ElroLia
 		public PPCHWCPU() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
+			_dataClassTypeGuid = new global::System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
 			
 			
 		}
@@ -2072,7 +2072,7 @@ namespace ElroLia
 
 		public PPCHWCPU(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
+			_dataClassTypeGuid = new global::System.Guid("3b35808e-be56-ad45-10f8-ccb4c16316f3");
 			
 		}
 		
@@ -2082,11 +2082,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 Number 
+		public  global::System.Int32 Number 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Number"));
+				return ((global::System.Int32)GetValue("int", "Number"));
 			}
 
 			set
@@ -2095,11 +2095,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Type 
+		public  global::System.String Type 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Type"));
+				return ((global::System.String)GetValue("string", "Type"));
 			}
 
 			set
@@ -2128,7 +2128,7 @@ namespace ElroLia
 		public LineItemsAllocatedFromStock() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+			_dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
 			
 			
 		}
@@ -2136,7 +2136,7 @@ namespace ElroLia
 
 		public LineItemsAllocatedFromStock(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
+			_dataClassTypeGuid = new global::System.Guid("f5cf1c88-1010-4b21-8021-0480fcfa3ed5");
 			
 		}
 		
@@ -2146,11 +2146,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid LineItemID 
+		public  global::System.Guid LineItemID 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Line Item ID"));
+				return ((global::System.Guid)GetValue("Guid", "Line Item ID"));
 			}
 
 			set
@@ -2162,11 +2162,11 @@ namespace ElroLia
 		/// <summary>
 		/// Quantity is written as a plain int; nothing here rejects zero or negative values.
 		/// </summary>
-		public  System.Int32 Quantity 
+		public  global::System.Int32 Quantity 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "Quantity"));
+				return ((global::System.Int32)GetValue("int", "Quantity"));
 			}
 
 			set
@@ -2178,11 +2178,11 @@ namespace ElroLia
 		/// <summary>
 		/// Stockroom and Line Item ID are Guids; the getters throw if the stored value is missing.
 		/// </summary>
-		public  System.Guid Stockroom 
+		public  global::System.Guid Stockroom 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "Stockroom"));
+				return ((global::System.Guid)GetValue("Guid", "Stockroom"));
 			}
 
 			set
@@ -2211,7 +2211,7 @@ namespace ElroLia
 		public ApplicableMicrosoftSoftwareUpdate() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
+			_dataClassTypeGuid = new global::System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
 			
 			
 		}
@@ -2219,7 +2219,7 @@ namespace ElroLia
 
 		public ApplicableMicrosoftSoftwareUpdate(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
+			_dataClassTypeGuid = new global::System.Guid("75da0cca-0095-44e7-8fbe-960fa0d72075");
 			
 		}
 		
@@ -2229,11 +2229,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid InventoryRuleGuid 
+		public  global::System.Guid InventoryRuleGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "InventoryRuleGuid"));
+				return ((global::System.Guid)GetValue("Guid", "InventoryRuleGuid"));
 			}
 
 			set
@@ -2262,7 +2262,7 @@ namespace ElroLia
 		public D_SoftwareUpdateExecutionCode() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+			_dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
 			
 			
 		}
@@ -2270,7 +2270,7 @@ namespace ElroLia
 
 		public D_SoftwareUpdateExecutionCode(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
+			_dataClassTypeGuid = new global::System.Guid("203ffa55-2017-41d4-a6d7-380030ca3cf4");
 			
 		}
 		
@@ -2280,11 +2280,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Int32 ExecutionCode 
+		public  global::System.Int32 ExecutionCode 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "ExecutionCode"));
+				return ((global::System.Int32)GetValue("int", "ExecutionCode"));
 			}
 
 			set
@@ -2314,7 +2314,7 @@ namespace ElroLia
 		public AeXHWActiveTcpUdpPorts() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
+			_dataClassTypeGuid = new global::System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
 			
 			
 		}
@@ -2322,7 +2322,7 @@ namespace ElroLia
 
 		public AeXHWActiveTcpUdpPorts(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
+			_dataClassTypeGuid = new global::System.Guid("b50e2401-5865-43ed-95e7-75f06b77d7ce");
 			
 		}
 		
@@ -2332,11 +2332,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String LocalAddress 
+		public  global::System.String LocalAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Local Address"));
+				return ((global::System.String)GetValue("string", "Local Address"));
 			}
 
 			set
@@ -2345,11 +2345,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String LocalPort 
+		public  global::System.String LocalPort 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Local Port"));
+				return ((global::System.String)GetValue("string", "Local Port"));
 			}
 
 			set
@@ -2358,11 +2358,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProcessName 
+		public  global::System.String ProcessName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProcessName"));
+				return ((global::System.String)GetValue("string", "ProcessName"));
 			}
 
 			set
@@ -2371,11 +2371,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Protocol 
+		public  global::System.String Protocol 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Protocol"));
+				return ((global::System.String)GetValue("string", "Protocol"));
 			}
 
 			set
@@ -2384,11 +2384,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String RemoteAddress 
+		public  global::System.String RemoteAddress 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Remote Address"));
+				return ((global::System.String)GetValue("string", "Remote Address"));
 			}
 
 			set
@@ -2397,11 +2397,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String RemotePort 
+		public  global::System.String RemotePort 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Remote Port"));
+				return ((global::System.String)GetValue("string", "Remote Port"));
 			}
 
 			set
@@ -2410,11 +2410,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String State 
+		public  global::System.String State 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "State"));
+				return ((global::System.String)GetValue("string", "State"));
 			}
 
 			set
@@ -2443,7 +2443,7 @@ namespace ElroLia
 		public AssociatedDocuments() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 			
 			
 		}
@@ -2451,7 +2451,7 @@ namespace ElroLia
 
 		public AssociatedDocuments(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
+			_dataClassTypeGuid = new global::System.Guid("edf501a9-017b-407c-be6e-be27eb558bcb");
 			
 		}
 		
@@ -2461,11 +2461,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.String Description 
+		public  global::System.String Description 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Description"));
+				return ((global::System.String)GetValue("string", "Description"));
 			}
 
 			set
@@ -2474,11 +2474,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String File 
+		public  global::System.String File 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File"));
+				return ((global::System.String)GetValue("string", "File"));
 			}
 
 			set
@@ -2507,7 +2507,7 @@ namespace ElroLia
 		public InventoryRuleExecutionError() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 			
 			
 		}
@@ -2515,7 +2515,7 @@ namespace ElroLia
 
 		public InventoryRuleExecutionError(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
+			_dataClassTypeGuid = new global::System.Guid("22442d0d-e76e-4062-8333-229e708b43f3");
 			
 		}
 		
@@ -2525,11 +2525,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid DataClassGuid 
+		public  global::System.Guid DataClassGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "DataClassGuid"));
+				return ((global::System.Guid)GetValue("Guid", "DataClassGuid"));
 			}
 
 			set
@@ -2538,11 +2538,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ErrorMessage 
+		public  global::System.String ErrorMessage 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ErrorMessage"));
+				return ((global::System.String)GetValue("string", "ErrorMessage"));
 			}
 
 			set
@@ -2555,11 +2555,11 @@ namespace ElroLia
 		/// HResult is an Int32, so codes with the high bit set, which mark failures, read as
 		/// negative numbers.
 		/// </summary>
-		public  System.Int32 HResult 
+		public  global::System.Int32 HResult 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "HResult"));
+				return ((global::System.Int32)GetValue("int", "HResult"));
 			}
 
 			set
@@ -2568,11 +2568,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid RuleGuid 
+		public  global::System.Guid RuleGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "RuleGuid"));
+				return ((global::System.Guid)GetValue("Guid", "RuleGuid"));
 			}
 
 			set
@@ -2602,7 +2602,7 @@ namespace ElroLia
 		public AeXHWBIOS() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
+			_dataClassTypeGuid = new global::System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
 			
 			
 		}
@@ -2610,7 +2610,7 @@ namespace ElroLia
 
 		public AeXHWBIOS(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
+			_dataClassTypeGuid = new global::System.Guid("d902c151-7023-4a3b-9b57-442f1ace188c");
 			
 		}
 		
@@ -2620,11 +2620,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.DateTime BIOSReleaseDate 
+		public  global::System.DateTime BIOSReleaseDate 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "BIOS Release Date"));
+				return ((global::System.DateTime)GetValue("DateTime", "BIOS Release Date"));
 			}
 
 			set
@@ -2633,11 +2633,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BIOSVendor 
+		public  global::System.String BIOSVendor 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BIOS Vendor"));
+				return ((global::System.String)GetValue("string", "BIOS Vendor"));
 			}
 
 			set
@@ -2646,11 +2646,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BIOSVersion 
+		public  global::System.String BIOSVersion 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BIOS Version"));
+				return ((global::System.String)GetValue("string", "BIOS Version"));
 			}
 
 			set
@@ -2679,7 +2679,7 @@ namespace ElroLia
 		public NSSecurityPrivilegeDemand() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
+			_dataClassTypeGuid = new global::System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
 			
 			
 		}
@@ -2687,7 +2687,7 @@ namespace ElroLia
 
 		public NSSecurityPrivilegeDemand(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
+			_dataClassTypeGuid = new global::System.Guid("ededdac7-0590-4d60-98ef-8afde328d79d");
 			
 		}
 		
@@ -2697,11 +2697,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.Guid BatchDemandGuid 
+		public  global::System.Guid BatchDemandGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "BatchDemandGuid"));
+				return ((global::System.Guid)GetValue("Guid", "BatchDemandGuid"));
 			}
 
 			set
@@ -2710,11 +2710,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String BatchDemandResult 
+		public  global::System.String BatchDemandResult 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "BatchDemandResult"));
+				return ((global::System.String)GetValue("string", "BatchDemandResult"));
 			}
 
 			set
@@ -2723,11 +2723,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.Guid PrivilegeGuid 
+		public  global::System.Guid PrivilegeGuid 
 		{
 			get
 			{
-				return ((System.Guid)GetValue("Guid", "PrivilegeGuid"));
+				return ((global::System.Guid)GetValue("Guid", "PrivilegeGuid"));
 			}
 
 			set
@@ -2736,11 +2736,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String PrivilegeName 
+		public  global::System.String PrivilegeName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "PrivilegeName"));
+				return ((global::System.String)GetValue("string", "PrivilegeName"));
 			}
 
 			set
@@ -2749,11 +2749,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime Time 
+		public  global::System.DateTime Time 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "Time"));
 			}
 
 			set
@@ -2762,11 +2762,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String UserName 
+		public  global::System.String UserName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "UserName"));
+				return ((global::System.String)GetValue("string", "UserName"));
 			}
 
 			set
@@ -2775,11 +2775,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String UserSid 
+		public  global::System.String UserSid 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "UserSid"));
+				return ((global::System.String)GetValue("string", "UserSid"));
 			}
 
 			set
@@ -2808,7 +2808,7 @@ namespace ElroLia
 		public AeXSWMSEmailDetails() 
 			: base()
 		{
-			_dataClassTypeGuid = new System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
+			_dataClassTypeGuid = new global::System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
 			
 			
 		}
@@ -2816,7 +2816,7 @@ namespace ElroLia
 
 		public AeXSWMSEmailDetails(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : base(data)
 		{
-			_dataClassTypeGuid = new System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
+			_dataClassTypeGuid = new global::System.Guid("a4d085a1-3b7f-452b-b1c9-de889a647cce");
 			
 		}
 		
@@ -2826,11 +2826,11 @@ namespace ElroLia
 		
 		#region	data class attributes
 
-		public  System.DateTime DirectoryFileTime 
+		public  global::System.DateTime DirectoryFileTime 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "Directory File Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "Directory File Time"));
 			}
 
 			set
@@ -2839,11 +2839,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ExecutableType 
+		public  global::System.String ExecutableType 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Executable Type"));
+				return ((global::System.String)GetValue("string", "Executable Type"));
 			}
 
 			set
@@ -2852,11 +2852,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileDescription 
+		public  global::System.String FileDescription 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Description"));
+				return ((global::System.String)GetValue("string", "File Description"));
 			}
 
 			set
@@ -2865,11 +2865,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileExtension 
+		public  global::System.String FileExtension 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Extension"));
+				return ((global::System.String)GetValue("string", "File Extension"));
 			}
 
 			set
@@ -2878,11 +2878,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.DateTime FileModificationTime 
+		public  global::System.DateTime FileModificationTime 
 		{
 			get
 			{
-				return ((System.DateTime)GetValue("DateTime", "File Modification Time"));
+				return ((global::System.DateTime)GetValue("DateTime", "File Modification Time"));
 			}
 
 			set
@@ -2891,11 +2891,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FileName 
+		public  global::System.String FileName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Name"));
+				return ((global::System.String)GetValue("string", "File Name"));
 			}
 
 			set
@@ -2904,11 +2904,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String FilePath 
+		public  global::System.String FilePath 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "File Path"));
+				return ((global::System.String)GetValue("string", "File Path"));
 			}
 
 			set
@@ -2921,11 +2921,11 @@ namespace ElroLia
 		/// File Size is an Int32, so it holds at most 2147483647; it is read as stored, with no
 		/// conversion.
 		/// </summary>
-		public  System.Int32 FileSize 
+		public  global::System.Int32 FileSize 
 		{
 			get
 			{
-				return ((System.Int32)GetValue("int", "File Size"));
+				return ((global::System.Int32)GetValue("int", "File Size"));
 			}
 
 			set
@@ -2934,11 +2934,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String InternalName 
+		public  global::System.String InternalName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "InternalName"));
+				return ((global::System.String)GetValue("string", "InternalName"));
 			}
 
 			set
@@ -2947,11 +2947,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String KnownAs 
+		public  global::System.String KnownAs 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "KnownAs"));
+				return ((global::System.String)GetValue("string", "KnownAs"));
 			}
 
 			set
@@ -2960,11 +2960,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Language 
+		public  global::System.String Language 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Language"));
+				return ((global::System.String)GetValue("string", "Language"));
 			}
 
 			set
@@ -2973,11 +2973,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String Manufacturer 
+		public  global::System.String Manufacturer 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "Manufacturer"));
+				return ((global::System.String)GetValue("string", "Manufacturer"));
 			}
 
 			set
@@ -2986,11 +2986,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProductName 
+		public  global::System.String ProductName 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProductName"));
+				return ((global::System.String)GetValue("string", "ProductName"));
 			}
 
 			set
@@ -2999,11 +2999,11 @@ namespace ElroLia
 			}
 		}
 		
-		public  System.String ProductVersion 
+		public  global::System.String ProductVersion 
 		{
 			get
 			{
-				return ((System.String)GetValue("string", "ProductVersion"));
+				return ((global::System.String)GetValue("string", "ProductVersion"));
 			}
 
 			set

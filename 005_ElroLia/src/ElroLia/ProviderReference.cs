@@ -14,37 +14,37 @@ namespace ElroLia
     {
         public ProviderReference() : base()
         {
-            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+            _dataClassTypeGuid = new global::System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
         }
 
         public ProviderReference(DataClassRowData data) : base(data)
         {
-            _dataClassTypeGuid = new System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
+            _dataClassTypeGuid = new global::System.Guid("d4f94ba7-1ee3-4547-b8c2-3cf693cf602a");
         }
 
-		public System.Guid ArticleTypeGuid
+		public global::System.Guid ArticleTypeGuid
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","ArticleTypeGuid"));
+                return ((global::System.Guid)GetValue("Guid","ArticleTypeGuid"));
             }
             set {}
 		}
 
-		public System.Guid CultureGuid
+		public global::System.Guid CultureGuid
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","CultureGuid"));
+                return ((global::System.Guid)GetValue("Guid","CultureGuid"));
             }
             set {}
 		}
 
-		public System.Guid ProviderGuid
+		public global::System.Guid ProviderGuid
 		{
             get
             {
-                return ((System.Guid)GetValue("Guid","ProviderGuid"));
+                return ((global::System.Guid)GetValue("Guid","ProviderGuid"));
             }
             set {}
 		}
@@ -60,12 +60,12 @@ namespace ElroLia
             set {}
 		}
 
-		public System.DateTime ReleaseDate
+		public global::System.DateTime ReleaseDate
 		{
             get
             {
                 // Casting to DateTime throws when the release date is empty.
-                return ((System.DateTime)GetValue("DateTime","ReleaseDate"));
+                return ((global::System.DateTime)GetValue("DateTime","ReleaseDate"));
             }
             set {}
 		}

@@ -1,24 +1,24 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for a record whose single field is also named Reboot.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class Reboot : BaseDataClass
     {
         
         public Reboot()
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
         
         public Reboot(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
+            _dataClassTypeGuid = new global::System.Guid("c14991ec-505e-4266-9662-751b8381aa88");
         }
         
         /// <summary>

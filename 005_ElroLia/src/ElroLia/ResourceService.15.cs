@@ -1,9 +1,9 @@
 namespace ElroLia
 {
-    using System;
-    using System.Collections;
-    using System.Web.Services;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Web.Services;
+    using global::System.Xml.Serialization;
     using Alvovio.Workflow.Core.ResourceModelService;
 
     public partial class ResourceService
@@ -15,24 +15,24 @@ namespace ElroLia
         /// </summary>
         public ElroLia.DeskPhone[] GetAllDeskPhones(ElroLia.DeskPhoneDataClasses[] fetchDataWith, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((DeskPhone[]) (ServiceHelper.GetAllResourcesOfType(System.Type.GetType("ElroLia.DeskPhone"), fetchDataWith, nsName, token, useHttps)));
+            return ((DeskPhone[]) (ServiceHelper.GetAllResourcesOfType(global::System.Type.GetType("ElroLia.DeskPhone"), fetchDataWith, nsName, token, useHttps)));
         }
         
         /// <summary>
         /// Creates the phone when its Id is empty and updates it otherwise. Returns the server id
         /// and leaves the object with no dirty attributes.
         /// </summary>
-        public System.Guid SaveDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public global::System.Guid SaveDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);bool isNew = false;
             // An empty Guid marks a phone that does not exist on the server yet. It is created
             // first so that the data rows below are saved against a real resource id.
-            if ((deskPhone.Id.Equals(System.Guid.Empty) == true))
+            if ((deskPhone.Id.Equals(global::System.Guid.Empty) == true))
             {
                 // isNew makes every later block bypass the IsDirty check for this save.
                 isNew = true;
                 // create the new resource
-                ElroLia.DeskPhone outval = ((DeskPhone) (ServiceHelper.CreateResource(deskPhone.Name, deskPhone.Description, deskPhone.ParentFolderGUID, System.Type.GetType("ElroLia.DeskPhone"), nsName, token, useHttps)));
+                ElroLia.DeskPhone outval = ((DeskPhone) (ServiceHelper.CreateResource(deskPhone.Name, deskPhone.Description, deskPhone.ParentFolderGUID, global::System.Type.GetType("ElroLia.DeskPhone"), nsName, token, useHttps)));
                 // The id is stored through SetProtectedInfo, not a property setter. After this
                 // point deskPhone.Id carries the server id, and the later
                 // RemoveDataClassFromResource calls depend on it.
@@ -268,7 +268,7 @@ namespace ElroLia
         /// <summary>
         /// Removes the whole resource. Associations are not broken here first.
         /// </summary>
-        public void DeleteDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void DeleteDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             resourceService.DeleteResource(deskPhoneId);
@@ -283,9 +283,9 @@ namespace ElroLia
         /// The association is treated as single-valued. If the server returns several users, only
         /// the first is returned; if it returns none, the result is null.
         /// </summary>
-        public ElroLia.User GetUserOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.User GetUserOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            User[] retVal = ((User[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "UserOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
+            User[] retVal = ((User[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "UserOwnersForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.User"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -305,13 +305,13 @@ namespace ElroLia
         /// A lookup is needed first because BreakAssociation takes the child ids to unlink. When no
         /// owner is linked, no break call is made.
         /// </summary>
-        public void ClearUserOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearUserOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.User retVal = this.GetUserOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -325,12 +325,12 @@ namespace ElroLia
         /// Clearing before forming keeps at most one owner linked. Without it, a second call would
         /// leave two users linked, and the getter would return only one of them.
         /// </summary>
-        public void SetUserOwnersForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetUserOwnersForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearUserOwnersForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("UserOwnersForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -342,9 +342,9 @@ namespace ElroLia
         /// <summary>
         /// Returns every linked asset. The association is multi-valued, unlike the owner links.
         /// </summary>
-        public ElroLia.Asset[] GetAssociatedAssetsForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Asset[] GetAssociatedAssetsForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            return ((Asset[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "AssociatedAssetsForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps)));
+            return ((Asset[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "AssociatedAssetsForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Asset"), nsName, token, useHttps)));
         }
         
         public void ClearAssociatedAssetsForDeskPhone(ElroLia.DeskPhone deskPhone, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
@@ -356,7 +356,7 @@ namespace ElroLia
         /// Breaks all current asset links in one call, using ids built from the fetched resources.
         /// Nothing is sent when none exist.
         /// </summary>
-        public void ClearAssociatedAssetsForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearAssociatedAssetsForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Asset[] retVals = this.GetAssociatedAssetsForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
@@ -375,7 +375,7 @@ namespace ElroLia
         /// <summary>
         /// Only the given asset ids are unlinked. A null or empty array makes no server call.
         /// </summary>
-        public void RemoveAssociatedAssetsForDeskPhoneById(System.Guid[] associatedAssetsIds, System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void RemoveAssociatedAssetsForDeskPhoneById(global::System.Guid[] associatedAssetsIds, global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             if (((associatedAssetsIds != null) 
@@ -394,11 +394,11 @@ namespace ElroLia
         /// The existing asset links are cleared first, so after this call the phone is linked to
         /// exactly childId. Use RemoveAssociatedAssets to drop specific links instead.
         /// </summary>
-        public void SetAssociatedAssetsForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetAssociatedAssetsForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             this.ClearAssociatedAssetsForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("AssociatedAssetsForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -410,9 +410,9 @@ namespace ElroLia
         /// <summary>
         /// Single-valued like the owner links: returns the first schedule found, or null.
         /// </summary>
-        public ElroLia.DepreciationSchedule GetBookDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.DepreciationSchedule GetBookDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "BookDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "BookDepreciationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -431,13 +431,13 @@ namespace ElroLia
         /// <summary>
         /// Unlinks only the schedule currently found. No call is made when none is linked.
         /// </summary>
-        public void ClearBookDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearBookDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule retVal = this.GetBookDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -451,12 +451,12 @@ namespace ElroLia
         /// Clear-then-form keeps the book schedule unique. The custom depreciation association is
         /// separate and is not affected.
         /// </summary>
-        public void SetBookDepreciationForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetBookDepreciationForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearBookDepreciationForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("BookDepreciationForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -469,9 +469,9 @@ namespace ElroLia
         /// Returns the first department owner, or null. This is a different association from
         /// DepartmentForDeskPhone.
         /// </summary>
-        public ElroLia.Department GetDepartmentOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Department GetDepartmentOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentOwnersForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentOwnersForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -487,13 +487,13 @@ namespace ElroLia
             this.ClearDepartmentOwnersForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearDepartmentOwnersForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentOwnersForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department retVal = this.GetDepartmentOwnersForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -506,12 +506,12 @@ namespace ElroLia
         /// <summary>
         /// Replaces any existing department owner so that exactly one stays linked.
         /// </summary>
-        public void SetDepartmentOwnersForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentOwnersForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearDepartmentOwnersForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentOwnersForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -523,9 +523,9 @@ namespace ElroLia
         /// <summary>
         /// Same single-result rule as the book schedule, under its own association name.
         /// </summary>
-        public ElroLia.DepreciationSchedule GetCustomDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.DepreciationSchedule GetCustomDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "CustomDepreciationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
+            DepreciationSchedule[] retVal = ((DepreciationSchedule[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "CustomDepreciationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.DepreciationSchedule"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -541,13 +541,13 @@ namespace ElroLia
             this.ClearCustomDepreciationForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearCustomDepreciationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearCustomDepreciationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.DepreciationSchedule retVal = this.GetCustomDepreciationForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -560,12 +560,12 @@ namespace ElroLia
         /// <summary>
         /// Replaces the custom schedule only. Any book schedule link remains.
         /// </summary>
-        public void SetCustomDepreciationForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetCustomDepreciationForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearCustomDepreciationForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("CustomDepreciationForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -577,9 +577,9 @@ namespace ElroLia
         /// <summary>
         /// Returns the first linked department, or null.
         /// </summary>
-        public ElroLia.Department GetDepartmentForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Department GetDepartmentForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
+            Department[] retVal = ((Department[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "DepartmentForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Department"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];
@@ -595,13 +595,13 @@ namespace ElroLia
             this.ClearDepartmentForDeskPhoneById(deskPhone.Id, nsName, token, useHttps);
         }
         
-        public void ClearDepartmentForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void ClearDepartmentForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             ElroLia.Department retVal = this.GetDepartmentForDeskPhoneById(deskPhoneId, nsName, token, useHttps);
             if ((retVal != null))
             {
-                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), deskPhoneId, new System.Guid[] {
+                resourceService.BreakAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), deskPhoneId, new global::System.Guid[] {
                             retVal.Id});
             }
         }
@@ -614,12 +614,12 @@ namespace ElroLia
         /// <summary>
         /// Replaces the linked department. The department owner link is not changed.
         /// </summary>
-        public void SetDepartmentForDeskPhoneById(System.Guid parentId, System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public void SetDepartmentForDeskPhoneById(global::System.Guid parentId, global::System.Guid childId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
             Alvovio.Workflow.Core.ResourceModelService.ResourceModelService resourceService = ServiceHelper.GetService(nsName, token, useHttps);
             // clear association first since 1-1
             this.ClearDepartmentForDeskPhoneById(parentId, nsName, token, useHttps);
-            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), parentId, new System.Guid[] {
+            resourceService.FormAssociation(EnumHelper.GetGuidForEnum("DepartmentForDeskPhone"), parentId, new global::System.Guid[] {
                         childId});
         }
         
@@ -631,9 +631,9 @@ namespace ElroLia
         /// <summary>
         /// Returns the first linked location, or null when the phone has none.
         /// </summary>
-        public ElroLia.Location GetLocationForDeskPhoneById(System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
+        public ElroLia.Location GetLocationForDeskPhoneById(global::System.Guid deskPhoneId, string nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, bool useHttps)
         {
-            Location[] retVal = ((Location[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "LocationForDeskPhone", System.Type.GetType("ElroLia.DeskPhone"), System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
+            Location[] retVal = ((Location[]) (ServiceHelper.GetAssociatedResourcesForParent(deskPhoneId, "LocationForDeskPhone", global::System.Type.GetType("ElroLia.DeskPhone"), global::System.Type.GetType("ElroLia.Location"), nsName, token, useHttps)));
             if ((retVal.Length > 0))
             {
                 return retVal[0];

@@ -27,21 +27,21 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid LocationGuid {
+        public global::System.Guid LocationGuid {
             get {
                 // The (System.Guid) cast unboxes the returned object. If the stored value is not a
                 // boxed Guid, it throws InvalidCastException rather than converting.
-                return ((System.Guid)(GetValue("Guid", "LocationGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "LocationGuid")));
             }
             set {
             }
         }
-        public System.DateTime ScanDate {
+        public global::System.DateTime ScanDate {
             get {
                 // The column name "Scan Date" contains a space, while the property name does not.
                 // The lookup uses the exact string, so renaming the property must not touch this
                 // literal.
-                return ((System.DateTime)(GetValue("DateTime", "Scan Date")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Scan Date")));
             }
             set {
             }
@@ -148,9 +148,9 @@ namespace ElroLia {
         public InstalledMicrosoftSoftwareUpdate(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("9d326bb4-75d4-4db9-9946-59141bd1d44e");
         }
-        public System.Guid InventoryRuleGuid {
+        public global::System.Guid InventoryRuleGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "InventoryRuleGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "InventoryRuleGuid")));
             }
             set {
             }
@@ -209,9 +209,9 @@ namespace ElroLia {
         public NSScheduledEvent(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("db3ea90a-f2f7-4763-90fa-fe8705bf2f31");
         }
-        public System.Guid ItemGuid {
+        public global::System.Guid ItemGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ItemGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ItemGuid")));
             }
             set {
             }
@@ -223,9 +223,9 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime StartTime {
+        public global::System.DateTime StartTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "StartTime")));
+                return ((global::System.DateTime)(GetValue("DateTime", "StartTime")));
             }
             set {
             }
@@ -252,9 +252,9 @@ namespace ElroLia {
         public AeXACResourceInventorySummary(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("1143249f-c128-4572-9804-42fd8407affa");
         }
-        public System.Guid DataClassGuid {
+        public global::System.Guid DataClassGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "DataClassGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "DataClassGuid")));
             }
             set {
             }
@@ -266,23 +266,23 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime FirstCreated {
+        public global::System.DateTime FirstCreated {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "FirstCreated")));
+                return ((global::System.DateTime)(GetValue("DateTime", "FirstCreated")));
             }
             set {
             }
         }
-        public System.DateTime LastUpdated {
+        public global::System.DateTime LastUpdated {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "LastUpdated")));
+                return ((global::System.DateTime)(GetValue("DateTime", "LastUpdated")));
             }
             set {
             }
         }
-        public System.Guid LocalServerGuid {
+        public global::System.Guid LocalServerGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "LocalServerGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "LocalServerGuid")));
             }
             set {
             }
@@ -301,9 +301,9 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid ResourceTypeGuid {
+        public global::System.Guid ResourceTypeGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ResourceTypeGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ResourceTypeGuid")));
             }
             set {
             }
@@ -315,9 +315,9 @@ namespace ElroLia {
             set {
             }
         }
-        public System.Guid ServerGuid {
+        public global::System.Guid ServerGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "ServerGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "ServerGuid")));
             }
             set {
             }
@@ -347,9 +347,9 @@ namespace ElroLia {
         public SoftwarePurchaseOwners(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("04cb9894-fbeb-49d5-990d-93b347631572");
         }
-        public System.Guid Owner {
+        public global::System.Guid Owner {
             get {
-                return ((System.Guid)(GetValue("Guid", "Owner")));
+                return ((global::System.Guid)(GetValue("Guid", "Owner")));
             }
             set {
                 // A Guid is a value type, so an unset Owner is written as Guid.Empty rather than
@@ -437,9 +437,9 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime ReleaseDate {
+        public global::System.DateTime ReleaseDate {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "ReleaseDate")));
+                return ((global::System.DateTime)(GetValue("DateTime", "ReleaseDate")));
             }
             set {
             }
@@ -532,9 +532,9 @@ namespace ElroLia {
         public AeXSWMicrosoftOffice(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("98cd7bac-905b-41c6-b77b-7125f64ce5f2");
         }
-        public System.DateTime DirectoryFileTime {
+        public global::System.DateTime DirectoryFileTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Directory File Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Directory File Time")));
             }
             set {
             }
@@ -560,9 +560,9 @@ namespace ElroLia {
             set {
             }
         }
-        public System.DateTime FileModificationTime {
+        public global::System.DateTime FileModificationTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "File Modification Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "File Modification Time")));
             }
             set {
             }
@@ -893,23 +893,23 @@ namespace ElroLia {
         /// The leading underscore is part of the server column name, "_CategoryGuid", and the
         /// property keeps it to match.
         /// </summary>
-        public System.Guid _CategoryGuid {
+        public global::System.Guid _CategoryGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CategoryGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CategoryGuid")));
             }
             set {
             }
         }
-        public System.Guid _MonitorPackGuid {
+        public global::System.Guid _MonitorPackGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_MonitorPackGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_MonitorPackGuid")));
             }
             set {
             }
         }
-        public System.Guid _SolutionGuid {
+        public global::System.Guid _SolutionGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_SolutionGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_SolutionGuid")));
             }
             set {
             }
@@ -1017,9 +1017,9 @@ namespace ElroLia {
         /// UUID is unboxed as a Guid. The stored value must already be a Guid, not a string form of
         /// one.
         /// </summary>
-        public System.Guid UUID {
+        public global::System.Guid UUID {
             get {
-                return ((System.Guid)(GetValue("Guid", "UUID")));
+                return ((global::System.Guid)(GetValue("Guid", "UUID")));
             }
             set {
             }
@@ -1035,9 +1035,9 @@ namespace ElroLia {
         public AeXACInventoryResults(DataClassRowData data) : base(data) {
             _dataClassTypeGuid = new global::System.Guid("bbfb84e5-3117-4022-8f6c-550d62ac1331");
         }
-        public System.DateTime CollectionTime {
+        public global::System.DateTime CollectionTime {
             get {
-                return ((System.DateTime)(GetValue("DateTime", "Collection Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Collection Time")));
             }
             set {
             }
@@ -1143,9 +1143,9 @@ namespace ElroLia {
         /// The underscore prefix belongs to the column name "_CurrencyGuid", and it must be kept in
         /// both the getter and the setter.
         /// </summary>
-        public System.Guid _CurrencyGuid {
+        public global::System.Guid _CurrencyGuid {
             get {
-                return ((System.Guid)(GetValue("Guid", "_CurrencyGuid")));
+                return ((global::System.Guid)(GetValue("Guid", "_CurrencyGuid")));
             }
             set {
                 SetValue("Guid", "_CurrencyGuid", value);
@@ -1162,9 +1162,9 @@ namespace ElroLia {
                 SetValue("string", "_ExchangeRate", value);
             }
         }
-        public System.Guid CatalogItem {
+        public global::System.Guid CatalogItem {
             get {
-                return ((System.Guid)(GetValue("Guid", "Catalog Item")));
+                return ((global::System.Guid)(GetValue("Guid", "Catalog Item")));
             }
             set {
                 SetValue("Guid", "Catalog Item", value);
@@ -1186,17 +1186,17 @@ namespace ElroLia {
                 SetValue("string", "Display Name", value);
             }
         }
-        public System.Guid LineItemID {
+        public global::System.Guid LineItemID {
             get {
-                return ((System.Guid)(GetValue("Guid", "Line Item ID")));
+                return ((global::System.Guid)(GetValue("Guid", "Line Item ID")));
             }
             set {
                 SetValue("Guid", "Line Item ID", value);
             }
         }
-        public System.Guid Owner {
+        public global::System.Guid Owner {
             get {
-                return ((System.Guid)(GetValue("Guid", "Owner")));
+                return ((global::System.Guid)(GetValue("Guid", "Owner")));
             }
             set {
                 SetValue("Guid", "Owner", value);

@@ -1,18 +1,18 @@
 namespace ElroLia
 {
-    using System;
+    using global::System;
     
     
     /// <summary>
     /// Wrapper for the summary of one software audit scan.
     /// </summary>
-    [System.Serializable()]
+    [global::System.Serializable()]
     public class SWAuditResults : BaseDataClass
     {
         
         public SWAuditResults()
         {
-            _dataClassTypeGuid = new System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
+            _dataClassTypeGuid = new global::System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
         }
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace ElroLia
         public SWAuditResults(Alvovio.Workflow.Core.ResourceModelService.DataClassRowData data) : 
                 base(data)
         {
-            _dataClassTypeGuid = new System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
+            _dataClassTypeGuid = new global::System.Guid("451d0c0f-b28c-e568-8f68-25349569bf63");
         }
         
         public string AgentVersion
@@ -75,11 +75,11 @@ namespace ElroLia
             }
         }
         
-        public System.DateTime ScanTime
+        public global::System.DateTime ScanTime
         {
             get
             {
-                return ((System.DateTime)(GetValue("DateTime", "Scan Time")));
+                return ((global::System.DateTime)(GetValue("DateTime", "Scan Time")));
             }
             set
             {

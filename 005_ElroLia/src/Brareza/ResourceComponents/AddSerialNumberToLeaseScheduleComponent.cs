@@ -4,6 +4,7 @@ using Alvovio.Workflow.Core;
 using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Core.Data.TypeEditors;
@@ -209,9 +210,7 @@ namespace Brareza.ResourceComponents
                     
 				bool UseHTTPSValue = (bool)UseHTTPS.GetValue(data);
                     
-				// Reads the field rather than the SecurityToken property, so a token never read
-				// through the property is still null here.
-				ProxySecurityToken SecurityTokenValue = (ProxySecurityToken)(data[_securityToken]);
+				ProxySecurityToken SecurityTokenValue = (ProxySecurityToken)(data[SecurityToken]);
                      
 				global::ElroLia.ResourceService myBrarezaWebService = null;
 				myBrarezaWebService = new global::ElroLia.ResourceService();

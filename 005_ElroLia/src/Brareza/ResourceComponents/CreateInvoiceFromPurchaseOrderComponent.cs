@@ -90,7 +90,7 @@ namespace Brareza.ResourceComponents
 		}
 		VariableOrValueDataType useHttps = new VariableOrValueDataType(typeof(bool));
 		[Category("Authentication")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[VariableType(typeof(ProxySecurityToken))]
 		[PropertyIndex(1)]
 		public string SecurityToken
@@ -143,7 +143,7 @@ namespace Brareza.ResourceComponents
 		string _resultName = "CreateInvoiceFromPurchaseOrder_Result";
 		[VariableType(typeof(Invoice), false, true)]
 		[Category("Output")]
-		[System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[global::System.ComponentModel.Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
 		[StringNotEmptyRule("'Result Variable Name' must be supplied")]
 		public string ResultVariableName
 		{
@@ -202,9 +202,7 @@ namespace Brareza.ResourceComponents
 				PurchaseOrder order_ = (PurchaseOrder)order.GetValue(data);
 				string notificationServerName_ = NotificationServerName.GetValue(data) as string;
 				bool useHTTPS_ = (bool)UseHTTPS.GetValue(data);
-				// Uses the raw field, so the "[Global].NSAuthenticationToken" default is in force
-				// only if the SecurityToken getter has already filled it.
-				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[_securityToken];
+				ProxySecurityToken SecurityToken_ = (ProxySecurityToken)data[SecurityToken];
 
 				ResourceService serviceProxy_ = new ResourceService();
 

@@ -85,11 +85,11 @@ namespace Brareza.ResourceComponents
         }
 
         // This holds the name of a workflow variable, not the token itself. Run looks it up in the
-        // data with data[_securityToken] and casts the result to ProxySecurityToken.
+        // data with data[SecurityToken] and casts the result to ProxySecurityToken.
         [PropertyIndex(1)]
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             // An empty or null name falls back to the global token variable. The getter writes
@@ -139,7 +139,7 @@ namespace Brareza.ResourceComponents
         [VariableType(typeof(Location), false, true)]
         [StringNotEmptyRule("'Result Variable Name' must be supplied")]
         [Category("Output")]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string ResultVariableName
         {
             get { return _resultName; }
@@ -216,7 +216,7 @@ namespace Brareza.ResourceComponents
                 Location Location = (Location)location.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
                 ResourceService s = new ResourceService();
                 string methodVarName = ResultVariableName;
@@ -337,12 +337,12 @@ namespace Brareza.ResourceComponents
             set { useHttps = value; }
         }
 
-        // This holds a variable name that Run resolves through data[_securityToken], not the token
+        // This holds a variable name that Run resolves through data[SecurityToken], not the token
         // value itself.
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
         [PropertyIndex(1)]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             // An empty name falls back to the global token variable, and the getter stores that
@@ -455,7 +455,7 @@ namespace Brareza.ResourceComponents
                 Location hierarchy = (Location)this.hierarchy.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService s = new ResourceService();
@@ -556,7 +556,7 @@ namespace Brareza.ResourceComponents
         [PropertyIndex(1)]
         [Category("Authentication")]
         [VariableType(typeof(ProxySecurityToken))]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string SecurityToken
         {
             get
@@ -619,7 +619,7 @@ namespace Brareza.ResourceComponents
         [VariableType(typeof(FixedAssetCatalogItem), true, true)]
         [StringNotEmptyRule("'Result Variable Name' must be supplied")]
         [Category("Output")]
-        [Editor(typeof(VariableTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(VariableTypeEditor), typeof(global::System.Drawing.Design.UITypeEditor))]
         public string ResultVariableName
         {
             get { return _resultName; }
@@ -693,7 +693,7 @@ namespace Brareza.ResourceComponents
                 FixedAssetCatalogItemDataClasses[] fetchDataWith = (FixedAssetCatalogItemDataClasses[])this.fetchDataWith.GetValue(data);
                 string notificationServer = NotificationServerName.GetValue(data) as string;
                 bool useHttps = (bool)UseHTTPS.GetValue(data);
-                ProxySecurityToken securityToken = (ProxySecurityToken)data[_securityToken];
+                ProxySecurityToken securityToken = (ProxySecurityToken)data[SecurityToken];
 
 
                 ResourceService s = new ResourceService();

@@ -1,12 +1,6 @@
 namespace Jalmedor.TaskComponents {
     using System;
     using System.Linq;
-    using Brareza;
-    using Brareza.NS.Projects;
-    using Brareza.NS;
-    using Brareza.NS.ConsoleSettingsSecurityMode;
-    using Brareza.NS.Utilities;
-    using Brareza.Common.Filtering;
     using System.Text;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -24,7 +18,7 @@ namespace Jalmedor.TaskComponents {
     using Alvovio.Workflow.Core;
     using JalteZa.Components.Default.Security;
     
-    [HideIfNSVersionNotRegisteredAttribute(Version.Version_7)]
+    [HideIfNSVersionNotRegisteredAttribute(Alvovio.Workflow.Core.Version.Version_7)]
     [ComponentNameAttribute("ExecuteEmailSoftwareproductwithlicensewithin10ofcomplianceComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [PropertyPageOrderAttribute(new string[] {
@@ -318,7 +312,7 @@ namespace Jalmedor.TaskComponents {
         }
     }
     
-    [HideIfNSVersionNotRegisteredAttribute(Version.Version_7)]
+    [HideIfNSVersionNotRegisteredAttribute(Alvovio.Workflow.Core.Version.Version_7)]
     [ComponentNameAttribute("GetEmailSoftwareproductwithlicensewithin10ofcomplianceResultsComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [PropertyPageOrderAttribute(new string[] {

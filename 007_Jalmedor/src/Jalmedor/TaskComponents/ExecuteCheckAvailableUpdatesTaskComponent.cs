@@ -14,12 +14,13 @@ using JalteZa.Core.Data.DataTypes;
 using System.ComponentModel;
 using System.Drawing.Design;
 using JalteZa.Core.Data.TypeEditors;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 
 namespace Jalmedor.TaskComponents
 {
     // tasks.ExecuteCheckAvailableUpdatesTask
-	[HideIfNSVersionNotRegistered(Version.Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
 	[ComponentName("ExecuteCheckAvailableUpdatesTaskComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]

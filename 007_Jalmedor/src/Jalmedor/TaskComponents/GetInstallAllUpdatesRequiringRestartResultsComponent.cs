@@ -14,13 +14,14 @@ using JalteZa.Core.Data.DataTypes;
 using System.ComponentModel;
 using System.Drawing.Design;
 using JalteZa.Core.Data.TypeEditors;
+using DataTypes = JalteZa.Core.Data.DataTypes;
 
 
 namespace Jalmedor.TaskComponents
 {
     // tasks.GetInstallAllUpdatesRequiringRestartResults
 	[ComponentImage("BrarezaComponent.png", typeof(BaseBrarezaSinglePathWSComponent))]
-	[HideIfNSVersionNotRegistered(Version.Version7)]
+	[HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.Version7)]
 	[PropertyPageJoin("Configuration", new string[] { "headers", "Input", "Output" })]
 	[ComponentName("GetInstallAllUpdatesRequiringRestartResultsComponent (SMP 7)")]
 	[ComponentCategory("Alvovio.SMP 7.Tasks")]
