@@ -179,6 +179,11 @@ namespace RunStep
             IDataHandler handler = DataHandlerRegistry.Find(type);
             if (handler == null) throw new ArgumentException("No data handler for " + type.FullName);
             object value = handler.CreateNew(false);
+            if (value is IList)
+            {
+                foreach (string item in text.Split(',')) ((IList)value).Add(item.Trim());
+                return value;
+            }
             foreach (string member in text.Split(';'))
             {
                 string[] kv = member.Split(new[] { ':' }, 2);
