@@ -134,10 +134,8 @@ namespace RunStep
             object current = property.GetValue(step, null);
             if (current is VariableOrValueDataType)
             {
-                VariableOrValueDataType value = (VariableOrValueDataType)current;
-                if (text.StartsWith("@")) value.Variables.Add(text.Substring(1));
-                else value.DefaultValue = Make(value.Type, text);
-                property.SetValue(step, value, null);
+                Fill((VariableOrValueDataType)current, text);
+                property.SetValue(step, current, null);
             }
             else if (current is ArrayBuilderDataType)
             {
@@ -145,8 +143,7 @@ namespace RunStep
                 foreach (string item in text.Split(','))
                 {
                     VariableOrValueDataType element = new VariableOrValueDataType(value.Type);
-                    if (item.Trim().StartsWith("@")) element.Variables.Add(item.Trim().Substring(1));
-                    else element.DefaultValue = Make(value.Type, item.Trim());
+                    Fill(element, item.Trim());
                     value.Items.Add(element);
                 }
                 property.SetValue(step, value, null);
@@ -155,6 +152,13 @@ namespace RunStep
             {
                 property.SetValue(step, Make(property.PropertyType, text), null);
             }
+        }
+
+        /// <summary>"@Name" binds the value to the process variable Name; any other text is its constant.</summary>
+        private static void Fill(VariableOrValueDataType value, string text)
+        {
+            if (text.StartsWith("@")) value.Variables.Add(text.Substring(1));
+            else value.DefaultValue = Make(value.Type, text);
         }
 
         /// <summary>A constant of the given type from its text; a part's own type through its data handler.</summary>
@@ -168,9 +172,6 @@ namespace RunStep
                 for (int i = 0; i < items.Length; i++) array.SetValue(Make(type.GetElementType(), items[i].Trim()), i);
                 return array;
             }
-            if (type == typeof(Guid)) return new Guid(text);
-            if (type.IsEnum) return Enum.Parse(type, text, true);
-            if (type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime)) return Convert.ChangeType(text, type);
             if (type == typeof(AsciiMergeDataType)) return new AsciiMergeDataType { PreMergedData = text };
             if (type == typeof(JalteZa.Core.Data.Basic.FileDataType)) return new JalteZa.Core.Data.Basic.FileDataType { Contents = System.IO.File.ReadAllBytes(text) };
             System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter(type);

@@ -55,10 +55,7 @@ namespace NsServer
 
         public Guid G(string name)
         {
-            var s = S(name);
-            Guid g;
-            if (s == null || !Guid.TryParse(s.Trim(), out g)) throw SoapFault.Bad("Parameter " + name + " of " + Name + " is not a guid: " + s);
-            return g;
+            return ParseGuid(S(name), "Parameter " + name + " of " + Name);
         }
 
         public static Guid ParseGuid(string s, string what)
