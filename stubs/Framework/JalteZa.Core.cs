@@ -3,7 +3,10 @@
 namespace JalteZa.Core
 {
     using System;
+    using System.Collections.Generic;
+    using System.Reflection;
     using JalteZa.Core.Data;
+    using JalteZa.Core.Data.DataTypes;
     using JalteZa.Framework;
 
     /// <summary>The base of a step with one path out: run, validation, settings and console logging.</summary>
@@ -17,16 +20,48 @@ namespace JalteZa.Core
             return new InvalidReason[0];
         }
 
-        /// <summary>What the engine and the designer ask: the step's validation reasons.</summary>
+        /// <summary>What the engine and the designer ask: the step's validation reasons, then one blocking
+        /// reason per public property whose rule attribute finds it empty.</summary>
         public InvalidReason[] GetInvalidReasons()
         {
-            return RunValidation();
+            List<InvalidReason> reasons = new List<InvalidReason>(RunValidation());
+            foreach (PropertyInfo property in GetType().GetProperties())
+            {
+                foreach (Attribute rule in property.GetCustomAttributes(true))
+                {
+                    string message;
+                    bool empty;
+                    if (rule is StringNotEmptyRuleAttribute)
+                    {
+                        message = ((StringNotEmptyRuleAttribute)rule).Message;
+                        empty = string.IsNullOrEmpty(property.GetValue(this) as string);
+                    }
+                    else if (rule is VariableOrValueNotEmptyRuleAttribute)
+                    {
+                        message = ((VariableOrValueNotEmptyRuleAttribute)rule).Message;
+                        VariableOrValueDataType value = property.GetValue(this) as VariableOrValueDataType;
+                        empty = value == null || !value.IsFilledIn();
+                    }
+                    else if (rule is ArrayBuilderNotEmptyRuleAttribute)
+                    {
+                        message = ((ArrayBuilderNotEmptyRuleAttribute)rule).Message;
+                        ArrayBuilderDataType value = property.GetValue(this) as ArrayBuilderDataType;
+                        empty = value == null || value.Items.Count == 0;
+                    }
+                    else continue;
+                    if (empty)
+                    {
+                        reasons.Add(new InvalidReason(this, message ?? "'" + property.Name + "' must be filled in", property.Name));
+                    }
+                }
+            }
+            return reasons.ToArray();
         }
 
         /// <summary>False when a blocking reason (one without a BreakLevel) exists.</summary>
         public bool IsValid()
         {
-            foreach (InvalidReason reason in RunValidation())
+            foreach (InvalidReason reason in GetInvalidReasons())
             {
                 if (reason.IsBlocking) return false;
             }
@@ -48,17 +83,17 @@ namespace JalteZa.Core
 
         public void LogDebug(IData data, string message)
         {
-            Console.WriteLine("DEBUG [" + GetType().Name + "] " + message);
+            if (IsDebugEnabled) Console.WriteLine("DEBUG [" + GetType().Name + "] " + message);
         }
 
         public void LogError(IData data, string message)
         {
-            Console.WriteLine("ERROR [" + GetType().Name + "] " + message);
+            if (IsErrorEnabled) Console.WriteLine("ERROR [" + GetType().Name + "] " + message);
         }
 
         public void LogError(IData data, Exception ex)
         {
-            Console.WriteLine("ERROR [" + GetType().Name + "] " + ex);
+            if (IsErrorEnabled) Console.WriteLine("ERROR [" + GetType().Name + "] " + ex);
         }
     }
 

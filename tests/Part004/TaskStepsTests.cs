@@ -74,6 +74,17 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void J15_an_empty_Run_Name_blocks_with_its_message_until_filled_in()
+        {
+            ExecuteFindFileComponent step = new ExecuteFindFileComponent { AssignedResources = Guids(AllComputers) };
+            Assert.Equal("Variable Run Name must be filled in", step.GetInvalidReasons().Single(r => r.IsBlocking).Message);
+            Assert.False(step.IsValid());
+
+            step.instanceName.DefaultValue = "Find notepad";
+            Assert.True(step.IsValid());
+        }
+
+        [Fact]
         public void The_run_names_AssignedResources_as_comma_separated_guids()
         {
             Guid instance = ExecuteFindFile(ns.Data(), AllComputers, Servers);

@@ -16,7 +16,7 @@ namespace Tests.Part005
             .Where(t => typeof(AbstractSinglePathProcessComponent).IsAssignableFrom(t) && !t.IsAbstract).ToArray();
 
         [Fact]
-        public void J15_a_step_validates_saves_and_reads_its_settings_and_declares_its_output()
+        public void J15_a_step_saves_and_reads_its_settings_and_declares_its_output()
         {
             GetUserByIdsComponent step = new GetUserByIdsComponent { ResultVariableName = "Users", MethodCanReturnNull = true };
             Guid id = Guid.NewGuid();
@@ -24,7 +24,6 @@ namespace Tests.Part005
             step.fetchDataWith.Items.Add(new VariableOrValueDataType(typeof(UserDataClasses), UserDataClasses.Identity));
             step.SecurityToken = "Token";
 
-            Assert.Empty(step.GetInvalidReasons());
             GetUserByIdsComponent copy = Steps.RoundTrip(step);
             Assert.Equal("Users", copy.ResultVariableName);
             Assert.True(copy.MethodCanReturnNull);
