@@ -13,6 +13,7 @@ namespace NsServer.Services
         public override string[] Paths { get { return new[] { "/brareza/service/resourcemodel.asmx", "/brareza/nswebservice/resourcemodel.asmx" }; } }
 
         static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+        static readonly XNamespace Xsd = "http://www.w3.org/2001/XMLSchema";
 
         protected override void Register()
         {
@@ -142,15 +143,17 @@ namespace NsServer.Services
             }).ToArray();
         }
 
-        /// <summary>A field value as an object-typed element: with the xsi:type it was saved with.</summary>
+        /// <summary>A field value as an object-typed element: with the xsi:type it was saved with; the older model
+        /// (005's path) has no decimal type and gives a double as text, as its classes read it.</summary>
         static XElement Value(Req r, Field f)
         {
             if (f.Value == null) return null;
             var e = r.E("Value", f.Value);
-            if (f.Type != null)
+            var type = f.Type == Xsd + "double" && r.Path == "/brareza/service/resourcemodel.asmx" ? Xsd + "string" : f.Type;
+            if (type != null)
             {
-                e.Add(new XAttribute(XNamespace.Xmlns + "vt", f.Type.NamespaceName));
-                e.Add(new XAttribute(Xsi + "type", "vt:" + f.Type.LocalName));
+                e.Add(new XAttribute(XNamespace.Xmlns + "vt", type.NamespaceName));
+                e.Add(new XAttribute(Xsi + "type", "vt:" + type.LocalName));
             }
             return e;
         }
