@@ -398,8 +398,8 @@ namespace ElroLia
 		}
 
 		public void SetBarcodeForAssetById(String barcode, Guid assetId, String nsName, ProxySecurityToken token, bool useHttps){
-			// Only the Identity class is loaded before the save. If the asset is not found, the
-			// call does nothing.
+			// Only the Identity class is loaded; the classes not read stay null, so the save keeps
+			// them as stored. If the asset is not found, the call does nothing.
 			Asset[] assets = GetAssetByIds(new Guid[]{assetId}, new AssetDataClasses[]{AssetDataClasses.Identity}, nsName,token,useHttps);
 			if (assets != null && assets.Length > 0){
 				Asset asset = assets[0];

@@ -228,7 +228,7 @@ namespace ElroLia
 		/// <param name="resource">POX object for use as the data retriever</param>
 		/// <param name="dataClassName">name of the data class stored for the resource</param>
 		/// <param name="t"> Type token for the dataclass derived object to instantiate and populate.</param>
-		/// <returns></returns>
+		/// <returns>null when the resource was read without that data class, so a save does not send it</returns>
 		public static BaseDataClass[] PopulateDataClassArray( BaseResource resource, string dataClassName, Type t )
 		{
 			DataClassData  dcData = null ;
@@ -251,7 +251,7 @@ namespace ElroLia
 			}
 			// ToArray(t) makes an array of the concrete type t, so t must derive from
 			// BaseDataClass for the cast to succeed.
-			return ( BaseDataClass[] )returnList.ToArray( t );
+			return dcData == null ? null : ( BaseDataClass[] )returnList.ToArray( t );
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace ElroLia
 		{
 			BaseDataClass[] returnVal = PopulateDataClassArray( resource, s, t );
 
-			if( returnVal.Length > 0 )
+			if( returnVal != null && returnVal.Length > 0 )
 				return returnVal[ 0 ] ;
 			else
 				return null;
