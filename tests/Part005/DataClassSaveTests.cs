@@ -32,5 +32,21 @@ namespace Tests.Part005
             Assert.Equal("BC-77", read.Identity.Barcode);
             Assert.Equal(new[] { "Purchase", "Repair" }, read.CostItems.Select(c => c.Description));
         }
+
+        [Fact]
+        public void Adding_a_serial_to_a_lease_schedule_keeps_its_serials_and_cost_items()
+        {
+            Guid id = new Guid("40000000-0000-0000-0000-000000000091");
+            AddSerialNumberToLeaseScheduleComponent step = new AddSerialNumberToLeaseScheduleComponent();
+            step.serialNumber.DefaultValue = "SN-B002";
+            step.leaseSchedule.DefaultValue = new LeaseSchedule { Id = id };
+
+            step.Run(ns.Data());
+
+            LeaseScheduleDataClasses[] all = (LeaseScheduleDataClasses[])Enum.GetValues(typeof(LeaseScheduleDataClasses));
+            LeaseSchedule read = new ResourceService().GetLeaseScheduleByIds(new[] { id }, all, ns.Server.Address, new ProxySecurityToken(), false).Single();
+            Assert.Equal(new[] { "SN-A001", "SN-B002" }, read.CoveredHardware.Select(c => c.SerialNumber));
+            Assert.Equal(2, read.CostItems.Length);
+        }
     }
 }

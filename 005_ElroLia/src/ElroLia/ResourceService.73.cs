@@ -25,8 +25,8 @@ namespace ElroLia
         public static Guid UPDATE_NETWORK_RESOURCE_ITEM = new Guid("d463d678-2e59-40ec-baa6-5011df1506fe");
 
         /// <summary>
-        /// Sets the serial number of a <see cref="LeaseSchedule"/> object.  If 'serialNumber' is not null and not yet listed it removes
-        /// all <see cref="CoveredHardware"/> items and adds one <see cref="CoveredHardware"/> item for the serial number.
+        /// Adds the serial number to a <see cref="LeaseSchedule"/> object.  If 'serialNumber' is not null and not yet listed it removes
+        /// all <see cref="CoveredHardware"/> items, then adds them back with one <see cref="CoveredHardware"/> item for the serial number.
         /// </summary>
         /// <param name="serialNumber">SerialNumber</param>
         /// <param name="leaseScheduleId">Guid LeaseScheduleId</param>
@@ -56,15 +56,14 @@ namespace ElroLia
                 shArray = sobjLSs[0].CoveredHardware;
 
                 // With no covered hardware array, the code still falls through and saves twice,
-                // ending with the single new serial.
+                // ending with the new serial alone.
                 if (shArray != null)
                 {
                     foreach (ElroLia.CoveredHardware allCoveredHardware in shArray)
                     {
                         sh = allCoveredHardware;
                         // The match uses string Equals, so it is ordinal and case-sensitive.
-                        // "abc123" does not match "ABC123", and the second call would replace the
-                        // list.
+                        // "abc123" does not match "ABC123", and the second call would add it again.
                         if ((sh != null) && (serialNumber.Equals(sh.SerialNumber)))
                         {
                             // The serial is already listed, so the call returns without saving.
@@ -76,18 +75,22 @@ namespace ElroLia
                     foreach (ElroLia.CoveredHardware allCoveredHardware in shArray)
                     {
                         sh = allCoveredHardware;
-                        // Every existing item is dropped, so afterwards the schedule lists exactly
-                        // one serial number: the one passed in. Any other serials are lost, not
-                        // kept.
                         sobjLSs[0].RemoveCoveredHardwareItem(sh);
                     }
                 }
 
                 // Two saves, and the order matters. The first save stores the schedule with its
-                // covered hardware emptied. The second stores it with only the new serial. If the
-                // second save fails, the schedule is left with no covered hardware at all.
+                // covered hardware emptied. The second stores it with the items it had and the new
+                // serial. If the second save fails, the schedule is left with no covered hardware at all.
                 this.SaveLeaseSchedule(sobjLSs[0], nsName, token, useHttps);
 
+                if (shArray != null)
+                {
+                    foreach (ElroLia.CoveredHardware allCoveredHardware in shArray)
+                    {
+                        sobjLSs[0].AddCoveredHardwareItem(allCoveredHardware);
+                    }
+                }
                 newSh = new CoveredHardware();
                 newSh.SerialNumber = serialNumber;
                 sobjLSs[0].AddCoveredHardwareItem(newSh);
