@@ -1,6 +1,7 @@
 // Stand-in of the Notification Server's /brareza/asdk.task/TaskManagementService.asmx (both proxy versions,
 // TaskMgmtWS and TaskMgmtWS7): no machine runs a task. ExecuteTask records a run on the resources its
-// parameters name and completes it at once; each of those resources reports the outputs the task's seed entry lists.
+// parameters name, less those a parameter excludes, and completes it at once; each of those resources
+// reports the outputs the task's seed entry lists.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,7 +26,8 @@ namespace NsServer.Services
         {
             // The parameters document: <parameters><parameter><name>..</name><value>..</value></parameter>...</parameters>.
             // Every guid in a value (comma-separated) names a resource, or a collection / group / target whose
-            // members the run takes; @AssignedResources must name known ones. A run naming none runs on the server.
+            // members the run takes, less the members a parameter that excludes (ExcludeCollections, ResourcesToExclude)
+            // names; @AssignedResources must name known ones. A run left with none runs on the server.
             On("ExecuteTask", r =>
             {
                 var task = Store.Item(Req.ParseGuid(r.S("taskGuid"), "taskGuid"), "Task");
@@ -33,6 +35,7 @@ namespace NsServer.Services
                 try { doc = XElement.Parse(string.IsNullOrEmpty(r.S("parametersXml")) ? "<parameters/>" : r.S("parametersXml")); }
                 catch (XmlException e) { throw SoapFault.Bad("parametersXml is not well formed: " + e.Message); }
                 var run = new TaskRun { Instance = Guid.NewGuid(), Task = task.Guid, Name = r.S("instanceName"), Parameters = doc.ToString(SaveOptions.DisableFormatting) };
+                var excluded = new HashSet<Guid>();
                 foreach (var p in doc.Elements("parameter"))
                 {
                     var name = (string)p.Element("name") ?? "";
@@ -42,9 +45,11 @@ namespace NsServer.Services
                         if (!Guid.TryParse(s.Trim(), out g)) continue;
                         bool known = Store.Resources.ContainsKey(g) || Store.Items.ContainsKey(g);
                         if (!known && name == "@AssignedResources") throw SoapFault.NotFound("Resource or collection", g);
-                        if (known) foreach (var m in Store.Members(g).OrderBy(x => x)) if (!run.Resources.Contains(m)) run.Resources.Add(m);
+                        if (known && name.IndexOf("Exclude", StringComparison.OrdinalIgnoreCase) >= 0) excluded.UnionWith(Store.Members(g));
+                        else if (known) foreach (var m in Store.Members(g).OrderBy(x => x)) if (!run.Resources.Contains(m)) run.Resources.Add(m);
                     }
                 }
+                run.Resources.RemoveAll(excluded.Contains);
                 if (run.Resources.Count == 0 && Store.ServerResource != Guid.Empty) run.Resources.Add(Store.ServerResource);
                 Store.TaskRuns[run.Instance] = run;
                 task.Runs.Add("ExecuteTask " + run.Instance + " " + run.Started.ToString("o"));
