@@ -107,13 +107,6 @@ namespace NsServer
             if (v is double) return XmlConvert.ToString((double)v);
             return v;
         }
-
-        /// <summary>An element that reads as null (xsi:nil) or the value.</summary>
-        public XElement ENil(string name, object value)
-        {
-            if (value == null) return new XElement(Ns + name, new XAttribute(Xsi + "nil", "true"));
-            return E(name, value);
-        }
     }
 
     public delegate object Handler(Req r);

@@ -112,7 +112,6 @@ namespace NsServer
         public string Parameters;
         public readonly List<Guid> Resources = new List<Guid>();
         public DateTime Started = DateTime.UtcNow;
-        public DateTime Ended = DateTime.UtcNow;
     }
 
     public class Contact

@@ -22,14 +22,12 @@ namespace NsServer.Services
                 it.Sql = r.S("SQLQuery");
                 return Details(r, it);
             });
-            Both("CreateCollection2", r => Create(r, r.Need("name")));
             Both("CreateResourceCollection", r => Create(r, r.Need("name")));
             Both("AddInclusions", r => { Add(Coll(r).Inclusions, r.S("itemGuids")); return null; });
             Both("AddExclusions", r => { Add(Coll(r).Exclusions, r.S("itemGuids")); return null; });
             Both("RemoveInclusions", r => { Remove(Coll(r).Inclusions, r.S("itemGuids")); return null; });
             Both("RemoveExclusions", r => { Remove(Coll(r).Exclusions, r.S("itemGuids")); return null; });
             Both("AddResourcesToCollection", r => { Add(Coll(r).Resources, r.S("resourceGuids"), true); return null; });
-            Both("ExcludeResourcesFromCollection", r => { Add(Coll(r).Exclusions, r.S("resourceGuids"), true); return null; });
             Both("ChangeSQLQuery", r => { Coll(r).Sql = r.S("sqlQuery"); return null; });
             Both("SetCollectionDataSourceToRawSqlQuery", r => { Coll(r).Sql = r.S("sqlQuery"); return null; });
             On("UpdateCollections", r =>
