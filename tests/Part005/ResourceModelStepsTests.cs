@@ -120,10 +120,13 @@ namespace Tests.Part005
             NsServer.Resource request = Put("PR-10", typeof(PurchaseRequest));
             CreatePurchaseOrderFromPurchaseRequestByIdComponent step = new CreatePurchaseOrderFromPurchaseRequestByIdComponent();
             step.requestId.DefaultValue = request.Guid;
+            ProcessData data = ns.Data();
 
-            step.Run(ns.Data());
+            step.Run(data);
+            GetAllPurchaseOrdersComponent all = new GetAllPurchaseOrdersComponent();
+            all.Run(data);
 
-            Assert.StartsWith("Callback Create Purchase Order from Purchase Request (" + ResourceService.CREATE_PO_FROM_PR_ITEM + ")", request.Runs.Single());
+            Assert.Contains(((PurchaseOrder[])data[all.ResultVariableName]), o => o.Name == "PR-10");
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // Stand-in of the Notification Server's /brareza/service/itemmodel.asmx (item model, as 005 calls it):
-// callback actions and schedule runs are recorded on their item; window actions answer a URL of this server.
+// callback actions and schedule runs are recorded on their item, and a callback action creates a resource of
+// the type it names (Creates), named after the item; window actions answer a URL of this server.
 using System;
 
 namespace NsServer.Services
@@ -15,6 +16,12 @@ namespace NsServer.Services
                 var action = Store.Item(r.G("actionItemGuid"));
                 var entry = "Callback " + action.Name + " (" + action.Guid + ")" + (string.IsNullOrEmpty(r.S("parameters")) ? "" : " " + r.S("parameters"));
                 Runs(r.G("itemGuid")).Add(entry + " " + DateTime.UtcNow.ToString("o"));
+                string type;
+                if (action.Props.TryGetValue("Creates", out type))
+                {
+                    var made = new Resource { Guid = Guid.NewGuid(), TypeGuid = Req.ParseGuid(type, "Creates"), Name = Name(r.G("itemGuid")), CreatedBy = Store.User, OwnerNs = Store.NsGuid };
+                    Store.Resources[made.Guid] = made;
+                }
                 return null;
             });
             On("ExecuteScheduleItem", r =>
@@ -29,6 +36,12 @@ namespace NsServer.Services
                 var action = Store.Item(r.G("windowActionGuid"));
                 return Store.BaseUrl + "/brareza/itemaction.aspx?action=" + action.Guid + "&item=" + item;
             });
+        }
+
+        string Name(Guid g)
+        {
+            Item it;
+            return Store.Items.TryGetValue(g, out it) ? it.Name : Store.Resource(g).Name;
         }
 
         /// <summary>The run list of an item or resource (fault for an unknown guid).</summary>
