@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Xml.Linq;
 using Brareza.ResourceComponents;
 using ElroLia;
 using JalteZa.Components.Default.Security;
@@ -13,6 +12,11 @@ namespace Tests.Part005
     [Collection("NS")]
     public class ResourceModelStepsTests
     {
+        // Seeded resources (stubs/NsServer/seed.xml): users, locations, an asset, a purchase request.
+        private static readonly Guid Jdoe = new Guid("40000000-0000-0000-0000-000000000011"), Asmith = new Guid("40000000-0000-0000-0000-000000000012"),
+            Bmanager = new Guid("40000000-0000-0000-0000-000000000013"), Paris = new Guid("40000000-0000-0000-0000-000000000021"),
+            Berlin = new Guid("40000000-0000-0000-0000-000000000022"), Laptop = new Guid("40000000-0000-0000-0000-000000000051"),
+            Pr1 = new Guid("40000000-0000-0000-0000-000000000061");
         private readonly NsFixture ns;
 
         public ResourceModelStepsTests(NsFixture ns)
@@ -23,44 +27,40 @@ namespace Tests.Part005
         [Fact]
         public void J13_gets_users_by_ids_with_the_data_classes_asked_for_and_all_users()
         {
-            NsServer.Resource ann = Put("ann", typeof(User), Class(new GlobalUserGeneralDetails(), "Global User General Details", "Company", "Acme"), Class(new Identity(), "Identity", "Barcode", "U-1"));
-            NsServer.Resource bob = Put("bob", typeof(User), Class(new GlobalUserGeneralDetails(), "Global User General Details", "Company", "Initech"));
             GetUserByIdsComponent step = new GetUserByIdsComponent();
-            step.ids.Items.Add(new VariableOrValueDataType(typeof(Guid), new[] { ann.Guid, bob.Guid }));
+            step.ids.Items.Add(new VariableOrValueDataType(typeof(Guid), new[] { Jdoe, Asmith }));
             step.fetchDataWith.Items.Add(new VariableOrValueDataType(typeof(UserDataClasses), UserDataClasses.GlobalUserGeneralDetails));
             ProcessData data = ns.Data();
 
             step.Run(data);
 
             User[] users = (User[])data[step.ResultVariableName];
-            Assert.Equal(new[] { "ann", "bob" }, users.Select(u => u.Name));
-            Assert.Equal(new[] { "Acme", "Initech" }, users.Select(u => u.GlobalUserGeneralDetails.Company));
+            Assert.Equal(new[] { "jdoe", "asmith" }, users.Select(u => u.Name));
+            Assert.Equal(new[] { "John", "Anna" }, users.Select(u => u.GlobalUserGeneralDetails.GivenName));
             Assert.Null(users[0].Identity);
 
             GetAllUsersComponent all = new GetAllUsersComponent();
             all.Run(data);
             User[] everyone = (User[])data[all.ResultVariableName];
             Assert.Equal(ns.Server.Store.Resources.Values.Count(r => r.TypeGuid == new User().ResourceTypeGUID), everyone.Length);
-            Assert.Contains(everyone, u => u.Id == bob.Guid);
+            Assert.Contains(everyone, u => u.Id == Asmith);
         }
 
         [Fact]
         public void J13_sets_gets_and_clears_a_users_location()
         {
-            NsServer.Resource user = Put("carol", typeof(User));
-            NsServer.Resource berlin = Put("Berlin", typeof(Location));
             ProcessData data = ns.Data();
             SetLocationForUserComponent set = new SetLocationForUserComponent();
-            set.user.DefaultValue = new User { Id = user.Guid };
-            set.location.DefaultValue = new Location { Id = berlin.Guid };
+            set.user.DefaultValue = new User { Id = Asmith };
+            set.location.DefaultValue = new Location { Id = Berlin };
 
             set.Run(data);
             GetLocationForUserComponent get = new GetLocationForUserComponent { MethodCanReturnNull = true };
-            get.user.DefaultValue = new User { Id = user.Guid };
+            get.user.DefaultValue = new User { Id = Asmith };
             get.Run(data);
-            Assert.Equal("Berlin", ((Location)data[get.ResultVariableName]).Name);
+            Assert.Equal("Berlin Office", ((Location)data[get.ResultVariableName]).Name);
 
-            new ResourceService().ClearLocationForUserById(user.Guid, ns.Server.Address, Token(data), false);
+            new ResourceService().ClearLocationForUserById(Asmith, ns.Server.Address, Token(data), false);
             get.Run(data);
             Assert.Null(data[get.ResultVariableName]);
         }
@@ -87,28 +87,26 @@ namespace Tests.Part005
         [Fact]
         public void J13_approves_a_purchase_request()
         {
-            NsServer.Resource request = Put("PR-9", typeof(PurchaseRequest), Class(new RequestStatus(), "Request Status", "Approval Status", "Pending"));
             ApprovePurchaseRequestComponent step = new ApprovePurchaseRequestComponent();
-            step.request.DefaultValue = new PurchaseRequest { Id = request.Guid };
+            step.request.DefaultValue = new PurchaseRequest { Id = Pr1 };
 
             step.Run(ns.Data());
 
-            NsServer.Field status = request.DataClasses[new RequestStatus().DataClassTypeGuid].Rows.Single().Single(f => f.Name == "Approval Status");
+            NsServer.Field status = ns.Server.Store.Resources[Pr1].DataClasses[new RequestStatus().DataClassTypeGuid].Rows.Single().Single(f => f.Name == "Approval Status");
             Assert.Equal("Approved", status.Value);
         }
 
         [Fact]
         public void J13_sets_and_gets_an_assets_barcode()
         {
-            NsServer.Resource asset = Put("Laptop Z", typeof(Asset));
             ProcessData data = ns.Data();
             SetBarcodeForAssetByIdComponent set = new SetBarcodeForAssetByIdComponent();
             set.barcode.DefaultValue = "BC-42";
-            set.assetId.DefaultValue = asset.Guid;
+            set.assetId.DefaultValue = Laptop;
 
             set.Run(data);
             GetBarcodeForAssetComponent get = new GetBarcodeForAssetComponent();
-            get.asset.DefaultValue = new Asset { Id = asset.Guid };
+            get.asset.DefaultValue = new Asset { Id = Laptop };
             get.Run(data);
 
             Assert.Equal("BC-42", data[get.ResultVariableName]);
@@ -117,50 +115,43 @@ namespace Tests.Part005
         [Fact]
         public void J13_runs_the_item_model_action_that_makes_a_purchase_order_from_a_request()
         {
-            NsServer.Resource request = Put("PR-10", typeof(PurchaseRequest));
             CreatePurchaseOrderFromPurchaseRequestByIdComponent step = new CreatePurchaseOrderFromPurchaseRequestByIdComponent();
-            step.requestId.DefaultValue = request.Guid;
+            step.requestId.DefaultValue = Pr1;
             ProcessData data = ns.Data();
 
             step.Run(data);
             GetAllPurchaseOrdersComponent all = new GetAllPurchaseOrdersComponent();
             all.Run(data);
 
-            Assert.Contains(((PurchaseOrder[])data[all.ResultVariableName]), o => o.Name == "PR-10");
+            Assert.Contains(((PurchaseOrder[])data[all.ResultVariableName]), o => o.Name == "PR-0001 Laptops");
         }
 
         [Fact]
         public void A_single_valued_association_gives_its_first_child_or_null()
         {
-            NsServer.Resource user = Put("dave", typeof(User));
-            NsServer.Resource first = Put("First", typeof(Location));
-            Associate("LocationForUser", user, first, Put("Second", typeof(Location)));
+            Associate("LocationForUser", Bmanager, Paris, Berlin);
             ResourceService service = new ResourceService();
             ProcessData data = ns.Data();
 
-            Assert.Equal(first.Guid, service.GetLocationForUserById(user.Guid, ns.Server.Address, Token(data), false).Id);
-            Assert.Null(service.GetLocationForUserById(Put("erin", typeof(User)).Guid, ns.Server.Address, Token(data), false));
+            Assert.Equal(Paris, service.GetLocationForUserById(Bmanager, ns.Server.Address, Token(data), false).Id);
+            Assert.Null(service.GetLocationForUserById(Asmith, ns.Server.Address, Token(data), false));
 
             GetLocationForUserComponent step = new GetLocationForUserComponent();
-            step.user.DefaultValue = new User { Id = Put("frank", typeof(User)).Guid };
+            step.user.DefaultValue = new User { Id = Asmith };
             Assert.Equal("Null return is not allowed", Assert.Throws<Exception>(() => step.Run(data)).Message);
         }
 
         [Fact]
         public void Set_clears_the_old_link_before_it_forms_the_new_one()
         {
-            NsServer.Resource user = Put("gina", typeof(User));
-            NsServer.Resource old = Put("Old", typeof(Location));
-            NsServer.Resource now = Put("New", typeof(Location));
-            Associate("LocationForUser", user, old);
             SetLocationForUserComponent step = new SetLocationForUserComponent();
-            step.user.DefaultValue = new User { Id = user.Guid };
-            step.location.DefaultValue = new Location { Id = now.Guid };
+            step.user.DefaultValue = new User { Id = Jdoe };
+            step.location.DefaultValue = new Location { Id = Berlin };
 
             step.Run(ns.Data());
 
             Guid association = NsServer.Store.NameGuid("LocationForUser");
-            Assert.Equal(new[] { now.Guid }, ns.Server.Store.Associations.Where(a => a.Type == association && a.Parent == user.Guid).Select(a => a.Child));
+            Assert.Equal(new[] { Berlin }, ns.Server.Store.Associations.Where(a => a.Type == association && a.Parent == Jdoe).Select(a => a.Child));
         }
 
         [Fact]
@@ -187,33 +178,11 @@ namespace Tests.Part005
             return (ProxySecurityToken)data["[Global].NSAuthenticationToken"];
         }
 
-        /// <summary>Puts a resource of the part's type into the stand-in's store.</summary>
-        private NsServer.Resource Put(string name, Type type, params NsServer.DataClass[] classes)
+        private void Associate(string name, Guid parent, params Guid[] children)
         {
-            NsServer.Resource resource = new NsServer.Resource { Guid = Guid.NewGuid(), Name = name, TypeGuid = ((BaseResource)Activator.CreateInstance(type)).ResourceTypeGUID };
-            foreach (NsServer.DataClass c in classes) resource.DataClasses[c.Guid] = c;
-            ns.Server.Store.Resources[resource.Guid] = resource;
-            return resource;
-        }
-
-        /// <summary>A data class of one row of string fields, under the server's display name of it.</summary>
-        private static NsServer.DataClass Class(BaseDataClass type, string name, params string[] fieldsAndValues)
-        {
-            NsServer.DataClass c = new NsServer.DataClass { Guid = type.DataClassTypeGuid, Name = name };
-            c.Rows.Add(Enumerable.Range(0, fieldsAndValues.Length / 2).Select(i => new NsServer.Field
+            foreach (Guid child in children)
             {
-                Name = fieldsAndValues[2 * i],
-                Type = XName.Get("string", "http://www.w3.org/2001/XMLSchema"),
-                Value = fieldsAndValues[2 * i + 1],
-            }).ToList());
-            return c;
-        }
-
-        private void Associate(string name, NsServer.Resource parent, params NsServer.Resource[] children)
-        {
-            foreach (NsServer.Resource child in children)
-            {
-                ns.Server.Store.Associations.Add(new NsServer.Association { Type = NsServer.Store.NameGuid(name), Parent = parent.Guid, Child = child.Guid });
+                ns.Server.Store.Associations.Add(new NsServer.Association { Type = NsServer.Store.NameGuid(name), Parent = parent, Child = child });
             }
         }
     }

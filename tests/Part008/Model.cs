@@ -7,17 +7,14 @@ using LorveTra;
 
 namespace Tests.Part008
 {
-    /// <summary>Resources put into the stand-in for 008's tests, and values made as the engine makes them.</summary>
+    /// <summary>The seeded resources 008's tests use (stubs/NsServer/seed.xml), and values made as the engine makes them.</summary>
     public static class Model
     {
         public static readonly ProxySecurityToken Token = new ProxySecurityToken { UserName = "admin", Password = "admin" };
-
-        public static Guid Add<T>(NsFixture ns, string name) where T : BaseResource, new()
-        {
-            NsServer.Resource resource = new NsServer.Resource { Guid = Guid.NewGuid(), Name = name, TypeGuid = new T().ResourceTypeGUID };
-            ns.Server.Store.Resources[resource.Guid] = resource;
-            return resource.Guid;
-        }
+        public static readonly Guid Jdoe = new Guid("40000000-0000-0000-0000-000000000011"), Asmith = new Guid("40000000-0000-0000-0000-000000000012"),
+            Bmanager = new Guid("40000000-0000-0000-0000-000000000013"), Sales = new Guid("40000000-0000-0000-0000-000000000031"),
+            It = new Guid("40000000-0000-0000-0000-000000000032"), Laptop = new Guid("40000000-0000-0000-0000-000000000051"),
+            Pr2 = new Guid("40000000-0000-0000-0000-000000000062"), Lease = new Guid("40000000-0000-0000-0000-000000000091");
 
         public static string[] NamesOf<T>(NsFixture ns) where T : BaseResource, new()
         {

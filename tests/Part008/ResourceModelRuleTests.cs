@@ -38,7 +38,7 @@ namespace Tests.Part008
         [Fact]
         public void A_single_valued_association_gives_its_first_row_or_null()
         {
-            Guid user = Model.Add<User>(ns, "two managers"), first = Model.Add<User>(ns, "first"), second = Model.Add<User>(ns, "second");
+            Guid user = Model.Bmanager, first = Model.Jdoe, second = Model.Asmith;
             GetManagerForUserComponent get = new GetManagerForUserComponent { user = Model.Value<User>(user) };
             ProcessData data = ns.Data();
             Assert.Equal("Null return is not allowed", Assert.Throws<Exception>(() => get.Run(data)).Message);
@@ -52,9 +52,9 @@ namespace Tests.Part008
         [Fact]
         public void Set_clears_the_links_there_were_before_forming_the_new_one()
         {
-            Guid asset = Model.Add<Asset>(ns, "shared asset"), old1 = Model.Add<CostCenter>(ns, "old 1"), old2 = Model.Add<CostCenter>(ns, "old 2"), now = Model.Add<CostCenter>(ns, "now");
-            Associate("CostCenterForAsset", asset, old1);
-            Associate("CostCenterForAsset", asset, old2);
+            // The asset has the seeded link to Sales; with one to IT as well, both go and Sales is formed anew.
+            Guid asset = Model.Laptop, now = Model.Sales;
+            Associate("CostCenterForAsset", asset, Model.It);
 
             new SetCostCenterForAssetComponent { asset = Model.Value<Asset>(asset), costCenter = Model.Value<CostCenter>(now) }.Run(ns.Data());
 

@@ -22,21 +22,20 @@ namespace Tests.Part008
         [Fact]
         public void Get_all_and_get_by_ids_give_the_users_of_the_server()
         {
-            Guid extra = Model.Add<User>(ns, "zuser");
             ProcessData data = ns.Data();
             new GetAllUsersComponent().Run(data);
             Assert.Equal(Model.NamesOf<User>(ns), ((User[])data["GetAllUsers_Result"]).Select(u => u.Name).OrderBy(n => n));
 
             GetUserByIdsComponent byIds = new GetUserByIdsComponent();
-            byIds.ids.Items.Add(new VariableOrValueDataType(typeof(Guid), extra));
+            byIds.ids.Items.Add(new VariableOrValueDataType(typeof(Guid), Model.Asmith));
             byIds.Run(data);
-            Assert.Equal(new[] { "zuser" }, ((User[])data["GetUserByIds_Result"]).Select(u => u.Name));
+            Assert.Equal(new[] { "asmith" }, ((User[])data["GetUserByIds_Result"]).Select(u => u.Name));
         }
 
         [Fact]
         public void An_association_is_set_read_and_cleared()
         {
-            Guid user = Model.Add<User>(ns, "employee"), manager = Model.Add<User>(ns, "boss");
+            Guid user = Model.Asmith, manager = Model.Jdoe;
             ProcessData data = ns.Data();
             new SetManagerForUserComponent { user = Model.Value<User>(user), manager = Model.Value<User>(manager) }.Run(data);
 
@@ -72,17 +71,16 @@ namespace Tests.Part008
         [Fact]
         public void Approving_a_purchase_request_sets_its_status()
         {
-            Guid request = Model.Add<PurchaseRequest>(ns, "PR-T1");
-            new ApprovePurchaseRequestComponent { request = Model.Value<PurchaseRequest>(request) }.Run(ns.Data());
+            new ApprovePurchaseRequestComponent { request = Model.Value<PurchaseRequest>(Model.Pr2) }.Run(ns.Data());
 
-            PurchaseRequest read = new ResourceService().GetPurchaseRequestByIds(new[] { request }, new[] { PurchaseRequestDataClasses.RequestStatus }, ns.Server.Address, Model.Token, false).Single();
+            PurchaseRequest read = new ResourceService().GetPurchaseRequestByIds(new[] { Model.Pr2 }, new[] { PurchaseRequestDataClasses.RequestStatus }, ns.Server.Address, Model.Token, false).Single();
             Assert.Equal("Approved", read.RequestStatus.ApprovalStatus);
         }
 
         [Fact]
         public void Serial_number_and_barcode_of_an_asset_are_set_and_read()
         {
-            Guid asset = Model.Add<Asset>(ns, "Laptop T");
+            Guid asset = Model.Laptop;
             ProcessData data = ns.Data();
             SetBarcodeForAssetComponent setBarcode = new SetBarcodeForAssetComponent { asset = Model.Value<Asset>(asset) };
             setBarcode.barcode.DefaultValue = "BC-T1";
@@ -100,20 +98,17 @@ namespace Tests.Part008
         [Fact]
         public void Lease_schedule_serial_numbers_are_added_and_removed()
         {
-            LeaseSchedule schedule = new LeaseSchedule { Name = "Lease T" };
-            schedule.AddCoveredHardwareItem(new CoveredHardware { SerialNumber = "A" });
-            Guid id = new ResourceService().SaveLeaseSchedule(schedule, ns.Server.Address, Model.Token, false);
             ProcessData data = ns.Data();
 
-            AddSerialNumberToLeaseScheduleComponent add = new AddSerialNumberToLeaseScheduleComponent { leaseSchedule = Model.Value<LeaseSchedule>(id) };
-            add.serialNumber.DefaultValue = "B";
+            AddSerialNumberToLeaseScheduleComponent add = new AddSerialNumberToLeaseScheduleComponent { leaseSchedule = Model.Value<LeaseSchedule>(Model.Lease) };
+            add.serialNumber.DefaultValue = "SN-T2";
             add.Run(data);
-            Assert.Equal(new[] { "A", "B" }, Model.Serials(ns, id));
+            Assert.Equal(new[] { "SN-A001", "SN-T2" }, Model.Serials(ns, Model.Lease));
 
-            RemoveSerialNumberFromLeaseScheduleComponent remove = new RemoveSerialNumberFromLeaseScheduleComponent { leaseSchedule = Model.Value<LeaseSchedule>(id) };
-            remove.serialNumber.DefaultValue = "A";
+            RemoveSerialNumberFromLeaseScheduleComponent remove = new RemoveSerialNumberFromLeaseScheduleComponent { leaseSchedule = Model.Value<LeaseSchedule>(Model.Lease) };
+            remove.serialNumber.DefaultValue = "SN-A001";
             remove.Run(data);
-            Assert.Equal(new[] { "B" }, Model.Serials(ns, id));
+            Assert.Equal(new[] { "SN-T2" }, Model.Serials(ns, Model.Lease));
         }
     }
 }
