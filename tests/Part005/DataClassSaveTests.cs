@@ -40,13 +40,14 @@ namespace Tests.Part005
             AddSerialNumberToLeaseScheduleComponent step = new AddSerialNumberToLeaseScheduleComponent();
             step.serialNumber.DefaultValue = "SN-B002";
             step.leaseSchedule.DefaultValue = new LeaseSchedule { Id = id };
+            LeaseScheduleDataClasses[] all = (LeaseScheduleDataClasses[])Enum.GetValues(typeof(LeaseScheduleDataClasses));
+            Func<LeaseSchedule> read = () => new ResourceService().GetLeaseScheduleByIds(new[] { id }, all, ns.Server.Address, new ProxySecurityToken(), false).Single();
+            string[] serials = read().CoveredHardware.Select(c => c.SerialNumber).ToArray();
 
             step.Run(ns.Data());
 
-            LeaseScheduleDataClasses[] all = (LeaseScheduleDataClasses[])Enum.GetValues(typeof(LeaseScheduleDataClasses));
-            LeaseSchedule read = new ResourceService().GetLeaseScheduleByIds(new[] { id }, all, ns.Server.Address, new ProxySecurityToken(), false).Single();
-            Assert.Equal(new[] { "SN-A001", "SN-B002" }, read.CoveredHardware.Select(c => c.SerialNumber));
-            Assert.Equal(2, read.CostItems.Length);
+            Assert.Equal(serials.Concat(new[] { "SN-B002" }), read().CoveredHardware.Select(c => c.SerialNumber));
+            Assert.Equal(2, read().CostItems.Length);
         }
     }
 }
