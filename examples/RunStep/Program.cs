@@ -1,10 +1,13 @@
-// The start: does the workflow engine's part for one step of a part.
+// The start: does the designer's and the workflow engine's part for one step of a part.
 // Usage: RunStep.exe <Part assembly> <Step class> [Property=value ...]
 //          [--ns 127.0.0.1:PORT] [--user NAME] [--password PW] [--no-token] [--https] [--debug]
 // A value is a constant of the property's type; "@Name" binds the property to the process variable
 // Name instead; "a,b,c" fills an array; a value of a part's own type is made through its data handler
-// with the given Id (or "Prop:value;Prop:value" for several members). "--data Name=value" puts a string
-// into the process data. A form-builder component (part 002) is shown in a window instead of run.
+// with the given Id (or "Prop:value;Prop.Field:value" for several members, a member's member created
+// when null). The step is set in design mode, saved with WriteToStream and read with ReadFromStream
+// into a run-time step, which runs. "--data Name=value" puts a value of the type of the input bound to
+// "@Name" into the process data; --ns defaults to NS_ADDRESS, else 127.0.0.1:8080. A form-builder
+// component (part 002) is shown in a window instead of run.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,22 +60,23 @@ namespace RunStep
                 Console.Error.WriteLine("No step " + args[1] + " in " + args[0]);
                 return 2;
             }
-            // The engine creates the step; a value that only the designer fills in (a design-time
-            // default, saved with the process) is taken from a copy made in design mode.
+            // The designer creates the step, sets its values and saves its settings with the process;
+            // the engine reads them into a new step made at run time and runs that one.
             JalteZa.Core.Utilities.DesignMode.IsInDesignMode = true;
             object designed = Activator.CreateInstance(stepType);
-            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = false;
-            object step = Activator.CreateInstance(stepType);
-            foreach (PropertyInfo property in stepType.GetProperties().Where(p => p.PropertyType == typeof(VariableOrValueDataType) && p.CanWrite))
-            {
-                VariableOrValueDataType value = (VariableOrValueDataType)property.GetValue(step, null);
-                VariableOrValueDataType designValue = (VariableOrValueDataType)property.GetValue(designed, null);
-                if (value != null && !value.IsFilledIn() && designValue != null && designValue.IsFilledIn()) property.SetValue(step, designValue, null);
-            }
             foreach (string setting in settings)
             {
                 string[] kv = setting.Split(new[] { '=' }, 2);
-                Set(step, kv[0], kv.Length > 1 ? kv[1] : "");
+                Set(designed, kv[0], kv.Length > 1 ? kv[1] : "");
+            }
+            ObjectWriteStream saved = new ObjectWriteStream();
+            stepType.GetMethod("WriteToStream", new[] { typeof(ObjectWriteStream) }).Invoke(designed, new object[] { saved });
+            JalteZa.Core.Utilities.DesignMode.IsInDesignMode = false;
+            object step = Activator.CreateInstance(stepType);
+            stepType.GetMethod("ReadFromStream", new[] { typeof(ObjectReadStream) }).Invoke(step, new object[] { new ObjectReadStream(saved.ToBytes()) });
+            foreach (KeyValuePair<string, Type> variable in bound)
+            {
+                if (data[variable.Key] is string) data[variable.Key] = Make(variable.Value, (string)data[variable.Key]);
             }
 
             if (step.GetType().GetMethod("CreateControl") != null)
@@ -154,10 +158,17 @@ namespace RunStep
             }
         }
 
+        /// <summary>The type of the input bound to each process variable ("@Name").</summary>
+        private static readonly Dictionary<string, Type> bound = new Dictionary<string, Type>();
+
         /// <summary>"@Name" binds the value to the process variable Name; any other text is its constant.</summary>
         private static void Fill(VariableOrValueDataType value, string text)
         {
-            if (text.StartsWith("@")) value.Variables.Add(text.Substring(1));
+            if (text.StartsWith("@"))
+            {
+                value.Variables.Add(text.Substring(1));
+                bound[text.Substring(1)] = value.Type;
+            }
             else value.DefaultValue = Make(value.Type, text);
         }
 
@@ -189,9 +200,21 @@ namespace RunStep
             {
                 string[] kv = member.Split(new[] { ':' }, 2);
                 string name = kv.Length > 1 ? kv[0] : new[] { "Id", "Guid", "ResourceGuid", "ID" }.FirstOrDefault(n => type.GetProperty(n) != null);
-                PropertyInfo property = name == null ? null : type.GetProperty(name);
-                if (property == null) throw new ArgumentException("No member " + (name ?? "Id") + " on " + type.Name);
-                property.SetValue(value, Make(property.PropertyType, kv[kv.Length - 1]), null);
+                // "Member.Field:value" sets a member of a member, creating the member when it is null.
+                object target = value;
+                PropertyInfo property = null;
+                foreach (string field in (name ?? "").Split('.'))
+                {
+                    if (property != null)
+                    {
+                        object inner = property.GetValue(target, null) ?? Activator.CreateInstance(property.PropertyType);
+                        property.SetValue(target, inner, null);
+                        target = inner;
+                    }
+                    property = target.GetType().GetProperty(field);
+                    if (property == null) throw new ArgumentException("No member " + (name ?? "Id") + " on " + type.Name);
+                }
+                property.SetValue(target, Make(property.PropertyType, kv[kv.Length - 1]), null);
             }
             return value;
         }
