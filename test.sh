@@ -3,7 +3,6 @@
 # Its last line is "N passed, N failed".
 set -u
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
 if ! dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly; then
   echo "0 passed, 1 failed"; exit 1
 fi

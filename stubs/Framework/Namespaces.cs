@@ -39,6 +39,7 @@ namespace Alvovio.Workflow.Core.InventorySolution6 { public static class HostNam
 namespace Alvovio.Workflow.Core.Item { public static class HostNamespace { } }
 namespace Alvovio.Workflow.Core.Item.DataClassData { public static class HostNamespace { } }
 namespace Alvovio.Workflow.Core.Item.ResourceData { public static class HostNamespace { } }
+namespace Alvovio.Workflow.Core.ItemMgmtWS { public static class HostNamespace { } }
 namespace Alvovio.Workflow.Core.Licensing { public static class HostNamespace { } }
 namespace Alvovio.Workflow.Core.Localization { public static class HostNamespace { } }
 namespace Alvovio.Workflow.Core.MessageQueue { public static class HostNamespace { } }
