@@ -38,23 +38,23 @@ namespace Tests.Part003
         public void J3_a_created_folder_is_listed_renamed_and_read_back()
         {
             ProcessData data = ns.Data();
-            CreateFolderComponent create = new CreateFolderComponent();
+            CreateFolderComponent create = Designed<CreateFolderComponent>();
             create.folderName.DefaultValue = "P003 Folder";
             create.parentFolderGuid.DefaultValue = WorkflowFolder;
             create.Run(data);
             Brareza.WebServices.Item.ItemDetails folder = (Brareza.WebServices.Item.ItemDetails)data["CreateFolderComponentResult"];
             Assert.Equal(create.GetAddedData().Single().DataType, folder.GetType());
 
-            GetItemsInFolderComponent1 list = new GetItemsInFolderComponent1();
+            GetItemsInFolderComponent1 list = Designed<GetItemsInFolderComponent1>();
             list.folderGuid.DefaultValue = WorkflowFolder.ToString();
             list.Run(data);
             Assert.Contains(((Brareza.WebServices.Item.ItemDetails[])data["GetItemsInFolderComponent1Result"]), i => i.Guid == folder.Guid && i.Name == "P003 Folder");
 
-            RenameItemComponent1 rename = new RenameItemComponent1();
+            RenameItemComponent1 rename = Designed<RenameItemComponent1>();
             rename.itemGuid.DefaultValue = folder.Guid.ToString();
             rename.newName.DefaultValue = "P003 Renamed";
             rename.Run(data);
-            GetItemByGuidComponent1 get = new GetItemByGuidComponent1();
+            GetItemByGuidComponent1 get = Designed<GetItemByGuidComponent1>();
             get.itemGuid.DefaultValue = folder.Guid.ToString();
             get.Run(data);
             Assert.Equal("P003 Renamed", ((Brareza.WebServices.Item.ItemDetails)data["GetItemByGuidComponent1Result"]).Name);
@@ -64,18 +64,18 @@ namespace Tests.Part003
         public void J4_a_created_collection_takes_and_loses_members()
         {
             ProcessData data = ns.Data();
-            CreateCollectionComponent1 create = new CreateCollectionComponent1();
+            CreateCollectionComponent1 create = Designed<CreateCollectionComponent1>();
             create.collectionName.DefaultValue = "P003 Collection";
             create.folderGuid.DefaultValue = CollectionsFolder.ToString();
             create.SQLQuery.DefaultValue = "SELECT Guid FROM vComputer";
             create.Run(data);
             Brareza.WebServices.Collections.ItemDetails collection = (Brareza.WebServices.Collections.ItemDetails)data["CreateCollectionComponent1Result"];
 
-            AddInclusionsComponent1 add = new AddInclusionsComponent1();
+            AddInclusionsComponent1 add = Designed<AddInclusionsComponent1>();
             add.collectionItemGuid.DefaultValue = collection.Guid.ToString();
             add.itemGuids.DefaultValue = "40000000-0000-0000-0000-000000000001,40000000-0000-0000-0000-000000000002";
             add.Run(data);
-            RemoveInclusionsComponent remove = new RemoveInclusionsComponent();
+            RemoveInclusionsComponent remove = Designed<RemoveInclusionsComponent>();
             remove.collectionItemGuid.DefaultValue = collection.Guid;
             remove.itemGuids.DefaultValue = "40000000-0000-0000-0000-000000000001";
             remove.Run(data);
@@ -104,7 +104,7 @@ namespace Tests.Part003
         public void J6_a_resource_association_is_formed()
         {
             Guid type = Guid.NewGuid();
-            CreateResourceAssociationComponent1 step = new CreateResourceAssociationComponent1();
+            CreateResourceAssociationComponent1 step = Designed<CreateResourceAssociationComponent1>();
             step.resourceAssociationTypeGuid.DefaultValue = type.ToString();
             step.parentResourceGuid.DefaultValue = "40000000-0000-0000-0000-000000000012";
             step.childResourceGuid.DefaultValue = "40000000-0000-0000-0000-000000000013";
@@ -118,14 +118,14 @@ namespace Tests.Part003
         public void J7_role_members_are_added_and_removed()
         {
             ProcessData data = ns.Data();
-            AddRoleMembersComponent add = new AddRoleMembersComponent();
+            AddRoleMembersComponent add = Designed<AddRoleMembersComponent>();
             add.roleGuid.DefaultValue = "50000000-0000-0000-0000-000000000002";
             add.memberNames.DefaultValue = "CORP\\p003user";
             add.Run(data);
             Assert.Equal(true, data["AddRoleMembersComponentResult"]);
             Assert.Contains("CORP\\p003user", ns.Server.Store.Items[new Guid("50000000-0000-0000-0000-000000000002")].Members);
 
-            RemoveRoleMembersComponent remove = new RemoveRoleMembersComponent();
+            RemoveRoleMembersComponent remove = Designed<RemoveRoleMembersComponent>();
             remove.roleGuid.DefaultValue = "50000000-0000-0000-0000-000000000002";
             remove.memberNames.DefaultValue = "CORP\\p003user";
             remove.Run(data);
@@ -136,7 +136,7 @@ namespace Tests.Part003
         public void J10_a_contact_is_created_with_a_new_id()
         {
             ProcessData data = ns.Data();
-            CreateContactComponent step = new CreateContactComponent();
+            CreateContactComponent step = Designed<CreateContactComponent>();
             step.name.DefaultValue = "P003 Contact";
             step.ntId.DefaultValue = "CORP\\p003contact";
             step.email.DefaultValue = "p003@example.com";
@@ -155,7 +155,7 @@ namespace Tests.Part003
             authenticate.Run(data);
             Assert.Equal(2L, data["AuthenticateComponentResult"]);
 
-            AddWorkItemRatingComponent rate = new AddWorkItemRatingComponent();
+            AddWorkItemRatingComponent rate = Designed<AddWorkItemRatingComponent>();
             rate.workitem_number.DefaultValue = 1002;
             rate.rating.DefaultValue = 5;
             rate.comment.DefaultValue = "p003";

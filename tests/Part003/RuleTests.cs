@@ -26,7 +26,7 @@ namespace Tests.Part003
         {
             using (FixedSoapReply server = new FixedSoapReply("<GetItemByGuidResponse xmlns=\"http://Brareza.ASDK.NS.com\" />"))
             {
-                GetItemByGuidComponent1 step = new GetItemByGuidComponent1();
+                GetItemByGuidComponent1 step = JobTests.Designed<GetItemByGuidComponent1>();
                 step.itemGuid.DefaultValue = Guid.NewGuid().ToString();
                 ProcessData data = Steps.Data(server.Address);
                 Assert.Equal("Null return is not allowed", Assert.Throws<Exception>(() => step.Run(data)).Message);
@@ -50,7 +50,7 @@ namespace Tests.Part003
         [Fact]
         public void An_unknown_guid_fails_the_run_with_the_servers_fault()
         {
-            GetItemByGuidComponent1 step = new GetItemByGuidComponent1();
+            GetItemByGuidComponent1 step = JobTests.Designed<GetItemByGuidComponent1>();
             step.itemGuid.DefaultValue = Guid.NewGuid().ToString();
             Assert.Contains("not found", Assert.ThrowsAny<Exception>(() => step.Run(ns.Data())).Message);
         }

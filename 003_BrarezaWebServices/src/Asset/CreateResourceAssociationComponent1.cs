@@ -64,7 +64,7 @@ namespace Brareza.WebServices.Asset {
         
         public CreateResourceAssociationComponent1() {
             // [START:COMP.NONFORM.Constructor]
-            if ((DesignMode.IsInDesignMode == false)) {
+            if ((DesignMode.IsInDesignMode == true)) {
                 // This first assignment is always overwritten a few lines below. The component
                 // only ends up with the localhost form.
                 Url.DefaultValue = "http://192.168.20.189/brareza/asdkasset/AssetManagementLibService.asmx";

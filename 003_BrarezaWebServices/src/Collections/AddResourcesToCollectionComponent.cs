@@ -48,12 +48,12 @@ namespace Brareza.WebServices.Collections
     {
         private bool overrideDefaultUrl;
 
-        // Outside the designer, the default service address is rebuilt so that its host part
+        // In the designer, the default service address is rebuilt so that its host part
         // becomes "localhost" and the path is kept.
         public AddResourcesToCollectionComponent()
             : base()
         {
-            if (!DesignMode.IsInDesignMode)
+            if (DesignMode.IsInDesignMode)
             {
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";
 

@@ -48,12 +48,12 @@ namespace Brareza.WebServices.Collections
     {
         private bool overrideDefaultUrl;
 
-        // Outside the designer, the default address has its host segment replaced with
+        // In the designer, the default address has its host segment replaced with
         // "localhost".
         public AddResourcesToCollectionComponent1()
             : base()
         {
-            if (!DesignMode.IsInDesignMode)
+            if (DesignMode.IsInDesignMode)
             {
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";
 

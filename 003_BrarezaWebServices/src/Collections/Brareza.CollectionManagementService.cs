@@ -37,8 +37,8 @@ namespace Brareza.WebServices.Collections
  		// targets the local server unless the user sets another address.
  		public RemoveExclusionsComponent1()
 		{
- 			// Only outside the designer; in design mode the Url default stays empty.
- 			if ( !DesignMode.IsInDesignMode )
+ 			// Only in the designer; the saved process carries the Url default.
+ 			if ( DesignMode.IsInDesignMode )
 			{
 
 				Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";
@@ -374,7 +374,7 @@ namespace Brareza.WebServices.Collections
  		// Same host rewrite as the other component: index 2 of the '/' split becomes "localhost".
  		public ChangeSQLQueryComponent()
 		{
- 			if ( !DesignMode.IsInDesignMode )
+ 			if ( DesignMode.IsInDesignMode )
 			{
 
 				Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";

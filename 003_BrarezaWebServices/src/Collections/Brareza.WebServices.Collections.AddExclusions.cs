@@ -46,9 +46,9 @@ namespace Brareza.WebServices.Collections {
         
         private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _Url = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
         
-        // Outside design mode, the host of the default service address is replaced with localhost.
+        // In design mode, the host of the default service address is replaced with localhost.
         public AddExclusionsComponent() {
-            if ((JalteZa.Core.Utilities.DesignMode.IsInDesignMode == false)) {
+            if ((JalteZa.Core.Utilities.DesignMode.IsInDesignMode == true)) {
                 // This first default is overwritten below; only the localhost form remains.
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";
                 string webReference = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";

@@ -47,10 +47,10 @@ namespace Brareza.WebServices.Collections {
         
         private JalteZa.Core.Data.DataTypes.VariableOrValueDataType _Url = new JalteZa.Core.Data.DataTypes.VariableOrValueDataType(typeof(string));
         
-        // Outside design mode, the default service address has its host part replaced with
+        // In design mode, the default service address has its host part replaced with
         // localhost.
         public AddInclusionsComponent1() {
-            if ((JalteZa.Core.Utilities.DesignMode.IsInDesignMode == false)) {
+            if ((JalteZa.Core.Utilities.DesignMode.IsInDesignMode == true)) {
                 // This first default is overwritten a few lines below; only the localhost form
                 // remains.
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";

@@ -21,9 +21,8 @@ namespace Brareza.WebServices.Collections {
 		private bool overrideDefaultUrl = false;
 		private VariableOrValueDataType _Timeout = new VariableOrValueDataType(typeof(System.Int32), 10000);
 		public CreateCollectionComponent(){
-			// The default URL is filled in only at run time; in the designer the Url property
-			// keeps whatever the user or stream supplied.
-			if (!JalteZa.Core.Utilities.DesignMode.IsInDesignMode) {
+			// The default URL is filled in only in the designer, so the saved process carries it.
+			if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode) {
 				Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/CollectionManagementService.asmx";
 				// The host segment of the default address is replaced with "localhost" below, so
 				// the configured default points at the machine running the workflow.

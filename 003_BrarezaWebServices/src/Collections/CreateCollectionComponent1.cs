@@ -61,9 +61,9 @@ namespace Brareza.WebServices.Collections
         
         public CreateCollectionComponent1()
         {
-            // Outside the designer, the default service address gets its host part swapped for
-            // localhost. In design mode the Url keeps no default from here.
-            if ((Utilities.DesignMode.IsInDesignMode != true))
+            // In the designer, the default service address gets its host part swapped for
+            // localhost; the saved process carries it.
+            if ((Utilities.DesignMode.IsInDesignMode == true))
             {
                 // This value is replaced a few lines below by the localized form, so only the
                 // second assignment is kept.

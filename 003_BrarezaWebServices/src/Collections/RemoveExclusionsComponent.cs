@@ -152,7 +152,7 @@ namespace Brareza.WebServices.Collections
 		#region Constructor
 		public RemoveExclusionsComponent()
 		{
-			if (!DesignMode.IsInDesignMode)
+			if (DesignMode.IsInDesignMode)
 			{
 				// The default is assigned twice. Only the rewritten value on the later line
 				// remains.

@@ -55,9 +55,8 @@ namespace Brareza.WebServices.Collections
         // Set the url of the service in the new on this place.
         public RemoveInclusionsComponent()
         {
-            // The default address is set only outside the designer, so a component opened in
-            // design mode keeps its current Url value.
-            if (!DesignMode.IsInDesignMode)
+            // The default address is set only in the designer, so the saved process carries it.
+            if (DesignMode.IsInDesignMode)
             {
                 this.Url.DefaultValue = "http://localhost/brareza/asdk.ns/CollectionManagementService.asmx";
             }

@@ -150,7 +150,7 @@ namespace Brareza.WebServices.Collections
 		#region Constructor
 		public RemoveInclusionsComponent1()
 		{
-			if (!DesignMode.IsInDesignMode)
+			if (DesignMode.IsInDesignMode)
 			{
 				// The default is assigned twice. Only the rewritten value on the later line
 				// remains.

@@ -34,9 +34,8 @@ namespace Brareza.WebServices.Contact
     {
         public CreateContactComponent()
         {
-            // The default URL is only adjusted at run time. In the designer the declared default
-            // stays as written.
-            if (!DesignMode.IsInDesignMode)
+            // The default URL is set in the designer, so the saved process carries it.
+            if (DesignMode.IsInDesignMode)
             {
                 this.Url.DefaultValue = @"http://203.0.113.10/brareza/asdk.helpdesk/ContactManagementService.asmx";
                 string defaultUrl = @"http://203.0.113.10/brareza/asdk.helpdesk/ContactManagementService.asmx";
@@ -55,7 +54,7 @@ namespace Brareza.WebServices.Contact
 
                 string modifiedUrl = string.Join("/", urlParts);
                 // This overwrites the default set a few lines above, so the localhost form is what
-                // takes effect outside design mode.
+                // the saved process carries.
                 this.Url.DefaultValue = modifiedUrl;
             }
         }

@@ -196,8 +196,8 @@ namespace Brareza.WebServices.HelpDesk
 		
 		public AddWorkItemRatingComponent():base()
 		{
-			// The default is set only outside design mode.
-			if(!DesignMode.IsInDesignMode)
+			// The default is set only in design mode.
+			if(DesignMode.IsInDesignMode)
 			{
 				Url.DefaultValue = "http://192.168.20.189/aexhd/webService.asmx";
 				string defaulVal = "http://192.168.20.189/aexhd/webService.asmx";				

@@ -67,10 +67,10 @@ namespace Brareza.WebServices.Item {
         // GetAddedData declares it to the designer.
         private string _Result = "CreateFolderComponentResult";
         
-        // The default URL is set only at run time. Index 2 of the '/' split is the host, and it is
+        // The default URL is set only in the designer. Index 2 of the '/' split is the host, and it is
         // replaced with "localhost".
         public CreateFolderComponent() {
-            if ((DesignMode.IsInDesignMode != true)) {
+            if ((DesignMode.IsInDesignMode == true)) {
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/ItemManagementService.asmx";
                 string url = "http://192.168.20.189/brareza/asdk.ns/ItemManagementService.asmx";
                 string[] urlParts = url.Split('/');

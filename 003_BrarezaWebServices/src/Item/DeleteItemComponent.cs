@@ -54,8 +54,8 @@ namespace Brareza.WebServices.Item
         /// </summary>
         public DeleteItemComponent()
         {
-            // The default URL is only filled in at run time, never in the designer.
-            if(!DesignMode.IsInDesignMode)
+            // The default URL is only filled in in the designer, so the saved process carries it.
+            if(DesignMode.IsInDesignMode)
             {
                 this.Url.DefaultValue="http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";
                 // replace client machine name with localhost for remote debugging

@@ -27,8 +27,8 @@ public class ExportItemXmlComponent1 : BaseBrarezaSinglePathWSComponent, JalteZa
 	#region Constructor
 	public ExportItemXmlComponent1()
 	{
-		// The default address is set only at run time, never in the designer.
-		if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode == false)
+		// The default address is set only in the designer, so the saved process carries it.
+		if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode == true)
 		{
 			Url.DefaultValue = "http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";
 			string asmx = "http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";

@@ -42,9 +42,8 @@ namespace Brareza.WebServices.Item
 
 		public GetItemByGuidComponent1()
 		{
-			// The default address is rewritten only at run time; in the designer Url keeps
-			// whatever default the type gives it.
-			if (!JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
+			// The default address is rewritten only in the designer; the saved process carries it.
+			if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
 			{
 
 				// This value is overwritten a few lines below; only the rewritten address remains

@@ -42,7 +42,7 @@ namespace Brareza.WebServices.Item
 
 		public GetItemsByNameComponent()
 		{
-			if (!JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
+			if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
 			{
 
 				// This value is overwritten a few lines below; only the rewritten address remains

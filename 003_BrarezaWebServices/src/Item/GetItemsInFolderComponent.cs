@@ -146,8 +146,8 @@ namespace Brareza.WebServices.Item
 		public GetItemsInFolderComponent()
 			: base()
 		{
-			// Default URL is only set outside design mode.
-			if (!JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
+			// Default URL is only set in design mode.
+			if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
 			{
 				Url.DefaultValue = "http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";
 				string url = "http://203.0.113.10/brareza/asdk.ns/ItemManagementService.asmx";

@@ -61,10 +61,9 @@ namespace Brareza.WebServices.Item {
         
         private VariableOrValueDataType _Url = new VariableOrValueDataType(typeof(string));
         
-        // The default URL is set only outside design mode, so the designer keeps whatever the user
-        // stored.
+        // The default URL is set only in design mode, so the saved process carries it.
         public RenameItemComponent1() {
-            if ((DesignMode.IsInDesignMode != true)) {
+            if ((DesignMode.IsInDesignMode == true)) {
                 this.Url.DefaultValue = "http://192.168.20.189/brareza/asdk.ns/ItemManagementService.asmx";
                 string url = "http://192.168.20.189/brareza/asdk.ns/ItemManagementService.asmx";
                 // Splitting on '/' gives "http:", "", host, and then the path pieces. Index 2 is

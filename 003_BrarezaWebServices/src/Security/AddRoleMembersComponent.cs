@@ -35,11 +35,10 @@ namespace Brareza.WebServices.Security
 	[PropertyPageOrder( new string[] { "Configuration", "Advanced", "Params Usage", "Notification Server", "Settings" } )]
 	public class AddRoleMembersComponent : BaseBrarezaSinglePathWSComponent, IStorable, ISinglePathDataAdded
 	{
-		// The default address is only set outside the designer, so design-time instances keep
-		// whatever Url was configured.
+		// The default address is set in the designer, so the saved process carries it.
 		public AddRoleMembersComponent()
 		{
-			if(!DesignMode.IsInDesignMode)
+			if(DesignMode.IsInDesignMode)
 			{
 				Url.DefaultValue = "http://203.0.113.10/brareza/asdk.ns/SecurityManagementService.asmx";
 				// Splitting on '/' puts the scheme at index 0, an empty string at 1 and the host
