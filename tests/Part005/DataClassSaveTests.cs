@@ -46,8 +46,9 @@ namespace Tests.Part005
 
             step.Run(ns.Data());
 
-            Assert.Equal(serials.Concat(new[] { "SN-B002" }), read().CoveredHardware.Select(c => c.SerialNumber));
-            Assert.Equal(2, read().CostItems.Length);
+            LeaseSchedule after = read();
+            Assert.Equal(serials.Concat(new[] { "SN-B002" }), after.CoveredHardware.Select(c => c.SerialNumber));
+            Assert.Equal(2, after.CostItems.Length);
         }
     }
 }
