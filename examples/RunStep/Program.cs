@@ -144,7 +144,7 @@ namespace RunStep
             else if (current is ArrayBuilderDataType)
             {
                 ArrayBuilderDataType value = (ArrayBuilderDataType)current;
-                foreach (string item in text.Split(','))
+                foreach (string item in text.Length == 0 ? new string[0] : text.Split(','))
                 {
                     VariableOrValueDataType element = new VariableOrValueDataType(value.Type);
                     Fill(element, item.Trim());
@@ -161,7 +161,7 @@ namespace RunStep
         /// <summary>The type of the input bound to each process variable ("@Name").</summary>
         private static readonly Dictionary<string, Type> bound = new Dictionary<string, Type>();
 
-        /// <summary>"@Name" binds the value to the process variable Name; any other text is its constant.</summary>
+        /// <summary>"@Name" binds the value to the process variable Name; any other text is its constant; an empty text leaves a non-string value empty.</summary>
         private static void Fill(VariableOrValueDataType value, string text)
         {
             if (text.StartsWith("@"))
@@ -169,7 +169,7 @@ namespace RunStep
                 value.Variables.Add(text.Substring(1));
                 bound[text.Substring(1)] = value.Type;
             }
-            else value.DefaultValue = Make(value.Type, text);
+            else if (text.Length > 0 || value.Type == typeof(string)) value.DefaultValue = Make(value.Type, text);
         }
 
         /// <summary>A constant of the given type from its text; a part's own type through its data handler.</summary>
