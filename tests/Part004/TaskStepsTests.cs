@@ -2,13 +2,13 @@ using System;
 using System.Linq;
 using Brareza.TaskComponents;
 using ElroLia;
+using JalteZa.Components.Default.Security;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using Xunit;
 
 namespace Tests.Part004
 {
-    // One collection with the other NS tests: the part's TasksService shares one proxy in the process.
     [Collection("NS")]
     public class TaskStepsTests
     {
@@ -71,6 +71,15 @@ namespace Tests.Part004
             other.MethodCanReturnNull = true;
             other.Run(data);
             Assert.Null(data["GetFindFileResults_Result"]);
+        }
+
+        [Fact]
+        public void Each_call_gets_its_own_proxy_for_its_server_and_token()
+        {
+            Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService first = TasksService.GetService("host-a", new ProxySecurityToken { UserName = "a" }, false);
+            TasksService.GetService("host-b", new ProxySecurityToken { UserName = "b" }, true);
+            Assert.Equal("http://host-a/brareza/asdk.task/TaskManagementService.asmx", first.Url);
+            Assert.Equal("a", ((System.Net.NetworkCredential)first.Credentials).UserName);
         }
 
         [Fact]

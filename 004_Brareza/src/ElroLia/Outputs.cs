@@ -98,15 +98,14 @@ namespace ElroLia
         private const String TASKMODELSERVICE_HOSTNAME = "TASKMODELSERVICE_HOSTNAME";
 
         /// <summary>
-        /// One proxy instance shared by every TasksService object and every call in the process. It
+        /// One proxy instance shared by every TasksService object. It
         /// is created lazily on first use and never replaced afterwards.
         /// </summary>
         private static Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService __wtws = null;
 
         /// <summary>
-        /// Lazily builds the shared proxy. The URL and credentials set here are only defaults,
-        /// because GetService overwrites the URL on every call and then passes the proxy to the
-        /// token.
+        /// Lazily builds the shared proxy. The URL and credentials set here are only defaults.
+        /// GetService builds its own proxy for each call instead of using this one.
         /// </summary>
         private static Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService Service
         {
@@ -115,7 +114,7 @@ namespace ElroLia
                 if (__wtws == null)
                 {
                     __wtws = new Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService();
-                    // Default endpoint used until GetService sets the real host. The path after
+                    // Default endpoint. The path after
                     // the host is the same one GetService builds.
                     __wtws.Url = "http://localhost/brareza/asdk.task/TaskManagementService.asmx";
                     __wtws.Credentials = System.Net.CredentialCache.DefaultCredentials;
@@ -125,9 +124,8 @@ namespace ElroLia
         }
 
         /// <summary>
-        /// Points the shared proxy at the given server and applies the token to it. Because the
-        /// proxy is shared, the URL and authentication from the most recent call are what the next
-        /// request uses.
+        /// Builds a proxy for this call, points it at the given server and applies the token to it.
+        /// Each call gets its own proxy, so concurrent calls do not share URL or authentication.
         /// </summary>
         public static Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService GetService(String nsName, JalteZa.Components.Default.Security.ProxySecurityToken token, Boolean useHttps)
         {
@@ -136,11 +134,13 @@ namespace ElroLia
             {
                 protocol = "https://";
             }
-            Service.Url = protocol + nsName + "/brareza/asdk.task/TaskManagementService.asmx";
+            Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService service = new Alvovio.Workflow.Core.TaskMgmtWS.TaskManagementService();
+            service.Credentials = System.Net.CredentialCache.DefaultCredentials;
+            service.Url = protocol + nsName + "/brareza/asdk.task/TaskManagementService.asmx";
             // The URL is set before the token is applied, and both happen before the proxy is
             // returned to the caller.
-            token.SetAuthentication(Service);
-            return Service;
+            token.SetAuthentication(service);
+            return service;
         }
 
         private void addInputParamToXml(System.Xml.XmlDocument doc, String name, String value, Boolean addAt)
