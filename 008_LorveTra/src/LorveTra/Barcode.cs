@@ -17,6 +17,7 @@ namespace LorveTra
 			
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("acec2dc6-cf70-480f-8deb-c8e6fe714fcb");
+			_barcodeData = new BarcodeData();
 		}
 		
 		public Barcode(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data)
