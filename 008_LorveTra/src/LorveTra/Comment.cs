@@ -17,6 +17,7 @@ namespace LorveTra
 			
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("c9da466c-94aa-4e8b-a8b4-9cfcabb52e37");
+			_commentInformation = new CommentInformation();
 		}
 		
 		public Comment(Alvovio.Workflow.Core.ResourceModelService7.ResourceData data) : base(data)
