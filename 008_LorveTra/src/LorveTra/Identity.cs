@@ -21,6 +21,11 @@ namespace LorveTra
 			
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("94d1a342-24b1-4f1a-ba84-954b76d09a48");
+			_bluetooth_MAC_Address = new Bluetooth_MAC_Address();
+			_networkAdapters = new NetworkAdapters();
+			_otherID = new OtherID();
+			_rUID = new RUID();
+			_mACAddress = new MACAddress();
 		}
 		
 		/// <summary>
