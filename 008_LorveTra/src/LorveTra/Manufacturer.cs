@@ -15,6 +15,7 @@ namespace LorveTra
 		public Manufacturer() : base()
 		{
 			
+			_manufacturerInformation = new ManufacturerInformation();
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("c08aaf7c-a50e-47ee-9493-b92149a031fd");
 		}
