@@ -134,5 +134,12 @@ namespace Tests.Part008
                 Assert.IsType(t, DataHandlerRegistry.Find(t).CreateNew(false));
             }
         }
+
+        [Fact]
+        public void A_data_class_reads_an_integer_column_as_the_server_sends_it()
+        {
+            DataClassRowData row = new DataClassRowData { DataElements = new[] { new DataClassFieldData { FieldName = "Status", Value = 3 } } };
+            Assert.Equal("3", new SNMPHostDevices(row).Status);
+        }
     }
 }

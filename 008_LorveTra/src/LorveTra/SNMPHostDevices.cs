@@ -102,9 +102,8 @@ namespace LorveTra
 		{
 			get
 			{
-				// This reads Status as a string. The unboxing cast throws if the stored value has
-				// another type.
-				return (string)GetValue("string", "Status");
+				// This reads Status from its integer column and returns it as text.
+				return Convert.ToString(GetValue("int", "Status"));
 			}
 			// Writes are discarded, so this type is read-only here.
 			set
