@@ -28,14 +28,27 @@ namespace LorveTra
 		private Vendor _vendor;
 		/// <summary>
 		/// A new, empty section is tagged with its resource type and data class so the service can
-		/// place it when written; the field wrappers stay null, so the properties cannot be read or
-		/// set until they are filled.
+		/// place it when written; each field wrapper starts empty, so the properties can be read and set.
 		/// </summary>
 		public AccountingInformation() : base()
 		{
 			
 			_resourceTypeGUID = new System.Guid("99f2b679-96f7-44a7-ab43-a235bce4e05f");
 			_dataClassGUID = new System.Guid("ff7e262f-e62f-4990-bd76-efce95ee5d44");
+			_accountingCategory = new AccountingCategory();
+			_accountingSubCategory = new AccountingSubCategory();
+			_billTo = new BillTo();
+			_costCenter = new CostCenter();
+			_depreciationMethod = new DepreciationMethod();
+			_ownershipStatus = new OwnershipStatus();
+			_purchaseDate = new PurchaseDate();
+			_purchaseOrderNumber = new PurchaseOrderNumber();
+			_purchasePrice = new PurchasePrice();
+			_residualValue = new ResidualValue();
+			_shareOfCost = new ShareOfCost();
+			_shipTo = new ShipTo();
+			_totalCost = new TotalCost();
+			_vendor = new Vendor();
 		}
 		
 		/// <summary>

@@ -18,6 +18,8 @@ namespace LorveTra
 			
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("d6539c55-a65b-4e2f-906b-772dcf1e3299");
+			_costCenterNumber = new CostCenterNumber();
+			_departmentName = new DepartmentName();
 		}
 		
 		/// <summary>

@@ -19,6 +19,9 @@ namespace LorveTra
 			
 			_resourceTypeGUID = new System.Guid("fe46d9ce-b71c-4de4-b790-242a9ef1a5d3");
 			_dataClassGUID = new System.Guid("b466b562-b01c-4a22-973d-0c0d9125d571");
+			_count = new Count();
+			_productID = new ProductID();
+			_products = new Products();
 		}
 		
 		/// <summary>
