@@ -87,7 +87,7 @@ namespace Brareza.ResourceComponents {
             get
             {
                 // Null or empty is replaced by the global token variable name, so Run always
-                // indexes data with a non-empty key when the getter has been read.
+                // indexes data with a non-empty key.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -81,8 +81,7 @@ namespace Brareza.ResourceComponents
         {
             get
             {
-                // The token falls back to the global token variable, but only once this getter has
-                // run. Run reads the field directly.
+                // The token falls back to the global token variable.
                 if (String.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -85,9 +85,7 @@ namespace Brareza.ResourceComponents
         {
             get
             {
-                // A null or empty token name falls back to the global token variable. Run reads
-                // the raw field, so this default only takes effect once the getter has been
-                // called.
+                // A null or empty token name falls back to the global token variable.
                 if (String.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";

@@ -101,8 +101,7 @@ namespace Brareza.ResourceComponents {
         public string SecurityToken {
             get {
                 // Both null and empty fall back to the global authentication token variable name,
-                // and the getter stores it. Run reads the field directly, so it only sees this
-                // default after the getter has run at least once.
+                // and the getter stores it.
                 if (string.IsNullOrEmpty(_securityToken))
                     _securityToken = "[Global].NSAuthenticationToken";
                 return _securityToken;

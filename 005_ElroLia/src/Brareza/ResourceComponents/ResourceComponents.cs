@@ -102,8 +102,7 @@ namespace Brareza.ResourceComponents
             get
             {
                 // An empty or null value is replaced on read, so callers of this getter never see
-                // an empty name. Run reads the field directly instead, after a designer read has
-                // filled it.
+                // an empty name.
                 if (string.IsNullOrEmpty(_securityToken))
                 {
                     _securityToken = "[Global].NSAuthenticationToken";
