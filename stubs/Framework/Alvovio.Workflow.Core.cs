@@ -176,7 +176,6 @@ namespace Alvovio.Workflow.Core
         V12 = 89,
         V2006 = 90,
         V2007 = 91,
-        V6 = 92,
         V7_0 = 93,
         VERSION_7 = 94,
         VERSION_7_0 = 95,

@@ -14,7 +14,7 @@ namespace Jalmedor.TaskComponents {
     /// targets and stores the returned Guid.
     /// </summary>
     [ShowMessageOnInitialCreate(@"This component currently works with filters/targets only.")]
-    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V6)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP7)]
     [ComponentNameAttribute("ExecuteEndaProcessComponent (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [ComponentImageAttribute("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]

@@ -273,12 +273,12 @@ using LorveTra;
                 // checks, so later steps see it either way.
                 data[resultName] = ws.ExecutePowerSchemeInventory(instanceName, AssignedResources, NotificationServerName, SecurityToken, UseHTTPS);
                 
-                if ((data[resultName] == null) && (!this.MethodCanReturnNull))
+                if ((data[resultName] == null) && (this.MethodCanReturnNull))
                 {
                     return;
                 }
 
-                if ((data[resultName] == null) && (this.MethodCanReturnNull))
+                if ((data[resultName] == null) && (!this.MethodCanReturnNull))
                 {
                     Exception ex2 = new Exception("Null return is not allowed");
                     if (IsErrorEnabled)

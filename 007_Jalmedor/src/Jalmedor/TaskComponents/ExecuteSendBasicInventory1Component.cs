@@ -15,7 +15,7 @@ namespace Jalmedor.TaskComponents {
     /// the designer palette and property pages.
     /// </summary>
     [ShowMessageOnInitialCreate(@"This component currently works with filters/targets only.")]
-    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.V6)]
+    [HideIfNSVersionNotRegistered(Alvovio.Workflow.Core.Version.SMP7)]
     [ComponentNameAttribute("ExecuteSendBasicInventory1Component (SMP 7)")]
     [ComponentCategoryAttribute("Alvovio.SMP 7.Tasks")]
     [ComponentImageAttribute("BrarezaComponent.png", typeof(Alvovio.Workflow.Core.BaseBrarezaSinglePathWSComponent))]
